@@ -11,12 +11,12 @@ using java.io;
 /// </summary>
 internal class AggregateJob
 {
-    public virtual void doJobSummary(zXhZ dset, int fidx, int distinctField,
+    public virtual void doJobSummary(OZGroupedDataSet dset, int fidx, int distinctField,
             int conditionField, bool bIgnoreError)
     {
     }
 
-    public virtual void doJobTotal(zXhZ dset, int gds, int fidx,
+    public virtual void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
     }
@@ -44,7 +44,7 @@ internal class AggregateJob
         for (; cnt < bandPath.GetCount(); cnt++)
         {
             zgmZ bandOnPath = (zgmZ)bandPath.GetAt(cnt);
-            zXhZ gds = bandOnPath.getDataSource();
+            OZGroupedDataSet gds = bandOnPath.getDataSource();
             gds.Xaxq();
             int bandGDSIndex = bandOnPath.getGDSIndex();
 
@@ -52,7 +52,7 @@ internal class AggregateJob
         }
 
         zgmZ bandOnPath_ = (zgmZ)bandPath.GetAt(0);
-        zXhZ gds_ = bandOnPath_.getDataSource();
+        OZGroupedDataSet gds_ = bandOnPath_.getDataSource();
         int bandGDSIndex_ = bandOnPath_.getGDSIndex();
 
         System.Exception throwe = null;
@@ -120,7 +120,7 @@ internal class AggregateJob
             int distinctField, int conditionField, bool bIgnoreError)
     {
         zgmZ currentBand = (zgmZ)bandPath.GetAt(nBandIndex);
-        zXhZ gds = currentBand.getDataSource();
+        OZGroupedDataSet gds = currentBand.getDataSource();
         int bandGDSIndex = currentBand.getGDSIndex();
 
         if (nBandIndex == bandPath.GetSize() - 1)

@@ -162,11 +162,11 @@ internal class Bar3DShape : BarDataShape
                 color = zyuZ.darker_brighter(zyuZ.darker(xZ3Q), xlmbQ.XYOq());
             }
 
-            zFnZ pen = pDC.CreateLinePen(1d, color);
+            LinePen pen = pDC.CreateLinePen(1d, color);
             // A null brush draws outlines only. The previous pen and brush are put back afterwards
             // so later drawing is not affected.
-            z7fZ oldBrush = pDC.SelectBrush(null);
-            zFnZ oldPen = pDC.SelectPen(pen);
+            FillBrush oldBrush = pDC.SelectBrush(null);
+            LinePen oldPen = pDC.SelectPen(pen);
             zajZ[] sidePoints = new zajZ[]
             {
                 new zajZ(barRect.xDibQ + thickness, barRect.xEibQ - thickness), new zajZ(barRect.xDibQ, barRect.xEibQ),

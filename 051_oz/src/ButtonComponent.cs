@@ -53,7 +53,7 @@ internal class ButtonComponent : zUmZ
     {
     }
 
-    public ButtonComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public ButtonComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
     {
 
         if (props == null)
@@ -322,7 +322,7 @@ internal class ButtonComponent : zUmZ
         // Saves the event flags and the current viewer so that finally can restore them even after
         // an early return or an exception.
         int q = xmjbQ.XIkbq();
-        z4mZ previousViewer = zPxZ.XkSbq().xSedQ;
+        OZReportTemplate previousViewer = zPxZ.XkSbq().xSedQ;
         zPxZ.XkSbq().xSedQ = xmjbQ;
         int JSEVENTEXCUTE_XML2JS = 0x10000;
         // Sets the flag both in the current flags and on the stack for the call; XIlbq in finally

@@ -21,7 +21,7 @@ internal class COSString : zysZ
 		// that the last one is zero
 		// example '1ASF8' is equal to '1ASF80'
 		java.io.ByteArrayOutputStream bytes = new java.io.ByteArrayOutputStream();
-		zkBZ hexBuffer = new zkBZ();
+		TextBuilder hexBuffer = new TextBuilder();
 		hexBuffer.write(zyuZ.Trim(hex));
 		if (hexBuffer.size() % 2 != 0)
 		{

@@ -192,7 +192,7 @@ internal partial class ChartProperty
     public int xMCbQ;
     public double xmDbQ;
     public OZList<string> xMDbQ;
-    public z4mZ xmjbQ;
+    public OZReportTemplate xmjbQ;
     public bool xnAbQ;
     public bool xNAbQ;
     public double xnBbQ;

@@ -25,7 +25,7 @@ internal partial class ChartProperty {
     /// <summary>
     /// Defaults for a new element. template is stored in xmjbQ and tz in xUzbQ.
     /// </summary>
-    public ChartProperty(z4mZ template, oz.client.util.TimeZone tz, OZContainer p) {
+    public ChartProperty(OZReportTemplate template, oz.client.util.TimeZone tz, OZContainer p) {
         xmjbQ = template;
         xVzbQ = false;
         xWzbQ = false;

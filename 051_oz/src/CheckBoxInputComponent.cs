@@ -57,7 +57,7 @@ internal class CheckBoxInputComponent : zUmZ
 	}
 
 	public CheckBoxInputComponent(OZContainer p, CJDataInputStream ins, int version)
-		: this(p, ins, version, (IntMap<zSxZ>)null)
+		: this(p, ins, version, (IntMap<OZProperty>)null)
 	{
 	}
 
@@ -65,7 +65,7 @@ internal class CheckBoxInputComponent : zUmZ
 	/// Reads fields in a fixed order gated by version; every read must stay in the same order as
 	/// writeMe, and each threshold supplies the default for streams older than it.
 	/// </summary>
-	public CheckBoxInputComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+	public CheckBoxInputComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
 		: base(p, ins, version, props)
 	{
 		if (props == null)
@@ -397,7 +397,7 @@ internal class CheckBoxInputComponent : zUmZ
 		}
 		else if (isChecked() && xQrQ >= 9.0 && xRrQ >= 9.0)
 		{
-			z7fZ oldBrush = null;
+			FillBrush oldBrush = null;
 			// The brush returned here is restored after drawing so the device context is left as
 			// it was.
 			oldBrush = pDC.SelectBrush(oldBrush);

@@ -371,7 +371,7 @@ class CompSelectionTracker {
 		var r = new zbjZ(m_comp.getLeft(), m_comp.getTop(), m_comp.getLeft() + m_comp.getWidth(), m_comp.getTop() + m_comp.getHeight());
 		return r;
 	}
-	public virtual bool IsOwnerWithControl(zLBZ pWnd) {
+	public virtual bool IsOwnerWithControl(UIComponent pWnd) {
 		return false;
 	}
 	public virtual void setFocus() {}

@@ -10,11 +10,11 @@ internal class ComponentOval : z5mZ {
     }
 
     public ComponentOval(OZContainer p, CJDataInputStream ins, int version)
-    : this(p, ins, version, (IntMap<zSxZ>)null) {
+    : this(p, ins, version, (IntMap<OZProperty>)null) {
     }
 
     public ComponentOval(OZContainer p, common.io.CJDataInputStream ins, int version,
-    IntMap<zSxZ> props):base(p, ins, version, props) {
+    IntMap<OZProperty> props):base(p, ins, version, props) {
     }
 
     public override OZCBaseComponent Clone(OZContainer p) {
@@ -25,8 +25,8 @@ internal class ComponentOval : z5mZ {
     // overridden for display
     public override void paintMySelf(zzhZ pDC, double x, double y) {
 
-        z7fZ penPar = null;
-        z7fZ oldPen = null;
+        FillBrush penPar = null;
+        FillBrush oldPen = null;
         // Only an opaque oval gets a fill brush; a transparent one selects a null brush instead.
         if (!isTransparent())
         {

@@ -12,11 +12,11 @@ internal class ComponentRect : z5mZ {
     }
 
     public ComponentRect(OZContainer p, CJDataInputStream ins, int version)
-    : this(p, ins, version, (IntMap<zSxZ>)null) {
+    : this(p, ins, version, (IntMap<OZProperty>)null) {
     }
 
     public ComponentRect(OZContainer p, common.io.CJDataInputStream ins, int version,
-    IntMap<zSxZ> props) : base(p, ins, version, props) {
+    IntMap<OZProperty> props) : base(p, ins, version, props) {
             
         // The radius follows the base fields only when no property set is given. It must be read
         // in the same order writeMe writes it.
@@ -35,8 +35,8 @@ internal class ComponentRect : z5mZ {
         double f = Xrmbq();
         // Any positive radius draws rounded corners, using the same value for both corner axes.
         if (fRR > 0) {
-            z7fZ penPar = null;
-            z7fZ oldPen = null;
+            FillBrush penPar = null;
+            FillBrush oldPen = null;
             if (!isTransparent())
             {
                 penPar = pDC.CreateBrush(getFillColor());

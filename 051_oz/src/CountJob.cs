@@ -23,14 +23,14 @@ class CountJob : AggregateJob
         return m_cnt;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_cnt = dset.getTotalSetCnt(distinctField,
                 conditionField, bIgnoreError);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_cnt += dset.getTotalCnt(gds,

@@ -463,7 +463,7 @@ internal class CrossTabLabel : LabelComponent {
 	/// them: blank fields from 6045, pivot summary type from 6085. Older streams get the defaults.
 	/// With a property map, only keys missing from it are set to defaults.
 	/// </summary>
-	public CrossTabLabel( OZContainer p, CJDataInputStream _in, int version, IntMap<zSxZ> props )
+	public CrossTabLabel( OZContainer p, CJDataInputStream _in, int version, IntMap<OZProperty> props )
 		: base( p, _in, version, props ) {
 
 		if( props == null ) {

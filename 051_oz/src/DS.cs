@@ -16,7 +16,7 @@ internal class DS : zPhZ
     private const int SortTypeString = 2;
     private const int SortTypeNumeric = 4;
     private const int SortTypeList = 8;
-    public z4mZ ReportTemplate;
+    public OZReportTemplate ReportTemplate;
     protected bool ignoreNullData;
     protected string masterName;
     protected string masterODIName;
@@ -48,7 +48,7 @@ internal class DS : zPhZ
     /// The data set classes built on this one read the template, the master names, the ODI name,
     /// the calculated fields, the cursor flag and the last row under these names.
     /// </summary>
-    public z4mZ x63Q
+    public OZReportTemplate x63Q
     {
         get { return ReportTemplate; }
         set { ReportTemplate = value; }
@@ -101,7 +101,7 @@ internal class DS : zPhZ
     /// empty template path leaves tempDirPath empty, so byteToURL keeps images in memory instead of
     /// writing files.
     /// </summary>
-    public DS(z4mZ pReportTemplate, string odi, string dataSet)
+    public DS(OZReportTemplate pReportTemplate, string odi, string dataSet)
     {
 
 

@@ -7,11 +7,11 @@ internal class DashLineDrawer {
             DrawDashLine2(pDC, sx, sy, ex, ey, dash, gap, (double)1, c);
             return;
         }
-        z7fZ b = pDC.CreateBrush(c);
-        z7fZ bOld = pDC.SelectBrush(b);
+        FillBrush b = pDC.CreateBrush(c);
+        FillBrush bOld = pDC.SelectBrush(b);
         // Shapes here are filled with the brush and drawn with no outline, so the outline does not
         // widen them past thick.
-        zFnZ oldPen = pDC.SelectPen(null);
+        LinePen oldPen = pDC.SelectPen(null);
         if (sx != ex && sy != ey) {
             // 斜线
             if (thick >= zyuZ.fabs(ex - sx)) {
@@ -286,12 +286,12 @@ internal class DashLineDrawer {
             y1 = ey;
             y2 = sy;
         }
-        z7fZ b = pDC.CreateSolidBrush(c);
+        FillBrush b = pDC.CreateSolidBrush(c);
         if (b == null) {
             return;
         }
-        z7fZ bOld = pDC.SelectBrush(b);
-        zFnZ oldPen = pDC.SelectPen(null);
+        FillBrush bOld = pDC.SelectBrush(b);
+        LinePen oldPen = pDC.SelectPen(null);
         if (thick > 0) {
             while (y1 <= y2 - gap - thick) {
                 pDC.Ellipse(x, y1,
@@ -321,12 +321,12 @@ internal class DashLineDrawer {
             x1 = ex;
             x2 = sx;
         }
-        z7fZ b = pDC.CreateSolidBrush(c);
+        FillBrush b = pDC.CreateSolidBrush(c);
         if (b == null) {
             return;
         }
-        z7fZ bOld = pDC.SelectBrush(b);
-        zFnZ oldPen = pDC.SelectPen(null);
+        FillBrush bOld = pDC.SelectBrush(b);
+        LinePen oldPen = pDC.SelectPen(null);
         if (thick > 0) {
             while (x1 <= x2 - gap - thick) {
                 pDC.Ellipse(x1, y,
@@ -352,12 +352,12 @@ internal class DashLineDrawer {
     }
     public static void DrawDashLine2(zzhZ pDC, double sx, double sy, double ex,
                               double ey, double dash, double gap, double thick, int c) {
-        z7fZ oldBrush = null;
-        zFnZ oldPen = null;
+        FillBrush oldBrush = null;
+        LinePen oldPen = null;
         // A negative thick leaves the current pen and brush in place; the two-argument overload
         // passes -1 to get this behaviour.
         if (thick >= 0) {
-            zFnZ dashPen = pDC.CreateLinePen(thick, c);
+            LinePen dashPen = pDC.CreateLinePen(thick, c);
             oldBrush = pDC.SelectBrush(null);
             oldPen = pDC.SelectPen(dashPen);
         }

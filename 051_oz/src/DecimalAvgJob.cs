@@ -23,14 +23,14 @@ class DecimalAvgJob : AggregateJob
         return m_ans;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_ans = dset.getTotalSetAvg_decimal(fidx,
                 distinctField, conditionField, bIgnoreError);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         OZList<Decimal?> res = dset.getTotalAvg_decimal(gds, fidx,

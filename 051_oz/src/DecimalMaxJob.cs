@@ -25,7 +25,7 @@ class DecimalMaxJob : AggregateJob
         return this.m_ans;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         OZList<Decimal?> dar = dset.getTotalSetMaxMin_decimal(
@@ -34,7 +34,7 @@ class DecimalMaxJob : AggregateJob
         m_ans = dar.GetAt(0);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         OZList<Decimal?> dar = dset.getTotalMaxMin_decimal(

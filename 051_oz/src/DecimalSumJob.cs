@@ -19,14 +19,14 @@ class DecimalSumJob : AggregateJob
         return m_ans;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_ans = dset.getTotalSetSum_decimal(fidx,
                 distinctField, conditionField, bIgnoreError);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         // With lifted nullable arithmetic, a null group sum makes m_ans null, and it stays null

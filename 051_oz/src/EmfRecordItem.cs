@@ -23,7 +23,7 @@ class EmfRecordItem
     public int fillColor;
     public int penColor;
     public float penWidth;
-    public zkBZ buffer;
+    public TextBuilder buffer;
     public EmfRecordItem()
     {
         lastToken = 0;
@@ -34,7 +34,7 @@ class EmfRecordItem
         fontSize = 0;
         italic = false;
         bold = false;
-        buffer = new zkBZ();
+        buffer = new TextBuilder();
         fontColor = 0x000000;
         fillColor = 0;
         penColor = 0x000000;

@@ -59,7 +59,7 @@ class DrawingWriter : zhrZ
     /// </summary>
     private void WRITE_ANCHOR(zTqZ anchor, zTqZ offset)
     {
-        zkBZ text = new zkBZ();
+        TextBuilder text = new TextBuilder();
         text.write("<xdr:from><xdr:col>");
         text.writeInt(anchor.XOFbq());
         text.write("</xdr:col><xdr:colOff>");
@@ -83,7 +83,7 @@ class DrawingWriter : zhrZ
 
     private void WRITE_PICTURE(z7qZ picture)
     {
-        zkBZ str = new zkBZ();
+        TextBuilder str = new TextBuilder();
         str.write("<xdr:pic><xdr:nvPicPr>");
         str.write("<xdr:cNvPr id=\"");
         str.writeInt(picture.X9xq());
@@ -153,7 +153,7 @@ class DrawingWriter : zhrZ
 
     private void WRITE_SHAPE(z8qZ shape)
     {
-        zkBZ str = new zkBZ();
+        TextBuilder str = new TextBuilder();
         str.write("<xdr:sp><xdr:nvSpPr>");
         str.write("<xdr:cNvPr id=\"");
         str.writeInt(shape.X9xq());
@@ -261,7 +261,7 @@ class DrawingWriter : zhrZ
     /// </summary>
     private void WRITE_SOLIDFILL(int color)
     {
-        zkBZ str = new zkBZ();
+        TextBuilder str = new TextBuilder();
         WriteToStream("<a:solidFill>");
 
         str.write("<a:srgbClr val=\"");
@@ -309,7 +309,7 @@ class StyleSheetWriter : zhrZ
     /// </summary>
     private void WRITE_NUMFMTS(JavaMap<string, zarZ> numFmtTable)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<numFmts count=\"");
         ss.writeInt(numFmtTable.size());
         ss.write("\">");
@@ -328,7 +328,7 @@ class StyleSheetWriter : zhrZ
 
     private void WRITE_NUMFMT(zarZ numFmt)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         string code = numFmt.GetValue();
         // The format code goes inside a double-quoted attribute, so its quotes are escaped as
         // &quot;. Without this, a code such as 0.00" kg" would end the attribute early.
@@ -347,7 +347,7 @@ class StyleSheetWriter : zhrZ
     /// </summary>
     private void WRITE_FONTS(JavaMap<ExcelFont, ExcelFont> fontTable)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<fonts count=\"");
         ss.writeInt(fontTable.size() + 1);
         ss.write("\"><font><sz val=\"10\"/><color theme=\"1\"/><name val=\"Arial\"/></font>");
@@ -366,7 +366,7 @@ class StyleSheetWriter : zhrZ
 
     private void WRITE_FONT(ExcelFont font)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<font>");
         if (font.GetBold())
         {
@@ -416,7 +416,7 @@ class StyleSheetWriter : zhrZ
     /// </summary>
     private void WRITE_FILLS(JavaMap<ExcelFill, ExcelFill> fillTable)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<fills count=\"");
         ss.writeInt(fillTable.size() + 2);
         ss.write("\">");
@@ -436,7 +436,7 @@ class StyleSheetWriter : zhrZ
 
     private void WRITE_FILL(ExcelFill fill)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<fill>");
         ss.write("<patternFill patternType=\"");
         ss.write(fill.GetPatternName());
@@ -489,7 +489,7 @@ class StyleSheetWriter : zhrZ
     /// </summary>
     private void WRITE_BORDERS(JavaMap<zUqZ, zUqZ> borderTable)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<borders count=\"");
         ss.writeInt(borderTable.size() + 1);
         ss.write("\"><border><left/><right/><top/><bottom/><diagonal/></border>");
@@ -508,7 +508,7 @@ class StyleSheetWriter : zhrZ
 
     private void WRITE_BORDER(zUqZ border)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<border");
         //diagonalUp diagonalDown
         if (border.XXFbq() == 2)
@@ -584,7 +584,7 @@ class StyleSheetWriter : zhrZ
     /// </summary>
     private void WRITE_XFS(JavaMap<CellFormat, CellFormat> formatTable)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<cellXfs count=\"");
         ss.writeInt(formatTable.size() + 1);
         ss.write("\"><xf numFmtId=\"0\" fontId=\"0\" fillId=\"0\" borderId=\"0\"></xf>");
@@ -603,7 +603,7 @@ class StyleSheetWriter : zhrZ
 
     private void WRITE_XF(CellFormat format)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<xf ");
 
         ss.write("numFmtId=\"");
@@ -679,7 +679,7 @@ class StyleSheetWriter : zhrZ
 
     private void WRITE_COLOR(int color)
     {
-        zkBZ ss = new zkBZ();
+        TextBuilder ss = new TextBuilder();
         ss.write("<color rgb=\"");
         ss.write(_itoh(255));
         ss.write(_itoh(zyuZ.GetRValue(color)));

@@ -4,7 +4,7 @@ global using zhuZ = ExportDataSetEntry;
 /// read once in the constructor and are not refreshed afterwards.
 /// </summary>
 internal class ExportDataSetEntry {
-    private zXhZ scDataSet;
+    private OZGroupedDataSet scDataSet;
     private bool detail;
     private string masterName;
     private string dataSourceName;
@@ -19,7 +19,7 @@ internal class ExportDataSetEntry {
         return notExportableSets;
     }
 
-    public ExportDataSetEntry(zXhZ scDataSet, bool bNotExportableSets,
+    public ExportDataSetEntry(OZGroupedDataSet scDataSet, bool bNotExportableSets,
                            oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet) {
         haveDetails = false;
         this.scDataSet = scDataSet;
@@ -37,7 +37,7 @@ internal class ExportDataSetEntry {
         return scDataSet.size();
     }
 
-    public zXhZ Xf1q() {
+    public OZGroupedDataSet Xf1q() {
         return scDataSet;
     }
 

@@ -12,13 +12,13 @@ internal class ExportUtil
         return value << s | value >> 32 - s;
     }
 
-    public static void writeHexByte(zkBZ s, byte ch)
+    public static void writeHexByte(TextBuilder s, byte ch)
     {
         s.writeChar(JavaStringMethods.charAt(HexDigits, (int)ch >> 4));
         s.writeChar(JavaStringMethods.charAt(HexDigits, (int)ch & 0xf));
     }
 
-    public static void writeHexWChar(zkBZ s, char ch)
+    public static void writeHexWChar(TextBuilder s, char ch)
     {
         writeHexByte(s, (byte)((int)ch >> 8 & 0xff));
         writeHexByte(s, (byte)((int)ch & 0xff));
@@ -31,7 +31,7 @@ internal class ExportUtil
     /// </summary>
     public static string writeTextNode(string s)
     {
-        zkBZ sb = new zkBZ();
+        TextBuilder sb = new TextBuilder();
         int n = JavaStringMethods.length(s);
         for (int i = 0; i < n; ++i)
         {

@@ -8,7 +8,7 @@ internal class FileDummyDialog : zNBZ
     /// This is a modal, non-resizable 200x100 dialog with absolute layout, so the bounds below are
     /// exact pixel positions.
     /// </summary>
-    public FileDummyDialog(zLBZ m_piframe)
+    public FileDummyDialog(UIComponent m_piframe)
 		: base(m_piframe)
 	{
         setModal(true);

@@ -969,9 +969,9 @@ internal class FormatChangeFontPage : zkiZ
             p_Frame.XYzq().setVisible(false);
         }
 
-        zHnZ reItemSize = new zHnZ(p_Frame.XYzq().XFtcq());
+        IntRect reItemSize = new IntRect(p_Frame.XYzq().XFtcq());
 
-        zHnZ dialogDrawSize = new zHnZ(xr6Q.XFtcq());
+        IntRect dialogDrawSize = new IntRect(xr6Q.XFtcq());
 
         // The sample is always forced to 370 x 87, whatever its own size is.
         if (reItemSize.XaEq() != 370) {

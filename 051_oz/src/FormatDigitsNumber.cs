@@ -489,7 +489,7 @@ internal class FormatDigitsNumber {
 	/// negative prefix.
 	/// </summary>
 	public String format(double d) {
-		zkBZ stringbuffer = new zkBZ();
+		TextBuilder stringbuffer = new TextBuilder();
 		zzyZ fieldposition = new zzyZ();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		const double double0 = 0.0;
@@ -573,7 +573,7 @@ internal class FormatDigitsNumber {
 	/// precise decimals can lose digits when a scale is set.
 	/// </summary>
 	public String format(decimal d) {
-		zkBZ stringbuffer = new zkBZ();
+		TextBuilder stringbuffer = new TextBuilder();
 		zzyZ fieldposition = new zzyZ();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		decimal decimal0 = decimal.Zero;
@@ -640,7 +640,7 @@ internal class FormatDigitsNumber {
 	}
 
 	public String format(long l) {
-		zkBZ stringbuffer = new zkBZ();
+		TextBuilder stringbuffer = new TextBuilder();
 		zzyZ fieldposition = new zzyZ();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		long long0 = 0L;
@@ -721,7 +721,7 @@ internal class FormatDigitsNumber {
 	/// append text goes just before the suffix, and only for non-zero values.
 	/// </summary>
 	public String format(double d, string append, int nRound) {
-		zkBZ stringbuffer = new zkBZ();
+		TextBuilder stringbuffer = new TextBuilder();
 		zzyZ fieldposition = new zzyZ();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		double double0 = 0.0;
@@ -800,7 +800,7 @@ internal class FormatDigitsNumber {
 	}
 
 	public String format(decimal d, string append, int nRound) {
-		zkBZ stringbuffer = new zkBZ();
+		TextBuilder stringbuffer = new TextBuilder();
 		zzyZ fieldposition = new zzyZ();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		decimal decimal0 = decimal.Zero;
@@ -873,7 +873,7 @@ internal class FormatDigitsNumber {
 	/// position and xkhdQ as the digit count. Separators left empty by the pattern are filled on
 	/// first use from zamZ and then kept.
 	/// </summary>
-	public void appendNativeDigits(zkBZ stringbuffer, zzyZ fieldposition) {
+	public void appendNativeDigits(TextBuilder stringbuffer, zzyZ fieldposition) {
 		if (zyuZ.IsEmpty(strGroupingSeparator)) {
 			strGroupingSeparator = zamZ.XWZq();
 		}

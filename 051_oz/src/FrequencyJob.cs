@@ -28,14 +28,14 @@ class FrequencyJob : AggregateJob
         return this.m_ans;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_ans = dset.getTotalSetFreq(fidx,
                 distinctField, conditionField, this.m_target, bIgnoreError);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_ans += dset.getTotalFreq(gds,  fidx,

@@ -17,7 +17,7 @@ internal class IntPolygon {
         pointCount = s;
     }
 
-    public zHnZ getBounds() {
+    public IntRect getBounds() {
         // Returns null for an empty polygon.
         if (pointCount < 1) {
             return null;
@@ -34,7 +34,7 @@ internal class IntPolygon {
             yMax = zyuZ.__max(yMax, ytemp);
         }
 
-        return new zHnZ(xMin, yMin, xMax, yMax);
+        return new IntRect(xMin, yMin, xMax, yMax);
     }
 
     public IntPoint[] getPoints() {
@@ -102,7 +102,7 @@ internal class IntPolygon {
     }
 
     /* check if the polygon is completly in the rectangle */
-    public bool checkInRect(zHnZ rect) {
+    public bool checkInRect(IntRect rect) {
         if (pointCount < 1) {
             return false;
         }

@@ -13,8 +13,8 @@ class IntersectEraseRenderer : zvCZ
         private int m_erasedCount;
         private int m_streamId;
         private ShapeStream m_stream;
-        private z4mZ m_template;
-        public IntersectEraseRenderer(z4mZ pTemplate, zrCZ image, float x1, float y1, float x2, float y2)
+        private OZReportTemplate m_template;
+        public IntersectEraseRenderer(OZReportTemplate pTemplate, zrCZ image, float x1, float y1, float x2, float y2)
             : base(image)
         {
             this.m_template = pTemplate;

@@ -8,7 +8,7 @@ internal partial class LabelComponent:zTmZ{
         /// The input value list keeps each component's history id through the template under this
         /// name.
         /// </summary>
-        public z4mZ historyManager => xmjbQ;
+        public OZReportTemplate historyManager => xmjbQ;
 
 #region LabelComponent
 public const int xcRbQ=1;
@@ -56,7 +56,7 @@ public bool xGRbQ;  // already calculated, skip calculation
 /// x2ubQ is the bound dataset and x6ubQ the index passed with it as the row or group argument;
 /// readers treat a negative index as 0.
 /// </summary>
-public zXhZ x2ubQ;
+public OZGroupedDataSet x2ubQ;
 public int x6ubQ;
 
 /// <summary>
@@ -68,7 +68,7 @@ private z2lZ cellFrameInfo;
 private static string s_lockName = "";
 
 private void initDefaultProperties(){
-    zSxZ savedProps;
+    OZProperty savedProps;
     string lockKey;
     // One shared default set is built for all instances. The lock keeps two components constructed
     // at the same time from filling it twice, and every caller locks the same xIRbQ object.
@@ -76,7 +76,7 @@ private void initDefaultProperties(){
     try{
         // Only the first component fills the shared set; later ones just link to it below.
         if(zPxZ.XkSbq().xledQ==null){
-            zPxZ.XkSbq().xledQ=zSxZ.XUgcq();
+            zPxZ.XkSbq().xledQ=OZProperty.XUgcq();
             // The setters below write into xmKbQ, so it is pointed at the shared set for the
             // duration and restored before the lock is released.
             savedProps=xmKbQ;
@@ -249,11 +249,11 @@ public LabelComponent(OZContainer p,bool useDefault):base(p, true){
         // The designer-default set is created once per defp and parented to the shared defaults
         // before it is filled.
         if(defp.xPMbQ==null){
-            defp.xPMbQ=zSxZ.XUgcq();
+            defp.xPMbQ=OZProperty.XUgcq();
             defp.xPMbQ.SetParent(xmKbQ.GetParent());
             // Same swap as in initDefaultProperties: the setters write into the designer set, then
             // this instance's own set is restored.
-            zSxZ oldp=xmKbQ;
+            OZProperty oldp=xmKbQ;
             xmKbQ=defp.xPMbQ;
             setTextColor(defp.XyLq());
             setTextLineColor(-268435456);
@@ -367,7 +367,7 @@ public LabelComponent(LabelComponent comp,OZContainer p):base(comp,p){
 
 public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version ):this(p,ins,version,null){}
 
-    public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version,IntMap<zSxZ> props)
+    public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version,IntMap<OZProperty> props)
                 :base(p,ins,version,props,true){
     cellFrameInfo=null;
     x2ubQ=null;
@@ -1225,9 +1225,9 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
     if(JavaStringMethods.equals(xVqbQ,"")) {
 
         if((XTbbq()& 4) !=0){
-            zFnZ pen=pDC.CreateLinePen(1,getTextColor());
-            z7fZ oldBrush=pDC.SelectBrush(null);
-            zFnZ oldPen=pDC.SelectPen(pen);
+            LinePen pen=pDC.CreateLinePen(1,getTextColor());
+            FillBrush oldBrush=pDC.SelectBrush(null);
+            LinePen oldPen=pDC.SelectPen(pen);
             pDC.Rectangle(rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
             pDC.SelectBrush(oldBrush);
             pDC.SelectPen(oldPen);
@@ -1264,9 +1264,9 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
         double halfH=(rt.xEibQ+rt.xFibQ)/2.0;
 
         if((XTbbq()& 2) !=0){
-            zFnZ pen=pDC.CreateLinePen(1,getTextColor());
-            z7fZ oldBrush=pDC.SelectBrush(null);
-            zFnZ oldPen=pDC.SelectPen(pen);
+            LinePen pen=pDC.CreateLinePen(1,getTextColor());
+            FillBrush oldBrush=pDC.SelectBrush(null);
+            LinePen oldPen=pDC.SelectPen(pen);
             pDC.Rectangle(rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
             pDC.BeginPath();
             pDC.MoveTo(rt.xCibQ,halfH);
@@ -1459,9 +1459,9 @@ private void paintBarcode2(zzhZ pDC, double x, double y) {
     }
     if(JavaStringMethods.equals(xVqbQ,"")) {
 
-            zFnZ pen=pDC.CreateLinePen(1, getTextColor());
-            z7fZ oldBrush=pDC.SelectBrush(null);
-            zFnZ oldPen=pDC.SelectPen(pen);
+            LinePen pen=pDC.CreateLinePen(1, getTextColor());
+            FillBrush oldBrush=pDC.SelectBrush(null);
+            LinePen oldPen=pDC.SelectPen(pen);
             pDC.Rectangle(rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
             pDC.SelectBrush(oldBrush);
             pDC.SelectPen(oldPen);
@@ -2075,7 +2075,7 @@ public override void makeCrossRef(){
 }
 
 
-    public void setDataSource(zXhZ dataSet, int gds)
+    public void setDataSource(OZGroupedDataSet dataSet, int gds)
     {
         x2ubQ = dataSet;
         x6ubQ = gds;
@@ -2095,7 +2095,7 @@ public override void makeCrossRef(){
     public void XdLq()
     {
 
-        zXhZ ds = null;
+        OZGroupedDataSet ds = null;
         int gdsx = 0;
 
         if (xxQ != null && xxQ.xQ5Q && xxQ.xO5Q == null)
@@ -3133,7 +3133,7 @@ public override void writeMe(common.io.CJDataOutputStream os, int version){
 /// Mirrors the property-set branch of the stream constructor: caption, then a cell-frame block only
 /// for odd versions, then the user-class flag and its data.
 /// </summary>
-public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<zSxZ> props, int version){
+public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<OZProperty> props, int version){
     base.writeMeEx(os,props,version);
     os.writeUTF2(xVqbQ);
     if((version%2)==1){
@@ -3812,7 +3812,7 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
                 return tmp;
             }
 
-    public bool SetADORecordSet(zXhZ ozds, int gds){
+    public bool SetADORecordSet(OZGroupedDataSet ozds, int gds){
             if(Xtcbq()==5) {
                 zBnZ tcu=(zBnZ)x2RbQ;
 
@@ -4776,8 +4776,8 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
 /// Parameter, system and resource cells give scripts the owner's dataset. Other cells give their
 /// own binding, or the owner's dataset when unbound.
 /// </summary>
-public override zXhZ getJScriptDataSource(ref int gds){
-    zXhZ gdv= null;
+public override OZGroupedDataSet getJScriptDataSource(ref int gds){
+    OZGroupedDataSet gdv= null;
     gds = 0;
     if(x2ubQ!=null) {
         switch(X6bbq()){
@@ -5356,7 +5356,7 @@ public override void paint(zzhZ pDC) {
             string formID=X57q();
             if(zyuZ.IsEmpty(formID))return;
             int gds=0;
-            zXhZ inputDataSet=getOwnerDataSource(ref gds);
+            OZGroupedDataSet inputDataSet=getOwnerDataSource(ref gds);
         if(inputDataSet==null) return;
             setDataSetNotCUDIndex(inputDataSet.getIndexIgnoreCUD(gds));
             setFormID(BindFormID(formID,inputDataSet,ref gds));
@@ -5406,7 +5406,7 @@ public override void paint(zzhZ pDC) {
         /// "list[1].item[2]". A "[]" at position 0 is never filled, and with no current row here
         /// the last placeholder stays "[]".
         /// </summary>
-        protected  string BindFormID(string strFormID,zXhZ dataSource, ref int gds){
+        protected  string BindFormID(string strFormID,OZGroupedDataSet dataSource, ref int gds){
             int i = strFormID.LastIndexOf("[]");
             if(i <= 0) {
                 return strFormID;

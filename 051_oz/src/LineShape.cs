@@ -19,7 +19,7 @@ internal class LineShape : LabelComponent
     {
     }
 
-    public LineShape(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public LineShape(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
     {
         // The trailing boolean that writeMe appends is read back only when no props are passed.
         if (props == null)

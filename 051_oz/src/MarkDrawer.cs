@@ -49,9 +49,9 @@ class MarkDrawer
     {
         // obj1 and obj2 keep the brush and pen that were selected before, so the surface can be
         // put back at the end. obj3 and obj4 hold the ones this call creates.
-        z7fZ obj1 = null,
+        FillBrush obj1 = null,
              obj3 = null;
-        zFnZ obj2 = null,
+        LinePen obj2 = null,
              obj4 = null;
         // These flags track which of obj1 and obj2 really came from a Select call, so only those
         // are restored.

@@ -355,7 +355,7 @@ internal class MaskPatternItem {
         p = new OZList<MaskPatternItem>();
         bool bEscape = false;
         char ch;
-        zkBZ pat = new zkBZ();
+        TextBuilder pat = new TextBuilder();
         MaskPatternItem o;
         int lastMode = 0;
         int totalChars = 0;
@@ -403,7 +403,7 @@ internal class MaskPatternItem {
                     nAddedRef.Add(totalChars);
                     p = new OZList<MaskPatternItem>();
                     bEscape = false;
-                    pat = new zkBZ();
+                    pat = new TextBuilder();
                     lastMode = 0;
                     totalChars = 0;
                     break;
@@ -550,7 +550,7 @@ internal class MaskPatternItem {
     /// @param patterns a <code>Vector</code> parsePattern_TextBox의 return값
     /// <returns>a <code> string</code> 유효한 문자로만 구성된 문자열</returns>
     public static string getValid_TextBox(string text, OZList<MaskPatternItem> patterns) {
-        zkBZ text2 = new zkBZ();
+        TextBuilder text2 = new TextBuilder();
         {
             int i = 0;
             int j;
@@ -586,7 +586,7 @@ internal class MaskPatternItem {
     /// @param bAsciiOnly a <code>bool</code> ASCII 문자만 허용할지 여부
     /// <param name="bMakeAll">a <code>boolean</code> 입력 caret이상 모두 매칭 시킬지 여부</param>
     /// <returns> a <code>string</code> 매칭된 문자열</returns>
-    public static string toPattern_exec_TextBox(string text, int caret, OZList<MaskPatternItem> patterns, int nAdded, char defaultChar, ref int new_caret_ref, zHnZ match_ratio, bool bAsciiOnly, bool bMakeAll) {
+    public static string toPattern_exec_TextBox(string text, int caret, OZList<MaskPatternItem> patterns, int nAdded, char defaultChar, ref int new_caret_ref, IntRect match_ratio, bool bAsciiOnly, bool bMakeAll) {
         // Both arrays are sized from nAdded, which must be the sum of the run lengths of this
         // alternative or the indexing will overrun.
         var newchars = new char[nAdded];

@@ -23,7 +23,7 @@ class MaxJob : AggregateJob
         return this.m_ans;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         zWuZ dar = dset.getTotalSetMaxMin(
@@ -33,7 +33,7 @@ class MaxJob : AggregateJob
         m_ans = dar.GetAt(0);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         zWuZ dar = dset.getTotalMaxMin(

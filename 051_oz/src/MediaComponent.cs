@@ -67,7 +67,7 @@ internal class MediaComponent : zUmZ
     {
     }
 
-    public MediaComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public MediaComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
     {
 
         // Player Load済み

@@ -26,7 +26,7 @@ partial class OZBand : OZContainer
     public OZList<T_Component> xTtbQ = new OZList<T_Component>();
     public OZList<OZList<OZList<OZPage>>> xUtbQ = new OZList<OZList<OZList<OZPage>>>();
     public z5uZ xXtbQ;
-    public IntMap<zHnZ> xYtbQ;
+    public IntMap<IntRect> xYtbQ;
     public z3uZ xVtbQ = new z3uZ();
     public z3uZ xWtbQ = new z3uZ();
     /// <summary>
@@ -49,7 +49,7 @@ partial class OZBand : OZContainer
         xNtbQ = false;
         xOtbQ = false;
         xXtbQ = new z5uZ();
-        xYtbQ = new IntMap<zHnZ>();
+        xYtbQ = new IntMap<IntRect>();
     }
     public OZBand(OZBand comp, OZContainer p)
         : base((OZContainer)comp, p)
@@ -485,7 +485,7 @@ partial class OZBand : OZContainer
             message = message + ex.GetErrorMessageSuper();
             zyuZ.SEND_DEBUG(message);
         }
-        zXhZ dataSource = null;
+        OZGroupedDataSet dataSource = null;
         int gdsIndex = 0;
         // A data source is looked up only under these conditions and when the script is non-empty
         // and does not start with "null"; otherwise the script runs with no data source and index
@@ -625,7 +625,7 @@ partial class OZBand : OZContainer
     {
         xXtbQ.put(k, v);
     }
-    public override void SetTableAllMap(int k, zHnZ r)
+    public override void SetTableAllMap(int k, IntRect r)
     {
         xYtbQ.put(k, r);
     }
@@ -634,9 +634,9 @@ partial class OZBand : OZContainer
     /// failing that the parent group footer; types 5, 7 and 76 ask only the parent data band. On
     /// error the result stays null, and other types return null with index 0.
     /// </summary>
-    public override zXhZ getJScriptDataSource(ref int gds)
+    public override OZGroupedDataSet getJScriptDataSource(ref int gds)
     {
-        zXhZ dataSource = null;
+        OZGroupedDataSet dataSource = null;
         gds = 0;
         switch (getType())
         {

@@ -19,17 +19,17 @@ internal partial class OZCBaseComponent
         get { return getPage(); }
     }
 
-    public z4mZ m_pOzScr
+    public OZReportTemplate m_pOzScr
     {
         get { return xmjbQ; }
     }
 
-    public z4mZ m_pDoc
+    public OZReportTemplate m_pDoc
     {
         get { return xmjbQ; }
     }
 
-    public z4mZ Template
+    public OZReportTemplate Template
     {
         get { return xmjbQ; }
     }
@@ -41,7 +41,7 @@ internal partial class OZCBaseComponent
     }
 
     /// <summary>The report template, as the cross-tab names it.</summary>
-    public z4mZ mApp
+    public OZReportTemplate mApp
     {
         get { return xmjbQ; }
     }

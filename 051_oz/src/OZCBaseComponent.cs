@@ -84,9 +84,9 @@ internal partial class OZCBaseComponent
     /// <summary>Page the component was placed on.</summary>
     public OZPage xFcbQ;
     /// <summary>Report template.</summary>
-    public z4mZ xmjbQ;
+    public OZReportTemplate xmjbQ;
     /// <summary>Property map: style values and event handler names.</summary>
-    public zSxZ xmKbQ;
+    public OZProperty xmKbQ;
     /// <summary>Left and top.</summary>
     public double xCibQ;
     public double xEibQ;
@@ -140,7 +140,7 @@ internal partial class OZCBaseComponent
         xncbQ = p;
         xmjbQ = p == null ? null : p.xmjbQ;
         m_compID = s_newCompID();
-        xmKbQ = zSxZ.XUgcq();
+        xmKbQ = OZProperty.XUgcq();
         if (!bIgnoreProp)
         {
             xmKbQ = xmKbQ.PutString(x2HbQ, "");
@@ -161,7 +161,7 @@ internal partial class OZCBaseComponent
         xmjbQ = comp.xmjbQ;
         xFcbQ = null;
         m_compID = s_newCompID();
-        xmKbQ = zSxZ.MakeXProperties(comp.xmKbQ);
+        xmKbQ = OZProperty.MakeXProperties(comp.xmKbQ);
         xCibQ = comp.xCibQ;
         xEibQ = comp.xEibQ;
         xQrQ = comp.xQrQ;
@@ -193,7 +193,7 @@ internal partial class OZCBaseComponent
     {
     }
 
-    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : this(p, ins, version, props, false)
     {
     }
@@ -202,7 +202,7 @@ internal partial class OZCBaseComponent
     /// Reads what writeMe (props null) or writeMeEx wrote. With props the stream holds only the id
     /// of the component's property map in that table.
     /// </summary>
-    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
+    public OZCBaseComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp)
     {
         xDcQ = p;
         xncbQ = p;
@@ -235,14 +235,14 @@ internal partial class OZCBaseComponent
         }
         if (props == null)
         {
-            xmKbQ = zSxZ.XUgcq();
+            xmKbQ = OZProperty.XUgcq();
             s_readPropValues(xmKbQ, ins, version);
         }
         else
         {
             int id = ins.readInt();
-            zSxZ shared = props.containsKey(id) ? props.get(id) : null;
-            xmKbQ = shared != null ? zSxZ.MakeXProperties(shared) : zSxZ.XUgcq();
+            OZProperty shared = props.containsKey(id) ? props.get(id) : null;
+            xmKbQ = shared != null ? OZProperty.MakeXProperties(shared) : OZProperty.XUgcq();
         }
     }
 
@@ -292,10 +292,10 @@ internal partial class OZCBaseComponent
     /// Writes the component with its property map moved into the shared table props: the map and
     /// its parents are registered there and only the map's id goes into the stream.
     /// </summary>
-    public virtual void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
+    public virtual void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version)
     {
         writeBase(os, version);
-        for (zSxZ p = xmKbQ; p != null; p = p.GetParent())
+        for (OZProperty p = xmKbQ; p != null; p = p.GetParent())
         {
             if (!props.containsKey(p.X9xq()))
             {
@@ -340,7 +340,7 @@ internal partial class OZCBaseComponent
     /// One property record of a shared table: id, parent id (-1 for none), then the map's own
     /// values.
     /// </summary>
-    public static void s_writeProp(zSxZ p, CJDataOutputStream os, int version)
+    public static void s_writeProp(OZProperty p, CJDataOutputStream os, int version)
     {
         os.writeInt(p.X9xq());
         os.writeInt(p.GetParent() == null ? -1 : p.GetParent().X9xq());
@@ -350,7 +350,7 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The map's own values only, with no id: equal bytes mean equal styles.
     /// </summary>
-    public static void s_writePropStyles(zSxZ p, CJDataOutputStream os, int version)
+    public static void s_writePropStyles(OZProperty p, CJDataOutputStream os, int version)
     {
         s_writePropValues(p, os, version, false);
     }
@@ -360,12 +360,12 @@ internal partial class OZCBaseComponent
     /// registered under it is reused unless bIgnore); the parent id comes back through
     /// parentIndex for the caller to link once the whole table is read.
     /// </summary>
-    public static zSxZ s_readProp(CJDataInputStream ins, int version, ref int parentIndex, bool bIgnore)
+    public static OZProperty s_readProp(CJDataInputStream ins, int version, ref int parentIndex, bool bIgnore)
     {
         int id = ins.readInt();
         parentIndex = ins.readInt();
         bool bRef = false;
-        zSxZ p = zSxZ.MakeXProperties(id, bIgnore, ref bRef);
+        OZProperty p = OZProperty.MakeXProperties(id, bIgnore, ref bRef);
         s_readPropValues(p, ins, version);
         return p;
     }
@@ -374,11 +374,11 @@ internal partial class OZCBaseComponent
     /// Count, then key, tag and value per entry. With withParents the values inherited from the
     /// parent chain are written too, the nearest one winning.
     /// </summary>
-    private static void s_writePropValues(zSxZ p, CJDataOutputStream os, int version, bool withParents)
+    private static void s_writePropValues(OZProperty p, CJDataOutputStream os, int version, bool withParents)
     {
         IntMap<object> values = new IntMap<object>();
         System.Collections.Generic.List<int> keys = new System.Collections.Generic.List<int>();
-        for (zSxZ cur = p; cur != null; cur = withParents ? cur.GetParent() : null)
+        for (OZProperty cur = p; cur != null; cur = withParents ? cur.GetParent() : null)
         {
             if (cur.xbfdQ == null)
             {
@@ -450,7 +450,7 @@ internal partial class OZCBaseComponent
         }
     }
 
-    private static void s_readPropValues(zSxZ p, CJDataInputStream ins, int version)
+    private static void s_readPropValues(OZProperty p, CJDataInputStream ins, int version)
     {
         int count = ins.readInt();
         for (int i = 0; i < count; i++)
@@ -687,7 +687,7 @@ internal partial class OZCBaseComponent
         return m_bandType;
     }
 
-    public virtual void setTemplate(z4mZ t)
+    public virtual void setTemplate(OZReportTemplate t)
     {
         xmjbQ = t;
     }
@@ -695,7 +695,7 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The template, the object scripts call the report.
     /// </summary>
-    public z4mZ getReport()
+    public OZReportTemplate getReport()
     {
         return xmjbQ;
     }
@@ -767,7 +767,7 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The data set a script of this component sees: the owner band's, with its group index.
     /// </summary>
-    public virtual zXhZ getJScriptDataSource(ref int gds)
+    public virtual OZGroupedDataSet getJScriptDataSource(ref int gds)
     {
         gds = 0;
         OZContainer owner = getOwner();
@@ -782,7 +782,7 @@ internal partial class OZCBaseComponent
     /// The data set named by odiName and dsName: that of the nearest enclosing data group bound to
     /// it, with the group's index, else the template's data set of that name with gds unchanged.
     /// </summary>
-    public zXhZ GetDataSourceWithOwner(string odiName, string dsName, ref int gds)
+    public OZGroupedDataSet GetDataSourceWithOwner(string odiName, string dsName, ref int gds)
     {
         for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
@@ -865,10 +865,10 @@ internal partial class OZCBaseComponent
     protected double m_dTop => xEibQ;
     protected double Left => xCibQ;
     protected double Top => xEibQ;
-    protected z4mZ m_pContainer => xmjbQ;
-    protected z4mZ m_pParent => xmjbQ;
-    protected zSxZ m_pProps => xmKbQ;
-    protected zSxZ m_SetPropHashtable => xmKbQ;
+    protected OZReportTemplate m_pContainer => xmjbQ;
+    protected OZReportTemplate m_pParent => xmjbQ;
+    protected OZProperty m_pProps => xmKbQ;
+    protected OZProperty m_SetPropHashtable => xmKbQ;
     public const int KEY_LASTEDITREVISION = xeKbQ;
     public const int _PROPERTY_LASTEDITREVISION_INT = xeKbQ;
 
@@ -1463,7 +1463,7 @@ internal partial class OZCBaseComponent
     /// component's script object, data set and row index, then called. False when the code does
     /// not compile.
     /// </summary>
-    public bool runscript_(string script, zXhZ dataSource, int row)
+    public bool runscript_(string script, OZGroupedDataSet dataSource, int row)
     {
         if (xmjbQ == null || script == null || script.Length == 0)
         {
@@ -1474,7 +1474,7 @@ internal partial class OZCBaseComponent
         {
             return true;
         }
-        string funcName = z4mZ.__ToSafeJSFunctionName("OZScript." + XCYq() + "." + XsYq() + ".Run");
+        string funcName = OZReportTemplate.__ToSafeJSFunctionName("OZScript." + XCYq() + "." + XsYq() + ".Run");
         if (!(ctx.FindFunction(funcName) is zhfZ))
         {
             string code = "with (Global){with (ReportTemplate){" + funcName + " = function(This,DataSource,Row){"
@@ -1502,7 +1502,7 @@ internal partial class OZCBaseComponent
             return null;
         }
         int savedMask = xmjbQ.XIkbq();
-        z4mZ savedTemplate = zPxZ.XkSbq().xSedQ;
+        OZReportTemplate savedTemplate = zPxZ.XkSbq().xSedQ;
         zPxZ.XkSbq().xSedQ = xmjbQ;
         xmjbQ.SetJSEventExcute(savedMask | JSEVENT_COMPONENT);
         xmjbQ.PushJSEventExcuteStack(JSEVENT_COMPONENT);

@@ -11,7 +11,7 @@ using System.Text;
 /// </summary>
 class OZCViewerXmlDataWriter : IDisposable
 {
-    public OZCViewerXmlDataWriter(oz.viewer.opt.OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, string strExtension, OZList<string> pFileList)
+    public OZCViewerXmlDataWriter(oz.viewer.opt.OZCViewerOptHdm pTxt, string strFile, OZReportTemplate ozcreporttemplate, string strExtension, OZList<string> pFileList)
     {
         m_hasRecords = false;
         m_fileList = pFileList;
@@ -93,7 +93,7 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Wraps each set of one source, links every detail set under its master by name, marks the
     /// masters that have details, and then writes the XML for this source.
     /// </summary>
-    private void createHashtable(JavaMap<string, zXhZ> dsList, OZList<string> strArrNotExportableSets, zfmZ odi)
+    private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, zfmZ odi)
     {
         foreach (string key in dsList.Keys)
         {
@@ -101,7 +101,7 @@ class OZCViewerXmlDataWriter : IDisposable
         }
         OZList<zhuZ> alWrapper = new OZList<zhuZ>();
         zhuZ pWrapper;
-        zXhZ pHcSet;
+        OZGroupedDataSet pHcSet;
         oz.cframework.cp.client.OZDataInfo pOdi = null;
         // Type 2 sources keep their service data infos in xFMbQ and are searched per set below, so
         // the data manager lookup is skipped for them.
@@ -229,7 +229,7 @@ class OZCViewerXmlDataWriter : IDisposable
             // Root sets start at position 0, while child sets take their position from the
             // master's cumulative rows.
             wp.setGroupPosition(0, 0);
-            zXhZ hcSet = wp.Xf1q();
+            OZGroupedDataSet hcSet = wp.Xf1q();
             oz.cframework.cp.client.OZDataSet odiSet = wp.XK2bq();
             zHmZ joinSet = wp.XI2bq();
             // A set with no rows still gets its description and an empty DATASET element.
@@ -294,7 +294,7 @@ class OZCViewerXmlDataWriter : IDisposable
                 if (!childWrap.XM2bq())
                 {
                     childWrap.setGroupPosition(cumval, hcomval);
-                    zXhZ hcSet = childWrap.Xf1q();
+                    OZGroupedDataSet hcSet = childWrap.Xf1q();
                     if (hcSet.nextRow(0))
                     {
                         if (childWrap.XH2bq())
@@ -335,7 +335,7 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Writes no RECORD opening when there are no fields, but callers still append
     /// "&lt;/RECORD&gt;", which leaves a closing tag without a matching opening.
     /// </summary>
-    private void writeFields(zXhZ hcSet)
+    private void writeFields(OZGroupedDataSet hcSet)
     {
         string val = "";
         int cnt = hcSet.getFieldCount();
@@ -390,7 +390,7 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Writes the field list of a set once; a second call with the same name and master finds the
     /// header already present and returns.
     /// </summary>
-    private void writeHeader(zXhZ hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeHeader(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
     {
         string strTmpStr, strTmp;
         int fieldCnt = hcSet.getFieldCount();
@@ -488,7 +488,7 @@ class OZCViewerXmlDataWriter : IDisposable
         }
         m_infoXml.Append("</FIELDINFO></DATASETINFO>");
     }
-    private void writeASet(zXhZ hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeASet(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
     {
         writeHeader(hcSet, ozDataSet, pJoinDataSet);
         int cnt = hcSet.getRowCount(0);
@@ -572,7 +572,7 @@ class OZCViewerXmlDataWriter : IDisposable
     private bool m_hasRecords;
     private StringBuilder m_dataXml = new StringBuilder();
     private StringBuilder m_infoXml = new StringBuilder();
-    private z4mZ m_template;
+    private OZReportTemplate m_template;
     private OZList<string> m_setNames = new OZList<string>();
     private java.io.Writer m_writer;
     private string m_fileName;

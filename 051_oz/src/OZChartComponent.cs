@@ -26,7 +26,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
 
     private int fillColor;
 
-    private zXhZ dataSource;
+    private OZGroupedDataSet dataSource;
 
     private string dataSourceName;
 
@@ -318,7 +318,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
         return dataSourceName;
     }
 
-    public zXhZ getDataSource() {
+    public OZGroupedDataSet getDataSource() {
         return dataSource;
     }
 
@@ -357,7 +357,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     /// this chart is bound to. For any other data set, the group index is reset to 0, not left at
     /// its old value.
     /// </summary>
-    public void setUpDataSet(zXhZ ozds, int gds) {
+    public void setUpDataSet(OZGroupedDataSet ozds, int gds) {
         if (this.dataSource == ozds) {
             this.groupIndex = gds;
         } else {
@@ -369,7 +369,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     /// Returns the group index together with the data set. This is null after makeChartData until
     /// makeCrossRef runs again.
     /// </summary>
-    public override zXhZ getJScriptDataSource(ref int gds) {
+    public override OZGroupedDataSet getJScriptDataSource(ref int gds) {
         gds = groupIndex;
         return dataSource;
     }
@@ -382,7 +382,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     /// so the series always start from the group's first row and not from wherever an earlier pass
     /// stopped.
     /// </summary>
-    public OZList<OZList<OZCBaseComponent>> makeChartData(zXhZ ozds, int gds) {
+    public OZList<OZList<OZCBaseComponent>> makeChartData(OZGroupedDataSet ozds, int gds) {
         // This compares references, not names. Two distinct data set objects with the same name
         // take the else branch.
         if (this.dataSource == ozds) {
@@ -408,7 +408,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
         return lv;
     }
 
-    private void initChartLabels(zXhZ ds) {
+    private void initChartLabels(OZGroupedDataSet ds) {
         {
             z4lZ lb;
             int i = 0;
@@ -946,7 +946,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     /// Passes the template to all 13 labels as well as the base, so the labels use the same
     /// template as the chart.
     /// </summary>
-    public override void setTemplate(z4mZ t) {
+    public override void setTemplate(OZReportTemplate t) {
         base.setTemplate(t);
         for (int i = 0; i < 13; i++) {
             ((z4lZ)xlmbQ.xTzbQ.GetAt(i)).setTemplate(t);

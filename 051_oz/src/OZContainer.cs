@@ -557,7 +557,7 @@ class OZContainer : OZCBaseComponent
     {
 
     }
-    public virtual void SetTableAllMap(int k, zHnZ r)
+    public virtual void SetTableAllMap(int k, IntRect r)
     {
 
     }
@@ -682,7 +682,7 @@ class OZContainer : OZCBaseComponent
     {
         datas.QuickNBubbleSortKeepOrder(0, datas.size() - 1, true, new OZCCompCellIndex_SORT());
     }
-    public override void setTemplate(z4mZ t)
+    public override void setTemplate(OZReportTemplate t)
     {
         base.setTemplate(t);
         {

@@ -24,7 +24,7 @@ class OZDataObject
     private String m_strUrl = "";
     private String m_strParamCharset = "";
 
-    public JavaMap<string, zXhZ> xCMbQ;
+    public JavaMap<string, OZGroupedDataSet> xCMbQ;
     public JavaMap<string, zhmZ> xDMbQ;
     public OZList<OZServiceDataInfo> xFMbQ = new OZList<OZServiceDataInfo>();
     public zahZ xEMbQ = new zahZ();
@@ -63,7 +63,7 @@ class OZDataObject
         this.m_strGroup = group;
         this.m_strCategory = category;
         this.m_strODIName = odiName;
-        this.xCMbQ = new JavaMap<string, zXhZ>();
+        this.xCMbQ = new JavaMap<string, OZGroupedDataSet>();
         this.xDMbQ = new JavaMap<string, zhmZ>();
         m_pUnUseDataList = new OZList<string>();
     }

@@ -22,7 +22,7 @@ class OZHandlingCSV : IDisposable
     private OZFileOutputStream m_pOutputStream;
     private java.io.Writer m_pWriter;
     private OZCViewerOptHdm m_pOpt;
-    private z4mZ m_pTemplate;
+    private OZReportTemplate m_pTemplate;
     private bool m_bIndent;
     private int m_nDepth;
     private string m_strSeparator;
@@ -39,7 +39,7 @@ class OZHandlingCSV : IDisposable
 
     private int m_nRowCount, m_nFileIndex, m_nFileRowLimit;
 
-    public OZHandlingCSV(OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, string strExtension, OZList<string> pFileList)
+    public OZHandlingCSV(OZCViewerOptHdm pTxt, string strFile, OZReportTemplate ozcreporttemplate, string strExtension, OZList<string> pFileList)
     {
         m_bFirstField = true;
         m_bFirstHeader = true;
@@ -124,7 +124,7 @@ class OZHandlingCSV : IDisposable
     /// <summary>
     /// class initialization by Hashtable
     /// </summary>
-    private void createHashtable(JavaMap<string, zXhZ> dsList, OZList<string> strArrNotExportableSets, OZDataObject odi)
+    private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, OZDataObject odi)
     {
         foreach (string key in dsList.Keys)
         {
@@ -134,7 +134,7 @@ class OZHandlingCSV : IDisposable
         OZList<zhuZ> pWrapperList = new OZList<zhuZ>();
 
         zhuZ wrapper;
-        zXhZ hcSet;
+        OZGroupedDataSet hcSet;
         OZDataInfo datainfo = null;
         // Service objects (type 2) find their sets through ServiceDataInfos below, so the
         // data-info lookup is only for other types; a failed lookup leaves datainfo null.
@@ -262,7 +262,7 @@ class OZHandlingCSV : IDisposable
         {
             zhuZ wrapper = m_pRootList.ElementAt(i);
             wrapper.setGroupPosition(0, 0);
-            zXhZ hcSet = wrapper.Xf1q();
+            OZGroupedDataSet hcSet = wrapper.Xf1q();
             OZDataSet ds = wrapper.XK2bq();
             zHmZ pJoinSet = wrapper.XI2bq();
             // Only sets that have a first row and are not flagged as not exportable are written.
@@ -317,7 +317,7 @@ class OZHandlingCSV : IDisposable
                     pNWrapper.setGroupPosition(iMasterCurRow, iHcMasterCurRow);
                     bool isHc = pNWrapper.XH2bq();
                     if (isHc){
-                        zXhZ hcSet = pNWrapper.Xf1q();
+                        OZGroupedDataSet hcSet = pNWrapper.Xf1q();
                         for (int j = hcSet.getRowCount(0), k = 0; k < j; k++)
                         {
                             if (hcSet.nextRow(0))
@@ -330,7 +330,7 @@ class OZHandlingCSV : IDisposable
                     }
                     else
                     {
-                        zXhZ hcSet = pNWrapper.Xf1q();
+                        OZGroupedDataSet hcSet = pNWrapper.Xf1q();
                         writeASet(hcSet, ds, pJoinSet2);
                     }
                 }
@@ -343,7 +343,7 @@ class OZHandlingCSV : IDisposable
     /// HashCommon의 필드값을 받아 csv로 출력한다.
     /// </summary>
     /// <param name="hcSet">출력할 HashCommon</param>
-    private void writeFields(zXhZ hcSet)
+    private void writeFields(OZGroupedDataSet hcSet)
     {
         // A fresh buffer per line; the row is built fully before any split check so a line never
         // spans two files.
@@ -477,7 +477,7 @@ class OZHandlingCSV : IDisposable
     /// HashCommon의 필드이름을 받아 csv로 출력한다.
     /// </summary>
     /// <param name="hcSet">필드를 출력할 HashCommon</param>
-    private void writeHeader(zXhZ hcSet, OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeHeader(OZGroupedDataSet hcSet, OZDataSet ozDataSet, zHmZ pJoinDataSet)
     {
         m_strBuffer = new StringBuilder();
         this.m_bFirstHeader = true;
@@ -630,7 +630,7 @@ class OZHandlingCSV : IDisposable
     /// HashCommon을 받아 출력한다
     /// </summary>
     /// <param name="set">출력할 HashCommon</param>
-    private void writeASet(zXhZ set, OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeASet(OZGroupedDataSet set, OZDataSet ozDataSet, zHmZ pJoinDataSet)
     {
         writeHeader(set, ozDataSet, pJoinDataSet);
         // Writes the header once, then every row, advancing the cursor after each.

@@ -370,9 +370,9 @@ class zXjZ : zUjZ {
 	}
 
 	private void paintDetail( zzhZ pDC,  int face ) {
-		zFnZ pen = pDC.CreateInsideFramePen( 1, lineColor );
-		z7fZ oldBrush = pDC.SelectBrush(null);
-		zFnZ oldPen = pDC.SelectPen(pen);
+		LinePen pen = pDC.CreateInsideFramePen( 1, lineColor );
+		FillBrush oldBrush = pDC.SelectBrush(null);
+		LinePen oldPen = pDC.SelectPen(pen);
 
         // The case is the corner with the largest z. Each case draws the three faces that meet at
         // that corner.

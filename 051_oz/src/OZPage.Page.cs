@@ -21,7 +21,7 @@ internal partial class OZPage
         set { xCSbQ = value; }
     }
 
-    public z4mZ m_pTemplate
+    public OZReportTemplate m_pTemplate
     {
         get { return xmjbQ; }
     }
@@ -29,7 +29,7 @@ internal partial class OZPage
     /// <summary>
     /// The template the page belongs to; its document is the page's document.
     /// </summary>
-    public z4mZ m_pOwner
+    public OZReportTemplate m_pOwner
     {
         get { return xmjbQ; }
     }
@@ -120,12 +120,12 @@ internal partial class OZPage
     /// <summary>
     /// The template the page belongs to, as the frame and the page structures name it.
     /// </summary>
-    public z4mZ Owner
+    public OZReportTemplate Owner
     {
         get { return xmjbQ; }
     }
 
-    public z4mZ m_pFile
+    public OZReportTemplate m_pFile
     {
         get { return xmjbQ; }
     }

@@ -51,7 +51,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     public OZList<zUmZ> xKSbQ;
     bool immediatePage;
     int pdfPageIndex;
-    public OZPage(OZContainer p, z4mZ t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
+    public OZPage(OZContainer p, OZReportTemplate t, oz.viewer.report.OZCViewerReportInformation pRInfo, bool bImmediatelyPage)
         : base(p) {
         this.systemLabels = null;
         this.xmjbQ = t;
@@ -111,7 +111,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     version -= 100;
                 }
                 else {
-                    IntMap<zSxZ> dic = new IntMap<zSxZ>();
+                    IntMap<OZProperty> dic = new IntMap<OZProperty>();
                     z5uZ dic2 = new z5uZ();
                     // These two ints are the 0 and 1 that writePage writes before the property
                     // table. They are read and ignored.
@@ -122,18 +122,18 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     // second pass because a parent may appear later in the table.
                     for (int i = 0; i < cnt4; ++i) {
                         int a = 0;
-                        zSxZ prop2 = OZCBaseComponent.s_readProp(ins, version, ref a, true);
+                        OZProperty prop2 = OZCBaseComponent.s_readProp(ins, version, ref a, true);
                         int _a = a;
                         dic.put(prop2.X9xq(), prop2);
                         dic2.put(prop2.X9xq(), _a);
                     }
-                    foreach (zSxZ p in dic.Values) {
-                        zSxZ pp = p;
+                    foreach (OZProperty p in dic.Values) {
+                        OZProperty pp = p;
                         int _a = -1;
                         if (dic2.containsKey(pp.X9xq())) {
                             _a = dic2.get(pp.X9xq());
                         }
-                        zSxZ _pp = null;
+                        OZProperty _pp = null;
                         if (_a != -1) {
                             _pp = dic.get(_a);
                         }
@@ -348,7 +348,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         this.setSystemLabel(total);
         this.setEmpty(false);
     }
-    public void readPageEx(int total, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) {
+    public void readPageEx(int total, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) {
         if (ins == null || props == null) {
             return;
         }
@@ -1045,7 +1045,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     // Normalizing replaces each component's xmKbQ with a shared style object. It
                     // is only needed when the page stays loaded, and stylearray restores the
                     // originals after writing.
-                    OZList<zSxZ> stylearray = null;
+                    OZList<OZProperty> stylearray = null;
                     if (doNotEmpty) {
                         stylearray = this.normalizeProp(nWCenter : nWCenter);
                     }
@@ -1055,7 +1055,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     }
                     ByteArrayOutputStream subos = new ByteArrayOutputStream(xBEbQ);
                     common.io.CJDataOutputStream subdos = new common.io.CJDataOutputStream(subos);
-                    IntMap<zSxZ> props = new IntMap<zSxZ>();
+                    IntMap<OZProperty> props = new IntMap<OZProperty>();
                     this.writePageEx(subdos, version, props, doNotEmpty, nWCenter : nWCenter);
                     // Restores each component's own properties, using the same nWCenter filter
                     // that normalizeProp used.
@@ -1074,7 +1074,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                     dos.writeInt(0);
                     dos.writeInt(1);
                     dos.writeInt(props.size());
-                    foreach (zSxZ p in props.Values) {
+                    foreach (OZProperty p in props.Values) {
                         OZCBaseComponent.s_writeProp(p, dos, version);
                     }
                     subos.writeTo(dos);
@@ -1114,21 +1114,21 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// <summary>
     /// Runs once per page, guarded by the Xkgbq flag, and returns the original property per
     /// component index for the caller to restore. Components with byte-identical serialized styles
-    /// share one zSxZ. Each shared object is walked up its parent chain while it holds no xbfdQ
+    /// share one OZProperty. Each shared object is walked up its parent chain while it holds no xbfdQ
     /// entries.
     /// </summary>
-    public OZList<zSxZ> normalizeProp(int nWCenter) {
+    public OZList<OZProperty> normalizeProp(int nWCenter) {
         if (this.Xkgbq()) {
             return null;
         }
         this.setNormalizedProp(true);
         int version = 7085;
         int cnt = this.xvKbQ == null ? -1 : this.xvKbQ.size();
-        OZList<zSxZ> ret = new OZList<zSxZ>();
+        OZList<OZProperty> ret = new OZList<OZProperty>();
         ret.SetCount(cnt);
         ByteArrayOutputStream tos = new ByteArrayOutputStream(xBEbQ);
         common.io.CJDataOutputStream tdos = new common.io.CJDataOutputStream(tos);
-        JavaMap<string, zSxZ> tmap = new JavaMap<string, zSxZ>();
+        JavaMap<string, OZProperty> tmap = new JavaMap<string, OZProperty>();
         {
             for (int i = 0; i < cnt; ++i) {
                 string key;
@@ -1136,7 +1136,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 // Components left of nWCenter are skipped, and their slots in the result stay
                 // unset. A value of -1 includes every component.
                 if (nWCenter <= -1 || !(comp.getLeft() < (double)nWCenter)) {
-                    zSxZ val = comp.xmKbQ;
+                    OZProperty val = comp.xmKbQ;
                     ret.SetAt(i, val);
                     tos.reset();
                     OZCBaseComponent.s_writePropStyles(val, tdos, version);
@@ -1254,7 +1254,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// Bundle form of the component list. Properties are written by key into props for the caller
     /// to serialize ahead of the list.
     /// </summary>
-    public void writePageEx(common.io.CJDataOutputStream os, int version, IntMap<zSxZ> props, bool doNotEmpty, int nWCenter) {
+    public void writePageEx(common.io.CJDataOutputStream os, int version, IntMap<OZProperty> props, bool doNotEmpty, int nWCenter) {
         if (os == null || props == null) {
             return;
         }
@@ -1610,7 +1610,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
             return;
         }
         this.setNeedEndBind(false);
-        zXhZ dHdl = this.xmjbQ.Xilbq();
+        OZGroupedDataSet dHdl = this.xmjbQ.Xilbq();
         if (dHdl != null) {
             z7hZ xhdl = (z7hZ)dHdl;
             xhdl.setString(zyuZ._toString<int>(this.pageNumber), 3);
@@ -3120,7 +3120,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         if (p == null) {
             return "";
         }
-        zkBZ context = new zkBZ();
+        TextBuilder context = new TextBuilder();
         zvCZ r = zyCZ.create(p, 3);
         if (bIgnoreRevision) {
             r.IgnoreRevision();

@@ -58,7 +58,7 @@ internal class OZParamSpinEditController : zUmZ
     ///             I/O ｴﾗｰ。
     ///             ｽﾄﾘｰﾑの読み込みに失敗しました。
     /// </permission>
-    public OZParamSpinEditController(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public OZParamSpinEditController(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
     {
         // When a property set is supplied, the three values are not read from the stream, so the
         // stream position stays right after the base data.
@@ -396,7 +396,7 @@ internal class OZParamSpinEditController : zUmZ
     /// <summary>	枠線幅情報を返す。	 </summary>
     /// <param name="scale">	変更しない。	 </param>
     /// <returns>枠線幅情報。	 </returns>
-    public override zHnZ getBorders(double scale)
+    public override IntRect getBorders(double scale)
     {
         // Borders come from shape data first, then from line data unless the frame is turned off;
         // otherwise all four widths are zero.
@@ -409,7 +409,7 @@ internal class OZParamSpinEditController : zUmZ
 
             return _getBorders(scale, getFrameDrawingMode());
         }
-        return new zHnZ(0, 0, 0, 0);
+        return new IntRect(0, 0, 0, 0);
     }
     /// <summary>	ｺﾝﾎﾟｰﾈﾝﾄ上端罫線取得。	 </summary>
     /// <returns>ｺﾝﾎﾟｰﾈﾝﾄ上端罫線。	 </returns>

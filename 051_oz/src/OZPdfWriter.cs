@@ -274,12 +274,12 @@ internal class OZPdfWriter
     // Links and outline.
     public void SetUrl(int x1, int y1, int x2, int y2, string url)
     {
-        page.SetUrl(new zHnZ(x1, y1, x2, y2), url);
+        page.SetUrl(new IntRect(x1, y1, x2, y2), url);
     }
 
     public void SetLinkToPage(int x1, int y1, int x2, int y2, int pageIndex, int topOffset)
     {
-        page.SetLinkToPage(new zHnZ(x1, y1, x2, y2), pageIndex, topOffset);
+        page.SetLinkToPage(new IntRect(x1, y1, x2, y2), pageIndex, topOffset);
     }
 
     /// <summary>

@@ -42,7 +42,7 @@ internal class OZPreview : OZBean
     /// </summary>
     public void SetParent(zXBZ parent)
     {
-        zLBZ old = getParent();
+        UIComponent old = getParent();
         if (old is zXBZ && old != parent)
         {
             ((zXBZ)old).remove(this);
@@ -75,7 +75,7 @@ internal class OZPreview : OZBean
             Image image = null;
             try
             {
-                z4mZ t = label.xmjbQ;
+                OZReportTemplate t = label.xmjbQ;
                 OZGraphicsBase memGraphics = new zyhZ(t.xQWbQ, true, false, imageCreater.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null);
                 label.paint(memGraphics);
                 memGraphics.Dispose();
@@ -93,7 +93,7 @@ internal class OZPreview : OZBean
         }
         if (OZGraphicsBase.OZ_USE_CANVAS)
         {
-            z4mZ t = label.xmjbQ;
+            OZReportTemplate t = label.xmjbQ;
             OZGraphicsBase g1 = new zyhZ(getPanel() as Canvas, t.xQWbQ, false, t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null, 1);
             OZRect r = new OZRect(x, y, x + width, y + height);
             // Clip to the panel bounds so the label cannot draw outside it, then clear the clip

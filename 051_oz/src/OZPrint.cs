@@ -32,7 +32,7 @@ internal class OZGraphics
     private Rectangle dragRect = null;
     private Path dragPath = null;
     private Point offset = new Point(0, 0);
-    public OZGraphics(zLBZ g)
+    public OZGraphics(UIComponent g)
     {
         if (g.getOriginal() is Border)
         {
@@ -1015,7 +1015,7 @@ internal class OZSystemInfo
         return new zwBZ(sw, sh);
     }
 }
-internal abstract class OZAbstractButton  : zLBZ
+internal abstract class OZAbstractButton  : UIComponent
 {
     public  void addActionListener(RoutedEventHandler handler)
     {

@@ -17,7 +17,7 @@ using OZINSRadioNoHe = zzmZ;
 using OZRadioBox = zAmZ;
 using OZRadioButtonBase = oz.util.ui.plaf.RadioButton;
 using OZRadioButtonUiPara = zxnZ;
-using OZRect2 = zHnZ;
+using OZRect2 = IntRect;
 using OZRect2D = z4BZ;
 
 /// <summary>
@@ -322,7 +322,7 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
             return;
         }
 
-        z4mZ t = m_pCheck.xmjbQ;
+        OZReportTemplate t = m_pCheck.xmjbQ;
         // The item is drawn at the panel's origin at the scale of its page in the view; its
         // background is left out when the page itself draws the item under a transparent button.
         // Any previous drawing is removed first, so repeated paints never stack.

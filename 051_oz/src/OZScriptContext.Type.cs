@@ -17,7 +17,7 @@ internal class OZScriptContext
     private JavaMap<string, object> m_locals = new JavaMap<string, object>();
 
     /// <summary>The report template.</summary>
-    public z4mZ xmjbQ;
+    public OZReportTemplate xmjbQ;
 
     /// <summary>The component the script belongs to.</summary>
     public OZCBaseComponent xzcbQ;

@@ -6,7 +6,6 @@ using OZXPage = OZPage;
 using OZXmlUtil = zamZ;
 using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;
-using OZProperty = zSxZ;
 
 internal class OZXMemoCircle : OZXCircle
 {

@@ -10,7 +10,6 @@ using MergeTable = z5qZ;
 using MergeArea = CellRange;
 using XlsxShape = z8qZ;
 using CellAnchor = zTqZ;
-using TextBuilder = zkBZ;
 using XlsxStream = zRnZ;
 using XlsxPartWriter = zhrZ;
 using ExtendedAnchor = zXqZ;

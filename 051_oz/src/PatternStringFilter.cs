@@ -80,7 +80,7 @@ class PatternStringFilter : zNlZ {
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int defCaret = caret;
-                zHnZ score = new zHnZ();
+                IntRect score = new IntRect();
                 string formatted = zMlZ.toPattern_exec_TextBox(text, nRef_caret, candidate, patternLength, promptChar, ref defCaret, score, strict, !emptyAllowed);
                 // Input that already formats to itself and passes validation is returned as is,
                 // and the caret is left untouched.
@@ -144,7 +144,7 @@ class PatternStringFilter : zNlZ {
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int nRef_caret = -1;
-                zHnZ score = new zHnZ();
+                IntRect score = new IntRect();
                 // A caret of -1 means no caret position is tracked here.
                 string formatted = zMlZ.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
                 if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
@@ -204,7 +204,7 @@ class PatternStringFilter : zNlZ {
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int nRef_caret = -1;
-                zHnZ score = new zHnZ();
+                IntRect score = new IntRect();
                 string formatted = zMlZ.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
                 if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return 1;

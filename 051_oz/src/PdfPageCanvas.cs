@@ -1415,14 +1415,14 @@ class PdfPageCanvas
         m_bPageInProgress = true;
         return output;
     }
-    public zqtZ SetUrl(zHnZ p_ARect, string p_strURL)
+    public zqtZ SetUrl(IntRect p_ARect, string p_strURL)
     {
         if (m_bWatermark == true)
         {
             throw new zytZ("SCannotCreateURLToWatermark");
         }
         zdtZ x13f2 = new zdtZ(this);
-        x13f2.SetBox(new zHnZ(p_ARect.xCibQ, p_ARect.xEibQ, p_ARect.xDibQ, p_ARect.xFibQ));
+        x13f2.SetBox(new IntRect(p_ARect.xCibQ, p_ARect.xEibQ, p_ARect.xDibQ, p_ARect.xFibQ));
 
         zUtZ xbbf3 = new zUtZ();
 
@@ -1431,7 +1431,7 @@ class PdfPageCanvas
         x13f2.xUVcQ = "[]";
         return x13f2;
     }
-    public void TextBox(zHnZ p_Rect, byte[] p_strText, int p_Hor, int p_Vert)
+    public void TextBox(IntRect p_Rect, byte[] p_strText, int p_Hor, int p_Vert)
     {
         zVtZ.NormalizeRect(p_Rect);
 
@@ -2446,7 +2446,7 @@ class PdfPageCanvas
     {
         outStream.Write(m_Content.getBuffer(), 0, m_Content.size());
     }
-    public zqtZ SetLinkToPage(zHnZ p_ARect, int p_nPageIndex, int p_nTopOffset)
+    public zqtZ SetLinkToPage(IntRect p_ARect, int p_nPageIndex, int p_nTopOffset)
     {
         if (m_bWatermark == true)
         {

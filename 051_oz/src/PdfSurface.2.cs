@@ -248,7 +248,7 @@ partial class PdfSurface : zzhZ {
 											// logical order.
 											if (tmp < glyphCount && (glyphs[tmp] & 0xffff) >= 0xfffe &&
 												(isLTR == true ? (i + glyphInd - base_i + 1 < runLimit) : (i + glyphInd - base_i - 1 >= 0))) {
-												 zkBZ    ucs = new zkBZ();
+												 TextBuilder    ucs = new TextBuilder();
 												 ucs.writeChar(c);
 												 ucs.writeChar((char) c_sentence[isLTR == true ? (i + glyphInd - base_i + 1)  : (i + glyphInd - base_i - 1)]);
 												 int range = 2;
@@ -440,7 +440,7 @@ partial class PdfSurface : zzhZ {
 						if (gm < 0xfffe) {
 							int tmp = glyphInd + 1;
 							if (tmp < glyphCount && (glyphs[tmp] & 0xffff) >= 0xfffe && i + glyphInd - base_i + 1 < length) {
-								 zkBZ    ucs = new zkBZ();
+								 TextBuilder    ucs = new TextBuilder();
 								 ucs.writeChar(c);
 								 ucs.writeChar((char) c_sentence[i + glyphInd - base_i + 1]);
 								 int range = 2;
@@ -533,12 +533,12 @@ partial class PdfSurface : zzhZ {
 	/// Applies the pen's width, RGB colour, alpha (0–255 mapped to 0–1) and cap/join to the PDF
 	/// stroke state. xy3Q records whether stroking is active. A null pen only clears that flag.
 	/// </summary>
-	public override zFnZ SelectPen(zFnZ pen)
+	public override LinePen SelectPen(LinePen pen)
 	{
-		zFnZ oldPen = xv3Q;
+		LinePen oldPen = xv3Q;
 		xv3Q = pen;
 		if (xv3Q != null) {
-			zFnZ m_pPen = xv3Q;
+			LinePen m_pPen = xv3Q;
 			double ddd = (double)(m_pPen.XGCq());
 			xkQ.SetLineWidth(ddd);
 			int tmpClr = m_pPen.X4qq();
@@ -577,9 +577,9 @@ partial class PdfSurface : zzhZ {
   /// <summary>
   /// Same pattern for fill. xx3Q records whether a fill brush is selected.
   /// </summary>
-  public override z7fZ SelectBrush(z7fZ brush)
+  public override FillBrush SelectBrush(FillBrush brush)
   {
-  	z7fZ oldBrush = xw3Q;
+  	FillBrush oldBrush = xw3Q;
   	xw3Q = brush;
   	if (xw3Q != null) {
   		int tmpClr = xw3Q.X4qq();
@@ -680,10 +680,10 @@ partial class PdfSurface : zzhZ {
     {
 		//thick=0일경우 skip
 		if(thick <= 0) return;
-		zFnZ pen = CreateInsideFramePen(1, c);
+		LinePen pen = CreateInsideFramePen(1, c);
 		if (pen == null) return ;
-		z7fZ brush = SelectBrush(null);
-		zFnZ oPen = SelectPen(pen);
+		FillBrush brush = SelectBrush(null);
+		LinePen oPen = SelectPen(pen);
 		double start = 1.0 * s * System.Math.PI / 180.0;
 		double arc = 1.0 * arcLength * System.Math.PI / 180.0;
 		double end = start + arc;
@@ -878,7 +878,7 @@ partial class PdfSurface : zzhZ {
 
    public override  void  Ellipse_insideframe(double x1,double y1,double x2,double y2,double t,int clr)
 	{
-		zFnZ oPen, pen = null;
+		LinePen oPen, pen = null;
 
 		// A thickness of zero or less draws with no pen. Otherwise the shape is inset by half the
 		// thickness so the stroke stays inside the given frame.
@@ -911,7 +911,7 @@ partial class PdfSurface : zzhZ {
 
 	public override void  RoundRect_insideframe(double x1,double y1,double x2,double y2,double x3,double y3,double t,int clr)
     {
-		zFnZ oPen, pen = null;
+		LinePen oPen, pen = null;
 
 		if (t <= 0) {
 			oPen = SelectPen(null);

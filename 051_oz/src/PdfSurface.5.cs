@@ -208,39 +208,39 @@ internal partial class PdfSurface : zzhZ
         }
     }
 
-    public override zFnZ CreateThinPen(int crColor)
+    public override LinePen CreateThinPen(int crColor)
     {
         return CreateCoreLinePen(1, crColor);
     }
 
-    public override zFnZ CreateInsideFramePen(double nWidth, int crColor)
+    public override LinePen CreateInsideFramePen(double nWidth, int crColor)
     {
         return CreatePen(nWidth, crColor);
     }
 
-    public override zFnZ CreatePen(double nWidth, int crColor)
+    public override LinePen CreatePen(double nWidth, int crColor)
     {
-        return new zFnZ(crColor, convert(nWidth));
+        return new LinePen(crColor, convert(nWidth));
     }
 
-    public override zFnZ CreateLinePen(double nWidth, int crColor)
+    public override LinePen CreateLinePen(double nWidth, int crColor)
     {
-        return new zFnZ(crColor, convert(nWidth), 0, 0);
+        return new LinePen(crColor, convert(nWidth), 0, 0);
     }
 
-    public override zFnZ CreateLinePenA(double nWidth, int crColor, int alpha)
+    public override LinePen CreateLinePenA(double nWidth, int crColor, int alpha)
     {
-        return new zFnZ(crColor, convert(nWidth), 0, 0, (byte)alpha);
+        return new LinePen(crColor, convert(nWidth), 0, 0, (byte)alpha);
     }
 
-    public override zFnZ CreateRoundPen(double nWidth, int crColor)
+    public override LinePen CreateRoundPen(double nWidth, int crColor)
     {
-        return new zFnZ(crColor, convert(nWidth), 2, 2);
+        return new LinePen(crColor, convert(nWidth), 2, 2);
     }
 
-    public override zFnZ CreateRoundPenA(double nWidth, int crColor, int alpha)
+    public override LinePen CreateRoundPenA(double nWidth, int crColor, int alpha)
     {
-        return new zFnZ(crColor, convert(nWidth), 2, 2, (byte)alpha);
+        return new LinePen(crColor, convert(nWidth), 2, 2, (byte)alpha);
     }
 
     public override void drawThinLine(double sx, double sy, double ex, double ey, double t, double dash, double gap, int c)
@@ -284,13 +284,13 @@ internal partial class PdfSurface : zzhZ
     {
         if (thick <= 0) return;
         if (arcLength <= 0) return;
-        zFnZ hPen = this.CreateCoreLinePen(1, c);
+        LinePen hPen = this.CreateCoreLinePen(1, c);
         if (hPen == null)
             return;
         // Selecting a null brush and the pen returns the previous objects, which are restored
         // below on both paths.
-        z7fZ hBrush = this.SelectBrush(null);
-        zFnZ hOldPen = this.SelectPen(hPen);
+        FillBrush hBrush = this.SelectBrush(null);
+        LinePen hOldPen = this.SelectPen(hPen);
         // For a full circle with a fractional ring thickness, two ellipses are drawn: the outer
         // one and an inner one inset by thick/2 of the width and height on each side. For example,
         // w = 100 and thick = 0.2 gives an inner ellipse inset by 10 on each side.
@@ -324,7 +324,7 @@ internal partial class PdfSurface : zzhZ
         // A zero-area bounding box draws nothing.
         if ((right - left) * (bottom - top) == 0)
             return;
-        z7fZ hBrush = null;
+        FillBrush hBrush = null;
         // With t = 0 no brush is created and only the outline pen is selected.
         if (t > 0)
         {
@@ -332,15 +332,15 @@ internal partial class PdfSurface : zzhZ
             if (hBrush == null)
                 return;
         }
-        zFnZ hPen = this.CreatePen(1, c);
+        LinePen hPen = this.CreatePen(1, c);
         if (hPen == null)
             return;
         // Graphics state is saved around the transparency change, so later drawing is not affected
         // by alpha.
         xkQ.GStateSave();
         xkQ.SetTransparency((double)alpha / 255);
-        z7fZ hOldBrush = this.SelectBrush(hBrush);
-        zFnZ hOldPen = this.SelectPen(hPen);
+        FillBrush hOldBrush = this.SelectBrush(hBrush);
+        LinePen hOldPen = this.SelectPen(hPen);
         this.interalArc2(left, top, right, bottom, s, arcLength, t, alpha);
         this.SelectBrush(hOldBrush);
         this.SelectPen(hOldPen);

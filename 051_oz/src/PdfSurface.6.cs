@@ -215,9 +215,9 @@ internal partial class PdfSurface : zzhZ {
 		}
 		xkQ.GStateSave();
 		xkQ.SetTransparency(alpha / 255d);
-		z7fZ brush = CreateSolidBrush(clr);
-		z7fZ oldBrush = SelectBrush(brush);
-		zFnZ pen = SelectPen(null);
+		FillBrush brush = CreateSolidBrush(clr);
+		FillBrush oldBrush = SelectBrush(brush);
+		LinePen pen = SelectPen(null);
 		Polygon(poly, cnt);
 		SelectBrush(oldBrush);
 		SelectPen(pen);

@@ -654,7 +654,7 @@ partial class PdfSurface : zzhZ
                           // backwards and reversed before output.
                           if (ltor ? i + i_Ref - iNextIndex + 1 < run_e : i + i_Ref - iNextIndex - 1 >= 0)
                           { // surrogate pair가 필요
-                            zkBZ cChars = new zkBZ();
+                            TextBuilder cChars = new TextBuilder();
                             cChars.writeChar(ch);
                             cChars.writeChar(cha[ltor ? i + i_Ref - iNextIndex + 1 : i + i_Ref - iNextIndex - 1]);
                             int n_off = 2;
@@ -912,7 +912,7 @@ partial class PdfSurface : zzhZ
                 // the end.
                 if (i_Ref + 1 < i_ReShot && ((glyphs[i_Ref + 1]) & 0xffff) >= 0xfffe && i + i_Ref - iNextIndex + 1 < len)
                 { // surrogate pair가 필요
-                  zkBZ cChars = new zkBZ();
+                  TextBuilder cChars = new TextBuilder();
                   cChars.writeChar(ch);
                   cChars.writeChar(cha[i + i_Ref - iNextIndex + 1]);
                   for (int n_off = 2; i_Ref + n_off < i_ReShot && ((glyphs[i_Ref + n_off]) & 0xffff) >= 0xfffe && i + i_Ref - iNextIndex + n_off < len; n_off ++)

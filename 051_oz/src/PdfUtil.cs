@@ -282,7 +282,7 @@ internal class PdfUtil
 		}
 	}
 
-	public static void NormalizeRect(zHnZ p_Rect)
+	public static void NormalizeRect(IntRect p_Rect)
 	{
 		int temp;
 

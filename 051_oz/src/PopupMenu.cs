@@ -1,7 +1,7 @@
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 
-internal class PopupMenu : zLBZ
+internal class PopupMenu : UIComponent
 {
     /// <summary>
     /// Returns the element set in xywdQ when there is one, and otherwise the Popup itself.
@@ -41,7 +41,7 @@ internal class PopupMenu : zLBZ
     /// The item's element becomes a child of the panel. A WPF element can have only one parent, so
     /// an item cannot be added twice or to two menus.
     /// </summary>
-    internal void add(zLBZ item)
+    internal void add(UIComponent item)
     {
         m_panel.Children.Add((global::System.Windows.UIElement)item.getOriginal());
 	}

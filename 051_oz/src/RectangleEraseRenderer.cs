@@ -16,8 +16,8 @@ class RectangleEraseRenderer : zvCZ
         private int m_result;
         private int m_streamId;
         private ShapeStream m_stream;
-        private z4mZ m_template;
-        public RectangleEraseRenderer(z4mZ pTemplate, zrCZ image, float x1, float y1, float x2, float y2)
+        private OZReportTemplate m_template;
+        public RectangleEraseRenderer(OZReportTemplate pTemplate, zrCZ image, float x1, float y1, float x2, float y2)
             : base(image)
         {
             this.m_template = pTemplate;

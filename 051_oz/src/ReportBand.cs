@@ -14,7 +14,7 @@ class ReportBand : OZContainer {
   protected OZList<String> footerDummyExpanderNames = null;
   public z7mZ expander = null;
   public z5uZ tableAutoMap;
-  public IntMap<zHnZ> tableAllMap;
+  public IntMap<IntRect> tableAllMap;
   public OZList<T_Component> itemList = new OZList<T_Component>();
   public OZList<OZList<OZList<OZPage>>> cellLists = new OZList<OZList<OZList<OZPage>>>();
   public z3uZ xOffsets = new z3uZ();
@@ -34,7 +34,7 @@ class ReportBand : OZContainer {
     emptyDataBand = false;
     validRowExist = false;
     tableAutoMap = new z5uZ();
-    tableAllMap = new IntMap<zHnZ>();
+    tableAllMap = new IntMap<IntRect>();
   } // end ReportBand()
 
   // copy constructor
@@ -244,7 +244,7 @@ class ReportBand : OZContainer {
       zyuZ.SEND_DEBUG(s);
     } // ends catch(..)
 
-    zXhZ cds = null;
+    OZGroupedDataSet cds = null;
     int gds = 0;
     // A data source is looked up only when xxQ is set, xxQ.xQ5Q is true, xxQ.xO5Q is null and the
     // script text is non-empty and does not begin with "null". Otherwise the script still runs,
@@ -313,7 +313,7 @@ class ReportBand : OZContainer {
     tableAutoMap.put(k, v);
   }
 
-  public override void SetTableAllMap(int k, zHnZ r) {
+  public override void SetTableAllMap(int k, IntRect r) {
     tableAllMap.put(k, r);
   }
 
@@ -321,9 +321,9 @@ class ReportBand : OZContainer {
   /// Types 13 and 15 defer to the parent band named by getParentName(), found through the expander;
   /// type 14 supplies its own source and index. Any other type returns null with gds left at 0.
   /// </summary>
-  public override zXhZ getJScriptDataSource(ref int gds) {
+  public override OZGroupedDataSet getJScriptDataSource(ref int gds) {
     gds = 0;
-    zXhZ dummy = null;
+    OZGroupedDataSet dummy = null;
     switch (getType()) {
       // The cast to zjmZ assumes every band of type 14 is a zjmZ instance; any other class with
       // that type would throw here.

@@ -1,6 +1,6 @@
 using System.Windows.Controls;
 
-internal class RichTextPane : zLBZ
+internal class RichTextPane : UIComponent
 {
     /// <summary>
     /// Returns the element set in xywdQ when there is one, and otherwise the inner RichTextBox.

@@ -211,7 +211,7 @@ internal sealed class ScriptHost
 		}
 	}
 
-	public void Append(ScriptHost cp, z4mZ pReportTemplate)
+	public void Append(ScriptHost cp, OZReportTemplate pReportTemplate)
 	{
 		// Converts to a 0-based offset, because the other host's keys start at 1. If this host is
 		// at 3 and the other has key 1, the new key is 3.
@@ -302,7 +302,7 @@ internal sealed class ScriptHost
 	/// and its main screen value. Copying the stack keeps later changes to the template from
 	/// reaching the saved context.
 	/// </summary>
-	public int RegCallBackJSFunc(z4mZ template, ScriptFunction callback)
+	public int RegCallBackJSFunc(OZReportTemplate template, ScriptFunction callback)
 	{
         this.callbacks.Add(callback); //callback 함수 등록
 
@@ -331,7 +331,7 @@ internal sealed class ScriptHost
 	/// <summary>
 	/// fObj is the handle from RegCallBackJSFunc. A handle of 0 or one out of range is ignored.
 	/// </summary>
-	public void InvokeCallBackJSFunc(z4mZ template, int fObj, object[] args)
+	public void InvokeCallBackJSFunc(OZReportTemplate template, int fObj, object[] args)
 	{
 		if (fObj == 0) return;
 		int iIndex = fObj;
@@ -352,7 +352,7 @@ internal sealed class ScriptHost
 		IntArray pJSEventExcuteStackBak = template.XJkbq();
 		int nMainScreen_JSBak = template.XPkbq();
 
-        z4mZ BakTemplate = zPxZ.XkSbq().xSedQ;
+        OZReportTemplate BakTemplate = zPxZ.XkSbq().xSedQ;
 		zPxZ.XkSbq().xSedQ = template;
 
 		// Runs with the current event flags OR'd with the saved ones, and with the saved stack and

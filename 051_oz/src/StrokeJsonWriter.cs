@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 /// </summary>
 internal class StrokeJsonWriter : zqCZ
 {
-	private zkBZ writer;
+	private TextBuilder writer;
 
 	private int moveExtLength;
 
@@ -23,7 +23,7 @@ internal class StrokeJsonWriter : zqCZ
 
 	private float scaleY;
 
-	public StrokeJsonWriter(zkBZ _sb, float nRatio, float w, float h)
+	public StrokeJsonWriter(TextBuilder _sb, float nRatio, float w, float h)
 	{
 		writer = _sb;
 		moveExtLength = 0;

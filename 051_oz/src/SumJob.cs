@@ -18,14 +18,14 @@ class SumJob : AggregateJob
         return this.m_ans;
     }
 
-    public override void doJobSummary(zXhZ dset, int fidx,
+    public override void doJobSummary(OZGroupedDataSet dset, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_ans = dset.getTotalSetSum(fidx,
                 distinctField, conditionField, bIgnoreError);
     }
 
-    public override void doJobTotal(zXhZ dset, int gds, int fidx,
+    public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         this.m_ans += dset.getTotalSum(gds,  fidx,

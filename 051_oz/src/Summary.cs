@@ -8,7 +8,7 @@ using System;
 /// Data sources and data sets of a report, keyed by name, plus a separate name list.
 /// </summary>
 internal class DataSetSummary{
-    public JavaMap<string, zXhZ> xCMbQ;
+    public JavaMap<string, OZGroupedDataSet> xCMbQ;
     public JavaMap<string, DataSetItem> xDMbQ;
     /// <summary>
     /// xDMbQ 에서 이름만으로 찾기가 귀찮아서 따로 모음
@@ -19,7 +19,7 @@ internal class DataSetSummary{
     /// 생성자
     /// </summary>
     public DataSetSummary() {
-        this.xCMbQ = new JavaMap<string, zXhZ>();
+        this.xCMbQ = new JavaMap<string, OZGroupedDataSet>();
         this.xDMbQ = new JavaMap<string, DataSetItem> ();
         this.xbNbQ = new OZList<string>();
     }

@@ -51,11 +51,11 @@ internal class ToggleButtonComponent : zUmZ
 	}
 
 	public ToggleButtonComponent(OZContainer p, CJDataInputStream ins, int version)
-		: this(p, ins, version, (IntMap<zSxZ>)null)
+		: this(p, ins, version, (IntMap<OZProperty>)null)
 	{
 	}
 
-	public ToggleButtonComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+	public ToggleButtonComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
 		: base(p, ins, version, props)
 	{
 		if ((object)props == null)

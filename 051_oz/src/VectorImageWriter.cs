@@ -12,7 +12,7 @@ class VectorImageWriter : zvCZ
     private float posX;
     private float posY;
     private int streamCount;
-    private zkBZ output;
+    private TextBuilder output;
     private int stringIndex;
     private JavaMap<string, int> stringTable;
     private JavaMap<int, EmfRecordItem> streamItems;
@@ -27,7 +27,7 @@ class VectorImageWriter : zvCZ
         streamCount = 0;
         stringIndex = 0;
         ignoreRevision = false;
-        output = new zkBZ();
+        output = new TextBuilder();
         stringTable = new JavaMap<string, int>();
         streamItems = new JavaMap<int, EmfRecordItem>();
         streamStack = new IntArray();
@@ -86,7 +86,7 @@ class VectorImageWriter : zvCZ
     /// </summary>
     public override void setContext(Object context)
     {
-        output = (zkBZ)context;
+        output = (TextBuilder)context;
     }
     /// <summary>
     /// base.render() runs first because it drives the stream callbacks that fill stringTable and

@@ -80,12 +80,12 @@ internal class ViewerContext {
     public int value3;
     public int value4;
     public int value5;
-    public zSxZ currentViewer;
+    public OZProperty currentViewer;
     public bool flag6;
 	
     public String text1 = "";
     
-    public readonly Dictionary<int, zSxZ> viewers = new Dictionary<int, zSxZ>();
+    public readonly Dictionary<int, OZProperty> viewers = new Dictionary<int, OZProperty>();
 
     public bool flag7 = true;
     
@@ -242,7 +242,7 @@ internal class ViewerContext {
     
     public Hashtable sharedTable;
     
-    public z4mZ layout = null;
+    public OZReportTemplate layout = null;
 
     public ViewerContext() {
     }
@@ -258,9 +258,9 @@ internal class ViewerContext {
         return GetInstance();
     }
 
-    public zSxZ xledQ { get { return currentViewer; } set { currentViewer = value; } }
+    public OZProperty xledQ { get { return currentViewer; } set { currentViewer = value; } }
 
-    public Dictionary<int, zSxZ> xnedQ { get { return viewers; } }
+    public Dictionary<int, OZProperty> xnedQ { get { return viewers; } }
 
     public WeakReference xc3Q { get { return weakReference; } set { weakReference = value; } }
 
@@ -270,7 +270,7 @@ internal class ViewerContext {
 
     public Hashtable xRedQ { get { return sharedTable; } set { sharedTable = value; } }
 
-    public z4mZ xSedQ { get { return layout; } set { layout = value; } }
+    public OZReportTemplate xSedQ { get { return layout; } set { layout = value; } }
 
     public zCzZ xHedQ { get { return tracker; } set { tracker = value; } }
 

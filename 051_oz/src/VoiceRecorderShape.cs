@@ -51,7 +51,7 @@ internal class VoiceRecorderShape : zUmZ
     {
     }
 
-    public VoiceRecorderShape(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props)
+    public VoiceRecorderShape(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props)
     {
 
         // The read order must match writeMe exactly: value, after-record text, the UTF field,
@@ -127,7 +127,7 @@ internal class VoiceRecorderShape : zUmZ
         os.writeInt(getFlatStyle());
     }
 
-    public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
+    public override void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version)
     {
         base.writeMeEx(os, props, version);
         // The property-based format writes only the value, because captions and style travel in

@@ -3,7 +3,7 @@
 /// chain. A set marked shared is never changed in place; a write to it returns a new child set that
 /// holds the change.
 /// </summary>
-internal class zSxZ {
+internal class OZProperty {
     public const int GroupBase1 = 268435456;
     public const int GroupBase2 = 536870912;
     public const int GroupBase3 = 805306368;
@@ -23,13 +23,13 @@ internal class zSxZ {
     public const int GroupFlagHalf = 8388608;
     public IntMap<object> xbfdQ;
     public int m_id;
-    public zSxZ m_parent;
+    public OZProperty m_parent;
     public bool xdfdQ;
     /// <summary>
     /// A negative nID takes the next id from the global counter. If the counter hands out -1, one
     /// more id is drawn so no set ends up with -1 as its id.
     /// </summary>
-    public zSxZ(int nID) {
+    public OZProperty(int nID) {
         xbfdQ = null;
         if (nID >= 0) {
             m_id = nID;
@@ -42,7 +42,7 @@ internal class zSxZ {
         m_parent = null;
         xdfdQ = false;
     }
-    public zSxZ() {
+    public OZProperty() {
         m_id = zPxZ.XkSbq().xkedQ++;
         xdfdQ = false;
         m_parent = null;
@@ -53,10 +53,10 @@ internal class zSxZ {
     /// reuse through bRef. Only sets built from a negative nID are added to the registry, under
     /// their generated id.
     /// </summary>
-    public static zSxZ MakeXProperties(int nID, bool bIgnore, ref bool bRef) {
-        System.Collections.Generic.Dictionary<int, zSxZ> registry = zPxZ.XkSbq().xnedQ;
+    public static OZProperty MakeXProperties(int nID, bool bIgnore, ref bool bRef) {
+        System.Collections.Generic.Dictionary<int, OZProperty> registry = zPxZ.XkSbq().xnedQ;
         lock (registry) {
-            zSxZ props;
+            OZProperty props;
             if (!bIgnore && nID >= 0 && zPxZ.XkSbq().xnedQ.ContainsKey(nID)) {
                 props = zPxZ.XkSbq().xnedQ[nID];
                 if (props != null) {
@@ -65,23 +65,23 @@ internal class zSxZ {
                 }
             }
             bRef = false;
-            props = new zSxZ(nID);
+            props = new OZProperty(nID);
             if (nID < 0) {
                 zPxZ.XkSbq().xnedQ.Add(props.m_id, props);
             }
             return props;
         }
     }
-    public static zSxZ XUgcq() {
-        return MakeXProperties((zSxZ)null);
+    public static OZProperty XUgcq() {
+        return MakeXProperties((OZProperty)null);
     }
     /// <summary>
     /// Passing an existing set marks it shared and returns the same instance. Later writes through
     /// either holder then go to a copy, so the other holder never sees the change.
     /// </summary>
-    public static zSxZ MakeXProperties(zSxZ cp) {
+    public static OZProperty MakeXProperties(OZProperty cp) {
         if (cp == null) {
-            zSxZ props = new zSxZ();
+            OZProperty props = new OZProperty();
             return props;
         }
         cp.xdfdQ = true;
@@ -93,10 +93,10 @@ internal class zSxZ {
     public void SetID(int id) {
         m_id = id;
     }
-    public void SetParent(zSxZ parent) {
+    public void SetParent(OZProperty parent) {
         m_parent = parent;
     }
-    public zSxZ GetParent() {
+    public OZProperty GetParent() {
         return m_parent;
     }
     public bool Find(int k) {
@@ -133,13 +133,13 @@ internal class zSxZ {
     public int GetInt(int k) {
         return (int)GetVar(k);
     }
-    public zSxZ PutInt(int k, int v) {
+    public OZProperty PutInt(int k, int v) {
         return PutVar(k, v);
     }
     public string GetString(int k) {
         return JavaStringMethods.toString(GetVar(k));
     }
-    public zSxZ PutString(int k, string v) {
+    public OZProperty PutString(int k, string v) {
         return PutVar(k, v);
     }
     /// <summary>
@@ -149,42 +149,42 @@ internal class zSxZ {
     public double GetFloat(int k) {
         return (float)GetVar(k);
     }
-    public zSxZ PutFloat(int k, double v) {
+    public OZProperty PutFloat(int k, double v) {
         return PutVar(k, (float)v);
     }
-    public zSxZ PutFloat(int k, float v) {
+    public OZProperty PutFloat(int k, float v) {
         return PutVar(k, v);
     }
     public double GetDouble(int k) {
         return (double)GetVar(k);
     }
-    public zSxZ PutDouble(int k, double v) {
+    public OZProperty PutDouble(int k, double v) {
         return PutVar(k, v);
     }
     public int GetColor(int k) {
         return (int)GetVar(k);
     }
-    public zSxZ PutColor(int k, int v) {
+    public OZProperty PutColor(int k, int v) {
         return PutVar(k, v);
     }
     public bool GetBool(int k) {
         return (bool)GetVar(k);
     }
-    public zSxZ PutBool(int k, bool v) {
+    public OZProperty PutBool(int k, bool v) {
         return PutVar(k, v);
     }
     public object GetObject(int k) {
         return GetVar(k);
     }
-    public zSxZ PutObject(int k, object v) {
+    public OZProperty PutObject(int k, object v) {
         return PutVar(k, v);
     }
     /// <summary>
     /// Always use the returned set, because a shared set yields a new child here. Callers reassign,
     /// as in xmKbQ = xmKbQ.PutInt(...). v must not be null, since v.Equals is called on it.
     /// </summary>
-    public zSxZ PutVar(int k, object v) {
-        zSxZ target = this;
+    public OZProperty PutVar(int k, object v) {
+        OZProperty target = this;
         // With no value map, current is NotFound. When the map exists but lacks k, current is
         // null, which still takes the first branch.
         object current = xbfdQ != null ? xbfdQ.containsKey(k) ? xbfdQ.@get(k) : null : NotFound;
@@ -199,7 +199,7 @@ internal class zSxZ {
                 // value.
                 if (current != NotFound && v.Equals(current)) {
                     if (xdfdQ) {
-                        zSxZ copy = XUgcq();
+                        OZProperty copy = XUgcq();
                         copy.SetParent(target);
                         target = copy;
                         target.xbfdQ = new IntMap<object>();
@@ -218,7 +218,7 @@ internal class zSxZ {
         }
         // This is reached only when v differs from both the local and the inherited value.
         if (xdfdQ) {
-            zSxZ copy = XUgcq();
+            OZProperty copy = XUgcq();
             copy.SetParent(target);
             target = copy;
             target.xbfdQ = new IntMap<object>();

@@ -105,7 +105,7 @@ using OZWPFViewer.viewer;
         /// Reads a field from a stream; the read order must match writeMe or writeMeEx, and each
         /// version check gives older streams the same defaults the plain constructor sets.
         /// </summary>
-        public zwmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public zwmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(p, ins, version, props)
         {
             m_szValue = ins.readString();
@@ -263,7 +263,7 @@ using OZWPFViewer.viewer;
         /// The compact form writes only the value and the edit value, while the other attributes
         /// travel through props; the reader's props branch expects exactly these two strings.
         /// </summary>
-        public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
+        public override void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version)
         {
             base.writeMeEx(os, props, version);
             os.writeString(m_szValue);

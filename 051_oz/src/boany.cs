@@ -464,7 +464,7 @@ internal class HtmlEntityUtil {
     /// readLiterelLength to tell those cases apart.
     /// </summary>
     public static string readLiterel(string src, int start) {
-        zkBZ stringBuffer = new zkBZ();
+        TextBuilder stringBuffer = new TextBuilder();
         int len = JavaStringMethods.length(src);
         int index = start;
         char c = JavaStringMethods.charAt(src, index);

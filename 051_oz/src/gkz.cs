@@ -188,7 +188,7 @@ using common.io;
             string c = "";
             rowPosition.toString(ref c, "#%$oz*&^");
 		
-            zkBZ os = new zkBZ();
+            TextBuilder os = new TextBuilder();
             os.write(r);
             os.write("#%$oz2*&^");
             os.write(c);

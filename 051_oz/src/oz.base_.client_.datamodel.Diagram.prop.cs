@@ -16,7 +16,7 @@ using Colors = System.Windows.Media.Colors;
          /// stream. Each version block reads its fields only when the stored version is at least
          /// its threshold; otherwise it assigns a fixed default and reads nothing.
          /// </summary>
-         public ChartProperty(z4mZ template, oz.client.util.TimeZone tz, OZContainer p, common.io.CJDataInputStream ins, int version)
+         public ChartProperty(OZReportTemplate template, oz.client.util.TimeZone tz, OZContainer p, common.io.CJDataInputStream ins, int version)
  
          {
  

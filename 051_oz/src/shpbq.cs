@@ -256,9 +256,9 @@ internal class zKuZ : zvCZ
     private bool isErased;
     private int currentStreamId;
     private zYCZ currentWriter;
-    private z4mZ template;
+    private OZReportTemplate template;
 
-    public zKuZ(z4mZ pTemplate, zrCZ image)
+    public zKuZ(OZReportTemplate pTemplate, zrCZ image)
         : base(image)
     {
         template = pTemplate;

@@ -149,7 +149,7 @@ internal class zNvZ : ReportScriptNode {
                     // Operation code 2 selects the average; the max and min nodes use 3 and 4 with
                     // otherwise identical arguments. Each failure is rewrapped as a script error
                     // prefixed "dbavg: ".
-                    xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(2, (zXhZ)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
+                    xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(2, (OZGroupedDataSet)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
                 } catch (zZhZ ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
@@ -247,7 +247,7 @@ internal class zOvZ : ReportScriptNode {
                 }
 
                 try {
-                    xgbQ.xn8cQ.@add(new zwxZ(calculator.freq((zXhZ)dataSource, dataIndex, x1jQ, argument, -1, -1)));
+                    xgbQ.xn8cQ.@add(new zwxZ(calculator.freq((OZGroupedDataSet)dataSource, dataIndex, x1jQ, argument, -1, -1)));
                 } catch (zZhZ ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
@@ -340,7 +340,7 @@ internal class zPvZ : ReportScriptNode {
 
                 try {
                     // Operation code 3 selects the maximum.
-                    xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(3, (zXhZ)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
+                    xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(3, (OZGroupedDataSet)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
                 } catch (zZhZ ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {
@@ -435,7 +435,7 @@ internal class zQvZ : ReportScriptNode {
 
                 try {
                     // Operation code 4 selects the minimum.
-                    xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(4, (zXhZ)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
+                    xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(4, (OZGroupedDataSet)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
                 } catch (zZhZ ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                 } catch (zaiZ ex) {

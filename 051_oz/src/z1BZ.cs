@@ -7,7 +7,7 @@ using System.Windows.Controls;
 /// A progress bar between a minimum and a maximum; in the indeterminate (infinity) mode it only
 /// shows that work goes on.
 /// </summary>
-internal class z1BZ : zLBZ
+internal class z1BZ : UIComponent
 {
     private ProgressBar m_bar;
 

@@ -127,7 +127,7 @@ class z2AZ : z9AZ
     /// <returns>a printable, displayable, sparsely-encoded string</returns>
     public override string stringify()
     {
-        zkBZ sb = new zkBZ();
+        TextBuilder sb = new TextBuilder();
         sb.writeChar('[');
 
         bool commanate = false;

@@ -14,7 +14,7 @@ internal class z2hZ : z4hZ
 	private OZList<object> rowDataList = new OZList<object>();
 	private JavaMap<string, object> calculatedResults = new JavaMap<string, object>();
 
-	public z2hZ(z4mZ pReportTemplate, string strDataSourceName) : base(pReportTemplate, "", strDataSourceName)
+	public z2hZ(OZReportTemplate pReportTemplate, string strDataSourceName) : base(pReportTemplate, "", strDataSourceName)
 	{
 		ReportTemplate = pReportTemplate;
 		if (zyuZ.CompareNoCase(strDataSourceName, "OZFormParam") == 0)

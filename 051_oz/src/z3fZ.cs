@@ -9,16 +9,16 @@ using oz.viewer.report;
 internal class z3fZ : zZfZ
 {
     protected OZCViewerReportManager m_pManager;
-    protected z4mZ m_template;
+    protected OZReportTemplate m_template;
     private bool m_bUseThread;
     private bool m_bBindError;
     private zzhZ m_pDC;
 
-    public z3fZ(OZCViewerReportManager pManager, z4mZ template) : this(pManager, template, true)
+    public z3fZ(OZCViewerReportManager pManager, OZReportTemplate template) : this(pManager, template, true)
     {
     }
 
-    public z3fZ(OZCViewerReportManager pManager, z4mZ template, bool busethread)
+    public z3fZ(OZCViewerReportManager pManager, OZReportTemplate template, bool busethread)
     {
         m_pManager = pManager;
         m_template = template;

@@ -33,11 +33,11 @@ internal class z3kZ: zqjZ
 		if(x5pbQ <= 0 || x4qbQ <= 0) return;
 		
 		
-		zFnZ pN = pDC.CreateRoundPen(x5pbQ, xZ3Q);
+		LinePen pN = pDC.CreateRoundPen(x5pbQ, xZ3Q);
 		if(pN == null) return;
 		
-		z7fZ old_brush = pDC.SelectBrush(null);
-		zFnZ old_pen = pDC.SelectPen(pN);
+		FillBrush old_brush = pDC.SelectBrush(null);
+		LinePen old_pen = pDC.SelectPen(pN);
 		
 		// Dashed only when both dash and gap lengths are positive; otherwise a solid ellipse in
 		// the bounding box.

@@ -251,7 +251,7 @@ internal partial class z3mZ : OZContainer
 				if (band.getType() == 75)
 				{
 					zemZ subreportMD = (zemZ)band;
-					zXhZ childOZDS = subreportMD.getDataSource();
+					OZGroupedDataSet childOZDS = subreportMD.getDataSource();
 					if (childOZDS != null && !zyuZ.IsEmpty(strParentDataSetName) && JavaStringMethods.equals(childOZDS.getODIName(), strParentODIName) && JavaStringMethods.equals(childOZDS.getDataSourceName(), strParentDataSetName))
 					{
 						ret = true;
@@ -516,12 +516,12 @@ internal partial class z3mZ : OZContainer
 		return h;
 	}
 
-	private void paintSubBand(OZList<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
+	private void paintSubBand(OZList<OZBand> list, OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paintSubBand(list, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
-	private void paintSubBand(OZList<OZBand> list, zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+	private void paintSubBand(OZList<OZBand> list, OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		int len = list.size();
 		OZBand band;
@@ -534,14 +534,14 @@ internal partial class z3mZ : OZContainer
 
 
 	private void paint_SubANDGFooterBand(OZBand band, 
-			zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
+			OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
 	{
 		bool footerClear = false;
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
 	private void paint_SubANDGFooterBand(OZBand band, 
-			zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
+			OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
@@ -552,7 +552,7 @@ internal partial class z3mZ : OZContainer
 	/// because re-printing masters moves the row.
 	/// </summary>
 	private void paint_SubANDGFooterBand(OZBand band, 
-			zXhZ ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+			OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		bool newpageChecker = false;
 		double paintedHeight;
@@ -745,7 +745,7 @@ internal partial class z3mZ : OZContainer
 	/// Measures dummy bands without painting them. Each visible copy is added to the lists, with a
 	/// null source and row -1. The top still moves, so the caller has to save it and put it back.
 	/// </summary>
-	private double prepareHFDummyBand(OZList<OZBand> list, OZList<OZBand> arr_band, OZList<zXhZ> arr_ozds, IntArray arr_gds)
+	private double prepareHFDummyBand(OZList<OZBand> list, OZList<OZBand> arr_band, OZList<OZGroupedDataSet> arr_ozds, IntArray arr_gds)
 	{
 		double retHeight = 0;
 		OZList<OZBand> list2=null;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 internal partial class z3mZ : OZContainer
 {
-    private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
+    private double setPageComp(OZBand band, double y, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp, ref double bandHeightNew,
         ref bool pIsHorzPageMasterFixed)
     {
@@ -661,7 +661,7 @@ internal partial class z3mZ : OZContainer
     /// Builds the chart pages from data. Chart build failure or no data returns false, and the
     /// caller then treats the chart as not placed.
     /// </summary>
-    private bool setChartPage(OZChartComponent chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
+    private bool setChartPage(OZChartComponent chart, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
     {
         OZList<OZList<OZCBaseComponent>> chartList = null;
         try
@@ -681,7 +681,7 @@ internal partial class z3mZ : OZContainer
         return flag;
     }
 
-    private bool setChartPage_WithChild(OZChartComponent chart, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
+    private bool setChartPage_WithChild(OZChartComponent chart, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         OZList<OZList<OZCBaseComponent>> chartList)
     {
         if (chartList.GetSize() < 1)
@@ -872,7 +872,7 @@ internal partial class z3mZ : OZContainer
     /// new row (b), moves to a horizontal expander page (x7TbQ), or starts the next page at
     /// restartLeft.
     /// </summary>
-    private bool setChartBands(OZChartComponent chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+    private bool setChartBands(OZChartComponent chart, OZList<OZCBaseComponent> chartShapes, bool b, OZGroupedDataSet ozds, int gds, OZBand myHBand,
         OZList<OZBand> parents, ref double limitTopMemory)
     {
         OZCBaseComponent chartObj;
@@ -942,7 +942,7 @@ internal partial class z3mZ : OZContainer
     /// Like setChartBands, but the shapes go top to bottom with breaks on page height. With b set,
     /// an overflowing shape starts a new column at the chart top.
     /// </summary>
-    private bool setChartBands2(OZChartComponent chart, OZList<OZCBaseComponent> chartShapes, bool b, zXhZ ozds, int gds, OZBand myHBand,
+    private bool setChartBands2(OZChartComponent chart, OZList<OZCBaseComponent> chartShapes, bool b, OZGroupedDataSet ozds, int gds, OZBand myHBand,
         OZList<OZBand> parents, ref double limitTopMemory)
     {
         double shapeWidth;
@@ -1032,7 +1032,7 @@ internal partial class z3mZ : OZContainer
     /// Overload for callers that do not need the horizontal master-fixed result; that result is
     /// discarded.
     /// </summary>
-    private bool setRegionPage(T_Component region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand band)
+    private bool setRegionPage(T_Component region, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand band)
     {
         bool is_horz_page_master_fixed = false;
         return setRegionPage(region, ozds, gds, myHBand, parents, band, (OZBand) null, ref is_horz_page_master_fixed);

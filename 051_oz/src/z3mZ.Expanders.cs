@@ -13,7 +13,7 @@ internal partial class z3mZ : OZContainer
         double nHeight;
         zemZ b = (zemZ)band_rc;
 
-        zXhZ ds = b.getDataSource();
+        OZGroupedDataSet ds = b.getDataSource();
         if (null == ds)
         {
             return true;
@@ -1058,7 +1058,7 @@ internal partial class z3mZ : OZContainer
         OZList<OZCBaseComponent> headDummyList;
         OZList<OZCBaseComponent> footDummyList;
 
-        zXhZ ds = a.getDataSource();
+        OZGroupedDataSet ds = a.getDataSource();
         if (null == ds)
         {
             return true;

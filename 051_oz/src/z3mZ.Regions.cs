@@ -5,7 +5,7 @@ using Xceed.Wpf;
 internal partial class z3mZ : OZContainer 
 { 
     //region
-    private bool setRegionPage(T_Component region, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
+    private bool setRegionPage(T_Component region, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         OZBand band, OZBand expander,ref bool pIsHorzPageMasterFixed) 
     {   
         double a, b;

@@ -110,7 +110,7 @@ internal class z4DZ
         {
             return;
         }
-        zFnZ oldPen = pDC.SelectPen(pDC.CreateLinePen(thick, color));
+        LinePen oldPen = pDC.SelectPen(pDC.CreateLinePen(thick, color));
         pDC.Polyline(p, p.Length);
         pDC.SelectPen(oldPen);
     }
@@ -131,7 +131,7 @@ internal class z4DZ
             draw(pDC, color, thick);
             return;
         }
-        zFnZ oldPen = pDC.SelectPen(pDC.CreateLinePen(thick, color));
+        LinePen oldPen = pDC.SelectPen(pDC.CreateLinePen(thick, color));
         double run = 0;
         for (int i = 1; i < p.Length; i++)
         {

@@ -2,7 +2,7 @@
 /// Adapter over a data set split into group data sets; the field named currentDataSet holds the
 /// group data set selected by xH4Q, and hcDataSet holds the whole collection.
 /// </summary>
-internal class z4hZ : zXhZ {
+internal class z4hZ : OZGroupedDataSet {
 	private zugZ currentDataSet;
 	private zPgZ hcDataSet;
 	public JavaMap<long, double> x94Q;
@@ -15,14 +15,14 @@ internal class z4hZ : zXhZ {
 	/// </summary>
 	private int lastMovedIndex;
 
-	public z4hZ(z4mZ pReportTemplate, string odi, string dataSet) : this(pReportTemplate, odi, dataSet, 1) {
+	public z4hZ(OZReportTemplate pReportTemplate, string odi, string dataSet) : this(pReportTemplate, odi, dataSet, 1) {
 	}
 	/// <summary>
 	/// Per-position list of group data set indexes, filled by setGroupPosition(0, ...) and read by
 	/// getCumulativeRows to add up row counts.
 	/// </summary>
 	protected IntArray x64Q = new IntArray();
-	public z4hZ(z4mZ pReportTemplate, string odi, string dataSet, int gds_cnt) : base(pReportTemplate, odi, dataSet, gds_cnt) {
+	public z4hZ(OZReportTemplate pReportTemplate, string odi, string dataSet, int gds_cnt) : base(pReportTemplate, odi, dataSet, gds_cnt) {
 		hcDataSet = null;
 		currentDataSet = null;
 		lastMovedIndex = 0;
@@ -30,7 +30,7 @@ internal class z4hZ : zXhZ {
 		x94Q = null;
 	}
 
-	public override zXhZ getInitNew() {
+	public override OZGroupedDataSet getInitNew() {
 		// The new adapter shares the template, data set and field setup, but gets its own copy of
 		// xM4Q and fresh caches through setHCDataSet.
 		z4hZ a = new z4hZ(this.x63Q, this.xa4Q, this.xHLQ, 1);

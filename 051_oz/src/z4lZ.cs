@@ -44,18 +44,18 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
             labelKey = comp.labelKey;
             labelPos = comp.labelPos;
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>) null, (ChartProperty) null){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<OZProperty>) null, (ChartProperty) null){
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, ChartProperty prop) : this(p, ins, version, (IntMap<zSxZ>) null, prop){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, ChartProperty prop) : this(p, ins, version, (IntMap<OZProperty>) null, prop){
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, (ChartProperty) null){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : this(p, ins, version, props, (ChartProperty) null){
         }
         /// <summary>
         /// Reads must mirror the writer. With props null this matches writeMe: an int, the script
         /// text, then a flag that is followed by two strings which are read and dropped. Otherwise
         /// it matches writeMeEx, which stores only the int.
         /// </summary>
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ>  props, ChartProperty prop) : base(p, ins, version, props){
+        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty>  props, ChartProperty prop) : base(p, ins, version, props){
             chartProperty = prop;
             xYqbQ = false;
             labelKey = "";
@@ -194,7 +194,7 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
             os.writeBoolean(false);
         }
         
-        public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<zSxZ> props, int version) {
+        public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<OZProperty> props, int version) {
             base.writeMeEx(os, props, version);
             os.writeInt(chartLabelType); //chartLabelType
         }

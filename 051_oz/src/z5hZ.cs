@@ -4,15 +4,15 @@ using System.Linq;
     /**
      * Join DataSet : execute join operation and OutJoin operation.
      */
-    class z5hZ : zXhZ
+    class z5hZ : OZGroupedDataSet
     {
         public OZList<JavaMap<long, double>> xxLQ;
         public OZList<JavaMap<long, decimal?>> xyLQ;
 
         /** Left DataSet */
-        private zXhZ leftSet;
+        private OZGroupedDataSet leftSet;
         /** Right DataSet */
-        private zXhZ rightSet;
+        private OZGroupedDataSet rightSet;
         private OZList<IntPoint> joinRows;
         private OZList<OZList<IntPoint>> joinRowsByGroup;
         private zHmZ joinMeta;
@@ -40,7 +40,7 @@ using System.Linq;
         public JavaMap<long, double> x94Q;
         public JavaMap<long, decimal?> xa5Q;
 
-        public z5hZ(z4mZ pReportTemplate, zHmZ meta, zXhZ pLeftSet, zXhZ pRightSet, string odi, string dataSet, int gds_cnt)
+        public z5hZ(OZReportTemplate pReportTemplate, zHmZ meta, OZGroupedDataSet pLeftSet, OZGroupedDataSet pRightSet, string odi, string dataSet, int gds_cnt)
             : base(pReportTemplate, odi, dataSet, gds_cnt)
         {
             concurrentJoin = null;
@@ -61,7 +61,7 @@ using System.Linq;
             leftFieldCount = 0;
         }
 
-        public override zXhZ getInitNew()
+        public override OZGroupedDataSet getInitNew()
         {
             z5hZ nds = new z5hZ(x63Q, joinMeta, leftSet.getInitNew(), rightSet.getInitNew(), xa4Q, xHLQ, 1);
 
@@ -170,7 +170,7 @@ using System.Linq;
 
                 if (rightOut > 0 && rightSet.Xtxq() != null)
                 {
-                    zXhZ temp = leftSet.Xtxq();
+                    OZGroupedDataSet temp = leftSet.Xtxq();
                     leftOut--;
 
                     for (; temp != null && leftOut > rightOut; temp = temp.Xtxq(), leftOut--) ;
@@ -187,7 +187,7 @@ using System.Linq;
 
                 if (leftOut > 0 && leftSet.Xtxq() != null)
                 {
-                    zXhZ temp = rightSet.Xtxq();
+                    OZGroupedDataSet temp = rightSet.Xtxq();
                     rightOut--;
 
                     for (; temp != null && rightOut > leftOut; temp = temp.Xtxq(), rightOut--) ;

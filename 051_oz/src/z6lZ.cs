@@ -73,7 +73,7 @@ class z6lZ:z7lZ
     {
     }
 
-    public z6lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public z6lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
 		xeEbQ = new zxkZ(xlmbQ, ins, version);
@@ -770,7 +770,7 @@ class z6lZ:z7lZ
     /// Pairs with the property-map constructor path, which reads only the chart and the two scripts
     /// after the base data.
     /// </summary>
-    public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
+    public override void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version)
     {
         base.writeMeEx(os, props, version);
         xeEbQ.writeMe(os, version);

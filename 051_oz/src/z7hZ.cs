@@ -12,7 +12,7 @@ internal class z7hZ : z4hZ
 	private long end;
 	private OZList<object> rowDataList;
 	private OZList<z1hZ> cols;
-	public z7hZ(z4mZ pReportTemplate) : base(pReportTemplate, "", "OZSystem")
+	public z7hZ(OZReportTemplate pReportTemplate) : base(pReportTemplate, "", "OZSystem")
 	{
 		ReportTemplate = pReportTemplate;
 		cols = new OZList<z1hZ>();

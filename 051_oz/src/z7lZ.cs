@@ -130,7 +130,7 @@ class z7lZ : OZCBaseComponent
         
     }
 
-    public z7lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public z7lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
         if (props == null)
@@ -709,7 +709,7 @@ class z7lZ : OZCBaseComponent
      * 
      * Source File Name:   z7lZ.writeMeEx
      */
-    public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version)
+    public override void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version)
     {
         base.writeMeEx(os, props, version);
         os.writeBoolean(xUubQ);

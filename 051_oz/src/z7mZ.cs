@@ -341,7 +341,7 @@ using System.Xml.Serialization;
 			for (int i5 = 0; i5 < (cnt = find_list.size()); ++i5) {
 				if (find_list.get(i5).getType() == DetailExpanderType) {
 					rai1 = (zjmZ) find_list.get(i5);
-					zXhZ rais1;
+					OZGroupedDataSet rais1;
 					// Only detail bands whose dataset's master is the given ODI and dataset are
 					// moved.
 					if (((rais1 = rai1.getDataSource()) != null)
@@ -364,7 +364,7 @@ using System.Xml.Serialization;
 			for (int i5 = 0; i5 < (cnt = find_list.size()); ++i5) {
 				if (find_list.get(i5).getType() == DetailExpanderType) {
 					rai1 = (zjmZ) find_list.get(i5);
-					zXhZ rais1;
+					OZGroupedDataSet rais1;
 					if (((rais1 = rai1.getDataSource()) != null)
 							&& JavaStringMethods.equals(rais1.getMasterODIName(), odi_key)
 							&& JavaStringMethods.equals(rais1.getMasterName(), dset_name)) {

@@ -6,7 +6,7 @@
 /// </summary>
 internal class z8hZ
 {
-    public zXhZ dataSource;
+    public OZGroupedDataSet dataSource;
     public string xD5Q;
     public string xE5Q;
     public bool xH5Q;
@@ -21,7 +21,7 @@ internal class z8hZ
     public bool isNewDetail = true;
 
     // The names the band and data-source classes use for the same fields.
-    public zXhZ xC5Q { get => dataSource; set => dataSource = value; }
+    public OZGroupedDataSet xC5Q { get => dataSource; set => dataSource = value; }
     public OZList<string> xJ5Q => conditions_field;
     public OZList<string> xL5Q => myfields_FULLY;
     public int xM5Q { get => state_mode_idx; set => state_mode_idx = value; }

@@ -12,14 +12,14 @@ class z8mZ
 
     private int stateType;
     private string selectorName = "";
-    private OZList<zSxZ> stateProps;
-    private OZList<zSxZ> highlightStateProps;
+    private OZList<OZProperty> stateProps;
+    private OZList<OZProperty> highlightStateProps;
 
     public z8mZ()
     {
         stateType = 1;
-        stateProps = (OZList<zSxZ>)null;
-        highlightStateProps = (OZList<zSxZ>)null; }
+        stateProps = (OZList<OZProperty>)null;
+        highlightStateProps = (OZList<OZProperty>)null; }
 
     public int GetType()
     {
@@ -33,7 +33,7 @@ class z8mZ
 
     private void ClearStates()
     {
-        stateProps = (OZList<zSxZ>)null;
+        stateProps = (OZList<OZProperty>)null;
     }
 
     /// <summary>
@@ -41,16 +41,16 @@ class z8mZ
     /// each hold exactly 8 entries, null where no condition applies. With no conditions given, both
     /// stay unset.
     /// </summary>
-    public void InitState(IntMap<zSxZ> pCSS_states)
+    public void InitState(IntMap<OZProperty> pCSS_states)
     {
         ClearStates();
         if (pCSS_states == null)
             return;
 
-        zSxZ css;
+        OZProperty css;
         int i;
-        OZList<zHnZ> orders = new OZList<zHnZ>();
-        OZList<zSxZ> props = new OZList<zSxZ>();
+        OZList<IntRect> orders = new OZList<IntRect>();
+        OZList<OZProperty> props = new OZList<OZProperty>();
 
         i = 0;
         foreach (int key in pCSS_states.Keys)
@@ -58,7 +58,7 @@ class z8mZ
             css = pCSS_states.@get(key);
             props.Add(css);
 
-            zHnZ order = new zHnZ();
+            IntRect order = new IntRect();
             order.xCibQ = 0;     // number of matched conditions
             order.xEibQ = 0;     // bitmask of matched conditions
             // The condition key: the high bits (0x10000, 0x20000, 0x40000) mark which states are
@@ -80,18 +80,18 @@ class z8mZ
             return;
         }
 
-        stateProps = new OZList<zSxZ>();
-        highlightStateProps = new OZList<zSxZ>();
+        stateProps = new OZList<OZProperty>();
+        highlightStateProps = new OZList<OZProperty>();
 
         for (i = 0; i < 8; ++i)
         {
             int pfnStateIndex;
-            zHnZ cOrder;
+            IntRect cOrder;
             int rightCount;
             int testMask;
             int nRemainCorrect;
             int nStateIndex;
-            zSxZ cStateSet;
+            OZProperty cStateSet;
 
             // Compare all orders to current state bitmask
             for (pfnStateIndex = 0; pfnStateIndex < pfnTotalConditionalStates;
@@ -134,8 +134,8 @@ class z8mZ
             // Bubble sort for states (ascending match count)
             BubbleSort(orders);
 
-            zSxZ cProp = (zSxZ)null;
-            zSxZ cProp_high = (zSxZ)null;
+            OZProperty cProp = (OZProperty)null;
+            OZProperty cProp_high = (OZProperty)null;
 
             // Add props
             for (pfnStateIndex = 0; pfnStateIndex < pfnTotalConditionalStates;
@@ -154,7 +154,7 @@ class z8mZ
                         {
                             if (cProp_high == null)
                             {
-                                cProp_high = zSxZ.XUgcq();
+                                cProp_high = OZProperty.XUgcq();
                             }
                             cProp_high = cProp_high.PutVar(key2, value);
                         }
@@ -162,7 +162,7 @@ class z8mZ
                         {
                             if (cProp == null)
                             {
-                                cProp = zSxZ.XUgcq();
+                                cProp = OZProperty.XUgcq();
                             }
                             cProp = cProp.PutVar(key2, value);
                         }
@@ -178,7 +178,7 @@ class z8mZ
             }
             else
             {
-                stateProps.Add((zSxZ)null);
+                stateProps.Add((OZProperty)null);
             }
 
             if (cProp_high != null)
@@ -188,7 +188,7 @@ class z8mZ
             }
             else
             {
-                highlightStateProps.Add((zSxZ)null);
+                highlightStateProps.Add((OZProperty)null);
             }
         }
     }
@@ -196,7 +196,7 @@ class z8mZ
     /// <summary>
     /// Orders by match count ascending, then by matched-state mask descending.
     /// </summary>
-    private int pfnStateOrderCompare(zHnZ nValue1, zHnZ nValue2)
+    private int pfnStateOrderCompare(IntRect nValue1, IntRect nValue2)
     {
         if (nValue1.xCibQ < nValue2.xCibQ)
         {
@@ -223,11 +223,11 @@ class z8mZ
         }
     }
 
-    private void BubbleSort(OZList<zHnZ> orders)
+    private void BubbleSort(OZList<IntRect> orders)
     {
         int count = orders.GetCount();
 
-        zHnZ tmp;
+        IntRect tmp;
         int i;
         bool sorted = false;
 
@@ -247,22 +247,22 @@ class z8mZ
             }
         }
     }
-    public zSxZ GetStateProp(int state)
+    public OZProperty GetStateProp(int state)
     {
         // Masking keeps the index within the 8 entries, so any int is a valid argument.
         state &= xAYbQ;
 
         if (stateProps == null)
-            return (zSxZ)null;
+            return (OZProperty)null;
         return stateProps.GetAt(state);
     }
 
-    public zSxZ GetStateProp_Highlight(int state)
+    public OZProperty GetStateProp_Highlight(int state)
     {
         state &= xAYbQ;
 
         if (highlightStateProps == null)
-            return (zSxZ)null;
+            return (OZProperty)null;
         return highlightStateProps.GetAt(state);
     }
 
@@ -272,7 +272,7 @@ class z8mZ
     /// tests, so "Nonempty" does not also match "Empty". For example, "Empty Required" gives key
     /// 0x30003.
     /// </summary>
-    private bool AddState(JSONObject pObj, IntMap<zSxZ> pCSS_states)
+    private bool AddState(JSONObject pObj, IntMap<OZProperty> pCSS_states)
     {
         bool pfnHasNewState = false;
 
@@ -313,7 +313,7 @@ class z8mZ
             // Only conditions that test at least one state are kept.
             if ((nCondition & 0xffff0000) != 0)
             {
-                zSxZ cCSS = null;
+                OZProperty cCSS = null;
                 int nColor;
 
                 av = pObj.opt("BackgroundColor");
@@ -321,7 +321,7 @@ class z8mZ
                 {
                     if (cCSS == null)
                     {
-                        cCSS = zSxZ.XUgcq();
+                        cCSS = OZProperty.XUgcq();
                     }
                     nColor = zzhZ.RGBFromString(av.getString());
                     cCSS = cCSS.PutColor(1179657, nColor);	// Background color
@@ -332,7 +332,7 @@ class z8mZ
                 {
                     if (cCSS == null)
                     {
-                        cCSS = zSxZ.XUgcq();
+                        cCSS = OZProperty.XUgcq();
                     }
                     nColor = zzhZ.RGBFromString(av.getString());
                     cCSS = cCSS.PutColor(1179658, nColor);	// Text color
@@ -343,7 +343,7 @@ class z8mZ
                 {
                     if (cCSS == null)
                     {
-                        cCSS = zSxZ.XUgcq();
+                        cCSS = OZProperty.XUgcq();
                     }
                     nColor = zzhZ.ARGBFromString(av.getString());
                     // Colour and alpha are stored as separate values: the low 24 bits hold the
@@ -359,7 +359,7 @@ class z8mZ
                 {
                     if (cCSS == null)
                     {
-                        cCSS = zSxZ.XUgcq();
+                        cCSS = OZProperty.XUgcq();
                     }
                     nColor = zzhZ.ARGBFromString(av.getString());
                     int alpha = (nColor >> 24) & 0xFF;
@@ -375,7 +375,7 @@ class z8mZ
                     {
                         if (cCSS == null)
                         {
-                            cCSS = zSxZ.XUgcq();
+                            cCSS = OZProperty.XUgcq();
                         }
 
                         // Accepts both value types by parsing the string form.
@@ -444,7 +444,7 @@ class z8mZ
                         selectorName = "." + selectorName;
                     }
 
-                    IntMap<zSxZ> pCSS_states = new IntMap<zSxZ>();
+                    IntMap<OZProperty> pCSS_states = new IntMap<OZProperty>();
 
                     bool pfnHasNewState = false;
                     // Conditional may be a single object or an array of objects; array elements
@@ -496,8 +496,8 @@ class z8mZ
         int i;
         int count = stateProps.GetCount();
 
-        zSxZ cSSS;
-        zSxZ cOther;
+        OZProperty cSSS;
+        OZProperty cOther;
 
         int pnProp;
         object pnVal;

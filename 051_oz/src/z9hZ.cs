@@ -141,7 +141,7 @@ internal class z9hZ
     /// group index (-1 for a data set taken from the template rather than from a data owner).
     /// pSrc, the data set the caller runs in, wins when it matches the names.
     /// </summary>
-    public static zPhZ getDataSource(z4mZ pTemplate, zPhZ pSrc, int srcGDS, OZCBaseComponent comp, string odi_key, string dset_name, string field_name, ref int gds)
+    public static zPhZ getDataSource(OZReportTemplate pTemplate, zPhZ pSrc, int srcGDS, OZCBaseComponent comp, string odi_key, string dset_name, string field_name, ref int gds)
     {
         zPhZ src = null;
         gds = 0;
@@ -216,7 +216,7 @@ internal class z9hZ
     /// or expander instead of the enclosing one), then searches the details of the first owner and
     /// of the last master reached, then the template.
     /// </summary>
-    private static zPhZ getDataSource_(z4mZ pTemplate, zgmZ currentParent, string odi_key, string dset_name, string field_name, ref int gds)
+    private static zPhZ getDataSource_(OZReportTemplate pTemplate, zgmZ currentParent, string odi_key, string dset_name, string field_name, ref int gds)
     {
         zPhZ ret = null;
         if (pTemplate.getDataSourcesByName(dset_name).size() < 1)
@@ -321,7 +321,7 @@ internal class z9hZ
     /// The first of the template's data sets named dset_name that holds field_name, else the first
     /// of that name, else null.
     /// </summary>
-    private static zPhZ firstWithField(z4mZ pTemplate, string dset_name, string field_name)
+    private static zPhZ firstWithField(OZReportTemplate pTemplate, string dset_name, string field_name)
     {
         OZList<zPhZ> ds = pTemplate.getDataSourcesByName(dset_name);
         if (ds.size() < 1)

@@ -21,7 +21,7 @@ internal class zAnZ
     private Polyline liveStroke;
     private OZList<zajZ> strokePoints;
 
-    public zAnZ(OZPage page, OZCViewerReportView view, zHnZ rect)
+    public zAnZ(OZPage page, OZCViewerReportView view, IntRect rect)
     {
         this.page = page;
         this.view = view;
@@ -60,7 +60,7 @@ internal class zAnZ
         layer.Background = b ? Brushes.Transparent : null;
     }
 
-    public void ReposControl(zHnZ rect)
+    public void ReposControl(IntRect rect)
     {
         Canvas.SetLeft(layer, rect.xCibQ);
         Canvas.SetTop(layer, rect.xEibQ);

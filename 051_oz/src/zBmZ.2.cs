@@ -112,7 +112,7 @@ public zBmZ(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, ve
 /// Each block below is read only from streams at or above its version. Older streams get the same
 /// defaults as the plain constructor, so the settings map always holds every key the getters use.
 /// </summary>
-public zBmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
+public zBmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
 	m_bUserInput = false;
 	m_strValue = ins.readString();
 	if(props == null) {
@@ -361,7 +361,7 @@ public override void writeMe(CJDataOutputStream os, int version) {
 	os.writeBoolean(X28q());
 }
 
-public override void writeMeEx(CJDataOutputStream os, IntMap<zSxZ> props, int version) {
+public override void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version) {
 	base.writeMeEx(os, props, version);
 	os.writeString(m_strValue);
 }
@@ -1277,7 +1277,7 @@ public static string GetSignPathString(zKCZ _path, float ratio) {
 /// </summary>
 public static string GetSignPathString(zKCZ _path, float ratio, bool isKeepRatio, string frameinfo, float penThick) {
 	string str_ratio = string.Format("{0}", ratio);
-	zkBZ result = new zkBZ();
+	TextBuilder result = new TextBuilder();
 	result.write("data:image/ozvp;");
 	zLCZ path_gpath = _path.X6xcq();
 	if(path_gpath != null) {

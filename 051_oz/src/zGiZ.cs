@@ -114,7 +114,7 @@ internal class zGiZ : zLiZ
 		string name = lParamThis.xv2bQ;
 		int page = lParamThis.xw2bQ;
 		int index = lParamThis.xx2bQ;
-		z4mZ repTemp = lParamThis.xy2bQ;
+		OZReportTemplate repTemp = lParamThis.xy2bQ;
 		int stat = 0;
 		bool bUpdate = false;
 		OZList<OZCBaseComponent> alist = repTemp.XFkbq();
@@ -234,7 +234,7 @@ internal class zGiZ : zLiZ
 		}
 		string resource = lParamThis.xqlbQ;
 		int method = lParamThis.xu2bQ;
-		z4mZ templateSel = lParamThis.xy2bQ;
+		OZReportTemplate templateSel = lParamThis.xy2bQ;
 		oz.viewer.doc.OZCViewerReportDoc doc = this.reportView.GetDocument();
 		oz.client.util.CJOZAttributeList inputList = new oz.client.util.CJOZAttributeList();
 		new JavaMap<string, bool>();
@@ -278,7 +278,7 @@ internal class zGiZ : zLiZ
 		{
 			postThis.Xa6q();
 		}
-		zkBZ buf = new zkBZ();
+		TextBuilder buf = new TextBuilder();
 		if (method == (int) 3)
 		{
 			buf.write(this.mainFrame.MakeInputXML(inputList));
@@ -970,7 +970,7 @@ internal class zGiZ : zLiZ
 		{
 			return (false);
 		}
-		z4mZ templateSel = this.reportView.GetDocument().GetTemplate();
+		OZReportTemplate templateSel = this.reportView.GetDocument().GetTemplate();
 		int repType = templateSel.Xflbq();
     
 		if (repType != 0 && repType != 1)
@@ -1235,7 +1235,7 @@ internal class zGiZ : zLiZ
 		{
 			return null;
 		}
-		z4mZ tempSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tempSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tempSel.Xflbq();
 		if (bRButtonUp == false && repType == 4)
 		{
@@ -1426,7 +1426,7 @@ internal class zGiZ : zLiZ
 		{
 			this.tracker.@remove(g);
 			OZList<zUiZ> list = new OZList<zUiZ>();
-			zHnZ rect = (this.tracker.XvBq());
+			IntRect rect = (this.tracker.XvBq());
 			zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(this.pressPoint.xT3Q, this.pressPoint.xU3Q)));
 			nSize = pageWcomp != null ? pageWcomp.size() : 0;
 			zUiZ comp;
@@ -1490,7 +1490,7 @@ internal class zGiZ : zLiZ
 			{
 				if (this.xbbbQ.XGBq())
 				{
-					zHnZ rt = new zHnZ();
+					IntRect rt = new IntRect();
 					this.xbbbQ.GetRect(rt);
 
 					this.CalculateRect(ref rt);
@@ -1902,7 +1902,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tmpSel.Xflbq();
 
 		if( this.pressOutsidePage || repType == 1 || repType == 4 )
@@ -2071,7 +2071,7 @@ internal class zGiZ : zLiZ
 			}
 			return;
 		}
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tmpSel.Xflbq();
 
 		if (this.addMemoMode != 0)
@@ -2218,7 +2218,7 @@ internal class zGiZ : zLiZ
 	private zUiZ preProcessMouseMove(IntPoint p)
 	{
 		OZCBaseComponent pOneOZCComp;
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tmpSel.Xflbq();
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
@@ -2443,7 +2443,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tmpSel.Xflbq();
 		if (repType == 3)
 		{ // OZ_TYPE_TEMPSEL_RUN
@@ -2514,7 +2514,7 @@ internal class zGiZ : zLiZ
 			}
 		}
 		this.contextMenu.init();
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		bool usePopup = this.reportView.GetDocument().GetOptAll().GetOptApplet().GetUsePopupMenu();
 		if (usePopup)
 		{
@@ -3938,7 +3938,7 @@ internal class zGiZ : zLiZ
 		}
 		else if (od != -1)
 		{
-			zHnZ rect = new zHnZ();
+			IntRect rect = new IntRect();
 			this.CalculateRect(ref rect);
 			if (this.xbbbQ != null)
 			{
@@ -3956,7 +3956,7 @@ internal class zGiZ : zLiZ
 		return;
 	}
 
-	private void CalculateRect(ref zHnZ rect)
+	private void CalculateRect(ref IntRect rect)
 	{
 		zajZ ap = new zajZ();
 		ap.xT3Q = this.currentComp.getLeft();
@@ -4089,7 +4089,7 @@ internal class zGiZ : zLiZ
 					{
 						this.currentComp = pComp;
 					}
-					zHnZ rect = new zHnZ();
+					IntRect rect = new IntRect();
 					rect.xCibQ = (int) op.xT3Q;
 					rect.xDibQ = rect.xCibQ + (int)(this.currentComp.X4Bq().getWidth() * this.reportView.getScale(pComp.X5Bq()));
 					rect.xEibQ = (int) op.xU3Q;
@@ -4104,7 +4104,7 @@ internal class zGiZ : zLiZ
 			}
 			if (pMyPgCompVector.xLcbQ != null)
 			{
-				zHnZ pgRect = (this.GetPageRect(pMyPgCompVector.X5Bq()));
+				IntRect pgRect = (this.GetPageRect(pMyPgCompVector.X5Bq()));
 				pMyPgCompVector.xLcbQ.ReposControl(pgRect);
 			}
 		}
@@ -4113,7 +4113,7 @@ internal class zGiZ : zLiZ
 
 	private bool WrapComp(zWiZ wCompVector, OZPage page, OZCBaseComponent comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
 	{
-		zHnZ rect = new zHnZ();
+		IntRect rect = new IntRect();
 		bool rt = false;
 		zUiZ uicomp;
 		switch (comp.getType())
@@ -4241,7 +4241,7 @@ internal class zGiZ : zLiZ
 					if (!commOpt.IsHideAtInputMode() && page.xJSbQ != null || !commOpt.IsInputMode())
 					{
 
-						zHnZ pgRect = (this.GetPageRect(page));
+						IntRect pgRect = (this.GetPageRect(page));
 						foundCompVector.xLcbQ = (new zAnZ(page, this.reportView, pgRect));
 						bool bIs = !commOpt.IsInputMode();
 						if (bIs)
@@ -4357,7 +4357,7 @@ internal class zGiZ : zLiZ
 		}
 
 		bool bChartStopState = this.mainFrame.GetGlobalOptAll().GetOptComment().IsInputMode();
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		int repType = tmpSel.Xflbq();
 
 		if (bChartStopState)
@@ -4534,7 +4534,7 @@ internal class zGiZ : zLiZ
 	public void OnMenuEdit()
 	{
 		int nSelType;
-		z4mZ tmpSel;
+		OZReportTemplate tmpSel;
 		z4lZ memoMenuForDialog;
 		LabelComponent cselectedItem;
 		zsiZ cadd;
@@ -5084,7 +5084,7 @@ internal class zGiZ : zLiZ
 	{
 		bool bInputStopState = this.IsInputStopState(true);
 		zUiZ uiComp;
-		zLBZ lastIC = null;
+		UIComponent lastIC = null;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
 			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(i);
@@ -5117,7 +5117,7 @@ internal class zGiZ : zLiZ
 							{
 								zajZ offset = (this.reportView.getOffset(pComp.xFcbQ));
 								double scale = this.reportView.getScale(pComp.xFcbQ);
-								zHnZ rect = new zHnZ();
+								IntRect rect = new IntRect();
 								rect.xCibQ = (int) zyuZ._round(tempComp.getLeft() * scale);
 								rect.xEibQ = (int) zyuZ._round(tempComp.getTop() * scale);
 								rect.xDibQ = (int) zyuZ._round((tempComp.getWidth() + tempComp.getLeft()) * scale);
@@ -5215,7 +5215,7 @@ internal class zGiZ : zLiZ
 		return null;
 	}
 
-	public zUiZ FindWrappingCompFromControl(zLBZ pWnd)
+	public zUiZ FindWrappingCompFromControl(UIComponent pWnd)
 	{
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
@@ -5340,7 +5340,7 @@ internal class zGiZ : zLiZ
 				{
 					if (pMyPgCompVector.xLcbQ == null)
 					{
-						zHnZ pgRect = (this.GetPageRect(pMyPgCompVector.X5Bq()));
+						IntRect pgRect = (this.GetPageRect(pMyPgCompVector.X5Bq()));
 						pMyPgCompVector.xLcbQ = (new zAnZ(pMyPgCompVector.X5Bq(), this.reportView, pgRect));
 					}
 					bool bIs = !commOpt.IsInputMode();
@@ -5396,7 +5396,7 @@ internal class zGiZ : zLiZ
 
 	public void UpdateInputVisible()
 	{
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		if (tmpSel.Xulbq() == false)
 		{ // AutoRegenerate
 			return;
@@ -5440,7 +5440,7 @@ internal class zGiZ : zLiZ
 									{
 										zajZ offset = (this.reportView.getOffset(tempComp.xFcbQ));
 										double scale = this.reportView.getScale(tempComp.xFcbQ);
-										zHnZ rect = new zHnZ();
+										IntRect rect = new IntRect();
 										rect.xCibQ = (int) zyuZ._round(tempComp.getLeft() * scale);
 										rect.xEibQ = (int) zyuZ._round(tempComp.getTop() * scale);
 										rect.xDibQ = (int) zyuZ._round((tempComp.getWidth() + tempComp.getLeft()) * scale);
@@ -5649,7 +5649,7 @@ internal class zGiZ : zLiZ
 			ep = this.selStartPage;
 		}
 
-		zkBZ pTb = new zkBZ();
+		TextBuilder pTb = new TextBuilder();
 		oz.viewer.report.OZCViewerReportManager tmpMgr = this.reportView.GetDocument().GetReportManager();
 		oz.viewer.report.IReportStructure pStructure = (this.reportView.GetDocument().GetPageStructure(true));
 		OZList<IntPoint> sequenceTable = (tmpMgr.changeTo1DBook());
@@ -5907,7 +5907,7 @@ internal class zGiZ : zLiZ
 
 	private bool IsInputStopState(bool bGuide)
 	{
-		z4mZ tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
+		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
 		if (tmpSel.Xulbq() == false)
 		{ // AutoRegenerate
 			return (false);
@@ -5933,7 +5933,7 @@ internal class zGiZ : zLiZ
 		return (false);
 	}
 
-	private zHnZ GetPageRect(OZPage pPage)
+	private IntRect GetPageRect(OZPage pPage)
 	{
 		oz.viewer.doc.OZCViewerReportDoc pMyDoc = this.reportView.GetDocument();
 		bool bShowPageMargin = pMyDoc.GetReportManager().GetShowPageMargin();
@@ -5949,7 +5949,7 @@ internal class zGiZ : zLiZ
 		}
 		zajZ offset = (this.reportView.getOffset(pPage));
 		double scale = this.reportView.getScale(pPage);
-		zHnZ pgRect = new zHnZ();
+		IntRect pgRect = new IntRect();
 		pgRect.xCibQ = (int) zyuZ._round(rect.xCibQ * scale) + (int) zyuZ._round(offset.xT3Q * scale);
 		pgRect.xDibQ = pgRect.xCibQ + (int) zyuZ._round(rect.XaEq() * scale);
 		pgRect.xEibQ = (int) zyuZ._round(rect.xEibQ * scale) + (int) zyuZ._round(offset.xU3Q * scale);
@@ -5988,7 +5988,7 @@ internal class zGiZ : zLiZ
 			}
 			int width = System.Math.Max(1, (int)System.Math.Ceiling(comp.getWidth()));
 			int height = System.Math.Max(1, (int)System.Math.Ceiling(comp.getHeight()));
-			z4mZ template = comp.xmjbQ;
+			OZReportTemplate template = comp.xmjbQ;
 			zzuZ org = new zzuZ(width, height, zyuZ.RGB(255, 255, 255));
 			System.Drawing.Bitmap bitmap = null;
 			try
@@ -6121,7 +6121,7 @@ internal class zGiZ : zLiZ
 		}
 		try
 		{
-			z4mZ template = this.selectedComp.xmjbQ;
+			OZReportTemplate template = this.selectedComp.xmjbQ;
 			zzuZ org = new zzuZ(System.Math.Max(1, (int)System.Math.Ceiling(right - left)), System.Math.Max(1, (int)System.Math.Ceiling(bottom - top)), zyuZ.RGB(255, 255, 255));
 			System.Drawing.Bitmap bitmap = null;
 			try

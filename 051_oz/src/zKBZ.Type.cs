@@ -10,7 +10,7 @@ internal class zKBZ
 {
     public delegate void DialogDelegate(zJBZ color);
 
-    public static void showDialog(zLBZ parent, string title, zJBZ color, DialogDelegate ok, DialogDelegate cancel, EventHandler closed)
+    public static void showDialog(UIComponent parent, string title, zJBZ color, DialogDelegate ok, DialogDelegate cancel, EventHandler closed)
     {
         zPxZ.InvokeUI(() =>
         {

@@ -100,7 +100,7 @@ internal class zKmZ : zXlZ {
     public zKmZ(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
     }
 
-    public zKmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
+    public zKmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
         if (props == null) {
             // Streams older than 7083 carry no revision field, so reading one would consume the
             // next object's data.

@@ -7,7 +7,7 @@ using Xceed.Wpf.Toolkit.Primitives;
 /// <summary>
 /// Wraps a date-time picker with a custom format and no spinner buttons.
 /// </summary>
-class zMBZ : zLBZ
+class zMBZ : UIComponent
 {
     private zjCZ m_picker;
 

@@ -10,7 +10,7 @@ using System.Windows.Input;
 internal class zMiZ
 {
     private LabelComponent comp;
-    private zHnZ rect;
+    private IntRect rect;
     private oz.viewer.frame.OZCMainFrame frame;
     private zXBZ parent;
     private TextBox box;
@@ -36,7 +36,7 @@ internal class zMiZ
     /// <summary>
     /// Copies the box's place (panel coordinates) into r; r stays as it is when no place was set.
     /// </summary>
-    public void GetRect(zHnZ r)
+    public void GetRect(IntRect r)
     {
         if (r != null && rect != null)
         {
@@ -47,9 +47,9 @@ internal class zMiZ
         }
     }
 
-    public void SetRect(zHnZ r)
+    public void SetRect(IntRect r)
     {
-        rect = new zHnZ(r);
+        rect = new IntRect(r);
         if (created)
         {
             MoveWindow(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq());

@@ -117,7 +117,7 @@ internal class NumberFilterShape : InputFilterShape
             char cv;
             string pfx = getPrefix();
             string psf = getSuffix();
-            zkBZ buf = new zkBZ();
+            TextBuilder buf = new TextBuilder();
             int i;
 
             // Comment : toNumberString에 쓰지 않는 문자를 제거한다.
@@ -183,7 +183,7 @@ internal class NumberFilterShape : InputFilterShape
         // cacheCaret counts how the caret moves within the number part as characters are added or
         // dropped. The prefix length is added at the end.
         int cacheCaret = caret; // apply필터에 의한 변경을 여기에 차곡차곡 적용해준다.
-        zkBZ buf = new zkBZ();
+        TextBuilder buf = new TextBuilder();
         string intPart = "";
         int startIntPart = -1;
         int startDecPart = -1;
@@ -399,7 +399,7 @@ internal class NumberFilterShape : InputFilterShape
 
         //----------------------------------------------- 변수 초기화
         char c;
-        zkBZ buf = new zkBZ();
+        TextBuilder buf = new TextBuilder();
         string intPart = "";
         int startIntPart = -1;
         int startDecPart = -1;
@@ -561,8 +561,8 @@ internal class NumberFilterShape : InputFilterShape
         if (minpr >= maxpr) minpr = maxpr;
 
         char c;
-        zkBZ intPart = new zkBZ();
-        zkBZ decPart = new zkBZ();
+        TextBuilder intPart = new TextBuilder();
+        TextBuilder decPart = new TextBuilder();
         bool divPart = true;
 
         for (int i = 0; i < JavaStringMethods.length(text); i++)

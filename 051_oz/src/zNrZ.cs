@@ -11,7 +11,7 @@ using oz.viewer.frame;
 using common.io.@file;
 
 /// <summary>
-/// Exports report pages either to a binary document through zRrZ or to XML markup collected in zkBZ
+/// Exports report pages either to a binary document through zRrZ or to XML markup collected in TextBuilder
 /// buffers. The ID maps, item lists and bin data are shared by every page of one output file and
 /// are recreated after each write.
 /// </summary>
@@ -31,14 +31,14 @@ internal class zNrZ : IDisposable {
 
     // fields
     private zRrZ hwpWriter;
-    private OZList<zkBZ> pageBuffers = new OZList<zkBZ>();
+    private OZList<TextBuilder> pageBuffers = new OZList<TextBuilder>();
     private String fileTitle = "";
     private String fileDir = "";
     private String exportFile = "";
     private String fileExt = "";
     private String subFolderPath = "";
     private bool isDocOpen;
-    private zkBZ headBuffer = new zkBZ();
+    private TextBuilder headBuffer = new TextBuilder();
     protected bool disposed;
     private OZCViewerOptHwp opt;
     private OZCViewerReportManager reportManager;
@@ -458,7 +458,7 @@ internal class zNrZ : IDisposable {
         OZCViewerReportInformation prevInfo = null;
         OZCViewerReportInformation nextInfo = null;
 
-        zkBZ pageBuffer = null;
+        TextBuilder pageBuffer = null;
         String fileName = fileTitle;
         String splitName = "";
 
@@ -526,7 +526,7 @@ internal class zNrZ : IDisposable {
             }
 
             if (page != null) {
-                pageBuffer = new zkBZ();
+                pageBuffer = new TextBuilder();
                 // The buffer is registered before it is filled, so writeToFile emits the pages in
                 // the order they were added.
                 pageBuffers.Add(pageBuffer);
@@ -807,7 +807,7 @@ internal class zNrZ : IDisposable {
     private void makeHwpml(OZPage page, String filePath, String fileName,
                            JavaMap<String, int> pMapBookMark,
                            bool firstPage, bool lastPage,
-                           zkBZ pStrBuffer, zQrZ pHwpVal, int nIndex,
+                           TextBuilder pStrBuffer, zQrZ pHwpVal, int nIndex,
                            bool isChangePaperSize) {
         // Pages other than the first reopen a text paragraph here, because nextPageTag closed the
         // previous one. This is skipped when paragraph-relative placement or header/footer output
@@ -842,13 +842,13 @@ internal class zNrZ : IDisposable {
             }
         }
 
-        zkBZ bodyBuffer = new zkBZ();
+        TextBuilder bodyBuffer = new TextBuilder();
 
         zOrZ converter = new zOrZ(page, bodyBuffer, opt, fileList, pMapBookMark, idMap1, idMap2,
                           binData, itemList1, pHwpVal, mainFrame, idMap3, itemList2, idMap4,
                           itemList3, reportInfo, firstPage, lastOfDocument, converterState, isChangePaperSize);
 
-        zkBZ initBuffer = new zkBZ();
+        TextBuilder initBuffer = new TextBuilder();
         if (firstPage) {
             bool ignorePaperType = page.xmjbQ.Xvlbq();
             converter.makeInitBody(initBuffer, page.GetReportInformation().GetReportSize(),
@@ -909,7 +909,7 @@ internal class zNrZ : IDisposable {
         }
 
         if (newSection) {
-            zkBZ sectionBuffer = new zkBZ();
+            TextBuilder sectionBuffer = new TextBuilder();
 
             // The new section receives the number of pages in the previous section. The count then
             // restarts at 1, the current page.
@@ -964,7 +964,7 @@ internal class zNrZ : IDisposable {
     /// Closes the current paragraph. It adds an explicit page break only when neither a layout
     /// change nor a document boundary already starts a new page.
     /// </summary>
-    private void nextPageTag(zkBZ pStrBuffer, zQrZ pHwpVal,
+    private void nextPageTag(TextBuilder pStrBuffer, zQrZ pHwpVal,
                              bool bNextIsSection) {
         if (opt.GetVertRelToPara()) {
             return;
@@ -996,7 +996,7 @@ internal class zNrZ : IDisposable {
             writer.write(str);
             headBuffer.XKgq();
 
-            zkBZ buffer = null;
+            TextBuilder buffer = null;
             int bufferCount = pageBuffers.GetCount();
             for (int idx = 0; idx < bufferCount; idx++) {
                 buffer = pageBuffers.GetAt(idx);

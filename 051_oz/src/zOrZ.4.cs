@@ -259,7 +259,7 @@ internal partial class zOrZ {
     }
 
     // 일단 고정으로 폰트를 설정했다.
-    private void makeInitCharList(zkBZ ostr) {
+    private void makeInitCharList(TextBuilder ostr) {
         // "굴림", 10, 0x000000, BOLD = FALSE, ITALIC = FALSE
         ostr.write("<CHARSHAPE Id=\"0\" Height=\"1000\" TextColor=\"0\" ShadeColor=\"4294967295\" UseFontSpace=\"true\" UseKerning=\"false\" SymMark=\"0\"><FONTID Hangul=\"1\" Latin=\"1\" Hanja=\"1\" Japanese=\"1\" Other=\"1\" Symbol=\"1\" User=\"1\"/>\n");
         ostr.write("<RATIO Hangul=\"100\" Latin=\"100\" Hanja=\"100\" Japanese=\"100\" Other=\"100\" Symbol=\"100\" User=\"100\"/>\n");
@@ -395,13 +395,13 @@ internal partial class zOrZ {
 
 
     // 리스트 넘버를 설정한다.
-    private void makeInitNumList(zkBZ pHead) {
+    private void makeInitNumList(TextBuilder pHead) {
         // 일단 1개
         makeInitNumList(pHead, 1);
     }
 
     // 리스트 넘버를 설정한다.
-    private void makeInitNumList(zkBZ pHead, int headCount) {
+    private void makeInitNumList(TextBuilder pHead, int headCount) {
         string slist = "";
         // Count must equal headCount. When headCount is 0, an empty NUMBERINGLIST is written.
         slist = string.Format("<NUMBERINGLIST Count=\"{0}\">", headCount);

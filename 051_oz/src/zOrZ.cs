@@ -9,12 +9,12 @@ internal partial class zOrZ
     public const double xJJcQ = 75;
     public const double xKJcQ = 1.33396;
 
-    private zkBZ xLJcQ = new zkBZ();
+    private TextBuilder xLJcQ = new TextBuilder();
     private OZCViewerReportInformation xAJcQ;
 
     private OZCViewerOptHwp xzJcQ;
 
-    private zkBZ xqJcQ;
+    private TextBuilder xqJcQ;
     private zQrZ xoJcQ;
 
     private OZList<string> xC3bQ;
@@ -59,7 +59,7 @@ internal partial class zOrZ
 
     public zOrZ(
             OZPage page,
-            zkBZ mem_writer,
+            TextBuilder mem_writer,
             OZCViewerOptHwp pOptHwp,
             OZList<string> pFileList,
             JavaMap<string, int> pMapBookMark,
@@ -242,10 +242,10 @@ internal partial class zOrZ
         int back_cnt = 0;
         int cnt = -1;
 
-        zkBZ strmSectionDefault = new zkBZ();
-        zkBZ strmHeader = new zkBZ();
-        zkBZ strmHeader2 = new zkBZ();
-        zkBZ strmFooter = new zkBZ();
+        TextBuilder strmSectionDefault = new TextBuilder();
+        TextBuilder strmHeader = new TextBuilder();
+        TextBuilder strmHeader2 = new TextBuilder();
+        TextBuilder strmFooter = new TextBuilder();
 
         mergeTable(tableObjectMarkMap, list2);
 
@@ -726,7 +726,7 @@ internal partial class zOrZ
     /// Writes the opening BODY and first SECTION definition. SECDEF is left open, and the caller
     /// must close it.
     /// </summary>
-    public void makeInitBody(zkBZ ostr, OZSize size, int paperType)
+    public void makeInitBody(TextBuilder ostr, OZSize size, int paperType)
     {
         // Prologue
         ostr.write("<BODY><SECTION Id=\"0\"><P><TEXT><SECDEF SpaceColumns=\"1134\" TabStop=\"2600\" OutlineShape=\"1\">");
@@ -850,7 +850,7 @@ internal partial class zOrZ
     /// from paperType and size, since paper size and orientation options are not read here. Unlike
     /// makeInitBody, the right margin is always 0 and SECDEF is closed at the end.
     /// </summary>
-    public void makeSection(zkBZ ostr, OZSize size, int paperType, int sectionCount, int pageCount)
+    public void makeSection(TextBuilder ostr, OZSize size, int paperType, int sectionCount, int pageCount)
     {
         ostr.write("</SECTION>\n<SECTION Id=\"");
         ostr.write(Convertor.IntToString(sectionCount));

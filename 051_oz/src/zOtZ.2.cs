@@ -42,7 +42,7 @@ internal class zOtZ : PdfFormField
         pButton.SetRGBColorFill(((double) numArray[0]) / 255.0, ((double) numArray[1]) / 255.0, ((double) numArray[2]) / 255.0);
         PdfFont zatz2 = pButton.getOwner().XABbq().XVXbq();
         byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(this.xg6Q) : zWtZ.ToUCS2B(this.xg6Q);
-        pButton.TextBox(new zHnZ(0, 0, pButton.xYSbQ, pButton.xhZcQ), lpszRawA, 1, 1);
+        pButton.TextBox(new IntRect(0, 0, pButton.xYSbQ, pButton.xhZcQ), lpszRawA, 1, 1);
         pButton.EndText();
     }
 

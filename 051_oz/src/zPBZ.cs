@@ -12,11 +12,11 @@ using System.Windows.Media;
 /// A top-level window of the viewer (a frame): its content fills it, a menu bar may stand on top,
 /// and the listeners given to addWindowListener hear it close.
 /// </summary>
-internal class zPBZ : zLBZ
+internal class zPBZ : UIComponent
 {
     private Window m_window;
     private DockPanel m_root;
-    private zLBZ m_content;
+    private UIComponent m_content;
 
     private void CheckInit()
     {
@@ -56,7 +56,7 @@ internal class zPBZ : zLBZ
     /// <summary>
     /// The component that fills the window below the menu bar.
     /// </summary>
-    public void add(zLBZ content)
+    public void add(UIComponent content)
     {
         CheckInit();
         if (m_content != null)
@@ -68,7 +68,7 @@ internal class zPBZ : zLBZ
         m_root.Children.Add(content.getOriginal());
     }
 
-    public void setJMenuBar(zLBZ menuBar)
+    public void setJMenuBar(UIComponent menuBar)
     {
         CheckInit();
         FrameworkElement e = menuBar.getOriginal();

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using oz.viewer.ui.item;
 
 // class: zQBZ
-internal class zQBZ : zLBZ
+internal class zQBZ : UIComponent
 {
 	public static readonly System.Windows.HorizontalAlignment xvIQ = System.Windows.HorizontalAlignment.Center;
 	public static readonly System.Windows.VerticalAlignment xxIQ = System.Windows.VerticalAlignment.Top;
@@ -94,7 +94,7 @@ internal class zQBZ : zLBZ
 			((Control) xpwdQ).VerticalContentAlignment = type;
 	}
 
-	public void setLabelFor(zLBZ target)
+	public void setLabelFor(UIComponent target)
 	{
 		if (target != null)
 		{

@@ -5,9 +5,9 @@
 /// </summary>
 internal class zRCZ : zqCZ
 {
-    private zkBZ output;
+    private TextBuilder output;
 
-    public zRCZ(zkBZ output)
+    public zRCZ(TextBuilder output)
     {
         this.output = output;
     }

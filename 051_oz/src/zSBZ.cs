@@ -6,7 +6,7 @@ using oz.viewer.ui.item;
 /// <summary>
 /// A menu of a menu bar: its title, and its items and separators in the order they are added.
 /// </summary>
-internal class zSBZ : zLBZ
+internal class zSBZ : UIComponent
 {
     private MenuItem m_menu;
 

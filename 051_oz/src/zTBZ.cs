@@ -4,7 +4,7 @@ using System.Windows.Controls;
 /// <summary>
 /// A menu bar: its menus stand side by side, in the order they are added.
 /// </summary>
-internal class zTBZ : zLBZ
+internal class zTBZ : UIComponent
 {
     private Menu m_menu;
 

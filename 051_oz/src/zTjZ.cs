@@ -57,7 +57,7 @@ internal class zTjZ {
         bottomErrorOffset = 1;
     }
     
-    public OZList<OZList<OZCBaseComponent>> makeChartData(zXhZ ozds, int gds) {
+    public OZList<OZList<OZCBaseComponent>> makeChartData(OZGroupedDataSet ozds, int gds) {
         bubbleMode = chartProperty.XFRq();
         if(!makeChartDataTable(ozds, gds))
             return null;
@@ -131,7 +131,7 @@ internal class zTjZ {
     /// v+c+1. Error values are stored at topErrorOffset and bottomErrorOffset. It returns false
     /// when the fields needed for the chart kind are absent, leaving the table unbuilt.
     /// </summary>
-    private bool makeChartDataTable(zXhZ ds, int gds) {
+    private bool makeChartDataTable(OZGroupedDataSet ds, int gds) {
         yFields = chartProperty.XaRq();
         xFields = chartProperty.XjQq();
         valueFields = chartProperty.XWPq();

@@ -37,7 +37,7 @@ internal class zTmZ : zYlZ, ILabel
     {
     }
 
-    public zTmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp)
+    public zTmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp)
         : base(p, ins, version, props, bIgnoreProp)
     {
     }
@@ -761,7 +761,7 @@ internal class zTmZ : zYlZ, ILabel
     /// <summary>
     /// The data set the owner band binds, with its group index.
     /// </summary>
-    public zXhZ getOwnerDataSource(ref int gds)
+    public OZGroupedDataSet getOwnerDataSource(ref int gds)
     {
         OZContainer owner = getOwner();
         gds = 0;

@@ -13,7 +13,7 @@ using oz.viewer.view;
 /// </summary>
 internal class zViZ : zUiZ
 {
-    private zLBZ control;
+    private UIComponent control;
     private OZCViewerReportView view;
 
     public zViZ(OZPage pPage, OZCBaseComponent comp) : base(pPage, comp)
@@ -21,7 +21,7 @@ internal class zViZ : zUiZ
     }
 
     /// <summary>The control, or null while none stands.</summary>
-    public zLBZ XlCq()
+    public UIComponent XlCq()
     {
         return control;
     }
@@ -35,7 +35,7 @@ internal class zViZ : zUiZ
     /// Makes the control for the component's type on the view's panel at rect, when the component
     /// shows on this screen. Always true; callers look at XlCq for the control.
     /// </summary>
-    public bool Create(zHnZ rect, OZCViewerReportView pParentWnd)
+    public bool Create(IntRect rect, OZCViewerReportView pParentWnd)
     {
         view = pParentWnd;
         if (control != null || !m_comp.IsMultiScreenVisible(isMainScreen()))
@@ -179,7 +179,7 @@ internal class zViZ : zUiZ
         {
             return;
         }
-        zLBZ old = control;
+        UIComponent old = control;
         control = null;
         FrameworkElement e = old.getOriginal();
         Panel panel = (e == null) ? null : LogicalTreeHelper.GetParent(e) as Panel;
@@ -199,7 +199,7 @@ internal class zViZ : zUiZ
         {
             return;
         }
-        zHnZ rect = new zHnZ((int)control.getX(), (int)control.getY(), (int)(control.getX() + control.getWidth()), (int)(control.getY() + control.getHeight()));
+        IntRect rect = new IntRect((int)control.getX(), (int)control.getY(), (int)(control.getX() + control.getWidth()), (int)(control.getY() + control.getHeight()));
         XhCq();
         Create(rect, view);
         XmCq();
@@ -279,7 +279,7 @@ internal class zViZ : zUiZ
         return count;
     }
 
-    public override bool IsOwnerWithControl(zLBZ pWnd)
+    public override bool IsOwnerWithControl(UIComponent pWnd)
     {
         return control != null && ReferenceEquals(control, pWnd);
     }

@@ -26,7 +26,7 @@ internal class zWBZ
     /// <summary>
     /// Shows the message with the given buttons and no icon.
     /// </summary>
-    public static MessageBoxResult Show(zLBZ parent, string message, string title, MessageBoxButton buttons)
+    public static MessageBoxResult Show(UIComponent parent, string message, string title, MessageBoxButton buttons)
     {
         return showConfirmDialog(parent, message, title, PLAIN_MESSAGE, buttons);
     }
@@ -54,7 +54,7 @@ internal class zWBZ
                 case QUESTION_MESSAGE: image = MessageBoxImage.Question; break;
                 default: image = MessageBoxImage.None; break;
             }
-            zLBZ component = parent as zLBZ;
+            UIComponent component = parent as UIComponent;
             Window owner = component != null && component.getOriginal() != null ? Window.GetWindow(component.getOriginal()) : null;
             result = owner != null
                 ? MessageBox.Show(owner, message, title, buttons, image)

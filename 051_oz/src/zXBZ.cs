@@ -12,7 +12,7 @@ using System.Windows.Media;
 /// around it: the panel's element is then the border (for a titled border, the panel sits in the
 /// border's second row). repaint hands paint the panel's graphics.
 /// </summary>
-internal class zXBZ : zLBZ
+internal class zXBZ : UIComponent
 {
     private Panel m_panel;
 
@@ -102,11 +102,11 @@ internal class zXBZ : zLBZ
         }
     }
 
-    public void add(zLBZ child)
+    public void add(UIComponent child)
     {
         CheckInit();
         FrameworkElement e = child.getOriginal();
-        zLBZ old = child.getParent();
+        UIComponent old = child.getParent();
         if (old is zXBZ && old != this)
         {
             ((zXBZ)old).getPanel().Children.Remove(e);
@@ -127,7 +127,7 @@ internal class zXBZ : zLBZ
     /// With a border layout, the child goes to the given side; the last child added fills the
     /// rest.
     /// </summary>
-    public void add(zLBZ child, Dock side)
+    public void add(UIComponent child, Dock side)
     {
         CheckInit();
         DockPanel.SetDock(child.getOriginal(), side);
@@ -140,7 +140,7 @@ internal class zXBZ : zLBZ
         m_panel.Children.Add(e);
     }
 
-    public void remove(zLBZ child)
+    public void remove(UIComponent child)
     {
         CheckInit();
         m_panel.Children.Remove(child.getOriginal());
@@ -154,7 +154,7 @@ internal class zXBZ : zLBZ
     /// The child's place in the stacking order: 0 is the front-most child, -1 for a component that
     /// is no child of this panel.
     /// </summary>
-    public int getComponentZOrder(zLBZ child)
+    public int getComponentZOrder(UIComponent child)
     {
         CheckInit();
         int index = m_panel.Children.IndexOf(child.getOriginal());
@@ -165,7 +165,7 @@ internal class zXBZ : zLBZ
     /// Moves a child to a place in the stacking order (0 the front-most); a child not yet in the
     /// panel is added there.
     /// </summary>
-    public void setComponentZOrder(zLBZ child, int zOrder)
+    public void setComponentZOrder(UIComponent child, int zOrder)
     {
         CheckInit();
         FrameworkElement e = child.getOriginal();

@@ -39,10 +39,10 @@ class zYlZ : OZCBaseComponent {
         : this(p, ins, version, null) {
     }
 
-    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : this(p, ins, version, props, false) {
+    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : this(p, ins, version, props, false) {
     }
 
-    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
+    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
         // Streams without these keys still get the same defaults as a new element.
         if (!this.xmKbQ.ContainKey(xmFbQ)) {
             this.setAutoRightList("");

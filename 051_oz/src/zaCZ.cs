@@ -7,7 +7,7 @@ using System.Windows.Controls;
  * 수정일	: 2009.07.20
  * ******************************************** */
 
-internal class zaCZ : zLBZ
+internal class zaCZ : UIComponent
 {
     /// <summary>
     /// This is the only placement value handled; any other value leaves the default strip position.
@@ -22,13 +22,13 @@ internal class zaCZ : zLBZ
 	/// _childList is kept in the same order as the tab items, so a tab index also indexes its
 	/// child.
 	/// </summary>
-	private OZList<zLBZ> _childList	= new OZList<zLBZ>();
+	private OZList<UIComponent> _childList	= new OZList<UIComponent>();
 
 	public zaCZ()
         : base()
     {}
 
-	public void addTab(String title, zLBZ child)
+	public void addTab(String title, UIComponent child)
 	{
 		TabItem item = new TabItem();
 		item.Header	= title;
@@ -44,7 +44,7 @@ internal class zaCZ : zLBZ
 		return _tabbedPane.Items.Count;
 	}
 
-	public zLBZ getComponentAt(int i) {
+	public UIComponent getComponentAt(int i) {
 		return _childList.get(i);
 	}
 
@@ -136,15 +136,15 @@ internal class zaCZ : zLBZ
 	 * INTERNAL
 	 * ----------------------------------------------------------- */
 	 
-	 internal zLBZ XDvcq() {
+	 internal UIComponent XDvcq() {
 		// With no selection SelectedIndex is -1, which is passed straight to get.
 		return _childList.get(_tabbedPane.SelectedIndex);
 	 }
 
-	 internal void remove(zLBZ child) {
+	 internal void remove(UIComponent child) {
 		int nLen =  _childList.Count;
 		for(int i=0; i<nLen; i++) {
-			zLBZ indexChild = (zLBZ)(_childList[i]);
+			UIComponent indexChild = (UIComponent)(_childList[i]);
 			// Matching is by reference, and only the first match is removed.
 			if((object)indexChild == (object)child) {
 				remove(i);

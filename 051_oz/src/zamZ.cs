@@ -71,7 +71,7 @@ class zamZ
 	/// </summary>
 	public static string convertREF(string s)
 	{
-		zkBZ pBuf = new zkBZ();
+		TextBuilder pBuf = new TextBuilder();
 		int pfnLen = JavaStringMethods.length(s), i;
 		char c;
 		for (i = 0; i < pfnLen; ++i)

@@ -10,7 +10,7 @@ internal class zanZ : OZContainer
 {
     private string odiName = "";
     private string dataSourceName = "";
-    private zXhZ dataSet;
+    private OZGroupedDataSet dataSet;
     private int groupIndex;
     private int dataCount;
 
@@ -326,19 +326,19 @@ internal class zanZ : OZContainer
     /// With no data set yet, the one named by the ODI and data set names is looked up; the group
     /// index is the caller's when the caller's data set is the table's, else 0.
     /// </summary>
-    public void setUpDataSet(zXhZ ozds, int gds)
+    public void setUpDataSet(OZGroupedDataSet ozds, int gds)
     {
         if (dataSet == null)
         {
             int v = 0;
-            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as zXhZ;
+            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as OZGroupedDataSet;
             groupIndex = v < 0 ? 0 : v;
             return;
         }
         groupIndex = dataSet == ozds ? gds : 0;
     }
 
-    public override zXhZ getJScriptDataSource(ref int gds)
+    public override OZGroupedDataSet getJScriptDataSource(ref int gds)
     {
         if (dataSet == null)
         {
@@ -363,7 +363,7 @@ internal class zanZ : OZContainer
     /// Puts the data set's cursor before the first row of the table's group and counts the rows;
     /// false when there is no data set or no row.
     /// </summary>
-    public bool makeTableData(zzhZ pDC, zXhZ ozds, int gds)
+    public bool makeTableData(zzhZ pDC, OZGroupedDataSet ozds, int gds)
     {
         dataCount = 0;
         if (dataSet == null)
@@ -420,7 +420,7 @@ internal class zanZ : OZContainer
     /// EMPTYTABLEROWCOUNT more empty rows, and with EMPTYLABELTOPAGEEND empty rows down to the end
     /// of the last page.
     /// </summary>
-    public OZList<OZList<OZList<LabelComponent>>> makeTable(zImZ init, zImZ newOne, zXhZ ozds, int gds, bool bNewVersion)
+    public OZList<OZList<OZList<LabelComponent>>> makeTable(zImZ init, zImZ newOne, OZGroupedDataSet ozds, int gds, bool bNewVersion)
     {
         OZList<OZList<OZList<LabelComponent>>> pages = new OZList<OZList<OZList<LabelComponent>>>();
         OZList<OZCBaseComponent> titles = GetTableTitles();

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows;
 
-class zbCZ : zLBZ
+class zbCZ : UIComponent
 {
     public const int xAxdQ = 0;
 

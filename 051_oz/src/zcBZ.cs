@@ -51,7 +51,7 @@ internal static class zcBZ
             maxX = Math.Max(maxX, pts[i].x);
             maxY = Math.Max(maxY, pts[i].y);
         }
-        zFnZ oldPen = pDC.SelectPen(pDC.CreateThinPen(color));
+        LinePen oldPen = pDC.SelectPen(pDC.CreateThinPen(color));
         pDC.drawPattern(style, minX, minY, maxX, maxY, p, PatternSize);
         pDC.SelectPen(oldPen);
     }

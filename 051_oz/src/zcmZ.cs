@@ -43,7 +43,7 @@ internal class zcmZ : OZContainer
     private OZList<string> valueNames;
     private OZList<string> valueAggregations;
     private int valueCount;
-    private zXhZ dataSet;
+    private OZGroupedDataSet dataSet;
     private string dataSetName = "";
     private oz.client.util.OZDataTable_String crossTable;
     private bool dataMade;
@@ -334,13 +334,13 @@ internal class zcmZ : OZContainer
         return dataSetName;
     }
 
-    public bool setDataSet(zXhZ dataSource)
+    public bool setDataSet(OZGroupedDataSet dataSource)
     {
         dataSet = dataSource;
         return true;
     }
 
-    public zXhZ Xf1q()
+    public OZGroupedDataSet Xf1q()
     {
         return dataSet;
     }
@@ -498,7 +498,7 @@ internal class zcmZ : OZContainer
     /// The table gets one column per value field plus a final column at index valueCount that holds
     /// the row count for each key. AVG and CNT read that count.
     /// </summary>
-    public bool makeCTData(zXhZ ozds, int gds)
+    public bool makeCTData(OZGroupedDataSet ozds, int gds)
     {
         int idx = 0;
         crossTable = new oz.client.util.OZDataTable_String(valueCount + 1);

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using oz.viewer.ui.item;
 
 // class: zdCZ
-internal class zdCZ : zLBZ
+internal class zdCZ : UIComponent
 {
 	public static readonly System.Windows.TextAlignment xuIQ = System.Windows.TextAlignment.Left;
 	public static readonly System.Windows.TextAlignment xwIQ = System.Windows.TextAlignment.Right;

@@ -980,7 +980,7 @@ internal partial class zdmZ : OZContainer
 	/// Passes the template to the base class, then to every header and item text, summary text,
 	/// grid cell and title shape. Null entries are skipped.
 	/// </summary>
-	public override void setTemplate(z4mZ pTemplate)
+	public override void setTemplate(OZReportTemplate pTemplate)
 	{
 		base.setTemplate(pTemplate);
 		int i;

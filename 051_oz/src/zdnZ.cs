@@ -116,11 +116,11 @@ internal class zdnZ : LabelComponent
         base.writeMe(out_, version);
     }
 
-    public zdnZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<zSxZ>)null)
+    public zdnZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<OZProperty>)null)
     {
     }
 
-    public zdnZ(OZContainer p, common.io.CJDataInputStream _in, int version, IntMap<zSxZ> props) : base(p, _in, version, props)
+    public zdnZ(OZContainer p, common.io.CJDataInputStream _in, int version, IntMap<OZProperty> props) : base(p, _in, version, props)
     {
         pivotPosition = -1;
         setPivot("");

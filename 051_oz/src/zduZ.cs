@@ -14,18 +14,18 @@ internal class zduZ : zzhZ {
 
 	private int m_pageIndex;
 	private int m_drawState;
-	private zkBZ m_writer;
+	private TextBuilder m_writer;
 	private double m_height;
 	private double m_width;
 	private double m_originX;
 	private double m_originY;
-	private zFnZ m_pen;
-	private z7fZ m_brush;
+	private LinePen m_pen;
+	private FillBrush m_brush;
 	/// <summary>
 	/// Holds the canvas_* path data between canvas_beginPath and canvas_fill or canvas_stroke.
 	/// Nothing is written to the page until one of those is called.
 	/// </summary>
-	private zkBZ m_canvasPath = new zkBZ();
+	private TextBuilder m_canvasPath = new TextBuilder();
 	private bool m_bShapeGroup;
 	private string m_textColor;
 	private string m_strokeColor;
@@ -61,7 +61,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	private int m_canvasPathState;
 
-	public zduZ(int nDocDocIndex, int pageIndex, zFyZ pAlternativeFontManager, zkBZ writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
+	public zduZ(int nDocDocIndex, int pageIndex, zFyZ pAlternativeFontManager, TextBuilder writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
         : base(pAlternativeFontManager, n_dctype, nPlainFontSpacing, fontdpi) {
         
 		this.m_docIndex = nDocDocIndex;
@@ -667,12 +667,12 @@ internal class zduZ : zzhZ {
 		if (thick <= 0) 
 			return;
         
-		zFnZ logPen = CreatePen(1, c);
+		LinePen logPen = CreatePen(1, c);
 		if (logPen == null) 
 			return;
 
-		z7fZ oldBrush = SelectBrush(null);
-		zFnZ pOldPen = SelectPen(logPen);
+		FillBrush oldBrush = SelectBrush(null);
+		LinePen pOldPen = SelectPen(logPen);
 
 		double startAngle = s * Math.PI / 180.0;
 		double arcAngle = arcLength * Math.PI / 180.0;
@@ -708,7 +708,7 @@ internal class zduZ : zzhZ {
 		zajZ p;
 		if (nRotation != 0) 
         {
-            zkBZ sb = new zkBZ();
+            TextBuilder sb = new TextBuilder();
 			sb.write("<tspan ");
 			if (textWidth < 0)
 				textWidth = GetUniExtent(str);
@@ -744,7 +744,7 @@ internal class zduZ : zzhZ {
                     break;                    
                 case 2: 
                 {
-                    zkBZ sb = new zkBZ();
+                    TextBuilder sb = new TextBuilder();
                     sb.write("<tspan ");
                     p = drawStringV(sb, str, x, y, spacing, justifySize);
 
@@ -770,7 +770,7 @@ internal class zduZ : zzhZ {
                 case 1:
                 case 6: 
                 {
-                    zkBZ sb = new zkBZ();
+                    TextBuilder sb = new TextBuilder();
                     sb.write("<tspan ");
                     if (textWidth < 0)
                         textWidth = GetUniExtent(str);
@@ -795,7 +795,7 @@ internal class zduZ : zzhZ {
                 case 3:
                 case 4: 
                 {
-                    zkBZ sb = new zkBZ();
+                    TextBuilder sb = new TextBuilder();
                     sb.write("<tspan ");
                     if (textWidth < 0)
                         textWidth = GetUniExtent(str);
@@ -820,7 +820,7 @@ internal class zduZ : zzhZ {
                 
                 case 5: 
                 {
-                    zkBZ sb = new zkBZ();
+                    TextBuilder sb = new TextBuilder();
                     sb.write("<tspan ");
                     // Type 5 runs the text the other way, so the string is reversed before it is
                     // measured and laid out.
@@ -855,7 +855,7 @@ internal class zduZ : zzhZ {
 	/// When the font width is not 100%, x values are made relative to the start and divided by the
 	/// width fraction, so the outer scale maps them back.
 	/// </summary>
-	private zajZ drawStringH(zkBZ sb, string str, double x, double y, double spacing, double justifySize, int nAdjust, double textWidth) 
+	private zajZ drawStringH(TextBuilder sb, string str, double x, double y, double spacing, double justifySize, int nAdjust, double textWidth) 
     {
 		int len = JavaStringMethods.length(str);
 		if (len <= 0)
@@ -876,7 +876,7 @@ internal class zduZ : zzhZ {
 		bool is_first_space = true;
 		bool isAdjust = false;
 
-		zkBZ sb2 = new zkBZ();
+		TextBuilder sb2 = new TextBuilder();
 		double dummyLeft = 0;
 		int totalSpace = 0;
 		int i;
@@ -957,7 +957,7 @@ internal class zduZ : zzhZ {
 	/// Stacks characters downward by ySpc each. All x values are the same column, set to 0 when the
 	/// font width is not 100% because the text transform already translates to x.
 	/// </summary>
-	private zajZ drawStringV(zkBZ sb, string str, double x, double y, double spacing, double justifySize) 
+	private zajZ drawStringV(TextBuilder sb, string str, double x, double y, double spacing, double justifySize) 
     {
 		int len = JavaStringMethods.length(str);
 		if (len <= 0)
@@ -974,7 +974,7 @@ internal class zduZ : zzhZ {
 		char c;
 		bool is_first_space = true;
 		bool isAdjust = false;
-		zkBZ sb2 = new zkBZ();
+		TextBuilder sb2 = new TextBuilder();
 
 		if (justifySize > 0) 
         {
@@ -1104,7 +1104,7 @@ internal class zduZ : zzhZ {
         char c;
         int target = 0;
         int lastTarget = 0;
-		zkBZ run = new zkBZ();
+		TextBuilder run = new TextBuilder();
 		int style = 0;
         for(int j=0;j<totalLen; j++)
         {
@@ -1201,7 +1201,7 @@ internal class zduZ : zzhZ {
                 int i;
 				for (i = 0; i < vRuns.GetCount(); i++) 
                 {
-					zkBZ sb = new zkBZ();
+					TextBuilder sb = new TextBuilder();
 					string token = vRuns.GetAt(i);
 					int runStyle = vStyles.GetAt(i);
 					sb.write("<tspan ");
@@ -1272,7 +1272,7 @@ internal class zduZ : zzhZ {
             {
 				for (int i = 0; i < vRuns.GetCount(); i++) 
                 {
-					zkBZ sb = new zkBZ();
+					TextBuilder sb = new TextBuilder();
 					string token = vRuns.GetAt(i);
 					int runStyle = vStyles.GetAt(i);
 					sb.write("<tspan ");
@@ -1342,7 +1342,7 @@ internal class zduZ : zzhZ {
                 {
 					for (int i = 0; i < vRuns.GetCount(); i++) 
                     {
-						zkBZ sb = new zkBZ();
+						TextBuilder sb = new TextBuilder();
 						string token = vRuns.GetAt(i);
 						int runStyle = vStyles.GetAt(i);
 						sb.write("<tspan ");
@@ -1405,7 +1405,7 @@ internal class zduZ : zzhZ {
                 {
 					for (int i = 0; i < vRuns.GetCount(); i++) 
                     {
-						zkBZ sb = new zkBZ();
+						TextBuilder sb = new TextBuilder();
 						string token = vRuns.GetAt(i);
 						int runStyle = vStyles.GetAt(i);
 						sb.write("<tspan ");
@@ -1472,7 +1472,7 @@ internal class zduZ : zzhZ {
                 {
 					for (int i = 0; i < vRuns.GetCount(); i++) 
                     {
-						zkBZ sb = new zkBZ();
+						TextBuilder sb = new TextBuilder();
 						string token = vRuns.GetAt(i);
 						int runStyle = vStyles.GetAt(i);
 						sb.write("<tspan ");
@@ -1538,7 +1538,7 @@ internal class zduZ : zzhZ {
                 {
 					for (int i = vRuns.GetCount() - 1; i >= 0; i--) 
                     {
-						zkBZ sb = new zkBZ();
+						TextBuilder sb = new TextBuilder();
 						string token = vRuns.GetAt(i);
 						int runStyle = vStyles.GetAt(i);
 						sb.write("<tspan ");
@@ -1615,7 +1615,7 @@ internal class zduZ : zzhZ {
 	/// different anchor corners. When the font width is not 100%, coordinates are written relative
 	/// to the anchor and divided by the width fraction.
 	/// </summary>
-	private zajZ drawInclineString(zkBZ sb, string str, double x, double y, double spacing,
+	private zajZ drawInclineString(TextBuilder sb, string str, double x, double y, double spacing,
 			double maxWidth, double rad, double justifySize, int nAdjust, double textWidth) 
     {
 		int len = JavaStringMethods.length(str);
@@ -1644,8 +1644,8 @@ internal class zduZ : zzhZ {
         
 		double d_cos = Math.Cos(radian);
 		double d_sin = Math.Sin(radian);
-		zkBZ sbX = new zkBZ();
-		zkBZ sbY = new zkBZ();
+		TextBuilder sbX = new TextBuilder();
+		TextBuilder sbY = new TextBuilder();
 		double xx = x;
 		double yy = y;
 		double dummyTop = 0;
@@ -1660,7 +1660,7 @@ internal class zduZ : zzhZ {
 
 		bool is_first_space = true;
 		bool isAdjust = false;
-		zkBZ sb2 = new zkBZ();
+		TextBuilder sb2 = new TextBuilder();
 		char c;
 		float realAngle;
         
@@ -1792,8 +1792,8 @@ internal class zduZ : zzhZ {
 
 	public override void Ellipse_insideframe(double x1, double y1, double x2, double y2, double t, int clr) 
     {
-		zFnZ pOldPen;
-		zFnZ pen = null;
+		LinePen pOldPen;
+		LinePen pen = null;
 		if (t <= 0)
 			pOldPen = SelectPen(null);
 		else 
@@ -1842,12 +1842,12 @@ internal class zduZ : zzhZ {
 
     public override void FillSolidRect(double x, double y, double cx, double cy, int clr)
     {
-		z7fZ brush = CreateSolidBrush(clr);
+		FillBrush brush = CreateSolidBrush(clr);
 		if (brush == null)
 			return;
 
-		zFnZ pOldPen = SelectPen(null);
-		z7fZ old = SelectBrush(brush);
+		LinePen pOldPen = SelectPen(null);
+		FillBrush old = SelectBrush(brush);
 		
         Rectangle(x, y, x + cx, y + cy);
 
@@ -1859,12 +1859,12 @@ internal class zduZ : zzhZ {
 
     public override void FillAlphaRect(zbjZ lpRect, int clr, int alpha, bool bInflateRect)
     {
-		z7fZ brush = CreateSolidBrush(clr);
+		FillBrush brush = CreateSolidBrush(clr);
 		if (brush == null)
 			return;
 
-		zFnZ pOldPen = SelectPen(null);
-		z7fZ old = SelectBrush(brush);
+		LinePen pOldPen = SelectPen(null);
+		FillBrush old = SelectBrush(brush);
 
 		OpenShapeGroup();
 		string str = "<rect x=\"";
@@ -1886,13 +1886,13 @@ internal class zduZ : zzhZ {
 
     public override void FillSolidRect(double x, double y, double cx, double cy, int clr, bool inflateRect) 
     {
-		z7fZ brush = CreateSolidBrush(clr);
+		FillBrush brush = CreateSolidBrush(clr);
 
 		if (brush == null)
 			return;
 
-		zFnZ pOldPen = SelectPen(null);
-		z7fZ old = SelectBrush(brush);
+		LinePen pOldPen = SelectPen(null);
+		FillBrush old = SelectBrush(brush);
 
 		double left = x;
 		double top = y;
@@ -1915,12 +1915,12 @@ internal class zduZ : zzhZ {
 
     public override bool FillSolidRectByAlphaBlend(double x, double y, double cx, double cy, int clr, int alpha, object child)
     {
-		z7fZ brush = CreateSolidBrush(clr);
+		FillBrush brush = CreateSolidBrush(clr);
 		if (brush == null)
 			return false;
 
-		zFnZ pOldPen = SelectPen(null);
-		z7fZ old = SelectBrush(brush);
+		LinePen pOldPen = SelectPen(null);
+		FillBrush old = SelectBrush(brush);
 
 		OpenShapeGroup();
         
@@ -2409,8 +2409,8 @@ internal class zduZ : zzhZ {
     public override void RoundRect_insideframe(double x1, double y1, double x2, double y2, double x3, double y3, 
 			double t, int clr) 
     {
-		zFnZ pOldPen;
-		zFnZ pen = null;
+		LinePen pOldPen;
+		LinePen pen = null;
 		
         if (t <= 0)
 			pOldPen = SelectPen(null);
@@ -2476,14 +2476,14 @@ internal class zduZ : zzhZ {
 	/// A brush with the same colour and alpha as the current fill leaves the style group open. Any
 	/// change closes the group, so the next shape reopens it with the new fill.
 	/// </summary>
-	public override z7fZ SelectBrush(z7fZ hBrush) 
+	public override FillBrush SelectBrush(FillBrush hBrush) 
     {
-		z7fZ oldBrush = m_brush;
+		FillBrush oldBrush = m_brush;
 		m_brush = hBrush;
 		
         if (m_brush != null)
         {
-			z7fZ brush = m_brush;
+			FillBrush brush = m_brush;
 			string color = convertColor(brush.X4qq());
 			// This early return happens before m_brush is checked again, so m_brush still points
 			// to the new brush.
@@ -2535,14 +2535,14 @@ internal class zduZ : zzhZ {
 		return oldLanvevex;
     }
 
-	public override zFnZ SelectPen(zFnZ hPen) 
+	public override LinePen SelectPen(LinePen hPen) 
     {
-		zFnZ oldPen = m_pen;
+		LinePen oldPen = m_pen;
 		m_pen = hPen;
         
 		if (m_pen != null)
         {
-			zFnZ pen = m_pen;
+			LinePen pen = m_pen;
 			string color = convertColor(pen.X4qq());
 			// The style group is reopened only when colour, width, alpha or join actually differ.
 			if (JavaStringMethods.equals(m_strokeColor, color) && m_strokeWidth == pen.XGCq() && m_strokeAlpha == pen.X3qq() && m_bRoundJoin == pen.Xzpbq())
@@ -2640,11 +2640,11 @@ internal class zduZ : zzhZ {
 		if (thick <= 0) 
 			return;
 
-		zFnZ logPen = CreateCoreLinePen(1, c);
-		z7fZ logBrush = CreateBrush(c); 
+		LinePen logPen = CreateCoreLinePen(1, c);
+		FillBrush logBrush = CreateBrush(c); 
         
-		z7fZ pOldBrush = SelectBrush(logBrush);
-		zFnZ pOldPen = SelectPen(logPen);
+		FillBrush pOldBrush = SelectBrush(logBrush);
+		LinePen pOldPen = SelectPen(logPen);
 
 		double startAngle = s * Math.PI / 180.0;
 		double arcAngle = arcLength * Math.PI / 180.0;
@@ -2675,12 +2675,12 @@ internal class zduZ : zzhZ {
 		if (arcLength <= 0)
 			return;
 
-		zFnZ logPen = CreateLinePen(1, c);
+		LinePen logPen = CreateLinePen(1, c);
 		if (logPen == null)
 			return;
 
-		z7fZ pOldBrush = SelectBrush(null);
-		zFnZ pOldPen = SelectPen(logPen);
+		FillBrush pOldBrush = SelectBrush(null);
+		LinePen pOldPen = SelectPen(logPen);
 
 		// A full circle with a fractional thickness t is drawn as two ellipses. The inner one is
 		// inset by t × size / 2 on each side. For example, t 0.2 on a box 100 wide insets it by
@@ -2927,7 +2927,7 @@ internal class zduZ : zzhZ {
     /// </summary>
     private string makeImageStr(string strURL, int cxSrc, int cySrc)
     {
-        zkBZ ss=new zkBZ();
+        TextBuilder ss=new TextBuilder();
         ss.write(" preserveAspectRatio=\"none\" viewBox=\"0 0 ");
         ss.writeInt(cxSrc);
         ss.write(" ");
@@ -3063,7 +3063,7 @@ internal class zduZ : zzhZ {
 		if ((x2 - x1) * (y2 - y1) == 0)
 			return;
 
-		z7fZ logBrush = null;
+		FillBrush logBrush = null;
 		// t = 0 draws an outline only, so no brush is created. Any positive t fills.
 		if (t > 0) 
         {
@@ -3072,12 +3072,12 @@ internal class zduZ : zzhZ {
 				return;
 		}
 
-		zFnZ logPen = CreateLinePen(1, c);
+		LinePen logPen = CreateLinePen(1, c);
 		if (logPen == null)
 			return;
 
-		z7fZ pOldBrush = SelectBrush(logBrush);
-		zFnZ pOldPen = SelectPen(logPen);
+		FillBrush pOldBrush = SelectBrush(logBrush);
+		LinePen pOldPen = SelectPen(logPen);
 
 		interalArc2(new zbjZ(x1, y1, x2, y2), s, arcLength, t, alpha);
 
@@ -3489,7 +3489,7 @@ internal class zduZ : zzhZ {
 		bool bInnerCurve;
 		double cornerX, cornerY, innerX, innerY, sideEndY, innerSideEndY, edgeEndX, innerEdgeEndX, clipX, clipY;
 		zajZ inset;
-		zkBZ ss;
+		TextBuilder ss;
 		string path;
 
 		if (round_lt_w > 0) 
@@ -3584,7 +3584,7 @@ internal class zduZ : zzhZ {
 			// Adds an inner curve only when the radius reaches past the border thickness on both
 			// axes. Otherwise the inner corner stays square.
 			bInnerCurve = cornerX + round_lt_w > innerX && cornerY + round_lt_h > innerY;
-			ss = new zkBZ();
+			ss = new TextBuilder();
 			ss.write("<path d=\"");
 			ss.write(" M " + zyuZ._toString(cornerX) + " " + zyuZ._toString(sideEndY));
 			ss.write(" L " + zyuZ._toString(cornerX) + " " + zyuZ._toString(cornerY + round_lt_h));
@@ -3734,7 +3734,7 @@ internal class zduZ : zzhZ {
 			}
 
 			bInnerCurve = cornerX - round_rt_w < innerX && cornerY + round_rt_h > innerY;
-			ss = new zkBZ();
+			ss = new TextBuilder();
 			ss.write("<path d=\"");
 			ss.write(" M " + zyuZ._toString(cornerX) + " " + zyuZ._toString(sideEndY));
 			ss.write(" L " + zyuZ._toString(cornerX) + " " + zyuZ._toString(cornerY + round_rt_h));
@@ -3877,7 +3877,7 @@ internal class zduZ : zzhZ {
 			}
 
 			bInnerCurve = cornerX - round_rb_w < innerX && cornerY - round_rb_h < innerY;
-			ss = new zkBZ();
+			ss = new TextBuilder();
 			ss.write("<path d=\"");
 			ss.write(" M " + zyuZ._toString(cornerX) + " " + zyuZ._toString(sideEndY));
 			ss.write(" L " + zyuZ._toString(cornerX) + " " + zyuZ._toString(cornerY - round_rb_h));
@@ -4020,7 +4020,7 @@ internal class zduZ : zzhZ {
 			}
 
 			bInnerCurve = cornerX + round_lb_w > innerX && cornerY - round_lb_h < innerY;
-			ss = new zkBZ();
+			ss = new TextBuilder();
 			ss.write("<path d=\"");
 			ss.write(" M " + zyuZ._toString(cornerX) + " " + zyuZ._toString(sideEndY));
 			ss.write(" L " + zyuZ._toString(cornerX) + " " + zyuZ._toString(cornerY - round_lb_h));
@@ -5229,7 +5229,7 @@ internal class zduZ : zzhZ {
     private string makeFrameStr(int type, zbjZ src_rect, zajZ inset, int color)
     {
 		String strColor = convertColor(color);
-        zkBZ ss=new zkBZ();
+        TextBuilder ss=new TextBuilder();
 		ss.write(" fill=\"none\" stroke=\"");
 		ss.write(strColor);
 		ss.write("\" stroke-width=\"");
@@ -5294,10 +5294,10 @@ internal class zduZ : zzhZ {
 			}
             else 
             {
-                z7fZ prevBrush = SelectBrush(null);
+                FillBrush prevBrush = SelectBrush(null);
 
-                zFnZ HBrush = CreateLinePen(src_rect.xFibQ - src_rect.xEibQ, color);
-                zFnZ prevPen = SelectPen(HBrush);
+                LinePen HBrush = CreateLinePen(src_rect.xFibQ - src_rect.xEibQ, color);
+                LinePen prevPen = SelectPen(HBrush);
 
 				BeginPath();
                 MoveTo(src_rect.xCibQ, (src_rect.xFibQ + src_rect.xEibQ) / 2);
@@ -5311,10 +5311,10 @@ internal class zduZ : zzhZ {
 			return;
 		}
 
-        z7fZ prev2Brush = SelectBrush(null);
+        FillBrush prev2Brush = SelectBrush(null);
 
-        zFnZ HBrush2 = CreateLinePen(src_rect.xFibQ - src_rect.xEibQ, color);
-        zFnZ prev2Pen = SelectPen(HBrush2);
+        LinePen HBrush2 = CreateLinePen(src_rect.xFibQ - src_rect.xEibQ, color);
+        LinePen prev2Pen = SelectPen(HBrush2);
 
 		BeginPath();
 
@@ -5437,10 +5437,10 @@ internal class zduZ : zzhZ {
             }
             else 
             {
-                z7fZ prevBrush = SelectBrush(null);
+                FillBrush prevBrush = SelectBrush(null);
 
-                zFnZ HBrush = CreateLinePen(src_rect.xDibQ - src_rect.xCibQ, color);
-                zFnZ prevPen = SelectPen(HBrush);
+                LinePen HBrush = CreateLinePen(src_rect.xDibQ - src_rect.xCibQ, color);
+                LinePen prevPen = SelectPen(HBrush);
 
 				BeginPath();
                 MoveTo((src_rect.xDibQ + src_rect.xCibQ) / 2, src_rect.xEibQ);
@@ -5454,10 +5454,10 @@ internal class zduZ : zzhZ {
 			return;
 		}
 
-        z7fZ prev2Brush = SelectBrush(null);
+        FillBrush prev2Brush = SelectBrush(null);
         
-		zFnZ HBrush2 = CreateLinePen(src_rect.xDibQ - src_rect.xCibQ, color);
-        zFnZ prev2Pen = SelectPen(HBrush2);
+		LinePen HBrush2 = CreateLinePen(src_rect.xDibQ - src_rect.xCibQ, color);
+        LinePen prev2Pen = SelectPen(HBrush2);
 
 		BeginPath();
 
@@ -5597,7 +5597,7 @@ internal class zduZ : zzhZ {
 			CalcRightFrame(right_drawing_Rects, r, right);
 		}
         
-		z7fZ old = SelectBrush(null);
+		FillBrush old = SelectBrush(null);
 
 		OZStrokeDash win7_14 = new OZStrokeDash("");
         OZList<zajZ> Inset_InsideTop, Inset_InsideLeft, Inset_InsideBottom, Inset_InsideRight;
@@ -5648,9 +5648,9 @@ internal class zduZ : zzhZ {
     public override void paintSolidFrame(int mode, double x, double y, double w, double h, double left, double top, double right,
 			double bottom, int frame) 
     {
-		zFnZ tempPen;
-		zFnZ old;
-		z7fZ oldBrush = SelectBrush(null);
+		LinePen tempPen;
+		LinePen old;
+		FillBrush oldBrush = SelectBrush(null);
 		
         double iT = 0, iL = 0, iB = 0, iR = 0;
 		iT = top;
@@ -6323,9 +6323,9 @@ internal class zduZ : zzhZ {
 		if (cnt < 3) 
 			return;
         
-		z7fZ pBrush = CreateSolidBrush(clr);
-		z7fZ oldBrush = SelectBrush(pBrush);
-		zFnZ oldPen = SelectPen(null);
+		FillBrush pBrush = CreateSolidBrush(clr);
+		FillBrush oldBrush = SelectBrush(pBrush);
+		LinePen oldPen = SelectPen(null);
         
 		if (alpha < 255)
         {

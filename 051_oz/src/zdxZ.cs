@@ -45,7 +45,7 @@ internal class zdxZ : ReportScriptNode
 				mzd.setParent(xgbQ.xzcbQ.getOwner());
 			else if(xgbQ.xzcbQ is OZContainer)
 				mzd.setParent((OZContainer)xgbQ.xzcbQ);
-			ret = mzd.count((zXhZ)ds, i);
+			ret = mzd.count((OZGroupedDataSet)ds, i);
 		}
 		catch (zZhZ e)
 		{

@@ -37,7 +37,7 @@ using System.Xml.Serialization;
 		protected string odiName = "";
 
 		//_@CO
-		protected zXhZ dataSource;
+		protected OZGroupedDataSet dataSource;
 		//_@CO
 		protected OZList<String> dataBandNames;
 		//_@CO
@@ -308,7 +308,7 @@ using System.Xml.Serialization;
 		/// <returns>Data source
 		/// </returns>
 
-		public zXhZ getDataSource() 
+		public OZGroupedDataSet getDataSource() 
 		{
 			return this.dataSource;
 		}
@@ -634,7 +634,7 @@ using System.Xml.Serialization;
 		
 			// Without a resolved dataset nothing moves; this also covers calls before
 			// makeCrossRef2.
-			zXhZ ds = this.getDataSource();
+			OZGroupedDataSet ds = this.getDataSource();
 			int gds = this.getGDSIndex();
 
 			// _@ELOG
@@ -681,7 +681,7 @@ using System.Xml.Serialization;
 
 		//_@E[]
 		public bool X32q() {
-			zXhZ ds = this.getDataSource();
+			OZGroupedDataSet ds = this.getDataSource();
 			if (ds == null) {
 				return false;
 			}

@@ -256,7 +256,7 @@ internal class zeuZ : zUlZ
 
 	private void writeFile(string file)
 	{
-		zkBZ sb = new zkBZ();
+		TextBuilder sb = new TextBuilder();
 		string root = "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>\n";
 		sb.write(root);
 		root = "<svg xmlns=\"http://www.w3.org/2000/svg\" xmlns:xlink=\"http://www.w3.org/1999/xlink\" xml:space=\"preserve\" width=\"";
@@ -368,7 +368,7 @@ internal class zeuZ : zUlZ
 	{
 		int nWidth = (int)page.GetReportInformation().GetReportSize().xGibQ;
 		int nHeight = (int)page.GetReportInformation().GetReportSize().xHibQ;
-		zkBZ root = new zkBZ();
+		TextBuilder root = new TextBuilder();
 		if (!singlePage)
 		{
 			pageWidths.Add(nWidth);
@@ -393,9 +393,9 @@ internal class zeuZ : zUlZ
 		if (!singlePage)
 		{
 			// Multi-page output draws a thin grey border around each page.
-			zFnZ svgPen = dc.CreateThinPen(zyuZ.RGB(64, 64, 64));
-			zFnZ oldPen = dc.SelectPen(svgPen);
-			z7fZ oldBrush = dc.SelectBrush(null);
+			LinePen svgPen = dc.CreateThinPen(zyuZ.RGB(64, 64, 64));
+			LinePen oldPen = dc.SelectPen(svgPen);
+			FillBrush oldBrush = dc.SelectBrush(null);
 			dc.BeginPath();
 			dc.MoveTo(0, 0);
 			dc.LineTo(nWidth, 0);

@@ -36,7 +36,7 @@ internal class zfnZ : zoxZ
 	public const string FORMAT_FUNC = "format";
 	private OZList<MinUnit> s = new OZList<MinUnit>();
 	private IntArray o = new IntArray();
-	public zfnZ(string _expression, z4mZ _template, OZContainer _parent) : base(_template, _parent)
+	public zfnZ(string _expression, OZReportTemplate _template, OZContainer _parent) : base(_template, _parent)
 	{
 		readerbuf = _expression;
 	}
@@ -384,7 +384,7 @@ internal class zfnZ : zoxZ
 			// afterwards.
 			int rowIndex = 0;
 			int gdsIndex = 0;
-			zXhZ gInst = exp.m_pOwnerBand.getJScriptDataSource(ref gdsIndex);
+			OZGroupedDataSet gInst = exp.m_pOwnerBand.getJScriptDataSource(ref gdsIndex);
 			zPhZ tempDs = z9hZ.getDataSource(exp.m_pReport, gInst, gdsIndex, exp.m_pOwnerBand, exp.odi_key, dataSetName, columnName, ref rowIndex);
 			type = VAL_F;
 			if (tempDs == null)

@@ -35,7 +35,7 @@ internal class zftZ : zGtZ
 		checkedAppearance.Save();
 		uncheckedAppearance.Save();
 		PdfPageCanvas page = getOwner();
-		zHnZ bounds = XCVbq();
+		IntRect bounds = XCVbq();
 		// The unchecked appearance is also drawn onto the page, translated to the field's origin,
 		// so the box shows in viewers that ignore the form.
 		page.GStateSave();
@@ -194,7 +194,7 @@ internal class zftZ : zGtZ
 		int fontStyle = 0;
 		pCheck.SetActiveFont("ZapfDingbats", fontStyle, (int)(boxSize - 2.0), 0);
 		pCheck.SetRGBColor(0.0, 0.0, 0.0);
-		pCheck.TextBox(new zHnZ(3, 3, (int)(boxSize - 2.0), pCheck.xhZcQ - 3), zyuZ.StringToMBString("4"), 0, 1);
+		pCheck.TextBox(new IntRect(3, 3, (int)(boxSize - 2.0), pCheck.xhZcQ - 3), zyuZ.StringToMBString("4"), 0, 1);
 		pCheck.SetRGBColorFill((double)fontColor[0] / 255.0, (double)fontColor[1] / 255.0, (double)fontColor[2] / 255.0);
 		pCheck.SetActiveFont(xHcbQ.getName(), xHcbQ.XiDq(), xHcbQ.getSize(), xHcbQ.Xjbbq());
 		// Records the font resource name that SetActiveFont just selected, for use in /DA.
@@ -211,7 +211,7 @@ internal class zftZ : zGtZ
 		{
 			caption = zWtZ.ToUCS2B(xg6Q);
 		}
-		pCheck.TextBox(new zHnZ((int)(boxSize + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), caption, 0, 1);
+		pCheck.TextBox(new IntRect((int)(boxSize + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), caption, 0, 1);
 		pCheck.EndText();
 		pUnCheck.xYSbQ = Math.Abs(xXVcQ - xVVcQ);
 		pUnCheck.xhZcQ = Math.Abs(xYVcQ - xWVcQ);
@@ -225,7 +225,7 @@ internal class zftZ : zGtZ
 		pUnCheck.BeginText();
 		pUnCheck.SetRGBColorFill((double)fontColor[0] / 255.0, (double)fontColor[1] / 255.0, (double)fontColor[2] / 255.0);
 		pUnCheck.SetActiveFont(xHcbQ.getName(), xHcbQ.XiDq(), xHcbQ.getSize(), xHcbQ.Xjbbq());
-		pUnCheck.TextBox(new zHnZ((int)(boxSize + 4.0), 0, pUnCheck.xYSbQ, pUnCheck.xhZcQ - 2), caption, 0, 1);
+		pUnCheck.TextBox(new IntRect((int)(boxSize + 4.0), 0, pUnCheck.xYSbQ, pUnCheck.xhZcQ - 2), caption, 0, 1);
 		pUnCheck.EndText();
 	}
 

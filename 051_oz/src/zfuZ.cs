@@ -13,7 +13,7 @@ internal class zfuZ
 
 	private OZCViewerOptHdm hdmOpt = null;
 
-	private z4mZ dataModule = null;
+	private OZReportTemplate dataModule = null;
 
 	private string fileName = null;
 
@@ -23,7 +23,7 @@ internal class zfuZ
 
 	private OZCMainFrame mainFrame = null;
 
-	public zfuZ(OZCViewerOptHdm pTxt, string strFile, string type, z4mZ dataModule, OZList<string> pFileList)
+	public zfuZ(OZCViewerOptHdm pTxt, string strFile, string type, OZReportTemplate dataModule, OZList<string> pFileList)
 	{
 		hdmOpt = pTxt;
 		fileName = strFile;

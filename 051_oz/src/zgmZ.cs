@@ -6,7 +6,7 @@ internal interface zgmZ
     string getName();
     string getODIName();
     string getDataSourceName();
-    zXhZ getDataSource();
+    OZGroupedDataSet getDataSource();
     int getGDSIndex();
     string getMasterName();
     /// <summary>

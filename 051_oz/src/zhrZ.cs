@@ -121,7 +121,7 @@ class zhrZ
 
     public void WRITE_RELATIONSHIP(int id, int type, string target)
     {
-        zkBZ temp_sb = new zkBZ();
+        TextBuilder temp_sb = new TextBuilder();
         string typeString = zfrZ.GetTypeString(type);
 
         // The id number is prefixed with "rId", so id 3 is written as rId3.

@@ -82,9 +82,9 @@
 			}
 			else
 			{
-				zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
-				z7fZ oldBrush = pDC.SelectBrush(null);
-				zFnZ oldPen = pDC.SelectPen(pen);
+				LinePen pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
+				FillBrush oldBrush = pDC.SelectBrush(null);
+				LinePen oldPen = pDC.SelectPen(pen);
 				pDC.BeginPath();
 				zbjZ prevRect = points.GetAt(0);
 				for (int idx = 1; idx < points.GetCount(); idx++)

@@ -698,5 +698,5 @@ internal class zimZ
     string tabString = "    ";
     int tabCount = 4; // Default: 4 spaces
 
-    public zSxZ xPMbQ = null;
+    public OZProperty xPMbQ = null;
 }

@@ -35,7 +35,7 @@ internal class zirZ : zhrZ	//class OZXLSXStreamWriterTypes
 
 	private void WRITE_OVERRIDE(int sheetSize)
 	{
-		zkBZ buffer = new zkBZ();
+		TextBuilder buffer = new TextBuilder();
 
 		// A drawing override is listed for every sheet, including sheets that write no drawing
 		// part.

@@ -37,7 +37,7 @@ using System.Xml.Serialization;
 		protected string footerName = "";
 		
 		//_@CO
-		protected zXhZ dataSource = null;
+		protected OZGroupedDataSet dataSource = null;
 		//_@CO
 		protected OZList<String> dataBandNames;
 		//_@CO
@@ -216,7 +216,7 @@ using System.Xml.Serialization;
 		/// <returns>Data source
 		/// </returns>
 
-		public zXhZ getDataSource() 
+		public OZGroupedDataSet getDataSource() 
 		{
 			return this.dataSource;
 		}
@@ -472,7 +472,7 @@ using System.Xml.Serialization;
 		
 			// No null check here, unlike zemZ.detailGPSet, so the dataset must already be resolved
 			// by makeCrossRef2 before this runs.
-			zXhZ ds = this.getDataSource();
+			OZGroupedDataSet ds = this.getDataSource();
 
 			int gds = this.getGDSIndex();
 	
@@ -505,7 +505,7 @@ using System.Xml.Serialization;
 		}
 		//_@E[]
 		public bool X32q() {
-			zXhZ ds = this.getDataSource();
+			OZGroupedDataSet ds = this.getDataSource();
 			if (ds == null) {
 				return false;
 			}

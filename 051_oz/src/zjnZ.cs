@@ -894,10 +894,10 @@ internal class zjnZ:zqCZ
 	private zZuZ m_cy;
 	private OZList<long> m_times;
 	private IntArray m_pressures;
-	private zFnZ m_pen;
-	private z7fZ m_brush;
-	private zFnZ m_oldPen;
-	private z7fZ m_oldBrush;
+	private LinePen m_pen;
+	private FillBrush m_brush;
+	private LinePen m_oldPen;
+	private FillBrush m_oldBrush;
 	private float m_width;
 	private int m_color;
 	private long m_baseTime;

@@ -22,7 +22,7 @@ class zjuZ : System.IDisposable {
 	private bool indent;
 	private bool xlsx;
 	private int depth;
-	private z4mZ template;
+	private OZReportTemplate template;
 	private int currentRow;
 	private int currentColumn;
 	private zQoZ workbook;
@@ -35,7 +35,7 @@ class zjuZ : System.IDisposable {
 	private JavaMap<string, OZList<zhuZ>> detailWrappers = new JavaMap<string, OZList<zhuZ>>();
 	private OZList<string> dataSetNames = new OZList<string>();
 
-	public zjuZ(OZCViewerOptHdm pTxt, string strFile, z4mZ ozcreporttemplate, bool bXlsx) {
+	public zjuZ(OZCViewerOptHdm pTxt, string strFile, OZReportTemplate ozcreporttemplate, bool bXlsx) {
 		currentRow = 0;
 		currentColumn = 0;
 		firstFieldCell = true;
@@ -104,7 +104,7 @@ class zjuZ : System.IDisposable {
 		}
 	}
 
-	private void createHashtable(JavaMap<string, zXhZ> dsList, OZList<string> strArrNotExportableSets, zfmZ odi) {
+	private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, zfmZ odi) {
 		foreach(string strKey in dsList.Keys) {
 			dataSetNames.Add(dsList.@get(strKey).getDataSourceName());
 		}
@@ -125,7 +125,7 @@ class zjuZ : System.IDisposable {
 			}
 
 			zhuZ wrapper;
-			zXhZ prepHcSet;
+			OZGroupedDataSet prepHcSet;
 			int size = dataSetNames.GetCount();
 			for(int i = 0; i < size; i++) {
 				// The OZParam set is never exported and gets no wrapper or detail list.
@@ -215,7 +215,7 @@ class zjuZ : System.IDisposable {
 
 			master.setGroupPosition(0, 0);
 
-			zXhZ set = master.Xf1q();
+			OZGroupedDataSet set = master.Xf1q();
 			// nextRow(0) false means the set has no current row and nothing is written; sets
 			// flagged by XM2bq are skipped as well.
 			bool bAdd = set.nextRow(0);
@@ -261,7 +261,7 @@ class zjuZ : System.IDisposable {
 					// Children are positioned on the parent's current cumulative rows, so only the
 					// rows belonging to that parent are read.
 					child.setGroupPosition(parentRow, parentHCRow);
-					zXhZ set = child.Xf1q();
+					OZGroupedDataSet set = child.Xf1q();
 					if(set.nextRow(0)) {
 						oz.cframework.cp.client.OZDataSet dataSet = child.XK2bq();
 						zHmZ pJoinDataSet = child.XI2bq();
@@ -288,7 +288,7 @@ class zjuZ : System.IDisposable {
 	}
 
 
-	private void writeFields(zXhZ hcSet) {
+	private void writeFields(OZGroupedDataSet hcSet) {
 		string str;
 		// Row cap per sheet: 65536 in the old format and 1048576 in the new one; the sheet rolls
 		// over once currentRow reaches it.
@@ -370,7 +370,7 @@ class zjuZ : System.IDisposable {
 		hasWrittenData = true;
 	}
 
-	private void writeHeader(zXhZ hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
+	private void writeHeader(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
 	{
 		string strFieldName, strDescription;
 
@@ -461,7 +461,7 @@ class zjuZ : System.IDisposable {
 		}
 	}
 
-	private void writeASet(zXhZ set, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet) {
+	private void writeASet(OZGroupedDataSet set, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet) {
 		writeHeader(set, ozDataSet, pJoinDataSet);
 		int rowCount = set.getRowCount(0);
 		for(int j=0; j<rowCount; j++)

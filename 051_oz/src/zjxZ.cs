@@ -17,12 +17,12 @@ internal class zjxZ : zMxZ
 		return result;
 	}
 
-	public override void doJobSummary(zXhZ dset, int fidx, int distinctField, int conditionField, bool bIgnoreError)
+	public override void doJobSummary(OZGroupedDataSet dset, int fidx, int distinctField, int conditionField, bool bIgnoreError)
 	{
 		result = dset.getTotalSetAvg(fidx, distinctField, conditionField, bIgnoreError);
 	}
 
-	public override void doJobTotal(zXhZ dset, int gds, int fidx, int distinctField, int conditionField, bool bIgnoreError)
+	public override void doJobTotal(OZGroupedDataSet dset, int gds, int fidx, int distinctField, int conditionField, bool bIgnoreError)
 	{
 		zWuZ groupTotals = dset.getTotalAvg(gds, fidx, distinctField, conditionField, bIgnoreError);
 		sumAndCount.set(0, sumAndCount.get(0) + groupTotals.GetAt(0));

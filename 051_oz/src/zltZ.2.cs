@@ -95,7 +95,7 @@ internal class zltZ : zGtZ
             // to match how that font is encoded.
             byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(this.xObbQ) : zWtZ.ToUCS2B(this.xObbQ);
             // The text is inset 2 units from the left and bottom edges.
-            this.xEVcQ.TextBox(new zHnZ(2, 2, this.xEVcQ.xYSbQ - 2, this.xEVcQ.xhZcQ - 2), lpszRawA, 0, 1);
+            this.xEVcQ.TextBox(new IntRect(2, 2, this.xEVcQ.xYSbQ - 2, this.xEVcQ.xhZcQ - 2), lpszRawA, 0, 1);
         }
         this.xEVcQ.EndText();
         this.xEVcQ.AppendAction("EMC", 3);

@@ -363,7 +363,7 @@ internal class OZTextBoxComponent : zUmZ
     /// a later version falls back to its default when the stream is older, and the order must match
     /// writeMe exactly.
     /// </summary>
-    public OZTextBoxComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public OZTextBoxComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props)
 		: base(p, ins, version, props)
 	{
 		m_textFilter = null;
@@ -1071,7 +1071,7 @@ internal class OZTextBoxComponent : zUmZ
 		return xmKbQ.GetString(xUJbQ);
 	}
 
-    public override zHnZ getBorders(double scale)
+    public override IntRect getBorders(double scale)
 	{
 		if (XVbbq() != null)
 		{
@@ -1081,7 +1081,7 @@ internal class OZTextBoxComponent : zUmZ
 		{
 			return _getBorders(scale, getFrameDrawingMode());
 		}
-		return new zHnZ(0, 0, 0, 0);
+		return new IntRect(0, 0, 0, 0);
 	}
 
     public override OZBorderThick getBorderTop()

@@ -79,9 +79,9 @@
 			}
 			else
 			{
-				zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
-				z7fZ oldBrush = pDC.SelectBrush(null);
-				zFnZ oldPen = pDC.SelectPen(pen);
+				LinePen pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
+				FillBrush oldBrush = pDC.SelectBrush(null);
+				LinePen oldPen = pDC.SelectPen(pen);
 				pDC.BeginPath();
 				// Expects at least one point; with an empty list GetAt(0) is reached before the
 				// loop.

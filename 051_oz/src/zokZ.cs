@@ -713,9 +713,9 @@ internal class zklZ : zIkZ
 			return;
 		}
 
-		zFnZ pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
-		z7fZ oldbrush = pDC.SelectBrush(null);
-		zFnZ oldpen = pDC.SelectPen(pen);
+		LinePen pen = pDC.CreateLinePen(xlmbQ.XmJq(), xZ3Q);
+		FillBrush oldbrush = pDC.SelectBrush(null);
+		LinePen oldpen = pDC.SelectPen(pen);
 		pDC.BeginPath();
 
 		double nLen = 0;

@@ -16,7 +16,7 @@ internal class zomZ : OZContainer
 
     private string odiName = "";
     private string dataSourceName = "";
-    private zXhZ dataSet;
+    private OZGroupedDataSet dataSet;
     private int groupIndex;
 
     private bool fixedTitle;
@@ -145,24 +145,24 @@ internal class zomZ : OZContainer
     /// With no data set yet, the one named by the ODI and data set names is looked up; the group
     /// index is the caller's when the caller's data set is the chart's, else 0.
     /// </summary>
-    public void setUpDataSet(zXhZ ozds, int gds)
+    public void setUpDataSet(OZGroupedDataSet ozds, int gds)
     {
         if (dataSet == null)
         {
             int v = 0;
-            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as zXhZ;
+            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as OZGroupedDataSet;
             groupIndex = v < 0 ? 0 : v;
             return;
         }
         groupIndex = dataSet == ozds ? gds : 0;
     }
 
-    public zXhZ Xf1q()
+    public OZGroupedDataSet Xf1q()
     {
         return dataSet;
     }
 
-    public override zXhZ getJScriptDataSource(ref int gds)
+    public override OZGroupedDataSet getJScriptDataSource(ref int gds)
     {
         if (dataSet == null)
         {
@@ -181,7 +181,7 @@ internal class zomZ : OZContainer
     /// Puts the data set's cursor before the chart's first row and counts the rows; false when
     /// there is no data set or no row.
     /// </summary>
-    public bool makeGanttData(zzhZ pDC, zXhZ ozds, int gds)
+    public bool makeGanttData(zzhZ pDC, OZGroupedDataSet ozds, int gds)
     {
         dataCount = 0;
         if (dataSet == null)

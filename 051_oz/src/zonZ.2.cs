@@ -13,7 +13,7 @@ class zonZ :  JComboBox, zpnZ
 {
     private zxmZ component;
     private OZCViewerReportView reportView;
-    private z7fZ reserved;
+    private FillBrush reserved;
     /// <summary>
     /// One static handler is shared by every instance, so the combo box never scrolls its container
     /// to bring itself into view.
@@ -35,7 +35,7 @@ class zonZ :  JComboBox, zpnZ
 
     private bool notifySelection = true;
 
-    public zonZ(zxmZ aComp, OZCViewerReportView pWnd, zHnZ rect)
+    public zonZ(zxmZ aComp, OZCViewerReportView pWnd, IntRect rect)
         : base(true)
     {
         component = aComp;

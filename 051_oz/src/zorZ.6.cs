@@ -131,7 +131,7 @@ internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
 
 	private void WRITE_SHEET(string sheetName, int index)
 	{
-		zkBZ buffer = new zkBZ();
+		TextBuilder buffer = new TextBuilder();
 		buffer.write("<sheet name=\"");
 		// & is escaped first here as well, to avoid double escaping.
 		sheetName = sheetName.Replace("&", "&amp;");//把excel重新打开时生成的代码反过来实现特殊字符的转再生成，生成之后文件才能正常补丁打开

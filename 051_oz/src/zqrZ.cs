@@ -33,7 +33,7 @@ class zqrZ : IDisposable
     private bool saveOneFile;/*< true:1ファイルに出力*/
     private int fileNumber; /*< ファイル名番号*/
     private OZFileOutputStream fileStream = null; /*< HTMLファイル出力用ストリーム*/
-    private zkBZ allPagesWriter = null; /*< HTMLファイル出力用の全ページ書き込みストリーム*/
+    private TextBuilder allPagesWriter = null; /*< HTMLファイル出力用の全ページ書き込みストリーム*/
     private Boolean useTable = false;
     private string fileExtension = "";/*< 出力ファイルの拡張子*/
     protected bool isStreamWritten = false;/*< ストリーム書き出し済み*/
@@ -222,7 +222,7 @@ class zqrZ : IDisposable
                                 int nTempHeigh = (int)page.GetReportInformation().GetReportSize().xHibQ;
                                 nRowHeight = zyuZ.__max(nRowHeight, nTempHeigh);
 
-                                zkBZ pageWriter = new zkBZ();
+                                TextBuilder pageWriter = new TextBuilder();
                                 zrrZ convert = new zrrZ(exportOption, page, allPagesWriter, pageWriter,
                                                     startX, startY, nOldWidth + pageInfoStartX, nTotalHeight + pageInfoStartY + currentHeight,
                                                     nTempWidth, nTempHeigh, outputPath, rangeFileName, strImgPath, cssKeyGenerator, outputFileList, fontSize,
@@ -284,7 +284,7 @@ class zqrZ : IDisposable
                             int nTempWidth = (int)page.GetReportInformation().GetReportSize().xGibQ;
                             int nTempHeigh = (int)page.GetReportInformation().GetReportSize().xHibQ;
 
-                            zkBZ pageWriter = new zkBZ();
+                            TextBuilder pageWriter = new TextBuilder();
                             zrrZ convert = new zrrZ(exportOption, page, allPagesWriter, pageWriter,
                                                 startX, startY, pageInfoStartX,
                                                 nOldheight + pageInfoStartY + currentHeight,
@@ -371,8 +371,8 @@ class zqrZ : IDisposable
         }
         try
         {
-            zkBZ headerWriter = new zkBZ();
-            zkBZ bodyWriter = new zkBZ();
+            TextBuilder headerWriter = new TextBuilder();
+            TextBuilder bodyWriter = new TextBuilder();
             fileList.Add(filePath + fileName + fileExtension);
 
             // ディレクティブ出力
@@ -424,7 +424,7 @@ class zqrZ : IDisposable
     /// <param name="f_writer">HTMLファイル出力用ストリーム</param>
     /// <param name="mem_Initwriter">HTML</param>
     /// <param name="mem_writers">CSS</param>
-    private void writeHtml(OZFileOutputStream f_writer, zkBZ mem_Initwriter, OZList<String> mem_writers)
+    private void writeHtml(OZFileOutputStream f_writer, TextBuilder mem_Initwriter, OZList<String> mem_writers)
     {
         mem_Initwriter.write("-->\n");
         mem_Initwriter.write("</style>\n");
@@ -510,7 +510,7 @@ class zqrZ : IDisposable
                 strBufTemplate = templateTags;
             }
 
-            zkBZ encodeWriter = new zkBZ();
+            TextBuilder encodeWriter = new TextBuilder();
             for (int i = 0; i < mem_writers.GetCount(); i++)
             {
                 encodeWriter.write(mem_writers.GetAt(i));
@@ -648,7 +648,7 @@ class zqrZ : IDisposable
 
         int lenC = JavaStringMethods.length(strContents);
         int lenK = JavaStringMethods.length(strKey);
-        zkBZ Buf = new zkBZ();
+        TextBuilder Buf = new TextBuilder();
         for (int i = 0; i < lenC; i++)
         {
             int temp = JavaStringMethods.charAt(strContents, i) - JavaStringMethods.charAt(strKey, i % lenK);
@@ -669,7 +669,7 @@ class zqrZ : IDisposable
 
     public static string Escape(String s)
     {
-        zkBZ writer = new zkBZ();
+        TextBuilder writer = new TextBuilder();
         for (int i = 0; i < JavaStringMethods.length(s); ++i)
         {
             if (s[i] >= 'A' && s[i] <= 'z'
@@ -765,7 +765,7 @@ class zqrZ : IDisposable
         }
         if(allPagesWriter == null)
         {
-            allPagesWriter = new zkBZ();
+            allPagesWriter = new TextBuilder();
         }
         outputFileList.Add(outputFilePath);
         allPagesWriter.write("<html>\n");

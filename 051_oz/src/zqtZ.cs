@@ -64,7 +64,7 @@ internal class zqtZ
     /// below right/top. The external coordinates are converted through the owner and rounded to
     /// ints.
     /// </summary>
-    public void SetBox(zHnZ p_Value)
+    public void SetBox(IntRect p_Value)
     {
         xVVcQ = (int)Math.Round(owner.ExtToIntX(Math.Min(p_Value.xCibQ, p_Value.xDibQ)));
         xWVcQ = (int)Math.Round(owner.ExtToIntY(Math.Min(p_Value.xEibQ, p_Value.xFibQ)));
@@ -80,9 +80,9 @@ internal class zqtZ
     /// This is the reverse of SetBox. Each edge goes back through the owner and is rounded, so a
     /// round trip can drift by the rounding.
     /// </summary>
-    public zHnZ XCVbq()
+    public IntRect XCVbq()
     {
-        zHnZ box = new zHnZ();
+        IntRect box = new IntRect();
         box.xCibQ = (int)Math.Round(owner.IntToExtX(xVVcQ));
         box.xEibQ = (int)Math.Round(owner.IntToExtY(xWVcQ));
         box.xFibQ = (int)Math.Round(owner.IntToExtY(xYVcQ));

@@ -16,9 +16,9 @@ internal class zquZ : System.IDisposable
     int pageNumber;
 
 
-    zkBZ headerContents;
+    TextBuilder headerContents;
 
-    zkBZ footerContents;
+    TextBuilder footerContents;
 
     string firstHeaderText;
     string firstFooterText;
@@ -51,8 +51,8 @@ internal class zquZ : System.IDisposable
     bool hasHeaderFooterMargin;
     protected bool x5JQ;
     OZList<string> contentList = new OZList<string>();
-    zkBZ headContents = new zkBZ();
-    zkBZ tailContents = new zkBZ();
+    TextBuilder headContents = new TextBuilder();
+    TextBuilder tailContents = new TextBuilder();
     string subFolderPath = "";
     public zquZ(oz.viewer.opt.OZCViewerOptWord pWord, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList, bool isConcatPage)
     {
@@ -290,7 +290,7 @@ internal class zquZ : System.IDisposable
                     string fileName, JavaMap<string, int> pMapBookMark,
                     bool firstPage, bool lastPage, zQrZ pHwpVal, int nRealIndex, bool secondPage)
     {
-        zkBZ bodyContents = new zkBZ();
+        TextBuilder bodyContents = new TextBuilder();
 
         var pageMargin_x = page.GetReportInformation().GetReportMarginRounded().xEibQ;
         var pageMargin_y = page.GetReportInformation().GetReportMarginRounded().xFibQ;
@@ -315,7 +315,7 @@ internal class zquZ : System.IDisposable
 
         zruZ nNewMakeWordData = new zruZ(wordOption, page, bodyContents, reportManager, exportFileList, pMapBookMark, footnoteFileInfo, endnoteFileInfo, drawCache, absImageFileInfo, storedDataInfo, fieldInfo, pHwpVal, mainFrame, bookMarkEndNoteFileInfo, noteItemList, noteIndexMap, shapeItemList, headerContents, footerContents, hwbuttonCondition, headerMargin, footerMargin, hasHeaderFooterMargin);
 
-        zkBZ header_contents = new zkBZ();
+        TextBuilder header_contents = new TextBuilder();
         if (firstPage)
         {
             nNewMakeWordData.makeInitBody(header_contents);
@@ -599,8 +599,8 @@ internal class zquZ : System.IDisposable
         noteIndexMap = new JavaMap<string, int>();
         shapeItemList = new OZList<zSrZ>();
 
-        headerContents = new zkBZ();
-        footerContents = new zkBZ();
+        headerContents = new TextBuilder();
+        footerContents = new TextBuilder();
     }
 
     /// <summary>

@@ -15,9 +15,9 @@ class zrnZ : zXBZ, zpnZ
 {
     private zCmZ component;
     private OZCViewerReportView reportView;
-    public zLBZ x51bQ;
+    public UIComponent x51bQ;
 
-    public zrnZ(zCmZ aComp, OZCViewerReportView pWnd, zHnZ rect)
+    public zrnZ(zCmZ aComp, OZCViewerReportView pWnd, IntRect rect)
     {
         component = aComp;
         reportView = pWnd;

@@ -34,13 +34,13 @@ internal class zruZ
 
     private OZCViewerOptWord opt;
     private OZPage page;
-    private zkBZ body;
-    private zkBZ header;
-    private zkBZ footer;
+    private TextBuilder body;
+    private TextBuilder header;
+    private TextBuilder footer;
     private zyrZ imageList;
     // Image data already written into the body of this file, and the name it was written under.
     private JavaMap<string, string> imageNames;
-    private zHnZ margin;
+    private IntRect margin;
     private double pageHeight;
     private double headerHeight;
     private double footerHeight;
@@ -52,12 +52,12 @@ internal class zruZ
     private bool inBody;
     private zzhZ drawer;
 
-    public zruZ(OZCViewerOptWord pOpt, OZPage page, zkBZ bodyContents, OZCViewerReportManager pManager,
+    public zruZ(OZCViewerOptWord pOpt, OZPage page, TextBuilder bodyContents, OZCViewerReportManager pManager,
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
         JavaMap<string, int> pCharMap, zyrZ pImageList, JavaMap<string, string> pImageNames,
         JavaMap<string, OZSize> pImageSizes, OZList<zurZ> pCharList, zQrZ pHwpVal, OZCMainFrame pFrame,
         JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
-        OZList<zSrZ> pParaList, zkBZ headerContents, zkBZ footerContents, bool gatherHeaderFooter,
+        OZList<zSrZ> pParaList, TextBuilder headerContents, TextBuilder footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)
     {
         opt = pOpt;
@@ -95,7 +95,7 @@ internal class zruZ
         return footerHeight;
     }
 
-    public void makeHead(zkBZ head)
+    public void makeHead(TextBuilder head)
     {
         head.write(DocumentHead);
     }
@@ -104,7 +104,7 @@ internal class zruZ
     /// Opens the body and its section. Without save-as-table the first page's paragraph is opened
     /// as well: each page then closes its own paragraph and leaves the next one open.
     /// </summary>
-    public void makeInitBody(zkBZ ostr)
+    public void makeInitBody(TextBuilder ostr)
     {
         ostr.write("<w:body>\n<wx:sect>\n");
         if (!opt.GetSaveAsTable())
@@ -116,8 +116,8 @@ internal class zruZ
     /// page starts a section (and a page) of its own. On a file's last page nothing is written:
     /// makeTail closes the section there.
     /// </summary>
-    public void makeNewPage(zkBZ tail, OZSize size, bool portrait, bool lastPage, zkBZ headerContents,
-        zkBZ footerContents, bool headerEmpty, bool footerEmpty, string firstHeaderText,
+    public void makeNewPage(TextBuilder tail, OZSize size, bool portrait, bool lastPage, TextBuilder headerContents,
+        TextBuilder footerContents, bool headerEmpty, bool footerEmpty, string firstHeaderText,
         string firstFooterText, double firstHeaderMargin, double firstFooterMargin)
     {
         if (lastPage)
@@ -134,7 +134,7 @@ internal class zruZ
     /// Closes the paragraph left open (without save-as-table) and writes the last section's
     /// properties.
     /// </summary>
-    public void makeTail(zkBZ tail, zkBZ headerContents, zkBZ footerContents, OZSize size, bool portrait,
+    public void makeTail(TextBuilder tail, TextBuilder headerContents, TextBuilder footerContents, OZSize size, bool portrait,
         bool headerEmpty, bool footerEmpty, string firstHeaderText, string firstFooterText,
         double firstHeaderMargin, double firstFooterMargin)
     {
@@ -148,8 +148,8 @@ internal class zruZ
     /// The first page's header and footer (multi-row mode) stand for the section's first page only
     /// (w:titlePg), and only in the first section that carries them.
     /// </summary>
-    private void writeSection(zkBZ tail, OZSize size, bool portrait, zkBZ headerContents,
-        zkBZ footerContents, bool headerEmpty, bool footerEmpty, string firstHeaderText,
+    private void writeSection(TextBuilder tail, OZSize size, bool portrait, TextBuilder headerContents,
+        TextBuilder footerContents, bool headerEmpty, bool footerEmpty, string firstHeaderText,
         string firstFooterText, double firstHeaderMargin, double firstFooterMargin)
     {
         if (firstHeaderPlaced)
@@ -174,7 +174,7 @@ internal class zruZ
     /// and footer heights on top of the report's margins, which stand as the header and footer
     /// distances. A first-page header or footer turns on w:titlePg.
     /// </summary>
-    internal static void writeSectionProperties(zkBZ w, OZSize size, bool portrait, zHnZ margin,
+    internal static void writeSectionProperties(TextBuilder w, OZSize size, bool portrait, IntRect margin,
         double headerHeight, double footerHeight, string header, string footer, string firstHeader,
         string firstFooter)
     {
@@ -243,9 +243,9 @@ internal class zruZ
             footerHeight = pageHeight - margin.xFibQ - footerTop;
         }
 
-        zkBZ pageRuns = new zkBZ();
-        zkBZ headerRuns = new zkBZ();
-        zkBZ footerRuns = new zkBZ();
+        TextBuilder pageRuns = new TextBuilder();
+        TextBuilder headerRuns = new TextBuilder();
+        TextBuilder footerRuns = new TextBuilder();
         for (int i = 0; i < list.size(); i++)
         {
             OZCBaseComponent o = list.get(i);
@@ -285,7 +285,7 @@ internal class zruZ
         return onPage ? top : top - margin.xEibQ - headerHeight;
     }
 
-    private void writeComponent(zkBZ w, OZCBaseComponent o, bool onPage)
+    private void writeComponent(TextBuilder w, OZCBaseComponent o, bool onPage)
     {
         int type = o.getType();
         int dtype = z6mZ.getDynamicTypeIC(type);
@@ -327,7 +327,7 @@ internal class zruZ
         }
     }
 
-    private void writeLabel(zkBZ w, LabelComponent label, bool onPage)
+    private void writeLabel(TextBuilder w, LabelComponent label, bool onPage)
     {
         string text = "";
         try
@@ -420,7 +420,7 @@ internal class zruZ
     /// 2 right, 3 distribute, 4 justify), each line one run of the given properties with its tabs
     /// kept; with a URL the runs are a link to it.
     /// </summary>
-    internal static void writeParagraphs(zkBZ w, string text, int horzAlign, string runProperties, string url)
+    internal static void writeParagraphs(TextBuilder w, string text, int horzAlign, string runProperties, string url)
     {
         string align;
         switch (horzAlign)
@@ -457,7 +457,7 @@ internal class zruZ
     }
 
     // A rectangle or circle: its outline (none at width 0) and its fill unless transparent.
-    private void writeShape(zkBZ w, string element, OZCBaseComponent o, bool onPage, int lineColor, double lineWidth)
+    private void writeShape(TextBuilder w, string element, OZCBaseComponent o, bool onPage, int lineColor, double lineWidth)
     {
         string attributes = lineWidth == 0.0
             ? "stroked=\"f\""
@@ -467,7 +467,7 @@ internal class zruZ
         endShape(w, element, onPage);
     }
 
-    private void writeLine(zkBZ w, zJmZ line, bool onPage)
+    private void writeLine(TextBuilder w, zJmZ line, bool onPage)
     {
         double l = line.getLeft();
         double t = topOf(line.getTop(), onPage);
@@ -530,7 +530,7 @@ internal class zruZ
     /// columns and rows sized from the cells' edges, each cell at the top-left slot of its span
     /// (the slots below it continue it), an empty slot as an empty cell.
     /// </summary>
-    private void writeTable(zkBZ w, zkmZ table, bool onPage)
+    private void writeTable(TextBuilder w, zkmZ table, bool onPage)
     {
         zbjZ bound = new zbjZ();
         OZList<OZList<LabelComponent>> grid = zOrZ.makeTableMetrics(table, bound);
@@ -587,7 +587,7 @@ internal class zruZ
 
     // One cell: its width and span, its borders, fill, vertical alignment and margins, then its
     // text (or its drawing). A slot that continues a cell from above is empty.
-    private void writeCell(zkBZ w, LabelComponent cell, double width, z2lZ span, bool continued)
+    private void writeCell(TextBuilder w, LabelComponent cell, double width, z2lZ span, bool continued)
     {
         w.write("<w:tc><w:tcPr><w:tcW w:w=\"" + twips(width) + "\" w:type=\"dxa\"/>");
         if (span.xLubQ > 1)
@@ -648,9 +648,9 @@ internal class zruZ
     /// Draws the component as a JPEG at the export's image dpi and places it as a picture; a
     /// component that cannot be drawn is left out.
     /// </summary>
-    private void writePicture(zkBZ w, OZCBaseComponent comp, bool onPage)
+    private void writePicture(TextBuilder w, OZCBaseComponent comp, bool onPage)
     {
-        zkBZ data = new zkBZ();
+        TextBuilder data = new TextBuilder();
         string name = pictureData(data, comp);
         if (name == null)
             return;
@@ -661,9 +661,9 @@ internal class zruZ
     }
 
     // A drawn cell's picture, in the line of its paragraph.
-    private void writeInlinePicture(zkBZ w, LabelComponent cell)
+    private void writeInlinePicture(TextBuilder w, LabelComponent cell)
     {
-        zkBZ data = new zkBZ();
+        TextBuilder data = new TextBuilder();
         string name = pictureData(data, cell);
         if (name == null)
             return;
@@ -679,7 +679,7 @@ internal class zruZ
     /// written in the file's body are named again; others write their data (w:binData) to w, to go
     /// in front of the shape that shows it. Returns null when the component cannot be drawn.
     /// </summary>
-    private string pictureData(zkBZ w, OZCBaseComponent comp)
+    private string pictureData(TextBuilder w, OZCBaseComponent comp)
     {
         byte[] image;
         try
@@ -710,7 +710,7 @@ internal class zruZ
     /// page, below its paragraph) with the given size and stacking order; extraStyle is added to
     /// its style, attributes to the element, and binData (picture data) goes in front of it.
     /// </summary>
-    internal static void beginShape(zkBZ w, string element, double left, double top, double width, double height,
+    internal static void beginShape(TextBuilder w, string element, double left, double top, double width, double height,
         int zIndex, bool onPage, string extraStyle, string attributes, string binData = "")
     {
         w.write("<w:r><w:pict>" + binData + "<v:" + element + " style=\"position:absolute;margin-left:" + pt(left) + ";margin-top:" + pt(top)
@@ -722,7 +722,7 @@ internal class zruZ
     /// Closes what beginShape opened, anchoring the shape to the page (or, when not on the page,
     /// across the page and down to its paragraph).
     /// </summary>
-    internal static void endShape(zkBZ w, string element, bool onPage)
+    internal static void endShape(TextBuilder w, string element, bool onPage)
     {
         w.write("<w10:wrap anchorx=\"page\"" + (onPage ? " anchory=\"page\"" : "") + "/></v:" + element + "></w:pict></w:r>\n");
     }

@@ -213,7 +213,7 @@ internal class zssZ : IDisposable
     }
     if (this.IsMimeArchiveAllowed() && zyuZ.isEmpty(zPxZ.XkSbq().xxedQ))
     {
-      zkBZ mime = new zkBZ();
+      TextBuilder mime = new TextBuilder();
       string boundary = "----=_NextPart_" + zyuZ.Xt4bq();
       mime.write("From: <Windows Internet Explorer 7>\n");
       mime.write("MIME-Version: 1.0\n");

@@ -21,7 +21,7 @@ class ztsZ : IDisposable {
 	protected string dirName;
 	protected int allowDistHorz;
 	protected int allowDistVert;
-	protected z4mZ reportTemplate;
+	protected OZReportTemplate reportTemplate;
 	private OZList<string > exportFileList;
 	private OZSize reportSize;
 	private bool disposed = false;
@@ -161,7 +161,7 @@ class ztsZ : IDisposable {
 		}
 		return map.size();
 	}
-	public void SetReportSize(OZSize sz, z4mZ pTemplate) {
+	public void SetReportSize(OZSize sz, OZReportTemplate pTemplate) {
 		reportSize = sz;
 		reportTemplate = pTemplate;
 	}
@@ -825,7 +825,7 @@ class ztsZ : IDisposable {
 			}
 		}
 
-		zkBZ html = new zkBZ();
+		TextBuilder html = new TextBuilder();
 		html.write("<html> \n");
 		html.write("<head>\n");
 		html.write("<meta http-equiv=Content-Type content=\"text/html; charset=utf-8\">\n");
@@ -1002,7 +1002,7 @@ class ztsZ : IDisposable {
 			} else {
 				y_move = (int)zyuZ._round((posY.GetAt(row) - posY.GetAt(row-1)) * 1.338);
 			}
-			zkBZ tableSb = new zkBZ();
+			TextBuilder tableSb = new TextBuilder();
 			bool isMergeTd1 = true;
 			bool hasAutoSize = false;
 			for (int col = 0; col < columnCount; col++) {
@@ -1462,8 +1462,8 @@ class ztsZ : IDisposable {
 		int color_v_Right = 0;
 		int color_v_Top = 0;
 		int color_v_Bottom = 0;
-		zHnZ fMargin = new zHnZ(0,0,0,0);
-		zHnZ tmpMargin = new zHnZ(0,0,0,0);
+		IntRect fMargin = new IntRect(0,0,0,0);
+		IntRect tmpMargin = new IntRect(0,0,0,0);
 		string strShapeData = "";
 		int RCObjectType = pComp.xFMcQ.getType();
 		double spacing = 0;

@@ -17,7 +17,7 @@ internal class zunZ: z7BZ, zpnZ
     private OZCViewerReportView reportView;
     public bool x91bQ = false;
 
-    public zunZ(zymZ aComp, OZCViewerReportView pWnd, zHnZ rect)
+    public zunZ(zymZ aComp, OZCViewerReportView pWnd, IntRect rect)
     {
         component = aComp;
         reportView = pWnd;

@@ -40,7 +40,7 @@ internal class zvmZ : zUmZ
     {
     }
 
-    public zvmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public zvmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
         // With a property list, the limits come from props. Only the plain stream format carries
@@ -366,13 +366,13 @@ internal class zvmZ : zUmZ
     /// Border widths, top, left, right, bottom: none unless a CSS class or the CSS frame draws a
     /// frame.
     /// </summary>
-    public override zHnZ getBorders(double scale)
+    public override IntRect getBorders(double scale)
     {
         if (XVbbq() != null || (xmjbQ.Xulbq() && !isNoFrame()))
         {
             return _getBorders(scale, getFrameDrawingMode());
         }
-        return new zHnZ(0, 0, 0, 0);
+        return new IntRect(0, 0, 0, 0);
     }
 
     // With the CSS frame on, the borders and their colours come from the field's own properties.

@@ -16,7 +16,7 @@ internal class zvsZ
 	/// </summary>
 	public zvsZ(string strBackColor, string strFontName, int lFontSize, bool bBold, bool bItalic, string strTextColor, string strTextAlignVert, string strTextAlignHorz, string strWordWrap,
 		int lBorderColor_l, int lBorderColor_r, int lBorderColor_t, int lBorderColor_b,
-		zHnZ frameSize, zHnZ margin, string strPattern, int labelType,
+		IntRect frameSize, IntRect margin, string strPattern, int labelType,
 		float left, float top, double spacing, double wrapSpace, int fontStretch)
 	{
 		xpucQ = strBackColor;
@@ -34,7 +34,7 @@ internal class zvsZ
 		xzucQ = lBorderColor_r;
 		xyucQ = lBorderColor_t;
 		xAucQ = lBorderColor_b;
-		// zHnZ is a class, so both the frame and text margins are shared with the caller rather
+		// IntRect is a class, so both the frame and text margins are shared with the caller rather
 		// than copied.
 		xBucQ = frameSize;
 		xMMcQ = margin;
@@ -119,12 +119,12 @@ internal class zvsZ
 	/// <summary>
 	/// 枠部分の四辺分の余白
 	/// </summary>
-	public zHnZ xBucQ = null;
+	public IntRect xBucQ = null;
 
 	/// <summary>
 	/// テキスト部分の四辺分の余白
 	/// </summary>
-	public zHnZ xMMcQ = null;
+	public IntRect xMMcQ = null;
 
 	/// <summary>
 	/// パターン

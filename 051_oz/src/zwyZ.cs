@@ -166,8 +166,8 @@ internal class zwyZ
             s = Convert.ToBase64String(sourceData);
         }
         bool changed = false;
-        zkBZ output = new zkBZ();
-        zkBZ pending = new zkBZ();
+        TextBuilder output = new TextBuilder();
+        TextBuilder pending = new TextBuilder();
         int length = JavaStringMethods.length(s);
         int i = 0;
         while (i < length)

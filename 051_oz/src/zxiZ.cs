@@ -12,10 +12,10 @@ internal class zxiZ : zkiZ
 		label.setText(oz.viewer.res.CStringResource.GetStringResource("chart.format.change.image.style.label"));
 		label.setBounds(15d, 15d, 200d, 20d);
 		label.setLabelFor(imageStyleCombo);
-		@add((zLBZ)label);
+		@add((UIComponent)label);
 		imageStyleCombo.setBounds(15d, 35d, 200d, 20d);
 		imageStyleCombo.addActionListener(new System.Windows.Controls.SelectionChangedEventHandler(actionPerformed));
-		@add((zLBZ)imageStyleCombo);
+		@add((UIComponent)imageStyleCombo);
 	}
 
 	public override string getTitle()

@@ -23,7 +23,7 @@ class zxkZ : zOlZ
 
     private znkZ rotationMatrix;
 
-    private zHnZ chartRect;
+    private IntRect chartRect;
 
     public zjkZ xrmbQ;
 
@@ -371,7 +371,7 @@ class zxkZ : zOlZ
             }
             // The hit area for rotate and zoom is built only on this 3D branch, from the paint
             // origin and the stored width and height.
-            chartRect = new zHnZ((int)x, (int)y, (int)(x + xhsQ.xGibQ), (int)(y + xhsQ.xHibQ));
+            chartRect = new IntRect((int)x, (int)y, (int)(x + xhsQ.xGibQ), (int)(y + xhsQ.xHibQ));
             painter = new zMjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
         }
         else

@@ -54,7 +54,7 @@ internal class zxmZ : zUmZ
     {
     }
 
-    public zxmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+    public zxmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
         setMaxIndex(10);
@@ -381,13 +381,13 @@ internal class zxmZ : zUmZ
         return base.getVertAlign();
     }
 
-    public override zHnZ getBorders(double scale)
+    public override IntRect getBorders(double scale)
     {
         if (XVbbq() != null || (xmjbQ.Xulbq() && !isNoFrame()))
         {
             return _getBorders(scale, getFrameDrawingMode());
         }
-        return new zHnZ(0, 0, 0, 0);
+        return new IntRect(0, 0, 0, 0);
     }
 
     // With the CSS frame on, the borders and their colours come from the field's own properties.

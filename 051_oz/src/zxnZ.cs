@@ -12,7 +12,7 @@ internal class zxnZ
     public string xv2bQ;
     public int xw2bQ;
     public int xx2bQ;
-    public z4mZ xy2bQ;
+    public OZReportTemplate xy2bQ;
     public ztmZ xz2bQ;
     /// <summary>Address the inputs go to.</summary>
     public string xqlbQ;
@@ -21,7 +21,7 @@ internal class zxnZ
     /// A click on the radio button index of the group named groupName (the groupIndex-th group of
     /// that name) in template.
     /// </summary>
-    public zxnZ(string groupName, int groupIndex, int index, z4mZ template)
+    public zxnZ(string groupName, int groupIndex, int index, OZReportTemplate template)
     {
         xv2bQ = groupName;
         xw2bQ = groupIndex;
@@ -29,7 +29,7 @@ internal class zxnZ
         xy2bQ = template;
     }
 
-    public zxnZ(ztmZ button, z4mZ template, int type, int method, string resource)
+    public zxnZ(ztmZ button, OZReportTemplate template, int type, int method, string resource)
     {
         xz2bQ = button;
         xy2bQ = template;

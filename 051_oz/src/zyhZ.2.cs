@@ -439,7 +439,7 @@ internal partial class zyhZ : zzhZ
         return false;
     }
 
-    private void DrawHorizontalDashFrame(bool bTop, zHnZ src_rect, IntPoint inset, zWuZ pDash, int offset, int hBrush)
+    private void DrawHorizontalDashFrame(bool bTop, IntRect src_rect, IntPoint inset, zWuZ pDash, int offset, int hBrush)
     {
         if (pDash == null)
         {
@@ -499,7 +499,7 @@ internal partial class zyhZ : zzhZ
                 }
             }
 
-            zHnZ inset_rect = new zHnZ(src_rect);
+            IntRect inset_rect = new IntRect(src_rect);
             bool done = false;
 
             while (!done)
@@ -542,7 +542,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawVerticalDashFrame(bool bLeft, zHnZ src_rect, IntPoint inset, zWuZ pDash, int offset, int hBrush)
+    private void DrawVerticalDashFrame(bool bLeft, IntRect src_rect, IntPoint inset, zWuZ pDash, int offset, int hBrush)
     {
         if (pDash == null)
         {
@@ -598,7 +598,7 @@ internal partial class zyhZ : zzhZ
                 }
             }
 
-            zHnZ inset_rect = new zHnZ(src_rect);
+            IntRect inset_rect = new IntRect(src_rect);
             bool done = false;
 
             while (!done)
@@ -638,7 +638,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawHorizontalDashFrame(bool bTop, OZList<zHnZ> drawing_Rects, OZList<IntPoint> drawing_Inset, OZStrokeDash dash, int offset)
+    private void DrawHorizontalDashFrame(bool bTop, OZList<IntRect> drawing_Rects, OZList<IntPoint> drawing_Inset, OZStrokeDash dash, int offset)
     {
         if (drawing_Rects.GetCount() > 1)
         {
@@ -655,7 +655,7 @@ internal partial class zyhZ : zzhZ
         }
     }
     
-    private void DrawVerticalDashFrame(bool bLeft, OZList<zHnZ> drawing_Rects, OZList<IntPoint> drawing_Inset, OZStrokeDash dash, int offset)
+    private void DrawVerticalDashFrame(bool bLeft, OZList<IntRect> drawing_Rects, OZList<IntPoint> drawing_Inset, OZStrokeDash dash, int offset)
     {
         if (drawing_Rects.GetCount() > 1)
         {
@@ -670,13 +670,13 @@ internal partial class zyhZ : zzhZ
         }
     }
 
-    private void CalcTopFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
+    private void CalcTopFrame(OZList<IntRect> drawing_Rects, IntRect rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
         if (innerDashArray != null)
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
             // The inner array alternates line and gap widths, starting with the outer line. An
             // array with n entries therefore describes (n-1)/2 further lines after the first.
             int lineCount = (innerDashArray.GetCount() - 1) / 2;
@@ -688,7 +688,7 @@ internal partial class zyhZ : zzhZ
             // The list is ordered as the full edge rectangle, then the outermost line, then each
             // inner line in turn. Later arrangement and drawing depend on this order.
             rect.xEibQ = edge - pixels;
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
 
             for (int i = 0; i < lineCount; i++)
             {
@@ -706,29 +706,29 @@ internal partial class zyhZ : zzhZ
                     rect.xFibQ++;
                 }
 
-                drawing_Rects.Add(new zHnZ(rect));
+                drawing_Rects.Add(new IntRect(rect));
             }
         }
         else
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
         }
     }
     
-    private void CalcLeftFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
+    private void CalcLeftFrame(OZList<IntRect> drawing_Rects, IntRect rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
         if (innerDashArray != null)
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
             int lineCount = (innerDashArray.GetCount() - 1) / 2;
             double position = innerDashArray.GetAt(0);
             int pixels = stoz(position);
             pixels = ((pixels < 1) ? 1 : pixels);
             int edge = rect.xDibQ;
             rect.xCibQ = edge - pixels;
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
 
             for (int i = 0; i < lineCount; i++)
             {
@@ -744,29 +744,29 @@ internal partial class zyhZ : zzhZ
                     rect.xDibQ++;
                 }
 
-                drawing_Rects.Add(new zHnZ(rect));
+                drawing_Rects.Add(new IntRect(rect));
             }
         }
         else
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
         }
     }
     
-    private void CalcBottomFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
+    private void CalcBottomFrame(OZList<IntRect> drawing_Rects, IntRect rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
         if (innerDashArray != null)
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
             int lineCount = (innerDashArray.GetCount() - 1) / 2;
             double position = innerDashArray.GetAt(0);
             int pixels = stoz(position);
             pixels = ((pixels < 1) ? 1 : pixels);
             int edge = rect.xEibQ;
             rect.xFibQ = edge + pixels;
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
 
             for (int i = 0; i < lineCount; i++)
             {
@@ -782,29 +782,29 @@ internal partial class zyhZ : zzhZ
                     rect.xEibQ--;
                 }
 
-                drawing_Rects.Add(new zHnZ(rect));
+                drawing_Rects.Add(new IntRect(rect));
             }
         }
         else
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
         }
     }
     
-    private void CalcRightFrame(OZList<zHnZ> drawing_Rects, zHnZ rect, OZBorderThick thick)
+    private void CalcRightFrame(OZList<IntRect> drawing_Rects, IntRect rect, OZBorderThick thick)
     {
         zWuZ innerDashArray = thick.XHCq();
 
         if (innerDashArray != null)
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
             int lineCount = (innerDashArray.GetCount() - 1) / 2;
             double position = innerDashArray.GetAt(0);
             int pixels = stoz(position);
             pixels = ((pixels < 1) ? 1 : pixels);
             int edge = rect.xCibQ;
             rect.xDibQ = edge + pixels;
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
 
             for (int i = 0; i < lineCount; i++)
             {
@@ -820,16 +820,16 @@ internal partial class zyhZ : zzhZ
                     rect.xCibQ--;
                 }
 
-                drawing_Rects.Add(new zHnZ(rect));
+                drawing_Rects.Add(new IntRect(rect));
             }
         }
         else
         {
-            drawing_Rects.Add(new zHnZ(rect));
+            drawing_Rects.Add(new IntRect(rect));
         }
     }
     
-    private OZList<IntPoint> ArrangeHorizontalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> left_drawing_Rects, OZList<zHnZ> right_drawing_Rects, OZStrokeDash left_Dash, OZStrokeDash right_Dash)
+    private OZList<IntPoint> ArrangeHorizontalMultiFrame(OZList<IntRect> drawing_Rects, OZList<IntRect> left_drawing_Rects, OZList<IntRect> right_drawing_Rects, OZStrokeDash left_Dash, OZStrokeDash right_Dash)
     {
         OZList<IntPoint> insets = new OZList<IntPoint>();
         int count = drawing_Rects.GetCount();
@@ -868,7 +868,7 @@ internal partial class zyhZ : zzhZ
         {
             int leftCount = left_drawing_Rects.GetCount();
             int rightCount = right_drawing_Rects.GetCount();
-            zHnZ element = drawing_Rects.GetAt(count - 2);
+            IntRect element = drawing_Rects.GetAt(count - 2);
             int low = drawing_Rects.GetAt(count - 2).xCibQ;
             int high = drawing_Rects.GetAt(count - 2).xDibQ;
 
@@ -959,7 +959,7 @@ internal partial class zyhZ : zzhZ
         return insets;
     }
     
-    private OZList<IntPoint> ArrangeVerticalMultiFrame(OZList<zHnZ> drawing_Rects, OZList<zHnZ> top_drawing_Rects, OZList<zHnZ> bottom_drawing_Rects, OZStrokeDash top_Dash, OZStrokeDash bottom_Dash)
+    private OZList<IntPoint> ArrangeVerticalMultiFrame(OZList<IntRect> drawing_Rects, OZList<IntRect> top_drawing_Rects, OZList<IntRect> bottom_drawing_Rects, OZStrokeDash top_Dash, OZStrokeDash bottom_Dash)
     {
         OZList<IntPoint> insets = new OZList<IntPoint>();
         int count = drawing_Rects.GetCount();
@@ -996,7 +996,7 @@ internal partial class zyhZ : zzhZ
         {
             int topCount = top_drawing_Rects.GetCount();
             int bottomCount = bottom_drawing_Rects.GetCount();
-            zHnZ element = drawing_Rects.GetAt(count - 2);
+            IntRect element = drawing_Rects.GetAt(count - 2);
             int low = drawing_Rects.GetAt(count - 2).xEibQ;
             int high = drawing_Rects.GetAt(count - 2).xFibQ;
 

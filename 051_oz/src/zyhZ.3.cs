@@ -927,14 +927,14 @@ internal partial class zyhZ : zzhZ
         {
             // On the canvas the temporary pen is selected for this shape and the previous pen is
             // restored afterwards. The box is not shrunk here.
-            zFnZ upn1;
-            zFnZ dPen = null;
+            LinePen upn1;
+            LinePen dPen = null;
             if (t > 0)
             {
                 int TT = stoz(adjust_print(t));
                 if (TT > 1)
                 {
-                    dPen = new zFnZ(clr, (double)TT, true);
+                    dPen = new LinePen(clr, (double)TT, true);
                     if (dPen == null)
                     {
                         return;
@@ -983,8 +983,8 @@ internal partial class zyhZ : zzhZ
     /// </summary>
     public override void RoundRect_insideframe(double x1, double y1, double x2, double y2, double x3, double y3, double t, int clr)
     {
-        zFnZ upn1;
-        zFnZ dPen = null;
+        LinePen upn1;
+        LinePen dPen = null;
         if (t > 0)
         {
             int TT = stoz(adjust_print(t));
@@ -1012,7 +1012,7 @@ internal partial class zyhZ : zzhZ
                     return;
                 }
 
-                dPen = new zFnZ(clr, (double)TT, true);
+                dPen = new LinePen(clr, (double)TT, true);
                 if (dPen == null)
                 {
                     return;

@@ -32,11 +32,11 @@ internal partial class zyhZ : zzhZ
 		double sweepRad = (double)arcLength * 3.141592653589793 / 180.0;
 		if (thick == 0.0)
 		{
-			zFnZ outlinePen = CreateInsideFramePen(1.0, c);
+			LinePen outlinePen = CreateInsideFramePen(1.0, c);
 			// Outline mode uses no brush, so only the 1-unit pen is drawn. The previous brush and
 			// pen are put back before returning.
-			z7fZ savedBrush = SelectBrush(null);
-			zFnZ savedPen = SelectPen(outlinePen);
+			FillBrush savedBrush = SelectBrush(null);
+			LinePen savedPen = SelectPen(outlinePen);
 			// Any sweep of 360 degrees or more becomes a full ellipse instead of an arc.
 			if (arcLength >= 360)
 			{
@@ -52,10 +52,10 @@ internal partial class zyhZ : zzhZ
 		}
 		if (thick == 1.0)
 		{
-			z7fZ pieBrush = CreateBrush(c);
-			zFnZ piePen = CreateCoreLinePen(1, c);
-			z7fZ prevBrush = SelectBrush(pieBrush);
-			zFnZ prevPen = SelectPen(piePen);
+			FillBrush pieBrush = CreateBrush(c);
+			LinePen piePen = CreateCoreLinePen(1, c);
+			FillBrush prevBrush = SelectBrush(pieBrush);
+			LinePen prevPen = SelectPen(piePen);
 			if (!zzhZ.OZ_USE_CANVAS)
 			{
 				((System.Drawing.SolidBrush)(object)xzZQ).Color = MakeARGB((byte)alpha, c);
@@ -145,10 +145,10 @@ internal partial class zyhZ : zzhZ
 		{
 			return;
 		}
-		z7fZ ringBrush = CreateBrush(c);
-		zFnZ ringPen = CreateCoreLinePen(1, c);
-		z7fZ oldBrush = SelectBrush(ringBrush);
-		zFnZ oldPen = SelectPen(ringPen);
+		FillBrush ringBrush = CreateBrush(c);
+		LinePen ringPen = CreateCoreLinePen(1, c);
+		FillBrush oldBrush = SelectBrush(ringBrush);
+		LinePen oldPen = SelectPen(ringPen);
 		BeginPath();
 		if (!zzhZ.OZ_USE_CANVAS)
 		{
@@ -294,9 +294,9 @@ internal partial class zyhZ : zzhZ
 	/// </summary>
 	public override void paintSolidFrame(int mode, double x, double y, double w, double h, double left, double top, double right, double bottom, int frame)
 	{
-		z7fZ frameBrush = CreateBrush(frame);
-		z7fZ oldBrush = SelectBrush(frameBrush);
-		zFnZ oldPen = SelectPen(null);
+		FillBrush frameBrush = CreateBrush(frame);
+		FillBrush oldBrush = SelectBrush(frameBrush);
+		LinePen oldPen = SelectPen(null);
 		int topWidth = 0;
 		int leftWidth = 0;
 		int bottomWidth = 0;
@@ -427,9 +427,9 @@ internal partial class zyhZ : zzhZ
 	/// Returns the previously selected pen so the caller can restore it. Passing null marks the pen
 	/// as empty.
 	/// </summary>
-	public override zFnZ SelectPen(zFnZ p)
+	public override LinePen SelectPen(LinePen p)
 	{
-		zFnZ result = xuZQ;
+		LinePen result = xuZQ;
 		if (p == null)
 		{
 			xwZQ = true;
@@ -451,9 +451,9 @@ internal partial class zyhZ : zzhZ
 	/// Returns the previously selected brush for restoring it later. Passing null marks the brush
 	/// as empty.
 	/// </summary>
-	public override z7fZ SelectBrush(z7fZ b)
+	public override FillBrush SelectBrush(FillBrush b)
 	{
-		z7fZ result = xvZQ;
+		FillBrush result = xvZQ;
 		if (b == null)
 		{
 			xxZQ = true;
@@ -499,7 +499,7 @@ internal partial class zyhZ : zzhZ
 		else
 		{
 			// The colour is passed without its alpha byte, and the alpha is given separately.
-			zFnZ rectPen = new zFnZ(c & 0xFFFFFF, stoz(t), 0, 0, (byte)(((uint)c & 0xFF000000u) >> 24));
+			LinePen rectPen = new LinePen(c & 0xFFFFFF, stoz(t), 0, 0, (byte)(((uint)c & 0xFF000000u) >> 24));
 			_drawRect(stoz_x(x), stoz_y(y), (int)((double)stoz_x(x + w) - (double)stoz_x(x)), (int)((double)stoz_y(y + h) - (double)stoz_y(y)), rectPen);
 		}
 	}
@@ -989,7 +989,7 @@ internal partial class zyhZ : zzhZ
 		}
 		else if (xSZQ != null)
 		{
-			zFnZ strokePen = new zFnZ(c & 0xFFFFFF, stoz(t), 0, 0, (byte)(((uint)c & 0xFF000000u) >> 24));
+			LinePen strokePen = new LinePen(c & 0xFFFFFF, stoz(t), 0, 0, (byte)(((uint)c & 0xFF000000u) >> 24));
 			if (readyPen((System.Windows.Shapes.Shape)xSZQ, strokePen) && !CLIP.Children.Contains((System.Windows.Shapes.Shape)xSZQ))
 			{
 				CLIP.Children.Add((System.Windows.Shapes.Shape)xSZQ);

@@ -100,14 +100,14 @@ internal partial class zyhZ
     }
 
     /// <summary>The selected pen; the same as m_Pen.</summary>
-    private zFnZ xuZQ
+    private LinePen xuZQ
     {
         get { return m_Pen; }
         set { m_Pen = value; }
     }
 
     /// <summary>The selected brush; the same as m_Brush.</summary>
-    private z7fZ xvZQ
+    private FillBrush xvZQ
     {
         get { return m_Brush; }
         set { m_Brush = value; }
@@ -203,7 +203,7 @@ internal partial class zyhZ
     }
 
     /// <summary>Fills a rectangle given in device units with the colour.</summary>
-    private void FillRect_Core(zHnZ r, int color)
+    private void FillRect_Core(IntRect r, int color)
     {
         if (OZ_USE_CANVAS)
         {

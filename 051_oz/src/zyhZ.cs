@@ -29,8 +29,8 @@ internal partial class zyhZ:zzhZ
 		public zOhZ m_fig;
 		protected System.Windows.Controls.Canvas m_Canvas;
 		protected System.Windows.Controls.Canvas m_Clip;
-		protected zFnZ m_Pen;
-		protected z7fZ m_Brush;
+		protected LinePen m_Pen;
+		protected FillBrush m_Brush;
 		private System.Drawing.Pen m_nativePen;
 		private System.Drawing.Brush m_nativeBrush;
 		private zwhZ m_StateA;
@@ -572,7 +572,7 @@ internal partial class zyhZ:zzhZ
 			CLIP.Children.Add(path);
 		}
 
-		private void _fillRect(int x , int y , int width , int height, z7fZ brush)
+		private void _fillRect(int x , int y , int width , int height, FillBrush brush)
 		{
 			Path path = new Path();
 
@@ -602,7 +602,7 @@ internal partial class zyhZ:zzhZ
 			_drawRect(x, y, width , height, m_Pen);
 		}
 
-		private void _drawRect(int x , int y , int width , int height, zFnZ pen)
+		private void _drawRect(int x , int y , int width , int height, LinePen pen)
 		{
 			Path path = new Path();
 
@@ -616,7 +616,7 @@ internal partial class zyhZ:zzhZ
 			return readyPen(shape, m_Pen);
 		}
 
-		private bool readyPen(Shape shape, zFnZ pen)
+		private bool readyPen(Shape shape, LinePen pen)
 		{
 			if (pen == null) return false;
 			int npenclr = pen.X4qq();
@@ -736,7 +736,7 @@ internal partial class zyhZ:zzhZ
 		}
 
 
-		private bool readyBrush(Shape shape, z7fZ color)
+		private bool readyBrush(Shape shape, FillBrush color)
 		{
 			if (color == null) {
 				return false;
@@ -869,11 +869,11 @@ internal partial class zyhZ:zzhZ
 			return yOf; 
 		}
 		
-		protected   zHnZ stoz_r (zbjZ lpRect)
+		protected   IntRect stoz_r (zbjZ lpRect)
 		{
 			// xFibQ and xEibQ go through the y mapping, and xCibQ and xDibQ through the x mapping.
 			// Keep this pairing if the rectangle fields change.
-			return new zHnZ()
+			return new IntRect()
 				{
 					  xFibQ = stoz_y (lpRect.xFibQ),
 					  xCibQ = stoz_x (lpRect.xCibQ),
@@ -926,9 +926,9 @@ internal partial class zyhZ:zzhZ
 					return dst;
 				}
 	}
-		protected zHnZ stoz_(zHnZ lpRect)
+		protected IntRect stoz_(IntRect lpRect)
 		{
-				return new zHnZ()
+				return new IntRect()
 				{
 					  xFibQ = stoz (lpRect.xFibQ),
 					  xCibQ = stoz (lpRect.xCibQ),
@@ -940,9 +940,9 @@ internal partial class zyhZ:zzhZ
 		{
 			return v;
 		}
-		protected zHnZ stoz(zHnZ lpRect)
+		protected IntRect stoz(IntRect lpRect)
 		{
-				return new zHnZ()
+				return new IntRect()
 				{
 					  xFibQ = stoz_y (lpRect.xFibQ),
 					  xCibQ = stoz_x (lpRect.xCibQ),

@@ -12,7 +12,7 @@ internal static partial class zyuZ
     /// The width of the text drawn in the component's font (the system message font when the
     /// component is no control).
     /// </summary>
-    public static double GetTextExtent(zLBZ comp, string text)
+    public static double GetTextExtent(UIComponent comp, string text)
     {
         Control c = comp == null ? null : comp.getOriginal() as Control;
         Typeface face = c != null

@@ -216,8 +216,8 @@ internal abstract class zzhZ : IDisposable
     protected bool xz2Q;
 
     private int m_textLineColor;
-    private zFnZ m_pen;
-    private z7fZ m_brush;
+    private LinePen m_pen;
+    private FillBrush m_brush;
     private zbjZ m_clip;
     private zOhZ m_textLineListener;
 
@@ -359,16 +359,16 @@ internal abstract class zzhZ : IDisposable
     /// <summary>True when no font is selected.</summary>
     public bool XUvq() { return xC2Q == null; }
 
-    public virtual zFnZ SelectPen(zFnZ pen)
+    public virtual LinePen SelectPen(LinePen pen)
     {
-        zFnZ old = m_pen;
+        LinePen old = m_pen;
         m_pen = pen;
         return old;
     }
 
-    public virtual z7fZ SelectBrush(z7fZ brush)
+    public virtual FillBrush SelectBrush(FillBrush brush)
     {
-        z7fZ old = m_brush;
+        FillBrush old = m_brush;
         m_brush = brush;
         return old;
     }
@@ -415,32 +415,32 @@ internal abstract class zzhZ : IDisposable
 
     #region pens and brushes (widths in document units)
 
-    public virtual zFnZ CreatePen(double width, int color) { return new zFnZ(color, width, 0, 2); }
+    public virtual LinePen CreatePen(double width, int color) { return new LinePen(color, width, 0, 2); }
 
-    public virtual zFnZ CreateLinePen(double width, int color) { return new zFnZ(color, width, 0, 0); }
+    public virtual LinePen CreateLinePen(double width, int color) { return new LinePen(color, width, 0, 0); }
 
-    public virtual zFnZ CreateLinePenA(double width, int color, int alpha) { return new zFnZ(color, width, 0, 0, (byte)alpha); }
+    public virtual LinePen CreateLinePenA(double width, int color, int alpha) { return new LinePen(color, width, 0, 0, (byte)alpha); }
 
-    public virtual zFnZ CreateRoundPen(double width, int color) { return new zFnZ(color, width, 2, 2); }
+    public virtual LinePen CreateRoundPen(double width, int color) { return new LinePen(color, width, 2, 2); }
 
-    public virtual zFnZ CreateRoundPenA(double width, int color, int alpha) { return new zFnZ(color, width, 2, 2, (byte)alpha); }
+    public virtual LinePen CreateRoundPenA(double width, int color, int alpha) { return new LinePen(color, width, 2, 2, (byte)alpha); }
 
     /// <summary>A pen drawn inside the outline of the shape it strokes.</summary>
-    public virtual zFnZ CreateInsideFramePen(double width, int color) { return new zFnZ(color, width, true); }
+    public virtual LinePen CreateInsideFramePen(double width, int color) { return new LinePen(color, width, true); }
 
     /// <summary>The thinnest line the device draws.</summary>
-    public virtual zFnZ CreateThinPen(int color) { return new zFnZ(color, ztos(1), 0, 0); }
+    public virtual LinePen CreateThinPen(int color) { return new LinePen(color, ztos(1), 0, 0); }
 
     /// <summary>A pen whose width is in device units.</summary>
-    public zFnZ CreateCoreLinePen(double width, int color) { return new zFnZ(color, ztos(Math.Max(1, (int)zyuZ._round(width))), 0, 0); }
+    public LinePen CreateCoreLinePen(double width, int color) { return new LinePen(color, ztos(Math.Max(1, (int)zyuZ._round(width))), 0, 0); }
 
-    public zFnZ CreateCoreLinePen(double width, int color, int alpha) { return new zFnZ(color, ztos(Math.Max(1, (int)zyuZ._round(width))), 0, 0, (byte)alpha); }
+    public LinePen CreateCoreLinePen(double width, int color, int alpha) { return new LinePen(color, ztos(Math.Max(1, (int)zyuZ._round(width))), 0, 0, (byte)alpha); }
 
-    public z7fZ CreateBrush(int color) { return new z7fZ(color, 255); }
+    public FillBrush CreateBrush(int color) { return new FillBrush(color, 255); }
 
-    public z7fZ CreateSolidBrush(int color) { return new z7fZ(color, 255); }
+    public FillBrush CreateSolidBrush(int color) { return new FillBrush(color, 255); }
 
-    public z7fZ CreateSolidBrushA(int color, int alpha) { return new z7fZ(color, (byte)alpha); }
+    public FillBrush CreateSolidBrushA(int color, int alpha) { return new FillBrush(color, (byte)alpha); }
 
     #endregion
 
@@ -583,8 +583,8 @@ internal abstract class zzhZ : IDisposable
 
     public virtual void FillSolidRect(double x, double y, double cx, double cy, int color, bool inflateRect)
     {
-        zFnZ oldPen = SelectPen(null);
-        z7fZ oldBrush = SelectBrush(CreateSolidBrush(color));
+        LinePen oldPen = SelectPen(null);
+        FillBrush oldBrush = SelectBrush(CreateSolidBrush(color));
         Rectangle(x, y, x + cx, y + cy, inflateRect);
         SelectBrush(oldBrush);
         SelectPen(oldPen);
@@ -594,8 +594,8 @@ internal abstract class zzhZ : IDisposable
     public virtual bool FillSolidRectByAlphaBlend(double x, double y, double cx, double cy, int color, int alpha, object child)
     {
         if (alpha <= 0) return true;
-        zFnZ oldPen = SelectPen(null);
-        z7fZ oldBrush = SelectBrush(CreateSolidBrushA(color, Math.Min(alpha, 255)));
+        LinePen oldPen = SelectPen(null);
+        FillBrush oldBrush = SelectBrush(CreateSolidBrushA(color, Math.Min(alpha, 255)));
         Rectangle(x, y, x + cx, y + cy);
         SelectBrush(oldBrush);
         SelectPen(oldPen);
@@ -740,8 +740,8 @@ internal abstract class zzhZ : IDisposable
     {
         if (thick <= 0) return;
         zajZ[] band = ArcBand(x1, y1, x2, y2, start, arcLength, thick);
-        z7fZ oldBrush = SelectBrush(null);
-        zFnZ oldPen = SelectPen(CreatePen(ztos(1), color));
+        FillBrush oldBrush = SelectBrush(null);
+        LinePen oldPen = SelectPen(CreatePen(ztos(1), color));
         Polygon(band, band.Length);
         SelectPen(oldPen);
         SelectBrush(oldBrush);
@@ -1161,7 +1161,7 @@ internal abstract class zzhZ : IDisposable
         if (double.IsNaN(first) || length <= 0) return;
         double a = nRotation * Math.PI / 180;
         double dx = Math.Cos(a), dy = -Math.Sin(a);
-        zFnZ oldPen = SelectPen(CreateLinePen(thick, m_textLineColor));
+        LinePen oldPen = SelectPen(CreateLinePen(thick, m_textLineColor));
         foreach (double off in new[] { first, second })
         {
             if (double.IsNaN(off)) continue;

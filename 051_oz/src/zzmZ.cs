@@ -43,7 +43,7 @@ internal class zzmZ : zUmZ {
     /// order gated by format version; otherwise only keys missing from props get their defaults, so
     /// stored values win.
     /// </summary>
-    public zzmZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props) : base(p, ins, version, props) {
+    public zzmZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
         this.m_groupResolved = false;
         if (props == null) {
             this.SetGroupName(ins.readString());
@@ -327,7 +327,7 @@ internal class zzmZ : zUmZ {
             // Style 2 draws a ring inset 3 on every side, and only while checked and when both
             // sides are at least 9, so a 9x9 box gives a 3x3 ring.
             if (this.Xx6q() && ((this.xQrQ >= 9.0) && (this.xRrQ >= 9.0))) {
-                z7fZ oldBrush = null;
+                FillBrush oldBrush = null;
                 // The brush is cleared so the ellipse draws as an outline only, and the old brush
                 // is put back afterwards.
                 oldBrush = pDC.SelectBrush(null);
@@ -608,7 +608,7 @@ internal class zzmZ : zUmZ {
             return;
         }
         int findCount = 0;
-        zXhZ dataSet = this.getOwnerDataSource(ref findCount);
+        OZGroupedDataSet dataSet = this.getOwnerDataSource(ref findCount);
         if (dataSet == null) {
             return;
         }

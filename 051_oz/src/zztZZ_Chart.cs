@@ -598,9 +598,9 @@ class zjkZ
 		}
 		// The selected items are outlined with a grey pen of width 3 and a null brush, and the
 		// previous brush and pen are restored afterwards.
-		zFnZ pen = pDC.CreatePen(3, zyuZ.RGB(128, 128, 128));
-		z7fZ brush = pDC.SelectBrush(null);
-		zFnZ oldpen = pDC.SelectPen(pen);
+		LinePen pen = pDC.CreatePen(3, zyuZ.RGB(128, 128, 128));
+		FillBrush brush = pDC.SelectBrush(null);
+		LinePen oldpen = pDC.SelectPen(pen);
 		for (int i = 0; i < this.xwpbQ.GetCount(); i++)
 		{
 			this.xwpbQ.get(i).paintSelected(pDC);

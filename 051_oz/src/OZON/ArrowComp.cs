@@ -47,7 +47,7 @@ namespace OZON
         /// When props is given, no arrow fields are read and no arrow defaults are set. Otherwise
         /// type, direction and size follow the LineComp fields, in writeMe order.
         /// </summary>
-        public ArrowComp(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public ArrowComp(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(p, ins, version, props)
         {
             if (props == null)
@@ -84,9 +84,9 @@ namespace OZON
             int arrowType;
             int arrowDirection;
             double arrowLen;
-            z7fZ brush;
-            z7fZ saveBrush;
-            zFnZ savePen;
+            FillBrush brush;
+            FillBrush saveBrush;
+            LinePen savePen;
             double angle;
             zajZ[] ps;
             // A zero or negative thickness draws neither the shaft nor the heads.

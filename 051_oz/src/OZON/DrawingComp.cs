@@ -36,7 +36,7 @@ namespace OZON
         /// they are read in the exact order writeMe writes them: fill, line, text, thickness,
         /// string.
         /// </summary>
-        public DrawingComp(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public DrawingComp(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(p, ins, version, props)
         {
             if (props == null)

@@ -41,7 +41,7 @@ namespace OZON
         /// Dash and gap are read as floats. The dash type follows only in streams of version 6073
         /// or later. The read order must match writeMe.
         /// </summary>
-        public LineComp(OZContainer p, CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public LineComp(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(p, ins, version, props)
         {
             if (props == null)

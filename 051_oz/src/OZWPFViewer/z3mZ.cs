@@ -155,7 +155,7 @@ using System.Drawing.Printing;
         }
 
         private bool setRegionBands(z3mZ region, OZList<OZPage> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
+            OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
             return setRegionBands(region, regionBands, b, ozds, gds, myHBand, parents, limitTopMemory, ref isHorzPageMasterFixed);
@@ -167,7 +167,7 @@ using System.Drawing.Printing;
         /// vertical-paging expanders, and otherwise a new horizontal page is started.
         /// </summary>
         private bool setRegionBands(z3mZ region, OZList<OZPage> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
+            OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             OZPage t;
             double w;
@@ -263,7 +263,7 @@ using System.Drawing.Printing;
         }
 
         private bool setRegionBands2(z3mZ region, OZList<OZPage> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
+            OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
             return setRegionBands2(region, regionBands, b, ozds, gds, myHBand, parents, limitTopMemory, ref isHorzPageMasterFixed);
@@ -274,7 +274,7 @@ using System.Drawing.Printing;
         /// page at once. Page breaks go through the expanders, nextPage or newPageAutoAdd.
         /// </summary>
         private bool setRegionBands2(z3mZ region, OZList<OZPage> regionBands, bool b,
-            zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
+            OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             OZPage t;
             double w;
@@ -421,7 +421,7 @@ using System.Drawing.Printing;
             return ret;
         }
 
-        private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, OZBand myHBand,
+        private bool setNotePage(zRmZ nt, OZGroupedDataSet ozds, int gds, OZBand myHBand,
             OZList<OZBand> parents, bool bandAutosize, double ntYOffset)
         {
             return setNotePage(nt, ozds, gds, myHBand, parents, bandAutosize, ntYOffset, false);
@@ -432,7 +432,7 @@ using System.Drawing.Printing;
         /// uses the data-band offsets; later pieces use the offsets of following pages. A null
         /// piece marks a page break.
         /// </summary>
-        private bool setNotePage(zRmZ nt, zXhZ ozds, int gds, OZBand myHBand,
+        private bool setNotePage(zRmZ nt, OZGroupedDataSet ozds, int gds, OZBand myHBand,
             OZList<OZBand> parents, bool bandAutosize, double ntYOffset, bool bNoneAutoSizeFuncOnBand)
         {
             // heightOfDataBand is the room left on the current page; heightOfNoteDataBand is the
@@ -638,7 +638,7 @@ using System.Drawing.Printing;
         /// rows, and each row is one horizontal page. Rows are separated by XYibq, and pages by
         /// newPageAutoAdd down to the cross-tab's limit bottom.
         /// </summary>
-        private bool setCTPage2(zdmZ ct, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setCTPage2(zdmZ ct, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             OZList<OZList<OZCBaseComponent>> labels = null;
             OZList<OZCBaseComponent> CT_Row = null;
@@ -787,7 +787,7 @@ using System.Drawing.Printing;
         /// Builds a table and places it like setCTPage2. labels holds vertical pages, each a list
         /// of horizontal pages, each a list of cells.
         /// </summary>
-        private bool setTablePage2(zanZ table, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
+        private bool setTablePage2(zanZ table, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
         {
             OZList<OZList<OZList<LabelComponent>>> labels = null;
 
@@ -920,7 +920,7 @@ using System.Drawing.Printing;
         /// Builds a Gantt chart and places it like setTablePage2. genChart holds vertical pages of
         /// horizontal pages of shapes.
         /// </summary>
-        private bool setGanttPage(zomZ gantt, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setGanttPage(zomZ gantt, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             if (gantt.makeGanttData(xmjbQ.Xikbq(), ozds, gds) == false)
             {

@@ -6,7 +6,7 @@ namespace OZWPFViewer_Lib
 	class ChartLabelPreviewPanel : zXBZ
 	{
 		protected z4lZ labelItem;
-		private zLBZ parentPanel;
+		private UIComponent parentPanel;
 
 		public ChartLabelPreviewPanel( zsiZ chartWizardFormatSheet )
 		{
@@ -71,7 +71,7 @@ namespace OZWPFViewer_Lib
 				rect = null;
 			}
 		}
-		public void SetParent( zLBZ chartWizardFormatFill )
+		public void SetParent( UIComponent chartWizardFormatFill )
 		{
 			parentPanel = chartWizardFormatFill;
 		}

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib;
 /// </summary>
 internal class DataSourceInfo
 {
-  public zXhZ Owner;
+  public OZGroupedDataSet Owner;
 
   public string Name = "";
 

@@ -426,7 +426,7 @@ namespace OZWPFViewer_Lib
             return new OZSize(rw, rh);
         }
 
-        public bool SetADORecordSet(zXhZ ozds, int gds)
+        public bool SetADORecordSet(OZGroupedDataSet ozds, int gds)
         {
             return false;
         }

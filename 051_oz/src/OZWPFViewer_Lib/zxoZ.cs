@@ -35,7 +35,7 @@ namespace OZWPFViewer_Lib
             for (int a = 0; a < Xptbq().getCount(); a++)
             {
                 zxoZ b = ((zyoZ)Xptbq()).getItems(a);
-                zHnZ c = b.Xyubq();
+                IntRect c = b.Xyubq();
                 if (c.PtInRect(new IntPoint(col1, row1)) || c.PtInRect(new IntPoint(col2 - 1, row2 - 1)))
                 {
                     return false;
@@ -44,9 +44,9 @@ namespace OZWPFViewer_Lib
             return true;
         }
 
-        public zHnZ Xyubq()
+        public IntRect Xyubq()
         {
-            zHnZ result = new zHnZ(col1, row1, col2, row2);
+            IntRect result = new IntRect(col1, row1, col2, row2);
             return result;
         }
         

@@ -66,7 +66,7 @@ using Microsoft.Win32.SafeHandles;
 					return;
 					
 				
-				zHnZ r = this.stoz_r(new zbjZ(left, top, right, bottom));
+				IntRect r = this.stoz_r(new zbjZ(left, top, right, bottom));
 				Int32 t = this.stoz(thick);
 				
 				this.BeginPath();
@@ -191,42 +191,42 @@ using Microsoft.Win32.SafeHandles;
 		/// A width of 1 device unit or less falls back to a plain 1-unit pen instead of an
 		/// inside-frame pen.
 		/// </summary>
-		public override zFnZ CreateInsideFramePen( double nWidth, int crColor ) {
+		public override LinePen CreateInsideFramePen( double nWidth, int crColor ) {
 			Int32 penWidth = this.stoz(nWidth);
 			if (penWidth > 1)
-				return new zFnZ (crColor, (Double)penWidth, true);
-			return new zFnZ (crColor, (Double)1, 0, 0);	
+				return new LinePen (crColor, (Double)penWidth, true);
+			return new LinePen (crColor, (Double)1, 0, 0);	
 		}
-		public override zFnZ CreatePen( double nWidth, int crColor ) {
+		public override LinePen CreatePen( double nWidth, int crColor ) {
 			Int32 penWidth = this.stoz(nWidth);
 			// The width is clamped to at least 1 device unit so thin lines still show after
 			// scaling.
 			if (penWidth < 1) penWidth = 1;
-			return new zFnZ (crColor, (Double)penWidth, 0, PenLineCap.Round);
+			return new LinePen (crColor, (Double)penWidth, 0, PenLineCap.Round);
 		}
-		public override zFnZ CreateLinePen( double nWidth, int crColor ) {
+		public override LinePen CreateLinePen( double nWidth, int crColor ) {
 			Int32 penWidth = this.stoz(nWidth);
 			if (penWidth < 1) penWidth = 1;
 			
-			return new zFnZ (crColor, (Double)penWidth, 0, 0);
+			return new LinePen (crColor, (Double)penWidth, 0, 0);
 		}
-		public override zFnZ CreateLinePenA (double nWidth, int crColor, int alpha)
+		public override LinePen CreateLinePenA (double nWidth, int crColor, int alpha)
 		{
 			Int32 penWidth = this.stoz(nWidth);
 			if (penWidth < 1) penWidth = 1;
 			
-			return new zFnZ (crColor, (Double)penWidth, 0, 0, (Byte)alpha);
+			return new LinePen (crColor, (Double)penWidth, 0, 0, (Byte)alpha);
 		}
-		public override zFnZ CreateRoundPen( double nWidth, int crColor ) {
+		public override LinePen CreateRoundPen( double nWidth, int crColor ) {
 			Int32 penWidth = this.stoz(nWidth);
 			if (penWidth < 1) penWidth = 1;
-			return new zFnZ(crColor, (Double)penWidth, PenLineCap.Round, PenLineCap.Round);
+			return new LinePen(crColor, (Double)penWidth, PenLineCap.Round, PenLineCap.Round);
 		}
-		public override zFnZ CreateRoundPenA (double nWidth, int crColor, int alpha)
+		public override LinePen CreateRoundPenA (double nWidth, int crColor, int alpha)
 		{
 			Int32 penWidth = this.stoz(nWidth);
 			if (penWidth < 1) penWidth = 1;
-			return new zFnZ(crColor, (Double)penWidth, PenLineCap.Round, PenLineCap.Round, (Byte)alpha);
+			return new LinePen(crColor, (Double)penWidth, PenLineCap.Round, PenLineCap.Round, (Byte)alpha);
 		}
 		
 		public override void FillPolygon( zajZ[] p, int cnt, int clr, int alpha ) {

@@ -256,7 +256,7 @@ using System.Windows.Media.Effects;
             char c;
             int sign = 0;
             int c_sign = 0;
-            zkBZ sb = new zkBZ();
+            TextBuilder sb = new TextBuilder();
             int c_pm = 0;
             // A marker applies only to the next character, because c_sign returns to 0 after each
             // written character. A marker that directly follows another marker is written as a

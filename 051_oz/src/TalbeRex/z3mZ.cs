@@ -123,7 +123,7 @@ using System.Windows.Media.Effects;
         /// auto-size expander the rightmost edge, or 0 once a region took the space; otherwise the
         /// width minus what regions used.
         /// </summary>
-        private double setExpComps(OZBand expander, zXhZ ozds, int gds)
+        private double setExpComps(OZBand expander, OZGroupedDataSet ozds, int gds)
         {
             double maxRight = 0.0;
             double right = 0.0;
@@ -421,7 +421,7 @@ using System.Windows.Media.Effects;
                                     bool hasCounter = expander.xYtbQ.containsKey(key);
                                     if (hasCounter)
                                     {
-                                        zHnZ counter = expander.xYtbQ.get(key);
+                                        IntRect counter = expander.xYtbQ.get(key);
                                         // In a merged key, cells are moved to the merge's starting
                                         // row and shifted down by the counter total. Nothing moves
                                         // while that total is 0.
@@ -446,14 +446,14 @@ using System.Windows.Media.Effects;
                         bool hasCounter = expander.xYtbQ.containsKey(groupKey);
                         if (hasCounter)
                         {
-                            zHnZ counter = expander.xYtbQ.get(groupKey);
+                            IntRect counter = expander.xYtbQ.get(groupKey);
                             counter.xCibQ += counter.xDibQ;
                             expander.xYtbQ.put(groupKey, counter);
                         }
                     }
                     else if (expander.xYtbQ.containsKey(groupKey))
                     {
-                        zHnZ counter = expander.xYtbQ.get(groupKey);
+                        IntRect counter = expander.xYtbQ.get(groupKey);
                         counter.xCibQ = 0;
                         expander.xYtbQ.put(groupKey, counter);
                     }
@@ -491,7 +491,7 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// Same as the full overload with bAddExp false.
         /// </summary>
-        private double preparePageComp(OZBand band, zXhZ ozds, int gds)
+        private double preparePageComp(OZBand band, OZGroupedDataSet ozds, int gds)
         {
             return this.preparePageComp(band, ozds, gds, false);
         }
@@ -502,7 +502,7 @@ using System.Windows.Media.Effects;
         /// set up again and region gaps are not recomputed, so repeating a header for export leaves
         /// the bound data as it is.
         /// </summary>
-        private double preparePageComp(OZBand band, zXhZ ozds, int gds, bool bAddExp)
+        private double preparePageComp(OZBand band, OZGroupedDataSet ozds, int gds, bool bAddExp)
         {
             double height = band.getHeight();
             OZList<OZCBaseComponent> comps = band.X5Zq();
@@ -641,7 +641,7 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// Same as the full overload with bAddExp false.
         /// </summary>
-        private void setMasterBands(OZList<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds)
+        private void setMasterBands(OZList<OZBand> parents, OZBand myHBand, OZGroupedDataSet ozds, int gds)
         {
             this.setMasterBands(parents, myHBand, ozds, gds, false);
         }
@@ -653,7 +653,7 @@ using System.Windows.Media.Effects;
         /// set (the viewer's UseFixMasterAtHorzBinding option), the headers are stacked just above
         /// the current top and the top is then put back.
         /// </summary>
-        private void setMasterBands(OZList<OZBand> parents, OZBand myHBand, zXhZ ozds, int gds, bool bAddExp)
+        private void setMasterBands(OZList<OZBand> parents, OZBand myHBand, OZGroupedDataSet ozds, int gds, bool bAddExp)
         {
             if (bAddExp)
             {
@@ -664,7 +664,7 @@ using System.Windows.Media.Effects;
                 }
                 double top = this.xvUbQ.getTop();
                 OZList<OZBand> bands = new OZList<OZBand>();
-                OZList<zXhZ> dataSources = new OZList<zXhZ>();
+                OZList<OZGroupedDataSet> dataSources = new OZList<OZGroupedDataSet>();
                 IntArray gdsIndexes = new IntArray();
                 double totalHeight = 0.0;
                 if (parents != null)
@@ -888,7 +888,7 @@ using System.Windows.Media.Effects;
         /// right by each visible one's width. A type-14 expander supplies its own data; any other
         /// takes the data from the next entry in parents.
         /// </summary>
-        private void setMasterExpanders(OZList<OZBand> parents, OZBand myHExpander, zXhZ ozds, int gds)
+        private void setMasterExpanders(OZList<OZBand> parents, OZBand myHExpander, OZGroupedDataSet ozds, int gds)
         {
             if (parents != null)
             {
@@ -952,21 +952,21 @@ using System.Windows.Media.Effects;
         /// <summary>
         /// The overloads default the flags to false and throw away the two ref outputs.
         /// </summary>
-        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
+        private double setPageComp(OZBand band, double y, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents)
         {
             double num = 0.0;
             bool flag = false;
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, false, false, false, ref num, ref flag);
         }
 
-        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand)
+        private double setPageComp(OZBand band, double y, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand)
         {
             double num = 0.0;
             bool flag = false;
             return this.setPageComp(band, y, ozds, gds, myHBand, parents, p_GLnewpagedForDetail, bNoneAutoSizeFuncOnBand, false, ref num, ref flag);
         }
 
-        private double setPageComp(OZBand band, double y, zXhZ ozds, int gds, OZBand myHBand, OZList<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp)
+        private double setPageComp(OZBand band, double y, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp)
         {
             double num = 0.0;
             bool flag = false;

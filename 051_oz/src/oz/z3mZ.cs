@@ -688,7 +688,7 @@ using oz.client.util;
                             tmp.detailGPSet_subband(odi_key, dset_name, master_index, master_hcIndex, index,
                             hcIndex, strParentBandName);
 
-                            zXhZ ds = tmp.getDataSource();
+                            OZGroupedDataSet ds = tmp.getDataSource();
                             if (ds != null)
                             {
                                 if (JavaStringMethods.equals(ds.getMasterODIName(), odi_key) &&
@@ -750,7 +750,7 @@ using oz.client.util;
                     case BandMatrixHSubband:
                         {
                             zemZ tmp = (zemZ)item;
-                            zXhZ ds = tmp.getDataSource();
+                            OZGroupedDataSet ds = tmp.getDataSource();
                             if (ds != null)
                             {
                                 if (JavaStringMethods.equals(ds.getMasterODIName(), odi_key) &&

@@ -25,7 +25,7 @@ namespace ozActiveX
         public const int OPERATOR_GREATER_OR_EQUAL = 16;
 
         private bool m_bFindFromAbsoluteBand = false;
-        public z4mZ m_pReport = null;
+        public OZReportTemplate m_pReport = null;
         public OZList<OZCBaseComponent> m_boDataOwners = null;//with grand-children bands
 
         public OZContainer m_pOwnerBand = null; //owner band
@@ -37,7 +37,7 @@ namespace ozActiveX
         {
         }
 
-        public OZGroupFunction(z4mZ temp)
+        public OZGroupFunction(OZReportTemplate temp)
             : this(temp, null)
         {
         }
@@ -52,7 +52,7 @@ namespace ozActiveX
         /// Only a later InitDataOwners call with a non-null band sets it. m_pOwnerBand stays null
         /// until setParent is called.
         /// </summary>
-        public OZGroupFunction(z4mZ temp, OZContainer _parent)
+        public OZGroupFunction(OZReportTemplate temp, OZContainer _parent)
         {
             m_pReport = temp;
             m_pOwnerBand = null;
@@ -110,7 +110,7 @@ namespace ozActiveX
             return m_pOwnerBand;
         }
 
-        private double calculator(zMxZ w, zXhZ tmpDataSet, int gds, string fieldName,
+        private double calculator(zMxZ w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             // Both wrappers run the same band resolution; only the result accessor differs.
@@ -118,14 +118,14 @@ namespace ozActiveX
             return w.getResult();
         }
 
-        private Decimal? calculator_decimal(zMxZ w, zXhZ tmpDataSet, int gds, string fieldName,
+        private Decimal? calculator_decimal(zMxZ w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             calculator_(w, tmpDataSet, gds, fieldName, distinctField, conditionField, bIgnoreError);
             return w.getResult_decimal();
         }
 
-        private void calculator_(zMxZ w, zXhZ tmpDataSet, int gds, string fieldName,
+        private void calculator_(zMxZ w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             // An empty field name keeps index 0, and count depends on this.
@@ -345,14 +345,14 @@ namespace ozActiveX
                     // calculator_, because a null owner takes the default branch there.
                     if ((pDet == null) || (pDet == m_pOwnerBand.getPReport()))
                         break;
-                    zXhZ dataSourceOfThis = t.getDataSource();
+                    OZGroupedDataSet dataSourceOfThis = t.getDataSource();
 
                     // t moves to the parent's connected child even when that child is not the data
                     // master, so the climb goes on from it. A null child ends the loop.
                     t = pDet.getConnectedChild();
                     if (t != null)
                     {
-                        zXhZ dataSourceofM = t.getDataSource();
+                        OZGroupedDataSet dataSourceofM = t.getDataSource();
                         // A band is prepended only when it has a different dataset whose ODI name
                         // and data source name equal this dataset's master names.
                         if (dataSourceOfThis != dataSourceofM //to prevent self-linked subreport
@@ -499,7 +499,7 @@ namespace ozActiveX
 
 //-------------------------------------------------------------------
 
-        public int count(zXhZ tmpDataSet, int gds)
+        public int count(OZGroupedDataSet tmpDataSet, int gds)
         {
             // count passes an empty field name (index 0) and -1 for the distinct and condition
             // fields. It reads getResult2 rather than the double result.
@@ -508,7 +508,7 @@ namespace ozActiveX
             return w.getResult2();
         }
 
-        public int freq(zXhZ tmpDataSet, int gds, string fieldName, string target, int distinctField, int conditionField)
+        public int freq(OZGroupedDataSet tmpDataSet, int gds, string fieldName, string target, int distinctField, int conditionField)
         {
             znxZ w = new znxZ(target);
             calculator(w, tmpDataSet, gds, fieldName, distinctField, conditionField, false);
@@ -531,24 +531,24 @@ namespace ozActiveX
             // A negative gds from getDataSource is clamped to 0. This path passes bIgnoreError as
             // true.
             if (gds < 0) gds = 0;
-            return getCalculatedValue2(func_id, (zXhZ)ds, gds, columnName,
+            return getCalculatedValue2(func_id, (OZGroupedDataSet)ds, gds, columnName,
                 -1, -1, true, -1, -1);
         }
 
-        public double getCalculatedValue2(int func_id, zXhZ tmpDataSet, int gds, string columnName,
+        public double getCalculatedValue2(int func_id, OZGroupedDataSet tmpDataSet, int gds, string columnName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             return getCalculatedValue2(func_id, tmpDataSet, gds, columnName,
                 distinctField, conditionField, bIgnoreError, -1, -1);
         }
-        public double getCalculatedValue2(int func_id, zXhZ tmpDataSet, int gds, string columnName,
+        public double getCalculatedValue2(int func_id, OZGroupedDataSet tmpDataSet, int gds, string columnName,
             int distinctField, int conditionField, bool bIgnoreError, int s_idx)
         {
             return getCalculatedValue2(func_id, tmpDataSet, gds, columnName,
                 distinctField, conditionField, bIgnoreError, s_idx, -1);
         }
 
-        public double getCalculatedValue2(int func_id, zXhZ tmpDataSet, int gds, string columnName,
+        public double getCalculatedValue2(int func_id, OZGroupedDataSet tmpDataSet, int gds, string columnName,
             int distinctField, int conditionField, bool bIgnoreError, int s_idx, int e_idx)
         {
             zWuZ v = null;
@@ -632,10 +632,10 @@ namespace ozActiveX
                 return new Decimal(0);
             }
             if (gds < 0) gds = 0;
-            return getCalculatedValue_decimal2(func_id, (zXhZ)ds, gds, columnName,
+            return getCalculatedValue_decimal2(func_id, (OZGroupedDataSet)ds, gds, columnName,
                 -1, -1, true, -1, -1);
         }
-        public Decimal? getCalculatedValue_decimal2(int func_id, zXhZ tmpDataSet, int gds, string columnName,
+        public Decimal? getCalculatedValue_decimal2(int func_id, OZGroupedDataSet tmpDataSet, int gds, string columnName,
             int distinctField, int conditionField, bool bIgnoreError, int s_idx, int e_idx)
         {
             OZList<Decimal?> v = null;

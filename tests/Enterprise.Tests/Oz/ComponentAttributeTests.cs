@@ -19,7 +19,7 @@ namespace Enterprise.Tests.Oz
         private static T New<T>() where T : OzEngine::OZCBaseComponent
         {
             var comp = (T)FormatterServices.GetUninitializedObject(typeof(T));
-            comp.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            comp.xmKbQ = (OzEngine::OZProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZProperty));
             return comp;
         }
 

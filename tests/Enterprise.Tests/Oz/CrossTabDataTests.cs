@@ -85,14 +85,14 @@ namespace Enterprise.Tests.Oz
             api.m_bRunThread = false;
             api.broker = (OzEngine::common.MessageBroker)FormatterServices.GetUninitializedObject(typeof(OzEngine::common.MessageBroker));
             var report = api.getFXDataModule(stream, stream.Length, 0, -1, 2, 0, null, null);
-            var template = (OzEngine::z4mZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+            var template = (OzEngine::OZReportTemplate)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZReportTemplate));
             var dataSet = new OzEngine::z4hZ(template, "", "sales");
             dataSet.x63Q = template;
             dataSet.setHCDataSet(report.getSetList("sales"));
 
             // made without its constructor, which reaches the WPF dispatcher
             var crossTab = (OzEngine::zdmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zdmZ));
-            crossTab.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            crossTab.xmKbQ = (OzEngine::OZProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZProperty));
             crossTab.xmjbQ = template;
             crossTab.setAttr("ROWCNT", "1");
             crossTab.setAttr("COLCNT", "1");
@@ -120,7 +120,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AnAdapterWithNoDataSetYetIsCopiedUnbound()
         {
-            var template = (OzEngine::z4mZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+            var template = (OzEngine::OZReportTemplate)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZReportTemplate));
 
             var dataSet = new OzEngine::z4hZ(template, "", "sales");
             dataSet.x63Q = template;

@@ -173,7 +173,7 @@ namespace Enterprise.Tests.Oz
         public void ANumberFilterChecksTheTextBetweenItsAffixes(string text, int valid)
         {
             var filter = (OzEngine::NumberFilterShape)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::NumberFilterShape));
-            filter.xmKbQ = (OzEngine::zSxZ)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            filter.xmKbQ = (OzEngine::OZProperty)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::OZProperty));
             filter.setUseThousansSeparator(true);
             filter.setUseNegativeSign(false);
             filter.setMinPrecision(0);
@@ -239,7 +239,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AFormulaMultipliesFirstThenWorksLeftToRight()
         {
-            var template = (OzEngine::z4mZ)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+            var template = (OzEngine::OZReportTemplate)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::OZReportTemplate));
 
             Assert.Equal("5", new OzEngine::zfnZ("10-2*3+1", template, null).getResult());
         }

@@ -121,7 +121,7 @@ namespace Enterprise.Tests.Oz
         private static T New<T>() where T : OzEngine::OZCBaseComponent
         {
             var comp = (T)FormatterServices.GetUninitializedObject(typeof(T));
-            comp.xmKbQ = (OzEngine::zSxZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zSxZ));
+            comp.xmKbQ = (OzEngine::OZProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZProperty));
             return comp;
         }
 
@@ -151,7 +151,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void TheLoadersOptionsReachWhatTheEngineReads()
         {
-            var template = (OzEngine::z4mZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::z4mZ));
+            var template = (OzEngine::OZReportTemplate)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZReportTemplate));
             var checkBox = New<OzEngine::CheckBoxInputComponent>();
             checkBox.xmjbQ = template;
 

@@ -28,7 +28,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void ALabelsTextReachesTheBodyOfAWellFormedDocument()
         {
-            var w = new OzEngine::zkBZ();
+            var w = new OzEngine::TextBuilder();
             w.write(OzEngine::zruZ.DocumentHead);
             w.write("<w:body>\n<wx:sect>\n<w:p>\n");
             OzEngine::zruZ.beginShape(w, "rect", 10, 20, 100, 30, 1, true, "v-text-anchor:middle", "stroked=\"f\" filled=\"f\"");
@@ -38,7 +38,7 @@ namespace Enterprise.Tests.Oz
             w.write("</w:txbxContent></v:textbox>");
             OzEngine::zruZ.endShape(w, "rect", true);
             w.write("</w:p>\n");
-            OzEngine::zruZ.writeSectionProperties(w, new OzEngine::OZSize(595, 842), true, new OzEngine::zHnZ(20, 30, 20, 30), 0, 0, "", "", "", "");
+            OzEngine::zruZ.writeSectionProperties(w, new OzEngine::OZSize(595, 842), true, new OzEngine::IntRect(20, 30, 20, 30), 0, 0, "", "", "", "");
             w.write("</wx:sect>\n</w:body>\n</w:wordDocument>");
 
             var doc = new XmlDocument();
@@ -72,7 +72,7 @@ namespace Enterprise.Tests.Oz
         [InlineData(4, "both")]
         public void TheLabelsAlignmentCodeBecomesTheParagraphsJustification(int code, string justification)
         {
-            var w = new OzEngine::zkBZ();
+            var w = new OzEngine::TextBuilder();
             OzEngine::zruZ.writeParagraphs(w, "x", code, "", null);
 
             var doc = new XmlDocument();
@@ -89,9 +89,9 @@ namespace Enterprise.Tests.Oz
         public void TheSectionTakesPaperOrientationMarginsAndHeaders(bool portrait, bool firstHeader, string width,
             string height, string orient, int top, bool titlePage)
         {
-            var w = new OzEngine::zkBZ();
+            var w = new OzEngine::TextBuilder();
             var size = portrait ? new OzEngine::OZSize(595, 842) : new OzEngine::OZSize(842, 595);
-            OzEngine::zruZ.writeSectionProperties(w, size, portrait, new OzEngine::zHnZ(20, 30, 25, 40),
+            OzEngine::zruZ.writeSectionProperties(w, size, portrait, new OzEngine::IntRect(20, 30, 25, 40),
                 firstHeader ? 15 : 0, 10, "<w:p/>", "<w:p/>", firstHeader ? "<w:p/>" : "", "");
 
             var doc = new XmlDocument();

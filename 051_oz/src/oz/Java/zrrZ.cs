@@ -19,8 +19,8 @@ namespace OZ.Java
 	public const int OZ_HTML_ALIGN_FRAME_LEFTCENTER = 10;
 	
 	// HTML class
-	private zkBZ   writer;
-	private zkBZ   mem_writer;
+	private TextBuilder   writer;
+	private TextBuilder   mem_writer;
 	private zsrZ htmlValues;
 	
 	// 표현할려는 존의 width, height
@@ -69,7 +69,7 @@ namespace OZ.Java
 
 	// When Editor or Viewer export HTML,
 	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, int _offSetX, int _offSetY,
-			    OZPage bands, zkBZ _writer, zkBZ _mem_writer,
+			    OZPage bands, TextBuilder _writer, TextBuilder _mem_writer,
 				int _startX, int _startY, int width, int height,
 				string filePath, string fileName, string imgPath,
 				OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame,
@@ -131,7 +131,7 @@ namespace OZ.Java
 
 	// When Server export HTML,(To several page drawed by dividing a page.)
 	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, OZPage bands, 
-			    zkBZ _writer, zkBZ _mem_writer,
+			    TextBuilder _writer, TextBuilder _mem_writer,
 				int _startX, int _startY, int _offSetX, int _offSetY,
 				int width, int height,
 				string filePath, string fileName, string imgPath,
@@ -966,8 +966,8 @@ namespace OZ.Java
 
 		string strClass = null;
 
-		zHnZ cssRect = new zHnZ(0, 0, 0, 0); // 레이어 class 가 변경하는 좌표 수정값
-		zHnZ extraPos = new zHnZ(0, 0, 0, 0);
+		IntRect cssRect = new IntRect(0, 0, 0, 0); // 레이어 class 가 변경하는 좌표 수정값
+		IntRect extraPos = new IntRect(0, 0, 0, 0);
 
 		strClass = makeBody_LayerCls(one, cssRect, extraPos);
 		mem_writer.write(strClass);
@@ -1181,7 +1181,7 @@ namespace OZ.Java
 	// class="b_n"
 	// innerData[8] = { [0]offset left, [1]offset right, [2]offset bottom,
 	// [3]offset top, [4]line left, [5]line right, [6]line bottom, [7]line top }
-	private string makeBody_LayerCls(/*입력*/ LabelComponent one , /*입력, 출력*/ zHnZ offRect,/*출력*/ zHnZ offRect2) {
+	private string makeBody_LayerCls(/*입력*/ LabelComponent one , /*입력, 출력*/ IntRect offRect,/*출력*/ IntRect offRect2) {
 
 		int index = htmlValues.xTDcQ.ElementAt(htmlValues.xODcQ);
 		string buf = "";
@@ -1217,7 +1217,7 @@ namespace OZ.Java
 	}
 
 	// padding-left, padding-right, padding-top, padding-bottom
-	private string makeBody_Margin(LabelComponent one, zHnZ offRect) {
+	private string makeBody_Margin(LabelComponent one, IntRect offRect) {
 		string buf = "";
 
 		int ascentBlank = PtToPx(one.Xcebq());
@@ -2052,8 +2052,8 @@ namespace OZ.Java
 		}
 
 		// before outputting image about position
-		zHnZ cRect = new zHnZ(0, 0, 0, 0);
-		zHnZ extraPos = new zHnZ(0, 0, 0, 0);
+		IntRect cRect = new IntRect(0, 0, 0, 0);
+		IntRect extraPos = new IntRect(0, 0, 0, 0);
 		string m_pPolyClass = makeBody_LayerCls(one, cRect, extraPos);
 		mem_writer.write(m_pPolyClass);
 

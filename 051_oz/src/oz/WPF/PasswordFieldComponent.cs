@@ -6,7 +6,7 @@ using System.Windows.Input;
 using System.Windows.Controls;
 namespace OZ.WPF
 {
-    class PasswordFieldComponent : zLBZ
+    class PasswordFieldComponent : UIComponent
     {
         public PasswordBox passwordBox;
         public PasswordFieldComponent()

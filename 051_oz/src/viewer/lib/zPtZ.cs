@@ -77,7 +77,7 @@ namespace viewer.lib {
 			//将ZLINE单独的字体列表添加到映射表中
 			PdfPageCanvas pParent;
 			pParent = getOwner();
-			zHnZ rcValue;
+			IntRect rcValue;
 			rcValue = XCVbq();
 
 			// The unchecked appearance is also drawn into the page at the field rectangle, so the
@@ -333,7 +333,7 @@ namespace viewer.lib {
 				buf = zWtZ.ToUCS2B(xg6Q);
 			}
 			// The caption starts at x = 2w + 4 = 12, to the right of the circle.
-			pCheck.TextBox(new zHnZ((int)(w * 2.0 + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), buf, 0, 1);
+			pCheck.TextBox(new IntRect((int)(w * 2.0 + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), buf, 0, 1);
 			pCheck.EndText();
 
 			//draw the UnCheck state
@@ -368,7 +368,7 @@ namespace viewer.lib {
 			pUnCheck.BeginText();
 			pUnCheck.SetActiveFont(xHcbQ.getName(), xHcbQ.XiDq(), xHcbQ.getSize(), xHcbQ.Xjbbq());
 			pUnCheck.SetRGBColor(0, 0, 0);
-			pUnCheck.TextBox(new zHnZ((int)(w * 2.0 + 4.0), 0, pUnCheck.xYSbQ, pUnCheck.xhZcQ - 2), buf, 0, 1);
+			pUnCheck.TextBox(new IntRect((int)(w * 2.0 + 4.0), 0, pUnCheck.xYSbQ, pUnCheck.xhZcQ - 2), buf, 0, 1);
 			pUnCheck.EndText();
 		}
 

@@ -40,8 +40,8 @@ internal partial class PdfSurface : zzhZ
     private double m_dPageWidth;
     private double xt3Q;
     private double xu3Q;
-    private zFnZ xv3Q = null;
-    private z7fZ xw3Q = null;
+    private LinePen xv3Q = null;
+    private FillBrush xw3Q = null;
     private bool xx3Q;
     private bool xy3Q;
     private bool xz3Q;
@@ -750,7 +750,7 @@ internal partial class PdfSurface : zzhZ
         int t_str = 0;
         int cur_type = 0;
 
-        zkBZ line = new zkBZ();
+        TextBuilder line = new TextBuilder();
         int this_type = 0;
 
         int i;

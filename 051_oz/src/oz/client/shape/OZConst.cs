@@ -56,7 +56,7 @@ namespace oz.client.shape
 
     /// <summary>
     /// Script event masks of the commands: a setter whose mask meets the running event's mask is
-    /// refused there (z4mZ.ThrowJSEventExcuteDeny).
+    /// refused there (OZReportTemplate.ThrowJSEventExcuteDeny).
     /// </summary>
     internal static class OZReportService
     {

@@ -8,9 +8,9 @@ namespace oz.client.util {
         /// The marker for a barcode whose data gives no symbols: the box with its diagonals.
         /// </summary>
         public static void drawEmptyFormat(zzhZ pDC, LabelComponent comp, zbjZ rt) {
-            zFnZ pen = pDC.CreateLinePen(1, comp.getTextColor());
-            z7fZ oldBrush = pDC.SelectBrush(null);
-            zFnZ oldPen = pDC.SelectPen(pen);
+            LinePen pen = pDC.CreateLinePen(1, comp.getTextColor());
+            FillBrush oldBrush = pDC.SelectBrush(null);
+            LinePen oldPen = pDC.SelectPen(pen);
             pDC.Rectangle(rt.xCibQ, rt.xEibQ, rt.xDibQ, rt.xFibQ);
             pDC.BeginPath();
             pDC.MoveTo(rt.xCibQ, rt.xEibQ);

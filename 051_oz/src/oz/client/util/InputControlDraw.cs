@@ -133,13 +133,13 @@ namespace oz.client.util
             }
             if (isHtmlPreviewChecked)
             {
-                zFnZ pen = pDC.CreateRoundPen(1.5, scaleColor);
+                LinePen pen = pDC.CreateRoundPen(1.5, scaleColor);
                 if (pen == null)
                 {
                     return width;
                 }
-                z7fZ saveBrush = pDC.SelectBrush(null);
-                zFnZ savePen = pDC.SelectPen(pen);
+                FillBrush saveBrush = pDC.SelectBrush(null);
+                LinePen savePen = pDC.SelectPen(pen);
                 pDC.BeginPath();
                 // The check mark is a three-point stroke at fixed fractions of the box size.
                 pDC.MoveTo(xPos + componentWidth2 * 0.25, yPos + componentWidth2 * 0.44999998807907104);
@@ -245,13 +245,13 @@ namespace oz.client.util
             if (shadowSize <= 0.0)
             {
                 int col2 = zyuZ.RGB(255, 255, 255);
-                z7fZ saveBrush = pDC.CreateSolidBrush(svalueColor);
+                FillBrush saveBrush = pDC.CreateSolidBrush(svalueColor);
                 if (saveBrush == null)
                 {
                     return width;
                 }
-                zFnZ savePen = pDC.SelectPen(null);
-                z7fZ saveBrush2 = pDC.SelectBrush(saveBrush);
+                LinePen savePen = pDC.SelectPen(null);
+                FillBrush saveBrush2 = pDC.SelectBrush(saveBrush);
                 pDC.Ellipse(xPos, yPos, xPos + componentWidth2, yPos + componentWidth2);
                 pDC.SelectPen(savePen);
                 pDC.SelectBrush(saveBrush2);
@@ -260,18 +260,18 @@ namespace oz.client.util
             {
                 int col2 = zyuZ.RGB(255, 255, 255);
 
-                z7fZ pBrush = pDC.CreateSolidBrush(svalueColor);
+                FillBrush pBrush = pDC.CreateSolidBrush(svalueColor);
                 if (pBrush == null)
                 {
                     return width;
                 }
-                zFnZ pPen = pDC.CreatePen(shadowSize, col);
+                LinePen pPen = pDC.CreatePen(shadowSize, col);
                 if (pPen == null)
                 {
                     return width;
                 }
-                zFnZ savePen = pDC.SelectPen(pPen);
-                z7fZ saveBrush = pDC.SelectBrush(pBrush);
+                LinePen savePen = pDC.SelectPen(pPen);
+                FillBrush saveBrush = pDC.SelectBrush(pBrush);
                 // The pen is centred on the path, so insetting by half its width keeps the stroke
                 // inside the box.
                 pDC.Ellipse(xPos + shadowSize / 2.0, yPos + shadowSize / 2.0, xPos + componentWidth2 - shadowSize / 2.0, yPos + componentWidth2 - shadowSize / 2.0);
@@ -285,18 +285,18 @@ namespace oz.client.util
                 // here to radians.
                 double num2 = shadowSize * 3.0 / 2.0;
                 int value = zyuZ.RGB(255, 255, 255);
-                z7fZ pBrush = pDC.CreateSolidBrush(svalueColor);
+                FillBrush pBrush = pDC.CreateSolidBrush(svalueColor);
                 if (pBrush == null)
                 {
                     return width;
                 }
-                zFnZ pPen = pDC.CreatePen(num2 * 2.0, value);
+                LinePen pPen = pDC.CreatePen(num2 * 2.0, value);
                 if (pPen == null)
                 {
                     return width;
                 }
-                zFnZ savePen = pDC.SelectPen(pPen);
-                z7fZ saveBrush = pDC.SelectBrush(pBrush);
+                LinePen savePen = pDC.SelectPen(pPen);
+                FillBrush saveBrush = pDC.SelectBrush(pBrush);
                 pDC.Ellipse(xPos + num2, yPos + num2, xPos + componentWidth2 - num2, yPos + componentWidth2 - num2);
                 pDC.SelectPen(savePen);
                 value = zyuZ.RGB(227, 227, 227);
@@ -337,14 +337,14 @@ namespace oz.client.util
             }
             if (isHtmlPreviewChecked)
             {
-                z7fZ saveBrush3 = pDC.CreateSolidBrush(scaleColor);
+                FillBrush saveBrush3 = pDC.CreateSolidBrush(scaleColor);
                 if (saveBrush3 == null)
                 {
                     return width;
                 }
-                z7fZ saveBrush4 = pDC.SelectBrush(saveBrush3);
-                zFnZ pPen2 = pDC.CreateThinPen(scaleColor);
-                zFnZ savePen2 = pDC.SelectPen(pPen2);
+                FillBrush saveBrush4 = pDC.SelectBrush(saveBrush3);
+                LinePen pPen2 = pDC.CreateThinPen(scaleColor);
+                LinePen savePen2 = pDC.SelectPen(pPen2);
                 // The dot covers the middle third of the circle.
                 pDC.Ellipse(xPos + componentWidth2 / 3.0, yPos + componentWidth2 / 3.0, xPos + componentWidth2 * 2.0 / 3.0, yPos + componentWidth2 * 2.0 / 3.0);
                 pDC.SelectPen(savePen2);
@@ -384,18 +384,18 @@ namespace oz.client.util
             pDC.FillSolidRect(v + num2, v2 + num2, num3 - num2 * 3.0, num2, value);
             pDC.FillSolidRect(v + num2, v2 + num2, num2, v3 - num2 * 3.0, value);
             int value2 = bEnable ? zyuZ.RGB(0, 0, 0) : zyuZ.RGB(160, 160, 160);
-            zFnZ pPen = pDC.CreateThinPen(value2);
+            LinePen pPen = pDC.CreateThinPen(value2);
             if (pPen == null)
             {
                 return;
             }
-            z7fZ pBrush = pDC.CreateSolidBrush(value2);
+            FillBrush pBrush = pDC.CreateSolidBrush(value2);
             if (pBrush == null)
             {
                 return;
             }
-            z7fZ saveBrush = pDC.SelectBrush(pBrush);
-            zFnZ savePen = pDC.SelectPen(pPen);
+            FillBrush saveBrush = pDC.SelectBrush(pBrush);
+            LinePen savePen = pDC.SelectPen(pPen);
 
             // A downward triangle 3 high, centred vertically, between 5/16 and 11/16 of the button
             // width.
@@ -436,18 +436,18 @@ namespace oz.client.util
             pDC.FillSolidRect(num2 + num, num3 + num, num, num5 - num * 3.0, value);
             int value2 = bEnable ? zyuZ.RGB(0, 0, 0) : zyuZ.RGB(160, 160, 160);
 
-            zFnZ pPen = pDC.CreateThinPen(value2);
+            LinePen pPen = pDC.CreateThinPen(value2);
             if (pPen == null)
             {
                 return;
             }
-            z7fZ pBrush = pDC.CreateSolidBrush(value2);
+            FillBrush pBrush = pDC.CreateSolidBrush(value2);
             if (pBrush == null)
             {
                 return;
             }
-            z7fZ saveBrush = pDC.SelectBrush(pBrush);
-            zFnZ savePen = pDC.SelectPen(pPen);
+            FillBrush saveBrush = pDC.SelectBrush(pBrush);
+            LinePen savePen = pDC.SelectPen(pPen);
             zajZ[] pPoint = new zajZ[]
                 {
 				    new zajZ(num2 + num4 * 5.0 / 16.0, num3 + num5 / 2.0 + 1.5),

@@ -5,8 +5,6 @@ using DeviceContext = zzhZ;
 using LabelModel = ILabel;
 using DoubleSize = OZSize;
 using TextLineListener = zOhZ;
-using LinePen = zFnZ;
-using FillBrush = z7fZ;
 using SplitUtil = StringUtil;
 
 namespace oz.client.util {

@@ -41,9 +41,9 @@ namespace oz.client.util
 			pDC.FillPolygon(opt.XkJq(), opt.getSize(), c, alpha);
 		else
 			almostMyC = c;
-		zFnZ pen = pDC.CreateInsideFramePen(1, almostMyC);
-		z7fZ oldBrush = pDC.SelectBrush(null);
-		zFnZ oldPen = pDC.SelectPen(pen);
+		LinePen pen = pDC.CreateInsideFramePen(1, almostMyC);
+		FillBrush oldBrush = pDC.SelectBrush(null);
+		LinePen oldPen = pDC.SelectPen(pen);
 		pDC.Polygon(opt.XkJq(), opt.getSize());
 
 		pDC.SelectBrush(oldBrush);

@@ -14,9 +14,9 @@ namespace oz.client.util
         internal int r1, g1, b1;
         internal int r2, g2, b2;
         internal int dr, dg, db;
-        internal zFnZ hPen, hOldPen;
-        internal z7fZ _hOldBrush;
-        internal zFnZ _hOldPen;
+        internal LinePen hPen, hOldPen;
+        internal FillBrush _hOldBrush;
+        internal LinePen _hOldPen;
         internal zzhZ pDC;
         public static void Draw(zzhZ pDC_, int Left, int Top, int Right, int Bottom, int type, int c1, int c2) {
             OZGradient gradient = new OZGradient();

@@ -44,7 +44,7 @@ namespace oz.viewer.doc {
 		public int m_parent_callbackfunc;
 		private zkjZ m_pRepositoryAgent = new zkjZ();
 		private OZDataManager m_pDataManager = new OZDataManager();
-		private z4mZ m_Template = null;
+		private OZReportTemplate m_Template = null;
 		private OZCViewerOptAll m_pOptAll = null;
 		public OZCMainFrame m_pFrame = null;
 		public JavaMap<string, string> m_ParamChangeValues = new JavaMap<string, string>();
@@ -58,7 +58,7 @@ namespace oz.viewer.doc {
 		private int m_index = 0;
 		private OZList<string> m_AryOdiURLs = new OZList<string>();
 		private zByZ m_pOZProject = null;
-		private z4mZ temp_Template = null;
+		private OZReportTemplate temp_Template = null;
 		private double m_AutoAdjustRatio = 1;
 		private zbjZ m_AdjustMargin = new zbjZ();
 		private OZList<OZSize> m_OriginPaperSizes = new OZList<OZSize>();
@@ -284,7 +284,7 @@ namespace oz.viewer.doc {
 			return m_pView;
 		}
 
-		public z4mZ GetTemplate() {
+		public OZReportTemplate GetTemplate() {
 			return m_Template;
 		}
 
@@ -639,13 +639,13 @@ namespace oz.viewer.doc {
 					}
 				}
 
-				z4mZ pReportTemplate = m_pLoader.LoadReport(bReCreateData);
+				OZReportTemplate pReportTemplate = m_pLoader.LoadReport(bReCreateData);
 				string strParameterError = m_pLoader.GetParameterErrorMessage();
 				// Parameter errors are shown and logged line by line but are not fatal; loading
 				// continues.
 				if (!zyuZ.IsEmpty(strParameterError)) {
 					strParameterError = OZCMessage.getFrame().GetViewerResource().GetExceptionMsg(1020010020) + "\n\n" + strParameterError;
-					zVBZ.Show((zLBZ)null, strParameterError, "[WARN] ", System.Windows.MessageBoxButton.OK);
+					zVBZ.Show((UIComponent)null, strParameterError, "[WARN] ", System.Windows.MessageBoxButton.OK);
 					zzdZ st = new zzdZ(strParameterError, "\n");
 					while (st.XNnq()) {
 						string v = st.XQnq();
@@ -1208,7 +1208,7 @@ namespace oz.viewer.doc {
 		}
 
 		public void SetScreen() {
-			zHnZ gap = _SetScreen(false);
+			IntRect gap = _SetScreen(false);
 		}
 
 		//***************************************************************************
@@ -1217,8 +1217,8 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		private zHnZ _SetScreen(bool bTest) {
-			zHnZ gap = new zHnZ(0, 0, 0, 0); // left, top, right, bottom
+		private IntRect _SetScreen(bool bTest) {
+			IntRect gap = new IntRect(0, 0, 0, 0); // left, top, right, bottom
 			if (!m_bError) {
 				// Until the first row of pages exists there is nothing to measure, and the zero
 				// gap is returned.
@@ -2299,7 +2299,7 @@ namespace oz.viewer.doc {
 				// Zoom is forced to 100 so _SetScreen(true) measures unscaled content. It is
 				// overwritten with the computed value below.
 				m_pOptAll.GetOptApplet().SetZoom(100);
-				zHnZ gap = _SetScreen(true);
+				IntRect gap = _SetScreen(true);
 				rectView.xGibQ = rectView.xGibQ - gap.xCibQ * getXSCREEN_MARGIN() / baseScale;
 				rectView.xGibQ = rectView.xGibQ - gap.xDibQ * getXPAGE_MARGIN() / baseScale;
 				OZSize view2 = new OZSize(m_ScrollSize);
@@ -2425,7 +2425,7 @@ namespace oz.viewer.doc {
 			return m_pRefresh;
 		}
 
-		public void SetButtonHandle(zLBZ hWnd) {
+		public void SetButtonHandle(UIComponent hWnd) {
 			if (m_pRManager != null) {
 				m_pRManager.SetButtonHandle(hWnd);
 			}
@@ -2496,7 +2496,7 @@ namespace oz.viewer.doc {
 		/// Starts at 1 x 1 so callers dividing by the result never divide by zero. Sizes are
 		/// multiplied by each report information's ratio.
 		/// </summary>
-		private OZSize _GetMaxPageSize(z4mZ pTemplate) {
+		private OZSize _GetMaxPageSize(OZReportTemplate pTemplate) {
 			OZSize maxsize = new OZSize(1, 1);
 			int reportcount = pTemplate.X5Zq().size();
 			if (pTemplate.X8kbq() == 2) {
@@ -2547,7 +2547,7 @@ namespace oz.viewer.doc {
 			return maxsize;
 		}
 
-		private OZSize _GetMaxPageInnerSize(z4mZ pTemplate) {
+		private OZSize _GetMaxPageInnerSize(OZReportTemplate pTemplate) {
 			OZSize maxsize = new OZSize(1, 1);
 			int reportcount = pTemplate.X5Zq().size();
 			if (pTemplate.X8kbq() == 2) {
@@ -2609,7 +2609,7 @@ namespace oz.viewer.doc {
 			return minmargin;
 		}
 
-		private zbjZ _GetMinPageMargin(z4mZ pTemplate) {
+		private zbjZ _GetMinPageMargin(OZReportTemplate pTemplate) {
 			int reportcount = pTemplate.X5Zq().size();
 			if (pTemplate.X8kbq() == 2) {
 				reportcount = zyuZ.__min(1, reportcount);
@@ -2690,7 +2690,7 @@ namespace oz.viewer.doc {
 		/// Option values of -1 leave the template's own DPI, font DPI and screen tool unchanged.
 		/// Antialiasing is left unchanged at 0.
 		/// </summary>
-		public void settingOpt(z4mZ pTemplate, bool bLargeBundle) {
+		public void settingOpt(OZReportTemplate pTemplate, bool bLargeBundle) {
 			OZCViewerOptAll pOptAll = GetOptAll();
 			if (pOptAll.GetOptApplet().GetDisplayDPI() != -1) {
 				pTemplate.SetDisplayDPI(pOptAll.GetOptApplet().GetDisplayDPI());
@@ -2794,7 +2794,7 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		public void getInputs(z4mZ pButtonRT, CJOZAttributeList _params) {
+		public void getInputs(OZReportTemplate pButtonRT, CJOZAttributeList _params) {
 			getInputs(pButtonRT, _params, null);
 		}
 
@@ -2802,7 +2802,7 @@ namespace oz.viewer.doc {
 		/// Fills _params with parameter name and value pairs from input components, optionally
 		/// limited to one page. Components flagged by X5Yq() are never sent.
 		/// </summary>
-		public void getInputs(z4mZ pButtonRT, CJOZAttributeList _params, OZPage pPage) {
+		public void getInputs(OZReportTemplate pButtonRT, CJOZAttributeList _params, OZPage pPage) {
 			if (pButtonRT == null) {
 				return;
 			}
@@ -2915,7 +2915,7 @@ namespace oz.viewer.doc {
 				return true;
 			}
 
-			z4mZ pTemplate = m_Template;
+			OZReportTemplate pTemplate = m_Template;
 			if (pPage != null) {
 				pTemplate = pPage.xmjbQ;
 			}
@@ -2948,7 +2948,7 @@ namespace oz.viewer.doc {
 		}
 
 		public bool OnButtonClick(OZPage pPage) {
-			z4mZ pTemplate = m_Template;
+			OZReportTemplate pTemplate = m_Template;
 			if (pPage != null) {
 				pTemplate = pPage.xmjbQ;
 			}
@@ -3104,7 +3104,7 @@ namespace oz.viewer.doc {
 		/// Adds "Required" entries to params_ for empty required inputs whose CSS state has both
 		/// low bits set (&amp; 3 == 3). Names not yet in params_ are also appended to pNames.
 		/// </summary>
-		public void GetInputInvalidInfo(z4mZ pRT, JavaMap<string, OZInputInvalidInfo> params_, OZList<string> pNames) {
+		public void GetInputInvalidInfo(OZReportTemplate pRT, JavaMap<string, OZInputInvalidInfo> params_, OZList<string> pNames) {
 			if (pRT == null) {
 				return;
 			}

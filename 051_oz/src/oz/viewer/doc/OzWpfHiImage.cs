@@ -24,8 +24,8 @@ namespace oz.viewer.doc
         /// depends on it.
         /// </summary>
         zzhZ image;
-        zFnZ _tmpPen;
-        z7fZ _tmpBrush;
+        LinePen _tmpPen;
+        FillBrush _tmpBrush;
 
         /// <summary>
         /// The HiImage is handed to the base class; the drawing target is set later through
@@ -206,7 +206,7 @@ namespace oz.viewer.doc
             int g = zyuZ.GetGValue(argb);
             int b = zyuZ.GetBValue(argb);
 
-            zFnZ _newPen; 
+            LinePen _newPen; 
             // When both of these pen fields are zero a round pen is made; otherwise a line pen is
             // made. Alpha is passed apart from the RGB value.
             if(pen.xwxdQ == 0 && pen.xvxdQ == 0)
@@ -223,7 +223,7 @@ namespace oz.viewer.doc
             int g = zyuZ.GetGValue(argb);
             int b = zyuZ.GetBValue(argb);
 
-            z7fZ _newBrush = image.CreateSolidBrushA(zyuZ.RGB(r,g,b),a);
+            FillBrush _newBrush = image.CreateSolidBrushA(zyuZ.RGB(r,g,b),a);
             _tmpBrush = image.SelectBrush(_newBrush);
         }
 
@@ -436,7 +436,7 @@ namespace oz.viewer.doc
             return null;
         }
 
-        public int eraseLine(z4mZ pTemplate, float x1, float y1, float x2, float y2)
+        public int eraseLine(OZReportTemplate pTemplate, float x1, float y1, float x2, float y2)
         {
             zLuZ pCmd = new zLuZ(pTemplate, this, x1, y1, x2, y2);
             pCmd.render();
@@ -456,7 +456,7 @@ namespace oz.viewer.doc
         /// <summary>
         /// Coordinates are truncated to two decimals before erasing, e.g. 12.3456 becomes 12.34.
         /// </summary>
-        public int eraseRect(z4mZ pTemplate, float x1, float y1, float x2, float y2)
+        public int eraseRect(OZReportTemplate pTemplate, float x1, float y1, float x2, float y2)
         {
             x1 = ShapeElement.__oz_truncFloat(x1, 2);
             y1 = ShapeElement.__oz_truncFloat(y1, 2);
@@ -470,7 +470,7 @@ namespace oz.viewer.doc
         /// <summary>
         /// Returns 0 if the command did nothing, 1 if it reports success and -1 otherwise.
         /// </summary>
-        public int clear(z4mZ pTemplate)
+        public int clear(OZReportTemplate pTemplate)
         {
             zKuZ pCmd = new zKuZ(pTemplate, this);
             

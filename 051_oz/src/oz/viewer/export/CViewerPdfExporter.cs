@@ -125,7 +125,7 @@ namespace oz.viewer.export
 			int permissions = -64 | (m_pOpt.GetPrintable() ? 4 : 0) | (m_pOpt.IsContentsCopy() ? 16 : 0)
 				| ((changeable & 2) != 0 ? 8 : 0) | ((changeable & 1) != 0 ? 32 : 0);
 			m_writer.SetPasswords(m_pOpt.GetUserPassword(), m_pOpt.GetMasterPassword(), permissions);
-			z4mZ report = page.xmjbQ;
+			OZReportTemplate report = page.xmjbQ;
 			zPxZ.InvokeUI(delegate ()
 			{
 				m_surface = new PdfSurface(report.xQWbQ, file, 3, m_writer, m_pFrame, report.X5kbq(), report.xxWbQ, report.Xxkbq(),

@@ -13,7 +13,7 @@ using oz.viewer.report;
 using oz.viewer.util;
 using oz.viewer.view;
 using CommonUtil = zyuZ;
-using CharBuffer = zkBZ;
+using CharBuffer = TextBuilder;
 using TokenUtil = StringUtil;
 using XmlUtil = zamZ;
 using JsonTokenTree = JSONObject;

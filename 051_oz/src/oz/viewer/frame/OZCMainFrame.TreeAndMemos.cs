@@ -479,7 +479,7 @@ namespace oz.viewer.frame
                 {
                     continue;
                 }
-                foreach (zXhZ dataSet in odi.xCMbQ.Values)
+                foreach (OZGroupedDataSet dataSet in odi.xCMbQ.Values)
                 {
                     OZCJson obj = new OZCJson();
                     obj.setAttribute("odiname", odi.getKey());

@@ -11,7 +11,7 @@ using oz.viewer.view;
 namespace oz.viewer.frame
 {
     using OZWebComponent = global::OZPage;
-    using OZStringBuffer = global::zkBZ;
+    using OZStringBuffer = global::TextBuilder;
     using DoOZBankbook = oz.viewer.opt.ZKnzBook;
 	using OZEnviroment = UnsupportedFeatures;
 	internal partial class OZCMainFrame
@@ -47,7 +47,7 @@ namespace oz.viewer.frame
 					m_wndContainer.InsertChildView(view);
 				}
 
-				m_pWndTreeBar.setRightComponent((zLBZ)m_wndContainer);
+				m_pWndTreeBar.setRightComponent((UIComponent)m_wndContainer);
 
 				if(m_pOldWndContainer != null)
 					m_pOldWndContainer = null;
@@ -65,7 +65,7 @@ namespace oz.viewer.frame
 					m_wndContainer.InsertChildView(view);
 				}
 
-				m_pWndTreeBar.setRightComponent((zLBZ)m_wndContainer);
+				m_pWndTreeBar.setRightComponent((UIComponent)m_wndContainer);
 
 				if(m_pOldWndContainer != null)
 					m_pOldWndContainer = null;

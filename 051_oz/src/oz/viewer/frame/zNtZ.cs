@@ -259,11 +259,11 @@ internal class PptExporter : IDisposable
     private string baseName = "";
     private string parentDirectory = "";
     private string filesDirectory = "";
-    private zkBZ outputBuffer = new zkBZ();
-    private zkBZ headerBuffer = new zkBZ();
-    private zkBZ slideBuffer = new zkBZ();
-    private zkBZ extraBuffer = new zkBZ();
-    private zkBZ imageBuffer = new zkBZ();
+    private TextBuilder outputBuffer = new TextBuilder();
+    private TextBuilder headerBuffer = new TextBuilder();
+    private TextBuilder slideBuffer = new TextBuilder();
+    private TextBuilder extraBuffer = new TextBuilder();
+    private TextBuilder imageBuffer = new TextBuilder();
 
     public PptExporter(OZCViewerOptPpt pPPT, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
     {
@@ -566,7 +566,7 @@ internal class PptExporter : IDisposable
           this.slideBuffer.write("\n");
           this.slideBuffer.write("<body>\n");
           this.slideBuffer.write("<div>\n");
-          zkBZ p_cStream = new zkBZ();
+          TextBuilder p_cStream = new TextBuilder();
           new zauZ(this.pptOption, pageComponent, p_cStream, this.reportManager, this.renderContext, this.mainFrame, this.imageMap, this.imageSizes);
           this.slideBuffer.write(p_cStream.XJnq());
           string fileName = zyuZ.IsEmpty(splitName) ? this.baseName : splitName;

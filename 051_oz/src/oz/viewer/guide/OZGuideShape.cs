@@ -399,13 +399,13 @@ namespace oz.viewer.guide
 			height = lasty < endy ? endy - lasty : lasty - endy;
 		}
 
-		public zHnZ getGuideRect()
+		public IntRect getGuideRect()
 		{
 			// Right and Bottom are exclusive of size in the sense that Right = x + width.
-			return new zHnZ(x, y, x + width, y + height);
+			return new IntRect(x, y, x + width, y + height);
 		}
 
-		public zHnZ XvBq()
+		public IntRect XvBq()
 		{
 			return getGuideRect();
 		}

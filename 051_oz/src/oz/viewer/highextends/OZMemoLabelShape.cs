@@ -10,7 +10,6 @@ using OZGlobal = zyuZ;
 using K = zyuZ;
 using OZCaptionShape = LabelComponent;
 using OZShapeFactory = OZContainer;
-using OZProperty = zSxZ;
 using OZEnvironment = oz.cframework.cp.io.Environment;
 
 namespace oz.viewer.highextends

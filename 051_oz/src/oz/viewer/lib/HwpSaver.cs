@@ -1,8 +1,8 @@
-// A piece of the HWP saver zOrZ: its writer is the text buffer zkBZ, its border/fill and paragraph
+// A piece of the HWP saver zOrZ: its writer is the text buffer TextBuilder, its border/fill and paragraph
 // entries are ztrZ and zSrZ, and the components it checks are OZCBaseComponent and the image label LabelComponent.
 using System;
 using oz.viewer.opt;
-using HwpWriter = zkBZ;
+using HwpWriter = TextBuilder;
 using HBORDERFILLINFO = ztrZ;
 using HFONTSETTING = zSrZ;
 using OZCRptComp = OZCBaseComponent;

@@ -7,7 +7,7 @@ using Microsoft.Win32;
 using System.Windows.Controls;
 using ZVmzPage = OZPage;
 using ZInzText = zinZ;
-using ZKuzString = zkBZ;
+using ZKuzString = TextBuilder;
 using ZYhzPartialDraw = zyhZ;
 using ZL9zComponent = OZCBaseComponent;
 

@@ -31,7 +31,7 @@ namespace oz.viewer.ozz
         /// Fills the record for a save of the report the connection opened, with the template's
         /// creator.
         /// </summary>
-        public void Setting(OZCViewerOptConnection pConn, z4mZ pTemplate, long lSaveTime, int nMilestone)
+        public void Setting(OZCViewerOptConnection pConn, OZReportTemplate pTemplate, long lSaveTime, int nMilestone)
         {
             m_lSaveTime = lSaveTime;
             m_nMilestone = nMilestone;

@@ -188,9 +188,9 @@ namespace oz.viewer.report
         /// Each margin is rounded on its own, so the rounded margins need not add up to the rounded
         /// inner size.
         /// </summary>
-        public zHnZ GetReportMarginRounded()
+        public IntRect GetReportMarginRounded()
         {
-            zHnZ margin = new zHnZ();
+            IntRect margin = new IntRect();
             margin.xCibQ = (int)zyuZ._round(m_rMargin.xCibQ);
             margin.xEibQ = (int)zyuZ._round(m_rMargin.xEibQ);
             margin.xDibQ = (int)zyuZ._round(m_rMargin.xDibQ);
@@ -213,14 +213,14 @@ namespace oz.viewer.report
             return margin;
         }
 
-        public zHnZ GetReportMarginRounded_Ratio()
+        public IntRect GetReportMarginRounded_Ratio()
         {
             if (m_pDoc == null || m_nReportIndex < 0)
             {
                 return GetReportMarginRounded();
             }
             double ratio = GetRatio();
-            zHnZ margin = new zHnZ();
+            IntRect margin = new IntRect();
             margin.xCibQ = (int)zyuZ._round(m_rMargin.xCibQ * ratio);
             margin.xEibQ = (int)zyuZ._round(m_rMargin.xEibQ * ratio);
             margin.xDibQ = (int)zyuZ._round(m_rMargin.xDibQ * ratio);

@@ -18,7 +18,7 @@ internal partial class zOrZ
     /// bin data, font faces, border fills, character shapes, tab definitions, numbering, paragraph
     /// shapes, then styles.
     /// </summary>
-    public void makeHead(zkBZ pHead, int headCount)
+    public void makeHead(TextBuilder pHead, int headCount)
     {
         pHead.write("<?xml version=\"1.0\" encoding=\"utf-8\"?>\n");
         pHead.write("<!DOCTYPE HWPML [\n");
@@ -254,7 +254,7 @@ internal partial class zOrZ
             }
         }
     }
-    public zkBZ XJMbq()
+    public TextBuilder XJMbq()
     {
         return xLJcQ;
     }

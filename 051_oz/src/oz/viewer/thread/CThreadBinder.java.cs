@@ -10,9 +10,9 @@ namespace oz.viewer.thread
 	{
 		private bool m_busethread = true;
 		private OZCViewerReportManager m_pManager;
-		private z4mZ m_template;
+		private OZReportTemplate m_template;
 
-		public CThreadBinder(OZCViewerReportManager pManager, z4mZ Template, bool busethread)
+		public CThreadBinder(OZCViewerReportManager pManager, OZReportTemplate Template, bool busethread)
 		{
 			m_pManager = pManager;
 			m_template = Template;

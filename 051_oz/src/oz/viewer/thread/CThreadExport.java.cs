@@ -12,10 +12,10 @@ namespace oz.viewer.thread
 
 		private CExportWorker m_pWorker;
 		private OZCViewerReportManager m_pManager;
-		private z4mZ m_template;
+		private OZReportTemplate m_template;
 		private bool m_bOnlyData;
 
-		public CThreadExport(OZCViewerReportManager pManager, z4mZ Template, CExportWorker pWorker, bool bOnlyData)
+		public CThreadExport(OZCViewerReportManager pManager, OZReportTemplate Template, CExportWorker pWorker, bool bOnlyData)
 		{
 			m_pWorker = pWorker;
 			m_pManager = pManager;

@@ -11,11 +11,11 @@ namespace oz.viewer.thread
 	{
 
 		private CPrintWorker m_pWorker;
-		private z4mZ m_template;
+		private OZReportTemplate m_template;
 		private OZCViewerReportManager m_pManager;
 		private String m_strDisplayName; // 작업명 문자열
 
-		public CThreadPrint(OZCViewerReportManager pManager, z4mZ Template, CPrintWorker pWorker, String strDisplayName)
+		public CThreadPrint(OZCViewerReportManager pManager, OZReportTemplate Template, CPrintWorker pWorker, String strDisplayName)
 		{
 			m_pWorker = pWorker;
 			m_template = Template;

@@ -11,7 +11,7 @@ namespace oz.viewer.thread
 
 		private CPrintWorker m_pWorker;
 
-		public CThreadPrintOnly(z4mZ Template, CPrintWorker pWorker)
+		public CThreadPrintOnly(OZReportTemplate Template, CPrintWorker pWorker)
 		{
 			m_pWorker = pWorker;
 		}

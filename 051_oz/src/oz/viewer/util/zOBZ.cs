@@ -136,7 +136,7 @@ using oz.viewer.util;
         /// Returns FILES_ONLY (0) when the user confirms and -1 otherwise; on success the chosen
         /// path replaces m_selectedFile.
         /// </summary>
-        public int showSaveDialog(zLBZ parent)
+        public int showSaveDialog(UIComponent parent)
         {
             applySaveFilter();
             if (!zyuZ.IsEmpty(m_dialogTitle))
@@ -165,7 +165,7 @@ using oz.viewer.util;
             }
         }
 
-        internal int showOpenDialog(zLBZ parent)
+        internal int showOpenDialog(UIComponent parent)
         {
             CheckInit();
             s_openFileDialog.Multiselect = false;

@@ -10,7 +10,7 @@ namespace oz.viewer.view
     /// The pages of the active report, one entry per page (its number); choosing an entry moves
     /// the report to that page, and the entry of the page shown is kept selected.
     /// </summary>
-    internal class OZCThumbnailView : zLBZ
+    internal class OZCThumbnailView : UIComponent
     {
         public zXBZ thisPanel = new zXBZ();
 

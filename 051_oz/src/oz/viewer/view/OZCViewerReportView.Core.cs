@@ -423,7 +423,7 @@ namespace oz.viewer.view
         /// </summary>
         public bool CheckFixedFrame(int nIndex)
         {
-            z4mZ template = m_pDoc == null ? null : m_pDoc.GetTemplate();
+            OZReportTemplate template = m_pDoc == null ? null : m_pDoc.GetTemplate();
             if (template == null || template.X5Zq().size() == 0 || !(template.X5Zq().get(0) is z3mZ))
             {
                 return false;
@@ -455,7 +455,7 @@ namespace oz.viewer.view
                     return;
                 }
                 curPages = pages;
-                z4mZ t = m_pDoc.GetTemplate();
+                OZReportTemplate t = m_pDoc.GetTemplate();
                 bool bMargin = m_pDoc.GetReportManager().GetShowPageMargin();
                 for (int i = 0; i < pages.size(); i++)
                 {

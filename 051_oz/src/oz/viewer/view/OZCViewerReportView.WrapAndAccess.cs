@@ -28,7 +28,7 @@ namespace oz.viewer.view
 
 	using OZWrappingComponent = global::CompSelectionTracker;
 
-	using ZComponent = global::zLBZ;
+	using ZComponent = global::UIComponent;
 
 	using ZSize = global::OZSize;
 

@@ -369,7 +369,7 @@ namespace oz.viewer.frame
 					string str = _osp.getKey();
 					if(JavaStringMethods.equalsIgnoreCase(params_Renamed.GetODIName(), str))
 					{
-						zXhZ dm = pDoc.GetTemplate().getDataSourceByName(str, "OZParam");
+						OZGroupedDataSet dm = pDoc.GetTemplate().getDataSourceByName(str, "OZParam");
 						// With no "OZParam" data source of this name there is nothing to rename
 						// against, so the ODI parameters are left as given.
 						if(dm == null)

@@ -129,7 +129,7 @@ namespace oz.viewer.report {
                     // EVENT: the script of its owner
                     return owner is OZCBaseComponent ? element : null;
                 }
-                if (owner is z4mZ) {
+                if (owner is OZReportTemplate) {
                     return MakeInTemplate(element);
                 }
                 if (owner is z3mZ) {
@@ -493,7 +493,7 @@ namespace oz.viewer.report {
                     m_template.X7kbq().Add((zAmZ)made);
                 } else if (made is zHlZ && KeptByTemplate(owner)) {
                     m_template.AddInputFilter((zHlZ)made);
-                } else if (made is OZCBaseComponent && !(owner is OZChartComponent) && !(made is z4mZ)) {
+                } else if (made is OZCBaseComponent && !(owner is OZChartComponent) && !(made is OZReportTemplate)) {
                     OZCBaseComponent comp = (OZCBaseComponent)made;
                     if (comp is LabelComponent && !zyuZ.IsEmpty(element.m_strText.Trim())) {
                         ((LabelComponent)comp).setCaption(element.m_strText);
@@ -540,7 +540,7 @@ namespace oz.viewer.report {
             /// that report's element holds beside its bands.
             /// </summary>
             private bool KeptByTemplate(object owner) {
-                return owner is z4mZ || owner == m_oneReport;
+                return owner is OZReportTemplate || owner == m_oneReport;
             }
 
             /// <summary>
@@ -578,7 +578,7 @@ namespace oz.viewer.report {
                                 zyuZ._ttoi(element.GetAttr("WIDTH")), zyuZ._ttoi(element.GetAttr("MODE"))));
                         break;
                     case 920:
-                        if (owner is z4mZ) {
+                        if (owner is OZReportTemplate) {
                             m_template.AddJScript(m_creator.ScriptKey(m_template, zyuZ.IsEmpty(name) ? "Global" : name), element.m_strText);
                         } else {
                             ((OZCBaseComponent)owner).setScriptCode(element.m_strText);

@@ -81,7 +81,7 @@ namespace com.selnevan.PCF.node
 
                         if (rowSep != null)
                         {
-                            dValue = db.getCalculatedValue2(1, (zXhZ)rowSep, i, fieldName,
+                            dValue = db.getCalculatedValue2(1, (OZGroupedDataSet)rowSep, i, fieldName,
                                 -1, -1, true, row, col);
                         }
                         else

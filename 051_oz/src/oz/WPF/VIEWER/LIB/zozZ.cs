@@ -610,7 +610,7 @@
             if (!zyuZ.IsEmpty(s1))
             {
                 JavaMap<string, string> htStyle = e.XYmcq();
-                zkBZ writer = new zkBZ();
+                TextBuilder writer = new TextBuilder();
 
                 zozZ.HtmlStyleParser hsp = new zozZ.HtmlStyleParser(s1);
 

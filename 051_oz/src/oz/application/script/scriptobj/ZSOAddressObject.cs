@@ -1,4 +1,4 @@
-using OZTemplate = z4mZ;
+using OZTemplate = OZReportTemplate;
 
 namespace oz.application.script.scriptobj
 {

@@ -7,7 +7,7 @@ using oz.xml;
 using oz.viewer;
 using oz.client.shape.cmd;
 using OZDrawingContext = zzhZ;
-using OZTemplate = z4mZ;
+using OZTemplate = OZReportTemplate;
 using OZViewerCore = ViewerContext;
 
 

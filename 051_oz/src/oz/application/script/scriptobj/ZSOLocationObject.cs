@@ -2,7 +2,7 @@ using oz.cframework.cp.client;
 using oz.client.util;
 using common.io;
 using common;
-using OZTemplate = z4mZ;
+using OZTemplate = OZReportTemplate;
 
 namespace oz.application.script.scriptobj
 {

@@ -17,7 +17,7 @@ using TimeZone = oz.client.util.TimeZone;
 using OZCUtil = zyuZ;
 using OZDialog = zWBZ;
 using OZJString = JavaStringMethods;
-using OZCTemplate = z4mZ;
+using OZCTemplate = OZReportTemplate;
 using CallBackJSFunc = ScriptFunction;
 using OZGNumFormat = FormatDigitsNumber;
 

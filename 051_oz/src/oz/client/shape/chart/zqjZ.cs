@@ -120,10 +120,10 @@ namespace oz.client.shape.chart {
 		/// so the caller's selections survive the call.
 		/// </summary>
 		protected void drawThickLine(zzhZ pDC, double x1, double y1, double x2, double y2, int c, double thick) {
-			zFnZ pen = pDC.CreateLinePen(thick, c);
+			LinePen pen = pDC.CreateLinePen(thick, c);
 			// The brush is selected as null so the path is stroked only, never filled.
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			pDC.BeginPath();
 			pDC.MoveTo(x1, y1);
@@ -140,11 +140,11 @@ namespace oz.client.shape.chart {
 			if (c == unchecked((int)0xF0000000))
 				return;
 
-			z7fZ brush = pDC.CreateBrush(c);
-			zFnZ pen2 = pDC.CreateInsideFramePen(1.0, c2);
+			FillBrush brush = pDC.CreateBrush(c);
+			LinePen pen2 = pDC.CreateInsideFramePen(1.0, c2);
 
-			z7fZ b = pDC.SelectBrush(brush);
-			zFnZ p = pDC.SelectPen(pen2);
+			FillBrush b = pDC.SelectBrush(brush);
+			LinePen p = pDC.SelectPen(pen2);
 
 			pDC.Ellipse(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ);
 
@@ -153,9 +153,9 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void drawThickRect(zzhZ pDC, zbjZ rect, int c, double thick) {
-			zFnZ pen = pDC.CreateLinePen(thick, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreateLinePen(thick, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			// The four corners are listed in order top-left, bottom-left, bottom-right, top-right,
 			// which closes the outline.
@@ -173,9 +173,9 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void drawThickRectInside(zzhZ pDC, zbjZ rect, int c, double thick) {
-			zFnZ pen = pDC.CreateInsideFramePen(thick, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreateInsideFramePen(thick, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			pDC.Rectangle(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ);
 
@@ -185,11 +185,11 @@ namespace oz.client.shape.chart {
 
 		// oz 호
 		protected void fillArc(zzhZ pDC, zbjZ rect, int s, int arcLength, int c) {
-			z7fZ brush = pDC.CreateBrush(c);
-			zFnZ pen = pDC.CreateInsideFramePen(1.0, c);
+			FillBrush brush = pDC.CreateBrush(c);
+			LinePen pen = pDC.CreateInsideFramePen(1.0, c);
 
-			z7fZ b = pDC.SelectBrush(brush);
-			zFnZ p = pDC.SelectPen(pen);
+			FillBrush b = pDC.SelectBrush(brush);
+			LinePen p = pDC.SelectPen(pen);
 
 			// Angles arrive in degrees and are converted to radians; for example s = 90 gives
 			// about 1.5708.
@@ -201,9 +201,9 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void drawArcs(zzhZ pDC, zbjZ rect, int s, int arcLength, int c, double thick) {
-			zFnZ pen = pDC.CreatePen(thick, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreatePen(thick, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			pDC.Arc(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ,
 				s * Math.PI / 180.0, arcLength * Math.PI / 180.0);
@@ -217,9 +217,9 @@ namespace oz.client.shape.chart {
 		/// example, thick = 5 moves a right edge at x = 100 to x = 105.
 		/// </summary>
 		protected void draw3DRect(zzhZ pDC, zbjZ rect, int c, double thick) {
-			zFnZ pen = pDC.CreateLinePen(1.0, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreateLinePen(1.0, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			zajZ[] poi = new zajZ[] {
 				new zajZ(rect.xDibQ + thick, rect.xEibQ - thick),
@@ -313,10 +313,10 @@ namespace oz.client.shape.chart {
 
 		// 도형의 내부를 채워주는 함수(마우스 포인팅용)
 		protected void fillPolygon_4(zzhZ pDC, zajZ[] p, int count, int c) {
-			z7fZ brush = pDC.CreateBrush(c);
-			z7fZ old = pDC.SelectBrush(brush);
+			FillBrush brush = pDC.CreateBrush(c);
+			FillBrush old = pDC.SelectBrush(brush);
 			// A null pen fills the polygon with no outline.
-			zFnZ old2 = pDC.SelectPen(null);
+			LinePen old2 = pDC.SelectPen(null);
 
 			pDC.Polygon(p, count);
 
@@ -329,11 +329,11 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void fillPolygon_5(zzhZ pDC, zajZ[] p, int count, int c, int frame, double thick) {
-			z7fZ brush = pDC.CreateBrush(c);
-			zFnZ pen = pDC.CreateLinePen(thick, frame);
+			FillBrush brush = pDC.CreateBrush(c);
+			LinePen pen = pDC.CreateLinePen(thick, frame);
 
-			z7fZ b = pDC.SelectBrush(brush);
-			zFnZ p2 = pDC.SelectPen(pen);
+			FillBrush b = pDC.SelectBrush(brush);
+			LinePen p2 = pDC.SelectPen(pen);
 
 			pDC.Polygon(p, count);
 
@@ -342,9 +342,9 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void drawPolygon(zzhZ pDC, zajZ[] p, int count, int c) {
-			zFnZ pen = pDC.CreateInsideFramePen(1.0, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreateInsideFramePen(1.0, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			pDC.Polygon(p, count);
 
@@ -357,9 +357,9 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void drawPolygon2(zzhZ pDC, zajZ[] p, int count, int c, double thick) {
-			zFnZ pen = pDC.CreateLinePen(thick, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreateLinePen(thick, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			pDC.Polygon(p, count);
 
@@ -372,9 +372,9 @@ namespace oz.client.shape.chart {
 		}
 
 		protected void drawPolyline(zzhZ pDC, zajZ[] p, int count, int c, double thick) {
-			zFnZ pen = pDC.CreateLinePen(thick, c);
-			z7fZ old = pDC.SelectBrush(null);
-			zFnZ old2 = pDC.SelectPen(pen);
+			LinePen pen = pDC.CreateLinePen(thick, c);
+			FillBrush old = pDC.SelectBrush(null);
+			LinePen old2 = pDC.SelectPen(pen);
 
 			pDC.Polyline(p, count);
 

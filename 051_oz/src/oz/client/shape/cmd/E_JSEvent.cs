@@ -1,6 +1,6 @@
 namespace oz.client.shape.cmd {
     /// <summary>
-    /// Event masks the commands pass to z4mZ.ThrowJSEventExcuteAllow: a call made while a script
+    /// Event masks the commands pass to OZReportTemplate.ThrowJSEventExcuteAllow: a call made while a script
     /// event runs is allowed only when its mask meets the running event's mask (the same masks
     /// the other commands write as numbers: 26 for reads, 24 for setters, 18 for data set
     /// lookups).

@@ -36,7 +36,7 @@ namespace oz.client.shape.cmd
         /// Null until Setting runs. GetDataSetValue and IsDataSetValueNull dereference it, so
         /// Setting must come first.
         /// </summary>
-        z4mZ m_pTemplate = null;
+        OZReportTemplate m_pTemplate = null;
         string m_strODIName;
         string m_strDataSetName;
         string m_strFieldName;
@@ -55,7 +55,7 @@ namespace oz.client.shape.cmd
          * @param nFieldType            creator's type
          * @param nRowIndex             rowindex of creator's value.
          */
-        public void Setting(z4mZ pTemplate, string strODIName, string strDataSetName, string strFieldName, int nFieldType, int nRowIndex)
+        public void Setting(OZReportTemplate pTemplate, string strODIName, string strDataSetName, string strFieldName, int nFieldType, int nRowIndex)
         {
             m_pTemplate = pTemplate;
             m_strODIName = strODIName;

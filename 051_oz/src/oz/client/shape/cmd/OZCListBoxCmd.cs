@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using oz.client.shape;
 using OZValue = zyuZ;
 using OZCSVFileR = oz.cframework.cp.client.api.OZCSVStringReader;
-using OZStringWriter = zkBZ;
+using OZStringWriter = TextBuilder;
 using JSONWriter = JSONObject;
 
 namespace oz.client.shape.cmd{

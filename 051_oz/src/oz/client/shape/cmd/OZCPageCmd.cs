@@ -1577,7 +1577,7 @@ namespace oz.client.shape.cmd
 			int flag;
 			// Multi-screen state of each parameter: 1 = enabled, -1 = disabled, 0 = unknown
 			JavaMap<string, int> label_heap = new JavaMap<string, int>();
-			zkBZ sb = new zkBZ();
+			TextBuilder sb = new TextBuilder();
 
 			OZList<OZCBaseComponent> comps = ((OZCBaseComponent)m_pComp).xmjbQ.XFkbq();
 			int comp_count = comps.size();

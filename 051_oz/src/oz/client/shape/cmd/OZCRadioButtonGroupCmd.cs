@@ -17,7 +17,7 @@ namespace oz.client.shape.cmd {
     using OZShape = OZCBaseComponent;
     using OZRadioButtonGroup = zAmZ;
     using OZRadioButton = zzmZ;
-    using OZCStringBuffer = zkBZ;
+    using OZCStringBuffer = TextBuilder;
     using OZCRect = zbjZ;
 
     /// <summary>

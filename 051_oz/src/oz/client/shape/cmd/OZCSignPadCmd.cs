@@ -457,7 +457,7 @@ namespace oz.client.shape.cmd
 					if (vpath.GetRenderInfo() == null || vpath.GetRenderInfo().getRenderType() >= 0)
 					{
 						//Path設定
-						zkBZ sw = new zkBZ();
+						TextBuilder sw = new TextBuilder();
 						// The output has the form {"width":W,"height":H followed by the path
 						// written by jSONGraphics, then the closing brace.
 						sw.write("{");
@@ -1140,7 +1140,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			OZList<OZSignPad> groupSignPads = ((OZSignPad)m_pComp).XL8q();
-			zkBZ sb = new zkBZ();
+			TextBuilder sb = new TextBuilder();
 			// The list follows the order given by GetGroup. The current pad is included only if
 			// GetGroup returns it.
 			for (int i = 0; i < groupSignPads.size(); i++)

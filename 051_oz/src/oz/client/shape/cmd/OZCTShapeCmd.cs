@@ -3,7 +3,7 @@ using OZStrUtil = JavaStringMethods;
 using OZComponent = OZCBaseComponent;
 using OZShapeComp = zdnZ;
 using OZDataSource = zPhZ;
-using OZDataSetComp = zXhZ;
+using OZDataSetComp = OZGroupedDataSet;
 using OZDataSourceFinder = z9hZ;
 namespace oz.client.shape.cmd
 {

@@ -2,7 +2,7 @@ using System;
 using EBrowserTypes = zyuZ;
 using OZVectorShape = CrossTabLabel;
 using OZDataSource = zPhZ;
-using ScriptDataSource = zXhZ;
+using ScriptDataSource = OZGroupedDataSet;
 using PO3Object = OZCBaseComponent;
 
 namespace oz.client.shape.cmd

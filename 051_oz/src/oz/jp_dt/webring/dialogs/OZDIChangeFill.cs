@@ -25,7 +25,7 @@ namespace oz.jp_dt.webring.dialogs
     using OZGroupBox = zXBZ;
     using OZLabel = zQBZ;
     using OZRadioButton = z2BZ;
-    using OZRect = zHnZ;
+    using OZRect = IntRect;
     using OZSpinner = z7BZ;
 
     /// <summary>

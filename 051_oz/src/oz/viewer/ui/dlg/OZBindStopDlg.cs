@@ -2,7 +2,7 @@ namespace oz.viewer.ui.dlg {
 	using LabelItem = zQBZ;
 	using ButtonItem = oz.viewer.ui.item.ButtonItem;
 	using DialogWindow = oz.viewer.ui.item.DialogWindow;
-	using TemplateDef = z4mZ;
+	using TemplateDef = OZReportTemplate;
     using Exception = System.Exception;
 
     using EventArgs = System.EventArgs;

@@ -5,7 +5,7 @@ using OZActionListener = System.Windows.RoutedEventHandler;
 
 namespace oz.viewer.ui.dlg
 {
-	using OZCTemplate = z4mZ;
+	using OZCTemplate = OZReportTemplate;
 	using OZErrorUtil = JavaStringMethods;
 	using TextField = zdCZ;
 	using Label = zQBZ;

@@ -8,7 +8,7 @@ namespace oz.viewer.ui.dlg {
 			public OZDialog() : base(null)
 			{
 			}
-			public OZDialog(zLBZ parent) : base(parent)
+			public OZDialog(UIComponent parent) : base(parent)
 			{
 			}
 			public void PostMessage(int msg, object lparam, object wparam)

@@ -11,7 +11,7 @@ namespace oz.viewer.ui.item
     /// tab makes its report the frame's active one. The thumbnail view, once given, stands at the
     /// right of the tabs.
     /// </summary>
-    internal class CTabContainer : zLBZ, IContainer
+    internal class CTabContainer : UIComponent, IContainer
     {
         protected OZCMainFrameController controller;
 

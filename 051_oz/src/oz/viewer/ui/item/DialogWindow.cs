@@ -14,7 +14,7 @@ namespace oz.viewer.ui.item
     /// WPF部分功能函数间接调用
     /// </summary>
 
-    internal class DialogWindow : zLBZ
+    internal class DialogWindow : UIComponent
     {
         /// <summary>
         /// Left at the default value, so setDefaultCloseOperation only acts when passed that same
@@ -92,7 +92,7 @@ namespace oz.viewer.ui.item
         {
         }
 
-        public DialogWindow(zLBZ parent)
+        public DialogWindow(UIComponent parent)
         {
             setParent(parent);
         }
@@ -157,7 +157,7 @@ namespace oz.viewer.ui.item
             }
         }
 
-        public void add(zLBZ child)
+        public void add(UIComponent child)
         {
             CheckInit();
             child.setParent(this);
@@ -240,7 +240,7 @@ namespace oz.viewer.ui.item
             setBounds(x, y, getWidth(), getHeight());
         }
 
-        public void add(zLBZ child, System.Windows.Controls.Dock layoutConst)
+        public void add(UIComponent child, System.Windows.Controls.Dock layoutConst)
         {
             CheckInit();
             child.setParent(this);

@@ -9,7 +9,7 @@ using oz.cframework.cp.io;
 using System.Windows.Controls.Primitives;
 namespace oz.viewer.ui.item
 {
-    using OZComponent = zLBZ;
+    using OZComponent = UIComponent;
     using Debug = zyuZ;
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace oz.viewer.ui.item
 	using Document = oz.viewer.doc.OZCViewerReportDoc;
 	using OptToolbar = oz.viewer.opt.OZCViewerOptEtcMenu;
 	using MainFrame = oz.viewer.frame.OZCMainFrame;
-	using OZComponent = zLBZ;
+	using OZComponent = UIComponent;
 
 	/**
 	 * 報表檢視器的 ETC 彈出選單，依選項建立選單項目並設定其啟用與勾選狀態。

@@ -20,7 +20,7 @@ namespace oz.viewer.ui.item
         /// Walks the logical tree up from the wrapped element to the first Window; returns null if
         /// there is none or the wrapper is empty.
         /// </summary>
-        public static System.Windows.Window getTopWindow(zLBZ current) {
+        public static System.Windows.Window getTopWindow(UIComponent current) {
             if (current == null || current.getOriginal() == null) {
                 return null;
             }
@@ -38,7 +38,7 @@ namespace oz.viewer.ui.item
         /// Finds the nearest Window, then follows Owner links until it reaches a window that has no
         /// owner.
         /// </summary>
-        public static System.Windows.Window getTopOwnerWindow(zLBZ current) {
+        public static System.Windows.Window getTopOwnerWindow(UIComponent current) {
             if (current == null || current.getOriginal() == null) {
                 return null;
             }
@@ -168,13 +168,13 @@ namespace oz.viewer.ui.item
             }
             return -1;
         }
-        public static void sendErrorMessage(zLBZ frame, string msg) {
+        public static void sendErrorMessage(UIComponent frame, string msg) {
             zWBZ.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), zWBZ.ERROR_MESSAGE);
         }
-        public static void sendInfoMessage(zLBZ frame, string msg) {
+        public static void sendInfoMessage(UIComponent frame, string msg) {
             zWBZ.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), zWBZ.INFORMATION_MESSAGE);
         }
-        public static void sendWarningMessage(zLBZ frame, string msg) {
+        public static void sendWarningMessage(UIComponent frame, string msg) {
             zWBZ.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), zWBZ.WARNING_MESSAGE);
         }
         /// <summary>
@@ -234,7 +234,7 @@ namespace oz.viewer.ui.item
             child.setLocation((double)paX + midPoint.x, (double)paY + midPoint.y);
         }
         internal static void CenterWindow(oz.viewer.frame.OZCMainFrame frame, zNBZ self) {
-            zLBZ boundComponent = null;
+            UIComponent boundComponent = null;
             // m_pApp is preferred; m_pOleControl is used only when there is no app.
             if (frame.m_pApp != null) {
                 boundComponent = frame.m_pApp;
@@ -352,7 +352,7 @@ namespace oz.viewer.ui.item
         /// The order of the checks decides the wrapper: CheckBox and RadioButton derive from
         /// ToggleButton, so they get zfCZ and never reach their own checks.
         /// </summary>
-        internal static zLBZ getWrapperJComponent(Object o) {
+        internal static UIComponent getWrapperJComponent(Object o) {
             var uiel = (System.Windows.UIElement)o;
             if (uiel is Button) {
                 return new zFBZ(uiel);

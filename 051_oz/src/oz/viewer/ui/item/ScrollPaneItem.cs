@@ -13,7 +13,7 @@ namespace oz.viewer.ui.item
     /// scrollPane
     /// </summary>
 
-    internal class ScrollPaneItem : zLBZ
+    internal class ScrollPaneItem : UIComponent
     {
         public const String SCROLLBAR_VERTICAL = "VERTICAL";
         public const String SCROLLBAR_HORIZONTAL = "HORIZONTAL";
@@ -27,7 +27,7 @@ namespace oz.viewer.ui.item
         public const ScrollBarVisibility VERTICAL_SCROLLBAR_ALWAYS = ScrollBarVisibility.Visible;
 
         public System.Windows.Controls.ScrollViewer scrollViewer;
-        private zLBZ view;
+        private UIComponent view;
         /// <summary>
         /// Wraps an existing viewer; the cast throws if it is not a ScrollViewer.
         /// </summary>
@@ -47,7 +47,7 @@ namespace oz.viewer.ui.item
             setHorizontalScrollBarPolicy(VERTICAL_SCROLLBAR_AS_NEEDED);
         }
 
-        public ScrollPaneItem(zLBZ child) :
+        public ScrollPaneItem(UIComponent child) :
             this()
         {
             setView(child);
@@ -63,7 +63,7 @@ namespace oz.viewer.ui.item
             scrollViewer.VerticalScrollBarVisibility = type;
         }
 
-        internal void add(zLBZ child)
+        internal void add(UIComponent child)
         {
             setView(child);
         }
@@ -71,7 +71,7 @@ namespace oz.viewer.ui.item
         /// <summary>
         /// There is only one view, so the index is ignored.
         /// </summary>
-        internal zLBZ getComponent(int p)
+        internal UIComponent getComponent(int p)
         {
             return view;
         }
@@ -79,7 +79,7 @@ namespace oz.viewer.ui.item
         /// <summary>
         /// A null child clears both the view and the viewer content.
         /// </summary>
-        public void setView(zLBZ child)
+        public void setView(UIComponent child)
         {
             if (child != null)
             {

@@ -8,11 +8,11 @@ namespace oz.viewer.ui.item
     /// <summary>
     /// Pages shown one at a time under their tabs; each page's parent is this pane.
     /// </summary>
-    internal class TabbedPane : zLBZ
+    internal class TabbedPane : UIComponent
     {
         private TabControl m_tab;
 
-        private readonly OZList<zLBZ> m_pages = new OZList<zLBZ>();
+        private readonly OZList<UIComponent> m_pages = new OZList<UIComponent>();
 
         public TabbedPane()
         {
@@ -31,7 +31,7 @@ namespace oz.viewer.ui.item
             return m_tab;
         }
 
-        public void addTab(string title, zLBZ page)
+        public void addTab(string title, UIComponent page)
         {
             if (page == null)
             {
@@ -48,7 +48,7 @@ namespace oz.viewer.ui.item
             });
         }
 
-        public void remove(zLBZ page)
+        public void remove(UIComponent page)
         {
             int i = m_pages.indexOf(page);
             if (i < 0)
@@ -68,7 +68,7 @@ namespace oz.viewer.ui.item
         }
 
         /// <summary>The page under the tab at i; null when there is no such tab.</summary>
-        public zLBZ getComponentAt(int i)
+        public UIComponent getComponentAt(int i)
         {
             return i < 0 || i >= m_pages.GetSize() ? null : m_pages.GetAt(i);
         }

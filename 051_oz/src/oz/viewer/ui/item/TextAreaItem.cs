@@ -10,7 +10,7 @@ namespace oz.viewer.ui.item
     /// Acts as a bridge between WPF and Java .
     /// </summary>
 
-    internal class TextAreaItem : zLBZ
+    internal class TextAreaItem : UIComponent
     {
         private System.Windows.Controls.TextBox textBox;
         /// <summary>

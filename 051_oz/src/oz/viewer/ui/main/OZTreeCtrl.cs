@@ -9,7 +9,7 @@ namespace oz.viewer.ui.main
     /// The report tree's control: a WPF tree whose items are OZTreeItem nodes under one root.
     /// Selection, expansion and removal work on the node's tree item.
     /// </summary>
-    internal class OZTreeCtrl : zLBZ
+    internal class OZTreeCtrl : UIComponent
     {
         private TreeView m_tree;
 

@@ -12,8 +12,8 @@ namespace oz.viewer.ui.util
     /// </summary>
     class OZIntValidatorKeyAdapter
     {
-        zLBZ parent;
-        public OZIntValidatorKeyAdapter(zLBZ parent)
+        UIComponent parent;
+        public OZIntValidatorKeyAdapter(UIComponent parent)
         {
             this.parent = parent;
         }

@@ -5,10 +5,10 @@ using System.Windows.Controls;
 using System.Windows.Input;
 
     /// <summary>
-    /// Adapter exposing an OZNumericUpDown through the zLBZ interface; value, text and formatting
+    /// Adapter exposing an OZNumericUpDown through the UIComponent interface; value, text and formatting
     /// go through the spinner's model.
     /// </summary>
-    class z7BZ : zLBZ
+    class z7BZ : UIComponent
     {
         OZNumericUpDown m_spinner = new OZNumericUpDown(); // NumericUpDown;
         zvBZ m_editor = null;

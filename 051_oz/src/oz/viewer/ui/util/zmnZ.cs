@@ -70,7 +70,7 @@ namespace oz.viewer.ui.util
         OZCViewerReportView m_reportView=null;
 
 
-        public zmnZ(zUmZ aComp, OZCViewerReportView pWnd, zHnZ rect)
+        public zmnZ(zUmZ aComp, OZCViewerReportView pWnd, IntRect rect)
         {
             m_component = aComp;
             m_reportView = pWnd;

@@ -92,7 +92,7 @@ namespace valnolin.client.data.forminput
         /// for field and in the same order, and each version gate must stay on the exact version
         /// that added the field. Otherwise every later read shifts.
         /// </summary>
-        public InputComponent(OZContainer zbm, common.io.CJDataInputStream ins, int version, IntMap<zSxZ> props)
+        public InputComponent(OZContainer zbm, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(zbm, ins, version, props)
         {
             this.cssState = 0;
@@ -771,18 +771,18 @@ namespace valnolin.client.data.forminput
                 CallOZEFormInputEventCommand("OnKillFocus", bMain);
         }
 
-        public virtual zHnZ getBorders(double scale)
+        public virtual IntRect getBorders(double scale)
         {
-            return new zHnZ(0, 0, 0, 0);
+            return new IntRect(0, 0, 0, 0);
         }
 
         /// <summary>
         /// Each border width is scaled and rounded, and any nonzero width that rounds to 0 becomes
         /// 1, so thin lines never vanish. For example, 0.4 at scale 1 gives 1.
         /// </summary>
-        public virtual zHnZ _getBorders(double scale, int mode)
+        public virtual IntRect _getBorders(double scale, int mode)
         {
-            zHnZ b = new zHnZ();
+            IntRect b = new IntRect();
             double tWidth = this.getBorderLeft().XGCq();
             b.xCibQ = (int)zyuZ._round(tWidth * scale);
             if (b.xCibQ == 0 && tWidth > 0)
@@ -906,7 +906,7 @@ namespace valnolin.client.data.forminput
                 frame.xFibQ = frame.xFibQ - this.X1ebq() - this.XXebq() + (dBorderWidth * 4);
                 if (this.XVbbq() == null && this.isNoFrame())
                     return;
-                zHnZ mar = this.getBorders(scale);
+                IntRect mar = this.getBorders(scale);
                 frame.xEibQ += mar.xEibQ / scale;
                 frame.xCibQ += mar.xCibQ / scale;
                 frame.xDibQ -= mar.xDibQ / scale;

@@ -6,7 +6,7 @@ using oz.viewer.ui.item;
 using oz.viewer.res;
 
 namespace oz.viewer.ui.dlg{
-	using Component = zLBZ;
+	using Component = UIComponent;
 	using CDialogStatic = zyuZ;
     /// <summary>
     /// PDF export page built with absolute bounds; it reads options from the PDF option object in

@@ -4,7 +4,7 @@ using oz.viewer.opt;
 
 
 namespace oz.viewer.ui.dlg{
-	using Component = zLBZ;
+	using Component = UIComponent;
 	using CDialogStatic = zyuZ;
     /// <summary>
     /// Word export page; table saving and page bands as header/footer are the options the user can

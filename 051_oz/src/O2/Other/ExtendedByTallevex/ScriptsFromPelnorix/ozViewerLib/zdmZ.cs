@@ -47,7 +47,7 @@ using java;
             private bool xzLbQ;
             private int xALbQ;
             private int xBLbQ;
-            private zXhZ xkjbQ;
+            private OZGroupedDataSet xkjbQ;
             private oz.client.util.OZDataTable_Cross xCLbQ;
             private int xDLbQ;
             private int xELbQ;
@@ -377,12 +377,12 @@ using java;
                   return x8KbQ;
             }
 
-            public bool setDataSet(zXhZ dataSource) {
+            public bool setDataSet(OZGroupedDataSet dataSource) {
                   xkjbQ = dataSource;
                   return true;
             }
 
-            public zXhZ Xf1q() {
+            public OZGroupedDataSet Xf1q() {
                   return xkjbQ;
             }
 

@@ -23,7 +23,7 @@ using oz.viewer.res;
 /// and script contexts, and builds pages through makeBook or makePages. The child reports it lays
 /// out are the entries of xvKbQ.
 /// </summary>
-partial class z4mZ : OZContainer, zRhZ {
+partial class OZReportTemplate : OZContainer, zRhZ {
 
     /// <summary>
     /// Bind listener for the fixed-row layout. When the first page is bound, it announces the
@@ -32,12 +32,12 @@ partial class z4mZ : OZContainer, zRhZ {
     /// </summary>
     internal class OZFixBindInfo : z2fZ
     {
-		public z4mZ m_template;
+		public OZReportTemplate m_template;
 		public int row_cnt_in_apage;
 		public double nLastBandHeigth;
 		public double nDataBandHeight;
 		public int nRow_in_first_page;
-		public zXhZ dataset;
+		public OZGroupedDataSet dataset;
 		public int nGDS;
     	public OZFixBindInfo(zZfZ parent, zzhZ pDC)	: base(parent, pDC){
     		m_template = null;
@@ -146,7 +146,7 @@ partial class z4mZ : OZContainer, zRhZ {
 	/// coordinates and then aborts, so only a single page is bound.
 	/// </summary>
 	private class OZCBindMaker_APage : zZfZ, IDisposable {
-		public z4mZ m_pOZCReportTemplate;
+		public OZReportTemplate m_pOZCReportTemplate;
 		public void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd) {
 			OZList<OZCBaseComponent> threadDataAll = new OZList<OZCBaseComponent>();
 			OZPage thread_page;
@@ -287,9 +287,9 @@ partial class z4mZ : OZContainer, zRhZ {
     private bool m_bundleSortByTop;
     private bool m_imageDisposable;
     private zimZ m_defaultLabel;
-    private zXhZ m_systemDataSource;
-    private zXhZ m_formParamDataSource;
-    private zXhZ m_resourceDataSource;
+    private OZGroupedDataSet m_systemDataSource;
+    private OZGroupedDataSet m_formParamDataSource;
+    private OZGroupedDataSet m_resourceDataSource;
     private OZList<zfmZ> m_odiInfos;
     public zmmZ xVVbQ;
     private OZList<zAmZ> m_radioGroups;
@@ -445,11 +445,11 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Overloads default the working folder to "" and the ocx path and user component parameters to
     /// "".
     /// </summary>
-    public z4mZ(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex)
+    public OZReportTemplate(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex)
 		: this(pDoc, pDataManager, pRA, docIndex, "") { }
-    public z4mZ(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder)
+    public OZReportTemplate(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder)
 		: this(pDoc, pDataManager, pRA, docIndex, workingFolder, "", "") { }
-    public z4mZ(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder, String ocxPath, String strUserCompExtraParam) : base((OZContainer)null)
+    public OZReportTemplate(oz.viewer.doc.OZCViewerReportDoc pDoc, oz.cframework.cp.client.OZDataManager pDataManager, zkjZ pRA, int docIndex, String workingFolder, String ocxPath, String strUserCompExtraParam) : base((OZContainer)null)
     {
         this.m_inputCompMap = null;
         m_inputCompMapDirty = true;
@@ -682,7 +682,7 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Lazily created. ResetDataSources replaces this instance at the start of every makeBook, so
     /// callers should not keep a reference across binds.
     /// </summary>
-    public zXhZ Xilbq() {
+    public OZGroupedDataSet Xilbq() {
         if (m_systemDataSource == null) {
             m_systemDataSource = new z7hZ(this);
             m_systemDataSource.x63Q = this;
@@ -690,7 +690,7 @@ partial class z4mZ : OZContainer, zRhZ {
         return m_systemDataSource;
     }
 
-    public zXhZ Xzkbq() {
+    public OZGroupedDataSet Xzkbq() {
         if(m_formParamDataSource == null) {
             m_formParamDataSource = new z2hZ(this, "OZFormParam");
             m_formParamDataSource.x63Q = this;
@@ -698,7 +698,7 @@ partial class z4mZ : OZContainer, zRhZ {
         return m_formParamDataSource;
     }
 
-    public zXhZ Xblbq() {
+    public OZGroupedDataSet Xblbq() {
         if (m_resourceDataSource == null) {
             m_resourceDataSource = new z2hZ(this, "OZResource");
             m_resourceDataSource.x63Q = this;
@@ -713,11 +713,11 @@ partial class z4mZ : OZContainer, zRhZ {
     private void ResetDataSources() {
         for (int i = 0; i < m_odiInfos.size(); i++) {
             zfmZ odiInfo = (zfmZ) m_odiInfos.get(i);
-            foreach (zXhZ zXhZVal in odiInfo.xCMbQ.Values)
+            foreach (OZGroupedDataSet zXhZVal in odiInfo.xCMbQ.Values)
                 zXhZVal.rewind();  // 다시 원 위치로
         }
 
-        foreach (zXhZ zXhZVal in xVVbQ.xCMbQ.Values)
+        foreach (OZGroupedDataSet zXhZVal in xVVbQ.xCMbQ.Values)
             zXhZVal.rewind();  // 다시 원 위치로
 
         m_systemDataSource = new z7hZ(this);
@@ -779,7 +779,7 @@ partial class z4mZ : OZContainer, zRhZ {
 	        for(int j=0; j<groupingInfos.size(); j++) {
 	        	z3hZ groupingInfo = (z3hZ)groupingInfos.get(j);
 	        	if (groupingInfo.xZ4Q != null) {
-	        		zXhZ summaryDS = getDataSourceByName(groupingInfo.xZ4Q.xD5Q, groupingInfo.xZ4Q.xE5Q);
+	        		OZGroupedDataSet summaryDS = getDataSourceByName(groupingInfo.xZ4Q.xD5Q, groupingInfo.xZ4Q.xE5Q);
 	        		groupingInfo.xZ4Q.xC5Q = summaryDS;
 	        	}
 	        }
@@ -813,16 +813,16 @@ partial class z4mZ : OZContainer, zRhZ {
     private void makeDataSource(JavaMap<String, OZList<z3hZ>> groupingInfosMap)
     {
         zfmZ otuODIInfo;
-        zXhZ setInfo;
+        OZGroupedDataSet setInfo;
         zBgZ reportXMLInfo;
         z3hZ groupingInfo;
         int j;
-        zXhZ masterDataSource;
+        OZGroupedDataSet masterDataSource;
         OZList<String> alMasterName = new OZList<String>();
         OZList<String> alMasterODIName = new OZList<String>();
         for (int i = 0; i < m_odiInfos.size(); i++) {
             otuODIInfo = (zfmZ) m_odiInfos.get(i);
-            otuODIInfo.xCMbQ = new JavaMap<string, zXhZ>();
+            otuODIInfo.xCMbQ = new JavaMap<string, OZGroupedDataSet>();
 
             OZList<String> dsNames = new OZList<String>();
 
@@ -905,13 +905,13 @@ partial class z4mZ : OZContainer, zRhZ {
 
                 // Master links are redone over all sets after each set is added, so a detail built
                 // before its master is linked once the master appears.
-                foreach (zXhZ tosetInfo in otuODIInfo.xCMbQ.Values)
+                foreach (OZGroupedDataSet tosetInfo in otuODIInfo.xCMbQ.Values)
                 {
-                    setInfo = (zXhZ) tosetInfo;
+                    setInfo = (OZGroupedDataSet) tosetInfo;
                     if (setInfo != null)
                     {
                         String masterNameStr = setInfo.getMasterName();
-                        masterDataSource = (zXhZ) otuODIInfo.xCMbQ.get(masterNameStr);
+                        masterDataSource = (OZGroupedDataSet) otuODIInfo.xCMbQ.get(masterNameStr);
                         if (masterDataSource != null)
                             setInfo.setMasterDataSource(masterDataSource);
                     }
@@ -931,7 +931,7 @@ partial class z4mZ : OZContainer, zRhZ {
                 zhmZ fmzEntry = (zhmZ) xVVbQ.xDMbQ.get(dsName);
                 if (fmzEntry is zHmZ) {
                     zHmZ fmzEntryPL = (zHmZ)fmzEntry;
-                    zXhZ fActiveDataSource = getDataSourceByName(fmzEntryPL.Xgabq(), fmzEntryPL.Xfabq());
+                    OZGroupedDataSet fActiveDataSource = getDataSourceByName(fmzEntryPL.Xgabq(), fmzEntryPL.Xfabq());
 
                     if (fActiveDataSource == null) {
                         bContinue = true;
@@ -946,7 +946,7 @@ partial class z4mZ : OZContainer, zRhZ {
                         }
                     }
 
-                    zXhZ lDataSource = getDataSourceByName(fmzEntryPL.Xiabq(), fmzEntryPL.Xhabq());
+                    OZGroupedDataSet lDataSource = getDataSourceByName(fmzEntryPL.Xiabq(), fmzEntryPL.Xhabq());
 
                     if (lDataSource == null) {
                         bContinue = true;
@@ -991,7 +991,7 @@ partial class z4mZ : OZContainer, zRhZ {
                         }
                     }
 
-                    zXhZ newMasterDataSource;
+                    OZGroupedDataSet newMasterDataSource;
                     // The extended set takes its master from whichever of its two sources has the
                     // larger Xsxq, with ties going to the first source.
                     if (fActiveDataSource.Xsxq() >= lDataSource.Xsxq())
@@ -1077,7 +1077,7 @@ partial class z4mZ : OZContainer, zRhZ {
     /// An empty or null ODI, the ODI "OZFormParam", or any of the built-in set names resolves to a
     /// built-in source. In that branch, an unknown set name returns null.
     /// </summary>
-    public zXhZ getDataSourceByName(String odiName, String dsName)
+    public OZGroupedDataSet getDataSourceByName(String odiName, String dsName)
     {
         if (odiName == null || odiName.Equals("")|| odiName.Equals("OZFormParam") ||
             dsName.Equals("OZFormParam") || dsName.Equals("OZSystem")
@@ -1092,7 +1092,7 @@ partial class z4mZ : OZContainer, zRhZ {
         } else {
             // "ExtendedData" is looked up only in the extended map, never in an ODI.
             if (odiName.Equals("ExtendedData")) {
-                return (zXhZ) xVVbQ.xCMbQ.get(dsName);
+                return (OZGroupedDataSet) xVVbQ.xCMbQ.get(dsName);
             }
             zfmZ odiInfo = null;
             for (int ot = 0; ot < m_odiInfos.size(); ot++) {
@@ -1105,7 +1105,7 @@ partial class z4mZ : OZContainer, zRhZ {
             if (odiInfo == null)
                 return null;
 
-            zXhZ dsetInfo = null;
+            OZGroupedDataSet dsetInfo = null;
             odiInfo.xCMbQ.TryGetValue(dsName, out dsetInfo);
             return dsetInfo;
         }
@@ -1120,7 +1120,7 @@ partial class z4mZ : OZContainer, zRhZ {
     {
         OZList<zPhZ> result = new OZList<zPhZ>();
         zfmZ otuODIInfo;
-        zXhZ dInfo = (zXhZ) xVVbQ.xCMbQ.get(dsName);
+        OZGroupedDataSet dInfo = (OZGroupedDataSet) xVVbQ.xCMbQ.get(dsName);
 
         if (dInfo != null) {
             result.add((zPhZ) dInfo);
@@ -1271,20 +1271,20 @@ partial class z4mZ : OZContainer, zRhZ {
                 // A bundled stream holds a page count and a shared property path map, then the
                 // pages that refer to that map.
                 if (m_pagesBundled) {
-                    IntMap<zSxZ> map = new IntMap<zSxZ>();
+                    IntMap<OZProperty> map = new IntMap<OZProperty>();
                     z5uZ parentMap = new z5uZ();
                     int cntPages = input.readInt();
                     int numOfPathMap = input.readInt();
                     for (int j = 0; j < numOfPathMap; j++) {
                         int readParentIndex = 0;
-                        zSxZ node = OZCBaseComponent.s_readProp(input, page.Xhcq(), ref readParentIndex, true);
+                        OZProperty node = OZCBaseComponent.s_readProp(input, page.Xhcq(), ref readParentIndex, true);
                         map.put(node.X9xq(), node);
                         parentMap.put(node.X9xq(), readParentIndex);
                     }
                     // Parents are linked only after the whole map is read, because a parent may
                     // appear after its child.
-                    foreach(zSxZ node in map.Values) {
-                        zSxZ parent = null;
+                    foreach(OZProperty node in map.Values) {
+                        OZProperty parent = null;
                         int parentIndex = -1;
                         if (parentMap.containsKey(node.X9xq())) {
                             parentIndex = parentMap.get(node.X9xq());
@@ -2200,7 +2200,7 @@ partial class z4mZ : OZContainer, zRhZ {
                     }
                 }
             }
-            zXhZ odiflSet = getDataSourceByName(entry.getKey(), "OZParam");
+            OZGroupedDataSet odiflSet = getDataSourceByName(entry.getKey(), "OZParam");
             if (odiflSet != null)
             {
                 oz.cframework.cp.client.OZDataInfo ozDataInfo = null;
@@ -2667,7 +2667,7 @@ partial class z4mZ : OZContainer, zRhZ {
         {
             result = zyuZ.Replace(result, STRING_SIGN[i], '_');
         }
-        zkBZ sample = new zkBZ();
+        TextBuilder sample = new TextBuilder();
         for (i = 0; i < result.Length; i++)
         {
             char temp = result[i];
@@ -2731,7 +2731,7 @@ partial class z4mZ : OZContainer, zRhZ {
         int JSEventExcute = XIkbq();
         // The current template pointer and event mask are swapped in for the call, and restored in
         // finally even on error.
-        z4mZ oldTemplate = zPxZ.XkSbq().xSedQ;
+        OZReportTemplate oldTemplate = zPxZ.XkSbq().xSedQ;
         zPxZ.XkSbq().xSedQ = this;
         int i = 0x4;
         SetJSEventExcute(JSEventExcute | i);
@@ -2881,7 +2881,7 @@ partial class z4mZ : OZContainer, zRhZ {
     			return "";
 
             int JSEventExcute = XIkbq();
-            z4mZ oldTemplate = zPxZ.XkSbq().xSedQ;
+            OZReportTemplate oldTemplate = zPxZ.XkSbq().xSedQ;
             zPxZ.XkSbq().xSedQ = this;
             // x4UbQ is the event mask during the call.
             int i = x4UbQ;
@@ -2937,7 +2937,7 @@ partial class z4mZ : OZContainer, zRhZ {
             return "";
 
         int JSEventExcute = XIkbq();
-        z4mZ oldTemplate = zPxZ.XkSbq().xSedQ;
+        OZReportTemplate oldTemplate = zPxZ.XkSbq().xSedQ;
         zPxZ.XkSbq().xSedQ = this;
 
         // The event mask for this call is 0x00100000.
@@ -3692,7 +3692,7 @@ partial class z4mZ : OZContainer, zRhZ {
         m_creatorId = strCreatorID;
     }
 
-    public void AppendOZRScript(z4mZ otherRT)
+    public void AppendOZRScript(OZReportTemplate otherRT)
     {
         if (otherRT.m_jsContext != null)
         {
@@ -3712,7 +3712,7 @@ partial class z4mZ : OZContainer, zRhZ {
     /// Copies parameters from p that are missing here but defined in otherRT. A value carrying the
     /// encrypted prefix is decrypted first, and its index is taken from otherRT.
     /// </summary>
-    public void AppendFormParams(z4mZ otherRT, zahZ p)
+    public void AppendFormParams(OZReportTemplate otherRT, zahZ p)
     {
         if (p == null)
             return;
@@ -3740,7 +3740,7 @@ partial class z4mZ : OZContainer, zRhZ {
         }
     }
 
-    public void AppendInputFilter(z4mZ otherRT)
+    public void AppendInputFilter(OZReportTemplate otherRT)
     {
         int totalFilterOtherRt = otherRT.m_inputFilters.GetCount();
         int totalFilterThis = m_inputFilters.GetCount();
@@ -3771,7 +3771,7 @@ partial class z4mZ : OZContainer, zRhZ {
         }
     }
 
-    public void AppendRadioButtonGroupt(z4mZ otherRT)
+    public void AppendRadioButtonGroupt(OZReportTemplate otherRT)
     {
         int totalBtnOtherRt = otherRT.m_radioGroups.GetCount();
         // New groups are compared only against the groups present before this call. Each moved
@@ -4106,7 +4106,7 @@ partial class z4mZ : OZContainer, zRhZ {
         string[] arrFields = zmBZ.split(",", strFields);
         if (arrFields.Length > 0)
         {
-            zXhZ odiformDs = Xzkbq();
+            OZGroupedDataSet odiformDs = Xzkbq();
             for (int i = 0; i < arrFields.Length; i++)
             {
                 String strField = arrFields[i];

@@ -1,6 +1,6 @@
 using System;
 
-internal abstract partial class zXhZ : zQhZ
+internal abstract partial class OZGroupedDataSet : zQhZ
 {
 	public const int FORW = 1;
 	public const int BACK = 2;
@@ -24,7 +24,7 @@ internal abstract partial class zXhZ : zQhZ
 	protected int filterFieldIndex;
 	protected string filterCondition;
 	protected zWhZ sortSettingList;
-	protected zXhZ m_MasterDataSource;
+	protected OZGroupedDataSet m_MasterDataSource;
 
 	public abstract bool isDetail();
 	public abstract int size();
@@ -43,9 +43,9 @@ internal abstract partial class zXhZ : zQhZ
 	public abstract zFgZ getBackupField4GDS(z3hZ groupingInfo, int nFieldIndex);
 	public abstract OZList<zFgZ> getDataFields(OZList<zFgZ> allFields);
 	public abstract int getFieldIndexAtDataFields(int nIndex);
-	public abstract zXhZ getInitNew();
+	public abstract OZGroupedDataSet getInitNew();
 
-	public zXhZ(z4mZ pReportTemplate, string odi, string dataSet)
+	public OZGroupedDataSet(OZReportTemplate pReportTemplate, string odi, string dataSet)
 		: this(pReportTemplate, odi, dataSet, 1)
 	{
 	}
@@ -59,7 +59,7 @@ internal abstract partial class zXhZ : zQhZ
 	/// gds_cnt is the number of group levels including level 0, which is the ungrouped data set.
 	/// Each level has its own cursor, group index and row maps.
 	/// </summary>
-	public zXhZ(z4mZ pReportTemplate, string odi, string dataSet, int gds_cnt)
+	public OZGroupedDataSet(OZReportTemplate pReportTemplate, string odi, string dataSet, int gds_cnt)
 		: base(pReportTemplate, odi, dataSet)
 	{
 		this.gds_cnt = gds_cnt;
@@ -101,11 +101,11 @@ internal abstract partial class zXhZ : zQhZ
 		this.filterCondition = "";
 	}
 
-	public zXhZ GetMasterDataSource()
+	public OZGroupedDataSet GetMasterDataSource()
 	{
 		return m_MasterDataSource;
 	}
-	public void setMasterDataSource(zXhZ m)
+	public void setMasterDataSource(OZGroupedDataSet m)
 	{
 		m_MasterDataSource = m;
 	}

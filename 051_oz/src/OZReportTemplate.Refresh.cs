@@ -1,7 +1,7 @@
 /// <summary>
 /// What the template's view shows again once a realtime refresh of its document stops.
 /// </summary>
-internal partial class z4mZ
+internal partial class OZReportTemplate
 {
     /// <summary>
     /// The view of the template's document sets its input controls enabled and visible as the

@@ -5,7 +5,7 @@ using System.Windows.Media;
 /// Holds pen settings. cap and join are stored as raw ints and cast to WPF PenLineCap and
 /// PenLineJoin when read.
 /// </summary>
-internal class zFnZ
+internal class LinePen
 {
 	private double thickness;
 	private int color; //color
@@ -44,14 +44,14 @@ internal class zFnZ
 	/// <summary>
 	/// Uses cap 0 and join 0, so roundJoin stays false.
 	/// </summary>
-	public zFnZ(int color, double thick) : this(color, thick, 0, 0, false)
+	public LinePen(int color, double thick) : this(color, thick, 0, 0, false)
 	{
 	}
 
 	/// <summary>
 	/// Passes join 2. roundJoin is set only if that value shares a bit with PenLineJoin.Round.
 	/// </summary>
-	public zFnZ(int color, double thick, bool isInsideFrame) : this(color, thick, 0, 2, isInsideFrame)
+	public LinePen(int color, double thick, bool isInsideFrame) : this(color, thick, 0, 2, isInsideFrame)
 	{
 	}
 
@@ -63,7 +63,7 @@ internal class zFnZ
 	private int cap = 2;
 	private byte alpha = 255;
 
-	public zFnZ(int color, double thick, int cap, int join, byte alpha)
+	public LinePen(int color, double thick, int cap, int join, byte alpha)
 	{
 		this.cap = cap;
 		this.join = join;
@@ -79,7 +79,7 @@ internal class zFnZ
 		}
 	}
 
-	public zFnZ(int color, double thick, int cap, int join) : this(color, thick, cap, join, false)
+	public LinePen(int color, double thick, int cap, int join) : this(color, thick, cap, join, false)
 	{
 	}
 
@@ -87,15 +87,15 @@ internal class zFnZ
 	/// The join is given by the cap value of the same number, so PenLineCap.Round also makes a
 	/// round join.
 	/// </summary>
-	public zFnZ(int color, double thick, PenLineCap cap, PenLineCap join) : this(color, thick, (int)cap, (int)join, false)
+	public LinePen(int color, double thick, PenLineCap cap, PenLineCap join) : this(color, thick, (int)cap, (int)join, false)
 	{
 	}
 
-	public zFnZ(int color, double thick, PenLineCap cap, PenLineCap join, byte alpha) : this(color, thick, (int)cap, (int)join, alpha)
+	public LinePen(int color, double thick, PenLineCap cap, PenLineCap join, byte alpha) : this(color, thick, (int)cap, (int)join, alpha)
 	{
 	}
 
-	public zFnZ(int color, double thick, int cap, int join, bool isInsideFrame)
+	public LinePen(int color, double thick, int cap, int join, bool isInsideFrame)
 	{
 		this.cap = cap;
 		this.join = join;
@@ -129,12 +129,12 @@ internal class zFnZ
 /// <summary>
 /// Holds a brush color as an int together with a separate alpha byte.
 /// </summary>
-internal class z7fZ
+internal class FillBrush
 {
 	private int color; //color
 	private byte alpha = 255;
 
-	public z7fZ(int c, byte alpha)
+	public FillBrush(int c, byte alpha)
 	{
 		color = c;
 		this.alpha = alpha;

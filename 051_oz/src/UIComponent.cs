@@ -1,7 +1,6 @@
-global using OZWindow = zLBZ;
-global using UIComponent = zLBZ;
-global using UIControlHandlerSWT = zLBZ;
-global using JComponent = zLBZ;
+global using OZWindow = UIComponent;
+global using UIControlHandlerSWT = UIComponent;
+global using JComponent = UIComponent;
 
 using System;
 using System.Windows;
@@ -13,11 +12,11 @@ using System.Windows.Input;
 /// and size, with a parent component, enabled and visible state, cursor and border. xywdQ, when
 /// set, is handed out in place of the component's own element.
 /// </summary>
-internal class zLBZ
+internal class UIComponent
 {
     public FrameworkElement xywdQ;
 
-    private zLBZ m_parent;
+    private UIComponent m_parent;
 
     private Border m_border;
 
@@ -180,17 +179,17 @@ internal class zLBZ
         return new Point2D(p.X, p.Y);
     }
 
-    public void setParent(zLBZ parent)
+    public void setParent(UIComponent parent)
     {
         m_parent = parent;
     }
 
-    public zLBZ getParent()
+    public UIComponent getParent()
     {
         return m_parent;
     }
 
-    public zLBZ XDYq()
+    public UIComponent XDYq()
     {
         return m_parent;
     }

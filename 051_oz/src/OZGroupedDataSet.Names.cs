@@ -1,8 +1,8 @@
 /// <summary>
-/// The data set classes built on zXhZ (the group data set adapter, the join data set) read its
+/// The data set classes built on OZGroupedDataSet (the group data set adapter, the join data set) read its
 /// cursors, field lists, grouping, sort and filter state, and call its helpers, under these names.
 /// </summary>
-internal abstract partial class zXhZ
+internal abstract partial class OZGroupedDataSet
 {
 	public OZList<OZList<zFgZ>> xs4Q { get => fields; set => fields = value; }
 	public OZList<OZList<zFgZ>> xt4Q { get => pre_fields; set => pre_fields = value; }
@@ -20,7 +20,7 @@ internal abstract partial class zXhZ
 	public int xJ4Q { get => filterFieldSortState; set => filterFieldSortState = value; }
 	public int xK4Q { get => filterFieldIndex; set => filterFieldIndex = value; }
 	public zWhZ xM4Q { get => sortSettingList; set => sortSettingList = value; }
-	public zXhZ xN4Q { get => m_MasterDataSource; set => m_MasterDataSource = value; }
+	public OZGroupedDataSet xN4Q { get => m_MasterDataSource; set => m_MasterDataSource = value; }
 
 	/// <summary>
 	/// Set while the cursor stands on no row: a move sets it before trying and a successful move
@@ -34,7 +34,7 @@ internal abstract partial class zXhZ
 	/// </summary>
 	public bool xlsDetail;
 
-	public zXhZ Xtxq() { return GetMasterDataSource(); }
+	public OZGroupedDataSet Xtxq() { return GetMasterDataSource(); }
 	public int Xsxq() { return GetDataSetLevel(); }
 	public void Xaxq() { clearDistinctValues(); }
 	protected void Xkxq() { clearFields(); }

@@ -1,11 +1,10 @@
-global using OZReportTemplate = z4mZ;
-global using OZCReportTemplate = z4mZ;
-global using ReportTemplate = z4mZ;
+global using OZCReportTemplate = OZReportTemplate;
+global using ReportTemplate = OZReportTemplate;
 
 /// <summary>
 /// The report template as the viewer names its state and getters.
 /// </summary>
-internal partial class z4mZ
+internal partial class OZReportTemplate
 {
     /// <summary>
     /// Drawing compatibility bits set from the viewer's compatibility option (1 spacing, 2 word

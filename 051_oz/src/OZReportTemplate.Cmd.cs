@@ -1,7 +1,7 @@
 /// <summary>
 /// The report template's state that script commands keep on it.
 /// </summary>
-internal partial class z4mZ
+internal partial class OZReportTemplate
 {
     /// <summary>
     /// Values scripts keep on components with SetUserValue, by component id.

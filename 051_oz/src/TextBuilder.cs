@@ -5,11 +5,11 @@ using System.Text;
 /// A text buffer that markup and script writers append to: strings, characters, and numbers
 /// written as invariant decimal text without an exponent. XJnq() gives the text, XKgq() empties it.
 /// </summary>
-internal class zkBZ
+internal class TextBuilder
 {
     private readonly StringBuilder sb = new StringBuilder();
 
-    public zkBZ()
+    public TextBuilder()
     {
     }
 

@@ -7,7 +7,7 @@ using System.Drawing.Text;
 /// handlers, the faces of the form's fonts that this machine lacks, the binding and form-parameter
 /// options, and whether the form changes its pages while they are shown.
 /// </summary>
-internal partial class z4mZ
+internal partial class OZReportTemplate
 {
     /// <summary>
     /// A horizontally bound report repeats its master bands above each new horizontal page (the

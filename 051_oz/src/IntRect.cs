@@ -2,18 +2,18 @@
 /// A rectangle of ints: xCibQ, xEibQ, xDibQ and xFibQ are its left, top, right and bottom edges,
 /// XaEq() its width and XWDq() its height.
 /// </summary>
-internal class zHnZ
+internal class IntRect
 {
     public int xCibQ;
     public int xEibQ;
     public int xDibQ;
     public int xFibQ;
 
-    public zHnZ()
+    public IntRect()
     {
     }
 
-    public zHnZ(int l, int t, int r, int b)
+    public IntRect(int l, int t, int r, int b)
     {
         xCibQ = l;
         xEibQ = t;
@@ -24,7 +24,7 @@ internal class zHnZ
     /// <summary>
     /// The rectangle x, y, width, height with its edges cut to whole units.
     /// </summary>
-    public zHnZ(z4BZ r)
+    public IntRect(z4BZ r)
     {
         xCibQ = (int)r.x;
         xEibQ = (int)r.y;
@@ -32,7 +32,7 @@ internal class zHnZ
         xFibQ = (int)(r.y + r.height);
     }
 
-    public zHnZ(zHnZ r)
+    public IntRect(IntRect r)
     {
         xCibQ = r.xCibQ;
         xEibQ = r.xEibQ;
