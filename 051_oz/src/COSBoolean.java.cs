@@ -2,7 +2,7 @@ global using zAsZ = COSBoolean;
 /// <summary>
 /// This class represents a boolean object in the PDF document.
 /// </summary>
-internal class COSBoolean : zysZ
+internal class COSBoolean : COSBase
 {
 	/// <summary>
 	/// This is the token val for true. </summary>
@@ -57,7 +57,7 @@ internal class COSBoolean : zysZ
 		return TRUE;
 	}
 
-	public override void accept(zOsZ visitor)
+	public override void accept(COSWriter visitor)
 	{
 		visitor.visitFromBoolean(this);
 	}

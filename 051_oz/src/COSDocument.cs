@@ -1,9 +1,9 @@
 /// <summary>
-/// The PDF document as an object of the writer's visitor (zOsZ.visitFromDocument).
+/// The PDF document as an object of the writer's visitor (COSWriter.visitFromDocument).
 /// </summary>
-class COSDocument : zysZ
+class COSDocument : COSBase
 {
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         visitor.visitFromDocument(this);
     }

@@ -101,7 +101,7 @@ internal class COSStream : zBsZ
 	private OZList<zWsZ> getFilterList()
 	{
 		OZList<zWsZ> retval = new OZList<zWsZ>();
-		zysZ filters = getFilters();
+		COSBase filters = getFilters();
 		// The filter entry may be a single name or an array of names. Any other value, including
 		// none, yields an empty list. Every array element must be a zFsZ or the cast throws.
 		if (filters is zFsZ)
@@ -135,7 +135,7 @@ internal class COSStream : zBsZ
 	/// 
 	/// @return The list of filters to apply to decode this stream.
 	/// </summary>
-	public zysZ getFilters()
+	public COSBase getFilters()
 	{
 		return getDictionaryObject(zFsZ.x5PcQ);
 	}
@@ -146,7 +146,7 @@ internal class COSStream : zBsZ
 	/// <param name="visitor"> The object to notify when accepting this visitor.
 	/// </param>
 	/// <exception cref="CJIOException"> If an io exception occurs. </exception>
-	public override void accept(zOsZ visitor)
+	public override void accept(COSWriter visitor)
 	{
 		visitor.visitFromStream(this);
 	}

@@ -5,7 +5,7 @@ using System;
 /// Equality and hashing use the decoded text, not the raw bytes, so different byte sequences that
 /// decode to the same string compare equal.
 /// </summary>
-internal class COSString : zysZ
+internal class COSString : COSBase
 {
 	/// <summary>
 	/// The bytes that make up this string. </summary>
@@ -111,7 +111,7 @@ internal class COSString : zysZ
 		return stringBytes;
 	}
 
-	public override void accept(zOsZ visitor)
+	public override void accept(COSWriter visitor)
 	{
 		visitor.visitFromString(this);
 	}

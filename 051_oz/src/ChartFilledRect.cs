@@ -1,5 +1,5 @@
 //  底图整体底色填充任务类
-class ChartFilledRect : zqjZ
+class ChartFilledRect : ChartShape
 {
     //字段
 

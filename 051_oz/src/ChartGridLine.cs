@@ -2,7 +2,7 @@
 /// A chart grid or base line from the rectangle's left-top corner to its right-bottom corner, in
 /// one color and width, dashed by (dash, gap) when both are positive.
 /// </summary>
-internal class ChartGridLine : zqjZ
+internal class ChartGridLine : ChartShape
 {
     private zbjZ line;
     private int color;
@@ -33,7 +33,7 @@ internal class ChartGridLine : zqjZ
 /// A set of chart grid lines of one style: each rectangle is one line from its left-top corner to
 /// its right-bottom corner, dashed by (dash, gap) when both are positive.
 /// </summary>
-internal class ChartGridLineSet : zqjZ
+internal class ChartGridLineSet : ChartShape
 {
     private OZList<zbjZ> lines;
     private int color;
@@ -68,7 +68,7 @@ internal class ChartGridLineSet : zqjZ
 /// A set of thin solid chart lines in one color (the separators between label levels): each
 /// rectangle is one line from its left-top corner to its right-bottom corner.
 /// </summary>
-internal class z7kZ : zqjZ
+internal class z7kZ : ChartShape
 {
     private OZList<zbjZ> lines;
     private int color;

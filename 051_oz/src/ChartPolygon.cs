@@ -1,5 +1,5 @@
 //  多边形底图填充、描边任务类
-internal class ChartPolygon : zqjZ
+internal class ChartPolygon : ChartShape
 {
     //字段
 

@@ -2,7 +2,7 @@
 /// A straight chart line (ticks, leader lines) from the rectangle's left-top corner to its
 /// right-bottom corner, in one color; the width is 1 unless given.
 /// </summary>
-internal class ChartStraightLine : zqjZ
+internal class ChartStraightLine : ChartShape
 {
     private zbjZ line;
     private int color;

@@ -157,7 +157,7 @@ internal class ExcelContinuousExporter : zspZ
 		xmccQ = new zWuZ();
 		int lineIndex = -1;
 		double lastPos = -10000.0;
-		zavZ<double, int>.Entry entry = rowMap.getMin();
+		OZTreeMap<double, int>.Entry entry = rowMap.getMin();
 		while (entry != null)
 		{
 			double key = entry.getKey();

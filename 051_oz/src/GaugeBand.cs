@@ -2,7 +2,7 @@
 /// Coloured band along the arc. Angles are in fillArc2 degrees and already wrapped into [0, 360);
 /// thickness is a fraction of the radius.
 /// </summary>
-internal class GaugeBand : zqjZ
+internal class GaugeBand : ChartShape
 {
     protected int color;
     protected zbjZ bounds;

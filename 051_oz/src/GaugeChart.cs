@@ -6,7 +6,7 @@ global using zAjZ = GaugeChart;
 internal class GaugeChart : zNjZ
 {
 
-    public GaugeChart(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t) : base(pDC, m, p, s, t)
+    public GaugeChart(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, zAkZ t) : base(pDC, m, p, s, t)
     {
         xonbQ = 0;
         xsnbQ = false;

@@ -1,7 +1,7 @@
 /// <summary>
 /// Series holder for the needles. The short constructor passes bDeleteChild as true.
 /// </summary>
-internal class GaugeSeries : zIkZ
+internal class GaugeSeries : ChartSeriesShape
 {
     public GaugeSeries(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
     {

@@ -35,7 +35,7 @@ class OZChart_basic
 	/// <summary>
 	/// 차트에 그릴 라벨, 눈금, 레전드 정보를 가지고 있는 객체
 	/// </summary>
-	protected zjkZ xrmbQ;
+	protected ChartLayers xrmbQ;
 
 	/// <summary>
 	/// Y축 라벨 정보를 가지고 있는 객체
@@ -105,7 +105,7 @@ class OZChart_basic
 	public OZChart_basic (zzhZ pDC,
 		OZDefaultChartModel m,
 		ChartProperty p,
-		zjkZ s,
+		ChartLayers s,
 		zAkZ t)
 	{
 		aChartModel = m;

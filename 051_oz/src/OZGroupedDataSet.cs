@@ -313,7 +313,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 				return ((zvxZ)v).doubleValue();
 			}
 			// NULL_VALUE is compared by reference and handled like a stored null.
-			if (v == (object)zxxZ.NULL_VALUE)
+			if (v == (object)ScriptValueMarkers.NULL_VALUE)
 			{
 				if (this.xlsDetail)
 				{
@@ -434,7 +434,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			{
 				return zyuZ.doubleToDecimal(((zvxZ)v).doubleValue());
 			}
-			if (v == (object)zxxZ.NULL_VALUE)
+			if (v == (object)ScriptValueMarkers.NULL_VALUE)
 			{
 				if (this.xlsDetail)
 				{
@@ -528,7 +528,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			try
 			{
 				object v = processCalculatedField(gds, index, fld);
-				if (v == (object)zxxZ.NULL_VALUE)
+				if (v == (object)ScriptValueMarkers.NULL_VALUE)
 				{
 					if (this.xlsDetail)
 					{
@@ -611,7 +611,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			try
 			{
 				object v = processCalculatedField(gds, index, fld);
-				if (v == (object)zxxZ.NULL_VALUE)
+				if (v == (object)ScriptValueMarkers.NULL_VALUE)
 				{
 					if (this.xlsDetail)
 					{
@@ -716,7 +716,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		if (fld.getType() == 2)
 		{
 			Object v = processCalculatedField(gds, index, fld);
-			if (v == (object)zxxZ.NULL_VALUE)
+			if (v == (object)ScriptValueMarkers.NULL_VALUE)
 			{
 				if (this.xlsDetail)
 				{
@@ -939,7 +939,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			try
 			{
 				object v = processCalculatedField(gds, index, fld);
-				if (v == (object)zxxZ.NULL_VALUE)
+				if (v == (object)ScriptValueMarkers.NULL_VALUE)
 				{
 					if (this.xlsDetail)
 					{
@@ -2372,7 +2372,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		if (fld.getType() == 2)
 		{
 			Object v = processCalculatedField(gds, index, fld);
-			if (v == (object)zxxZ.NULL_VALUE)
+			if (v == (object)ScriptValueMarkers.NULL_VALUE)
 			{
 				return true;
 			}
@@ -2450,7 +2450,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		if (fld.getType() == 2)
 		{
 			Object v = processCalculatedField(gds, index, fld);
-			if (v == (object)zxxZ.NULL_VALUE)
+			if (v == (object)ScriptValueMarkers.NULL_VALUE)
 			{
 				if (this.xlsDetail)
 				{

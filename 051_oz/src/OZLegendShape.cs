@@ -4,7 +4,7 @@
 /// rectangle is the symbol of one series in the color at the same index: a line with a dot for line
 /// charts drawn with figures, a dot for point charts drawn with figures, a framed block otherwise.
 /// </summary>
-internal class OZLegendShape : zqjZ
+internal class OZLegendShape : ChartShape
 {
     private OZList<int> colors;
     private OZList<zbjZ> shapes;

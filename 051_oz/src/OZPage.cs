@@ -2912,7 +2912,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         dst_table.x2MbQ = 0;
         dst_table.xYMbQ = 0;
         {
-            zavZ<int, int>.Entry entry;
+            OZTreeMap<int, int>.Entry entry;
             int l, t, r, b;
             for (int i = 0; i < cnt; ++i) {
                 one = (LabelComponent)dst_list.get(i);
@@ -2955,7 +2955,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// ordinals are 0, 1, 1, 2, so the 1-unit gap at 20/21 counts as one grid line.
     /// </summary>
     public static void AdjustMap(z6uZ<int> colMap, z6uZ<int> rowMap, z6uZ<int> rowBottomMap, z6uZ<int> colRightMap) {
-        zavZ<int, int>.Entry entry;
+        OZTreeMap<int, int>.Entry entry;
         int xy, tmp;
         int div = 0;
         entry = rowMap.getMin();

@@ -122,7 +122,7 @@ internal class XlsxSheet
     //
     // 概要:
     //     シートセル管理テーブル
-    public zavZ<long, XlsxCell> cells = new zavZ<long, XlsxCell>();
+    public OZTreeMap<long, XlsxCell> cells = new OZTreeMap<long, XlsxCell>();
     //
     // 概要:
     //     結合管理テーブル

@@ -3,7 +3,7 @@ using OZWPFViewer_Lib;
 
 /// <summary>
 /// The PDF file being written. It numbers the objects (XiWbq reserves the next number), keeps the
-/// start offset of each object for the cross reference table (x9UcQ, index n-1, as zOsZ keeps
+/// start offset of each object for the cross reference table (x9UcQ, index n-1, as COSWriter keeps
 /// it), writes the object syntax to xKjQ and holds the pages, fonts, images, form pages, form
 /// fields and actions the pages and fields refer to.
 /// </summary>

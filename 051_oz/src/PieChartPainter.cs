@@ -5,7 +5,7 @@ using oz.client.util;
 internal class PieChartPainter : zujZ {
 	protected OZChartModel1 pieModel;
 
-	public PieChartPainter (zzhZ pDC, OZDefaultChartModel m, ChartProperty prop, zjkZ thisPage, zAkZ app): 
+	public PieChartPainter (zzhZ pDC, OZDefaultChartModel m, ChartProperty prop, ChartLayers thisPage, zAkZ app): 
 		base (pDC, m, prop, thisPage, app) {
 		pieModel = (OZChartModel1) m;
 	}

@@ -528,7 +528,7 @@ internal class ReportDataSet : zDgZ
         int cnt = i;
         if (this.xBLQ != null && !this.xBLQ.isEmpty())
         {
-            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             if (ent == null)
             {
                 ent = this.xBLQ.getMax();
@@ -546,7 +546,7 @@ internal class ReportDataSet : zDgZ
 
         if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
-            zavZ<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
+            OZTreeMap<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
             if (ent == null)
             {
                 ent = this.deletedRows.getMax();
@@ -573,7 +573,7 @@ internal class ReportDataSet : zDgZ
         int n = nRealIndex;
         if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
-            zavZ<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
+            OZTreeMap<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
             if (ent == null)
             {
                 ent = this.deletedRows.getMax();
@@ -591,7 +591,7 @@ internal class ReportDataSet : zDgZ
 
         if (this.xBLQ != null && !this.xBLQ.isEmpty())
         {
-            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(n);
+            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(n);
             if (ent == null)
             {
                 ent = this.xBLQ.getMax();
@@ -631,7 +631,7 @@ internal class ReportDataSet : zDgZ
         int nextId = 0;
         if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             for (; ent != null; ent = this.xBLQ.prevEntry(ent))
             {
                 nextId--;
@@ -662,10 +662,10 @@ internal class ReportDataSet : zDgZ
 
         if (this.xBLQ != null)
         {
-            zavZ<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             for (; ent != null;)
             {
-                zavZ<int, zRgZ>.Entry e2 = ent;
+                OZTreeMap<int, zRgZ>.Entry e2 = ent;
                 ent = this.xBLQ.nextEntry(ent);
                 this.xBLQ.put(e2.getKey() - 1, e2.getValue());
                 this.xBLQ.Remove(e2.getKey());
@@ -682,10 +682,10 @@ internal class ReportDataSet : zDgZ
             this.xBLQ = new TreeMapImpl<zRgZ>();
         }
 
-        zavZ<int, zRgZ>.Entry ent = this.xBLQ.getMax();
+        OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.getMax();
         for (; ent != null;)
         {
-            zavZ<int, zRgZ>.Entry e2 = ent;
+            OZTreeMap<int, zRgZ>.Entry e2 = ent;
             ent = this.xBLQ.prevEntry(ent);
             if (e2.getKey() < i)
             {

@@ -25,7 +25,7 @@ internal sealed class ScriptHost
 	/// Maps the first line of each fragment to its key. A line inside a fragment belongs to the
 	/// nearest smaller key.
 	/// </summary>
-	private zavZ<int, string> lineKeyMap = new zavZ<int, string>();
+	private OZTreeMap<int, string> lineKeyMap = new OZTreeMap<int, string>();
 	private OZList<ScriptFunction> callbacks = new OZList<ScriptFunction>();
 	private IntArray callbackEvents = new IntArray();
 	/// <summary>
@@ -203,7 +203,7 @@ internal sealed class ScriptHost
 		this.nextLineNumber = cp.nextLineNumber;
 		this.scriptBuffer.Append(cp.scriptBuffer);
 
-		zavZ<int, string>.Entry entry = cp.lineKeyMap.getMin();
+		OZTreeMap<int, string>.Entry entry = cp.lineKeyMap.getMin();
 		while (entry != null)
 		{
 			this.lineKeyMap.put(entry.getKey(), entry.getValue());
@@ -216,7 +216,7 @@ internal sealed class ScriptHost
 		// Converts to a 0-based offset, because the other host's keys start at 1. If this host is
 		// at 3 and the other has key 1, the new key is 3.
 		int nStartLine = this.nextLineNumber - 1; //startLine을 0 base로 수정.
-		zavZ<int, string>.Entry entry = cp.lineKeyMap.getMin();
+		OZTreeMap<int, string>.Entry entry = cp.lineKeyMap.getMin();
 		while (entry != null)
 		{
 			this.lineKeyMap.put(nStartLine + entry.getKey(), entry.getValue());

@@ -1,5 +1,5 @@
 global using zUjZ = Shape3D;
-class Shape3D : zqjZ, zkkZ {
+class Shape3D : ChartShape, zkkZ {
   protected double[] vertices;
   protected double[] projected;
   protected int capacity, projectedSize, vertexCount;

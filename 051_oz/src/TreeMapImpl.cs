@@ -1,4 +1,4 @@
-internal class TreeMapImpl<V> : zavZ<int, V>
+internal class TreeMapImpl<V> : OZTreeMap<int, V>
 {
     public TreeMapImpl() : base()
     {

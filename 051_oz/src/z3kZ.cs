@@ -3,7 +3,7 @@ using oz.client.util;
 /// Circle outline centered at (x, y) with radius r; it is never filled because the brush is cleared
 /// while drawing.
 /// </summary>
-internal class z3kZ: zqjZ
+internal class z3kZ: ChartShape
 {
 	private double x2qbQ;
 	private double x3qbQ;

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// </summary>
 internal class z5qZ
 {
-    public zavZ<long, CellRange> xzvcQ = new zavZ<long, CellRange>();
+    public OZTreeMap<long, CellRange> xzvcQ = new OZTreeMap<long, CellRange>();
 
     public int XDrq()
     {
@@ -28,7 +28,7 @@ internal class z5qZ
         long key = zcrZ.key64(data.GetRow1(), data.GetCol1());
 
         // All entries are checked, starting from the lowest key.
-        zavZ<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(long.MinValue);
+        OZTreeMap<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(long.MinValue);
         while (entry != null)
         {
             CellRange entrydata = entry.getValue();
@@ -68,7 +68,7 @@ internal class z5qZ
         // The row is passed first here, as the first coordinate of key64.
         long key = zcrZ.key64(Row1, Col1);
 
-        zavZ<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(key);
+        OZTreeMap<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(key);
 
         bool rowFind = false, colFind = false;
 

@@ -10,7 +10,7 @@ internal class z9hZ
     /// <summary>
     /// Reads field_name of ods at the current row of group gds as a script value of the given SQL
     /// type: a boolean, zwxZ (integer), zfBZ (date), string or zvxZ (double). A field that cannot be
-    /// read gives zxxZ.xguQ; a value that does not parse throws OZScriptException at line and column.
+    /// read gives ScriptValueMarkers.xguQ; a value that does not parse throws OZScriptException at line and column.
     /// </summary>
     public static object getdata(OZCBaseComponent parser_comp, string parser_name, string field_name, zPhZ ods, int gds, int type, int line, int column)
     {
@@ -43,7 +43,7 @@ internal class z9hZ
                             if (((zQhZ)ods).getIgnoreNullData())
                                 sData = "";
                             else
-                                return zxxZ.xguQ;
+                                return ScriptValueMarkers.xguQ;
                         }
                     }
                     else
@@ -55,7 +55,7 @@ internal class z9hZ
             catch (zaiZ)
             {
                 if (bFirstRow) ods.first(gds);
-                return zxxZ.xguQ;
+                return ScriptValueMarkers.xguQ;
             }
             catch (Exception)
             {
@@ -123,7 +123,7 @@ internal class z9hZ
             }
             catch (zaiZ)
             {
-                return zxxZ.xguQ;
+                return ScriptValueMarkers.xguQ;
             }
             catch (Exception)
             {
@@ -403,7 +403,7 @@ internal class z9hZ
     /// </summary>
     public static object OZObjectToVariant(object rst)
     {
-        if (rst == zxxZ.xguQ) return null;
+        if (rst == ScriptValueMarkers.xguQ) return null;
         if (rst is zfBZ)
             return ((zfBZ)rst).getTime();
         else if (rst is zvxZ)

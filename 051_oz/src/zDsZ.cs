@@ -36,7 +36,7 @@ class zDsZ : zHsZ
         return value;
     }
 
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         visitor.visitFromFloat(this);
     }

@@ -46,7 +46,7 @@ class zEsZ : zHsZ
         return value;
     }
 
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         visitor.visitFromInt(this);
     }

@@ -116,10 +116,10 @@ internal class zFkZ: zCkZ
 		OZList<OZChartItem> charts = comps.XeGq();
 		int iLabelSetCount = 0;
 		
-		zIkZ t;
+		ChartSeriesShape t;
 		//get max number of laber count
 		for(int i=0; i<charts.GetCount(); i++) {
-			t = (zIkZ) charts.GetAt(i);
+			t = (ChartSeriesShape) charts.GetAt(i);
 			if(t.xLqbQ != null) {
 				OZList<OZChartItem> labels = t.xLqbQ.XeGq();
 				if(iLabelSetCount < labels.GetCount()) {
@@ -132,7 +132,7 @@ internal class zFkZ: zCkZ
 		for(int i=0; i<iLabelSetCount; i++) {
 			zFkZ fA = new zFkZ(bVertical, _min, _max);
 			for(int j=0; j<charts.GetCount(); j++) {
-				t = (zIkZ) charts.GetAt(j);
+				t = (ChartSeriesShape) charts.GetAt(j);
 				if(t.xLqbQ != null) {
 					if(bLeftRight) {
 						if(model.getLRIndex(t.XCJq()) < 0) continue;
@@ -162,7 +162,7 @@ internal class zFkZ: zCkZ
 			for(int i=0; i<iLabelSetCount; i++) {
 				zFkZ fA = new zFkZ(bVertical, _min, _max);
 				for(int j=0; j<charts.GetCount(); j++) {
-					t = (zIkZ) charts.GetAt(j);
+					t = (ChartSeriesShape) charts.GetAt(j);
 					if(t.xLqbQ != null) {
 						if(model.getLRIndex(t.XCJq()) >= 0) continue;
 					

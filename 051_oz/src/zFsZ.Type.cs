@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// bytes, where every byte other than a letter, a digit or one of + - _ @ * $ ; . is written as
 /// '#' and two hex digits.
 /// </summary>
-class zFsZ : zysZ
+class zFsZ : COSBase
 {
     private static readonly Dictionary<string, zFsZ> nameMap = new Dictionary<string, zFsZ>();
 
@@ -47,7 +47,7 @@ class zFsZ : zysZ
         return name;
     }
 
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         visitor.visitFromName(this);
     }

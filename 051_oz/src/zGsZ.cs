@@ -1,4 +1,4 @@
-class zGsZ : zysZ
+class zGsZ : COSBase
 {
     /// <summary>
     /// There is one shared instance, and the constructor is private, so every PDF null is this
@@ -15,7 +15,7 @@ class zGsZ : zysZ
     {
     }
 
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         visitor.visitFromNull(this);
     }

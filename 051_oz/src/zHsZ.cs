@@ -1,6 +1,6 @@
 using System;
 
-abstract class zHsZ : zysZ
+abstract class zHsZ : COSBase
 {
     public abstract int intValue();
     public abstract float floatValue();

@@ -2,20 +2,20 @@
 /// Wraps another object along with an object and generation number. The writer hands out its own
 /// numbers through getObjectKey and does not read these.
 /// </summary>
-class zIsZ : zysZ
+class zIsZ : COSBase
 {
-    private zysZ m_object = null;
+    private COSBase m_object = null;
     private int m_nObjectNumber;
     private int m_nGenerationNumber;
 
-    public zIsZ(zysZ _object)
+    public zIsZ(COSBase _object)
     {
         setObject(_object);
     }
 
-    public zysZ getDictionaryObject(zFsZ key)
+    public COSBase getDictionaryObject(zFsZ key)
     {
-        zysZ retval = null;
+        COSBase retval = null;
         // A target that is not a dictionary, or is null, gives null.
         if (m_object is zBsZ)
         {
@@ -24,9 +24,9 @@ class zIsZ : zysZ
         return retval;
     }
 
-    public zysZ getItem(zFsZ key)
+    public COSBase getItem(zFsZ key)
     {
-        zysZ retval = null;
+        COSBase retval = null;
         if (m_object is zBsZ)
         {
             retval = ((zBsZ)m_object).getItem(key);
@@ -34,12 +34,12 @@ class zIsZ : zysZ
         return retval;
     }
 
-    public zysZ XlSbq()
+    public COSBase XlSbq()
     {
         return m_object;
     }
 
-    public void setObject(zysZ _object)
+    public void setObject(COSBase _object)
     {
         this.m_object = _object;
     }
@@ -65,7 +65,7 @@ class zIsZ : zysZ
     {
         m_nGenerationNumber = generationNumberValue;
     }
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         // Accepting a wrapper directly writes the wrapped value inline. Only array and dictionary
         // visits turn wrappers into references.

@@ -6,7 +6,7 @@ internal class zJjZ : zKjZ {
     // The names this chart's code gives the base's state.
     private oz.client.util.OZChartModel1 engine => xNmbQ;
     private ChartProperty chart => xlmbQ;
-    private zjkZ graphObject => xrmbQ;
+    private ChartLayers graphObject => xrmbQ;
     private zAkZ eventHandler => xEmbQ;
     private double tRectGapLeft => xPnbQ;
     private double tRectGapRight => xQnbQ;
@@ -23,7 +23,7 @@ internal class zJjZ : zKjZ {
     private double maxValue => xmnbQ;
     private double minValue => xPmbQ;
 
-    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
+    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, zAkZ t)
         : base(pDC, m, p, s, t) {
     }
 

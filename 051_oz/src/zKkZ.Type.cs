@@ -1,8 +1,8 @@
 /// <summary>
 /// Shape holding the bar pieces of one series as its children; it paints and hit-tests them
-/// through zIkZ and reports itself as a bar chart.
+/// through ChartSeriesShape and reports itself as a bar chart.
 /// </summary>
-internal class zKkZ : zIkZ
+internal class zKkZ : ChartSeriesShape
 {
 
 	public zKkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
@@ -15,7 +15,7 @@ internal class zKkZ : zIkZ
 
 	public override int getChartType()
 	{
-		return zqjZ.xSlbQ;
+		return ChartShape.xSlbQ;
 	}
 
 }

@@ -1,7 +1,7 @@
 /// <summary>
-/// A layer type that differs from zIkZ only in the chart type it reports.
+/// A layer type that differs from ChartSeriesShape only in the chart type it reports.
 /// </summary>
-internal class zMkZ : zIkZ
+internal class zMkZ : ChartSeriesShape
 {
 /// <summary>
 /// Passes bDeleteChild as true.

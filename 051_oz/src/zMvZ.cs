@@ -31,7 +31,7 @@ internal class zMvZ : ReportScriptNode
 
 	/// <summary>
 	/// Pops a key and pushes the cached server parameter for it. A missing client, missing
-	/// attribute list or missing key all push zxxZ.xguQ. Only a non-string key is an error.
+	/// attribute list or missing key all push ScriptValueMarkers.xguQ. Only a non-string key is an error.
 	/// </summary>
 	public override void interpret ()
 	{
@@ -53,14 +53,14 @@ internal class zMvZ : ReportScriptNode
 						if (attributes.find (key, ref value) >= 0) {
 							xgbQ.xn8cQ.push (value);
 						} else {
-							xgbQ.xn8cQ.push (zxxZ.xguQ);
+							xgbQ.xn8cQ.push (ScriptValueMarkers.xguQ);
 						}
 					} else {
-						xgbQ.xn8cQ.push (zxxZ.xguQ);
+						xgbQ.xn8cQ.push (ScriptValueMarkers.xguQ);
 					}
 				}
 			} else {
-				xgbQ.xn8cQ.push (zxxZ.xguQ);
+				xgbQ.xn8cQ.push (ScriptValueMarkers.xguQ);
 				return;
 			}
 		} else

@@ -1,7 +1,7 @@
 /// <summary>
 /// Only changes the chart type reported by the base shape.
 /// </summary>
-internal class zOkZ : zIkZ {
+internal class zOkZ : ChartSeriesShape {
 
 	public zOkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true) {
 	}

@@ -346,7 +346,7 @@ internal partial class zOrZ
         // This step replaces each distinct edge with its rank. For example, edges 10, 40 and 70
         // become columns 0, 1 and 2. The next entry is fetched before the put, so the walk never
         // depends on the entry it is rewriting.
-        zavZ<int, int>.Entry entry = mapCols.getMin();
+        OZTreeMap<int, int>.Entry entry = mapCols.getMin();
         int nCols = 0;
         while (entry != null)
         {
@@ -483,7 +483,7 @@ internal partial class zOrZ
                 mapCols.put(nRight, 0);
             }
         }
-        zavZ<int, int>.Entry entry = mapRows.getMin();
+        OZTreeMap<int, int>.Entry entry = mapRows.getMin();
         int nRowIndex = 0;
         while (entry != null)
         {
@@ -509,7 +509,7 @@ internal partial class zOrZ
                 mapRows.Remove(nRemoved);
                 // Only entries above the removed key are renumbered. The entries below it are
                 // visited next and keep their indices.
-                zavZ<int, int>.Entry next = mapRows.findFirstKeyAfter(nRemoved);
+                OZTreeMap<int, int>.Entry next = mapRows.findFirstKeyAfter(nRemoved);
                 while (next != null)
                 {
                     nKey = next.getKey();
@@ -543,7 +543,7 @@ internal partial class zOrZ
             {
                 int nRemoved = nKey;
                 mapCols.Remove(nRemoved);
-                zavZ<int, int>.Entry next = mapCols.findFirstKeyAfter(nRemoved);
+                OZTreeMap<int, int>.Entry next = mapCols.findFirstKeyAfter(nRemoved);
                 while (next != null)
                 {
                     nKey = next.getKey();
@@ -658,8 +658,8 @@ internal partial class zOrZ
     }
     private static bool canPlaceSpan(z6uZ<int> map, int nStart, int nEnd)
     {
-        zavZ<int, int>.Entry first = map.findFirstKeyAfter(nStart);
-        zavZ<int, int>.Entry last = map.findFirstKeyAfter(nEnd);
+        OZTreeMap<int, int>.Entry first = map.findFirstKeyAfter(nStart);
+        OZTreeMap<int, int>.Entry last = map.findFirstKeyAfter(nEnd);
         return first != null && last != null && last.getValue() - first.getValue() > 0;
     }
     /// <summary>
@@ -848,7 +848,7 @@ internal partial class zOrZ
                 return false;
             }
         }
-        zavZ<int, int>.Entry entry = mapCols.getMin();
+        OZTreeMap<int, int>.Entry entry = mapCols.getMin();
         int nIndex = 0;
         while (entry != null)
         {
@@ -870,7 +870,7 @@ internal partial class zOrZ
             {
                 int nRemoved = nKey;
                 mapCols.Remove(nRemoved);
-                zavZ<int, int>.Entry next = mapCols.FindFirstKeyAfter(nRemoved);
+                OZTreeMap<int, int>.Entry next = mapCols.FindFirstKeyAfter(nRemoved);
                 while (next != null)
                 {
                     nKey = next.getKey();
@@ -1111,7 +1111,7 @@ internal partial class zOrZ
                 return false;
             }
         }
-        zavZ<int, int>.Entry entry = mapRows.getMin();
+        OZTreeMap<int, int>.Entry entry = mapRows.getMin();
         int nIndex = 0;
         while (entry != null)
         {
@@ -1132,7 +1132,7 @@ internal partial class zOrZ
             {
                 int nRemoved = nKey;
                 mapRows.Remove(nRemoved);
-                zavZ<int, int>.Entry next = mapRows.FindFirstKeyAfter(nRemoved);
+                OZTreeMap<int, int>.Entry next = mapRows.FindFirstKeyAfter(nRemoved);
                 while (next != null)
                 {
                     nKey = next.getKey();
@@ -1242,7 +1242,7 @@ internal partial class zOrZ
         for (int i = 0; i < nCount; i++)
         {
             OZCBaseComponent comp = listComps.get(i);
-            zavZ<int, int>.Entry entry = mapRows.findFirstKeyAfter((int)zyuZ.unit_round(comp.getTop()));
+            OZTreeMap<int, int>.Entry entry = mapRows.findFirstKeyAfter((int)zyuZ.unit_round(comp.getTop()));
             if (entry == null)
             {
                 return false;

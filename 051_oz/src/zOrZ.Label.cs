@@ -57,7 +57,7 @@ internal partial class zOrZ
 
             if (item.xMubQ > 1)
             {
-                zavZ<int, int>.Entry node = rowPos.findFirstKeyAfter(item.xKubQ + item.xMubQ);
+                OZTreeMap<int, int>.Entry node = rowPos.findFirstKeyAfter(item.xKubQ + item.xMubQ);
                 if (node == null)
                 {
                     last = item.xKubQ + item.xMubQ - rowGridCount;
@@ -76,7 +76,7 @@ internal partial class zOrZ
 
             if (item.xLubQ > 1)
             {
-                zavZ<int, int>.Entry node = columnPos.findFirstKeyAfter(item.xJubQ + item.xLubQ);
+                OZTreeMap<int, int>.Entry node = columnPos.findFirstKeyAfter(item.xJubQ + item.xLubQ);
                 if (node == null)
                 {
                     last = item.xJubQ + item.xLubQ - columnGridCount;
@@ -140,8 +140,8 @@ internal partial class zOrZ
     {
         int columnSize = pTable.xTMbQ;
         int rowSize = pTable.xSMbQ;
-        zavZ<int, double> rowTreeMap = new zavZ<int, double>();
-        zavZ<int, double> columnTreeMap = new zavZ<int, double>();
+        OZTreeMap<int, double> rowTreeMap = new OZTreeMap<int, double>();
+        OZTreeMap<int, double> columnTreeMap = new OZTreeMap<int, double>();
         for (int i = 0; i < rowSize; i++)
         {
             for (int j = 0; j < columnSize; j++)
@@ -166,11 +166,11 @@ internal partial class zOrZ
     }
 
     // The first line only sets the start; each later line adds one size, so n lines give n-1.
-    private static void addGaps(zavZ<int, double> lines, zWuZ sizes)
+    private static void addGaps(OZTreeMap<int, double> lines, zWuZ sizes)
     {
         double lastY = 0;
         int lineCount = -1;
-        zavZ<int, double>.Entry node = lines.getMin();
+        OZTreeMap<int, double>.Entry node = lines.getMin();
         while (node != null)
         {
             double y = node.getValue();

@@ -123,7 +123,7 @@ internal class zPpZ : IDisposable
 			X5Cbq();
 		}
 		int l = Hash;
-		zavZ<int, int>.Entry e = hashIndex.findFirstKeyAfter(l);
+		OZTreeMap<int, int>.Entry e = hashIndex.findFirstKeyAfter(l);
 		while (e != null)
 		{
 			int i = e.getValue();

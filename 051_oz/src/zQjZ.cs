@@ -50,7 +50,7 @@ internal class zQjZ : zujZ
   protected bool xYnbQ;
   protected bool xsnbQ;
 
-  public zQjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
+  public zQjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, zAkZ t)
     : base(pDC, m, p, s, t)
   {
     this.xNmbQ = (oz.client.util.OZChartModel1) m;

@@ -53,7 +53,7 @@ class zVvZ : ReportScriptNode
                     // When this evaluator flag is set, a missing dataset yields a placeholder
                     // value instead of an error.
                     if(xgbQ.xH8cQ ){
-                        xgbQ.xn8cQ.push(zxxZ.xguQ );
+                        xgbQ.xn8cQ.push(ScriptValueMarkers.xguQ );
                         return;
                     }else{
                         throw new OZScriptException(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": You must select dataset: " + xl7cQ);

@@ -1,6 +1,6 @@
 /// <summary>
 /// A map kept in the order of its double keys (positions on a page).
 /// </summary>
-internal class zXuZ<V> : zavZ<double, V>
+internal class zXuZ<V> : OZTreeMap<double, V>
 {
 }

@@ -75,16 +75,16 @@ internal class zZyZ {
 					string style = "";
 					if (!zZyZ.CompareFont(region, block, 3, bAlwaysFontTag)) {
 						if (block.Xgkcq().XKmcq()) {
-							style = style + "color:" + zYyZ.ToWebColor(block.Xgkcq().XFmcq()) + ";";
+							style = style + "color:" + HtmlAttributeConverter.ToWebColor(block.Xgkcq().XFmcq()) + ";";
 						}
 						else {
-							string webColor = zYyZ.ToWebColor(block.Xgkcq().XFmcq());
+							string webColor = HtmlAttributeConverter.ToWebColor(block.Xgkcq().XFmcq());
 							webColor = webColor.ToLower();
 							fontElement.XVncq().put("color", webColor);
 						}
 					}
 					if (!zZyZ.CompareFont(region, block, 9, bAlwaysFontTag) && block.Xgkcq().XLmcq()) {
-						style = style + "background-color:" + zYyZ.ToWebColor(block.Xgkcq().X2kcq()) + ";";
+						style = style + "background-color:" + HtmlAttributeConverter.ToWebColor(block.Xgkcq().X2kcq()) + ";";
 					}
 					if (!zZyZ.CompareFont(region, block, 1, bAlwaysFontTag)) {
 						fontElement.XVncq().put("face", block.Xgkcq().GetFontName());
@@ -225,8 +225,8 @@ internal class zZyZ {
 					imageElement.XVncq().put("src", image.GetData());
 					int width = image.GetWidth();
 					int height = image.GetHeight();
-					imageElement.XVncq().put("width", zYyZ.SizeToString(2, width));
-					imageElement.XVncq().put("height", zYyZ.SizeToString(2, height));
+					imageElement.XVncq().put("width", HtmlAttributeConverter.SizeToString(2, width));
+					imageElement.XVncq().put("height", HtmlAttributeConverter.SizeToString(2, height));
 					if (JavaStringMethods.length(block.GetStyleSheet()) > 0) {
 						imageElement.XVncq().put("style", block.GetStyleSheet());
 					}
@@ -321,36 +321,36 @@ internal class zZyZ {
 		// Size type 1 writes no width or height attribute; other types are formatted by
 		// SizeToString.
 		if (flowTable.XClcq() != 1) {
-			tableElement.XVncq().put("width", zYyZ.SizeToString(flowTable.XClcq(), flowTable.GetWidth()));
+			tableElement.XVncq().put("width", HtmlAttributeConverter.SizeToString(flowTable.XClcq(), flowTable.GetWidth()));
 		}
 		if (flowTable.Xylcq() != 1) {
-			tableElement.XVncq().put("height", zYyZ.SizeToString(flowTable.Xylcq(), flowTable.GetHeight()));
+			tableElement.XVncq().put("height", HtmlAttributeConverter.SizeToString(flowTable.Xylcq(), flowTable.GetHeight()));
 		}
 		if (flowTable.Xskcq()) {
-			tableElement.XVncq().put("bgcolor", zYyZ.ToWebColor(flowTable.XBGbq()));
+			tableElement.XVncq().put("bgcolor", HtmlAttributeConverter.ToWebColor(flowTable.XBGbq()));
 		}
 		if (flowTable.XFkcq() > 0.0) {
-			tableElement.XVncq().put("border", zYyZ.Float2String(flowTable.XFkcq()));
+			tableElement.XVncq().put("border", HtmlAttributeConverter.Float2String(flowTable.XFkcq()));
 		}
 		// Black border color is left out; the light and dark colors are only written when they
 		// differ from the border color.
 		if (flowTable.XUFbq() != zyuZ.RGB(0, 0, 0)) {
-			tableElement.XVncq().put("bordercolor", zYyZ.ToWebColor(flowTable.XUFbq()));
+			tableElement.XVncq().put("bordercolor", HtmlAttributeConverter.ToWebColor(flowTable.XUFbq()));
 		}
 		if (flowTable.Xmkcq() != flowTable.XUFbq()) {
-			tableElement.XVncq().put("bordercolorlight", zYyZ.ToWebColor(flowTable.Xmkcq()));
+			tableElement.XVncq().put("bordercolorlight", HtmlAttributeConverter.ToWebColor(flowTable.Xmkcq()));
 		}
 		if (flowTable.Xlkcq() != flowTable.XUFbq()) {
-			tableElement.XVncq().put("bordercolordark", zYyZ.ToWebColor(flowTable.Xlkcq()));
+			tableElement.XVncq().put("bordercolordark", HtmlAttributeConverter.ToWebColor(flowTable.Xlkcq()));
 		}
-		tableElement.XVncq().put("cellpadding", zYyZ.Float2String(flowTable.XGkcq()));
-		tableElement.XVncq().put("cellspacing", zYyZ.Float2String(flowTable.XHkcq()));
+		tableElement.XVncq().put("cellpadding", HtmlAttributeConverter.Float2String(flowTable.XGkcq()));
+		tableElement.XVncq().put("cellspacing", HtmlAttributeConverter.Float2String(flowTable.XHkcq()));
 		if (flowTable.XBlcq() != 0) {
-			tableElement.XVncq().put("rules", zYyZ.TableRules2String(flowTable.XBlcq()));
+			tableElement.XVncq().put("rules", HtmlAttributeConverter.TableRules2String(flowTable.XBlcq()));
 		}
 		// The frame attribute is omitted for this one frame value and written for every other.
 		if (flowTable.Xxlcq() != 15790095) {
-			tableElement.XVncq().put("frame", zYyZ.TableFrame2String(flowTable.Xxlcq()));
+			tableElement.XVncq().put("frame", HtmlAttributeConverter.TableFrame2String(flowTable.Xxlcq()));
 		}
 		parent.XWncq().Add(tableElement);
 		for (int i = 0; i < flowTable.XMkcq(); i = i + 1) {
@@ -360,10 +360,10 @@ internal class zZyZ {
 				rowElement.XVncq().put("style", row.GetStyleSheet());
 			}
 			if (row.Xylcq() != 1) {
-				rowElement.XVncq().put("height", zYyZ.SizeToString(row.Xylcq(), row.GetHeight()));
+				rowElement.XVncq().put("height", HtmlAttributeConverter.SizeToString(row.Xylcq(), row.GetHeight()));
 			}
 			if (row.Xskcq()) {
-				rowElement.XVncq().put("bgcolor", zYyZ.ToWebColor(row.XBGbq()));
+				rowElement.XVncq().put("bgcolor", HtmlAttributeConverter.ToWebColor(row.XBGbq()));
 			}
 			tableElement.XWncq().Add(rowElement);
 			for (int j = 0; j < row.XUlcq(); j = j + 1) {
@@ -379,25 +379,25 @@ internal class zZyZ {
 					cellElement.XVncq().put("nowrap", "true");
 				}
 				if (cell.XClcq() != 1) {
-					cellElement.XVncq().put("width", zYyZ.SizeToString(cell.XClcq(), cell.GetWidth()));
+					cellElement.XVncq().put("width", HtmlAttributeConverter.SizeToString(cell.XClcq(), cell.GetWidth()));
 				}
 				if (cell.Xylcq() != 1) {
-					cellElement.XVncq().put("height", zYyZ.SizeToString(cell.Xylcq(), cell.GetHeight()));
+					cellElement.XVncq().put("height", HtmlAttributeConverter.SizeToString(cell.Xylcq(), cell.GetHeight()));
 				}
 				if (cell.Xokcq() > 1) {
-					cellElement.XVncq().put("colspan", zYyZ.Float2String(cell.Xokcq()));
+					cellElement.XVncq().put("colspan", HtmlAttributeConverter.Float2String(cell.Xokcq()));
 				}
 				if (cell.Xrkcq() > 1) {
-					cellElement.XVncq().put("rowspan", zYyZ.Float2String(cell.Xrkcq()));
+					cellElement.XVncq().put("rowspan", HtmlAttributeConverter.Float2String(cell.Xrkcq()));
 				}
 				if (cell.Xskcq()) {
-					cellElement.XVncq().put("bgcolor", zYyZ.ToWebColor(cell.XBGbq()));
+					cellElement.XVncq().put("bgcolor", HtmlAttributeConverter.ToWebColor(cell.XBGbq()));
 				}
 				if (cell.Xckcq() != 0 && cell.Xckcq() != -1) {
-					cellElement.XVncq().put("align", zYyZ.HA2String(cell.Xckcq()));
+					cellElement.XVncq().put("align", HtmlAttributeConverter.HA2String(cell.Xckcq()));
 				}
 				if (cell.Xdkcq() != 0) {
-					cellElement.XVncq().put("valign", zYyZ.VA2String(cell.Xdkcq()));
+					cellElement.XVncq().put("valign", HtmlAttributeConverter.VA2String(cell.Xdkcq()));
 				}
 				if (cell.Xpkcq() != null) {
 					zCzZ cellRoot = new zHzZ();

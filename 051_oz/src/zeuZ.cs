@@ -275,7 +275,7 @@ internal class zeuZ : zUlZ
 		sb.write("<defs>\n");
 		// Defs are re-keyed by their content and written in sorted order, so the output order is
 		// stable. Two keys with the same content keep only one entry.
-		zavZ<string, string> s = new zavZ<string, string>();
+		OZTreeMap<string, string> s = new OZTreeMap<string, string>();
 		System.Collections.Generic.IEnumerator<string> iterator = (System.Collections.Generic.IEnumerator<string>)defsMap.Keys.GetEnumerator();
 		while (((System.Collections.IEnumerator)iterator).MoveNext())
 		{
@@ -283,7 +283,7 @@ internal class zeuZ : zUlZ
 			string tmp = defsMap.@get(key);
 			s.put(tmp, key);
 		}
-		zavZ<string, string>.Entry v = s.getMin();
+		OZTreeMap<string, string>.Entry v = s.getMin();
 		while (v != null)
 		{
 			string key = v.getKey();

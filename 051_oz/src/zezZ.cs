@@ -1,6 +1,6 @@
 /// <summary>
 /// Table element holding rows plus frame, rules, borders, colours, spacing and size, all kept as
-/// the integer codes that zYyZ converts to and from attribute text.
+/// the integer codes that HtmlAttributeConverter converts to and from attribute text.
 /// </summary>
 internal class zezZ : zczZ
     {

@@ -1193,7 +1193,7 @@ internal class OZTextBoxComponent : zUmZ
 	}
 }
 
-internal class OZDoubleKeyMap<V> : zavZ<double, V>
+internal class OZDoubleKeyMap<V> : OZTreeMap<double, V>
 {
     public OZDoubleKeyMap()
 	{

@@ -1,4 +1,4 @@
-internal class zokZ : zIkZ
+internal class zokZ : ChartSeriesShape
 {
 
 	protected const int xVpbQ = 1;
@@ -415,7 +415,7 @@ internal class zvlZ : zxlZ
 	}
 }
 
-internal class zjlZ : zIkZ
+internal class zjlZ : ChartSeriesShape
 {
 
 	protected OZList<zbjZ> xcqbQ;
@@ -617,7 +617,7 @@ internal class zjlZ : zIkZ
 	}
 }
 
-internal class zklZ : zIkZ
+internal class zklZ : ChartSeriesShape
 	{
 
 
@@ -767,7 +767,7 @@ internal class zklZ : zIkZ
 	}
 }
 
-internal class zVkZ : zIkZ
+internal class zVkZ : ChartSeriesShape
 {
 
 	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)

@@ -1,4 +1,4 @@
-	internal class zpkZ : zIkZ
+	internal class zpkZ : ChartSeriesShape
 	{
 		protected const int VERTICAL = 1;
 

@@ -65,7 +65,7 @@ internal class zspZ : zqpZ
         xmccQ = new zWuZ();
         int lineIndex = -1;
         double lastPos = -10000.0;
-        zavZ<double, int>.Entry entry = rowMap.getMin();
+        OZTreeMap<double, int>.Entry entry = rowMap.getMin();
         while (entry != null)
         {
             double key = entry.getKey();

@@ -2,7 +2,7 @@
 /// The value axis of a radar chart on one spoke: the spoke from the centre to the rim in the value
 /// axis colour. The rings of a circular grid are the radar painter's own z3kZ circles.
 /// </summary>
-internal class ztlZ : zqjZ
+internal class ztlZ : ChartShape
 {
 	private zbjZ spoke;
 	private int color;

@@ -170,8 +170,8 @@ class ztsZ : IDisposable {
 	/// sorted map. The enumeration below gives each key the index of its grid line.
 	/// </summary>
 	private void makeXY() {
-		zavZ<float, int> Y = new zavZ<float, int>();
-		zavZ<float, int> X = new zavZ<float, int>();
+		OZTreeMap<float, int> Y = new OZTreeMap<float, int>();
+		OZTreeMap<float, int> X = new OZTreeMap<float, int>();
 		zrsZ cr;
 		int i;
 		for (i = 0; i < compRangeCount; i++) {

@@ -229,7 +229,7 @@ class zalZ : zolZ
         return xcmbQ;
     }
 }
-class zTkZ : zIkZ
+class zTkZ : ChartSeriesShape
 {
     public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
     {
@@ -243,7 +243,7 @@ class zTkZ : zIkZ
         return xYlbQ;
     }
 }
-class zSkZ : zIkZ
+class zSkZ : ChartSeriesShape
 {
     public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
         : this(i, c, p, pChild, colP, true)
@@ -258,7 +258,7 @@ class zSkZ : zIkZ
         return xXlbQ;
     }
 }
-class ChartPolyline : zqjZ
+class ChartPolyline : ChartShape
 {
     private zajZ[] points;
     private int pointCount;

@@ -40,7 +40,7 @@ internal class zvjZ : zujZ
 
     protected zWuZ x7mbQ;
 
-    public zvjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, zjkZ s, zAkZ t)
+    public zvjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, zAkZ t)
         : base(pDC, m, p, s, t)
     {
         xOmbQ = 0d;

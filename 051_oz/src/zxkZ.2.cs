@@ -25,7 +25,7 @@ class zxkZ : zOlZ
 
     private IntRect chartRect;
 
-    public zjkZ xrmbQ;
+    public ChartLayers xrmbQ;
 
     public OZSize xhsQ = new OZSize();
 
@@ -336,7 +336,7 @@ class zxkZ : zOlZ
 
     private void createShapes()
     {
-        xrmbQ = new zjkZ(chartProperty.X7Rq());
+        xrmbQ = new ChartLayers(chartProperty.X7Rq());
         tooltipStore = new zAkZ();
     }
 

@@ -1,15 +1,15 @@
 /// <summary>
 /// Ordered list of values, which may include nulls and wrappers.
 /// </summary>
-class zxsZ : zysZ
+class zxsZ : COSBase
 {
-    private OZList<zysZ> m_objects = new OZList<zysZ>();
+    private OZList<COSBase> m_objects = new OZList<COSBase>();
 
     public zxsZ()
     {
     }
 
-    public void add(zysZ _object)
+    public void add(COSBase _object)
     {
         m_objects.Add(_object);
     }
@@ -19,7 +19,7 @@ class zxsZ : zysZ
     /// </param>
     /// <returns> the object at the index
     /// </returns>
-    public zysZ getObject(int index)
+    public COSBase getObject(int index)
     {
         // Unwraps a wrapper and turns the shared null object into null. get, by contrast, returns
         // the stored item as it is.
@@ -32,7 +32,7 @@ class zxsZ : zysZ
         {
             retval = null;
         }
-        return (zysZ)retval;
+        return (COSBase)retval;
     }
 
     /// <summary> Get an item from the array.
@@ -42,7 +42,7 @@ class zxsZ : zysZ
     /// </param>
     /// <returns> the object at the index
     /// </returns>
-    public zysZ get(int index)
+    public COSBase get(int index)
     {
         return m_objects.GetAt(index);
     }
@@ -102,7 +102,7 @@ class zxsZ : zysZ
         return "COSArray{" + m_objects + "}";
     }
 
-    public override void accept(zOsZ visitor)
+    public override void accept(COSWriter visitor)
     {
         visitor.visitFromArray(this);
     }

@@ -1,4 +1,4 @@
-class zzlZ:zqjZ {
+class zzlZ:ChartShape {
     public int xZ3Q;
     protected int xHQ;
     

@@ -194,7 +194,7 @@ partial class ChartProperty
 /// Holds the chart parts in fixed layers together with the selected-item list. In 3D mode it also
 /// holds the view rotation and the two 3D layers.
 /// </summary>
-class zjkZ
+class ChartLayers
 {
 	public OZChartItemList xhpbQ = new OZChartItemList();
 	public OZChartItemList xipbQ = new OZChartItemList();
@@ -222,7 +222,7 @@ class zjkZ
 	public zbjZ xCpbQ = new zbjZ();
 	public zbjZ xDpbQ = new zbjZ();
 	private bool xEpbQ;
-	public zjkZ(bool isR3D)
+	public ChartLayers(bool isR3D)
 	{
 		// While xBpbQ stays at 0, hit tests and painting take the plain path without the clip
 		// rectangle or the X offset.

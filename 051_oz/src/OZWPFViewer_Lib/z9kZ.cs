@@ -154,7 +154,7 @@ using OZWPFViewer_Lib;
         /// Ownership is passed on to the linked slices, because they are drawn and hit-tested as
         /// part of this slice.
         /// </summary>
-        public override void SetChartOwner(zqjZ p)
+        public override void SetChartOwner(ChartShape p)
         {
             //base
             base.SetChartOwner(p);

@@ -304,7 +304,7 @@ namespace OZWPFViewer_Lib
             int lRealRowIndex = currentRowIndex;
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
-                zavZ<int, zRgZ>.Entry lEntry = xBLQ.findFirstKeyAfter(currentRowIndex);
+                OZTreeMap<int, zRgZ>.Entry lEntry = xBLQ.findFirstKeyAfter(currentRowIndex);
                 if (xBLQ.nextEntry(lEntry) != null)
                     return false;
                 ++lRealRowIndex;

@@ -191,7 +191,7 @@ using OZWPFViewer_Lib;
 
             int xidx = -1;
             double last_x = -10000;
-            zavZ<double , int>.Entry pxx = vx.getMin();
+            OZTreeMap<double , int>.Entry pxx = vx.getMin();
             while (pxx != null)
             {
                 pos = (pxx.getKey());

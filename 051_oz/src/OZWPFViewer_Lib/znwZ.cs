@@ -42,7 +42,7 @@ namespace OZWPFViewer_Lib
 				{
 					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between int and string: ", r1, " != ", r2);
 				}
-				else if(r2 == zxxZ.xguQ)
+				else if(r2 == ScriptValueMarkers.xguQ)
 				{
 					xgbQ.xn8cQ.push(true);
 					return ;
@@ -68,7 +68,7 @@ namespace OZWPFViewer_Lib
 				{
 					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test between double and string: ", r1, " != ", r2);
 				}
-				else if(r2 == zxxZ.xguQ)
+				else if(r2 == ScriptValueMarkers.xguQ)
 				{
 					xgbQ.xn8cQ.push(true);
 					return ;
@@ -81,7 +81,7 @@ namespace OZWPFViewer_Lib
 					xgbQ.xn8cQ.push(!((bool)r1 == (bool)r2));
 					return ;
 				}
-				else if(r2 == zxxZ.xguQ)
+				else if(r2 == ScriptValueMarkers.xguQ)
 				{
 					xgbQ.xn8cQ.push(true);
 					return ;
@@ -98,7 +98,7 @@ namespace OZWPFViewer_Lib
 					xgbQ.xn8cQ.push(!JavaStringMethods.equals((string)r1, (string)r2));
 					return ;
 				}
-				else if(r2 == zxxZ.xguQ)
+				else if(r2 == ScriptValueMarkers.xguQ)
 				{
 					xgbQ.xn8cQ.push(true);
 					return ;
@@ -115,7 +115,7 @@ namespace OZWPFViewer_Lib
 					xgbQ.xn8cQ.push(!((zfBZ)r1).equals(r2));
 					return ;
 				}
-				else if(r2 == zxxZ.xguQ)
+				else if(r2 == ScriptValueMarkers.xguQ)
 				{
 					xgbQ.xn8cQ.push(true);
 					return ;
@@ -125,9 +125,9 @@ namespace OZWPFViewer_Lib
 					throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":equality test is not allowed between Date and non-Date", r1, " != ", r2);
 				}
 			}
-			else if(r1 == zxxZ.xguQ)
+			else if(r1 == ScriptValueMarkers.xguQ)
 			{
-				if(r2 == zxxZ.xguQ)
+				if(r2 == ScriptValueMarkers.xguQ)
 				{
 					xgbQ.xn8cQ.push(false);
 					return ;

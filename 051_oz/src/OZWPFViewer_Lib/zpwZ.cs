@@ -9,12 +9,12 @@ namespace OZWPFViewer_Lib
 		{
 		}
 		/// <summary>
-		/// Always pushes the shared zxxZ.xguQ instance, which the comparison nodes test by
+		/// Always pushes the shared ScriptValueMarkers.xguQ instance, which the comparison nodes test by
 		/// reference.
 		/// </summary>
 		public override void  interpret()
 		{
-			xgbQ.xn8cQ.push(zxxZ.xguQ);
+			xgbQ.xn8cQ.push(ScriptValueMarkers.xguQ);
 		}
 	}
 }

@@ -34,7 +34,7 @@ namespace Enterprise.Tests.Oz
 
         private static string Write(params (int y, Piece[] pieces)[] rows)
         {
-            var map = new OzEngine::zavZ<int, Row>();
+            var map = new OzEngine::OZTreeMap<int, Row>();
             foreach (var (y, pieces) in rows)
             {
                 var row = new Row();

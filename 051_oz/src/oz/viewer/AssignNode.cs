@@ -44,7 +44,7 @@ namespace oz.viewer
           return "Date";
         }
         // null constant is typed to Object
-        if (obj == (object)zxxZ.xguQ) {
+        if (obj == (object)ScriptValueMarkers.xguQ) {
           return "null";
         }
         return "unknown";
@@ -140,7 +140,7 @@ namespace oz.viewer
                     val.value = rval;
                   } else if(rval is string) {
                     val.value = new zvxZ(zyuZ.ToNumber((string)rval));
-                  } else if(rval == (object)zxxZ.xguQ) {
+                  } else if(rval == (object)ScriptValueMarkers.xguQ) {
                     throw new OZScriptException(___wlineNo, __col, 
                                            SCRIPT_ERROR, 
                                            parser.TAG + ": 'null' value assignment is illegal");

@@ -64,10 +64,10 @@ namespace viewer.lib {
 			// The update writer is created only once, on first use, and it gets the document's key
 			// only when the document is encrypted.
 			if (xC2cQ == null) {
-				xC2cQ = new zOsZ(p_pDoc.xKjQ, p_pDoc.x9UcQ);
+				xC2cQ = new COSWriter(p_pDoc.xKjQ, p_pDoc.x9UcQ);
 
 				if (p_pDoc.XtWbq()) {
-					((zOsZ)xC2cQ).SetPasswordKey(p_pDoc.xaVcQ);
+					((COSWriter)xC2cQ).SetPasswordKey(p_pDoc.xaVcQ);
 				}
 			}
 			updated = true;
@@ -83,7 +83,7 @@ namespace viewer.lib {
 			saved = true;
 
 			try {
-				zOsZ doc = (zOsZ)xC2cQ;
+				COSWriter doc = (COSWriter)xC2cQ;
 				doc.setNumber(p_pDoc.XaWbq());
 				doc.XeUbq();
 				doc.XgUbq().setOnNewLine(true);

@@ -111,7 +111,7 @@ namespace oz.viewer.opt
             char block_c = (char)124; //사각형의 |
             int last_pipe_idx = -1;
 
-            zavZ<int, int> HCharAlreadyOutputM = new zavZ<int, int>();			// key => X 값, val => 그려짐 여부
+            OZTreeMap<int, int> HCharAlreadyOutputM = new OZTreeMap<int, int>();			// key => X 값, val => 그려짐 여부
 
             int nCount = array.GetCount();
             for (int i = 0; i < nCount; i++)
@@ -205,10 +205,10 @@ namespace oz.viewer.opt
             }
             return OutStringStream.XJnq();
         }
-        private String ProcessRows(zavZ<int, ZBuz> rowCompMap, double pixelPerRow, double pixelPerEngChar, ref int nMadeRow)
+        private String ProcessRows(OZTreeMap<int, ZBuz> rowCompMap, double pixelPerRow, double pixelPerEngChar, ref int nMadeRow)
         {
             nMadeRow = -1;
-            zavZ<int, ZBuz> madeRowsHM = new zavZ<int, ZBuz>();
+            OZTreeMap<int, ZBuz> madeRowsHM = new OZTreeMap<int, ZBuz>();
 
             ZInzText zTC;
             ZBuz im_pData;
@@ -320,7 +320,7 @@ namespace oz.viewer.opt
             pd.XSuq();
             pd = null;
 
-            zavZ<int, ZBuz> rowCompMap = new zavZ<int, ZBuz>();     // key = YPos, val = rowComp(cls와 ZQuzObject)
+            OZTreeMap<int, ZBuz> rowCompMap = new OZTreeMap<int, ZBuz>();     // key = YPos, val = rowComp(cls와 ZQuzObject)
             size = text_comps.GetCount();
             ZInzText zc_tC;
             ZBuz irc;

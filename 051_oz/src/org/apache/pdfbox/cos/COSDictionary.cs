@@ -5,12 +5,11 @@ using System.Text;
 
 namespace org.apache.pdfbox.cos
 {
-	using COSBase = global::zysZ;
 	using COSName = global::zFsZ;
 	using COSObject = global::zIsZ;
 	using COSNull = global::zGsZ;
 	using COSInteger = global::zEsZ;
-	using ICOSVisitor = global::zOsZ;
+	using ICOSVisitor = global::COSWriter;
 
 	/**
 	 * This class represents a PDF Dictionary object.

@@ -417,7 +417,7 @@
             }
             else
             {
-                blk.SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(s1));
+                blk.SetHorizontalAlignment(HtmlAttributeConverter.ParseHorizontalAlignment(s1));
             }
 
             JavaMap<string, string> hash = e.XYmcq();
@@ -460,7 +460,7 @@
                     }
                     else
                     {
-                        v24 = zYyZ.ParseWebColor(v21);
+                        v24 = HtmlAttributeConverter.ParseWebColor(v21);
                     }
 
                     blk.SetBackground(v24);
@@ -468,7 +468,7 @@
             }
             if (hash.containsKey("text-indent"))
             {
-                blk.xLkdQ = zYyZ.ParseLength(hash.get("text-indent"));
+                blk.xLkdQ = HtmlAttributeConverter.ParseLength(hash.get("text-indent"));
             }
 
             string s4 = e.X1mcq().X1lcq();
@@ -488,7 +488,7 @@
             }
             if (!JavaStringMethods.equals(s2.xEibQ, ""))
             {
-                d1 = zYyZ.ParseLength(s2.xEibQ);
+                d1 = HtmlAttributeConverter.ParseLength(s2.xEibQ);
             }
 
             if (nextObj != null)
@@ -504,7 +504,7 @@
             }
             if (!JavaStringMethods.equals(s2.xFibQ, ""))
             {
-                d2 = zYyZ.ParseLength(s2.xFibQ);
+                d2 = HtmlAttributeConverter.ParseLength(s2.xFibQ);
             }
 
             if (!JavaStringMethods.equals(s2.xCibQ, "")
@@ -512,7 +512,7 @@
             {
                 // Only the left and right margins become padding; top and bottom margins become
                 // spacer heights through d1 and d2.
-                blk.SetPadding((int)zYyZ.ParseLength(s2.xCibQ), 0, (int)zYyZ.ParseLength(s2.xDibQ), 0);
+                blk.SetPadding((int)HtmlAttributeConverter.ParseLength(s2.xCibQ), 0, (int)HtmlAttributeConverter.ParseLength(s2.xDibQ), 0);
             }
 
             if (!double.IsNaN(d1))
@@ -689,7 +689,7 @@
                 {
                     // A CSS font-size uses SetCSSFontSize, which is separate from the HTML size
                     // attribute that ProcessElement_Font sets through SetFontSize.
-                    e.Xlubq().XXmcq().SetCSSFontSize((int)zYyZ.ParseLength(value));
+                    e.Xlubq().XXmcq().SetCSSFontSize((int)HtmlAttributeConverter.ParseLength(value));
                 }
                 else if (zyuZ.CompareNoCase(key2, "font-family") == 0)
                 {
@@ -729,7 +729,7 @@
                         }
                         else
                         {
-                            k = zYyZ.ParseWebColor(value);
+                            k = HtmlAttributeConverter.ParseWebColor(value);
                         }
 
                         e.Xlubq().XXmcq().SetCSSColor(k);
@@ -739,14 +739,14 @@
                 {
                     // line-height is applied only when CognitionSizeMode returns 2. Values it
                     // classifies in any other mode are ignored.
-                    if (zYyZ.CognitionSizeMode(value) == 2)
+                    if (HtmlAttributeConverter.CognitionSizeMode(value) == 2)
                     {
-                        e.Xlubq().XXmcq().SetCSSLineHeight((int)zYyZ.ParseLength(value));
+                        e.Xlubq().XXmcq().SetCSSLineHeight((int)HtmlAttributeConverter.ParseLength(value));
                     }
                 }
                 else if (zyuZ.CompareNoCase(key2, "text-align") == 0)
                 {
-                    e.X8mcq().XXmcq().SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(value));
+                    e.X8mcq().XXmcq().SetHorizontalAlignment(HtmlAttributeConverter.ParseHorizontalAlignment(value));
                 }
                 else if (zyuZ.CompareNoCase(key2, "font-weight") == 0)
                 {
@@ -774,7 +774,7 @@
                         }
                         else
                         {
-                            k2 = zYyZ.ParseWebColor(value);
+                            k2 = HtmlAttributeConverter.ParseWebColor(value);
                         }
                         string s4 = e.XZmcq().XXncq();
 
@@ -907,7 +907,7 @@
             if (e.XZmcq().XVncq().containsKey("color")
             && !zyuZ.isEmpty(e.XZmcq().GetValue("color")))
             {
-                int k = zYyZ.ParseWebColor(e.XZmcq().GetValue("color"));
+                int k = HtmlAttributeConverter.ParseWebColor(e.XZmcq().GetValue("color"));
                 e.Xlubq().XXmcq().SetForeground(k, k);
             }
         }
@@ -928,7 +928,7 @@
 
             if (!zyuZ.IsEmpty(s1))
             {
-                table.SetWidth(zYyZ.ParseSize(s1), zYyZ.CognitionSizeMode(s1));
+                table.SetWidth(HtmlAttributeConverter.ParseSize(s1), HtmlAttributeConverter.CognitionSizeMode(s1));
             }
 
             // Inline CSS width is read after the width attribute, so it overrides it. It is then
@@ -940,7 +940,7 @@
 
                 if (!zyuZ.IsEmpty(s1))
                 {
-                    table.SetWidth(zYyZ.ParseSize(s1), zYyZ.CognitionSizeMode(s1));
+                    table.SetWidth(HtmlAttributeConverter.ParseSize(s1), HtmlAttributeConverter.CognitionSizeMode(s1));
                 }
 
                 e.XYmcq().remove("width");
@@ -951,7 +951,7 @@
 
             if (!zyuZ.IsEmpty(s2))
             {
-                table.SetHeight(zYyZ.ParseSize(s2), zYyZ.CognitionSizeMode(s2));
+                table.SetHeight(HtmlAttributeConverter.ParseSize(s2), HtmlAttributeConverter.CognitionSizeMode(s2));
             }
 
             if (e.XYmcq().containsKey("height"))
@@ -961,7 +961,7 @@
 
                 if (!zyuZ.IsEmpty(s2))
                 {
-                    table.SetHeight(zYyZ.ParseSize(s2), zYyZ.CognitionSizeMode(s2));
+                    table.SetHeight(HtmlAttributeConverter.ParseSize(s2), HtmlAttributeConverter.CognitionSizeMode(s2));
                 }
 
                 e.XYmcq().remove("height");
@@ -976,26 +976,26 @@
 
             string s4 = attributes.containsKey("bordercolor") ? attributes.get("bordercolor") : null;
 
-            table.SetBorderColor(s4 == null || JavaStringMethods.equals(s4, "") ? zYyZ.ParseWebColor("#000000") : zYyZ.ParseWebColor(s4));
+            table.SetBorderColor(s4 == null || JavaStringMethods.equals(s4, "") ? HtmlAttributeConverter.ParseWebColor("#000000") : HtmlAttributeConverter.ParseWebColor(s4));
 
 
             string s5 = attributes.containsKey("bordercolorlight") ? attributes.get("bordercolorlight") : null;
 
             // The light and dark border colors default to the main border color, so bordercolor
             // must be set before these lines.
-            table.SetBorderColorLight(s5 == null || JavaStringMethods.equals(s5, "") ? table.XUFbq() : zYyZ.ParseWebColor(s5));
+            table.SetBorderColorLight(s5 == null || JavaStringMethods.equals(s5, "") ? table.XUFbq() : HtmlAttributeConverter.ParseWebColor(s5));
 
 
             string s6 = attributes.containsKey("bordercolordark") ? attributes.get("bordercolordark") : null;
 
-            table.SetBorderColorDark(s6 == null || JavaStringMethods.equals(s6, "") ? table.XUFbq() : zYyZ.ParseWebColor(s6));
+            table.SetBorderColorDark(s6 == null || JavaStringMethods.equals(s6, "") ? table.XUFbq() : HtmlAttributeConverter.ParseWebColor(s6));
 
 
             string s7 = attributes.containsKey("bgcolor") ? attributes.get("bgcolor") : null;
 
             if (s7 != null)
             {
-                table.SetBackColor(zYyZ.ParseWebColor(s7));
+                table.SetBackColor(HtmlAttributeConverter.ParseWebColor(s7));
             }
 
             string s8 = attributes.containsKey("cellspacing") ? attributes.get("cellspacing") : null;
@@ -1011,12 +1011,12 @@
 
             string s10 = attributes.containsKey("frame") ? attributes.get("frame") : null;
 
-            table.SetFrame(zYyZ.ParseFrame(s10));
+            table.SetFrame(HtmlAttributeConverter.ParseFrame(s10));
 
 
             string s11 = attributes.containsKey("rules") ? attributes.get("rules") : null;
 
-            table.SetRules(zYyZ.ParseRules(s11));
+            table.SetRules(HtmlAttributeConverter.ParseRules(s11));
             JavaMap<string, string> htStyle = e.XYmcq();
             string key;
 
@@ -1040,7 +1040,7 @@
                     }
                     else
                     {
-                        int1 = zYyZ.ParseWebColor(key);
+                        int1 = HtmlAttributeConverter.ParseWebColor(key);
                     }
 
                     table.SetBackColor(int1);
@@ -1072,7 +1072,7 @@
 
                 if (!zyuZ.isEmpty(s1))
                 {
-                    r.SetBackColor(zYyZ.ParseWebColor(s1));
+                    r.SetBackColor(HtmlAttributeConverter.ParseWebColor(s1));
                 }
 
                 string s2 = e.XZmcq().XVncq().containsKey("height") ? e.XZmcq().XVncq().get("height") : null;
@@ -1080,7 +1080,7 @@
 
                 if (!zyuZ.IsEmpty(s2))
                 {
-                    tbl.SetHeight(zYyZ.ParseSize(s2), zYyZ.CognitionSizeMode(s2));
+                    tbl.SetHeight(HtmlAttributeConverter.ParseSize(s2), HtmlAttributeConverter.CognitionSizeMode(s2));
                 }
 
                 if (e.XYmcq().containsKey("height"))
@@ -1090,7 +1090,7 @@
 
                     if (!zyuZ.IsEmpty(s2))
                     {
-                        tbl.SetHeight(zYyZ.ParseSize(s2), zYyZ.CognitionSizeMode(s2));
+                        tbl.SetHeight(HtmlAttributeConverter.ParseSize(s2), HtmlAttributeConverter.CognitionSizeMode(s2));
                     }
 
                     e.XYmcq().remove("height");
@@ -1108,21 +1108,21 @@
             string s1 = e.XZmcq().GetValue("align");
             s1 = zyuZ.Trim(s1);
 
-            cell.SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(s1));
+            cell.SetHorizontalAlignment(HtmlAttributeConverter.ParseHorizontalAlignment(s1));
 
-            blk.SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(s1));
+            blk.SetHorizontalAlignment(HtmlAttributeConverter.ParseHorizontalAlignment(s1));
 
             string s2 = e.XZmcq().GetValue("valign");
             s2 = zyuZ.Trim(s2);
 
-            cell.SetVerticalAlignment(zYyZ.ParseVerticalAlignment(s2));
+            cell.SetVerticalAlignment(HtmlAttributeConverter.ParseVerticalAlignment(s2));
 
             string s3 = e.XZmcq().XVncq().containsKey("width") ? e.XZmcq().XVncq().get("width") : null;
             s3 = zyuZ.Trim(s3);
 
             if (!zyuZ.IsEmpty(s3))
             {
-                cell.SetWidth(zYyZ.ParseSize(s3), zYyZ.CognitionSizeMode(s3));
+                cell.SetWidth(HtmlAttributeConverter.ParseSize(s3), HtmlAttributeConverter.CognitionSizeMode(s3));
             }
 
             if (e.XYmcq().containsKey("width"))
@@ -1132,7 +1132,7 @@
 
                 if (!zyuZ.IsEmpty(s3))
                 {
-                    cell.SetWidth(zYyZ.ParseSize(s3), zYyZ.CognitionSizeMode(s3));
+                    cell.SetWidth(HtmlAttributeConverter.ParseSize(s3), HtmlAttributeConverter.CognitionSizeMode(s3));
                 }
 
                 e.XYmcq().remove("width");
@@ -1143,7 +1143,7 @@
 
             if (!zyuZ.IsEmpty(s4))
             {
-                cell.SetHeight(zYyZ.ParseSize(s4), zYyZ.CognitionSizeMode(s4));
+                cell.SetHeight(HtmlAttributeConverter.ParseSize(s4), HtmlAttributeConverter.CognitionSizeMode(s4));
             }
 
             if (e.XYmcq().containsKey("height"))
@@ -1153,7 +1153,7 @@
 
                 if (!zyuZ.IsEmpty(s4))
                 {
-                    cell.SetHeight(zYyZ.ParseSize(s4), zYyZ.CognitionSizeMode(s4));
+                    cell.SetHeight(HtmlAttributeConverter.ParseSize(s4), HtmlAttributeConverter.CognitionSizeMode(s4));
                 }
 
                 e.XYmcq().remove("height");
@@ -1177,7 +1177,7 @@
             if (s7 != null
             && !zyuZ.isEmpty(s7))
             {
-                cell.SetBackColor(zYyZ.ParseWebColor(s7));
+                cell.SetBackColor(HtmlAttributeConverter.ParseWebColor(s7));
             }
 
             string s8 = e.XZmcq().GetValue("bordercolor");
@@ -1192,7 +1192,7 @@
             }
             else
             {
-                cell.SetBorderColor(zYyZ.ParseWebColor(s8));
+                cell.SetBorderColor(HtmlAttributeConverter.ParseWebColor(s8));
             }
 
             string s9 = e.XZmcq().GetValue("bordercolorlight");
@@ -1204,7 +1204,7 @@
             }
             else
             {
-                cell.SetBorderColor(zYyZ.ParseWebColor(s9));
+                cell.SetBorderColor(HtmlAttributeConverter.ParseWebColor(s9));
             }
 
             string s10 = e.XZmcq().GetValue("bordercolordark");
@@ -1216,7 +1216,7 @@
             }
             else
             {
-                cell.SetBorderColor(zYyZ.ParseWebColor(s10));
+                cell.SetBorderColor(HtmlAttributeConverter.ParseWebColor(s10));
             }
 
             // The cell's content block is pushed before the CSS alignment and background are read;
@@ -1226,13 +1226,13 @@
             if (e.XYmcq().containsKey("vertical-align"))
             {
                 s1 = e.XYmcq().get("vertical-align");
-                cell.SetVerticalAlignment(zYyZ.ParseVerticalAlignment(s1));
+                cell.SetVerticalAlignment(HtmlAttributeConverter.ParseVerticalAlignment(s1));
             }
 
             if (e.XYmcq().containsKey("text-align"))
             {
                 s1 = e.XYmcq().get("text-align");
-                cell.SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(s1));
+                cell.SetHorizontalAlignment(HtmlAttributeConverter.ParseHorizontalAlignment(s1));
             }
 
             // A CSS background is applied only when it is not "none" or "transparent" and
@@ -1245,9 +1245,9 @@
                 if (
                 zyuZ.CompareNoCase(s7, "none") != 0
                 && zyuZ.CompareNoCase(s7, "transparent") != 0
-                && zYyZ.IsMatchWebColor(s7))
+                && HtmlAttributeConverter.IsMatchWebColor(s7))
                 {
-                    cell.SetBackColor(zYyZ.ParseWebColor(s7));
+                    cell.SetBackColor(HtmlAttributeConverter.ParseWebColor(s7));
                 }
             }
 
@@ -1322,7 +1322,7 @@
             else
             {
                 string s1 = e.XZmcq().GetValue("align");
-                blk.SetHorizontalAlignment(zYyZ.ParseHorizontalAlignment(s1));
+                blk.SetHorizontalAlignment(HtmlAttributeConverter.ParseHorizontalAlignment(s1));
             }
 
             // When the region is empty, GetCount() is 0, so the || stops before GetBlock is called
@@ -1583,7 +1583,7 @@
 
                 if (!zyuZ.IsEmpty(s1))
                 {
-                    img.SetCSSWidth((int)zYyZ.ParseLength(s1));
+                    img.SetCSSWidth((int)HtmlAttributeConverter.ParseLength(s1));
                 }
 
                 e.XYmcq().remove("width");
@@ -1604,7 +1604,7 @@
 
                 if (!zyuZ.IsEmpty(s2))
                 {
-                    img.SetCSSHeight((int)zYyZ.ParseLength(s2));
+                    img.SetCSSHeight((int)HtmlAttributeConverter.ParseLength(s2));
                 }
 
                 e.XYmcq().remove("height");

@@ -4,7 +4,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 평면차트 중 Rectangle Item 정보를 가짐
 	/// </summary>
-	internal class zLkZ : zIkZ {		
+	internal class zLkZ : ChartSeriesShape {		
 		public zLkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
 			: this(i, c, p, pChild, colP, true) {
 		}
@@ -16,7 +16,7 @@ namespace oz.client.shape.chart {
 
 		public override int getChartType() {
 			// The rectangle item reports the 3D bar column type.
-			return zqjZ.xRlbQ;
+			return ChartShape.xRlbQ;
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 회전형 차트( 체적, 차트 а?item 정보를 가짐 )
 	/// </summary>
-	internal class zNkZ : zIkZ {		
+	internal class zNkZ : ChartSeriesShape {		
 		public zNkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
 			: this(i, c, p, pChild, colP, true) {
 		}
@@ -15,7 +15,7 @@ namespace oz.client.shape.chart {
 
 		public override int getChartType() {
 			// Reports the 3D cone column type.
-			return zqjZ.xTlbQ;
+			return ChartShape.xTlbQ;
 		}
 
 	}

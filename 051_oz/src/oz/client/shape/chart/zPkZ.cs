@@ -4,7 +4,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 회전형 도넛차트( 3D추가 요소,  char item 정보를 가짐 )
 	/// </summary>
-	internal class zPkZ : zIkZ {
+	internal class zPkZ : ChartSeriesShape {
 		public zPkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
 			: this(i, c, p, pChild, colP, true) {
 		}
@@ -15,7 +15,7 @@ namespace oz.client.shape.chart {
 
 		public override int getChartType() {
 			// Reports the 3D cylinder column type.
-			return zqjZ.xVlbQ;
+			return ChartShape.xVlbQ;
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 회전형 바차트( 차트 а?item 정보를 가짐 )
 	/// </summary>
-	internal class zUkZ : zIkZ {		
+	internal class zUkZ : ChartSeriesShape {		
 		public zUkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
 			: this(i, c, p, pChild, colP, true) {
 		}
@@ -15,7 +15,7 @@ namespace oz.client.shape.chart {
 
 		public override int getChartType() {
 			// Reports the 3D pyramid column type.
-			return zqjZ.xUlbQ;
+			return ChartShape.xUlbQ;
 		}
 
 	}

@@ -88,7 +88,7 @@ namespace oz.client.shape.chart {
 
 
 		public override int getChartType() {
-			return zqjZ.xfmbQ;
+			return ChartShape.xfmbQ;
 		}
 
 		public void SetShow(bool b) {

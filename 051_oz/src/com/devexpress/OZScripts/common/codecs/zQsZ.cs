@@ -27,7 +27,7 @@ namespace com.devexpress.OZScripts.common.codecs
 				int n = 0;
 				for (; ; )
 				{
-					zysZ nextObj;
+					COSBase nextObj;
 					if ((nextObj = XDSbq()) == null)
 					{
 						break;

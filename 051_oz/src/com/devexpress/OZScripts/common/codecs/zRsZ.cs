@@ -35,7 +35,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 			parseEncryption();
 
-			zysZ trailerObj = parseTrailerValuesDynamically(xrefTrailerResolver);
+			COSBase trailerObj = parseTrailerValuesDynamically(xrefTrailerResolver);
 
 			if (!(trailerObj is zBsZ))
 			{
@@ -54,7 +54,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			if (root != null && root.XlSbq() is zBsZ)
 			{
 				parseDictObjects((zBsZ)root.XlSbq());
-				zysZ info = xrefTrailerResolver.getDictionaryObject(zFsZ.xJQcQ);
+				COSBase info = xrefTrailerResolver.getDictionaryObject(zFsZ.xJQcQ);
 				if (info is zBsZ)
 				{
 					parseDictObjects((zBsZ)info);
@@ -92,7 +92,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		private void parseEncryption()
 		{
-			zysZ encryption = x3McQ.X3Sbq().getItem(zFsZ.xQPcQ);
+			COSBase encryption = x3McQ.X3Sbq().getItem(zFsZ.xQPcQ);
 			if (encryption != null && !(encryption is zGsZ))
 			{
 				if (encryption is zIsZ)
@@ -112,7 +112,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			for (int i = 0; i < keys.GetCount(); i++)
 			{
 				zFsZ key = keys.GetAt(i);
-				zysZ nextObj = dict.getItem(key);
+				COSBase nextObj = dict.getItem(key);
 				if (nextObj is zIsZ)
 				{
 					zIsZ nextIndirect = (zIsZ)nextObj;

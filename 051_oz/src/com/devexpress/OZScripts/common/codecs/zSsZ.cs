@@ -18,7 +18,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		public void parse()
 		{
-			zysZ wObj = xrefStream.getDictionaryObject(zFsZ.xMrbQ);
+			COSBase wObj = xrefStream.getDictionaryObject(zFsZ.xMrbQ);
 			if (!(wObj is zxsZ))
 			{
 				throw new common.io.CJIOException("/W array is missing in Xref stream");

@@ -22,9 +22,9 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 		}
 
-		public static zysZ getInheritableAttribute(zBsZ node, zFsZ key)
+		public static COSBase getInheritableAttribute(zBsZ node, zFsZ key)
 		{
-			zysZ value = node.getDictionaryObject(key);
+			COSBase value = node.getDictionaryObject(key);
 			if (value != null)
 			{
 				return value;

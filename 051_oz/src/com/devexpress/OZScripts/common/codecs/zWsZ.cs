@@ -14,7 +14,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		protected zBsZ getDecodeParams(zBsZ dictionary, int index)
 		{
-			zysZ arrayOrDict = dictionary.getDictionaryObject_Second(zFsZ.x1OcQ, zFsZ.xxPcQ);
+			COSBase arrayOrDict = dictionary.getDictionaryObject_Second(zFsZ.x1OcQ, zFsZ.xxPcQ);
 
 			if (arrayOrDict is zBsZ)
 			{

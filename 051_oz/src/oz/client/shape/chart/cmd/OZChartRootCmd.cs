@@ -8,10 +8,10 @@ namespace oz.client.shape.chart.cmd
  *  各チャートのベース。
  *****************************************************************/
 class OZChartRootCmd {
-	protected zqjZ m_pShape = null;
+	protected ChartShape m_pShape = null;
 
     public OZChartRootCmd( object m_pShape ){
-		this.m_pShape = (zqjZ)m_pShape;
+		this.m_pShape = (ChartShape)m_pShape;
     }
 
     public OZChartRootCmd() {
@@ -256,8 +256,8 @@ class OZChartRootCmd {
 		public ColumnTypeCmd() : this(null) {}
 
 		public string GetSeriesName() {
-			// These accessors need the shape to be a zIkZ and do not check for null.
-			zIkZ shape = (zIkZ)(object)m_pShape;
+			// These accessors need the shape to be a ChartSeriesShape and do not check for null.
+			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
 			zGkZ param = shape.xMqbQ;
 			String str = "";
 			param.toString(ref str);
@@ -265,7 +265,7 @@ class OZChartRootCmd {
 		}
 
 		public int GetPieceCount() {
-			zIkZ shape = (zIkZ)(object)m_pShape;
+			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
 			OZChartItemList pieces = shape.xLqbQ;
 			if (pieces == null) return (0);
 			OZList<OZChartItem> vector = pieces.XdGq();
@@ -275,7 +275,7 @@ class OZChartRootCmd {
 
 		public Object GetPiece(int nIndex) {
 			if (nIndex < 0) return null;
-			zIkZ shape = (zIkZ)(object)m_pShape;
+			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
 			OZChartItemList pieces = shape.xLqbQ;
 			if (pieces == null) return null;
 			OZList<OZChartItem> vector = pieces.XdGq();
@@ -285,12 +285,12 @@ class OZChartRootCmd {
 		}
 
 		public String GetColor() {
-			zIkZ shape = (zIkZ)(object)m_pShape;
+			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
 			return zzhZ.RGBToString(shape.xZ3Q);
 		}
 
 		public void  SetColor(String strColor) {
-			zIkZ shape = (zIkZ)(object)m_pShape;
+			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
 			shape.xZ3Q = zzhZ.RGBFromString( strColor );
 		}
 	}

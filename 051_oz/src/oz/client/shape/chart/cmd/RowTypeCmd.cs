@@ -1,6 +1,6 @@
 using Z3DLabelShape = OZChartLabel;
 using ZColor = zzhZ;
-using ZContainer = oz.client.shape.chart.zqjZ;
+using ZContainer = oz.client.shape.chart.ChartShape;
 using ZRectItem3DShape = BarDataShape;
 using System;
 

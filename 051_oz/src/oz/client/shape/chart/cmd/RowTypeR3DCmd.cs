@@ -1,7 +1,7 @@
 using Block3D_GRAPH_2DSHAPE = Shape3D;
 using Z3DLabelShape = OZChartLabel;
 using ZColor = zzhZ;
-using ZContainer = oz.client.shape.chart.zqjZ;
+using ZContainer = oz.client.shape.chart.ChartShape;
 using System;
 
 namespace oz.client.shape.chart.cmd

@@ -4,7 +4,7 @@ using System;
 /// Converts between HTML attribute text and the integer codes used by the table model. Each Parse
 /// method and its ...2String counterpart share the same numbers, so both must change together.
 /// </summary>
-internal class zYyZ
+internal class HtmlAttributeConverter
     {
         private const string HEXES = "0123456789abcdef";
         /// <summary>

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// with nextEntry/prevEntry; an entry holds its key, so the walk goes on after the map is changed.
 /// Keys and Values are copies taken when they are read.
 /// </summary>
-internal class zavZ<K, V>
+internal class OZTreeMap<K, V>
 {
     /// <summary>
     /// One key and its value at the time the entry was read.
@@ -41,7 +41,7 @@ internal class zavZ<K, V>
     private readonly List<V> values = new List<V>();
     private readonly IComparer<K> comparer = Comparer<K>.Default;
 
-    public zavZ()
+    public OZTreeMap()
     {
     }
 
@@ -233,6 +233,6 @@ internal class zavZ<K, V>
 /// <summary>
 /// A map keyed by int, kept in key order.
 /// </summary>
-internal class z6uZ<V> : zavZ<int, V>
+internal class z6uZ<V> : OZTreeMap<int, V>
 {
 }

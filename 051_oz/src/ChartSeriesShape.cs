@@ -4,17 +4,17 @@ using oz.client.shape.cmd;
 /// Shape wrapping a child collection of chart shapes; it paints and hit-tests them only when xKqbQ
 /// is set.
 /// </summary>
-internal class zIkZ: zzlZ
+internal class ChartSeriesShape: zzlZ
 {
 	public bool xKqbQ;
 	public OZChartItemList xLqbQ;
 	
 	public zGkZ xMqbQ;
-	public zIkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
+	public ChartSeriesShape(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
 		
 	}
 	
-	public zIkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
+	public ChartSeriesShape(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
 	{
 		xLqbQ = pChild;
 		xMqbQ = colP;
@@ -24,7 +24,7 @@ internal class zIkZ: zzlZ
 			OZList<OZChartItem> comps = xLqbQ.XeGq();
 			// Sets this as chart owner of every child so children can reach it.
 			for(int x=comps.length()-1;x>-1;x--)
-			  ((zqjZ) comps.get(x)).SetChartOwner(this);
+			  ((ChartShape) comps.get(x)).SetChartOwner(this);
 		}
 	}
 	

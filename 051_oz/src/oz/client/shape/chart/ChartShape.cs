@@ -1,4 +1,4 @@
-global using zqjZ = oz.client.shape.chart.zqjZ;
+global using ChartShape = oz.client.shape.chart.ChartShape;
 using System;
 using oz.client.shape.chart.cmd.ColumnType;
 using oz.client.shape.chart.cmd.RowType;
@@ -8,7 +8,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 차트 도형들의 기본 클래스
 	/// </summary>
-	internal class zqjZ : OZChartItem {
+	internal class ChartShape : OZChartItem {
 		// 영역 타입
 		public const int xKlbQ = 0x00FFFF00;	// 영역 마스크
 		/// <summary>
@@ -66,7 +66,7 @@ namespace oz.client.shape.chart {
 		// 멤버변수
 		protected ChartProperty xlmbQ = null;		// 폼의 Propertye 정보
 		protected bool xmmbQ;				// 화면에 보여주고 있는지
-		protected zqjZ xnmbQ = null;		// 차트의 각 요소를 포함하고 있는 객체
+		protected ChartShape xnmbQ = null;		// 차트의 각 요소를 포함하고 있는 객체
 
 		protected zgnZ xombQ = null;		// 링크 정보
 
@@ -74,7 +74,7 @@ namespace oz.client.shape.chart {
 		protected zNxZ xqmbQ = null;		// 이벤트때문에 추가적으로 보관
 
 
-		public zqjZ(ChartProperty p) {
+		public ChartShape(ChartProperty p) {
 			xlmbQ = p;
 			xmmbQ = true;
 			xnmbQ = null;
@@ -82,12 +82,12 @@ namespace oz.client.shape.chart {
 		}
 
 		// Parnet를 지정하는 함수
-		public virtual void SetChartOwner(zqjZ p) {
+		public virtual void SetChartOwner(ChartShape p) {
 			xnmbQ = p;
 		}
 
 		// Parent를 반환하는 함수
-		public zqjZ X9Fq() {
+		public ChartShape X9Fq() {
 			return xnmbQ;
 		}
 

@@ -2,7 +2,7 @@
 /// Writes objects as PDF syntax. Each written object gets a number with generation 0, is framed as
 /// "n 0 obj … endobj", and has its start offset kept in m_xrefOffsets at index n−1.
 /// </summary>
-class zOsZ
+class COSWriter
 {
     public static readonly byte[] xNUcQ = JavaStringMethods.getBytes("<<");
     public static readonly byte[] xOUcQ = JavaStringMethods.getBytes(">>");
@@ -31,19 +31,19 @@ class zOsZ
     /// A key is stored under both the wrapper and the object it wraps, so one target always gets
     /// one number.
     /// </summary>
-    private JavaMap<zysZ, zJsZ> m_objectKeys = new JavaMap<zysZ, zJsZ>();
-    private JavaMap<zysZ, object> m_queuedObjects = new JavaMap<zysZ, object>();
-    private OZList<zysZ> m_objectsToWrite = new OZList<zysZ>();
+    private JavaMap<COSBase, zJsZ> m_objectKeys = new JavaMap<COSBase, zJsZ>();
+    private JavaMap<COSBase, object> m_queuedObjects = new JavaMap<COSBase, object>();
+    private OZList<COSBase> m_objectsToWrite = new OZList<COSBase>();
 
     private zJsZ m_currentKey;
-    private JavaMap<zysZ, object> m_writtenObjects = new JavaMap<zysZ, object>();
+    private JavaMap<COSBase, object> m_writtenObjects = new JavaMap<COSBase, object>();
     private bool m_bEncrypt = false;
     private byte[] m_passwordKey;
 
     private IntArray m_xrefOffsets;
 
-    private JavaMap<zysZ, object> m_actualsAdded = new JavaMap<zysZ, object>();
-    public zOsZ(zRnZ os, IntArray idOffset)
+    private JavaMap<COSBase, object> m_actualsAdded = new JavaMap<COSBase, object>();
+    public COSWriter(zRnZ os, IntArray idOffset)
     {
         m_xrefOffsets = idOffset;
         m_output = new zLsZ(os);
@@ -90,15 +90,15 @@ class zOsZ
         // runs until the queue is empty rather than over a fixed count.
         while (m_objectsToWrite.size() > 0)
         {
-            zysZ @object = m_objectsToWrite.RemoveHead();
+            COSBase @object = m_objectsToWrite.RemoveHead();
             m_queuedObjects.remove(@object);
             doWriteObject(@object);
         }
     }
 
-    public void addObjectToWrite(zysZ _object)
+    public void addObjectToWrite(COSBase _object)
     {
-        zysZ @object = _object;
+        COSBase @object = _object;
         // The wrapper is checked against written and queued objects, and the wrapped object
         // against m_actualsAdded, so two wrappers of the same object are queued only once.
         if (@object is zIsZ)
@@ -119,7 +119,7 @@ class zOsZ
             }
         }
     }
-    public int doWriteObject(zysZ obj)
+    public int doWriteObject(COSBase obj)
     {
         // The object is marked written before its body is visited, so a reference back to itself
         // is not queued again.
@@ -131,21 +131,21 @@ class zOsZ
         // of the header.
         addXRefEntry(m_currentKey.XgTbq(), XgUbq().XWTbq());
         XgUbq().write(JavaStringMethods.getBytes(m_currentKey.XgTbq().ToString()));
-        XgUbq().write(zOsZ.xPUcQ);
+        XgUbq().write(COSWriter.xPUcQ);
         XgUbq().write(JavaStringMethods.getBytes(m_currentKey.XfTbq().ToString()));
-        XgUbq().write(zOsZ.xPUcQ);
-        XgUbq().write(zOsZ.xIRcQ);
+        XgUbq().write(COSWriter.xPUcQ);
+        XgUbq().write(COSWriter.xIRcQ);
         XgUbq().X1Tbq();
         obj.accept(this);
         XgUbq().X1Tbq();
-        XgUbq().write(zOsZ.xvUcQ);
+        XgUbq().write(COSWriter.xvUcQ);
         XgUbq().X1Tbq();
         return m_currentKey.XgTbq();
     }
 
-    public zJsZ getObjectKey(zysZ obj)
+    public zJsZ getObjectKey(COSBase obj)
     {
-        zysZ @object = obj;
+        COSBase @object = obj;
         if (@object is zIsZ)
         {
             @object = ((zIsZ)obj).XlSbq();
@@ -181,10 +181,10 @@ class zOsZ
         // nothing after the last. With 25 values, breaks come after the 10th and 20th.
         const int MAX_VALUES_PER_LINE = 10;
         int executed = 0;
-        XgUbq().write(zOsZ.xXUcQ);
+        XgUbq().write(COSWriter.xXUcQ);
         for (int i = 0, count = obj.size(); i < count; i++)
         {
-            zysZ itemValue = obj.get(i);
+            COSBase itemValue = obj.get(i);
             if (itemValue is zBsZ)
             {
                 // A dictionary is written inline only when marked direct. Otherwise it is queued
@@ -199,7 +199,7 @@ class zOsZ
             }
             else if (itemValue is zIsZ)
             {
-                zysZ cosObject = ((zIsZ)itemValue).XlSbq();
+                COSBase cosObject = ((zIsZ)itemValue).XlSbq();
                 // A wrapper around a dictionary or around nothing becomes a reference. Any other
                 // wrapped value is written inline.
                 if (cosObject is zBsZ || cosObject == null)
@@ -224,10 +224,10 @@ class zOsZ
                 if (executed % MAX_VALUES_PER_LINE == 0)
                     XgUbq().X1Tbq();
                 else
-                    XgUbq().write(zOsZ.xPUcQ);
+                    XgUbq().write(COSWriter.xPUcQ);
             }
         }
-        XgUbq().write(zOsZ.xYUcQ);
+        XgUbq().write(COSWriter.xYUcQ);
         XgUbq().X1Tbq();
     }
 
@@ -237,26 +237,26 @@ class zOsZ
     }
     public void visitFromDictionary(zBsZ obj)
     {
-        XgUbq().write(zOsZ.xNUcQ);
+        XgUbq().write(COSWriter.xNUcQ);
         XgUbq().X1Tbq();
         OZList<zFsZ> keys = obj.XWSbq();
 
         for (int i = 0; i < keys.GetCount(); i++)
         {
             zFsZ key = keys.GetAt(i);
-            zysZ value = obj.getItem(key);
+            COSBase value = obj.getItem(key);
             // Keys with null values are left out entirely, so an absent key and a null one give
             // the same output.
             if (value != null)
             {
                 key.accept(this);
-                XgUbq().write(zOsZ.xPUcQ);
+                XgUbq().write(COSWriter.xPUcQ);
                 if (value is zBsZ)
                 {
                     zBsZ dic = (zBsZ)value;
 
                     // do sync cause object is direct
-                    zysZ type = dic.getItem(zFsZ.xfUcQ);
+                    COSBase type = dic.getItem(zFsZ.xfUcQ);
                     if (type != null)
                     {
                         type.setDirect(true);
@@ -278,7 +278,7 @@ class zOsZ
                 }
                 else if (value is zIsZ)
                 {
-                    zysZ cosObject = ((zIsZ)value).XlSbq();
+                    COSBase cosObject = ((zIsZ)value).XlSbq();
                     if (cosObject is zBsZ || cosObject == null)
                     {
                         addObjectToWrite(value);
@@ -292,7 +292,7 @@ class zOsZ
                 XgUbq().X1Tbq();
             }
         }
-        XgUbq().write(zOsZ.xOUcQ);
+        XgUbq().write(COSWriter.xOUcQ);
         XgUbq().X1Tbq();
     }
 
@@ -320,23 +320,23 @@ class zOsZ
         obj.writePDF(XgUbq());
     }
 
-    public void writeReference(zysZ obj)
+    public void writeReference(COSBase obj)
     {
         zJsZ key = getObjectKey(obj);
         XgUbq().write(JavaStringMethods.getBytes(key.XgTbq().ToString()));
-        XgUbq().write(zOsZ.xPUcQ);
+        XgUbq().write(COSWriter.xPUcQ);
         XgUbq().write(JavaStringMethods.getBytes(key.XfTbq().ToString()));
-        XgUbq().write(zOsZ.xPUcQ);
+        XgUbq().write(COSWriter.xPUcQ);
 
         // Output is "num gen R", using the same key that doWriteObject will use for the object.
-        XgUbq().write(zOsZ.xSUcQ);
+        XgUbq().write(COSWriter.xSUcQ);
     }
     public void visitFromStream(zMsZ obj)
     {
         // The dictionary part is written first, then the raw bytes between "stream" and
         // "endstream".
         visitFromDictionary(obj);
-        XgUbq().write(zOsZ.xZUcQ);
+        XgUbq().write(COSWriter.xZUcQ);
         XgUbq().XZTbq();
         byte[] bytes = obj.X5Tbq();
         if (m_bEncrypt)
@@ -347,7 +347,7 @@ class zOsZ
         }
         XgUbq().write(bytes);
         XgUbq().XZTbq();
-        XgUbq().write(zOsZ.xuUcQ);
+        XgUbq().write(COSWriter.xuUcQ);
         XgUbq().X1Tbq();
     }
 

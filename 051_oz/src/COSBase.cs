@@ -1,6 +1,6 @@
-abstract class zysZ
+abstract class COSBase
 {
-    public abstract void accept(zOsZ visitor);
+    public abstract void accept(COSWriter visitor);
 
     /// <summary>
     /// Defaults to false, so arrays and dictionaries write such an object as an indirect reference

@@ -3,7 +3,7 @@
 /// could not be read), NULL_VALUE for a null value held by a data set. Both are compared by
 /// reference.
 /// </summary>
-internal static class zxxZ
+internal static class ScriptValueMarkers
 {
     public static readonly object xguQ = new object();
 
