@@ -1,4 +1,3 @@
-global using zBlZ = Box3D;
 class Box3D {
   public double X, Y, Z;
   public double Width, Depth, Height;

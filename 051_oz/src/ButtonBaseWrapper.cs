@@ -8,7 +8,7 @@ using System.Windows.Input;
 /// Shared helpers for button wrappers; every call goes to whatever getOriginal returns, which must
 /// be a ButtonBase for the casts to succeed.
 /// </summary>
-abstract class ButtonBaseWrapper : zCBZ
+abstract class ButtonBaseWrapper : OZAbstractButton
 {
     public void setVerticalAlignment(VerticalAlignment v)
     {

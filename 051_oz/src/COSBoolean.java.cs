@@ -1,4 +1,3 @@
-global using zAsZ = COSBoolean;
 /// <summary>
 /// This class represents a boolean object in the PDF document.
 /// </summary>

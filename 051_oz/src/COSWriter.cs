@@ -231,7 +231,7 @@ class COSWriter
         XgUbq().X1Tbq();
     }
 
-    public void visitFromBoolean(zAsZ obj)
+    public void visitFromBoolean(COSBoolean obj)
     {
         obj.writePDF(XgUbq());
     }

@@ -1,4 +1,3 @@
-global using z7yZ = DrawingLine;
 /// <summary>
 /// A line of drawings laid out left to right. When the line's own background is set, it covers the
 /// whole client rectangle instead of per-run highlights.

@@ -15,14 +15,14 @@ class DrawingWriter : zhrZ
     /// Pictures are written first and shapes after them, each inside its own two-cell anchor. The
     /// wsDr root is opened before the loops and closed after them.
     /// </summary>
-    public void WriteDocument(z9qZ sheet)
+    public void WriteDocument(XlsxSheet sheet)
     {
         XUJbq();
         WriteToStream("<xdr:wsDr xmlns:xdr=\"http://schemas.openxmlformats.org/drawingml/2006/spreadsheetDrawing\" xmlns:a=\"http://schemas.openxmlformats.org/drawingml/2006/main\">");
 
         for (int i = 0; i < sheet.XtIbq(); i++)
         {
-            z7qZ picture = sheet.GetPicture(i);
+            XlsxPicture picture = sheet.GetPicture(i);
             // Pictures get a freshly constructed offset instead of one read from the picture.
             WRITE_TWOCELL_PICTURE(picture, picture.XgHbq(), new zTqZ());
         }
@@ -35,7 +35,7 @@ class DrawingWriter : zhrZ
         WriteToStream("</xdr:wsDr>");
     }
 
-    private void WRITE_TWOCELL_PICTURE(z7qZ picture, zTqZ anchor, zTqZ offset)
+    private void WRITE_TWOCELL_PICTURE(XlsxPicture picture, zTqZ anchor, zTqZ offset)
     {
         WriteToStream("<xdr:twoCellAnchor editAs=\"oneCell\">");
         WRITE_ANCHOR(anchor, offset);
@@ -81,7 +81,7 @@ class DrawingWriter : zhrZ
         WriteToStream(text.XJnq());
     }
 
-    private void WRITE_PICTURE(z7qZ picture)
+    private void WRITE_PICTURE(XlsxPicture picture)
     {
         TextBuilder str = new TextBuilder();
         str.write("<xdr:pic><xdr:nvPicPr>");

@@ -1,4 +1,3 @@
-global using zAuZ = ExportOption;
 /// <summary>
 /// Export settings for a report. Most passwords, ZIP name parts and TIFF fields are set-once: a
 /// setter does nothing while the field already holds text.

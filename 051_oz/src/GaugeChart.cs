@@ -1,4 +1,3 @@
-global using zAjZ = GaugeChart;
 /// <summary>
 /// Gauge chart: each series becomes a set of needles over one shared arc scale, with ticks, scale
 /// labels, value labels and an optional band added to the chart's shape lists.

@@ -25,7 +25,7 @@ internal class NumberAxisShape : zXjZ
 
 	protected double m_dMin;
 
-	public NumberAxisShape(string name, string name2, zBlZ R, int Ycount, double YIncrement, double VIncre, double Vmin, double Vmax, double origin, double baseLine_Y, double YInsets, double YInsets2, bool bShowOppositeYAxis, int numY, bool m_bLogYAxisRight)
+	public NumberAxisShape(string name, string name2, Box3D R, int Ycount, double YIncrement, double VIncre, double Vmin, double Vmax, double origin, double baseLine_Y, double YInsets, double YInsets2, bool bShowOppositeYAxis, int numY, bool m_bLogYAxisRight)
 		: base(name, 8 + (Ycount + 1) * 4 + 8, R)
 	{
 		bool reverseShape = xlmbQ.XUSq();

@@ -9,7 +9,7 @@ using System.Windows.Media;
 /// <summary>
 /// This wraps a WPF CheckBox and exposes the set and get style methods the dialog code calls.
 /// </summary>
-internal class OZCheckBox : zCBZ
+internal class OZCheckBox : OZAbstractButton
 {
 	public CheckBox checkBox;
 	private Style defaultFocusVisualStyle;

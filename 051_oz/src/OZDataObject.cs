@@ -192,13 +192,13 @@ class OZDataObject
     }
 
 
-    public void GetDataSetMaxRows(OZList<z7gZ> maxRowList)
+    public void GetDataSetMaxRows(OZList<DataSetMaxRow> maxRowList)
     {
         if (xDMbQ != null)
         {
             zhmZ set = null;
             int iTmpMaxRows = 0; 
-            z7gZ store = null;
+            DataSetMaxRow store = null;
             foreach (string key in xDMbQ.Keys)
             {
                 set = xDMbQ.get(key);
@@ -210,7 +210,7 @@ class OZDataObject
                     // names.
                     if (iTmpMaxRows > 0)
                     { // 데이터셋이 MaxRow를 가지고 있는경우 (limit 5)같은녀석
-                        store = new z7gZ(iTmpMaxRows, set.getName());
+                        store = new DataSetMaxRow(iTmpMaxRows, set.getName());
                         maxRowList.push(store);
                     }
                 }

@@ -319,7 +319,7 @@ class zXjZ : zUjZ {
     // The axis classes read the line colour under this name.
     protected int xLobQ { get => lineColor; set => lineColor = value; }
 
-	public zXjZ(String name, int maxPoint, zBlZ R ) : base( null, maxPoint, R.xlmbQ ) {
+	public zXjZ(String name, int maxPoint, Box3D R ) : base( null, maxPoint, R.xlmbQ ) {
 		barName = name;
 	    // Eight corners: indexes 0-3 are the front face at z = -depth offset, 4-7 the back face
 	    // one depth further.

@@ -39,7 +39,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     int hTotal;
     int vTotal;
     int totalPageCount;
-    zAuZ exportInfo;
+    ExportOption exportInfo;
     public int xCSbQ;
     public zbjZ xDSbQ;
     double topInDoc;
@@ -166,7 +166,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 24: {
-                                comp = new z8lZ(this, ins, version);
+                                comp = new ComponentOval(this, ins, version);
                             }
                             break;
                         case 25: {
@@ -368,7 +368,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 24: {
-                                comp = new z8lZ(this, ins, version, props);
+                                comp = new ComponentOval(this, ins, version, props);
                             }
                             break;
                         case 25: {
@@ -1975,7 +1975,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// </summary>
     public void SetExportParameter(String strViewerParameterName, String strViewerParameterValue) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         if (zyuZ.CompareNoCase(strViewerParameterName, "html.password") == 0) {
             this.exportInfo.SetHtmlPassword(strViewerParameterValue);
@@ -2059,7 +2059,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// </summary>
     public void SetExportFileName(int nExportType, String prefix, String postfix, String strSubFolderPath) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         if (JavaStringMethods.length(this.exportInfo.Xorq()) != 0) {
             return;
@@ -2377,7 +2377,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     }
     public void SetExcelOpenPassword(String strOpenPassword) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         if (JavaStringMethods.length(this.exportInfo.XAfbq()) != 0) {
             return;
@@ -2392,7 +2392,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     }
     public void SetExcelModifyPassword(String strModifyPassword, String strUserName) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         if (JavaStringMethods.length(this.exportInfo.Xyfbq()) != 0) {
             return;
@@ -2469,7 +2469,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// </summary>
     public void SetExcelSheetName(String strExcelSheetName, String strPrintTitleRows, String strPrintTitleColumns, String strPageOrder, String strBGImagePath) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         if (JavaStringMethods.length(this.exportInfo.XzFbq()) != 0) {
             return;
@@ -3527,7 +3527,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 }
                 break;
             case 24: {
-                    cInput = new z8lZ(this);
+                    cInput = new ComponentOval(this);
                 }
                 break;
             case 25: {
@@ -3554,7 +3554,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     }
     public void SetDuplexPrintContinuously(bool bVal) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         this.exportInfo.SetDuplexPrintContinuously(bVal);
     }
@@ -3572,7 +3572,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     }
     public void SetPrintNewPaper(bool bVal) {
         if (this.exportInfo == null) {
-            this.exportInfo = new zAuZ();
+            this.exportInfo = new ExportOption();
         }
         this.exportInfo.SetPrintNewPaper(bVal);
     }

@@ -1,6 +1,5 @@
 global using zJBZ = OZColor;
 global using zKcZ = OZSystemInfo;
-global using zCBZ = OZAbstractButton;
 global using AbstractButton = OZAbstractButton;
 global using zzBZ = OZGraphics;
 global using zFcZ = OZFontComboBox;

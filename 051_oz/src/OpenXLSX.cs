@@ -1,7 +1,5 @@
 // The sheet's cells, shared strings, merges, shapes, anchors and part writers are the engine's
 // export types.
-global using z9qZ = XlsxSheet;
-global using z7qZ = XlsxPicture;
 global using zlrZ = SharedStringsWriter;
 global using zmrZ = SheetWriter;
 using XlsxCell = CellData;

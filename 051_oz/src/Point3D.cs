@@ -1,4 +1,3 @@
-global using zAlZ = Point3D;
 class Point3D {
   public double X, Y, Z;
   // The names the 3D chart builders (zMjZ) use for the coordinates.

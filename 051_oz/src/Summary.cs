@@ -1,6 +1,5 @@
 global using zmmZ = DataSetSummary;
 global using zhmZ = DataSetItem;
-global using z7gZ = DataSetMaxRow;
 using common.io;
 using System;
 

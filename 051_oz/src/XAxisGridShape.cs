@@ -1,5 +1,4 @@
 // The 3D chart builder's unlabelled copy of the numeric X axis.
-global using z7jZ = XAxisGridShape;
 using System;
 
 using oz.client.util;
@@ -25,7 +24,7 @@ internal class XAxisGridShape : zXjZ // axis
     /// Z line, plus room for the origin and baseline lines. The log branch adds a count of its own,
     /// so it leans on this reserve.
     /// </summary>
-    public XAxisGridShape(string name, string name2, zBlZ R, int Xcount, double XIncrement, int Zcount, double ZIncrement, double HIncre, long Hmin, long Hmax, double origin, double baseLine_X, double XInsets, OZChartModel1 model, int numY_X, bool m_bLogXAxis)
+    public XAxisGridShape(string name, string name2, Box3D R, int Xcount, double XIncrement, int Zcount, double ZIncrement, double HIncre, long Hmin, long Hmax, double origin, double baseLine_X, double XInsets, OZChartModel1 model, int numY_X, bool m_bLogXAxis)
         : base(name, 16 + Xcount * 4 + Zcount * 4, R)
     {
         m_chartModel = model;

@@ -1,5 +1,4 @@
 // The 3D chart builder's unlabelled copy of the numeric depth-first X axis.
-global using z8jZ = XZAxisGridShape;
 using System;
 using oz.client.util;
 
@@ -26,7 +25,7 @@ internal class XZAxisGridShape : zXjZ
 	/// them by index, so the order in which addVert is called here must match the indices used
 	/// there.
 	/// </summary>
-	public XZAxisGridShape(string name, string name2, zBlZ R, int Zcount, double ZIncrement, int Xcount, double XIncrement, double HIncre, long Hmin, long Hmax, double origin, double baseLine_X, double XInsets, OZChartModel1 model, int numY_X, bool m_bLogXAxis)
+	public XZAxisGridShape(string name, string name2, Box3D R, int Zcount, double ZIncrement, int Xcount, double XIncrement, double HIncre, long Hmin, long Hmax, double origin, double baseLine_X, double XInsets, OZChartModel1 model, int numY_X, bool m_bLogXAxis)
 		: base(name, 16 + Xcount * 4 + Zcount * 4, R)
 	{
 		chartModel = model;

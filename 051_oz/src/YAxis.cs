@@ -23,7 +23,7 @@ internal class YAxis : zXjZ
     /// Capacity is 8 base vertices, 4 per tick for Ycount + 1 ticks, and 8 more for the origin and
     /// baseline quads.
     /// </summary>
-    public YAxis(string name, string name2, zBlZ R, int Ycount, double YIncrement, double VIncre,
+    public YAxis(string name, string name2, Box3D R, int Ycount, double YIncrement, double VIncre,
         double Vmin, double Vmax, double origin, double baseLine_Y, double YInsets, double YInsets2,
         bool bShowOppositeYAxis, int numY, bool m_bLogYAxisLeft)
         : base(name, 8 + (Ycount + 1) * 4 + 8, R)

@@ -20,7 +20,7 @@ internal class YAxisGridLine : zXjZ
     /// Ycount grid lines of 2 vertices each follow, and the last 8 slots hold up to four origin and
     /// baseline lines.
     /// </summary>
-    public YAxisGridLine(string name, zBlZ R, int Ycount, double YIncrement, double originV, double baseLine,
+    public YAxisGridLine(string name, Box3D R, int Ycount, double YIncrement, double originV, double baseLine,
         double originV2, double baseLine2, bool bRightYAxis, double Vmin, double Vmax, int numY, bool m_bLogYAxis)
         : base(name, 8 + Ycount * 2 + 8, R)
     {

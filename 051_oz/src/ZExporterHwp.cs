@@ -126,10 +126,10 @@ internal partial class zOrZ
 
             for (Int32 i = 0; i < nCount; i++)
             {
-                if (hFixedPage.GetDrawing(i) is z7yZ)
+                if (hFixedPage.GetDrawing(i) is DrawingLine)
                 {
                     //2012-04-18 작성
-                    z7yZ pOnePara = (z7yZ)hFixedPage.GetDrawing(i);
+                    DrawingLine pOnePara = (DrawingLine)hFixedPage.GetDrawing(i);
 
                     Int32 horzAlign = pOnePara.Xckcq();
 

@@ -63,7 +63,7 @@ internal class z1jZ : zXjZ
      */
     protected long x4obQ;
 
-    public z1jZ(string name, string name2, zBlZ R,
+    public z1jZ(string name, string name2, Box3D R,
                 int Xcount, double XIncrement,
                 int Zcount, double ZIncrement,
                 double HIncre,

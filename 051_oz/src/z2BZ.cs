@@ -8,7 +8,7 @@ using System.Windows.Media;
 /// <summary>
 /// A radio button; those put in one ButtonGroup exclude each other.
 /// </summary>
-internal class z2BZ : zCBZ
+internal class z2BZ : OZAbstractButton
 {
     public RadioButton radioButton;
 

@@ -150,10 +150,10 @@ internal class z2yZ
         {
             return;
         }
-        z7yZ line = parent.X6kcq();
+        DrawingLine line = parent.X6kcq();
         if (line == null)
         {
-            line = new z7yZ(parent.Xgkcq());
+            line = new DrawingLine(parent.Xgkcq());
             parent.Add(line);
         }
         line.Add(Clone());
@@ -360,9 +360,9 @@ internal class z9yZ : z1yZ
     /// <summary>
     /// The line the next drawing goes into: the last drawing when it is a line, else null.
     /// </summary>
-    public z7yZ X6kcq()
+    public DrawingLine X6kcq()
     {
         int count = GetCount();
-        return count > 0 ? GetDrawing(count - 1) as z7yZ : null;
+        return count > 0 ? GetDrawing(count - 1) as DrawingLine : null;
     }
 }

@@ -6,7 +6,7 @@ using oz.client.util;
 /// </summary>
 internal class z3jZ : zXjZ
 {
-	public z3jZ(string name, string name2, zBlZ R, int Zcount, double ZIncrement, int Xcount, double XIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
+	public z3jZ(string name, string name2, Box3D R, int Zcount, double ZIncrement, int Xcount, double XIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
 		: base(name, 8 + Xcount * 4 + Zcount * 4, R)
 	{
 		xNmbQ = model;

@@ -432,7 +432,7 @@ internal class z5yZ : z2yZ
         {
             if (i != 0 || GetParent() is TextPage)
             {
-                z7yZ par = new z7yZ(GetParent().Xgkcq());
+                DrawingLine par = new DrawingLine(GetParent().Xgkcq());
                 parent.Add(par);
             }
             for (int j = 0; j < XJkcq(); j++)
@@ -450,9 +450,9 @@ internal class z5yZ : z2yZ
                         for (int ch = 0; ch < comp.GetCount(); ch++)
                         {
 
-                            if (comp.GetDrawing(ch) is z7yZ)
+                            if (comp.GetDrawing(ch) is DrawingLine)
                             {
-                                z7yZ renderer = (z7yZ)comp.GetDrawing(ch);
+                                DrawingLine renderer = (DrawingLine)comp.GetDrawing(ch);
                                 if (renderer != null)
                                 {
 
@@ -471,7 +471,7 @@ internal class z5yZ : z2yZ
                                     }
                                     first = false;
 
-                                    z7yZ p = parent.X6kcq();
+                                    DrawingLine p = parent.X6kcq();
 
                                     // -1 means unset. The paragraph's own alignment is applied
                                     // after the cell's, so it wins.
@@ -488,7 +488,7 @@ internal class z5yZ : z2yZ
                             }
                         }
 
-                        z7yZ renderer2 = parent.X6kcq();
+                        DrawingLine renderer2 = parent.X6kcq();
                         if ((renderer2 != null) && (renderer2.GetCount() > 0))
                         {
                             z2yZ d = renderer2.GetDrawing(renderer2.GetCount() - 1);

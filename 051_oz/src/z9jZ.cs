@@ -10,7 +10,7 @@ internal class z9jZ : zXjZ
 	/// The base is sized for 8 + 4*Xcount + 4*Zcount vertices, so the loops below must add exactly
 	/// that many after the corners.
 	/// </summary>
-	public z9jZ(string name, string name2, zBlZ R, int Zcount, double ZIncrement, int Xcount, double XIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
+	public z9jZ(string name, string name2, Box3D R, int Zcount, double ZIncrement, int Xcount, double XIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
 		: base(name, 8 + Xcount * 4 + Zcount * 4, R)
 	{
 		xNmbQ = model;

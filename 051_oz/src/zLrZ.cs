@@ -270,7 +270,7 @@ internal class zLrZ
 				makeArrow(oArrow);
 			}
 			else if( nCompType == 24 || nCompType == 84 ) {
-				z8lZ oCircle = (z8lZ) oSortedComp.get(i);
+				ComponentOval oCircle = (ComponentOval) oSortedComp.get(i);
 				makeCircle(oCircle);
 			}
 			else if( nCompType == 56 ) {
@@ -865,8 +865,8 @@ internal class zLrZ
 		}
 		for( int m = 0; m < oDrawingCnt; m++ )
 		{
-			if( pFlat.GetDrawing(m) is z7yZ ) {
-				z7yZ oDrawPara = (z7yZ) pFlat.GetDrawing(m);
+			if( pFlat.GetDrawing(m) is DrawingLine ) {
+				DrawingLine oDrawPara = (DrawingLine) pFlat.GetDrawing(m);
 				int nAlignment = oDrawPara.Xckcq();
 				
 				string str0 = "";
@@ -1800,8 +1800,8 @@ internal class zLrZ
 			color = convertColor(uColor);
 		}
 		else {
-			borderLineWidth = ((z8lZ) pOneCircle).Xrmbq();
-			uColor = ((z8lZ) pOneCircle).Xqmbq();
+			borderLineWidth = ((ComponentOval) pOneCircle).Xrmbq();
+			uColor = ((ComponentOval) pOneCircle).Xqmbq();
 			color = convertColor(uColor);
 		}
 
@@ -2987,8 +2987,8 @@ internal class zLrZ
 		int j;
 		for( int m = 0; m < oDrawingCnt; m++ )
 		{
-			if( pFlat.GetDrawing(m) is z7yZ ) {
-				z7yZ oDrawPara = (z7yZ) pFlat.GetDrawing(m);
+			if( pFlat.GetDrawing(m) is DrawingLine ) {
+				DrawingLine oDrawPara = (DrawingLine) pFlat.GetDrawing(m);
 				int nAlignment = oDrawPara.Xckcq();
 				
 				string str0 = "";

@@ -228,9 +228,9 @@ class zMjZ : zPjZ
 		double rightGraphY = d.xHibQ - xGmbQ.xFibQ - xZmbQ - bh1 / (cosT1 * 2); // 그림영역 끝y
 		double innerW = xlmbQ.XpNq();
 		bool isDepthLine = xlmbQ.XaYq();
-		zAlZ pt3d = new zAlZ((graphX + rightGraphX) / 2, (graphY + rightGraphY) / 2, xVnbQ / 2); // deep position
+		Point3D pt3d = new Point3D((graphX + rightGraphX) / 2, (graphY + rightGraphY) / 2, xVnbQ / 2); // deep position
 		xrmbQ.xzpbQ.init(pt3d);
-		xrmbQ.xApbQ.init(new zAlZ(pt3d));
+		xrmbQ.xApbQ.init(new Point3D(pt3d));
 		double graphLeft = graphX - pt3d.xT3Q;
 		int intervalX;
 		// With a category axis the extra slot adds one more gridline. With a value axis there are
@@ -243,7 +243,7 @@ class zMjZ : zPjZ
 		{
 			intervalX = xVmbQ + 1;
 		}
-		zBlZ rg = new zBlZ();
+		Box3D rg = new Box3D();
 		rg.make(graphX - pt3d.xT3Q, graphY - pt3d.xU3Q, -pt3d.xJrbQ, xUnbQ * (intervalX - 1), rightGraphY - graphY, xVnbQ, zyuZ.RGB(128, 128, 128), xlmbQ, xFmbQ);
 		int colCount = xNmbQ.getColumnCount();
 		makeAxis3D(rg, intervalX, colCount, xlmbQ.XpNq() + xtnbQ);
@@ -259,7 +259,7 @@ class zMjZ : zPjZ
 		zYkZ tti;
 		zUjZ bar = null;
 		int type = xlmbQ.XiDq();
-		zBlZ rgo = new zBlZ();
+		Box3D rgo = new Box3D();
 		rgo.xlmbQ = xlmbQ;
 		rgo.xFmbQ = xFmbQ;
 		// For type 91 the bar width is capped so that it never exceeds one step minus xunbQ when
@@ -591,9 +591,9 @@ class zMjZ : zPjZ
 		double rightGraphX = d.xGibQ - xGmbQ.xDibQ - xQnbQ - bw1 / (cosT2 * 2); // 그림영역 끝x
         double rightGraphY = d.xHibQ - xGmbQ.xFibQ - xZmbQ - bh1 / (cosT1 * 2); // 그림영역 끝y
 		bool isDepthLine = xlmbQ.XaYq();
-		zAlZ pt3d = new zAlZ((graphX + rightGraphX) / 2, (graphY + rightGraphY) / 2, xVnbQ / 2); // deep position
+		Point3D pt3d = new Point3D((graphX + rightGraphX) / 2, (graphY + rightGraphY) / 2, xVnbQ / 2); // deep position
 		xrmbQ.xzpbQ.init(pt3d);
-		xrmbQ.xApbQ.init(new zAlZ(pt3d));
+		xrmbQ.xApbQ.init(new Point3D(pt3d));
 		double graphLeft = graphX - pt3d.xT3Q;
 		int intervalX;
         if (xnnbQ)
@@ -604,7 +604,7 @@ class zMjZ : zPjZ
         {
         	intervalX = xVmbQ + 1;
         }
-		zBlZ rg = new zBlZ();
+		Box3D rg = new Box3D();
 		rg.make(graphX - pt3d.xT3Q, graphY - pt3d.xU3Q, -pt3d.xJrbQ, rightGraphX - graphX, rightGraphY - graphY, xVnbQ, zyuZ.RGB(128, 128, 128), xlmbQ, xFmbQ);
 		int colCount = xNmbQ.getColumnCount();
 		// This uses the same 3*colCount-1 slot split as calcLabelXInset. For example, a width of
@@ -625,7 +625,7 @@ class zMjZ : zPjZ
 		zYkZ tti;
 		zUjZ bar = null;
 		int type = xlmbQ.XiDq();
-		zBlZ rgo = new zBlZ();
+		Box3D rgo = new Box3D();
 		rgo.xlmbQ = xlmbQ;
 		rgo.xFmbQ = xFmbQ;
 		// For type 491 the bar depth is capped at half a step with a category axis.
@@ -857,9 +857,9 @@ class zMjZ : zPjZ
 	/// This builds the left and right value axes, the depth (Z) axis and the category or value
 	/// axis. When xsnbQ is set, sizeX is replaced by a tick count on a log scale.
 	/// </summary>
-	void makeAxis3D(zBlZ r, int sizeX, int colCount, double ZIncrement)
+	void makeAxis3D(Box3D r, int sizeX, int colCount, double ZIncrement)
 	{
-		zBlZ ro = new zBlZ();
+		Box3D ro = new Box3D();
 		double axisWidth = xlmbQ.XkNq();
 		ro.xZ3Q = r.xZ3Q;
 		ro.xlmbQ = r.xlmbQ;
@@ -1034,7 +1034,7 @@ class zMjZ : zPjZ
 				if (xlmbQ.XhSq())
 				{
 					ro.xKrbQ = r.xKrbQ - axisWidth;
-					axis = new z8jZ(xNmbQ.getXTitle(), xNmbQ.getXTitle2(), ro, (int)sizeX, xUnbQ, colCount, ZIncrement, exp,
+					axis = new XZAxisGridShape(xNmbQ.getXTitle(), xNmbQ.getXTitle2(), ro, (int)sizeX, xUnbQ, colCount, ZIncrement, exp,
                         (long)xPmbQ, (long)xmnbQ, xXmbQ, xOnbQ, xZmbQ, xNmbQ, xVmbQ, xsnbQ);
 					xrmbQ.xApbQ.insert(axis);
 				}
@@ -1047,7 +1047,7 @@ class zMjZ : zPjZ
 				if (xlmbQ.XhSq())
 				{
 					ro.xKrbQ = r.xKrbQ - axisWidth;
-					axis = new z7jZ(xNmbQ.getXTitle(), xNmbQ.getXTitle2(), ro, (int)sizeX, xUnbQ, colCount, ZIncrement, exp,
+					axis = new XAxisGridShape(xNmbQ.getXTitle(), xNmbQ.getXTitle2(), ro, (int)sizeX, xUnbQ, colCount, ZIncrement, exp,
                         (long)xPmbQ, (long)xmnbQ, xXmbQ, xOnbQ, xZmbQ, xNmbQ, xVmbQ, xsnbQ);
 					xrmbQ.xApbQ.insert(axis);
 				}

@@ -186,7 +186,7 @@ internal partial class zOrZ
         double wd;
         int clr;
         // The marks use a fixed line width and take their color from the subclass-specific getter;
-        // any other type reads the width and color from z8lZ.
+        // any other type reads the width and color from ComponentOval.
         if (nCompType == 53) {
             wd = 150.0705;
             clr = convertColor(((zumZ)pOneCircle).Xt6q());
@@ -194,8 +194,8 @@ internal partial class zOrZ
             wd = 150.0705;
             clr = convertColor(((zzmZ)pOneCircle).XM7q());
         } else {
-            wd = ((z8lZ)pOneCircle).Xrmbq()*xJJcQ*xKJcQ;
-            clr = convertColor(((z8lZ)pOneCircle).Xqmbq());
+            wd = ((ComponentOval)pOneCircle).Xrmbq()*xJJcQ*xKJcQ;
+            clr = convertColor(((ComponentOval)pOneCircle).Xqmbq());
         }
 
         pTemp="<LINESHAPE Color=\"";

@@ -220,9 +220,9 @@ partial class zOrZ
 								if (od.Xhebq() != 1 && od.Xhebq() != 3 && od.getHorzAlign() == 4) bHorz = true;
 								for (int i = 0; i < nFrameCnt; i++)
 								{
-									if (fFrame.GetDrawing(i) is z7yZ)		// TextLine interface - 한컴 LineInfo 개념에 해당
+									if (fFrame.GetDrawing(i) is DrawingLine)		// TextLine interface - 한컴 LineInfo 개념에 해당
 									{
-										z7yZ oLine = (z7yZ)fFrame.GetDrawing(i);
+										DrawingLine oLine = (DrawingLine)fFrame.GetDrawing(i);
 										int nHorzAlign = oLine.Xckcq();
 										String sIndentInfo = "";
 										// Each 30 units of the line's left offset becomes four

@@ -529,7 +529,7 @@ internal partial class zOrZ
                 }
                 else if ((type == 24) || (type == 84))
                 {
-                    z8lZ o2 = (z8lZ)list2.get(i);
+                    ComponentOval o2 = (ComponentOval)list2.get(i);
                     makeCircle((OZCBaseComponent)o2);
                 }
                 else if (type == 56)

@@ -194,7 +194,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 				// add no rels entries.
 				for(j=0; j<workbook.GetSheet(i).XtIbq(); j++)
 				{
-					z7qZ pic = workbook.GetSheet(i).GetPicture(j);
+					XlsxPicture pic = workbook.GetSheet(i).GetPicture(j);
 					int rid = relship.AddRelation(RELATION_IMAGE, "../media/" + pic.XkHbq());
 					pic.SetRID(rid);
 				}

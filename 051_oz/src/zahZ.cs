@@ -1,7 +1,6 @@
 global using zahZ = ParameterList;
 global using OZCParamList = ParameterList;
 global using OZParamStack = ParameterList;
-global using z9gZ = ParameterPair;
 using System.Collections.Generic;
 using System.Text;
 using TextUtil = zyuZ;

@@ -75,7 +75,7 @@ class zbCZ : UIComponent
     /// Call setColumnNames first: it sizes columnWidths, which this loop reads for each header
     /// column.
     /// </summary>
-    internal new void setModel(OZList<z9gZ> data)
+    internal new void setModel(OZList<ParameterPair> data)
     {
         if ((columnNames != null) && (columnNames.Length > 0))
         {

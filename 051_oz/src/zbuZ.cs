@@ -1512,9 +1512,9 @@ class zbuZ
             bool first = true;
             for (int i = 0; i < oz_fp.GetCount(); i++)
             {
-                if (oz_fp.GetDrawing(i) is z7yZ)
+                if (oz_fp.GetDrawing(i) is DrawingLine)
                 {
-                    z7yZ pFlow = (z7yZ)oz_fp.GetDrawing(i);
+                    DrawingLine pFlow = (DrawingLine)oz_fp.GetDrawing(i);
                     int cnt = pFlow.GetCount();
 
                     double dSpace = oneComp.getWrapSpace();
@@ -2205,8 +2205,8 @@ class zbuZ
         }
         else
         {
-            fLine = (float)((z8lZ)comp).Xrmbq();
-            nColor = ((z8lZ)comp).Xqmbq();
+            fLine = (float)((ComponentOval)comp).Xrmbq();
+            nColor = ((ComponentOval)comp).Xqmbq();
         }
         if (fLine == 0)
         {//투명

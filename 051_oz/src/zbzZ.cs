@@ -129,7 +129,7 @@ internal class zbzZ
     private OZList<Piece> pagePieces;
 
     // the line being filled
-    private z7yZ line;
+    private DrawingLine line;
     private double lineWidth;
     private double lineRoom;
     private int lineStartItem;
@@ -407,7 +407,7 @@ internal class zbzZ
     private void StartLine(Item it, int index, int offset)
     {
         zjzZ region = it.block.GetParent();
-        line = new z7yZ(it.block.Xgkcq());
+        line = new DrawingLine(it.block.Xgkcq());
         lineWidth = 0;
         lineStartItem = index;
         lineStartOffset = offset;
@@ -496,7 +496,7 @@ internal class zbzZ
     /// </summary>
     private bool EndLine(ref int index, ref int offset)
     {
-        z7yZ done = line;
+        DrawingLine done = line;
         line = null;
         if (done == null)
         {

@@ -23,11 +23,11 @@ internal class zdrZ	//class OZXLSXWorkbook
 	int m_nCurrentPictureIdx;	//當前作用的图片索引
 	int m_nCurrentShapeIdx;		//當前作用的图形索引
 
-	OZList<z9qZ>	sheets = new OZList<z9qZ>();	//顯示頁集合，每個頁中保存了自己的所有格子（公共的字體、格式信息等信息保存在OZXLSXWorkbook中）
+	OZList<XlsxSheet>	sheets = new OZList<XlsxSheet>();	//顯示頁集合，每個頁中保存了自己的所有格子（公共的字體、格式信息等信息保存在OZXLSXWorkbook中）
 	OZList<ExcelFont>	fonts = new OZList<ExcelFont>();	//字體集合
 	OZList<CellFormat>	formats = new OZList<CellFormat>();	//格式集合
-	OZList<z7qZ>	pictures = new OZList<z7qZ>();	//图片集合
-	OZList<z7qZ>	backgroundPictures = new OZList<z7qZ>();	//背景图片集合
+	OZList<XlsxPicture>	pictures = new OZList<XlsxPicture>();	//图片集合
+	OZList<XlsxPicture>	backgroundPictures = new OZList<XlsxPicture>();	//背景图片集合
 	OZList<z8qZ>	shapes = new OZList<z8qZ>();	//图形集合
 	JavaMap<string, zarZ> sharedStrings = new JavaMap<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
 
@@ -52,10 +52,10 @@ internal class zdrZ	//class OZXLSXWorkbook
     static readonly zarZ TEMP_OZXLSXString = new zarZ();
 
 	// The workbook writer (XLSXBook) reads the workbook under these names.
-	public z9qZ getSheet() { return XYIbq(); }
+	public XlsxSheet getSheet() { return XYIbq(); }
 	public CellFormat GetCurrentFormat() { return XVIbq(); }
 	public ExcelFont GetCurrentFont() { return XUIbq(); }
-	public z7qZ GetCurrentPicture() { return XWIbq(); }
+	public XlsxPicture GetCurrentPicture() { return XWIbq(); }
 	public z8qZ GetCurrentShape() { return XXIbq(); }
 	public JavaMap<CellFormat, CellFormat> getCellFormatIndexMap() { return X6Ibq(); }
 	public JavaMap<ExcelFont, ExcelFont> getCellFontIndexMap() { return X3Ibq(); }
@@ -248,7 +248,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 				return -1;
 		}
 
-		z9qZ sheet = new z9qZ(sheetName);
+		XlsxSheet sheet = new XlsxSheet(sheetName);
 		sheets.Add(sheet);
 
 		// The new sheet becomes the current one, so later pictures, shapes and background images
@@ -364,7 +364,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	{
 		zarZ val = AddPicPath(picPath, picData, true);
 
-		z7qZ pic = XYIbq().AddBackgroundPicture(val.GetValue());
+		XlsxPicture pic = XYIbq().AddBackgroundPicture(val.GetValue());
 		backgroundPictures.Add(pic);
 
 		return backgroundPictures.GetSize()-1;
@@ -374,7 +374,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	{
 		zarZ val = AddPicPath(picPath, picData, false);
 
-		z7qZ pic = XYIbq().AddPicture(col1, row1, col2, row2, val.GetValue());
+		XlsxPicture pic = XYIbq().AddPicture(col1, row1, col2, row2, val.GetValue());
 		pictures.Add(pic);
 
 		m_nCurrentPictureIdx = pictures.GetSize()-1;
@@ -400,12 +400,12 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return formats.GetAt(index);
 	}
 
-	public z7qZ GetPicture(int index)
+	public XlsxPicture GetPicture(int index)
 	{
 		return pictures.GetAt(index);
 	}
 
-	public z9qZ GetSheet(int index)
+	public XlsxSheet GetSheet(int index)
 	{
 		return sheets.GetAt(index);
 	}
@@ -469,7 +469,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	public z9qZ XYIbq()
+	public XlsxSheet XYIbq()
 	{
 		return sheets.GetAt(m_nCurrentSheetIdx);
 	}
@@ -484,7 +484,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return formats.GetAt(m_nCurrentFormatIdx);
 	}
 
-	public z7qZ XWIbq()
+	public XlsxPicture XWIbq()
 	{
 		return pictures.GetAt(m_nCurrentPictureIdx);
 	}
@@ -506,7 +506,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		formats.SetAt(m_nCurrentFormatIdx, format);
 	}
 	
-	public void SetCurrentPicture(z7qZ picture)
+	public void SetCurrentPicture(XlsxPicture picture)
 	{
 		pictures.SetAt(m_nCurrentPictureIdx, picture);
 	}

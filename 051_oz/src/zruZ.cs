@@ -310,7 +310,7 @@ internal class zruZ
         }
         else if (type == 24 || type == 84)
         {
-            z8lZ oval = (z8lZ)o;
+            ComponentOval oval = (ComponentOval)o;
             writeShape(w, "oval", o, onPage, oval.Xqmbq(), oval.Xrmbq());
         }
         else if (type == 25 || type == 85 || type == 49 || type == 86)

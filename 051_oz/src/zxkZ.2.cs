@@ -412,7 +412,7 @@ class zxkZ : zOlZ
             }
             else if (chartType > 600 && chartType % 10 == 3)
             {
-                painter = new zAjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+                painter = new GaugeChart(pDC, model, chartProperty, xrmbQ, tooltipStore);
             }
             else if ((chartType < 100 || chartType > 300) && chartType % 10 == 3)
             {

@@ -3,4 +3,3 @@
 global using z5mZ = OZON.DrawingComp;
 global using zJmZ = OZON.LineComp;
 global using zXlZ = OZON.ArrowComp;
-global using z8lZ = ComponentOval;

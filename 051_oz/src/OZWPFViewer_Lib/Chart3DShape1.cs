@@ -26,7 +26,7 @@ namespace OZWPFViewer_Lib
         /// calls below fixes the indices that paintData and paintShape compute, so any reordering
         /// must be matched there.
         /// </summary>
-        public Chart3DShape1(String name, String name2, zBlZ R, int Zcount, double ZIncrement, int Xcount, double XIncrement,
+        public Chart3DShape1(String name, String name2, Box3D R, int Zcount, double ZIncrement, int Xcount, double XIncrement,
                 double HIncre, long Hmin, long Hmax, double origin, double baseLine_X, double XInsets, oz.client.util.OZChartModel1 model, int numY_X, bool m_bLogXAxis
                 )
             : base(name, 16 + Xcount * 4 + Zcount * 4, R)

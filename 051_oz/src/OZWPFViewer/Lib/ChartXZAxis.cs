@@ -35,13 +35,13 @@ namespace OZWPFViewer.Lib
         /**
          * @param name Name on Title
          * @param name2 Name on BottomTitle
-         * @param R zBlZ Object to store World Coordinate information.
+         * @param R Box3D Object to store World Coordinate information.
          * @param Xcount labels Count on x Axis
          * @param XIncrement interval between labels on x Axis
          * @param Zcount labels  Count on z Axis
          * @param ZIncrement interval between labels on z Axis
          */
-        public ChartXZAxis(string name, string name2, zBlZ R, int Xcount,
+        public ChartXZAxis(string name, string name2, Box3D R, int Xcount,
                 double XIncrement,
                 int Zcount, double ZIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
             : base(name, 8

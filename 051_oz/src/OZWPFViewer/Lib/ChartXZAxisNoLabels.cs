@@ -19,7 +19,7 @@ namespace OZWPFViewer.Lib
         protected OZChartModel1 m_model;
         protected bool m_additionalX;
 
-        public ChartXZAxisNoLabels(string name, string name2, zBlZ R, int Xcount,
+        public ChartXZAxisNoLabels(string name, string name2, Box3D R, int Xcount,
             double XIncrement,
             int Zcount, double ZIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
             : base(name, 8

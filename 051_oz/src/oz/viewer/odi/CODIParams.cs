@@ -9,7 +9,7 @@ namespace oz.viewer.odi
 		private int m_nClientBindMode;
 		private int m_nServerBindMode;
 		private zahZ m_pParameter;
-		private OZList<z7gZ> m_pMaxrow;
+		private OZList<DataSetMaxRow> m_pMaxrow;
 		private string m_str_odi_name;
 		private OZList<string> m_str_set_names;
 		private OZList<string> m_str_hidden_set;
@@ -38,7 +38,7 @@ namespace oz.viewer.odi
 			// Null until a parameter set is assigned or created by ApplyParameter.
 			m_pParameter = null;
 			m_str_odi_name = "";
-			m_pMaxrow = new OZList<z7gZ>();
+			m_pMaxrow = new OZList<DataSetMaxRow>();
 			m_str_set_names = new OZList<string>();
 			m_str_hidden_set = new OZList<string>();
 			m_str_sdm_name = "";
@@ -164,23 +164,23 @@ namespace oz.viewer.odi
 		} //GetODIName
 
 		/// <summary>
-		/// Stores a new z7gZ made from maxrow, and entries accumulate per call.
+		/// Stores a new DataSetMaxRow made from maxrow, and entries accumulate per call.
 		/// </summary>
-		public void SetMaxRow_1(z7gZ maxrow)
+		public void SetMaxRow_1(DataSetMaxRow maxrow)
 		{
-			z7gZ p = new z7gZ(maxrow);
+			DataSetMaxRow p = new DataSetMaxRow(maxrow);
 			m_pMaxrow.push(p);
 			return;
 		} //SetMaxRow_1
 
 		public void SetMaxRow_2(int n_max_rows, string str_odi_set_name)
 		{
-			z7gZ p = new z7gZ(n_max_rows, str_odi_set_name);
+			DataSetMaxRow p = new DataSetMaxRow(n_max_rows, str_odi_set_name);
 			m_pMaxrow.push(p);
 			return;
 		} //SetMaxRow_2
 
-		public OZList<z7gZ> GetMaxRow()
+		public OZList<DataSetMaxRow> GetMaxRow()
 		{
 			return m_pMaxrow;
 		} //GetMaxRow
@@ -396,12 +396,12 @@ namespace oz.viewer.odi
 			int n;
 
 			// Max-row entries are appended to the target without clearing it first, so cloning
-			// into a populated instance adds to its existing entries; SetMaxRow_1 makes a new z7gZ
+			// into a populated instance adds to its existing entries; SetMaxRow_1 makes a new DataSetMaxRow
 			// from each entry.
 			n = m_pMaxrow.length();
 			for (i = 0; i < n; i++)
 			{
-				z7gZ ptr = m_pMaxrow.get(i);
+				DataSetMaxRow ptr = m_pMaxrow.get(i);
 				pODIParam.SetMaxRow_1(ptr);
 			}	
 

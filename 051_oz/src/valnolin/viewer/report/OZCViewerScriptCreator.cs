@@ -279,7 +279,7 @@ namespace oz.viewer.report {
                     case 302:   // OZRECT
                         return new ComponentRect(p);
                     case 303:   // OZCIRCLE
-                        return new z8lZ(p);
+                        return new ComponentOval(p);
                     case 320:   // OZARROW
                         return new zXlZ(p);
                     case 304:   // OZLABEL

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using oz.cframework.cp.client;
 using valnolin.application.script.scriptobj;
-using zCgZ = HCDataModuleFactory;
 using zWgZ = DataModuleFactory;
 using zbgZ = DataModuleConverter;
 
@@ -481,7 +480,7 @@ namespace oz.application.script.scriptobj
                 zBgZ __dataEngine = null;
                 if (m_bUseCacheFile == true)
                 {
-                    __dataEngine = zCgZ.GetInstance(3);
+                    __dataEngine = HCDataModuleFactory.GetInstance(3);
                     zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
                     pFilter.Convert();
                     ((zHgZ)__dataEngine).InitSDMStream((FileDataModule)m_MadeIDM);
@@ -489,7 +488,7 @@ namespace oz.application.script.scriptobj
                 }
                 else
                 {
-                    __dataEngine = zCgZ.GetInstance(1);
+                    __dataEngine = HCDataModuleFactory.GetInstance(1);
                     zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
                     pFilter.Convert();
                     __dataEngine.InitBatchReportStream(m_MadeIDM);
@@ -547,7 +546,7 @@ namespace oz.application.script.scriptobj
                 zBgZ __dataEngine = null;
                 if (m_bUseCacheFile == true)
                 {
-                    __dataEngine = zCgZ.GetInstance(3);
+                    __dataEngine = HCDataModuleFactory.GetInstance(3);
                     zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
                     pFilter.Convert();
                     ((zHgZ)__dataEngine).InitSDMStream((FileDataModule)_dataserObject);
@@ -555,7 +554,7 @@ namespace oz.application.script.scriptobj
                 }
                 else
                 {
-                    __dataEngine = zCgZ.GetInstance(1);
+                    __dataEngine = HCDataModuleFactory.GetInstance(1);
                     zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
                     pFilter.Convert();
                     __dataEngine.InitBatchReportStream(_dataserObject);

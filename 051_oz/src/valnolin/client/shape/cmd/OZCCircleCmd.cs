@@ -32,7 +32,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((z8lZ)m_pComp).getFillColor());
+            return zzhZ.RGBToString(((ComponentOval)m_pComp).getFillColor());
         }
 
         public void SetBackgroundColor(string str)
@@ -42,7 +42,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((z8lZ)m_pComp).setFillColor(zzhZ.RGBFromString(str));
+            ((ComponentOval)m_pComp).setFillColor(zzhZ.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
@@ -52,7 +52,7 @@ namespace valnolin.client.shape.cmd
             {
                 return false;
             }
-            return ((z8lZ)m_pComp).isTransparent();
+            return ((ComponentOval)m_pComp).isTransparent();
         }
 
         public void SetTransparent(bool b)
@@ -61,7 +61,7 @@ namespace valnolin.client.shape.cmd
             {
                 return;
             }
-            ((z8lZ)m_pComp).setTransparent(b);
+            ((ComponentOval)m_pComp).setTransparent(b);
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         public string GetBorderColor()
@@ -72,7 +72,7 @@ namespace valnolin.client.shape.cmd
             }
             // The border colour is the component's line colour, so SetBorderColor writes it
             // through setLineColor.
-            return zzhZ.RGBToString(((z8lZ)m_pComp).Xqmbq());
+            return zzhZ.RGBToString(((ComponentOval)m_pComp).Xqmbq());
         }
 
         public void SetBorderColor(string str)
@@ -82,7 +82,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((z8lZ)m_pComp).setLineColor(zzhZ.RGBFromString(str));
+            ((ComponentOval)m_pComp).setLineColor(zzhZ.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }
