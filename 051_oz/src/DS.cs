@@ -24,7 +24,7 @@ internal class DS : zPhZ
     protected string odiName;
     protected OZList<zFgZ> calFields;
     public bool InvalidCursor = false;
-    protected zeBZ dataSourceInfo = new zeBZ();
+    protected DateFormatter dataSourceInfo = new DateFormatter();
     protected JavaMap<string, int> distinctValues = new JavaMap<string, int>();
     protected string tempDirPath;
     protected int lastRowIndex;
@@ -38,7 +38,7 @@ internal class DS : zPhZ
         set { dataSetName = value; }
     }
 
-    protected zeBZ sdfConvert
+    protected DateFormatter sdfConvert
     {
         get { return dataSourceInfo; }
         set { dataSourceInfo = value; }
@@ -407,7 +407,7 @@ internal class DS : zPhZ
     {
         // Holds the gds lock for the whole walk, because first/nextRow move the shared cursor. The
         // lock is released in finally on every exit.
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             double sum = 0.00;
@@ -487,7 +487,7 @@ internal class DS : zPhZ
     /// </summary>
     public virtual decimal? getTotalSum_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             decimal? sum = new decimal(0);
@@ -573,7 +573,7 @@ internal class DS : zPhZ
     /// </summary>
     public virtual zWuZ getTotalAvg(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             double sum = 0.00d, cnt = 0.00d;
@@ -654,7 +654,7 @@ internal class DS : zPhZ
     /// </summary>
     public virtual OZList<decimal?> getTotalAvg_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             decimal? sum = new decimal(0), cnt = new decimal(0);
@@ -741,7 +741,7 @@ internal class DS : zPhZ
     /// </summary>
     public virtual zWuZ getTotalMaxMin(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             var result = new zWuZ();
@@ -832,7 +832,7 @@ internal class DS : zPhZ
     /// </summary>
     public virtual OZList<decimal?> getTotalMaxMin_decimal(int gds, int myField_idx, int distinctField, int conditionField, bool bIgnoreError)
     {
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             OZList<decimal?> result = new OZList<decimal?>();
@@ -926,7 +926,7 @@ internal class DS : zPhZ
     }
     public virtual int getTotalFreq(int gds, int myField_idx, int distinctField, int conditionField, String target, bool bIgnoreError)
     {
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             int sum = 0;
@@ -1011,7 +1011,7 @@ internal class DS : zPhZ
         // With no filters, the total row count is returned without walking the rows or taking the
         // lock.
         if (distinctField < 0 && conditionField < 0) return getTotalRowCount(gds);
-        zShZ gdsLock = new zShZ(this, gds);
+        DataSetLock gdsLock = new DataSetLock(this, gds);
         try
         {
             int sum = 0;
@@ -1129,8 +1129,8 @@ internal class DS : zPhZ
             if (this.ReportTemplate != null)
             {
                 bool bSucceeded = false;
-                zShZ gdsLock;
-                gdsLock = new zShZ(this, 0);
+                DataSetLock gdsLock;
+                gdsLock = new DataSetLock(this, 0);
                 try
                 {
                     // The cursor index is one-based here, so row_idx 0 is position 1. The gds 0
@@ -1168,8 +1168,8 @@ internal class DS : zPhZ
                 {
                     temp.xO5Q.SetDataSource(this, 0);
                     temp.xO5Q.interpret(null);
-                    zShZ gdsLock;
-                    gdsLock = new zShZ(this, 0);
+                    DataSetLock gdsLock;
+                    gdsLock = new DataSetLock(this, 0);
                     try
                     {
                         this.setRowIndex(0, row_idx + 1, true);
@@ -1267,8 +1267,8 @@ internal class DS : zPhZ
                 try
                 {
                     temp.xO5Q.interpret(null);
-                    zShZ gdsLock;
-                    gdsLock = new zShZ(this, 0);
+                    DataSetLock gdsLock;
+                    gdsLock = new DataSetLock(this, 0);
                     try
                     {
                         this.setRowIndex(0, row_idx + 1, true);

@@ -2342,9 +2342,9 @@ public virtual bool setBindCaption(){
                 }else if(cpty==7){
                     try{
                         int row=x6ubQ;
-                        // The row read is wrapped in zThZ, whose Xbxq runs in finally even when
+                        // The row read is wrapped in DataSetLock, whose Xbxq runs in finally even when
                         // the read throws.
-                        zThZ ozTms12=new zThZ(x2ubQ,row);
+                        DataSetLock ozTms12=new DataSetLock(x2ubQ,row);
                         try{
                             if(row <0) row=0;
 
@@ -4553,7 +4553,7 @@ public void Xxdbq() {
 XMbbq();
 try{
 int row= x6ubQ;
-zThZ E=new zThZ(x2ubQ,row);
+DataSetLock E=new DataSetLock(x2ubQ,row);
 try{
 if(row<0) row=0;
 setCaption(x2ubQ.getString(row, XWbbq() ));

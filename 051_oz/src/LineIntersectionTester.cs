@@ -2,7 +2,7 @@ using System.Drawing.Imaging;
 /// <summary>
 /// Walks a path segment by segment and stops at the first segment that crosses the given line.
 /// </summary>
-class LineIntersectionTester : zqCZ
+class LineIntersectionTester : PathConsumer
 {
     private float lineX1;
     private float lineY1;

@@ -233,7 +233,7 @@ class OZContainer : OZCBaseComponent
             }
         }
     }
-    public virtual void makeGDSRef(OZContainer pParent, JavaMap<string, OZList<z3hZ>> groupingInfosMap)
+    public virtual void makeGDSRef(OZContainer pParent, JavaMap<string, OZList<GroupingInfo>> groupingInfosMap)
     {
         {
             int count = xvKbQ.size();

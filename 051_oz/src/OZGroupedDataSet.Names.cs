@@ -11,10 +11,10 @@ internal abstract partial class OZGroupedDataSet
 	public int xw4Q { get => gds_cnt; set => gds_cnt = value; }
 	public JavaMap<string, int> xy4Q { get => field_index_map; set => field_index_map = value; }
 	public bool xz4Q { get => fields_updated; set => fields_updated = value; }
-	public OZList<z3hZ> xA4Q { get => GroupingInfoList; set => GroupingInfoList = value; }
+	public OZList<GroupingInfo> xA4Q { get => GroupingInfoList; set => GroupingInfoList = value; }
 	public IntArray[] xC4Q { get => rowIndex_; set => rowIndex_ = value; }
 	public IntArray[] xD4Q { get => gdsRowIndex_; set => gdsRowIndex_ = value; }
-	public IntMap<z3hZ> xE4Q { get => gdsGroupingInfoMap; set => gdsGroupingInfoMap = value; }
+	public IntMap<GroupingInfo> xE4Q { get => gdsGroupingInfoMap; set => gdsGroupingInfoMap = value; }
 	public int xH4Q { get => CurrentHCIndex; set => CurrentHCIndex = value; }
 	public bool xI4Q { get => sortedByGDS; set => sortedByGDS = value; }
 	public int xJ4Q { get => filterFieldSortState; set => filterFieldSortState = value; }

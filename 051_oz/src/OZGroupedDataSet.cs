@@ -39,8 +39,8 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 	public abstract System.Object start_ProcessingGDS(int nGroupDSIndex);
 	public abstract void end_ProcessingGDS(System.Object v);
 	public abstract bool isAvailable();
-	public abstract void backupFields4GDS(z3hZ groupingInfo);
-	public abstract zFgZ getBackupField4GDS(z3hZ groupingInfo, int nFieldIndex);
+	public abstract void backupFields4GDS(GroupingInfo groupingInfo);
+	public abstract zFgZ getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex);
 	public abstract OZList<zFgZ> getDataFields(OZList<zFgZ> allFields);
 	public abstract int getFieldIndexAtDataFields(int nIndex);
 	public abstract OZGroupedDataSet getInitNew();
@@ -51,9 +51,9 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 	}
 
 	protected JavaMap<string, int> field_index_map = new JavaMap<string, int>();
-	protected OZList<z3hZ> GroupingInfoList = new OZList<z3hZ>();
-	protected OZList<z3hZ> gdsGroupingInfoList = new OZList<z3hZ>();
-	protected IntMap<z3hZ> gdsGroupingInfoMap = new IntMap<z3hZ>();
+	protected OZList<GroupingInfo> GroupingInfoList = new OZList<GroupingInfo>();
+	protected OZList<GroupingInfo> gdsGroupingInfoList = new OZList<GroupingInfo>();
+	protected IntMap<GroupingInfo> gdsGroupingInfoMap = new IntMap<GroupingInfo>();
 
 	/// <summary>
 	/// gds_cnt is the number of group levels including level 0, which is the ungrouped data set.
@@ -1463,7 +1463,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 	{
 		if (gds > 0 && gdsGroupingInfoMap.containsKey(gds))
 		{
-			z3hZ info = gdsGroupingInfoMap.get(gds);
+			GroupingInfo info = gdsGroupingInfoMap.get(gds);
 			if (info.current_group_index >= 0)
 			{
 				return info.current_group_index;
@@ -1661,7 +1661,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		RemoveAllCache(true);
 	}
 
-	public void addGroupingInfo(z3hZ info)
+	public void addGroupingInfo(GroupingInfo info)
 	{
 		GroupingInfoList.Add(info);
 		gdsGroupingInfoMap.put(info.gds, info);
@@ -1717,7 +1717,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		int nGroupInfoCount = GroupingInfoList.GetCount();
 		for (int j = 0; j < nGroupInfoCount; j++)
 		{
-			z3hZ info = GroupingInfoList.GetAt(j);
+			GroupingInfo info = GroupingInfoList.GetAt(j);
 			int nGroupFieldCount = info.groupFields.GetCount();
 			info.groupFields_index.RemoveAll();
 			int nK;
@@ -1841,7 +1841,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		if (gds_cnt < 2)
 			return;
 
-		z3hZ OrderByInfo = gdsGroupingInfoList.get(gds - 1);
+		GroupingInfo OrderByInfo = gdsGroupingInfoList.get(gds - 1);
 		if (OrderByInfo == null)
 			return;
 		if (OrderByInfo.row_processing_at < 0)
@@ -1944,11 +1944,11 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 					bool isAppended = false;
 					if (orderByInfo != null && orderByInfo.state_mode_idx > 0)
 					{
-						z3hZ tmpGroupingInfo = (orderByInfo.dataSource.gdsGroupingInfoList).get(orderByInfo.state_mode_idx - 1);
+						GroupingInfo tmpGroupingInfo = (orderByInfo.dataSource.gdsGroupingInfoList).get(orderByInfo.state_mode_idx - 1);
 						IntArray tmpRowIndex_gds = tmpGroupingInfo.hcgSortedIds.get(CurrentHCIndex);
 						if ((tmpRowIndex_gds) != null && (tmpRowIndex_gds.GetCount() > 0))
 						{
-							zShZ azso = new zShZ(orderByInfo.dataSource, 0);
+							DataSetLock azso = new DataSetLock(orderByInfo.dataSource, 0);
 							try {
 							orderByInfo.dataSource.first(0);
 							j = tmpRowIndex_gds.GetCount();
@@ -1985,9 +1985,9 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 
 					if (isAppended)
 					{
-						zShZ azso =
+						DataSetLock azso =
 
-							new zShZ(orderByInfo.dataSource, 0);
+							new DataSetLock(orderByInfo.dataSource, 0);
 						try {
 						orderByInfo.dataSource.first(0);
 						j = orderByInfo.dataSource.getTotalRowCount(0);
@@ -2019,7 +2019,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 							{
 								setRowIndex_gds.Add(j + 1);
 							}
-							zShZ azso =	new zShZ(this, 0);
+							DataSetLock azso =	new DataSetLock(this, 0);
 							try {
 							if (idxMap.Count > 0)
 							{
@@ -2038,7 +2038,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 							{
 								setRowIndex_gds.Add(j + 1);
 							}
-							zShZ azso = new zShZ(this, 0);
+							DataSetLock azso = new DataSetLock(this, 0);
 							try {
 							_SortDataSet_Multi(setRowIndex_gds, OrderByInfo.sortSettings);
 						} finally { azso.release(); }
@@ -2689,7 +2689,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			// The filter state is turned off while the rows are listed, so that row reads here are
 			// not remapped through it.
 			filterFieldSortState = 0;
-			zShZ azso = new zShZ(this, 0);
+			DataSetLock azso = new DataSetLock(this, 0);
 			try {
 			try
 			{
@@ -2796,7 +2796,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 				ni = idxs.GetAt(idxs.GetCount() - 1);
 			}
 			int tmp_bak = filterFieldSortState;
-			zShZ azso = new zShZ(this, 0);
+			DataSetLock azso = new DataSetLock(this, 0);
 			try {
 			try
 			{
@@ -3011,7 +3011,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		{
 			return gds;
 		}
-		z3hZ si = gdsGroupingInfoList.GetAt(gds - 1);
+		GroupingInfo si = gdsGroupingInfoList.GetAt(gds - 1);
 		if (si == null)
 		{
 			return gds;

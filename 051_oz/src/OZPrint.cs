@@ -810,7 +810,7 @@ internal class OZSystemInfo
     {
         return getScreenDpi();
     }
-    public static zwBZ Xdgq()
+    public static Dimension2D Xdgq()
     {
         return getScreenSize();
     }
@@ -1007,11 +1007,11 @@ internal class OZSystemInfo
         return new int[] { (int)(72 * dpiX), (int)(72 * dpiY) };
     }
 
-    public static zwBZ getScreenSize()
+    public static Dimension2D getScreenSize()
     {
         double sw = SystemParameters.PrimaryScreenWidth;
         double sh = SystemParameters.PrimaryScreenHeight;
-        return new zwBZ(sw, sh);
+        return new Dimension2D(sw, sh);
     }
 }
 internal abstract class OZAbstractButton  : UIComponent

@@ -765,7 +765,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         	report.makeReportRef();
         }
 
-        JavaMap<String, OZList<z3hZ>> groupingInfosMap = new JavaMap<String, OZList<z3hZ>>();
+        JavaMap<String, OZList<GroupingInfo>> groupingInfosMap = new JavaMap<String, OZList<GroupingInfo>>();
         for (int i = 0; i < xvKbQ.size(); i++)
         {
         	OZContainer report = (OZContainer)xvKbQ.get(i);
@@ -775,9 +775,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         }
         makeDataSource(groupingInfosMap);
 
-        foreach (OZList<z3hZ> groupingInfos in groupingInfosMap.Values) {
+        foreach (OZList<GroupingInfo> groupingInfos in groupingInfosMap.Values) {
 	        for(int j=0; j<groupingInfos.size(); j++) {
-	        	z3hZ groupingInfo = (z3hZ)groupingInfos.get(j);
+	        	GroupingInfo groupingInfo = (GroupingInfo)groupingInfos.get(j);
 	        	if (groupingInfo.xZ4Q != null) {
 	        		OZGroupedDataSet summaryDS = getDataSourceByName(groupingInfo.xZ4Q.xD5Q, groupingInfo.xZ4Q.xE5Q);
 	        		groupingInfo.xZ4Q.xC5Q = summaryDS;
@@ -810,12 +810,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Builds a data source for every data set of every ODI, then the extended data sets, then
     /// flags every master that has a detail. xJVbQ is indexed in parallel with m_odiInfos.
     /// </summary>
-    private void makeDataSource(JavaMap<String, OZList<z3hZ>> groupingInfosMap)
+    private void makeDataSource(JavaMap<String, OZList<GroupingInfo>> groupingInfosMap)
     {
         zfmZ otuODIInfo;
         OZGroupedDataSet setInfo;
         zBgZ reportXMLInfo;
-        z3hZ groupingInfo;
+        GroupingInfo groupingInfo;
         int j;
         OZGroupedDataSet masterDataSource;
         OZList<String> alMasterName = new OZList<String>();
@@ -838,13 +838,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             	// The row count starts at 1 and adds each grouping's key count plus one. For
             	// example, groupings with 2 and 3 keys give 1 + 3 + 4 = 8.
             	int rowCount = 1;
-            	OZList<z3hZ> groupingInfos = null;
+            	OZList<GroupingInfo> groupingInfos = null;
 
             	// Sort, filter and grouping settings are all keyed as "odiName/dataSetName".
             	if (groupingInfosMap.containsKey(odiName + "/" + dsNames.GetAt(idx))) {
             		groupingInfos = groupingInfosMap.get(odiName + "/" + dsNames.GetAt(idx));
             		for(j=0; j<groupingInfos.size(); j++) {
-            			groupingInfo = (z3hZ)groupingInfos.get(j);
+            			groupingInfo = (GroupingInfo)groupingInfos.get(j);
             			if(groupingInfo != null)
             				rowCount += groupingInfo.xY4Q.GetCount()+1;
             		}
@@ -863,7 +863,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
                 if (groupingInfos != null) {
 	                for(j=0; j<groupingInfos.size(); j++) {
-	                	setInfo.addGroupingInfo((z3hZ)groupingInfos.get(j));
+	                	setInfo.addGroupingInfo((GroupingInfo)groupingInfos.get(j));
 	                }
                 }
 
@@ -962,12 +962,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                     }
 
                     int rowCount = 1;
-                    OZList<z3hZ> groupingInfos = null;
+                    OZList<GroupingInfo> groupingInfos = null;
 
                     if (groupingInfosMap.containsKey("ExtendedData/" + dsName)) {
                         groupingInfos = groupingInfosMap.get("ExtendedData/" + dsName);
                         for(j=0; j<groupingInfos.size(); j++) {
-                            groupingInfo = (z3hZ)groupingInfos.get(j);
+                            groupingInfo = (GroupingInfo)groupingInfos.get(j);
                             if(groupingInfo != null)
                                 rowCount += groupingInfo.xY4Q.GetCount()+1;
                         }
@@ -987,7 +987,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
                     if (groupingInfos != null) {
                         for(j=0; j<groupingInfos.size(); j++) {
-                            odiInfo.addGroupingInfo((z3hZ)groupingInfos.get(j));
+                            odiInfo.addGroupingInfo((GroupingInfo)groupingInfos.get(j));
                         }
                     }
 

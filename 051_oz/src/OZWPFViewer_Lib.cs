@@ -1,11 +1,11 @@
-internal class zsCZ : zqCZ
+internal class zsCZ : PathConsumer
 {
 private zrCZ _image;
-private OZList<zGCZ> _groupStack;
-private zGCZ _currentGroup;
+private OZList<ShapeGroup> _groupStack;
+private ShapeGroup _currentGroup;
 private OZList<zBCZ> _shapes; // shape array
 private zKCZ _currentPath;
-private zGCZ _captureGroup;
+private ShapeGroup _captureGroup;
 private zECZ _glyphRun;
 private zSCZ _pen; // shape pen
 private zCCZ _font; // shape font
@@ -50,11 +50,11 @@ public zsCZ(zrCZ image)
   _image = image;
   _pen = (zSCZ) null;
   _font = (zCCZ) null;
-  _currentGroup = (zGCZ) null;
-  _captureGroup = (zGCZ) null;
+  _currentGroup = (ShapeGroup) null;
+  _captureGroup = (ShapeGroup) null;
   _currentPath = (zKCZ) null;
   _shapes = new OZList<zBCZ>();
-  _groupStack = new OZList<zGCZ>();
+  _groupStack = new OZList<ShapeGroup>();
   _useAlphaColor = false;
   zrCZ lockTarget = image;
   // The image is locked while its working flag is set and the main stream is chosen or made, and
@@ -338,19 +338,19 @@ public void roundRectangle(float x1, float y1, float x2, float y2, float x3, flo
 
 protected void Xbxcq()
 {
-  _currentGroup = new zGCZ();
+  _currentGroup = new ShapeGroup();
   _groupStack.Add(_currentGroup);
 }
 
-protected zGCZ Xaxcq()
+protected ShapeGroup Xaxcq()
 {
-  zGCZ obj = _currentGroup;
+  ShapeGroup obj = _currentGroup;
   if (_groupStack.GetCount() > 0)
   {
     _groupStack.SetCount(_groupStack.GetCount() - 1);
     // After the pop, the new top of the stack becomes current, or null when the stack is empty, so
     // nested groups close innermost first.
-    _currentGroup = _groupStack.GetCount() != 0 ? _groupStack.GetAt(_groupStack.GetCount() - 1) : (zGCZ) null;
+    _currentGroup = _groupStack.GetCount() != 0 ? _groupStack.GetAt(_groupStack.GetCount() - 1) : (ShapeGroup) null;
   }
   return obj;
 }
@@ -380,7 +380,7 @@ public int XXwcq()
 {
   if (_currentGroup == null)
     return -1;
-  zGCZ group = Xaxcq();
+  ShapeGroup group = Xaxcq();
   // The closed group is passed to add(), so it lands in its parent group, in the capture group or
   // in the main stream.
   add((ShapeElement) group);
@@ -683,9 +683,9 @@ public zrCZ flush()
 }
 }
 
-internal abstract class zqCZ
+internal abstract class PathConsumer
 {
-protected zqCZ()
+protected PathConsumer()
 {
 }
 

@@ -3,7 +3,7 @@ global using zPCZ = PathPointCollector;
 /// Flattens a path into its end points: curves and quadratics keep only their final point, so
 /// control points are dropped.
 /// </summary>
-class PathPointCollector : zqCZ
+class PathPointCollector : PathConsumer
 {
     private OZList<zajZ> points;
     public PathPointCollector(OZList<zajZ> pPath)

@@ -79,13 +79,13 @@ internal class PptCustClass
 
     public zTxZ SlideShow_getPageSize(Object param1)
     {
-        zwBZ rectSize = ((SlideShow)param1).getPageSize();
+        Dimension2D rectSize = ((SlideShow)param1).getPageSize();
         return new zTxZ(rectSize.getWidth(), rectSize.getHeight());
     }
 
     public void SlideShow_setPageSize(Object param1, zTxZ p)
     {
-        zwBZ rectSize = new zwBZ();
+        Dimension2D rectSize = new Dimension2D();
         rectSize.setSize(p.xT3Q, p.xU3Q);
         ((SlideShow)param1).setPageSize(rectSize);
     }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 /// Turns path callbacks into JSON stroke arrays of points with x, y, time and pressure. Coordinates
 /// are mapped into a box that keeps the aspect ratio nRatio (width over height).
 /// </summary>
-internal class StrokeJsonWriter : zqCZ
+internal class StrokeJsonWriter : PathConsumer
 {
 	private TextBuilder writer;
 

@@ -264,7 +264,7 @@ internal class UIComponent
         }
     }
 
-    public virtual void setPreferredSize(zwBZ size)
+    public virtual void setPreferredSize(Dimension2D size)
     {
         setSize(size.xQrQ, size.xRrQ);
     }

@@ -2,7 +2,7 @@ global using zNCZ = OzPdfPath;
 /// <summary>
 /// All geometry is forwarded in the same order it arrives, with each point transformed.
 /// </summary>
-internal class OzPdfPath : zqCZ
+internal class OzPdfPath : PathConsumer
 {
     private zzhZ drawingContext;
 

@@ -169,7 +169,7 @@ internal abstract class ShapeElement : ShapeCommand
                 break;
             case ztCZ.OP_SHADED_CHILD:
                 // The field order is a flag byte, then an optional nested shape, then the stream
-                // id. This matches zGCZ.write.
+                // id. This matches ShapeGroup.write.
                 shape.xCAdQ = ShapeCommand.readByte(stream) == 1;
                 if (shape.xCAdQ)
                 {
@@ -394,14 +394,14 @@ internal class zKuZ : zvCZ
 /// <summary>
 /// 一系列图元
 /// </summary>
-internal class zGCZ : ShapeElement
+internal class ShapeGroup : ShapeElement
 {
     public ShapeElement xUubQ;
     public OZList<ShapeElement> xrmbQ;
     public int xdAdQ;
     public bool xeAdQ;
 
-    public zGCZ()
+    public ShapeGroup()
     {
         xrmbQ = new OZList<ShapeElement>();
         xUubQ = null;

@@ -623,8 +623,8 @@ partial class z3mZ : OZContainer {
             band.makeReportRef();
         }
     }
-    private void MakeUMD(zemZ pDataBand, z3hZ groupInfo,
-        JavaMap<String, OZList<z3hZ>> groupingInfosMap, zemZ pMasterBand)
+    private void MakeUMD(zemZ pDataBand, GroupingInfo groupInfo,
+        JavaMap<String, OZList<GroupingInfo>> groupingInfosMap, zemZ pMasterBand)
     {
         z8hZ umdInfo = new z8hZ();
         // The UMD record is attached to the group before it is filled, so the group always refers
@@ -646,13 +646,13 @@ partial class z3mZ : OZContainer {
         }
     }
 
-    public static z3hZ _AddGroupingInfo(string strKey,
-        JavaMap<String, OZList<z3hZ>> groupingInfosMap)
+    public static GroupingInfo _AddGroupingInfo(string strKey,
+        JavaMap<String, OZList<GroupingInfo>> groupingInfosMap)
     {
-        OZList<z3hZ> list;
+        OZList<GroupingInfo> list;
         if (!groupingInfosMap.containsKey(strKey))
         {
-            list = new OZList<z3hZ>();
+            list = new OZList<GroupingInfo>();
             // The list is created on first use under this key. Callers build the key as
             // "ODIName/DataSourceName", so every band reading the same data set shares one
             // numbering sequence.
@@ -662,7 +662,7 @@ partial class z3mZ : OZContainer {
         {
             list = groupingInfosMap.get(strKey);
         }
-        z3hZ groupInfo;
+        GroupingInfo groupInfo;
         int iIndex = 0;
         // A new group starts one past the end of the previous group in the same list. The end of a
         // group is its start plus its column count. For example, a last group with xW4Q = 1 and
@@ -674,7 +674,7 @@ partial class z3mZ : OZContainer {
                 + groupInfo.xY4Q.GetCount());
         }
 
-        groupInfo = new z3hZ();
+        groupInfo = new GroupingInfo();
         groupInfo.xW4Q = (iIndex + 1);
         list.add(groupInfo);
 
@@ -682,10 +682,10 @@ partial class z3mZ : OZContainer {
     }
 
     private void _CopyGroupInfo(OZBand myBand, zgmZ pRegionParentDataBand,
-        OZList<z3hZ> list, z3hZ groupInfo)
+        OZList<GroupingInfo> list, GroupingInfo groupInfo)
     {
 
-        z3hZ tGroupInfo = null;
+        GroupingInfo tGroupInfo = null;
         int iStart = 0;
         int iIndex = pRegionParentDataBand.getGDSIndex();
         for (int j = 0; j < list.size(); j++)
@@ -737,7 +737,7 @@ partial class z3mZ : OZContainer {
     }
 
     public override void makeGDSRef(OZContainer pParent,
-        JavaMap<String, OZList<z3hZ>> groupingInfosMap)
+        JavaMap<String, OZList<GroupingInfo>> groupingInfosMap)
     {
 
         OZBand band;
@@ -746,9 +746,9 @@ partial class z3mZ : OZContainer {
         String strLastGroupName = "";
         int iLastDetailType = 0;
         zsmZ pLastDetail = null;
-        z3hZ pLastGroupInfo = null;
+        GroupingInfo pLastGroupInfo = null;
 
-        OZList<z3hZ> infoList;
+        OZList<GroupingInfo> infoList;
         OZBand pNextBand;
         zgmZ pRegionParentDataBand = pParent != null
             ? pParent.XBYq()
@@ -1054,7 +1054,7 @@ partial class z3mZ : OZContainer {
 
                     if (!groupingInfosMap.containsKey(curODIName + "/" + curDSName))
                     {
-                        infoList = new OZList<z3hZ>();
+                        infoList = new OZList<GroupingInfo>();
                         groupingInfosMap.put(curODIName + "/" + curDSName, infoList);
                     }
                     else
@@ -1075,7 +1075,7 @@ partial class z3mZ : OZContainer {
                             iIndex = pLastGroupInfo.xW4Q + pLastGroupInfo.xY4Q.GetCount();
                         }
 
-                        pLastGroupInfo = new z3hZ();
+                        pLastGroupInfo = new GroupingInfo();
                         pLastGroupInfo.xW4Q = (iIndex + 1);
                         infoList.add(pLastGroupInfo);
                         // When the detail reads the same data set as the parent region band, the

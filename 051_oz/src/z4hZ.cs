@@ -163,7 +163,7 @@ internal class z4hZ : OZGroupedDataSet {
 					return;
 				}
 				if (this.xE4Q.containsKey(gds)) {
-					z3hZ gi = this.xE4Q.@get(gds);
+					GroupingInfo gi = this.xE4Q.@get(gds);
 					if (gi.xZ4Q != null && gi.xZ4Q.xC5Q != null) {
 						// The hc index of the parent group, when there is one, overrides the
 						// hc_idx argument.
@@ -275,7 +275,7 @@ internal class z4hZ : OZGroupedDataSet {
 				if (xw4Q > 1) {
 					int groupCount = xA4Q.GetCount();
 					for (a = 0; a < groupCount; a++) {
-						z3hZ gi = xA4Q.GetAt(a);
+						GroupingInfo gi = xA4Q.GetAt(a);
 						gi.SetDataFields(currentDataSet.getFields());
 					}
 				}
@@ -317,7 +317,7 @@ internal class z4hZ : OZGroupedDataSet {
 				if (xw4Q > 1) {
 					int count = xA4Q.GetCount();
 					for (a = 0; a < count; a++) {
-						z3hZ gi2 = xA4Q.GetAt(a);
+						GroupingInfo gi2 = xA4Q.GetAt(a);
 						gi2.SetDataFields(currentDataSet.getFields());
 					}
 				}
@@ -737,7 +737,7 @@ internal class z4hZ : OZGroupedDataSet {
 				return sorted.GetCount();
 			}
 			int keep = xJ4Q;
-			zShZ aot = new zShZ(this, 0);
+			DataSetLock aot = new DataSetLock(this, 0);
 			try {
 				xJ4Q = 0;
 				_setRowIndex(0, i);
@@ -762,7 +762,7 @@ internal class z4hZ : OZGroupedDataSet {
 			} catch (System.Exception) {
 				xJ4Q = (-1);
 			} finally {
-				// The zShZ made before the scan is always called, on success and on every catch
+				// The DataSetLock made before the scan is always called, on success and on every catch
 				// path.
 				aot.Xbxq();
 			}
@@ -798,7 +798,7 @@ internal class z4hZ : OZGroupedDataSet {
 				xa5Q = null;
 				int count = xA4Q.GetCount();
 				for (a = 0; a < count; a++) {
-					z3hZ groupingInfo = xA4Q.GetAt(a);
+					GroupingInfo groupingInfo = xA4Q.GetAt(a);
 					groupingInfo.x24Q = 0;
 				}
 				for (a = 0; a < xw4Q; a++) {
@@ -1063,7 +1063,7 @@ internal class z4hZ : OZGroupedDataSet {
 		xH4Q = (int)backupOrg.GetAt(1);
 	}
 
-	public override void backupFields4GDS(z3hZ groupingInfo) {
+	public override void backupFields4GDS(GroupingInfo groupingInfo) {
 		// Swaps the gds 0 fields with the group's backup, then copies the swapped-in fields into
 		// the front of the combined field list.
 		OZList<zFgZ> tmp = groupingInfo.x44Q;
@@ -1074,7 +1074,7 @@ internal class z4hZ : OZGroupedDataSet {
 		}
 	}
 
-	public override zFgZ getBackupField4GDS(z3hZ groupingInfo, int nFieldIndex) {
+	public override zFgZ getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex) {
 		return groupingInfo.x44Q.GetAt(nFieldIndex);
 	}
 

@@ -222,7 +222,7 @@ using System.Linq;
 
                 if (xE4Q.containsKey(gds))
                 {
-                    z3hZ gi = xE4Q.@get(gds) as z3hZ;
+                    GroupingInfo gi = xE4Q.@get(gds) as GroupingInfo;
                     int add_old_hc = hc_idx;
                     if (gi.xZ4Q != null && gi.xZ4Q.xC5Q != null)
                         add_old_hc = gi.xZ4Q.xC5Q.getHCGroupIndex();
@@ -281,7 +281,7 @@ using System.Linq;
                     }
 
                     // The start of the position right after this one is added as well, unless the
-                    // related z3hZ entry (xZ4Q) has its xH5Q flag set.
+                    // related GroupingInfo entry (xZ4Q) has its xH5Q flag set.
                     if ((gi.xZ4Q == null || !gi.xZ4Q.xH5Q)
                         && this.xD4Q[gds].GetCount() == this.xu4Q[gds])
                     {
@@ -478,7 +478,7 @@ using System.Linq;
 
                     for (index = 0; index < nGroupDSCount; index++)
                     {
-                        z3hZ groupingInfo = this.xA4Q.GetAt(index);
+                        GroupingInfo groupingInfo = this.xA4Q.GetAt(index);
 
                         OZList<zFgZ> fields = new OZList<zFgZ>();
                         groupingInfo.SetDataFields(getDataFields(fields));
@@ -988,7 +988,7 @@ using System.Linq;
                 int nGroupDSCount = this.xA4Q.GetCount();
                 for (int index = 0; index < nGroupDSCount; index++)
                 {
-                    z3hZ groupingInfo = (z3hZ)this.xA4Q.GetAt(index);
+                    GroupingInfo groupingInfo = (GroupingInfo)this.xA4Q.GetAt(index);
                     groupingInfo.x24Q = 0;
                 }
 
@@ -1194,7 +1194,7 @@ using System.Linq;
         /// then repointed into the backup through their data-field location. Calculated fields have
         /// location -1 and keep their current slot.
         /// </summary>
-        public override void backupFields4GDS(z3hZ groupingInfo)
+        public override void backupFields4GDS(GroupingInfo groupingInfo)
         {
             OZList<zFgZ> backup = groupingInfo.x44Q;
 
@@ -1213,7 +1213,7 @@ using System.Linq;
             }
         }
 
-        public override zFgZ getBackupField4GDS(z3hZ groupingInfo, int nFieldIndex)
+        public override zFgZ getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex)
         {
             IntPoint dataField = fieldMap.GetAt(nFieldIndex);
 
@@ -1833,7 +1833,7 @@ using System.Linq;
             }
 
             // The release call sits in a finally block, so it runs even when the sort throws.
-            zShZ pLeftSet_LIM = new zShZ(leftSet, 0);
+            DataSetLock pLeftSet_LIM = new DataSetLock(leftSet, 0);
             try
             {
                 leftSet._SortDataSet_Multi(leftRows, infos_left);
@@ -1850,7 +1850,7 @@ using System.Linq;
                 infos_right.Add(new zbiZ(0x02100000 | (0xFF & indices_right.@get(i)), null));
             }
 
-            zShZ pRightSet_LIM = new zShZ(rightSet, 0);
+            DataSetLock pRightSet_LIM = new DataSetLock(rightSet, 0);
             try
             {
                 rightSet._SortDataSet_Multi(rightRows, infos_right);

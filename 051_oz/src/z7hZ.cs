@@ -74,8 +74,8 @@ internal class z7hZ : z4hZ
 		}
 		zfBZ d1 = new zfBZ(this.start);
 		zfBZ d2 = new zfBZ(this.end);
-		zeBZ time1 = new zeBZ();
-		zeBZ time2 = new zeBZ();
+		DateFormatter time1 = new DateFormatter();
+		DateFormatter time2 = new DateFormatter();
 		time1.setTime(d1);
 		time2.setTime(d2);
 		// Page fields start as "1", "?" and "1/?" and are expected to be overwritten during

@@ -152,11 +152,11 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public override void makeGDSRef(OZContainer pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
+		public override void makeGDSRef(OZContainer pParent, JavaMap<String, OZList<GroupingInfo>> groupingInfosMap) {
 
 			OZBand inputDSExpander;
 			int eType;
-			z3hZ grouping;
+			GroupingInfo grouping;
 			OZBand masterExpander;
 
 			zgmZ f; 

@@ -15,7 +15,7 @@ internal class z9hZ
     public static object getdata(OZCBaseComponent parser_comp, string parser_name, string field_name, zPhZ ods, int gds, int type, int line, int column)
     {
         // The data set is held for the whole read, since nextRow and first move its shared cursor.
-        zShZ rlock = new zShZ(ods, gds);
+        DataSetLock rlock = new DataSetLock(ods, gds);
         try
         {
             bool bFirstRow = false;

@@ -188,7 +188,7 @@ using System.Xml.Serialization;
 		}
 		
 		//_@E[]
-		public override void makeGDSRef(OZContainer pParent, JavaMap<String, OZList<z3hZ>> groupingInfosMap) {
+		public override void makeGDSRef(OZContainer pParent, JavaMap<String, OZList<GroupingInfo>> groupingInfosMap) {
 			/* 
 			 * 이 함수에서 서브리포트 하나당 makeGDSRef 를 한번씩 호출한다.
 			 * 

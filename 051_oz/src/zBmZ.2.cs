@@ -1221,7 +1221,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 	}
 	pathData = str.Substring(pt + 1);
 	zKCZ _zBoxGPath = new zKCZ(false);
-	zqCZ path_consumer = new zOCZ(_zBoxGPath);
+	PathConsumer path_consumer = new zOCZ(_zBoxGPath);
 	zMCZ svgparser = new zMCZ(pathData);
 	svgparser.setTarget(path_consumer);
 	if(svgparser.parse(false)) {

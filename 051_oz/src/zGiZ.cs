@@ -19,7 +19,7 @@ internal class zGiZ : zLiZ
 
 	private oz.viewer.frame.OZCMainFrame mainFrame;
 	private oz.viewer.view.OZCViewerReportView reportView;
-	private OZList<zWiZ> pageCompVectors;
+	private OZList<PageCompVector> pageCompVectors;
 	private zPiZ selection;
 	private zJBZ editModeColor;
 	private System.Windows.Input.Cursor currentCursor;
@@ -63,7 +63,7 @@ internal class zGiZ : zLiZ
 
 		this.mainFrame = piframe;
 		this.reportView = pgComp;
-		this.pageCompVectors = new OZList<zWiZ>();
+		this.pageCompVectors = new OZList<PageCompVector>();
 		this.currentCursor = oz.viewer.ui.item.OZUIConst.defaultCursor;
 		this.lastCursor = oz.viewer.ui.item.OZUIConst.defaultCursor;
 		this.tracker = new zIiZ();
@@ -197,7 +197,7 @@ internal class zGiZ : zLiZ
 		}
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ comp_v = this.pageCompVectors.GetAt(i);
+			PageCompVector comp_v = this.pageCompVectors.GetAt(i);
 			for (int j = 0; j < comp_v.size(); j++)
 			{
 				zUiZ wcomp = comp_v.getElementAt(j);
@@ -499,7 +499,7 @@ internal class zGiZ : zLiZ
 		}
 		if (this.IsTextSelectMode())
 		{
-			zWiZ pageWcomp = (this.FindWrappingCompVector(findPage));
+			PageCompVector pageWcomp = (this.FindWrappingCompVector(findPage));
 			if (pageWcomp != null)
 			{
 				zajZ ptr = (this.reportView.translatePoint(findPage, this.pressPoint));
@@ -529,7 +529,7 @@ internal class zGiZ : zLiZ
 				zUiZ comp = (this.FindCommentComp(point));
 				if (comp != null)
 				{
-					zWiZ pageWcomp = (this.FindWrappingCompVector(comp.X5Bq()));
+					PageCompVector pageWcomp = (this.FindWrappingCompVector(comp.X5Bq()));
 					if (pageWcomp != null)
 					{
 						if (pageWcomp.xLcbQ != null)
@@ -1230,7 +1230,7 @@ internal class zGiZ : zLiZ
 
 	private zUiZ findComp(IntPoint p, bool bRButtonUp)
 	{
-		zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
+		PageCompVector pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
 		if (pageWcomp == null)
 		{
 			return null;
@@ -1427,7 +1427,7 @@ internal class zGiZ : zLiZ
 			this.tracker.@remove(g);
 			OZList<zUiZ> list = new OZList<zUiZ>();
 			IntRect rect = (this.tracker.XvBq());
-			zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(this.pressPoint.xT3Q, this.pressPoint.xU3Q)));
+			PageCompVector pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(this.pressPoint.xT3Q, this.pressPoint.xU3Q)));
 			nSize = pageWcomp != null ? pageWcomp.size() : 0;
 			zUiZ comp;
 			zUiZ selectedChart = null;
@@ -1706,7 +1706,7 @@ internal class zGiZ : zLiZ
 		curPage.addComponent(comp);
 		curPage.setHasMemo(true);
 		curPage.setNeedWritePage(true);
-		zWiZ svPg = null;
+		PageCompVector svPg = null;
 		if (this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
 		{
 			int docCnt = this.mainFrame.m_wndContainer.GetSize();
@@ -1759,7 +1759,7 @@ internal class zGiZ : zLiZ
 		curPage.addComponent(newLabel);
 		curPage.setHasMemo(true);
 		curPage.setNeedWritePage(true);
-		zWiZ svPg = null;
+		PageCompVector svPg = null;
 		if (this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPage() || this.mainFrame.GetGlobalOptAll().GetOptGlobal().IsConcatPreview())
 		{
 			int docCnt = this.mainFrame.m_wndContainer.GetSize();
@@ -1935,7 +1935,7 @@ internal class zGiZ : zLiZ
 					}
 					return;
 				}
-				zWiZ pageWcomp = (this.FindWrappingCompVector(findPage));
+				PageCompVector pageWcomp = (this.FindWrappingCompVector(findPage));
 				if( pageWcomp != null )
 				{
 					zajZ _e = (this.reportView.translatePoint(findPage, p));
@@ -2020,7 +2020,7 @@ internal class zGiZ : zLiZ
 
 	private zUiZ FindCommentComp(IntPoint p)
 	{
-		zWiZ pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
+		PageCompVector pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
 		if (pageWcomp == null)
 		{
 			return null;
@@ -2102,7 +2102,7 @@ internal class zGiZ : zLiZ
 			{
 				return;
 			}
-			zWiZ pageWcomp = (this.FindWrappingCompVector(findPage));
+			PageCompVector pageWcomp = (this.FindWrappingCompVector(findPage));
 			if (pageWcomp != null)
 			{
 				zajZ ptr = (this.reportView.translatePoint(findPage, p));
@@ -2222,7 +2222,7 @@ internal class zGiZ : zLiZ
 		int repType = tmpSel.Xflbq();
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ pageWcomp = this.pageCompVectors.GetAt(i);
+			PageCompVector pageWcomp = this.pageCompVectors.GetAt(i);
 			zajZ ptr = (this.reportView.translatePoint(pageWcomp.X5Bq(), p));
 			int saveIndex = -1;
 			bool isSaveCompLinkable = false;
@@ -3211,7 +3211,7 @@ internal class zGiZ : zLiZ
 						if (m_pCurPage != null)
 						{
 							OZList<zUiZ> vec = new OZList<zUiZ>();
-							zWiZ vcomp = (this.FindWrappingCompVector(m_pCurPage));
+							PageCompVector vcomp = (this.FindWrappingCompVector(m_pCurPage));
 							int vcompSize = vcomp != null ? vcomp.size() : 0;
 							for (int i = 0; i < vcompSize; i++)
 							{
@@ -3271,7 +3271,7 @@ internal class zGiZ : zLiZ
 			if (nChar == System.Windows.Input.Key.Up)
 			{
 				zUiZ curComp;
-				zWiZ pageWcomp;
+				PageCompVector pageWcomp;
 
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
@@ -3285,7 +3285,7 @@ internal class zGiZ : zLiZ
 			else if (nChar == System.Windows.Input.Key.Down)
 			{
 				zUiZ curComp;
-				zWiZ pageWcomp;
+				PageCompVector pageWcomp;
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
@@ -3298,7 +3298,7 @@ internal class zGiZ : zLiZ
 			else if (nChar == System.Windows.Input.Key.Left)
 			{
 				zUiZ curComp;
-				zWiZ pageWcomp;
+				PageCompVector pageWcomp;
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
@@ -3311,7 +3311,7 @@ internal class zGiZ : zLiZ
 			else if (nChar == System.Windows.Input.Key.Right)
 			{
 				zUiZ curComp;
-				zWiZ pageWcomp;
+				PageCompVector pageWcomp;
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 				if (pageWcomp != null)
@@ -3356,7 +3356,7 @@ internal class zGiZ : zLiZ
 					{
 						oz.viewer.doc.OZCViewerReportDoc tDoc = this.mainFrame.m_wndContainer.GetAt(j).GetDocument();
 						zGiZ tEventHandler = (zGiZ)tDoc.GetReportView().eventHandler;
-						zWiZ svPg = tEventHandler.FindWrappingCompVector(pTmpSel);
+						PageCompVector svPg = tEventHandler.FindWrappingCompVector(pTmpSel);
 						if (svPg != null && svPg.removeOZCComp(comp.X4Bq()))
 						{
 							tEventHandler.UpdateHighlight(svPg);
@@ -3369,7 +3369,7 @@ internal class zGiZ : zLiZ
 				}
 				else
 				{
-					zWiZ pageWcomp = this.FindWrappingCompVector(pTmpSel);
+					PageCompVector pageWcomp = this.FindWrappingCompVector(pTmpSel);
 					if (pageWcomp != null && pageWcomp.removeOZCComp(comp.X4Bq()))
 					{
 						this.UpdateHighlight(pageWcomp);
@@ -4012,7 +4012,7 @@ internal class zGiZ : zLiZ
 		zUiZ pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
 			if (unchecked((object)pMyPgCompVector.X5Bq()) == unchecked((object)myComp.xFcbQ))
 			{
 				for (int i = 0;i < pMyPgCompVector.size();i++)
@@ -4034,7 +4034,7 @@ internal class zGiZ : zLiZ
 		zUiZ pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
 			if (unchecked((object)pMyPgCompVector.X5Bq()) == unchecked((object)myComp.xFcbQ))
 			{
 				for (int i = 0;i < pMyPgCompVector.size();i++)
@@ -4063,7 +4063,7 @@ internal class zGiZ : zLiZ
 		zUiZ pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
 			zajZ offset = (this.reportView.getOffset(pMyPgCompVector.X5Bq()));
 			double scale = this.reportView.getScale(pMyPgCompVector.X5Bq());
 
@@ -4111,7 +4111,7 @@ internal class zGiZ : zLiZ
 		return;
 	}
 
-	private bool WrapComp(zWiZ wCompVector, OZPage page, OZCBaseComponent comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
+	private bool WrapComp(PageCompVector wCompVector, OZPage page, OZCBaseComponent comp, zajZ offset, double scale, bool bInputStopState, bool editMode)
 	{
 		IntRect rect = new IntRect();
 		bool rt = false;
@@ -4187,8 +4187,8 @@ internal class zGiZ : zLiZ
 		oz.viewer.report.OZCViewerReportManager tmpMgr = (doc.GetReportManager());
 		if (tmpMgr == null || curPages == null || curPages.size() == 0)
 		{
-			OZList<zWiZ> oldVector = this.pageCompVectors;
-			this.pageCompVectors = new OZList<zWiZ>();
+			OZList<PageCompVector> oldVector = this.pageCompVectors;
+			this.pageCompVectors = new OZList<PageCompVector>();
 			for (int i = 0; i < oldVector.GetCount(); i++)
 			{
 				oldVector.GetAt(i).dispose();
@@ -4198,8 +4198,8 @@ internal class zGiZ : zLiZ
 			this.selection.removeAllElements();
 			return;
 		}
-		OZList<zWiZ> newVector = new OZList<zWiZ>();
-		zWiZ foundCompVector = null;
+		OZList<PageCompVector> newVector = new OZList<PageCompVector>();
+		PageCompVector foundCompVector = null;
 		for (int i = 0; i < curPages.size(); i++)
 		{
 			OZPage page = curPages.@get(i);
@@ -4223,7 +4223,7 @@ internal class zGiZ : zLiZ
 			}
 			else
 			{
-				foundCompVector = new zWiZ(page);
+				foundCompVector = new PageCompVector(page);
 				newVector.Add(foundCompVector);
 				OZList<OZCBaseComponent> tComps = (page.X5Zq());
 				oz.viewer.opt.OZCViewerOptComment commOpt = (this.reportView.m_pMainFrame.GetGlobalOptAll().GetOptComment());
@@ -4267,12 +4267,12 @@ internal class zGiZ : zLiZ
   
 			foundCompVector = (this.FindWrappingCompVector(curPage));
 		}
-		OZList<zWiZ> tmp = this.pageCompVectors;
+		OZList<PageCompVector> tmp = this.pageCompVectors;
 		this.pageCompVectors = newVector;
 
 		for (int i = 0; i < tmp.GetCount(); i++)
 		{
-			zWiZ wv = tmp.GetAt(i);
+			PageCompVector wv = tmp.GetAt(i);
 			if (wv == foundCompVector)
 			{
 				foundCompVector = null;
@@ -4342,7 +4342,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(nPageIndex);
+		PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(nPageIndex);
 		if (pMyPgCompVector == null)
 		{
 			return;
@@ -5033,13 +5033,13 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public zWiZ FindWrappingCompVector(OZPage pPage)
+	public PageCompVector FindWrappingCompVector(OZPage pPage)
 	{
 		if (pPage == null)
 		{
 			return (null);
 		}
-		zWiZ pMyPgCompVector;
+		PageCompVector pMyPgCompVector;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
 			pMyPgCompVector = this.pageCompVectors.GetAt(i);
@@ -5055,7 +5055,7 @@ internal class zGiZ : zLiZ
 	{
 		if (type == 268435456)
 		{
-			zWiZ pMyPgCompVector;
+			PageCompVector pMyPgCompVector;
 			zajZ ap;
 			double dScale;
 			OZPage thepage;
@@ -5087,7 +5087,7 @@ internal class zGiZ : zLiZ
 		UIComponent lastIC = null;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(i);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(i);
 			if (unchecked((object)pMyPgCompVector.X5Bq()) == unchecked((object)pComp.xFcbQ))
 			{
 				for (int _i = 0;_i < pMyPgCompVector.size();_i++)
@@ -5177,7 +5177,7 @@ internal class zGiZ : zLiZ
 	public bool NavigateTab(bool bReverse, bool bFirst)
 	{
 		zUiZ curComp = this.GetLastSelectedComp();
-		zWiZ pMyPgCompVector = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
+		PageCompVector pMyPgCompVector = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 		if (pMyPgCompVector != null)
 		{
 			int wIdx = pMyPgCompVector.NavigateTab(bReverse, bFirst ? null : curComp);
@@ -5198,7 +5198,7 @@ internal class zGiZ : zLiZ
 		zUiZ uiComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
 			if (unchecked((object)pMyPgCompVector.X5Bq()) == unchecked((object)pComp.xFcbQ))
 			{
 				for (int i = 0;i < pMyPgCompVector.size();i++)
@@ -5219,7 +5219,7 @@ internal class zGiZ : zLiZ
 	{
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ mVec = this.pageCompVectors.GetAt(i);
+			PageCompVector mVec = this.pageCompVectors.GetAt(i);
 			int size = mVec.size();
 			for (int j = 0; j < size; j++)
 			{
@@ -5332,7 +5332,7 @@ internal class zGiZ : zLiZ
 		oz.viewer.opt.OZCViewerOptComment commOpt = (this.reportView.m_pMainFrame.GetGlobalOptAll().GetOptComment());
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(i);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(i);
 			if (pPage == null || unchecked((object)pPage) == unchecked((object)pMyPgCompVector.X5Bq()))
 			{
 				bool bVisible = !commOpt.IsHideAtInputMode() && pMyPgCompVector.X5Bq().xJSbQ != null || !commOpt.IsInputMode();
@@ -5369,7 +5369,7 @@ internal class zGiZ : zLiZ
 		zUiZ ui;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(i);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(i);
 			bool bHighlightChanged = false;
 			for (int j = 0; j < pMyPgCompVector.size(); j++)
 			{
@@ -5407,7 +5407,7 @@ internal class zGiZ : zLiZ
 		zUiZ uiComp;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(i);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(i);
 			for (int j = 0; j < pMyPgCompVector.size(); j++)
 			{
 				uiComp = pMyPgCompVector.getElementAt(j);
@@ -5469,7 +5469,7 @@ internal class zGiZ : zLiZ
 		zUiZ ui;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
 			if (unchecked((object)pMyPgCompVector.X5Bq()) == unchecked((object)pComp.xFcbQ))
 			{
 				for (int i = 0;i < pMyPgCompVector.size();i++)
@@ -5497,7 +5497,7 @@ internal class zGiZ : zLiZ
 		zUiZ ui;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
-			zWiZ pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
+			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
 			if (unchecked((object)pMyPgCompVector.X5Bq()) == unchecked((object)pComp.xFcbQ))
 			{
 				for (int i = 0;i < pMyPgCompVector.size();i++)
@@ -5536,7 +5536,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		zWiZ selPageWcomp = null;
+		PageCompVector selPageWcomp = null;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
 			if (this.pageCompVectors.GetAt(i).X5Bq().XOfbq() == this.selStartPage)
@@ -5732,7 +5732,7 @@ internal class zGiZ : zLiZ
 					}
 					if (bSelect)
 					{
-						zWiZ pageWcomp = (this.FindWrappingCompVector(tmpPage));
+						PageCompVector pageWcomp = (this.FindWrappingCompVector(tmpPage));
 						if (pageWcomp != null)
 						{
 							selectedText = pageWcomp.xpcbQ.getSelectedText(start_line_startIndex, start_line_endIndex, end_line_startIndex, end_line_endIndex);
@@ -5957,7 +5957,7 @@ internal class zGiZ : zLiZ
 		return (pgRect);
 	}
 
-	private void UpdateHighlight(zWiZ wCompVector)
+	private void UpdateHighlight(PageCompVector wCompVector)
 	{
 	}
 

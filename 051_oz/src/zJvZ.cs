@@ -75,7 +75,7 @@ internal class zJvZ : ReportScriptNode
         //Time Property
         string v2 = JavaStringMethods.toString(xgbQ.xn8cQ.pop());
         // The calendar is replaced by the xmjbQ time only when xmjbQ exists and Xslbq() is true.
-        zeBZ calendar = new zeBZ();
+        DateFormatter calendar = new DateFormatter();
         if (xgbQ.xmjbQ != null && xgbQ.xmjbQ.Xslbq()) {
             calendar.setTime(new zfBZ(xgbQ.xmjbQ.Xjlbq()));
         }
@@ -88,7 +88,7 @@ internal class zJvZ : ReportScriptNode
         switch (JavaStringMethods.charAt(v2, 0)) {
             case 'y':
                 if (JavaStringMethods.equals(v2, "year")) {
-                    // zeBZ field numbers are its own, as the trailing comments name them: 1 year,
+                    // DateFormatter field numbers are its own, as the trailing comments name them: 1 year,
                     // 2 month, 3 day of month, 4 day of week, 5 hour, 6 minute, 7 second.
                     xgbQ.xn8cQ.push(new zwxZ(calendar.get(1))); //calendar.YEAR
                     return;

@@ -23,7 +23,7 @@ internal interface zLiZ
 
     void SetTextSelection(OZCBaseComponent pComp, int start, int len);
 
-    zWiZ FindWrappingCompVector(OZPage pPage);
+    PageCompVector FindWrappingCompVector(OZPage pPage);
 
     zUiZ FindWrappingCompFromOZCComp(OZCBaseComponent pComp);
 

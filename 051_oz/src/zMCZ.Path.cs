@@ -1,19 +1,19 @@
 /// <summary>
 /// Reads path data ("M0 0L10 10Q1 2 3 4C1 2 3 4 5 6Z", the form zRCZ writes) into a path consumer
-/// (zqCZ): M moves, L draws a line, Q a quadratic and C a cubic curve, Z closes the figure; values
+/// (PathConsumer): M moves, L draws a line, Q a quadratic and C a cubic curve, Z closes the figure; values
 /// after a command's own repeat it (after M as lines). Any other character ends the path, the
 /// position is left on it, so that the path can stand inside a longer drawing code.
 /// </summary>
 class zMCZ : zWCZ
 {
-    private zqCZ target;
+    private PathConsumer target;
     private char command;
 
     public zMCZ(string code) : base(code)
     {
     }
 
-    public void setTarget(zqCZ value)
+    public void setTarget(PathConsumer value)
     {
         target = value;
     }

@@ -1,7 +1,7 @@
 /// <summary>
 /// Takes the segments of a parsed path and writes them into a path record unchanged.
 /// </summary>
-internal class zOCZ : zqCZ
+internal class zOCZ : PathConsumer
 {
     private readonly zKCZ target;
 

@@ -2,7 +2,7 @@
 /// Selection list that keeps m_isSingleImage in step with every add and remove; clearing operations
 /// reset it directly.
 /// </summary>
-internal class zPiZ : zWiZ {
+internal class zPiZ : PageCompVector {
     bool m_isSingleImage;
 
     public zPiZ() : base(null, true) {

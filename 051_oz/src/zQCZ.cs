@@ -3,7 +3,7 @@
 /// of a W by H box that holds that area at (-ox, -oy): each point becomes ((x * w - ox) / W,
 /// (y * h - oy) / H). The render settings of the source go with it.
 /// </summary>
-internal class zQCZ : zqCZ
+internal class zQCZ : PathConsumer
 {
     private readonly zKCZ target;
     private readonly float ox;

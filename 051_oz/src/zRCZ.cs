@@ -3,7 +3,7 @@
 /// carries after its ratio and that the SVG path parser reads back. The points' extension bytes
 /// are not written.
 /// </summary>
-internal class zRCZ : zqCZ
+internal class zRCZ : PathConsumer
 {
     private TextBuilder output;
 

@@ -30,7 +30,7 @@ internal class zTBZ : UIComponent
         zPxZ.InvokeUI(() => m_menu.BorderThickness = new Thickness(b ? 1 : 0));
     }
 
-    public void add(zSBZ menu)
+    public void add(OZMenu menu)
     {
         zPxZ.InvokeUI(() => m_menu.Items.Add(menu.getOriginal()));
     }

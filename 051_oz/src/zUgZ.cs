@@ -58,7 +58,7 @@ internal class zUgZ : zXgZ
     public void fillDataToStream(common.io.CJDataOutputStream oStream, int type, String value, bool bForceBase64)
     {
         long l;
-        zeBZ dtf;
+        DateFormatter dtf;
         zfBZ dobj = null;
         byte[] t, result, resultbuf, resultByte;
 
@@ -154,7 +154,7 @@ internal class zUgZ : zXgZ
                     oStream.writeLong(l);
                     break;
                 }                
-                dtf = new zeBZ();
+                dtf = new DateFormatter();
                 dobj = new zfBZ();
                 try
                 {
@@ -314,7 +314,7 @@ internal class zUgZ : zXgZ
     public static void fillDataToDMStream(znhZ oStream, int type, String value, bool bForceBase64)
     {
         long l;
-        zeBZ dtf;
+        DateFormatter dtf;
         zfBZ dobj = null;
         byte[] t, result, resultbuf, resultByte;
 
@@ -395,7 +395,7 @@ internal class zUgZ : zXgZ
                     oStream.writeLong(l);
                     break;
                 }
-                dtf = new zeBZ();
+                dtf = new DateFormatter();
                 dobj = new zfBZ();
                 try
                 {

@@ -393,7 +393,7 @@ internal class zfnZ : zoxZ
 				type = VAL_F;
 				return;
 			}
-			zThZ oldState = new zThZ(tempDs, rowIndex);
+			DataSetLock oldState = new DataSetLock(tempDs, rowIndex);
 			try
 			{
 				// A negative row index is read as the first row.

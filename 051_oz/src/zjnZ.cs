@@ -1,6 +1,6 @@
 using System;
 
-internal class zjnZ:zqCZ
+internal class zjnZ:PathConsumer
 {
 	public zjnZ(zLCZ meta,zNCZ path,float _tx,float _ty,float _sx,float _sy,float nWidth,int crColor)
 	{
@@ -878,7 +878,7 @@ internal class zjnZ:zqCZ
 	}
 	//============================================================
 	private zzhZ m_dc;
-	private zqCZ m_path;
+	private PathConsumer m_path;
 	private int m_timeExtLen;
 	private int m_pointExtLen;
 	private float m_tx;

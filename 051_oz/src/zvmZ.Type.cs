@@ -216,7 +216,7 @@ internal class zvmZ : zUmZ
         if (zyuZ.CompareNoCase(pattern, "STRING") != 0)
         {
             pattern = StripDatePrefix(pattern);
-            zeBZ calendar = new zeBZ();
+            DateFormatter calendar = new DateFormatter();
             calendar.setTimeZone(getTimeZone());
             try
             {

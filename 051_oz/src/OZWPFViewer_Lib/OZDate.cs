@@ -171,7 +171,7 @@ internal class OZDate
 
   public string toString()
   {
-    zeBZ formatter = new zeBZ();
+    DateFormatter formatter = new DateFormatter();
     formatter.setTime(this);
     // The 2 passed here is a formatter argument used as it stands.
     return formatter.format("EEE MMM dd HH:mm:ss zzz yyyy", 2);

@@ -41,7 +41,7 @@ namespace OZWPFViewer_Lib
 			if(xgbQ.xmjbQ != null && xgbQ.xmjbQ.Xslbq())
 			  d.xFtdQ.setTime(xgbQ.xmjbQ.Xjlbq());
 			zfBZ d2 =  d;
-			zeBZ df = new zeBZ();
+			DateFormatter df = new DateFormatter();
 			df.parse(ref d2, s, xt7cQ);
 
 			xgbQ.xn8cQ.push(d2);

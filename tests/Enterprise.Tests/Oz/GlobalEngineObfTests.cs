@@ -8,7 +8,7 @@ namespace Enterprise.Tests.Oz
     /// Rules of the engine's obfuscated global classes that run without WPF: the URL encoding of
     /// parameter values (zwyZ), with its base64 form and its fall-back when the character set is
     /// not known; the zlib page data the pages are written and read with (zDdZ, zCdZ); the box of a
-    /// group of vector shapes (zGCZ).
+    /// group of vector shapes (ShapeGroup).
     /// </summary>
     public class GlobalEngineObfTests
     {
@@ -62,10 +62,10 @@ namespace Enterprise.Tests.Oz
         {
             var line = new OzEngine::zBCZ();
             line.set(10, 20, 30, 40);
-            var group = new OzEngine::zGCZ();
+            var group = new OzEngine::ShapeGroup();
             group.add(line);
 
-            group.add(new OzEngine::zGCZ());
+            group.add(new OzEngine::ShapeGroup());
 
             Assert.Equal(new[] { 10f, 20f, 30f, 40f }, new[] { group.xN3Q, group.xO3Q, group.xP3Q, group.xQ3Q });
             Assert.False(group.isOverlap(50, 50, 60, 60));

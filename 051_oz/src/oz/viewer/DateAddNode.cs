@@ -45,12 +45,12 @@ namespace oz.viewer
                                  SCRIPT_ERROR, 
                                  parser.TAG + ": dateAdd: 2th argument must be <day amount> integer: '" + arg2 + "'");
         }
-        zeBZ gc = new zeBZ();
+        DateFormatter gc = new DateFormatter();
 
         gc.setTime(date);
         gc.addDays(days);
         
-        // The pushed value comes from the new zeBZ, not from arg1.
+        // The pushed value comes from the new DateFormatter, not from arg1.
         parser.stack.push(gc.getTime());
 
         /* Please don't remove or modify the lines above. 

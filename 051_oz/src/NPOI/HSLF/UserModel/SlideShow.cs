@@ -11,16 +11,16 @@ namespace NPOI.HSLF.UserModel
     internal class SlideShow
     {
         // The format's default page: 720 x 540 points (10 x 7.5 inches).
-        private zwBZ pageSize = new zwBZ(720, 540);
+        private Dimension2D pageSize = new Dimension2D(720, 540);
         private readonly List<Slide> slides = new List<Slide>();
         private readonly List<KeyValuePair<int, byte[]>> pictures = new List<KeyValuePair<int, byte[]>>();
 
-        public zwBZ getPageSize()
+        public Dimension2D getPageSize()
         {
             return pageSize;
         }
 
-        public void setPageSize(zwBZ size)
+        public void setPageSize(Dimension2D size)
         {
             pageSize = size;
         }

@@ -10,7 +10,6 @@ namespace oz.client.util
     using DoubleVectorList = OZList<zWuZ>;
     using StringVectorList = OZList<OZList<string>>;
     using DateValue = zfBZ;
-    using DateFormatter = zeBZ;
     using NumUtil = zyuZ;
     using StrUtil = JavaStringMethods;
     using ArrayIO = global::@internal.model.worker.CJArrayStreamHelper;

@@ -229,7 +229,7 @@ namespace oz.client.util
 				{
 					long time = zyuZ._tcstoi64(rowName);
 					zfBZ date = new zfBZ(time);
-					zeBZ calendar = new zeBZ();
+					DateFormatter calendar = new DateFormatter();
 					calendar.setTime(date);
 					rowName = calendar.format(strRowDateTypePattern);
 					// The current row name is inserted just before the last element of the copied

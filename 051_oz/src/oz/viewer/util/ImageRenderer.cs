@@ -317,7 +317,7 @@ namespace oz.viewer.util {
         /// extra bytes that only 'M' carries, the low nibble counts extra bytes every point
         /// carries. For example, 0x21 gives 3 bytes after 'M' and 1 byte after the other points.
         /// </summary>
-        public static void doPath(zRnZ stream, zqCZ dest) {
+        public static void doPath(zRnZ stream, PathConsumer dest) {
             int pos0 = stream.GetPosition();
             stream.SetPosition(0);
             int b1 = stream.ReadByte() & 0xff;

@@ -11,7 +11,7 @@ namespace oz.viewer.util
     using OZReportAPI = oz.api.OZReportAPI;
     using FontManager = OZWPFViewer.FontManager;
     using OZDate = OZWPFViewer_Lib.OZDate;
-    using JavaDate = global::zeBZ;
+    using JavaDate = global::DateFormatter;
 
     /// <summary>
     /// Helpers for console output, path separators, time text, file download and URL detection.

@@ -71,13 +71,13 @@ namespace oz.client.util {
                         ex = null;
                         return caption;
                     }
-                    zeBZ sd = new zeBZ();
+                    DateFormatter sd = new DateFormatter();
                     sd.setTimeZone(timezone);
                     sd.setTime(d);
                     return sd.format(p);
                 } else if (numberPattern.IndexOf("D_") == 0) {
                     String p = numberPattern.Substring(2);
-                    zeBZ sd = new zeBZ();
+                    DateFormatter sd = new DateFormatter();
                     sd.setTimeZone(timezone);
 
                     zfBZ date;
@@ -111,7 +111,7 @@ namespace oz.client.util {
 
                 } else if (numberPattern.IndexOf("d_") == 0) {
                     String p = numberPattern.Substring(2);
-                    zeBZ sd = new zeBZ();
+                    DateFormatter sd = new DateFormatter();
                     sd.setTimeZone(timezone);
 
                     zfBZ date;
@@ -233,12 +233,12 @@ namespace oz.client.util {
         public static String getFormatText(String numberPattern, double number, TimeZone t) {
             String spattern;
             zfBZ date;
-            zeBZ sd;
+            DateFormatter sd;
             if (numberPattern.IndexOf("date_") == 0) {
                 spattern = numberPattern.Substring(5);
                 // The cast truncates toward zero, so fractional milliseconds are dropped.
                 date = new zfBZ((long)number);
-                sd = new zeBZ();
+                sd = new DateFormatter();
                 sd.setTimeZone(t);
                 sd.setTime(date);
                 return sd.format(spattern);
@@ -246,14 +246,14 @@ namespace oz.client.util {
                 spattern = numberPattern.Substring(2);
                 // The seconds are truncated before scaling: 12.7 becomes 12000 ms.
                 date = new zfBZ((long)number * 1000);
-                sd = new zeBZ();
+                sd = new DateFormatter();
                 sd.setTimeZone(t);
                 sd.setTime(date);
                 return sd.format(spattern);
             } else if (numberPattern.IndexOf("d_") == 0) {
                 spattern = numberPattern.Substring(2);
                 date = new zfBZ((long)number);
-                sd = new zeBZ();
+                sd = new DateFormatter();
                 sd.setTimeZone(t);
                 sd.setTime(date);
                 return sd.format(spattern);
@@ -283,7 +283,7 @@ namespace oz.client.util {
             if (numberPattern.IndexOf("date_") == 0) {
                 spattern = numberPattern.Substring(5);
                 dateT = new zfBZ();
-                zeBZ sd = new zeBZ();
+                DateFormatter sd = new DateFormatter();
                 sd.setTimeZone(t);
                 sd.parse(ref dateT, number, spattern);
                 if (dateT != null) {
@@ -294,7 +294,7 @@ namespace oz.client.util {
             } else if (numberPattern.IndexOf("D_") == 0) {
                 spattern = numberPattern.Substring(2);
                 dateT = new zfBZ();
-                zeBZ sd = new zeBZ();
+                DateFormatter sd = new DateFormatter();
                 sd.setTimeZone(t);
                 sd.parse(ref dateT, number, spattern);
                 if (dateT != null) {
@@ -307,7 +307,7 @@ namespace oz.client.util {
             } else if (numberPattern.IndexOf("d_") == 0) {
                 spattern = numberPattern.Substring(2);
                 dateT = new zfBZ();
-                zeBZ sd = new zeBZ();
+                DateFormatter sd = new DateFormatter();
                 sd.setTimeZone(t);
                 sd.parse(ref dateT, number, spattern);
                 if (dateT != null) {
@@ -341,13 +341,13 @@ namespace oz.client.util {
             try {
                 String spattern;
                 zfBZ date;
-                zeBZ sd;
+                DateFormatter sd;
                 String ret;
 
                 if (npattern.IndexOf("date_") == 0) {
                     spattern = curpattern.Substring(5);
                     date = new zfBZ(dt);
-                    sd = new zeBZ();
+                    sd = new DateFormatter();
                     sd.setTimeZone(f.getTimeZone());
                     sd.setTime(date);
                     ret = sd.format(spattern);
@@ -596,7 +596,7 @@ namespace oz.client.util {
         /// the date-only layouts, then time only when a ':' is present.
         /// </summary>
         public static zfBZ convertDate(String caption, TimeZone t) {
-            zeBZ sd = new zeBZ();
+            DateFormatter sd = new DateFormatter();
             zfBZ dateT = null;
 
             sd.setTimeZone(t);

@@ -112,7 +112,7 @@ namespace oz.viewer.doc
             // 表示ページ全体 の コントロールサイズを決める。
             double width = Math.Max(pnt1.xT3Q + 16, Math.Max(m_pView.X1ucq(), 210));
             double height = Math.Max(pnt1.xU3Q + 16, Math.Max(m_pView.XZucq(), 140));
-            this.setPreferredSize(new zwBZ(width, height));
+            this.setPreferredSize(new Dimension2D(width, height));
         }
 
         public override void paint(zzBZ g)

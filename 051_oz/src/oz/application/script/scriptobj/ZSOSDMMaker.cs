@@ -1501,7 +1501,7 @@ namespace oz.application.script.scriptobj
                     writeNull(@out, type);
                     return;
                 }
-                zeBZ format = new zeBZ();
+                DateFormatter format = new DateFormatter();
                 zfBZ date = new zfBZ();
                 try {
                     if (type == 91) {

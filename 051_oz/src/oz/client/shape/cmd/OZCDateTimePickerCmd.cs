@@ -5,7 +5,7 @@ namespace oz.client.shape.cmd
 {
     using ZComp_DateTimePicker = zvmZ;
     using OZComBase = OZCBaseComponent;
-    using ZCalendar = zeBZ;
+    using ZCalendar = DateFormatter;
     using ZDate = zfBZ;
     using ZString = zyuZ;
     using ZYUtil = JavaStringMethods;

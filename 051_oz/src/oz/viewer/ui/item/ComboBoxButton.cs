@@ -133,12 +133,12 @@ namespace oz.viewer.ui.item
 			menu.add(item);
 		}
 
-		public void setAutoSize(zwBZ buttonSize)
+		public void setAutoSize(Dimension2D buttonSize)
 		{
 			button.setPreferredSize(buttonSize);
 			// The arrow part keeps a fixed width of COMBO_BUTTON_WIDTH (12) and takes its height
 			// from the main button.
-			comboBox.setPreferredSize(new zwBZ(COMBO_BUTTON_WIDTH, buttonSize.height));
+			comboBox.setPreferredSize(new Dimension2D(COMBO_BUTTON_WIDTH, buttonSize.height));
 		}
 
 		public void changeDropDownStyle()

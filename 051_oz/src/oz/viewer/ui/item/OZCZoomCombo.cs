@@ -31,7 +31,7 @@ namespace oz.viewer.ui.item
 			setAlignmentY(VerticalAlignment.Top);
 
 
-			this.setPreferredSize(new zwBZ(65,22));
+			this.setPreferredSize(new Dimension2D(65,22));
 			// Selection changes go through actionPerformed; typed text is applied only on the
 			// navigation and Enter keys handled in keyPressed.
 			addActionListener(this.actionPerformed);

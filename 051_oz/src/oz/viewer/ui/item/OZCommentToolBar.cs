@@ -10,7 +10,7 @@ namespace oz.viewer.ui.item
 	using OZImageIcon = zABZ;
 	using OZCToolBar = oz.viewer.ui.item.ToolBarPanel;
 	using OZCButton = oz.viewer.ui.item.ButtonItem;
-	using OZTMSize = zwBZ;
+	using OZTMSize = Dimension2D;
 	using OZViewer = ViewerContext;
     using oz.viewer.frame;
     using oz.viewer.ui.util;

@@ -6,7 +6,6 @@ using oz.viewer.view;
 
 namespace oz.viewer.ui.item
 {
-	using OZMenu = zSBZ;
 	/// <summary>
 	/// ポップアップメニュークラス
 	/// <br>

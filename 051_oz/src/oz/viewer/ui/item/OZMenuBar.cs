@@ -20,7 +20,7 @@ namespace oz.viewer.ui.item
 
         public OZCMainFrameController controller;
         // file
-        public zSBZ fileMenu;
+        public OZMenu fileMenu;
         public zUBZ openItem;
         public zUBZ saveItem;
         public zUBZ printItem;
@@ -28,7 +28,7 @@ namespace oz.viewer.ui.item
         public zUBZ allCloseItem;
         public zUBZ exitItem;
         // view
-        public zSBZ viewMenu;
+        public OZMenu viewMenu;
         public zIBZ treeItem;
         public zIBZ thumbnailItem;
         public zUBZ pageItem;
@@ -40,14 +40,14 @@ namespace oz.viewer.ui.item
         public zUBZ singlePageItem;
         public zUBZ singlePageContinuousItem;
         public zUBZ continuousItem;
-        public zSBZ toolMenu;
+        public OZMenu toolMenu;
         public zIBZ handItem;
         public zIBZ editItem;
         public zIBZ textselectItem;
         public zIBZ commentItem;
 
         // help
-        public zSBZ helpMenu;
+        public OZMenu helpMenu;
         public zUBZ helpItem;
         public zUBZ infoItem;
 
@@ -60,7 +60,7 @@ namespace oz.viewer.ui.item
             // Stored before any item is built because every setMenuItem overload reads
             // controller.listener; a null controller makes the first call throw.
             controller = m;
-            fileMenu = new zSBZ(OZUIConst.getResource("file.menu.label"));
+            fileMenu = new OZMenu(OZUIConst.getResource("file.menu.label"));
             fileMenu.setMnemonic(Key.F);
             openItem = new zUBZ();
             openItem.setAccelerator(Key.O, ModifierKeys.Control);
@@ -87,7 +87,7 @@ namespace oz.viewer.ui.item
 
             // No mnemonic is set on the view menu, unlike file, tool and help, so it has no Alt
             // key access.
-            viewMenu = new zSBZ(OZUIConst.getResource("view.menu.label"));
+            viewMenu = new OZMenu(OZUIConst.getResource("view.menu.label"));
             treeItem = new zIBZ();
             // Tree and thumbnail use the zIBZ overload, unlike the zUBZ items around them; neither
             // gets a mnemonic.
@@ -118,7 +118,7 @@ namespace oz.viewer.ui.item
 
             // The tool menu takes its label from the "edit.menu.label" resource key, not a tool
             // key.
-            toolMenu = new zSBZ(OZUIConst.getResource("edit.menu.label"));
+            toolMenu = new OZMenu(OZUIConst.getResource("edit.menu.label"));
             toolMenu.setMnemonic(Key.T);
             handItem = new zIBZ();
             setMenuItem(toolMenu, handItem, "hand.mode.label");
@@ -130,7 +130,7 @@ namespace oz.viewer.ui.item
             setMenuItem(toolMenu, commentItem, "comment.mode.label");
             @add(toolMenu);
 
-            helpMenu = new zSBZ(OZUIConst.getResource("help.menu.label"));
+            helpMenu = new OZMenu(OZUIConst.getResource("help.menu.label"));
             helpMenu.setMnemonic(Key.H);
             helpItem = new zUBZ();
             setMenuItem(helpMenu, helpItem, "help.label");
@@ -145,7 +145,7 @@ namespace oz.viewer.ui.item
         /// <param name="menu">メニュー</param>
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
-        private void setMenuItem(zSBZ menu, zIBZ item, string label)
+        private void setMenuItem(OZMenu menu, zIBZ item, string label)
         {
             // Key.None is the sentinel meaning no mnemonic; the four-argument overload skips
             // setMnemonic for it.
@@ -158,7 +158,7 @@ namespace oz.viewer.ui.item
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
         /// <param name="memonic">メモニック値</param>
-        private void setMenuItem(zSBZ menu, zIBZ item, string label, Key memonic)
+        private void setMenuItem(OZMenu menu, zIBZ item, string label, Key memonic)
         {
             // All items share one controller listener, so the handler must tell items apart by
             // sender.
@@ -178,7 +178,7 @@ namespace oz.viewer.ui.item
         /// <param name="menu">メニュー</param>
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
-        private void setMenuItem(zSBZ menu, zUBZ item, string label)
+        private void setMenuItem(OZMenu menu, zUBZ item, string label)
         {
             // Same Key.None sentinel as the zIBZ overload; the two overloads differ only in item
             // type.
@@ -191,7 +191,7 @@ namespace oz.viewer.ui.item
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
         /// <param name="memonic">メモニック値</param>
-        private void setMenuItem(zSBZ menu, zUBZ item, string label, Key memonic)
+        private void setMenuItem(OZMenu menu, zUBZ item, string label, Key memonic)
         {
             item.addActionListener(controller.listener.actionPerformed);
             item.setText(OZUIConst.getResource(label));

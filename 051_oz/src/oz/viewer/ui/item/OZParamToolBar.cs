@@ -60,7 +60,7 @@ namespace oz.viewer.ui.item {
         /// </summary>
         public void CreateComboBox(string strODIName, string strFieldName, ParamToolBarDef pParamToolBar) {
             OZCToolBarCombo pToolbarItem = new OZCToolBarCombo(controller, pParamToolBar.getAction());
-            pToolbarItem.getComboBox().setPreferredSize(new zwBZ(pParamToolBar.getWidth(), 22));
+            pToolbarItem.getComboBox().setPreferredSize(new Dimension2D(pParamToolBar.getWidth(), 22));
 
             Vector<string> vname = null;
             Vector<string> vvalue = null;
@@ -142,7 +142,7 @@ namespace oz.viewer.ui.item {
 
         public void CreateTextBox(string strODIName, string strFieldName, ParamToolBarDef pParamToolBar) {
             OZCToolBarText pToolbarItem = new OZCToolBarText(controller, pParamToolBar.getAction());
-            pToolbarItem.getTextField().setPreferredSize(new zwBZ(pParamToolBar.getWidth(), 22));
+            pToolbarItem.getTextField().setPreferredSize(new Dimension2D(pParamToolBar.getWidth(), 22));
             pToolbarItem.getTextField().setBorder(OZUIConst.blackBorder());
             pToolbarItem.getTextField().setHorizontalAlignment(System.Windows.TextAlignment.Left);
             string strValue = GetDisplayVlaue(strODIName, strFieldName);
@@ -158,7 +158,7 @@ namespace oz.viewer.ui.item {
         public void CreateStaticText(ParamToolBarDef pParamToolBar) {
             OZCToolBarStatic pToolbarItem = new OZCToolBarStatic();
             pToolbarItem.getLabel().setOpaque(false);
-            pToolbarItem.getLabel().setPreferredSize(new zwBZ(CommonUtil.GetTextExtent(pToolbarItem.getComponent(), pParamToolBar.getCaption()), 22));
+            pToolbarItem.getLabel().setPreferredSize(new Dimension2D(CommonUtil.GetTextExtent(pToolbarItem.getComponent(), pParamToolBar.getCaption()), 22));
             pToolbarItem.set_Type(2);
             pToolbarItem.getLabel().setText(pParamToolBar.getCaption());
             m_ParamToolbarItems.Add(pToolbarItem);
@@ -232,7 +232,7 @@ namespace oz.viewer.ui.item {
                 toolbarManager.add(m_ParamToolbarItems.get(idx).getComponent());
 
                 LabelItem labelWhiteSpace = new LabelItem();
-                labelWhiteSpace.setPreferredSize(new zwBZ(TOOLBAR_GAP, 22));
+                labelWhiteSpace.setPreferredSize(new Dimension2D(TOOLBAR_GAP, 22));
                 toolbarManager.add((UIComponent)labelWhiteSpace);
             }
         }

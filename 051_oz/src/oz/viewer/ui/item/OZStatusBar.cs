@@ -15,7 +15,7 @@ namespace oz.viewer.ui.item {
 
 		public OZStatusBar(OZCMainFrameController m) {
 			this.controller = m;
-			this.setPreferredSize(new zwBZ(0, 24));
+			this.setPreferredSize(new Dimension2D(0, 24));
 			this.setLayout(new Grid());
 			Grid grid = (Grid)this.getOriginal();
 			grid.Background = OZUIConst.DEFAULT_STATUS_BAR_COLOR_BRUSH;

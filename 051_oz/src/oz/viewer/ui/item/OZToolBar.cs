@@ -18,7 +18,7 @@ namespace oz.viewer.ui.item {
         /// buttonSize and toolbarColor must be set before the setButton overloads run; a null
         /// colour keeps the default background.
         /// </summary>
-        protected zwBZ buttonSize;
+        protected Dimension2D buttonSize;
         protected ColorValue toolbarColor;
         public oz.viewer.frame.OZCMainFrameController controller;
         public ButtonItem openButton;

@@ -164,7 +164,7 @@ namespace oz.viewer.ui.item
             
         }
 
-        public override void setPreferredSize(zwBZ d)
+        public override void setPreferredSize(Dimension2D d)
         {
             // Zero or negative heights are ignored. A WrapPanel gets its item height, a horizontal
             // StackPanel its height, and a vertical StackPanel uses the value as its width.

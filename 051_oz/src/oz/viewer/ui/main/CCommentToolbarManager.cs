@@ -6,7 +6,7 @@ namespace oz.viewer.ui.main {
 	using JPoint = IntPoint;
 	using JColor = OZColor;
 	using IntSize = zInZ;
-	using DoubleSize = zwBZ;
+	using DoubleSize = Dimension2D;
 	using JSeparator = zQBZ;
  	/// <summary>
  	/// Comment toolbar that rebuilds its pen, highlighter, eraser, clear, size and color buttons

@@ -379,11 +379,11 @@ namespace oz.viewer.ui.main
             zInZ iconSize = m_pTool.GetIconSize();
             // Each button is the icon plus a fixed padding of 7 horizontally and 6 vertically; for
             // example a 16x16 icon gives a 23x22 button.
-            buttonSize = new zwBZ(iconSize.xGibQ + 7, iconSize.xHibQ + 6);
+            buttonSize = new Dimension2D(iconSize.xGibQ + 7, iconSize.xHibQ + 6);
             // Side-docked toolbars get 12 extra pixels of width; for example a 23x22 button gives
             // a preferred size of 35x22.
             if (dwDockPos == 2 || dwDockPos == 4)
-                setPreferredSize(new zwBZ(buttonSize.xQrQ + 12, buttonSize.xRrQ));
+                setPreferredSize(new Dimension2D(buttonSize.xQrQ + 12, buttonSize.xRrQ));
             else
                 setPreferredSize(buttonSize);
         }
@@ -583,7 +583,7 @@ namespace oz.viewer.ui.main
             OZToolBarSeperator toolbarSeperator = new OZToolBarSeperator();
             // A separator is 8 pixels wide and as tall as a button, so it must be created after
             // SetIconSizes has set buttonSize.
-            toolbarSeperator.setPreferredSize(new zwBZ(8, buttonSize.xRrQ));
+            toolbarSeperator.setPreferredSize(new Dimension2D(8, buttonSize.xRrQ));
             toolbarSeperator.setIconSize();
             return toolbarSeperator;
         }
@@ -1237,7 +1237,7 @@ namespace oz.viewer.ui.main
                         m_wndStaticPages.setText("");
                         validate();
                     }
-                    m_wndStaticPages.setPreferredSize(new zwBZ(nlength, buttonSize.xRrQ));
+                    m_wndStaticPages.setPreferredSize(new Dimension2D(nlength, buttonSize.xRrQ));
                     this.add(m_wndStaticPages);
                 }
             }
@@ -1257,7 +1257,7 @@ namespace oz.viewer.ui.main
                     // m_wndEditPages is never created here, so it must already exist before this
                     // runs. Its height is fixed at 22 pixels rather than following buttonSize.
                     m_wndEditPages.setText("");
-                    m_wndEditPages.setPreferredSize(new zwBZ(nLegth, 22));
+                    m_wndEditPages.setPreferredSize(new Dimension2D(nLegth, 22));
                     m_wndEditPages.setVisible(true);
                     m_wndEditPages.setAutoscrolls(false);
                     m_wndEditPages.setHorizontalAlignment(zdCZ.xvIQ);

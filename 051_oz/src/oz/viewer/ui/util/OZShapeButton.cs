@@ -5,7 +5,7 @@ using System.Windows.Shapes;
 namespace oz.viewer.ui.util
 {
 	using OZCButton = oz.viewer.ui.item.ButtonItem;
-	using OZDimension = zwBZ;
+	using OZDimension = Dimension2D;
 	using OZImageUtil = zyuZ;
 
     class OZShapeButton

@@ -8,7 +8,7 @@ using Calendar = oz.client.util.Calendar;
 /// "EEE MMM dd", quoted text in '...'). get() numbers its fields 1 year, 2 month (from 0), 3 day
 /// of the month, 4 day of the week (from 1 = Sunday), 5 hour of the day, 6 minute, 7 second.
 /// </summary>
-internal class zeBZ
+internal class DateFormatter
 {
     private Calendar calendar = new Calendar();
 

@@ -1,5 +1,4 @@
-// The label and chart files name the same cursor hold zThZ.
-global using zThZ = zShZ;
+// The label and chart files name the same cursor hold DataSetLock.
 using System.Threading;
 
 /// <summary>
@@ -7,12 +6,12 @@ using System.Threading;
 /// Xbxq in finally, so no other thread moves the cursor meanwhile. The lock is on the whole data
 /// set and the same thread may take it again.
 /// </summary>
-internal class zShZ
+internal class DataSetLock
 {
     private object dataSet;
     private bool held;
 
-    public zShZ(zPhZ dataSet, int gds)
+    public DataSetLock(zPhZ dataSet, int gds)
     {
         this.dataSet = dataSet;
         Monitor.Enter(this.dataSet);

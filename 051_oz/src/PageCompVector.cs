@@ -1,19 +1,19 @@
 /// <summary>
 /// Per-page list of on-screen elements, with a cached tab order over their indexes.
 /// </summary>
-internal class zWiZ {
+internal class PageCompVector {
         protected OZList<zUiZ> xIcbQ;
         private bool selectionMode;
         protected OZPage xFcbQ;
         private IntArray tabOrder; // null
         public zAnZ xLcbQ; // null
 
-        public zWiZ(OZPage pPage) : this(pPage, false) {
+        public PageCompVector(OZPage pPage) : this(pPage, false) {
         }
 
         public zTiZ xpcbQ = new zTiZ();
 
-        public zWiZ(OZPage pPage, bool bSelection){
+        public PageCompVector(OZPage pPage, bool bSelection){
             xFcbQ = pPage;
             xIcbQ = new OZList<zUiZ>();
             selectionMode = bSelection;

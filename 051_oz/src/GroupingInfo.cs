@@ -5,7 +5,7 @@
 /// processed (-1 before the first), the saved values of calculated fields and the data-field
 /// list kept for this grouping (x44Q).
 /// </summary>
-internal class z3hZ : zWhZ
+internal class GroupingInfo : zWhZ
 {
     public int gds;
     public OZList<string> groupFields = new OZList<string>();

@@ -1,16 +1,16 @@
 /// <summary>
 /// A width and height (xQrQ, xRrQ), also read as width and height.
 /// </summary>
-internal class zwBZ
+internal class Dimension2D
 {
     public double xQrQ;
     public double xRrQ;
 
-    public zwBZ()
+    public Dimension2D()
     {
     }
 
-    public zwBZ(double width, double height)
+    public Dimension2D(double width, double height)
     {
         xQrQ = width;
         xRrQ = height;

@@ -6,17 +6,17 @@ using oz.viewer.ui.item;
 /// <summary>
 /// A menu of a menu bar: its title, and its items and separators in the order they are added.
 /// </summary>
-internal class zSBZ : UIComponent
+internal class OZMenu : UIComponent
 {
     private MenuItem m_menu;
 
     private readonly string m_title;
 
-    public zSBZ() : this(null)
+    public OZMenu() : this(null)
     {
     }
 
-    public zSBZ(string title)
+    public OZMenu(string title)
     {
         m_title = title;
         zPxZ.InvokeUI(() =>
