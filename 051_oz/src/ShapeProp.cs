@@ -674,7 +674,7 @@ internal class ShapeProp : zNBZ
 	private void selectTooltipText()
 	{
 		String dlgText = CStringResource.GetStringResource("1160"); // tooltip text
-		zhiZ MLTDlg = new zhiZ(dlgText, m_strTooltipText, this);
+		TextEditDialog MLTDlg = new TextEditDialog(dlgText, m_strTooltipText, this);
 	
 		MLTDlg.DoModal(
 			delegate() //OkButtonClicked

@@ -560,7 +560,7 @@ internal class zmiZ : zkiZ
 	private void  EditTooltipText()
 	{
 		string szTitle = CStringResource.GetStringResource("1160");
-        zhiZ MLTDlg = new zhiZ(szTitle, tooltipText, GetParent());
+        TextEditDialog MLTDlg = new TextEditDialog(szTitle, tooltipText, GetParent());
 		
 		
         MLTDlg.DoModal(new zNBZ.DialogDelegate(

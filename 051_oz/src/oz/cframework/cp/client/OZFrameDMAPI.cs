@@ -1294,7 +1294,7 @@ namespace oz.cframework.cp.client
                                     String dsrc_hash_key, string strSDMHostParam, string strBaselineDatetime)
         {
             OZList<String> invalidDataset = new OZList<String>();
-            OZList<zMaxRow> maxList = new OZList<zMaxRow>();
+            OZList<MaxRowInfo> maxList = new OZList<MaxRowInfo>();
             
             return getDataModule(nID, itemName, categoryName, parameters,
                                 doCompress, doForceRefresh, dmType, 
@@ -1322,7 +1322,7 @@ namespace oz.cframework.cp.client
                bool doCompress, bool doForceRefresh, int dmType,
                int fetchMode,
                OZList<String> invalidDataset,
-               OZList<zMaxRow> maxList, int cacheDMType,
+               OZList<MaxRowInfo> maxList, int cacheDMType,
                int idx,
                String dsrc_hash_key, string strSDMHostParam)
         {
@@ -1348,7 +1348,7 @@ namespace oz.cframework.cp.client
                         bool doCompress,
                         bool doForceRefresh, int dmType, int fetchMode,
                         OZList<String> invalidDataset,
-                        OZList<zMaxRow> maxList,
+                        OZList<MaxRowInfo> maxList,
                         int cacheDMType, int idx, String dsrc_hash_key, string strSDMHostParam,
                         string strBaselineDatetime)
         {
@@ -1490,7 +1490,7 @@ namespace oz.cframework.cp.client
                         bool doCompress, bool doForceRefresh, int dmType,
                         int fetchMode,
                         OZList<String> invalidDataset,
-                        OZList<zMaxRow> maxList, int cacheDMType,
+                        OZList<MaxRowInfo> maxList, int cacheDMType,
                         IReportStream hcdmx_rc, int idx, String dsrc_hash_key, string strSDMHostParam)
         {
             return getDataModule(nID, thread_index, itemName, categoryName, parameters, doCompress, doForceRefresh, dmType, fetchMode, invalidDataset, maxList, cacheDMType, hcdmx_rc, idx, dsrc_hash_key, strSDMHostParam, "");
@@ -1516,7 +1516,7 @@ namespace oz.cframework.cp.client
             bool doCompress, bool doForceRefresh, int dmType,
             int fetchMode,
             OZList<String> invalidDataset,
-            OZList<zMaxRow> maxList, int cacheDMType,
+            OZList<MaxRowInfo> maxList, int cacheDMType,
             IReportStream hcdmx_rc, int idx, String dsrc_hash_key, string strSDMHostParam, string strBaselineDatetime)
         {
             FrameworkRequestDataModule message = null;

@@ -1,4 +1,3 @@
-global using zMaxRow = oz.cframework.cp.message.MaxRowInfo;
 
 namespace oz.cframework.cp.message
 {

@@ -1,5 +1,3 @@
-global using zUBZ = oz.viewer.ui.item.OZMenuItem;
-global using zIBZ = oz.viewer.ui.item.OZCheckBoxMenuItem;
 using System;
 using System.Collections.Generic;
 using System.Windows;

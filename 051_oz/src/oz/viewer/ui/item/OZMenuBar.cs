@@ -21,35 +21,35 @@ namespace oz.viewer.ui.item
         public OZCMainFrameController controller;
         // file
         public OZMenu fileMenu;
-        public zUBZ openItem;
-        public zUBZ saveItem;
-        public zUBZ printItem;
-        public zUBZ closeItem;
-        public zUBZ allCloseItem;
-        public zUBZ exitItem;
+        public OZMenuItem openItem;
+        public OZMenuItem saveItem;
+        public OZMenuItem printItem;
+        public OZMenuItem closeItem;
+        public OZMenuItem allCloseItem;
+        public OZMenuItem exitItem;
         // view
         public OZMenu viewMenu;
-        public zIBZ treeItem;
-        public zIBZ thumbnailItem;
-        public zUBZ pageItem;
-        public zUBZ realSizeItem;
-        public zUBZ screenItem;
-        public zUBZ widthItem;
-        public zUBZ contentsItem;
-        public zUBZ pirntWidthItem;
-        public zUBZ singlePageItem;
-        public zUBZ singlePageContinuousItem;
-        public zUBZ continuousItem;
+        public OZCheckBoxMenuItem treeItem;
+        public OZCheckBoxMenuItem thumbnailItem;
+        public OZMenuItem pageItem;
+        public OZMenuItem realSizeItem;
+        public OZMenuItem screenItem;
+        public OZMenuItem widthItem;
+        public OZMenuItem contentsItem;
+        public OZMenuItem pirntWidthItem;
+        public OZMenuItem singlePageItem;
+        public OZMenuItem singlePageContinuousItem;
+        public OZMenuItem continuousItem;
         public OZMenu toolMenu;
-        public zIBZ handItem;
-        public zIBZ editItem;
-        public zIBZ textselectItem;
-        public zIBZ commentItem;
+        public OZCheckBoxMenuItem handItem;
+        public OZCheckBoxMenuItem editItem;
+        public OZCheckBoxMenuItem textselectItem;
+        public OZCheckBoxMenuItem commentItem;
 
         // help
         public OZMenu helpMenu;
-        public zUBZ helpItem;
-        public zUBZ infoItem;
+        public OZMenuItem helpItem;
+        public OZMenuItem infoItem;
 
         /// <summary>
         /// コンストラクター
@@ -62,57 +62,57 @@ namespace oz.viewer.ui.item
             controller = m;
             fileMenu = new OZMenu(OZUIConst.getResource("file.menu.label"));
             fileMenu.setMnemonic(Key.F);
-            openItem = new zUBZ();
+            openItem = new OZMenuItem();
             openItem.setAccelerator(Key.O, ModifierKeys.Control);
             // Each item is given its shortcut before setMenuItem registers the shared listener,
             // sets the resource label and appends it, so menu order follows call order.
             setMenuItem(fileMenu, openItem, "open.label", Key.O);
-            saveItem = new zUBZ();
+            saveItem = new OZMenuItem();
             saveItem.setAccelerator(Key.S, ModifierKeys.Control);
             setMenuItem(fileMenu, saveItem, "save.label", Key.S);
-            printItem = new zUBZ();
+            printItem = new OZMenuItem();
             printItem.setAccelerator(Key.P, ModifierKeys.Control);
             setMenuItem(fileMenu, printItem, "print.label", Key.P);
             // Separator between the open/save/print group and the close/exit group; it must be
             // added after printItem to land in that position.
             fileMenu.Xpucq();
-            closeItem = new zUBZ();
+            closeItem = new OZMenuItem();
             setMenuItem(fileMenu, closeItem, "close.label", Key.C);
-            allCloseItem = new zUBZ();
+            allCloseItem = new OZMenuItem();
             // F is also the file menu's own mnemonic; inside the open menu it selects this item.
             setMenuItem(fileMenu, allCloseItem, "allClose.label", Key.F);
-            exitItem = new zUBZ();
+            exitItem = new OZMenuItem();
             setMenuItem(fileMenu, exitItem, "exit.label", Key.X);
             @add(fileMenu);
 
             // No mnemonic is set on the view menu, unlike file, tool and help, so it has no Alt
             // key access.
             viewMenu = new OZMenu(OZUIConst.getResource("view.menu.label"));
-            treeItem = new zIBZ();
-            // Tree and thumbnail use the zIBZ overload, unlike the zUBZ items around them; neither
+            treeItem = new OZCheckBoxMenuItem();
+            // Tree and thumbnail use the OZCheckBoxMenuItem overload, unlike the OZMenuItem items around them; neither
             // gets a mnemonic.
             setMenuItem(viewMenu, treeItem, "tree.label");
-            thumbnailItem = new zIBZ();
+            thumbnailItem = new OZCheckBoxMenuItem();
             setMenuItem(viewMenu, thumbnailItem, "thumbnail.label");
-            pageItem = new zUBZ();
+            pageItem = new OZMenuItem();
             setMenuItem(viewMenu, pageItem, "page.label");
             viewMenu.Xpucq();
-            realSizeItem = new zUBZ();
+            realSizeItem = new OZMenuItem();
             setMenuItem(viewMenu, realSizeItem, "realSize.label");
-            screenItem = new zUBZ();
+            screenItem = new OZMenuItem();
             setMenuItem(viewMenu, screenItem, "screen.label");
-            widthItem = new zUBZ();
+            widthItem = new OZMenuItem();
             setMenuItem(viewMenu, widthItem, "width.label");
-            contentsItem = new zUBZ();
+            contentsItem = new OZMenuItem();
             setMenuItem(viewMenu, contentsItem, "contents.label");
-            pirntWidthItem = new zUBZ();
+            pirntWidthItem = new OZMenuItem();
             setMenuItem(viewMenu, pirntWidthItem, "pirntWidth.label");
             viewMenu.Xpucq();
-            singlePageItem = new zUBZ();
+            singlePageItem = new OZMenuItem();
             setMenuItem(viewMenu, singlePageItem, "singlePage.label");
-            singlePageContinuousItem = new zUBZ();
+            singlePageContinuousItem = new OZMenuItem();
             setMenuItem(viewMenu, singlePageContinuousItem, "singlePageContinuous.label");
-            continuousItem = new zUBZ();
+            continuousItem = new OZMenuItem();
             setMenuItem(viewMenu, continuousItem, "continuous.label");
             @add(viewMenu);
 
@@ -120,21 +120,21 @@ namespace oz.viewer.ui.item
             // key.
             toolMenu = new OZMenu(OZUIConst.getResource("edit.menu.label"));
             toolMenu.setMnemonic(Key.T);
-            handItem = new zIBZ();
+            handItem = new OZCheckBoxMenuItem();
             setMenuItem(toolMenu, handItem, "hand.mode.label");
-            editItem = new zIBZ();
+            editItem = new OZCheckBoxMenuItem();
             setMenuItem(toolMenu, editItem, "edit.mode.label");
-            textselectItem = new zIBZ();
+            textselectItem = new OZCheckBoxMenuItem();
             setMenuItem(toolMenu, textselectItem, "textselect.mode.label");
-            commentItem = new zIBZ();
+            commentItem = new OZCheckBoxMenuItem();
             setMenuItem(toolMenu, commentItem, "comment.mode.label");
             @add(toolMenu);
 
             helpMenu = new OZMenu(OZUIConst.getResource("help.menu.label"));
             helpMenu.setMnemonic(Key.H);
-            helpItem = new zUBZ();
+            helpItem = new OZMenuItem();
             setMenuItem(helpMenu, helpItem, "help.label");
-            infoItem = new zUBZ();
+            infoItem = new OZMenuItem();
             // Info uses A as its mnemonic; help has none.
             setMenuItem(helpMenu, infoItem, "info.label", Key.A);
             @add(helpMenu);
@@ -145,7 +145,7 @@ namespace oz.viewer.ui.item
         /// <param name="menu">メニュー</param>
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
-        private void setMenuItem(OZMenu menu, zIBZ item, string label)
+        private void setMenuItem(OZMenu menu, OZCheckBoxMenuItem item, string label)
         {
             // Key.None is the sentinel meaning no mnemonic; the four-argument overload skips
             // setMnemonic for it.
@@ -158,7 +158,7 @@ namespace oz.viewer.ui.item
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
         /// <param name="memonic">メモニック値</param>
-        private void setMenuItem(OZMenu menu, zIBZ item, string label, Key memonic)
+        private void setMenuItem(OZMenu menu, OZCheckBoxMenuItem item, string label, Key memonic)
         {
             // All items share one controller listener, so the handler must tell items apart by
             // sender.
@@ -178,9 +178,9 @@ namespace oz.viewer.ui.item
         /// <param name="menu">メニュー</param>
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
-        private void setMenuItem(OZMenu menu, zUBZ item, string label)
+        private void setMenuItem(OZMenu menu, OZMenuItem item, string label)
         {
-            // Same Key.None sentinel as the zIBZ overload; the two overloads differ only in item
+            // Same Key.None sentinel as the OZCheckBoxMenuItem overload; the two overloads differ only in item
             // type.
             this.setMenuItem(menu, item, label, Key.None);
         }
@@ -191,7 +191,7 @@ namespace oz.viewer.ui.item
         /// <param name="item">メニュー項目</param>
         /// <param name="label">項目のラベル名</param>
         /// <param name="memonic">メモニック値</param>
-        private void setMenuItem(OZMenu menu, zUBZ item, string label, Key memonic)
+        private void setMenuItem(OZMenu menu, OZMenuItem item, string label, Key memonic)
         {
             item.addActionListener(controller.listener.actionPerformed);
             item.setText(OZUIConst.getResource(label));

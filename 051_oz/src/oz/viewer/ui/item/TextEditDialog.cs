@@ -1,4 +1,3 @@
-global using zhiZ = oz.viewer.ui.item.TextEditDialog;
 using System;
 using oz.viewer.ui.item;
 
