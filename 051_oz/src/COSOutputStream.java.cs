@@ -22,14 +22,14 @@ internal class COSOutputStream : java.io.OutputStream
 	/// </summary>
 	private bool onNewLine = false;
 
-	private zRnZ outputStream;
+	private OZStreamBase outputStream;
 
 	/// <summary>
 	/// Constructor.
 	/// 
 	/// @param out The stream to write the data to.
 	/// </summary>
-	public COSOutputStream(zRnZ _out)
+	public COSOutputStream(OZStreamBase _out)
 	{
 		outputStream = _out;
 	}

@@ -43,7 +43,7 @@ class COSWriter
     private IntArray m_xrefOffsets;
 
     private JavaMap<COSBase, object> m_actualsAdded = new JavaMap<COSBase, object>();
-    public COSWriter(zRnZ os, IntArray idOffset)
+    public COSWriter(OZStreamBase os, IntArray idOffset)
     {
         m_xrefOffsets = idOffset;
         m_output = new zLsZ(os);

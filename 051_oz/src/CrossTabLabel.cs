@@ -38,8 +38,8 @@ internal class CrossTabLabel : LabelComponent {
 	private int dataKeyLength = 0;
 	private int rowKeyCount = 0;
 
-	public zQmZ rowCell;
-	public zQmZ colCell;
+	public OZXCrossNode rowCell;
+	public OZXCrossNode colCell;
 
 	public CrossTabLabel( CrossTabLabel comp, OZContainer p )
 		: base( comp, p ) {

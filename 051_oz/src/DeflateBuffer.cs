@@ -4,7 +4,7 @@
 /// </summary>
 internal class DeflateBuffer : OZMemoryStream
 {
-    private zRnZ m_compressed;
+    private OZStreamBase m_compressed;
 
     public DeflateBuffer()
     {
@@ -14,7 +14,7 @@ internal class DeflateBuffer : OZMemoryStream
     /// Each call appends to the same m_compressed buffer, so repeated calls accumulate output
     /// rather than replace it.
     /// </summary>
-    public zRnZ Compress()
+    public OZStreamBase Compress()
     {
         zbDZ def = new zbDZ(-1, true);
         def.SetStrategy(zgDZ.x2rbQ);

@@ -385,12 +385,12 @@ internal class DrawingFont
         backgroundColor = value;
     }
 
-    public z7iZ Select(zzhZ dc)
+    public OZCFont Select(zzhZ dc)
     {
         return Select(dc, -1);
     }
 
-    public z7iZ Select(zzhZ dc, int applyScriptCount)
+    public OZCFont Select(zzhZ dc, int applyScriptCount)
     {
         // Each script level scales the size by 2/3. A count of -1 means all pushed levels, and
         // larger counts are clamped to that number.
@@ -417,10 +417,10 @@ internal class DrawingFont
         }
         // Returns the previously selected font, which must be passed to UnSelect to restore the
         // context.
-        return dc.SelectFont(new z7iZ(faceName, fontStyle, num2));
+        return dc.SelectFont(new OZCFont(faceName, fontStyle, num2));
     }
 
-    public void UnSelect(zzhZ dc, z7iZ oldOZFont)
+    public void UnSelect(zzhZ dc, OZCFont oldOZFont)
     {
         dc.SelectFont(oldOZFont);
     }
@@ -445,7 +445,7 @@ internal class DrawingFont
     /// </summary>
     public double GetExtentHeight(zzhZ dc, string text, int length)
     {
-        z7iZ val = Select(dc);
+        OZCFont val = Select(dc);
         double num = dc.XOvq();
         if (cssLineHeight != -1)
         {
@@ -463,7 +463,7 @@ internal class DrawingFont
     public double GetExtentWidth(zzhZ dc, double spacing, string text, int length)
     {
         double num;
-        z7iZ val = Select(dc);
+        OZCFont val = Select(dc);
         if (length >= 0)
         {
             num = dc.GetUniExtent(zyuZ.substr(text, 0, length));
@@ -526,7 +526,7 @@ internal class DrawingFont
     public double GetAscent(zzhZ dc)
     {
         double num = (double)0;
-        z7iZ val = Select(dc);
+        OZCFont val = Select(dc);
         num = dc.XLvq();
         UnSelect(dc, val);
         return num;
@@ -535,7 +535,7 @@ internal class DrawingFont
     public double GetDescent(zzhZ dc)
     {
         double num = (double)0;
-        z7iZ val = Select(dc);
+        OZCFont val = Select(dc);
         num = dc.XOvq() - dc.XLvq();
         UnSelect(dc, val);
         return num;
@@ -544,7 +544,7 @@ internal class DrawingFont
     public bool TextOut(zzhZ dc, double spacing, bool printAndSymbol, bool bForceColor, int clrForce, double x, double y, double justifySize, string text, int length)
     {
         bool num;
-        z7iZ val = Select(dc);
+        OZCFont val = Select(dc);
         // The baseline is the top y plus the same value that GetAscent returns.
         double num2 = y + dc.XLvq();
         if (scripts.size() > 0)
@@ -554,7 +554,7 @@ internal class DrawingFont
             {
                 // Each level is measured at its own reduced size. Superscripts raise the baseline
                 // by half that size's XLvq, and subscripts lower it by half its XNvq.
-                z7iZ val2 = Select(dc, i + 1);
+                OZCFont val2 = Select(dc, i + 1);
                 if (scripts.get(i))
                 {
                     num3 -= dc.XLvq() / (double)2;

@@ -6,7 +6,7 @@ using System.Linq;
 
 class DrawingWriter : zhrZ
 {
-    public DrawingWriter(zRnZ stream)
+    public DrawingWriter(OZStreamBase stream)
         : base(stream)
     { }
 
@@ -277,7 +277,7 @@ class DrawingWriter : zhrZ
 }
 class StyleSheetWriter : zhrZ
 {
-    public StyleSheetWriter(zRnZ stream)
+    public StyleSheetWriter(OZStreamBase stream)
         : base(stream)
     { }
 

@@ -1,6 +1,6 @@
 using System;
 using java.io;
-using ZbStreamBase = zRnZ;
+using ZbStreamBase = OZStreamBase;
 
 /// <summary>
 /// Presents a ZbStreamBase as a read-only Java InputStream that keeps its own read position, apart

@@ -20,7 +20,7 @@ internal class FillInfo
         this.setFillPatternType(-1);
     }
 
-    public void writeToStream(zRnZ stream)
+    public void writeToStream(OZStreamBase stream)
     {
         stream.WriteInt32_L(this.m_nFillType);
         if ((this.m_nFillType & 1) != 0)

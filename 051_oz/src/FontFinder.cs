@@ -190,7 +190,7 @@ class FontFinder
     /// </summary>
     /// <param name="fontName"></param>
     /// <param name="isBold"></param>
-    public zRnZ getFontStream(string fontName, bool isBold)
+    public OZStreamBase getFontStream(string fontName, bool isBold)
     {
 
         string strTTCDirectory = "";

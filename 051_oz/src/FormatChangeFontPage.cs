@@ -60,7 +60,7 @@ internal class FormatChangeFontPage : zkiZ
 
     public OZTriCheckBox doubleStrikeOutCheckBox;
 
-    protected z7iZ selectedFont;
+    protected OZCFont selectedFont;
     protected bool isSameFormat;
     protected bool applyTextColor;
 
@@ -374,7 +374,7 @@ internal class FormatChangeFontPage : zkiZ
             return;
         }
 
-        z4lZ baseLabel = p_Frame.GetLabel();
+        ChartLabelComponent baseLabel = p_Frame.GetLabel();
         if (baseLabel == null) {
             return;
         }
@@ -886,14 +886,14 @@ internal class FormatChangeFontPage : zkiZ
             return;
         }
 
-        z4lZ base_label = p_Frame.XYzq().GetLabel();
+        ChartLabelComponent base_label = p_Frame.XYzq().GetLabel();
 
         String strFontSize = fontSizeComboBox.getText();
         // A font is built only when a size is given; otherwise name and style also stay unchanged
         // on the sample.
         if (zyuZ.IsEmpty(strFontSize) == false)
         {
-            base_label.setOZFont(new z7iZ(fontNameText, fontStyleComboBox.getSelectedIndex(), zyuZ._ttoi(strFontSize)));
+            base_label.setOZFont(new OZCFont(fontNameText, fontStyleComboBox.getSelectedIndex(), zyuZ._ttoi(strFontSize)));
         }
 
         base_label.setSpacing(zyuZ._ttof(spacingText));

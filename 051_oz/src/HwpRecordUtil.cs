@@ -248,7 +248,7 @@ internal class HwpRecordUtil
     /// Example: 'A' (0x0041) gives 0x41 then 0x00. Null or empty input writes nothing if
     /// JavaStringMethods.length returns 0 for them.
     /// </summary>
-    public static void WriteString(zRnZ stream, string str)
+    public static void WriteString(OZStreamBase stream, string str)
     {
         for (int index = 0; index < JavaStringMethods.length(str); ++index)
         {

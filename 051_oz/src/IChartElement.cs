@@ -14,6 +14,6 @@ internal interface IChartElement
     int getChartType();
     bool IsVisible();
     void SetVisible(bool b);
-    zgnZ _getLinkOpt();
+    OZLinkOption _getLinkOpt();
     object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty);
 }

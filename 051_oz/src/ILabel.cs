@@ -8,7 +8,7 @@ using oz.client.util;
 internal interface ILabel
 {
     string getCaption();
-    z7iZ getOZFont();
+    OZCFont getOZFont();
     int getFillColor();
     int getTextColor();
     int getTextLineColor();

@@ -1149,8 +1149,8 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
         }
     }
 
-    z7iZ oldFont=getOZFont();
-    z7iZ curFont=pDC.SelectFont(oldFont);
+    OZCFont oldFont=getOZFont();
+    OZCFont curFont=pDC.SelectFont(oldFont);
 
     int oldbk=pDC.XPvq();
 
@@ -1422,8 +1422,8 @@ private void   getBarSize(OZSize dimension,zIfZ pBar){
 private void paintBarcode2(zzhZ pDC, double x, double y) {
 
 
-    z7iZ oldFont=getOZFont();
-    z7iZ curFont=pDC.SelectFont(oldFont);
+    OZCFont oldFont=getOZFont();
+    OZCFont curFont=pDC.SelectFont(oldFont);
 
     int oldbk=pDC.XPvq();
     int oldTextColor=pDC.SetTextColor(getTextColor());
@@ -2039,7 +2039,7 @@ public override void makeCrossRef(){
         case 6:
         case 7:{
             if(cpty==6){
-                z3mZ gb=XPCq();
+                OZReportForm gb=XPCq();
                 if(gb!=null){
                     gb.addGroupLabel(this);
                 }
@@ -3340,8 +3340,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             double h=getHeight();
             if(JavaStringMethods.equals(getCaption(),"") || pDC==null) return null;
             bool ww=isWordWrap();
-            z7iZ oldf=getOZFont();
-            z7iZ curf=pDC.SelectFont(oldf);
+            OZCFont oldf=getOZFont();
+            OZCFont curf=pDC.SelectFont(oldf);
             pDC.XOvq();
             double ow=getWidth();
             if(Xoebq())
@@ -3657,8 +3657,8 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             }
 
             OZList<zBnZ> vecs=new OZList<zBnZ>();
-            z7iZ oldf=getOZFont();
-            z7iZ curf=pDC.SelectFont(oldf);
+            OZCFont oldf=getOZFont();
+            OZCFont curf=pDC.SelectFont(oldf);
             tcu.splitBind(xmjbQ.XUkbq(),xmjbQ.XmFq(),XHcbq(),pDC,this,vecs,
                 firstH, firstPages, nextH , W);
             pDC.SelectFont(curf);
@@ -3860,8 +3860,8 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
 
                 OZList<oz.client.util.OZLabelLine> tlv= (OZList<oz.client.util.OZLabelLine>)x2RbQ;
                 if(tlv==null || tlv.GetCount()<1){
-                    z7iZ oldf;
-                    z7iZ curf;
+                    OZCFont oldf;
+                    OZCFont curf;
                     zbjZ rt;
                     if(tlv==null){
                         tlv=new OZList<oz.client.util.OZLabelLine>();
@@ -3919,8 +3919,8 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
             case 1:
                 OZList<oz.client.util.OZLabelLine> tlv= (OZList<oz.client.util.OZLabelLine>)x2RbQ;
                 if(tlv==null || tlv.GetCount()<1){
-                    z7iZ oldf;
-                    z7iZ curf;
+                    OZCFont oldf;
+                    OZCFont curf;
                     zbjZ rt;
                     if(tlv==null){
                         tlv=new OZList<oz.client.util.OZLabelLine>();
@@ -4641,8 +4641,8 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
             comps.Add(o);
             return;
         }
-        z7iZ oldf=getOZFont();
-        z7iZ curf=pDC.SelectFont(oldf);
+        OZCFont oldf=getOZFont();
+        OZCFont curf=pDC.SelectFont(oldf);
         OZList<oz.client.util.OZLabelLine> vLines = null;
         if(Xtcbq() == 1) {
             vLines = (OZList<oz.client.util.OZLabelLine>) x2RbQ;
@@ -5039,7 +5039,7 @@ public override void applyAutoFontSize(zzhZ pDC) {
 
             zbjZ rt = getMargin();
 
-            z7iZ oldf=getOZFont();
+            OZCFont oldf=getOZFont();
             int tmpFontSize=_applyAutoFontSize(auf,oldf,pDC,rt.xCibQ,rt.xEibQ,rt.xDibQ,rt.xFibQ);
 
             if(tmpFontSize!=oldf.getSize()) setFontSize(tmpFontSize);
@@ -5054,7 +5054,7 @@ public override void applyAutoFontSize(zzhZ pDC) {
 public int calcAutoFontSize(zzhZ pDC,int nFontSize,int autoFontSize){
 
     zbjZ rt;
-    z7iZ fontnew;
+    OZCFont fontnew;
 
             if(Xtcbq() != 1) {
                 return nFontSize;

@@ -20,7 +20,7 @@ internal class LineAttribute : StreamWritable
         this.m_nAttribute = 0;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         stream.WriteInt32_L(m_nAttribute);
     }

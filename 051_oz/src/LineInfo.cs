@@ -18,7 +18,7 @@ internal class LineInfo : StreamWritable
         this.setOutlineStyle((byte)1);
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         stream.WriteInt32_L(m_nLineColor);
         // The short thickness is widened to a 4-byte field.

@@ -94,7 +94,7 @@ internal partial class OZCBaseComponent
     public double xQrQ;
     public double xRrQ;
     /// <summary>Link option, null when the component links nowhere.</summary>
-    protected internal zgnZ xombQ;
+    protected internal OZLinkOption xombQ;
     /// <summary>Script command object handed out by GetIDispatchImpl, and the script context
     /// it was made for.</summary>
     protected object xpmbQ;
@@ -231,7 +231,7 @@ internal partial class OZCBaseComponent
         m_property = ins.readInt();
         if (ins.readBoolean())
         {
-            xombQ = new zgnZ(ins, version);
+            xombQ = new OZLinkOption(ins, version);
         }
         if (props == null)
         {
@@ -719,13 +719,13 @@ internal partial class OZCBaseComponent
         return null;
     }
 
-    private z3mZ parentReport()
+    private OZReportForm parentReport()
     {
         for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
-            if (p is z3mZ)
+            if (p is OZReportForm)
             {
-                return (z3mZ)p;
+                return (OZReportForm)p;
             }
         }
         return null;
@@ -734,17 +734,17 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The report that contains this component.
     /// </summary>
-    public z3mZ getPReport()
+    public OZReportForm getPReport()
     {
         return parentReport();
     }
 
-    public z3mZ XFYq()
+    public OZReportForm XFYq()
     {
         return parentReport();
     }
 
-    public z3mZ XPCq()
+    public OZReportForm XPCq()
     {
         return parentReport();
     }
@@ -1143,12 +1143,12 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// Link option at a point of the component; components with parts answer per part.
     /// </summary>
-    public virtual zgnZ getLinkOpt(double x, double y)
+    public virtual OZLinkOption getLinkOpt(double x, double y)
     {
         return xombQ;
     }
 
-    public virtual zgnZ _getLinkOpt()
+    public virtual OZLinkOption _getLinkOpt()
     {
         return xombQ;
     }
@@ -1157,9 +1157,9 @@ internal partial class OZCBaseComponent
     /// Replaces the link option by an empty one of the given link type, for the link script to
     /// fill.
     /// </summary>
-    public virtual zgnZ makeLinkOpt(int type)
+    public virtual OZLinkOption makeLinkOpt(int type)
     {
-        xombQ = new zgnZ(type);
+        xombQ = new OZLinkOption(type);
         return xombQ;
     }
 

@@ -59,7 +59,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
             // its chart type. makeCrossRef, initChartLabels, setTemplate and getLabelByName all
             // assume this count of 13 and this order.
             for (; i < 13; i++) {
-                lb = new z4lZ(p, xlmbQ);
+                lb = new ChartLabelComponent(p, xlmbQ);
                 lb.setChartType(i);
                 xlmbQ.xTzbQ.Add(lb);
             }
@@ -222,8 +222,8 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
         // Every one of the 13 labels must see the same owner, data set and group as the chart. A
         // label left out would still point at the previous data set.
         for (int i = 0; i < 13; i++) {
-            ((z4lZ)xlmbQ.xTzbQ.GetAt(i)).setOwner(xncbQ);
-            ((z4lZ)xlmbQ.xTzbQ.GetAt(i)).setDataSource(dataSource, groupIndex);
+            ((ChartLabelComponent)xlmbQ.xTzbQ.GetAt(i)).setOwner(xncbQ);
+            ((ChartLabelComponent)xlmbQ.xTzbQ.GetAt(i)).setDataSource(dataSource, groupIndex);
         }
     }
 
@@ -322,8 +322,8 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
         return dataSource;
     }
 
-    public z4lZ getLabel(int i) {
-        return (z4lZ)xlmbQ.xTzbQ.@get(i);
+    public ChartLabelComponent getLabel(int i) {
+        return (ChartLabelComponent)xlmbQ.xTzbQ.@get(i);
     }
 
     /// <summary>
@@ -332,11 +332,11 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     /// index 11 or 12. Matching goes through JavaStringMethods.equals, and a name found in neither list returns
     /// null.
     /// </summary>
-    public z4lZ getLabelByName(string name) {
+    public ChartLabelComponent getLabelByName(string name) {
         int i = 0;
         for (; i < 13; i++) {
             if (JavaStringMethods.equals(name, labelNames[i])) {
-                return (z4lZ)xlmbQ.xTzbQ.GetAt(i);
+                return (ChartLabelComponent)xlmbQ.xTzbQ.GetAt(i);
             }
 
         }
@@ -345,7 +345,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
         i = 0;
         for (; i < 11; i++) {
             if (JavaStringMethods.equals(name, legacyLabelNames[i])) {
-                return (z4lZ)xlmbQ.xTzbQ.GetAt(i);
+                return (ChartLabelComponent)xlmbQ.xTzbQ.GetAt(i);
             }
 
         }
@@ -410,10 +410,10 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
 
     private void initChartLabels(OZGroupedDataSet ds) {
         {
-            z4lZ lb;
+            ChartLabelComponent lb;
             int i = 0;
             for (; i < 13; i++) {
-                lb = (z4lZ)xlmbQ.xTzbQ.GetAt(i);
+                lb = (ChartLabelComponent)xlmbQ.xTzbQ.GetAt(i);
                 lb.setOwner(xncbQ);
             }
         }
@@ -949,7 +949,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     public override void setTemplate(OZReportTemplate t) {
         base.setTemplate(t);
         for (int i = 0; i < 13; i++) {
-            ((z4lZ)xlmbQ.xTzbQ.GetAt(i)).setTemplate(t);
+            ((ChartLabelComponent)xlmbQ.xTzbQ.GetAt(i)).setTemplate(t);
         }
     }
 }

@@ -1,5 +1,5 @@
 /// <summary>
-/// A piece of a chart that can be picked on screen: a shape (ChartShape) or a chart label (z4lZ). It
+/// A piece of a chart that can be picked on screen: a shape (ChartShape) or a chart label (ChartLabelComponent). It
 /// paints itself, answers hit tests by point and by rectangle (contains may return a child
 /// piece), tells its chart type and key, gives its link and hands out its script object.
 /// </summary>
@@ -23,7 +23,7 @@ internal interface OZChartItem
 
     void paintSelected(zzhZ pDC);
 
-    zgnZ _getLinkOpt();
+    OZLinkOption _getLinkOpt();
 
     object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty);
 }

@@ -68,7 +68,7 @@ class OZContainer : OZCBaseComponent
     {
         if (this is zgmZ)
             return (zgmZ)this;
-        z3mZ report = XPCq();
+        OZReportForm report = XPCq();
         if (!(this is OZBand) || report == null)
             return null;
         switch (getType())
@@ -244,7 +244,7 @@ class OZContainer : OZCBaseComponent
                 comp = xvKbQ.get(index);
                 if (comp.getType() == 42)
                 {
-                    ((z3mZ)comp).makeGDSRef(this, groupingInfosMap);
+                    ((OZReportForm)comp).makeGDSRef(this, groupingInfosMap);
                 }
             }
         }
@@ -260,7 +260,7 @@ class OZContainer : OZCBaseComponent
                 comp = xvKbQ.get(index);
                 if (comp.getType() == 42)
                 {
-                    ((z3mZ)comp).makeReportRef();
+                    ((OZReportForm)comp).makeReportRef();
                 }
             }
         }
@@ -281,7 +281,7 @@ class OZContainer : OZCBaseComponent
                 if (comp.getType() == 42)
                 {
                     comp.setOwner(xncbQ);
-                    ((z3mZ)comp).makeCrossRef2();
+                    ((OZReportForm)comp).makeCrossRef2();
                 }
             }
         }
@@ -642,7 +642,7 @@ class OZContainer : OZCBaseComponent
                 comp = xvKbQ.get(compIndex);
                 if (comp.getType() == 42)
                 {
-                    ((z3mZ)comp).detailGPSet(odi_key, dset_name, index, hcIndex, myDSIndex, myHCDSIndex, strParentBandName);
+                    ((OZReportForm)comp).detailGPSet(odi_key, dset_name, index, hcIndex, myDSIndex, myHCDSIndex, strParentBandName);
                 }
             }
         }
@@ -667,7 +667,7 @@ class OZContainer : OZCBaseComponent
         for (int count = xvKbQ.size(), index = 0; index < count; index++)
         {
             comp = xvKbQ.get(index);
-            if (comp.getType() == 42 && ((z3mZ)comp).find_detailGPSet(odi_key, dset_name, bandName))
+            if (comp.getType() == 42 && ((OZReportForm)comp).find_detailGPSet(odi_key, dset_name, bandName))
             {
                 return true;
             }

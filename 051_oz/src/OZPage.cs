@@ -190,7 +190,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 63: {
-                                comp = new zdnZ(this, ins, version);
+                                comp = new OZCrossTabShape(this, ins, version);
                             }
                             break;
                         case 80: {
@@ -214,7 +214,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 62: {
-                                comp = new z4lZ(this, ins, version);
+                                comp = new ChartLabelComponent(this, ins, version);
                             }
                             break;
                         case 51: {
@@ -392,7 +392,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 63: {
-                                comp = new zdnZ(this, ins, version, props);
+                                comp = new OZCrossTabShape(this, ins, version, props);
                             }
                             break;
                         case 80: {
@@ -416,7 +416,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 62: {
-                                comp = new z4lZ(this, ins, version, props);
+                                comp = new ChartLabelComponent(this, ins, version, props);
                             }
                             break;
                         case 51: {
@@ -1773,10 +1773,10 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
             else {
                 OZList<OZCBaseComponent> pTabledComps;
                 OZList<int> pIndexes;
-                IntMap<zkmZ> tables;
+                IntMap<OZExportTable> tables;
                 pTabledComps = new OZList<OZCBaseComponent>();
                 pIndexes = new OZList<int>();
-                tables = new IntMap<zkmZ>();
+                tables = new IntMap<OZExportTable>();
                 for (int i = 0; i < cnt; ++i) {
                     tmp = this.xvKbQ.get(i);
                     if (this.isNoPrint_(tmp, mode)) {
@@ -1795,7 +1795,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             continue;
                         }
                     }
-                    // When xvWbQ is set, table cells are gathered into one zkmZ of type 56 per
+                    // When xvWbQ is set, table cells are gathered into one OZExportTable of type 56 per
                     // table id, so their borders are painted once after all cell contents. Only
                     // ids with a bit in the high byte count as tables.
                     if (tmp.getType() == 44 || z6mZ.isOneICType(tmp.getType())) {
@@ -1803,9 +1803,9 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                         z2lZ cellinfo = one.XVbbq();
                         if (cellinfo != null) {
                             if ((cellinfo.xNubQ & 0xFF000000) != 0) {
-                                zkmZ find;
+                                OZExportTable find;
                                 if (!tables.containsKey(cellinfo.xNubQ)) {
-                                    find = new zkmZ(this);
+                                    find = new OZExportTable(this);
                                     find.setType(56);
                                     find.xSMQ = cellinfo.xNubQ;
                                     // The table takes the list position of its first cell. Index
@@ -1835,7 +1835,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 for (int i = 0; i < pTabledComps.length(); ++i) {
                     tmp = pTabledComps.get(i);
                     if (tmp.getType() == 56) {
-                        this.printTable(pDC, del, (zkmZ)tmp);
+                        this.printTable(pDC, del, (OZExportTable)tmp);
                     }
                     else {
                         del.paintDelegate(pDC, tmp, false, pIndexes.get(i));
@@ -1897,7 +1897,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// Paints cell contents without frames, then builds all edges over a shared grid, sorts them
     /// and paints them once each. A table with no extent on either axis paints nothing.
     /// </summary>
-    private void printTable(zzhZ pDC, zUlZ del, zkmZ pTable) {
+    private void printTable(zzhZ pDC, zUlZ del, OZExportTable pTable) {
         if (pTable.xTMbQ <= pTable.xVMbQ) {
             return;
         }
@@ -2636,7 +2636,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         }
         int cnt = this.xvKbQ.size();
         OZCBaseComponent tmp;
-        IntMap<zkmZ> tables = new IntMap<zkmZ>();
+        IntMap<OZExportTable> tables = new IntMap<OZExportTable>();
         LabelComponent one;
         z2lZ cellinfo;
         // Groups table cells by table id, using the same high-byte test as print. It records each
@@ -2648,9 +2648,9 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 cellinfo = one.XVbbq();
                 if (cellinfo != null) {
                     if ((cellinfo.xNubQ & 0xFF000000) != 0) {
-                        zkmZ find;
+                        OZExportTable find;
                         if (!tables.containsKey(cellinfo.xNubQ)) {
-                            find = new zkmZ(this);
+                            find = new OZExportTable(this);
                             find.setType(56);
                             find.xSMQ = cellinfo.xNubQ;
                             tables.put(cellinfo.xNubQ, find);
@@ -2814,14 +2814,14 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// the whole source table is folded into the destination table. Returns true only when a system
     /// label was removed.
     /// </summary>
-    bool TryMerge(int nIndex2, bool bVert, LabelComponent one, LabelComponent findOne, IntMap<zkmZ> fixedtables) {
+    bool TryMerge(int nIndex2, bool bVert, LabelComponent one, LabelComponent findOne, IntMap<OZExportTable> fixedtables) {
         z2lZ cur_cell = one.XVbbq();
         z2lZ dst_cell = findOne.XVbbq();
         if (cur_cell != null && cur_cell.xNubQ != 0) {
             if (dst_cell != null && dst_cell.xNubQ != 0) {
                 if (cur_cell.xNubQ == dst_cell.xNubQ) {
                     if (fixedtables.containsKey(cur_cell.xNubQ)) {
-                        zkmZ table = fixedtables.get(cur_cell.xNubQ);
+                        OZExportTable table = fixedtables.get(cur_cell.xNubQ);
                         return this.TryMergeInSameTable(nIndex2, bVert, one, findOne, table);
                     }
                     return false;
@@ -2852,7 +2852,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         if (!fixedtables.containsKey(dst_cell.xNubQ)) {
             return false;
         }
-        zkmZ dst_table = fixedtables.get(dst_cell.xNubQ);
+        OZExportTable dst_table = fixedtables.get(dst_cell.xNubQ);
         // The destination cell must end exactly at the destination table's extent on the merge
         // axis, so the source table can be appended after it.
         if (bVert) {
@@ -2868,7 +2868,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         if (!fixedtables.containsKey(cur_cell.xNubQ)) {
             return false;
         }
-        zkmZ src_table = fixedtables.get(cur_cell.xNubQ);
+        OZExportTable src_table = fixedtables.get(cur_cell.xNubQ);
         OZList<OZCBaseComponent> src_list = src_table.X5Zq();
         OZList<OZCBaseComponent> dst_list = dst_table.X5Zq();
         int cnt = src_list.size();
@@ -3020,7 +3020,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// Requires findOne to end exactly where `one` begins on the merge axis. Example: findOne at
     /// index 2 with span 1 merges only with a cell starting at 3, and the result spans 2.
     /// </summary>
-    bool TryMergeInSameTable(int nIndex, bool bVert, LabelComponent one, LabelComponent findOne, zkmZ table) {
+    bool TryMergeInSameTable(int nIndex, bool bVert, LabelComponent one, LabelComponent findOne, OZExportTable table) {
         z2lZ cinfo = one.XVbbq();
         z2lZ info = findOne.XVbbq();
         if (bVert) {

@@ -8,7 +8,7 @@ using OZBean = zXBZ;
 using OZChartWizardFormatLineColor = zsiZ;
 using OZGraphicsBase = zzhZ;
 using OZImageCreater = OZBitmap;
-using OZObject = z4lZ;
+using OZObject = ChartLabelComponent;
 using OZRect = oz.@internal.OZRect;
 using WinAPI = zyuZ;
 

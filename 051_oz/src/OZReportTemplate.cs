@@ -770,7 +770,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         {
         	OZContainer report = (OZContainer)xvKbQ.get(i);
         	// Reports for which XPibq is true contribute no grouping info.
-        	if (!((z3mZ)report).XPibq())
+        	if (!((OZReportForm)report).XPibq())
 	            report.makeGDSRef(this, groupingInfosMap);
         }
         makeDataSource(groupingInfosMap);
@@ -1414,7 +1414,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         {
             for (int j = 0; j < xvKbQ.size(); j++)
             {
-                ((z3mZ) xvKbQ.get(j)).DisposeMe();
+                ((OZReportForm) xvKbQ.get(j)).DisposeMe();
             }
         } else {
             m_bindingJsContext = backupRT;
@@ -1433,7 +1433,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
      *
      * 이상의 조건을 만족해야 true가 리턴될 수 있다.
      */
-    private bool makeBook_Fixed(z3mZ report, zzhZ pDC, zZfZ listener) {
+    private bool makeBook_Fixed(OZReportForm report, zzhZ pDC, zZfZ listener) {
         // Fixed-row binding applies only to exactly one visible data band of type 4 with positive
         // height and a data set. Rows per page are computed from the page body, and only the first
         // page is bound now.
@@ -1580,7 +1580,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         if (!oz.api.OZReportAPI.isServerAPI() && !m_hasPDFPage && !m_largeBundle &&
             zyuZ.CompareNoCase(report.getName(), "fixed") == 0 &&
-            makeBook_Fixed((z3mZ) report, pDC, listener)) {
+            makeBook_Fixed((OZReportForm) report, pDC, listener)) {
             return;
         }
 
@@ -1596,7 +1596,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             // duplicate names bind twice.
             if (xNWbQ == null) {
                 for (int i = 0; i < xvKbQ.size(); i++) {
-                    if (!((z3mZ) xvKbQ.get(i)).XPibq())
+                    if (!((OZReportForm) xvKbQ.get(i)).XPibq())
                         reportList.add(xvKbQ.get(i));
                 }
             }
@@ -1609,7 +1609,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                             break;
                         }
                     }
-                    if (report != null && !((z3mZ) report).XPibq())
+                    if (report != null && !((OZReportForm) report).XPibq())
                         reportList.add(report.Clone(this));
                 }
             }
@@ -1622,11 +1622,11 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 info.SetReportXPos(report.getLeft());
                 info.SetReportYPos(report.getTop());
                 int lastPagePos = info.XVqq();
-                ((z3mZ) report).bind(false, pDC, (z7hZ) Xilbq(), startIdx, m_largeBundle, i == reportCount - 1, info);
+                ((OZReportForm) report).bind(false, pDC, (z7hZ) Xilbq(), startIdx, m_largeBundle, i == reportCount - 1, info);
                 // Page numbering continues from the previous report when it produced pages. For
                 // example, if report 1 ends at page 3, the next report starts at 4.
                 if (info.XVqq() != lastPagePos)
-                    startIdx = ((z3mZ) report).xAUbQ + 1;
+                    startIdx = ((OZReportForm) report).xAUbQ + 1;
             }
             // With no report to bind, finish is called here because no bind call will call it.
             if (reportCount < 1)
@@ -1650,7 +1650,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         int j;
 		z7hZ ds = (z7hZ) Xilbq();
         for (i = 0; i < xvKbQ.size(); i++) {
-            report_array = ((z3mZ) xvKbQ.get(i)).bindAll(true, pDC, ds, m_largeBundle);
+            report_array = ((OZReportForm) xvKbQ.get(i)).bindAll(true, pDC, ds, m_largeBundle);
             pageMaxCount = Math.Max(pageMaxCount, report_array.size());
             allBinded.add(report_array);
         }
@@ -1683,9 +1683,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                             zajZ pagePoint = new zajZ();
 
                             pagePoint.xT3Q = page.GetReportInformation().GetReportMargin().xCibQ
-                                             + ((z3mZ) xvKbQ.get(k)).getLeft();
+                                             + ((OZReportForm) xvKbQ.get(k)).getLeft();
                             pagePoint.xU3Q = page.GetReportInformation().GetReportMargin().xEibQ
-                                             + ((z3mZ) xvKbQ.get(k)).getTop();
+                                             + ((OZReportForm) xvKbQ.get(k)).getTop();
 
                             for (int l = 0; l < objects.size(); l++) {
                                 object_ = objects.get(l);
@@ -1695,8 +1695,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                             }
                             // The merged page takes the size of the last report that contributed
                             // to it.
-                            page.setWidth(((z3mZ) xvKbQ.get(k)).getWidth());
-                            page.setHeight(((z3mZ) xvKbQ.get(k)).getHeight());
+                            page.setWidth(((OZReportForm) xvKbQ.get(k)).getWidth());
+                            page.setHeight(((OZReportForm) xvKbQ.get(k)).getHeight());
                         }
                     }
                 }
@@ -1720,24 +1720,24 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         OZList<OZPage> pages = new OZList<OZPage>();
         int i;
 		z7hZ ds = (z7hZ) Xilbq();
-        z3mZ firstZ3m = null;
+        OZReportForm firstZ3m = null;
 
         OZList<OZCBaseComponent> reportList = new OZList<OZCBaseComponent>();
 
         if (xNWbQ == null || m_reportType == 2) {
             for (i = 0; i < xvKbQ.size(); i++) {
-                if (!((z3mZ) xvKbQ.get(i)).XPibq()) {
+                if (!((OZReportForm) xvKbQ.get(i)).XPibq()) {
                     if(firstZ3m == null)
-                        firstZ3m = ((z3mZ) xvKbQ.get(i));
+                        firstZ3m = ((OZReportForm) xvKbQ.get(i));
                     reportList.add(xvKbQ.get(i));
                 }
             }
         } else {
             for (i = 0; i < xNWbQ.GetCount(); i++) {
-                z3mZ repo = null;
+                OZReportForm repo = null;
                 for (int j = 0; j < xvKbQ.size(); j++) {
-                    if (String.Compare(((z3mZ) xvKbQ.get(j)).getName(), xNWbQ.GetAt(i)) == 0) {
-                        repo = (z3mZ) xvKbQ.get(j);
+                    if (String.Compare(((OZReportForm) xvKbQ.get(j)).getName(), xNWbQ.GetAt(i)) == 0) {
+                        repo = (OZReportForm) xvKbQ.get(j);
                         break;
                     }
                 }
@@ -1752,7 +1752,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         int size = reportList.size();
         for (i = 0; i < size; i++) {
-            report_array = ((z3mZ) reportList.get(i)).bindAll(true, pDC, ds, m_largeBundle);
+            report_array = ((OZReportForm) reportList.get(i)).bindAll(true, pDC, ds, m_largeBundle);
             if (report_array.size() >= 1) {
                 firstPages = report_array.get(0);
                 if (firstPages.size() >= 1) {
@@ -2268,14 +2268,14 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         {
             for (int i = 0; i < xvKbQ.size(); i++)
             {
-                z3mZ report3 = (z3mZ) xvKbQ.get(i);
+                OZReportForm report3 = (OZReportForm) xvKbQ.get(i);
                 report3.setLeft(report3.getLeft() * percentWidth);
                 report3.setTop(report3.getTop() * percentHeigth);
                 report3.setWidth(report3.getWidth() * percentWidth);
                 report3.setHeight(report3.getHeight() * percentHeigth);
             }
         } else {
-            z3mZ report3 = (z3mZ) xvKbQ.get(nIndex);
+            OZReportForm report3 = (OZReportForm) xvKbQ.get(nIndex);
             report3.setLeft(report3.getLeft() * percentWidth);
             report3.setTop(report3.getTop() * percentHeigth);
             report3.setWidth(report3.getWidth() * percentWidth);
@@ -2287,7 +2287,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 	/// Returns the tallest of the type 4 and type 75 data bands, including their space band when
 	/// Xb3q is set, and of the other bands whose types are not excluded below.
 	/// </summary>
-	public double GetMaxDataBandHeight(OZList<OZBand> dataBandList, z3mZ report) {
+	public double GetMaxDataBandHeight(OZList<OZBand> dataBandList, OZReportForm report) {
 		double maxDataBandHeight = 0;
 		for (int i = 0; i < dataBandList.size(); i++) {
 			OZBand aZ2l = dataBandList.get(i);
@@ -2337,7 +2337,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public bool IsAvaiableHeigth(double nPageHeight) {
         for (int i = 0; i < xvKbQ.size(); i++) {
             double totalSectionHeight = 0;
-            z3mZ report = (z3mZ) xvKbQ.get(i);
+            OZReportForm report = (OZReportForm) xvKbQ.get(i);
             OZBand hBand = report.XGibq();
             if (hBand != null) {
                 totalSectionHeight += hBand.getHeight();
@@ -2407,7 +2407,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                                           xHVbQ.nRow_in_first_page
                                           + xHVbQ.row_cnt_in_apage
                                           * (currentIndex - 1), true);
-                z3mZ firstPageReport = (z3mZ) xvKbQ.get(0);
+                OZReportForm firstPageReport = (OZReportForm) xvKbQ.get(0);
 
                 zyhZ pPDC = new zyhZ((System.Windows.Controls.Canvas)null, xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
@@ -2434,7 +2434,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     public void X3jbq()
     {
-        z3mZ report = (z3mZ) xvKbQ.get(0);
+        OZReportForm report = (OZReportForm) xvKbQ.get(0);
         m_reportMargin = report.GetReportInformation(0).GetReportMargin();
     }
 
@@ -3026,13 +3026,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return m_currentPage;
     }
 
-    public z3mZ getNotSubReportByName(String name)
+    public OZReportForm getNotSubReportByName(String name)
     {
         for (int i = xvKbQ.size(), j = 0; j < i; j++)
         {
             if (String.Compare(((OZContainer)xvKbQ.get(j)).getName(), name) == 0)
             {
-            	z3mZ aReport = (z3mZ)xvKbQ.get(j);
+            	OZReportForm aReport = (OZReportForm)xvKbQ.get(j);
             	if (aReport.XPibq() == false)
             		return aReport;
             	else
@@ -3971,7 +3971,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     public OZCViewerReportInformation Xukbq() {
         // Assumes at least one report exists.
-        z3mZ firstPageReport = (z3mZ)xvKbQ.get(0);
+        OZReportForm firstPageReport = (OZReportForm)xvKbQ.get(0);
         OZCViewerReportInformation pageReportInfo = firstPageReport.GetReportInformation(0);
         return pageReportInfo;
     }

@@ -64,7 +64,7 @@ internal class ParaText : zfsZ
         return this.definedData.GetLength();
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         // Writes nothing when both buffers are empty, even though the header still counts an end
         // mark.

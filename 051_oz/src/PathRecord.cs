@@ -16,7 +16,7 @@ internal class PathRecord : zBCZ
 
 	private float lastY;
 
-	public zRnZ pathStream;
+	public OZStreamBase pathStream;
 
 	private bool evenOdd;
 
@@ -52,7 +52,7 @@ internal class PathRecord : zBCZ
 	/// <summary>
 	/// The engine's files read the path bytes, GetRenderInfo and CreateRenderInfo under these names.
 	/// </summary>
-	public zRnZ xk3bQ
+	public OZStreamBase xk3bQ
 	{
 		get { return pathStream; }
 	}

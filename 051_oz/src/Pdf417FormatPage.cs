@@ -2,7 +2,7 @@ global using zyiZ = Pdf417FormatPage;
 
 using BarcodeComp = LabelComponent;
 using CompCollection = zPiZ;
-using CompLabel = z4lZ;
+using CompLabel = ChartLabelComponent;
 using FormatPage = zkiZ;
 using FormatSheet = zsiZ;
 using IntegerValue = OZWPFViewer_Lib.OZInteger;

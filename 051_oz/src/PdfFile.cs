@@ -12,7 +12,7 @@ internal class PdfFile
     private static readonly byte[] CRLF = { 13, 10 };
 
     /// <summary>The file's bytes.</summary>
-    public zRnZ xKjQ;
+    public OZStreamBase xKjQ;
     /// <summary>Object number n starts at offset x9UcQ[n-1].</summary>
     public IntArray x9UcQ = new IntArray();
     /// <summary>Whether strings and streams are encrypted, and the key they are encrypted with.</summary>
@@ -39,7 +39,7 @@ internal class PdfFile
     /// resolution is the drawing unit in dots an inch (72 draws in points); compression 1 deflates
     /// the content streams. The page tree's number is reserved first.
     /// </summary>
-    public PdfFile(zRnZ output, int resolution, int compression)
+    public PdfFile(OZStreamBase output, int resolution, int compression)
     {
         xKjQ = output;
         this.resolution = resolution;

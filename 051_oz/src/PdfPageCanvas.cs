@@ -2442,7 +2442,7 @@ class PdfPageCanvas
             }
         }
     }
-    private void WriteToStream(zRnZ outStream)
+    private void WriteToStream(OZStreamBase outStream)
     {
         outStream.Write(m_Content.getBuffer(), 0, m_Content.size());
     }

@@ -498,12 +498,12 @@ internal partial class PdfSurface : zzhZ
         return zgBZ.DrawDashLine3(this, sx, sy, ex, ey, dash, gap, curLength);
     }
 
-    public override z7iZ SelectFont(z7iZ f)
+    public override OZCFont SelectFont(OZCFont f)
     {
         // Reset before any early return, so xd3Q only reflects the newly selected font.
         xd3Q = false;
 
-        z7iZ logFont = base.SelectFont(f);
+        OZCFont logFont = base.SelectFont(f);
         // With no current font, the name is cleared, a stock object is selected into xj3Q, and the
         // previously created font handle is deleted to avoid a GDI leak.
         if (xC2Q == null)
@@ -523,7 +523,7 @@ internal partial class PdfSurface : zzhZ
         {
             xb3Q = xL2Q.Lookup(xC2Q.getName());
         }
-        xb3Q = z7iZ.s_getInternalFontName(xb3Q, xC2Q.XrDq());
+        xb3Q = OZCFont.s_getInternalFontName(xb3Q, xC2Q.XrDq());
         // A leading '@' in the resolved name marks a vertical font face.
         if (JavaStringMethods.length(xb3Q) > 0 && JavaStringMethods.charAt(xb3Q, 0) == '@')
             xd3Q = true;
@@ -537,7 +537,7 @@ internal partial class PdfSurface : zzhZ
         {
             fName = xL2Q.Lookup(xC2Q.getName());
         }
-        fName = z7iZ.s_getInternalFontName(fName, xC2Q.XrDq());
+        fName = OZCFont.s_getInternalFontName(fName, xC2Q.XrDq());
         zzhZ.LOGFONT lpFontGo = new zzhZ.LOGFONT();
         lpFontGo.lfCharSet = 1;
         // A negative lfHeight asks GDI for the character height, not the cell height. Points are

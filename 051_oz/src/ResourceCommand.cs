@@ -9,7 +9,7 @@ class ResourceCommand : ShapeCommand
 	/// Returns false at the end of stream; unknown opcodes still return true after only the opcode
 	/// byte is read.
 	/// </summary>
-	static public bool read(zRnZ stream, DrawResource resource)
+	static public bool read(OZStreamBase stream, DrawResource resource)
 	{
 		if (stream == null || stream.GetPosition() == stream.GetLength())
 		{

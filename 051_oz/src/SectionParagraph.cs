@@ -43,7 +43,7 @@ internal class SectionParagraph : zxrZ
         isSectionParagraph = false;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         int i = 0;
         // Index 0 with XmRbq() == 0 turns this into the section paragraph even if

@@ -34,7 +34,7 @@ internal class SetChartLabelNode : ReportScriptNode
 			OZChartComponent ch = (OZChartComponent)obj;
 			// If the label name is empty, nothing is changed and no error is raised.
 			if(JavaStringMethods.length(labelName)>0) {
-				z4lZ l = ch.getLabelByName(labelName);
+				ChartLabelComponent l = ch.getLabelByName(labelName);
 				if(l != null) {
 					zvwZ.setattr(xgbQ,l,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 				} else {

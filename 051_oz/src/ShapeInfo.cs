@@ -21,7 +21,7 @@ class ShapeInfo
 	public bool isBackground;
 	public ShapeInfo parent;
 	public int groupId;
-	public zRnZ pathStream;
+	public OZStreamBase pathStream;
 	public object tag;
 	public int streamOffset;
 	public int streamLength;

@@ -7,7 +7,7 @@ class StreamResource:zJyZ,IDisposable
 {
 		protected bool disposed=false;
         protected bool ownsStream=false;
-		protected zRnZ stream;
+		protected OZStreamBase stream;
         
 		public StreamResource()
 		{

@@ -4,5 +4,5 @@ global using zxrZ = StreamWritable;
 /// </summary>
 internal abstract class StreamWritable
 {
-    public abstract void writeToStream(zRnZ stream);
+    public abstract void writeToStream(OZStreamBase stream);
 }

@@ -351,7 +351,7 @@ internal class XlsBook
   {
     this.WriteToStream(null, pMemExportFileMap);
   }
-  public void WriteToStream(zRnZ Stream, System.Collections.Hashtable pMemExportFileMap)
+  public void WriteToStream(OZStreamBase Stream, System.Collections.Hashtable pMemExportFileMap)
   {
     // Versions with bit 2 or bit 4 set are refused before any writer is built. Any version of 8 or
     // less is refused after that.

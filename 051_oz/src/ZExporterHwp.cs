@@ -574,7 +574,7 @@ internal partial class zOrZ
         // Returns an index into the char shape list. Equal parameter sets always share one index,
         // and new entries are numbered in order of creation from the current list sizes. Removing
         // an entry would therefore shift later indices and break earlier references.
-        z7iZ pFont = pOne.getOZFont();
+        OZCFont pFont = pOne.getOZFont();
 
         // 글꼴 변경 옵션 설정
         if (pOne.xmjbQ.xQWbQ != null)
@@ -587,7 +587,7 @@ internal partial class zOrZ
 
 
         // font를 실제로 설치된 것으로 하기. 이미 만들어진 버전에서 강제로 바꿈
-        fontName = z7iZ.s_getInternalFontName(fontName, pFont.XrDq());
+        fontName = OZCFont.s_getInternalFontName(fontName, pFont.XrDq());
         fontName = zyuZ.TrimLeft(fontName);        // _SIGNEL; MyEzFont Bold..
 
         string fontUniqueName = fontName;

@@ -29,7 +29,7 @@ using common.io;
 
 
         public bool hasElement;
-        public zgnZ element;
+        public OZLinkOption element;
 
         protected double value;
         protected bool tooltipSameAsDataLabel;
@@ -39,7 +39,7 @@ using common.io;
 
         // The names the chart pieces use for the same fields.
         public bool xYqbQ { get => hasElement; set => hasElement = value; }
-        public zgnZ xZqbQ { get => element; set => element = value; }
+        public OZLinkOption xZqbQ { get => element; set => element = value; }
         public bool x1qbQ => applyFormat;
 	
         /// <summary>

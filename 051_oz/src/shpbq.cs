@@ -97,7 +97,7 @@ internal abstract class ShapeElement : ShapeCommand
     /// <summary>
     /// 读取图形
     /// </summary>
-    public static bool read(zRnZ stream, z2CZ shape)
+    public static bool read(OZStreamBase stream, z2CZ shape)
     {
         int filePos = stream.GetPosition();
         if (filePos == stream.GetLength())
@@ -771,7 +771,7 @@ internal abstract class ShapeCommand
 {
     public abstract int write(zrCZ source, zYCZ stream);
 
-    public static void writeBytes(zRnZ stream, byte[] buf, int offset, int len)
+    public static void writeBytes(OZStreamBase stream, byte[] buf, int offset, int len)
     {
         if (len > 0)
         {
@@ -779,17 +779,17 @@ internal abstract class ShapeCommand
         }
     }
 
-    public static void writeByte(zRnZ stream, int n)
+    public static void writeByte(OZStreamBase stream, int n)
     {
         stream.WriteByte(n);
     }
 
-    public static void writeShort(zRnZ stream, short n)
+    public static void writeShort(OZStreamBase stream, short n)
     {
         stream.WriteInt16_L(n);
     }
 
-    public static void writeInt(zRnZ stream, int n)
+    public static void writeInt(OZStreamBase stream, int n)
     {
         stream.WriteInt32_L(n);
     }
@@ -798,7 +798,7 @@ internal abstract class ShapeCommand
     /// The float's bit pattern is written as a little-endian int, and readFloat reverses this
     /// exactly.
     /// </summary>
-    public static void writeFloat(zRnZ stream, float n)
+    public static void writeFloat(OZStreamBase stream, float n)
     {
         stream.WriteInt32_L(BitConverter.ToInt32(BitConverter.GetBytes(n), 0));
     }
@@ -807,7 +807,7 @@ internal abstract class ShapeCommand
     /// The record holds the length in UTF-16 code units, then two bytes per unit. For example, "ab"
     /// is written as 2 followed by 4 bytes.
     /// </summary>
-    public static void writeString(zRnZ stream, string str)
+    public static void writeString(OZStreamBase stream, string str)
     {
         int nSize = JavaStringMethods.length(str);
         byte[] pBuf = zyuZ.StringToWString(str);
@@ -815,7 +815,7 @@ internal abstract class ShapeCommand
         stream.Write(pBuf, 0, nSize * 2);
     }
 
-    public static void readBytes(zRnZ stream, byte[] buf, int offset, int len)
+    public static void readBytes(OZStreamBase stream, byte[] buf, int offset, int len)
     {
         if (len > 0)
         {
@@ -823,28 +823,28 @@ internal abstract class ShapeCommand
         }
     }
 
-    public static int readByte(zRnZ stream)
+    public static int readByte(OZStreamBase stream)
     {
         return stream.ReadByte();
     }
 
-    public static short readShort(zRnZ stream)
+    public static short readShort(OZStreamBase stream)
     {
         return stream.X4pbq();
     }
 
-    public static int readInt(zRnZ stream)
+    public static int readInt(OZStreamBase stream)
     {
         return stream.X6pbq();
     }
 
-    public static float readFloat(zRnZ stream)
+    public static float readFloat(OZStreamBase stream)
     {
         int n = stream.X6pbq();
         return BitConverter.ToSingle(BitConverter.GetBytes(n), 0);
     }
 
-    public static string readString(zRnZ stream)
+    public static string readString(OZStreamBase stream)
     {
         int cnt = readInt(stream);
         // The count is doubled as a long so that a huge count cannot overflow before it is checked

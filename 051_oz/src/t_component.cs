@@ -3,7 +3,7 @@
 /// Component with a binding mode, gaps, header positions and page heights; its heights come from
 /// the base type unless the bind type is I_USER_HEIGHT.
 /// </summary>
-internal class T_Component : z3mZ, zVlZ {
+internal class T_Component : OZReportForm, zVlZ {
 	public const int I_NONE = 1;
 	public const int I_FIXED = 2;
 	/** horizontal */
@@ -99,7 +99,7 @@ internal class T_Component : z3mZ, zVlZ {
 	/// Delegates to the component returned by XFYq; with none, the page is an empty string.
 	/// </summary>
 	public override string getCurrentPage() {
-		z3mZ cc = XFYq();
+		OZReportForm cc = XFYq();
 		if (cc != null) {
 			return cc.getCurrentPage();
 		} else {

@@ -38,7 +38,7 @@ class zwwZ : ReportScriptNode
         }
         // When _getLinkOpt returns null, the value is dropped without error. The setLink* commands
         // that call makeLinkOpt take a different path.
-        zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
+        OZLinkOption linkOpt = xgbQ.xzcbQ._getLinkOpt();
         if (linkOpt != null)
         {
             linkOpt.setBrowserOption(xsKQ, value2);
@@ -120,7 +120,7 @@ class zCwZ : ReportScriptNode
 
         // Uses makeLinkOpt with a type code, whereas setLinkOption and setLinkParam only look up
         // existing options through _getLinkOpt.
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(97 /*TYPE_EVENTNAME*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(97 /*TYPE_EVENTNAME*/);
         linkOpt.setLinkEvent(event_name, event_function_name);
     }
 
@@ -156,7 +156,7 @@ class zDwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkExecute: second argument must be string");
         }
 
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(65 /*TYPE_EVENTFUNCTION*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(65 /*TYPE_EVENTFUNCTION*/);
         linkOpt.setLinkExecute(event_exec, event_param);
     }
 
@@ -192,7 +192,7 @@ class zEwZ : ReportScriptNode
         }
         // Same lookup as setBrowserOption: with no link options, name and value are dropped
         // silently.
-        zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
+        OZLinkOption linkOpt = xgbQ.xzcbQ._getLinkOpt();
         if (linkOpt != null)
         {
             linkOpt.setLinkOption(name, value);
@@ -231,7 +231,7 @@ class zFwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkParam: second argument must be string");
         }
         // With no link options, the parameter is dropped silently.
-        zgnZ linkOpt = xgbQ.xzcbQ._getLinkOpt();
+        OZLinkOption linkOpt = xgbQ.xzcbQ._getLinkOpt();
         if (linkOpt != null)
         {
             linkOpt.setLinkParam(name, value);
@@ -282,7 +282,7 @@ class zGwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkPostURL: last argument must be string");
         }
 
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(18 /*TYPE_URL_OPTION*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(18 /*TYPE_URL_OPTION*/);
         linkOpt.setLinkPostURL(url, data, target);
     }
 
@@ -318,7 +318,7 @@ class zHwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkRepository: second argument must be string");
         }
 
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(129 /*TYPE_REP*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(129 /*TYPE_REP*/);
         linkOpt.setLinkRepository(class_name, source_name);
     }
 
@@ -366,7 +366,7 @@ class zIwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkServer: last argument must be string");
         }
 
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
         linkOpt.setLinkServer(server_name, port, servlet_name);
     }
 
@@ -403,7 +403,7 @@ class zJwZ : ReportScriptNode
         }
 
         // Uses the same type code 1 as setLinkServer; this form takes no port.
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(1 /*TYPE_SERVER*/);
         linkOpt.setLinkServlet(server_name, servlet_name);
     }
 
@@ -428,7 +428,7 @@ class zKwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: first argument must be string");
         }
 
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(33 /*TYPE_URL_TOC*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(33 /*TYPE_URL_TOC*/);
         linkOpt.setLinkToc(toc_name);
     }
 
@@ -464,7 +464,7 @@ class zLwZ : ReportScriptNode
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setLinkURL: last argument must be string");
         }
 
-        zgnZ linkOpt = xgbQ.xzcbQ.makeLinkOpt(17 /*TYPE_URL_GOTO*/);
+        OZLinkOption linkOpt = xgbQ.xzcbQ.makeLinkOpt(17 /*TYPE_URL_GOTO*/);
         linkOpt.setLinkURL(url, target);
     }
 

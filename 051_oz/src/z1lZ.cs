@@ -52,7 +52,7 @@ internal class z1lZ
 
     public zbjZ XXLq() { return new zbjZ(0, 0, 0, 0); }
 
-    public z7iZ XJLq() { return new z7iZ("Dialog", 0, 10); }
+    public OZCFont XJLq() { return new OZCFont("Dialog", 0, 10); }
 
     public int XPLq() { return zyuZ.RGB(0, 0, 0); }
     public int XRLq() { return zyuZ.RGB(0, 0, 0); }

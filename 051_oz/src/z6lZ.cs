@@ -194,12 +194,12 @@ class z6lZ:z7lZ
 			if (l_component != null)
 			{
 				// Items of chart type 20 never show their own label tooltip, and neither does any
-				// item that is not a z4lZ. These fall through to the point tooltip.
+				// item that is not a ChartLabelComponent. These fall through to the point tooltip.
 				if (l_component.getChartType() != 20)
 				{
-					if (l_component is z4lZ)
+					if (l_component is ChartLabelComponent)
 					{
-						z4lZ objLabel = (z4lZ) l_component;
+						ChartLabelComponent objLabel = (ChartLabelComponent) l_component;
 						if (objLabel != null)
 						{
 							string label_tooltip = objLabel.XIYq();
@@ -260,7 +260,7 @@ class z6lZ:z7lZ
 		base.paintContents(pDC, x, y);
 	}
 	
-	public zgnZ getLinkOpt(zbjZ rect)
+	public OZLinkOption getLinkOpt(zbjZ rect)
 	{
 		if (JavaStringMethods.length(odiTooltipScript) < 1 || JavaStringMethods.equals(odiTooltipScript, "NULL"))
 		{
@@ -296,7 +296,7 @@ class z6lZ:z7lZ
 		}
 		// As in the point case, xombQ is cleared so the script's result can be told apart, then
 		// the saved value is restored.
-		zgnZ savedLinkOpt = xombQ;
+		OZLinkOption savedLinkOpt = xombQ;
 		xombQ = null;
         runTooltipScripts(odiTooltipScript, ttArray);
 		if (xombQ == null)
@@ -305,15 +305,15 @@ class z6lZ:z7lZ
 			return null;
 		}
 		xombQ.XLnbq();
-        zgnZ linkOpt = xombQ;
+        OZLinkOption linkOpt = xombQ;
         xombQ = savedLinkOpt;
         return linkOpt;
 	}
 
-	public override zgnZ getLinkOpt(double p_x, double p_y)
+	public override OZLinkOption getLinkOpt(double p_x, double p_y)
 	{
 		// A label's link takes precedence over chart items and point scripts.
-		zgnZ labelLinkOpt = getLabelLinkOpt(p_x, p_y);
+		OZLinkOption labelLinkOpt = getLabelLinkOpt(p_x, p_y);
 		if (labelLinkOpt != null)
 		{
 			return labelLinkOpt;
@@ -325,7 +325,7 @@ class z6lZ:z7lZ
 			l_component = ((zxkZ) xeEbQ).xrmbQ.findCompByPos(p_x - xCibQ, p_y - xEibQ);
 			if (l_component != null)
 			{
-				zgnZ l_component_LinkOpt = l_component._getLinkOpt();
+				OZLinkOption l_component_LinkOpt = l_component._getLinkOpt();
 				if (l_component_LinkOpt != null)
 				{
 					return l_component_LinkOpt;
@@ -352,7 +352,7 @@ class z6lZ:z7lZ
 		if (myTT.xYqbQ == false)
 		{
 			string code = xlmbQ.XIOq();
-			zgnZ savedLinkOpt = xombQ;
+			OZLinkOption savedLinkOpt = xombQ;
 			xombQ = null;
 			
 			if (myTT.xYqbQ == false)
@@ -378,7 +378,7 @@ class z6lZ:z7lZ
 		return xombQ;
 	}
 
-	private zgnZ getLabelLinkOpt(double p_x, double p_y)
+	private OZLinkOption getLabelLinkOpt(double p_x, double p_y)
 	{
 		if (JavaStringMethods.length(labelTooltipScript) < 1 || JavaStringMethods.equals(labelTooltipScript, "NULL"))
 		{
@@ -393,24 +393,24 @@ class z6lZ:z7lZ
 		
 		if (l_component != null)
 		{
-			zgnZ l_component_LinkOpt = l_component._getLinkOpt();
+			OZLinkOption l_component_LinkOpt = l_component._getLinkOpt();
 			if (l_component_LinkOpt != null)
 			{
 				return l_component_LinkOpt;
 			}
 		}
-		z4lZ objLabel = null;
+		ChartLabelComponent objLabel = null;
 		
 		switch (l_component.getChartType())
 		{
 			case 6:  
-				objLabel = (z4lZ) l_component;
+				objLabel = (ChartLabelComponent) l_component;
 				break;
 			
 			case 8:  
 			case 9:  
 			case 10:  
-				objLabel = (z4lZ) l_component;
+				objLabel = (ChartLabelComponent) l_component;
 				break;
 			
 			case 0:  
@@ -441,7 +441,7 @@ class z6lZ:z7lZ
 			// The script reports its result by setting xombQ. It is cleared first so a non-null
 			// value afterwards can only come from the script. The saved link option is put back in
 			// either outcome.
-			zgnZ savedLinkOpt = xombQ;
+			OZLinkOption savedLinkOpt = xombQ;
 			xombQ = null;
 			int j = XiDq();
 			// Layout code j counts as R3D when it is outside 100..300 and ends in 3. For example,
@@ -644,7 +644,7 @@ class z6lZ:z7lZ
 			}
 		}
 	}
-	public zgnZ getLinkOptByRect(zbjZ rect)
+	public OZLinkOption getLinkOptByRect(zbjZ rect)
 	{
 		if (JavaStringMethods.length(odiTooltipScript) < 1 || JavaStringMethods.equals(odiTooltipScript, "NULL"))
 		{
@@ -677,7 +677,7 @@ class z6lZ:z7lZ
 		{
 			return null;
 		}
-		zgnZ savedLinkOpt = xombQ;
+		OZLinkOption savedLinkOpt = xombQ;
 		xombQ = null;
         runTooltipScripts(odiTooltipScript, ttArray);
 		if (xombQ == null)
@@ -686,7 +686,7 @@ class z6lZ:z7lZ
 			return null;
 		}
 		xombQ.XLnbq();
-        zgnZ linkOpt = xombQ;
+        OZLinkOption linkOpt = xombQ;
         xombQ = savedLinkOpt;
         return linkOpt;
 	}

@@ -1672,7 +1672,7 @@ class z6pZ
 		}
 	}
 
-	public void WriteToStream(zRnZ Stream, System.Collections.Hashtable pMemExportFileMap)
+	public void WriteToStream(OZStreamBase Stream, System.Collections.Hashtable pMemExportFileMap)
 	{
 		try
 		{
@@ -1709,7 +1709,7 @@ class z6pZ
 	/// Writes a single-sheet stream using sheet 0 only, mixing workbook and sheet records in one
 	/// substream. Any exception thrown inside is passed on to the caller.
 	/// </summary>
-	public void WriteToStream40(zRnZ Stream, System.Collections.Hashtable pMemExportFileMap)
+	public void WriteToStream40(OZStreamBase Stream, System.Collections.Hashtable pMemExportFileMap)
 	{
 		try
 		{

@@ -196,7 +196,7 @@ class z7lZ : OZCBaseComponent
             xlmbQ = new ChartProperty(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
             for (int i = 0; i < 13; i++)
             {
-                xlmbQ.xTzbQ.Add(new z4lZ(p, ins, version, props, xlmbQ));
+                xlmbQ.xTzbQ.Add(new ChartLabelComponent(p, ins, version, props, xlmbQ));
             }
             if (version < 3010)
             {
@@ -271,7 +271,7 @@ class z7lZ : OZCBaseComponent
             xlmbQ = new ChartProperty(xmjbQ, xmjbQ.xUzbQ, p, ins, version);
             for (int i = 0; i < 13; i++)
             {
-                xlmbQ.xTzbQ.Add(new z4lZ(p, ins, version, props, xlmbQ));
+                xlmbQ.xTzbQ.Add(new ChartLabelComponent(p, ins, version, props, xlmbQ));
             }
         }
         xeEbQ = null;

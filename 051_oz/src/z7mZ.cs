@@ -215,7 +215,7 @@ using System.Xml.Serialization;
 								if (JavaStringMethods.equals(parentDSName, f.getODIName() + "/"
 										+ f.getDataSourceName()))
 								{
-									grouping = z3mZ._AddGroupingInfo(
+									grouping = OZReportForm._AddGroupingInfo(
 											((zjmZ) inputDSExpander)
 													.getODIName()
 													+ "/"

@@ -384,7 +384,7 @@ internal class z9hZ
                 bandLoc.getComponentsByType<OZCBaseComponent>(14, rt);
                 return true;
             case 77:
-                z3mZ p = ((z9mZ)bandLoc).XLmbq();
+                OZReportForm p = ((z9mZ)bandLoc).XLmbq();
                 if (p != null)
                 {
                     p.getComponentsByType<OZCBaseComponent>(4, rt);

@@ -18,7 +18,7 @@ using System.Xml.Serialization;
 		//_@CO
 		protected String subReportName = "";
 		//_@CO
-		private  z3mZ subReport = null;
+		private  OZReportForm subReport = null;
 
 		public z9mZ(OZContainer p) : base(p)
 		{
@@ -111,7 +111,7 @@ using System.Xml.Serialization;
 		///Return a report object corresponding a subreport name.
 		///</summary> 
 
-		public z3mZ XLmbq() 
+		public OZReportForm XLmbq() 
 		{
 			return this.subReport;
 		}
@@ -120,7 +120,7 @@ using System.Xml.Serialization;
 		///Set a report object(it's for internal use).
 		///</summary>
 
-		internal void SetSubReport(z3mZ pReport) 
+		internal void SetSubReport(OZReportForm pReport) 
 		{
 			this.subReport = pReport;
 		}

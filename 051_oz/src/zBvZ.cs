@@ -329,13 +329,13 @@ internal class zBvZ : ReportScriptNode {
       case 'm':
         switch (zyuZ.charAt_check(attr, 5)) { //imgstyle
         case 's':
-          if (comp is z3mZ){
-            return ((z3mZ) comp).getBGStyleName();
+          if (comp is OZReportForm){
+            return ((OZReportForm) comp).getBGStyleName();
           }else{
             return ((LabelComponent) comp).getAttr("IMGSTYLE");
           }
         case 'u':
-          return ((z3mZ) comp).getBGImage();
+          return ((OZReportForm) comp).getBGImage();
         }
         break;
       case 's':

@@ -25,7 +25,7 @@ internal class zCvZ : ReportScriptNode
         if (xgbQ.xzcbQ is OZChartComponent) {
             OZChartComponent chtComp = (OZChartComponent)xgbQ.xzcbQ;
             if (!zyuZ.isEmpty (xw7cQ)) {
-                z4lZ lbl = chtComp.getLabelByName (xw7cQ);
+                ChartLabelComponent lbl = chtComp.getLabelByName (xw7cQ);
                 if (lbl != null) {
                     xgbQ.xn8cQ.push (zBvZ.getattr (xgbQ, lbl, xv7cQ, xlQ, xe8cQ));
                     return;

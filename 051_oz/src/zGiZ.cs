@@ -561,7 +561,7 @@ internal class zGiZ : zLiZ
 				}
 				else
 				{
-					zgnZ linkOpt = (this.getLinkOpt(point));
+					OZLinkOption linkOpt = (this.getLinkOpt(point));
 					int repType = (this.reportView.GetDocument().GetTemplate().Xflbq());
 
 					if (linkOpt != null)
@@ -842,7 +842,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private static void OZLinkURL_construct(oz.viewer.frame.OZCMainFrame m_piframe, string strMode, zgnZ linkOpt, zkjZ pRepository, oz.viewer.util.OZCJson pObj, string strOZPFile, string strExt)
+	private static void OZLinkURL_construct(oz.viewer.frame.OZCMainFrame m_piframe, string strMode, OZLinkOption linkOpt, zkjZ pRepository, oz.viewer.util.OZCJson pObj, string strOZPFile, string strExt)
 	{
 		zSuZ pData = null;
 		string strURL = linkOpt.XXnbq();
@@ -963,7 +963,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private bool onLink_internal(zgnZ linkOpt)
+	private bool onLink_internal(OZLinkOption linkOpt)
 	{
 		bool bChartStopState = this.mainFrame.GetGlobalOptAll().GetOptComment().IsInputMode();
 		if (!bChartStopState)
@@ -981,7 +981,7 @@ internal class zGiZ : zLiZ
 		return onLink_global(this.reportView.GetDocument(), linkOpt, null);
 	}
 
-	public static bool onLink_global(oz.viewer.doc.OZCViewerReportDoc pMyDoc, zgnZ linkOpt, zhfZ callback)
+	public static bool onLink_global(oz.viewer.doc.OZCViewerReportDoc pMyDoc, OZLinkOption linkOpt, zhfZ callback)
 	{
 		oz.viewer.frame.OZCMainFrame m_piframe = pMyDoc.m_pFrame;
 		oz.viewer.util.OZCJson pObj = new oz.viewer.util.OZCJson();
@@ -1207,9 +1207,9 @@ internal class zGiZ : zLiZ
 		return true;
 	}
 
-	public zgnZ getLinkOpt(IntPoint p)
+	public OZLinkOption getLinkOpt(IntPoint p)
 	{
-		zgnZ linkOpt;
+		OZLinkOption linkOpt;
 		if (this.currentComp == null)
 		{
 			return null;
@@ -1459,7 +1459,7 @@ internal class zGiZ : zLiZ
 			{
 				OZCBaseComponent chmp = selectedChart.X4Bq();
 				zbjZ tbounds2 = (this.reportView.translateBounds(selectedChart.X5Bq(), new zbjZ(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ)));
-				zgnZ tLinkOpt = (((z6lZ)chmp).getLinkOpt(tbounds2));
+				OZLinkOption tLinkOpt = (((z6lZ)chmp).getLinkOpt(tbounds2));
 				if (tLinkOpt != null)
 				{
 					if (97 == tLinkOpt.getType())
@@ -1648,7 +1648,7 @@ internal class zGiZ : zLiZ
 	private void onLink(IntPoint p)
 	{
 		zajZ ptr = (this.reportView.translatePoint(this.currentComp.X5Bq(), p));
-		zgnZ linkOpt = this.currentComp.X4Bq().getLinkOpt(ptr.xT3Q, ptr.xU3Q);
+		OZLinkOption linkOpt = this.currentComp.X4Bq().getLinkOpt(ptr.xT3Q, ptr.xU3Q);
 		if (linkOpt == null)
 		{
 			return;
@@ -2408,7 +2408,7 @@ internal class zGiZ : zLiZ
 		if (type == 34) // OZ_CHART
 		{
 			zUiZ comp = (this.findComp(p));
-			zgnZ linkOpt = null;
+			OZLinkOption linkOpt = null;
 			if (comp != null)
 			{
 				zajZ ptr = (this.reportView.translatePoint(comp.X5Bq(), p));
@@ -2486,7 +2486,7 @@ internal class zGiZ : zLiZ
 
 			if (repType == 0 || repType == 1)
 			{ // OZ_TYPE_RUN, OZ_TYPE_PRINTRUN
-				zgnZ linkOpt = (this.getLinkOpt(p));
+				OZLinkOption linkOpt = (this.getLinkOpt(p));
 				if (linkOpt != null && 97 == linkOpt.getType() && (linkOpt.xZZbQ & 2) != 0)
 				{ // handle only right click
 					linkOpt.xWZbQ = this.currentComp.X4Bq().getName();
@@ -2506,7 +2506,7 @@ internal class zGiZ : zLiZ
 		{
 			if (repType == 0 || repType == 1)
 			{
-				zgnZ linkOpt = (this.getLinkOpt(p));
+				OZLinkOption linkOpt = (this.getLinkOpt(p));
 				if (linkOpt != null && 97 == linkOpt.getType() && (linkOpt.xZZbQ & 2) != 0 && !linkOpt.xYZbQ)
 				{
 					return;
@@ -4535,7 +4535,7 @@ internal class zGiZ : zLiZ
 	{
 		int nSelType;
 		OZReportTemplate tmpSel;
-		z4lZ memoMenuForDialog;
+		ChartLabelComponent memoMenuForDialog;
 		LabelComponent cselectedItem;
 		zsiZ cadd;
 		string strCapital;
@@ -4544,7 +4544,7 @@ internal class zGiZ : zLiZ
 		if (nSelType == 7 || nSelType == 8)
 		{
 			tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
-			memoMenuForDialog = new z4lZ(tmpSel);
+			memoMenuForDialog = new ChartLabelComponent(tmpSel);
 			cselectedItem = (LabelComponent)(this.selection.getOZCCompAt(this.selection.size() - 1));
 			this.SetPropertiesToLabel(memoMenuForDialog, cselectedItem);
 

@@ -48,7 +48,7 @@ internal class zGrZ : zxrZ
         target.pageBackgrounds = pageBackgrounds;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         pageDef.writeToStream(stream);
         new NoteShape(sectionDefine).writeToStream(stream);

@@ -179,27 +179,27 @@ internal class zHyZ {
 		return JavaStringMethods.substring(s, 0, num);
 	}
 
-	protected static void writeMagic(zRnZ stream) {
+	protected static void writeMagic(OZStreamBase stream) {
 		stream.Write(xLhdQ, 0, 2);
 	}
 
 	/// <summary>
 	/// Returns false when the first two bytes do not match xLhdQ.
 	/// </summary>
-	protected static bool readMagic(zRnZ stream) {
+	protected static bool readMagic(OZStreamBase stream) {
 		byte[] array = new byte[2];
 		stream.Read(array, 0, 2);
 		return zyuZ.memcmp(xLhdQ, array, 2) == 0;
 	}
 
-	protected void writeCodePages(zRnZ stream) {
+	protected void writeCodePages(OZStreamBase stream) {
 		stream.WriteInt16_B((short)codePages.size());
 		for (int i = 0; i < codePages.size(); i++) {
 			CodePage.write(stream, codePages.get(i));
 		}
 	}
 
-	protected void readCodePages(zRnZ stream) {
+	protected void readCodePages(OZStreamBase stream) {
 		codePages.clear();
 		// The count was written as a 16-bit value, and each entry read below is stored in that
 		// slot.
@@ -212,14 +212,14 @@ internal class zHyZ {
 		}
 	}
 
-	protected void writeFontLinks(zRnZ stream) {
+	protected void writeFontLinks(OZStreamBase stream) {
 		stream.WriteInt16_B((short)fontLinks.size());
 		for (int i = 0; i < fontLinks.size(); i++) {
 			FontLink.write(stream, fontLinks.get(i));
 		}
 	}
 
-	protected void readFontLinks(zRnZ stream) {
+	protected void readFontLinks(OZStreamBase stream) {
 		fontLinks.clear();
 		fontLinks.setSize(stream.X3pbq());
 		for (int i = 0; i < fontLinks.size(); i++) {
@@ -233,7 +233,7 @@ internal class zHyZ {
 	/// <summary>
 	/// The map is 65536 big-endian ints, gzip-compressed and written after a length prefix.
 	/// </summary>
-	public void writeMap(zRnZ stream) {
+	public void writeMap(OZStreamBase stream) {
 		byte[] array = new byte[xKhdQ.Length * 4];
 		for (int i = 0; i < xKhdQ.Length; i++) {
 			JavaStringMethods.putIntB(array, i * 4, xKhdQ[i]);
@@ -246,7 +246,7 @@ internal class zHyZ {
 	/// <summary>
 	/// The decompressed data must hold 65536*4 bytes, or getIntB reads past its end.
 	/// </summary>
-	public void readMap(zRnZ stream) {
+	public void readMap(OZStreamBase stream) {
 		int num = stream.X5pbq();
 		byte[] array = new byte[num];
 		stream.Read(array, 0, array.Length);
@@ -256,7 +256,7 @@ internal class zHyZ {
 		}
 	}
 
-	public void write(zRnZ stream) {
+	public void write(OZStreamBase stream) {
 		writeMagic(stream);
 		writeCodePages(stream);
 		writeFontLinks(stream);
@@ -267,7 +267,7 @@ internal class zHyZ {
 	/// Order must match write: magic, code pages, font links, map; the index tables are rebuilt
 	/// only after everything is read.
 	/// </summary>
-	public void read(zRnZ stream) {
+	public void read(OZStreamBase stream) {
 		if (!readMagic(stream)) {
 			throw new zgcZ("Invalid codepage map magic");
 		}
@@ -359,7 +359,7 @@ internal class zHyZ {
 		zHyZ result = null;
 		try {
 			string name = "oz/util/font/codepage.cpmap";
-			zRnZ stream = null;
+			OZStreamBase stream = null;
 			stream = zyuZ.getOZStreamByUserResource(name);
 			result = new zHyZ();
 			result.read(stream);
@@ -404,14 +404,14 @@ internal class zHyZ {
 		/// <summary>
 		/// Record layout: a 16-bit code page, a 16-bit byte length, then the description bytes.
 		/// </summary>
-		public static void write(zRnZ stream, CodePage codePage) {
+		public static void write(OZStreamBase stream, CodePage codePage) {
 			stream.WriteInt16_B((short)codePage.codePage);
 			byte[] array = zyuZ.StringToWString(codePage.description, false);
 			stream.WriteInt16_B((short)array.Length);
 			stream.Write(array, 0, array.Length);
 		}
 
-		public static CodePage read(zRnZ stream) {
+		public static CodePage read(OZStreamBase stream) {
 			int num = stream.X3pbq();
 			int num2 = stream.X3pbq();
 			byte[] array = new byte[num2];
@@ -439,7 +439,7 @@ internal class zHyZ {
 			return fontName;
 		}
 
-		public static void write(zRnZ stream, FontLink link) {
+		public static void write(OZStreamBase stream, FontLink link) {
 			stream.WriteInt16_B((short)link.codePage);
 			byte[] array = zyuZ.StringToWString(link.fontName, false);
 			stream.WriteInt16_B((short)array.Length);
@@ -449,7 +449,7 @@ internal class zHyZ {
 		/// <summary>
 		/// Same layout as CodePage records.
 		/// </summary>
-		public static FontLink read(zRnZ stream) {
+		public static FontLink read(OZStreamBase stream) {
 			int num = stream.X3pbq();
 			int num2 = stream.X3pbq();
 			byte[] array = new byte[num2];

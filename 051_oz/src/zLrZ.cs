@@ -274,7 +274,7 @@ internal class zLrZ
 				makeCircle(oCircle);
 			}
 			else if( nCompType == 56 ) {
-				zkmZ oTable = (zkmZ) oSortedComp.get(i);
+				OZExportTable oTable = (OZExportTable) oSortedComp.get(i);
 				makeTable(oDC, oTable, page );
 			}
 			else {
@@ -492,7 +492,7 @@ internal class zLrZ
 		string strAppend = "";
 		string strTocPath;
 		
-		zgnZ oLinkOpt = pOneComp.getLinkOpt(0, 0);
+		OZLinkOption oLinkOpt = pOneComp.getLinkOpt(0, 0);
 		if( oLinkOpt != null )
 		{
 			int type = oLinkOpt.getType();
@@ -709,7 +709,7 @@ internal class zLrZ
 		
 		string strAppend = "";
 		string strTocPath;
-		zgnZ oLinkOpt = pOneComp.getLinkOpt(0, 0);
+		OZLinkOption oLinkOpt = pOneComp.getLinkOpt(0, 0);
 		if( oLinkOpt != null )
 		{
 			int type = oLinkOpt.getType();
@@ -959,7 +959,7 @@ internal class zLrZ
 	 					if( pOneComp.xmjbQ.xQWbQ != null ) {
 	 						fontName = pOneComp.xmjbQ.xQWbQ.Lookup( fontName );
 	 					}
-	 					fontName = z7iZ.s_getInternalFontName(fontName, false);
+	 					fontName = OZCFont.s_getInternalFontName(fontName, false);
 	 					
 	 					strAppend = "<CHAR SIZE=";
 	 					strAppend += Convertor.IntToString(fontSize * xgJcQ * xhJcQ);
@@ -1275,13 +1275,13 @@ internal class zLrZ
 	/// </summary>
 	private int makeFontInfo( LabelComponent pOneComp ) {
 		int fontSize = pOneComp.X1dbq();
-		z7iZ oFont = pOneComp.getOZFont();
+		OZCFont oFont = pOneComp.getOZFont();
 		
 		string fontName = oFont.getName();
 		if( pOneComp.xmjbQ.xQWbQ != null ) {
 			fontName = pOneComp.xmjbQ.xQWbQ.Lookup( oFont.getName() );
 		}
-		fontName = z7iZ.s_getInternalFontName(fontName, oFont.XrDq());
+		fontName = OZCFont.s_getInternalFontName(fontName, oFont.XrDq());
 		fontName = zyuZ.TrimLeft(fontName);
 		
 		string strIndex = fontName;
@@ -2429,7 +2429,7 @@ internal class zLrZ
 	/// Writes a table as a BOX with one CELL per grid position. Cells under a span are skipped, and
 	/// empty positions become unlined cells sized from the column and row metrics.
 	/// </summary>
-	private void makeTable( zzhZ pDC, zkmZ pTable, OZPage page )
+	private void makeTable( zzhZ pDC, OZExportTable pTable, OZPage page )
 	{
 		pTable.X5Zq();
 		zbjZ myRect = new zbjZ(); 
@@ -2847,13 +2847,13 @@ internal class zLrZ
   		strAppend += ">";
 		
 		
-		z7iZ pFont = pOne.getOZFont();
+		OZCFont pFont = pOne.getOZFont();
 		
 		string strComboFontName = pFont.getName();
 		if( pOne.xmjbQ.xQWbQ != null ) {
 			strComboFontName = pOne.xmjbQ.xQWbQ.Lookup( pFont.getName() );
 		}
-		strComboFontName = z7iZ.s_getInternalFontName(strComboFontName, pFont.XrDq());
+		strComboFontName = OZCFont.s_getInternalFontName(strComboFontName, pFont.XrDq());
 		strComboFontName = zyuZ.TrimLeft(strComboFontName);
 		
 		int fontNum = -1;
@@ -3060,12 +3060,12 @@ internal class zLrZ
 	 					strText2 = oDrawText.GetData();
 	 					makeFontInfo(pOne);
 	 					fontSize = oDrawText.Xgkcq().GetFontSize();
-	 					z7iZ oFont = pOne.getOZFont();
+	 					OZCFont oFont = pOne.getOZFont();
 	 					string fontName = oDrawText.Xgkcq().GetFontName();
 	 					if( pOne.xmjbQ.xQWbQ != null ) {
 	 						fontName = pOne.xmjbQ.xQWbQ.Lookup( fontName );
 	 					}
-	 					fontName = z7iZ.s_getInternalFontName(fontName, oFont.XrDq());
+	 					fontName = OZCFont.s_getInternalFontName(fontName, oFont.XrDq());
 	 					
 	 					strAppend = "<CHAR SIZE=";
 	 					strAppend += Convertor.IntToString(fontSize * xgJcQ * xhJcQ);

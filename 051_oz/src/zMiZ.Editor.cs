@@ -75,7 +75,7 @@ internal class zMiZ
         box = new TextBox();
         box.AcceptsReturn = true;
         box.TextWrapping = comp.isWordWrap() ? TextWrapping.Wrap : TextWrapping.NoWrap;
-        z7iZ font = comp.getOZFont();
+        OZCFont font = comp.getOZFont();
         if (font != null)
         {
             box.FontFamily = new System.Windows.Media.FontFamily(font.getName());

@@ -35,7 +35,7 @@ internal class zMyZ
          CMAP TABLE
          base at: stream
          */
-        public void ParseCMAP_format0(zRnZ stream, int offset)
+        public void ParseCMAP_format0(OZStreamBase stream, int offset)
         {
             byte[] buf = new byte[256];
             stream.SetPosition(offset);
@@ -59,7 +59,7 @@ internal class zMyZ
                 glyphIdArray.SetAt(i, buf[i]);
             }
         }
-        public void ParseCMAP_format4(zRnZ stream, int offset)
+        public void ParseCMAP_format4(OZStreamBase stream, int offset)
         {
             stream.SetPosition(offset);
             format = stream.Xaqbq();

@@ -48,7 +48,7 @@ internal class zNyZ
     /// The fields are read in the same order write puts them out. Changing one side without the
     /// other shifts every later field.
     /// </summary>
-    public void read(zRnZ stream)
+    public void read(OZStreamBase stream)
     {
         stream.Read(xIidQ, 0, 4);
         
@@ -93,7 +93,7 @@ internal class zNyZ
     /// xKidQ is written as a zero placeholder. The returned value is the stream length just before
     /// it, so the caller can patch that slot later.
     /// </summary>
-    public int write(zRnZ stream)
+    public int write(OZStreamBase stream)
     {
         stream.Write(xIidQ,0,4);
 

@@ -9,7 +9,7 @@ using common.io.file;
 /// -1 there is no window, and the file pointer is the logical position. Otherwise the logical
 /// position is bufferStart plus the window's own position.
 /// </summary>
-internal class zOnZ : zRnZ
+internal class zOnZ : OZStreamBase
 {
 	public const int xm3bQ = 1;
 
@@ -290,7 +290,7 @@ internal class zOnZ : zRnZ
 /// position may be anywhere up to count. On dispose, its content can be published under a name into
 /// a map.
 /// </summary>
-internal class OZMemoryStream : zRnZ
+internal class OZMemoryStream : OZStreamBase
 {
 	protected byte[] xq3bQ;
 

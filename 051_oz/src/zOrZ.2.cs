@@ -5,17 +5,17 @@ internal partial class zOrZ
 {
     /// <summary>
     /// Registers one cell with its table. Tables are keyed by the decimal string of cellInfo.xNubQ,
-    /// so every cell with the same xNubQ lands in the same zkmZ. This method only widens the
+    /// so every cell with the same xNubQ lands in the same OZExportTable. This method only widens the
     /// table's bounds and spans and never shrinks them.
     /// </summary>
     public static void setTableInit(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, OZContainer pPage, z2lZ cellInfo, LabelComponent rcComp)
     {
-        zkmZ pOrgTable = null;
+        OZExportTable pOrgTable = null;
         // The first cell seen for an id creates the table and puts it in exportList exactly once.
         // Later cells reuse the instance stored in pMapTable.
         if (!pMapTable.containsKey(oz.viewer.util.Convertor.IntToString(cellInfo.xNubQ)))
         {
-            pOrgTable = new zkmZ(pPage);
+            pOrgTable = new OZExportTable(pPage);
             // Type 56 is set on every table created here. The value is used as it stands.
             pOrgTable.setType(56);
             pOrgTable.xSMQ = cellInfo.xNubQ;
@@ -24,7 +24,7 @@ internal partial class zOrZ
         }
         else
         {
-            pOrgTable = (zkmZ)pMapTable.get(oz.viewer.util.Convertor.IntToString(cellInfo.xNubQ));
+            pOrgTable = (OZExportTable)pMapTable.get(oz.viewer.util.Convertor.IntToString(cellInfo.xNubQ));
 
         }
         pOrgTable.addComponent(rcComp);
@@ -169,16 +169,16 @@ internal partial class zOrZ
     //테이블 연결 부분이 수평으로 길녀있는 부분 끊기
     public static void checkSideLayoutTables(JavaMap<string, OZCBaseComponent> pMapTable)
     {
-        OZList<zkmZ> listTables = new OZList<zkmZ>();
+        OZList<OZExportTable> listTables = new OZList<OZExportTable>();
         foreach (string key in pMapTable.Keys)
         {
-            zkmZ table = (zkmZ)pMapTable.get(key);
+            OZExportTable table = (OZExportTable)pMapTable.get(key);
             if (table.xZMbQ != table.x1MbQ)
             {
                 listTables.AddTail(table);
             }
         }
-        foreach (zkmZ item in listTables)
+        foreach (OZExportTable item in listTables)
         {
             // A table already flagged as part of an earlier group is not used again as a group
             // seed.
@@ -187,7 +187,7 @@ internal partial class zOrZ
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
                 IntMap<OZCBaseComponent> mapAdded = new IntMap<OZCBaseComponent>();
-                OZList<zkmZ> listGroup = new OZList<zkmZ>();
+                OZList<OZExportTable> listGroup = new OZList<OZExportTable>();
                 listGroup.Add(item);
                 bool bFound;
                 // Each match widens nTop and nBottom and then restarts the scan. Overlap therefore
@@ -197,7 +197,7 @@ internal partial class zOrZ
                 do
                 {
                     bFound = false;
-                    foreach (zkmZ other in listTables)
+                    foreach (OZExportTable other in listTables)
                     {
                         // The overlap test uses strict comparisons. A table whose top equals the
                         // group bottom only touches the group and is not added.
@@ -220,7 +220,7 @@ internal partial class zOrZ
                 }
                 for (int i = 0; i < listGroup.GetCount(); i++)
                 {
-                    zkmZ groupTable = listGroup.GetAt(i);
+                    OZExportTable groupTable = listGroup.GetAt(i);
                     groupTable.x9MbQ = true;
                 }
             }
@@ -240,10 +240,10 @@ internal partial class zOrZ
         if (bFullMerge_H)
         {
             mergeTable_H(pMapTable, exportList, false);
-            OZList<zkmZ> listTables = new OZList<zkmZ>();
+            OZList<OZExportTable> listTables = new OZList<OZExportTable>();
             foreach (string key in pMapTable.Keys)
             {
-                zkmZ table = (zkmZ)pMapTable.get(key);
+                OZExportTable table = (OZExportTable)pMapTable.get(key);
                 if (table.xZMbQ != table.x1MbQ)
                 {
                     listTables.AddTail(table);
@@ -251,9 +251,9 @@ internal partial class zOrZ
             }
             // The loop runs over a copy because merged tables are removed from listTables inside
             // it.
-            OZList<zkmZ> listCopy = new OZList<zkmZ>();
+            OZList<OZExportTable> listCopy = new OZList<OZExportTable>();
             listCopy.Copy(listTables);
-            foreach (zkmZ item in listCopy)
+            foreach (OZExportTable item in listCopy)
             {
                 // A table already merged into an earlier group is gone from pMapTable and is
                 // skipped.
@@ -264,7 +264,7 @@ internal partial class zOrZ
                 int nTop = item.xWMbQ;
                 int nBottom = item.xXMbQ;
                 IntMap<OZCBaseComponent> mapAdded = new IntMap<OZCBaseComponent>();
-                OZList<zkmZ> listGroup = new OZList<zkmZ>();
+                OZList<OZExportTable> listGroup = new OZList<OZExportTable>();
                 listGroup.Add(item);
                 bool bFound;
                 // The grouping matches checkSideLayoutTables: vertical overlap, widened
@@ -272,7 +272,7 @@ internal partial class zOrZ
                 do
                 {
                     bFound = false;
-                    foreach (zkmZ other in listTables)
+                    foreach (OZExportTable other in listTables)
                     {
                         if (item != other && !mapAdded.containsKey(other.xSMQ) && nTop < other.xXMbQ && nBottom > other.xWMbQ)
                         {
@@ -306,7 +306,7 @@ internal partial class zOrZ
                 }
                 for (int i = 0; i < listGroup.GetCount(); i++)
                 {
-                    zkmZ mergedTable = listGroup.GetAt(i);
+                    OZExportTable mergedTable = listGroup.GetAt(i);
                     if (item != mergedTable)
                     {
                         listTables.removeValue(mergedTable);
@@ -331,13 +331,13 @@ internal partial class zOrZ
         mergeTable_V(pMapTable, exportList, bIgnoreCellSize_V);
     }
     //폴더 있는지 찾음.
-    private static void mergeTable_RemoveFolder(OZList<zkmZ> list_CandidateTable)
+    private static void mergeTable_RemoveFolder(OZList<OZExportTable> list_CandidateTable)
     {
         z6uZ<int> mapCols = new z6uZ<int>();
         z6uZ<int> mapRows = new z6uZ<int>();
         for (int i = 0; i < list_CandidateTable.GetCount(); i++)
         {
-            zkmZ table = list_CandidateTable.GetAt(i);
+            OZExportTable table = list_CandidateTable.GetAt(i);
             mapCols.put(table.xZMbQ, 0);
             mapCols.put(table.x1MbQ, 0);
             mapRows.put(table.xWMbQ, 0);
@@ -372,17 +372,17 @@ internal partial class zOrZ
         {
             list_CandidateTable.RemoveAll();
         }
-        OZList<OZList<zkmZ>> listGrid = new OZList<OZList<zkmZ>>();
-        OZList<zkmZ> listRow = null;
+        OZList<OZList<OZExportTable>> listGrid = new OZList<OZList<OZExportTable>>();
+        OZList<OZExportTable> listRow = null;
         for (int j = 0; j < nRows; j++)
         {
-            listRow = new OZList<zkmZ>(nCols);
+            listRow = new OZList<OZExportTable>(nCols);
             listGrid.Add(listRow);
         }
         bool bInvalid = false;
         for (int k = 0; k < list_CandidateTable.GetCount(); k++)
         {
-            zkmZ candidate = list_CandidateTable.GetAt(k);
+            OZExportTable candidate = list_CandidateTable.GetAt(k);
             entry = mapCols.findFirstKeyAfter(candidate.xZMbQ);
             if (entry == null)
             {
@@ -460,14 +460,14 @@ internal partial class zOrZ
     /// all candidates, then moves all components into it. Returns false as soon as one component
     /// cannot be placed.
     /// </summary>
-    private static bool mergeTable_Fully(OZList<zkmZ> list_CandidateTable)
+    private static bool mergeTable_Fully(OZList<OZExportTable> list_CandidateTable)
     {
-        zkmZ baseTable = list_CandidateTable.GetAt(0);
+        OZExportTable baseTable = list_CandidateTable.GetAt(0);
         z6uZ<int> mapRows = new z6uZ<int>();
         z6uZ<int> mapCols = new z6uZ<int>();
         for (int i = 0; i < list_CandidateTable.GetCount(); i++)
         {
-            zkmZ table = list_CandidateTable.GetAt(i);
+            OZExportTable table = list_CandidateTable.GetAt(i);
             OZList<OZCBaseComponent> listComps = table.X5Zq();
             int nCount = listComps.size();
             for (int j = 0; j < nCount; j++)
@@ -580,7 +580,7 @@ internal partial class zOrZ
         baseTable.x6MbQ.Clear();
         for (int k = 0; k < list_CandidateTable.GetCount(); k++)
         {
-            zkmZ table = list_CandidateTable.GetAt(k);
+            OZExportTable table = list_CandidateTable.GetAt(k);
             OZList<OZCBaseComponent> listComps = table.X5Zq();
             int nCount = listComps.size();
             for (int l = 0; l < nCount; l++)
@@ -669,37 +669,37 @@ internal partial class zOrZ
     /// </summary>
     private static void mergeTable_V(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bIgnoreCellSize)
     {
-        z6uZ<OZList<zkmZ>> mapByTop = new z6uZ<OZList<zkmZ>>();
-        OZList<zkmZ> listTables = new OZList<zkmZ>();
+        z6uZ<OZList<OZExportTable>> mapByTop = new z6uZ<OZList<OZExportTable>>();
+        OZList<OZExportTable> listTables = new OZList<OZExportTable>();
         foreach (string key in pMapTable.Keys)
         {
-            zkmZ table = (zkmZ)pMapTable.get(key);
+            OZExportTable table = (OZExportTable)pMapTable.get(key);
             if (table.xWMbQ != table.xXMbQ)
             {
                 if (!mapByTop.containsKey(table.xWMbQ))
                 {
-                    OZList<zkmZ> listNew = new OZList<zkmZ>();
+                    OZList<OZExportTable> listNew = new OZList<OZExportTable>();
                     mapByTop.put(table.xWMbQ, listNew);
                 }
-                OZList<zkmZ> listSameTop = mapByTop.get(table.xWMbQ);
+                OZList<OZExportTable> listSameTop = mapByTop.get(table.xWMbQ);
                 listSameTop.AddTail(table);
                 listTables.AddTail(table);
             }
         }
-        foreach (zkmZ item in listTables)
+        foreach (OZExportTable item in listTables)
         {
-            zkmZ baseTable = item;
+            OZExportTable baseTable = item;
             if (!mapByTop.containsKey(baseTable.xWMbQ))
             {
                 continue;
             }
-            OZList<zkmZ> listCandidates = mapByTop.get(baseTable.xWMbQ);
+            OZList<OZExportTable> listCandidates = mapByTop.get(baseTable.xWMbQ);
             // A table absorbed earlier in this pass is no longer in its bucket and is skipped.
             // This keeps it from acting as a base.
             bool bContained = false;
-            foreach (zkmZ item2 in listCandidates)
+            foreach (OZExportTable item2 in listCandidates)
             {
-                zkmZ other = item2;
+                OZExportTable other = item2;
                 if (baseTable == other)
                 {
                     bContained = true;
@@ -721,9 +721,9 @@ internal partial class zOrZ
                 }
                 listCandidates = mapByTop.get(baseTable.xXMbQ);
                 bMerged = false;
-                foreach (zkmZ item3 in listCandidates)
+                foreach (OZExportTable item3 in listCandidates)
                 {
-                    zkmZ lowerTable = item3;
+                    OZExportTable lowerTable = item3;
                     if (__mergeTable_V(baseTable, lowerTable, bIgnoreCellSize))
                     {
                         // The removal happens inside the foreach over listCandidates. The
@@ -752,7 +752,7 @@ internal partial class zOrZ
     /// Appends pTmp below pTable when their columns can be aligned, and returns true on success.
     /// pTmp itself is left in place; the caller removes it from the map and the export list.
     /// </summary>
-    private static bool __mergeTable_V(zkmZ pTable, zkmZ pTmp, bool bIgnoreCellSize)
+    private static bool __mergeTable_V(OZExportTable pTable, OZExportTable pTmp, bool bIgnoreCellSize)
     {
         // Fast path: both tables have the same horizontal bounds and the same column-index-to-edge
         // map, compared entry by entry in enumeration order. Rows are then simply stacked.
@@ -1023,7 +1023,7 @@ internal partial class zOrZ
     /// success; the mirror of __mergeTable_V, with rows and columns, tops and lefts exchanged.
     /// pTmp itself is left in place; the caller removes it from the map and the export list.
     /// </summary>
-    private static bool __mergeTable_H(zkmZ pTable, zkmZ pTmp, bool bIgnoreCellSize)
+    private static bool __mergeTable_H(OZExportTable pTable, OZExportTable pTmp, bool bIgnoreCellSize)
     {
         // Fast path: both tables have the same vertical bounds and the same row-index-to-edge
         // map, compared entry by entry in enumeration order. Columns are then simply appended.
@@ -1235,7 +1235,7 @@ internal partial class zOrZ
     /// Gives each cell of the table its row and row span on the shared row lines; false when a cell
     /// falls on no line or would span no row.
     /// </summary>
-    private static bool PlaceRows(zkmZ table, z6uZ<int> mapRows, JavaMap<LabelComponent, z2lZ> cells)
+    private static bool PlaceRows(OZExportTable table, z6uZ<int> mapRows, JavaMap<LabelComponent, z2lZ> cells)
     {
         OZList<OZCBaseComponent> listComps = table.X5Zq();
         int nCount = listComps.size();
@@ -1272,32 +1272,32 @@ internal partial class zOrZ
     /// </summary>
     private static void mergeTable_H(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bIgnoreCellSize)
     {
-        z6uZ<OZList<zkmZ>> mapByLeft = new z6uZ<OZList<zkmZ>>();
-        OZList<zkmZ> listTables = new OZList<zkmZ>();
+        z6uZ<OZList<OZExportTable>> mapByLeft = new z6uZ<OZList<OZExportTable>>();
+        OZList<OZExportTable> listTables = new OZList<OZExportTable>();
         foreach (string key in pMapTable.Keys)
         {
-            zkmZ table = (zkmZ)pMapTable.get(key);
+            OZExportTable table = (OZExportTable)pMapTable.get(key);
             if (table.xZMbQ != table.x1MbQ)
             {
                 if (!mapByLeft.containsKey(table.xZMbQ))
                 {
-                    OZList<zkmZ> listNew = new OZList<zkmZ>();
+                    OZList<OZExportTable> listNew = new OZList<OZExportTable>();
                     mapByLeft.put(table.xZMbQ, listNew);
                 }
-                OZList<zkmZ> listSameLeft = mapByLeft.get(table.xZMbQ);
+                OZList<OZExportTable> listSameLeft = mapByLeft.get(table.xZMbQ);
                 listSameLeft.AddTail(table);
                 listTables.AddTail(table);
             }
         }
-        foreach (zkmZ item in listTables)
+        foreach (OZExportTable item in listTables)
         {
             if (!mapByLeft.containsKey(item.xZMbQ))
             {
                 continue;
             }
-            OZList<zkmZ> listCandidates = mapByLeft.get(item.xZMbQ);
+            OZList<OZExportTable> listCandidates = mapByLeft.get(item.xZMbQ);
             bool bContained = false;
-            foreach (zkmZ item2 in listCandidates)
+            foreach (OZExportTable item2 in listCandidates)
             {
                 if (item == item2)
                 {
@@ -1320,7 +1320,7 @@ internal partial class zOrZ
                 }
                 listCandidates = mapByLeft.get(item.x1MbQ);
                 bMerged = false;
-                foreach (zkmZ item3 in listCandidates)
+                foreach (OZExportTable item3 in listCandidates)
                 {
                     if (__mergeTable_H(item, item3, bIgnoreCellSize))
                     {

@@ -11,7 +11,7 @@ using oz.viewer.opt;
 
 partial class zOrZ
 {
-	private void makeTable(zzhZ pDC, zkmZ pTable, OZPage page)
+	private void makeTable(zzhZ pDC, OZExportTable pTable, OZPage page)
 	{
 		pTable.X5Zq();
 
@@ -280,10 +280,10 @@ partial class zOrZ
 														fSpacing = 0;
 													}
 													else {
-														z7iZ font = od.getOZFont();
+														OZCFont font = od.getOZFont();
 														// The previous font is kept so it can be put back on
 														// the device after measuring.
-														z7iZ font_ref = pDC.SelectFont(font);
+														OZCFont font_ref = pDC.SelectFont(font);
 														// 변경 : (String.length(sText) - 1) 해준 이유는 pDC.GetUniExtent(sText) 가 마지막 한 문자의 spacing 값을 더 잡아 먹음
 														fSpacing = fSpacing * (JavaStringMethods.length(sText) - 1) / pDC.GetUniExtent(sText);
 														pDC.SelectFont(font_ref);
@@ -756,7 +756,7 @@ partial class zOrZ
             string url = "";
             string sLinkToc = "";
             String sHyper;
-            zgnZ link = pOne.getLinkOpt(0, 0);
+            OZLinkOption link = pOne.getLinkOpt(0, 0);
 
             if (link != null)
             {

@@ -10,7 +10,7 @@ internal partial class zOrZ
     /// rectangles. Returns null for a table without cells. The table's row and column counts are
     /// replaced by the packed sizes.
     /// </summary>
-    public static OZList<OZList<LabelComponent>> makeTableMetrics(zkmZ pTable, zbjZ bound)
+    public static OZList<OZList<LabelComponent>> makeTableMetrics(OZExportTable pTable, zbjZ bound)
     {
         // The bound starts inverted so the first cell's edges replace it through min and max.
         bound.SetRect(int.MaxValue, int.MaxValue, -int.MaxValue, -int.MaxValue);
@@ -136,7 +136,7 @@ internal partial class zOrZ
     /// Widths and heights are the gaps between consecutive grid lines in index order, taken from
     /// the edges of the cells that end there: column lines at 0, 40 and 100 give widths 40 and 60.
     /// </summary>
-    public static void getTableMetricsSize(zkmZ pTable, OZList<OZList<LabelComponent>> metrics, zWuZ widths, zWuZ heights)
+    public static void getTableMetricsSize(OZExportTable pTable, OZList<OZList<LabelComponent>> metrics, zWuZ widths, zWuZ heights)
     {
         int columnSize = pTable.xTMbQ;
         int rowSize = pTable.xSMbQ;
@@ -339,7 +339,7 @@ internal partial class zOrZ
             }
             else
             {
-                z7iZ old = pDC.SelectFont(pOneComp.getOZFont());
+                OZCFont old = pDC.SelectFont(pOneComp.getOZFont());
                 spacing *= JavaStringMethods.length(paragraphString) - 1;
                 spacing /= pDC.GetUniExtent(paragraphString);
                 pDC.SelectFont(old);

@@ -534,7 +534,7 @@ internal partial class zOrZ
                 }
                 else if (type == 56)
                 {
-                    zkmZ table = (zkmZ)list2.get(i);
+                    OZExportTable table = (OZExportTable)list2.get(i);
                     // A table inside a header/footer is written inline and does not open its own
                     // paragraph.
                     if (xPJcQ == true)

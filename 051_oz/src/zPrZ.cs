@@ -90,7 +90,7 @@ internal class zPrZ
         else if (type == 56)
         {
             // A table is written cell by cell, each cell placed where it stands on the page.
-            OZList<OZCBaseComponent> cells = ((zkmZ)o).X5Zq();
+            OZList<OZCBaseComponent> cells = ((OZExportTable)o).X5Zq();
             for (int i = 0; i < cells.size(); i++)
                 writeComponent(pDC, cells.get(i));
         }
@@ -230,7 +230,7 @@ internal class zPrZ
         string faceName = label.getOZFont().getName();
         if (label.xmjbQ.xQWbQ != null)
             faceName = label.xmjbQ.xQWbQ.Lookup(faceName);
-        faceName = zyuZ.TrimLeft(z7iZ.s_getInternalFontName(faceName, label.getOZFont().XrDq()));
+        faceName = zyuZ.TrimLeft(OZCFont.s_getInternalFontName(faceName, label.getOZFont().XrDq()));
 
         int faceId;
         if (faceMap.containsKey(faceName))

@@ -19,7 +19,7 @@ internal class zQyZ
             this.entrySelector = 0;
             this.rangeShift = 0;
         }
-        public void read(zRnZ stream)
+        public void read(OZStreamBase stream)
         {
             version = stream.Xaqbq();
             versionMinor = stream.Xaqbq();

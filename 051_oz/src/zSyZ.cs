@@ -31,7 +31,7 @@ internal class zSyZ
     /// Clears first, so records from an earlier read do not remain. xbjdQ gives the number of zTyZ
     /// records that follow the header.
     /// </summary>
-    public void read(zRnZ stream)
+    public void read(OZStreamBase stream)
     {
 
         Clear();
@@ -54,7 +54,7 @@ internal class zSyZ
     }
 
 
-    public void write(zRnZ stream)
+    public void write(OZStreamBase stream)
     {
 
         stream.WriteUInt32_B(xajdQ);

@@ -256,12 +256,12 @@ internal class zTmZ : zYlZ, ILabel
     public int X3dbq() { return X2dbq() & 3; }
     public void setFontStyle1(int style) { setFontStyle((X2dbq() & ~3) | (style & 3)); }
 
-    public z7iZ getOZFont()
+    public OZCFont getOZFont()
     {
-        return new z7iZ(XZdbq(), X2dbq(), X1dbq(), X6dbq(), fontDecoration(), false);
+        return new OZCFont(XZdbq(), X2dbq(), X1dbq(), X6dbq(), fontDecoration(), false);
     }
 
-    public void setOZFont(z7iZ f)
+    public void setOZFont(OZCFont f)
     {
         xmKbQ = xmKbQ.PutInt(xaGbQ, f.XkDq());
         setFontName(f.getName());
@@ -719,14 +719,14 @@ internal class zTmZ : zYlZ, ILabel
     /// The largest font size, from the current one down to 1, at which the caption laid out inside
     /// the margins fits the label; mode 0 keeps the current size.
     /// </summary>
-    public int _applyAutoFontSize(int mode, z7iZ font, zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
+    public int _applyAutoFontSize(int mode, OZCFont font, zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
     {
         int size = font.getSize();
         if (mode == 0)
         {
             return size;
         }
-        z7iZ saved = getOZFont();
+        OZCFont saved = getOZFont();
         try
         {
             for (; size > 1; size--)

@@ -9,7 +9,7 @@ internal class zTyZ
     public int offset;
     public int length;
 
-    public void read(zRnZ stream)
+    public void read(OZStreamBase stream)
     {
         tag = stream.Xbqbq();
         checkSum = stream.Xbqbq();

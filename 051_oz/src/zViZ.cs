@@ -81,7 +81,7 @@ internal class zViZ : zUiZ
         {
             return;
         }
-        z7iZ font = ((LabelComponent)m_comp).getOZFont();
+        OZCFont font = ((LabelComponent)m_comp).getOZFont();
         FrameworkElement e = control.getOriginal();
         if (font == null || e == null)
         {

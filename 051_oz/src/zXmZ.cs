@@ -3,7 +3,7 @@
 /// report-information entry, and bind events are forwarded so a pending PDF page number can be
 /// stamped on the next bound row.
 /// </summary>
-class zXmZ : z3mZ, zZfZ, System.IDisposable
+class zXmZ : OZReportForm, zZfZ, System.IDisposable
 {
 
     private zZfZ bindListener;
@@ -29,7 +29,7 @@ class zXmZ : z3mZ, zZfZ, System.IDisposable
         pdfDocLoaded = false; }
 
     public zXmZ(zXmZ comp, OZContainer p)
-        : base((z3mZ)comp, p)
+        : base((OZReportForm)comp, p)
     {
         pendingPdfPage = - 1;
         pdfUrl = comp.pdfUrl;

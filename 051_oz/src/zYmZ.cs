@@ -136,7 +136,7 @@ class zYmZ : OZBand
 
             if (comp.getType() == 42)
             {
-                zgmZ d_source = ((z3mZ)comp).findSourceInDetail(odi_key,
+                zgmZ d_source = ((OZReportForm)comp).findSourceInDetail(odi_key,
                     dset_name, field_name);
 
                 if (d_source != null)
@@ -162,7 +162,7 @@ class zYmZ : OZBand
 
             if (comp.getType() == 42)
             {
-                ((z3mZ)comp).detailGPSet(odi_key,
+                ((OZReportForm)comp).detailGPSet(odi_key,
                     dset_name, master_index, master_hcIndex,
                     index, hcIndex, "");
             }
@@ -180,7 +180,7 @@ class zYmZ : OZBand
             comp = xvKbQ.get(i);
 
             if ((comp.getType() == 42)
-                && ((z3mZ)comp).find_detailGPSet(odi_key, dset_name, ""))
+                && ((OZReportForm)comp).find_detailGPSet(odi_key, dset_name, ""))
             {
                 return true;
             }

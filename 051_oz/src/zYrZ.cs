@@ -34,7 +34,7 @@ internal class zErZ : zxrZ
         return name;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         stream.WriteUInt16(0x021B);
         stream.WriteInt16_L(1);
@@ -55,7 +55,7 @@ internal class zDrZ : zxrZ
         this.value = value ?? "";
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         stream.WriteUInt16(0x4000);
         stream.WriteUInt16(1);

@@ -545,7 +545,7 @@ class zbuZ
             { //table
                 // Type 56 is a table component and is rebuilt as a native slide table, not as an
                 // image.
-                zkmZ pThis = (zkmZ)oneComp;
+                OZExportTable pThis = (OZExportTable)oneComp;
                 makeTable(oz_cdc, pThis, slide, ppt);
             }
             else
@@ -1078,14 +1078,14 @@ class zbuZ
     {
         m_ppt.TextBox_setFontSize(textBox, font_size);
 
-        z7iZ fbstFont = pOne.getOZFont();
+        OZCFont fbstFont = pOne.getOZFont();
 
         if (pOne.xmjbQ.xQWbQ != null)
         {
             font_name = pOne.xmjbQ.xQWbQ.Lookup(font_name);
         }
 
-        font_name = z7iZ.s_getInternalFontName(font_name, fbstFont.XrDq());
+        font_name = OZCFont.s_getInternalFontName(font_name, fbstFont.XrDq());
         m_ppt.TextBox_setFontName(textBox, font_name);
         m_ppt.TextBox_setFontColor(textBox, @ref);
     }
@@ -1651,7 +1651,7 @@ class zbuZ
     /// component-list order. Grid positions with no cell get placeholder cells after that. Borders
     /// are added separately, because each cell border is decided per edge.
     /// </summary>
-    private void makeTable(zyhZ ozCDC, zkmZ pTable, object slide, object ppt)
+    private void makeTable(zyhZ ozCDC, OZExportTable pTable, object slide, object ppt)
     {
         OZList<OZCBaseComponent> cellList = pTable.X5Zq();
         zbjZ tableRect = new zbjZ();

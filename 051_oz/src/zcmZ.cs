@@ -29,7 +29,7 @@ internal class zcmZ : OZContainer
     public const int xQKbQ = 8;
     public const int xRKbQ = 2048;
     private zPmZ mainTitleShape;
-    private zdnZ[] titleShapes;
+    private OZCrossTabShape[] titleShapes;
     private bool[] titleFlags;
     private string[] pivotNames;
     private bool[] pivotFlags;
@@ -104,7 +104,7 @@ internal class zcmZ : OZContainer
             mainCols[i] = comp.mainCols[i];
         }
 
-        titleShapes = new zdnZ[comp.titleShapes.Length];
+        titleShapes = new OZCrossTabShape[comp.titleShapes.Length];
         i = 0;
 
         for (; i < comp.titleShapes.Length; i++)
@@ -193,7 +193,7 @@ internal class zcmZ : OZContainer
         mainCols = new zDlZ[0];
         // Eight title slots, four pivot slots (pivotLayout 0 or 2 plus pivotDepth 0 or 1) and nine
         // value shape lists are sized to match the index ranges used by the setters below.
-        titleShapes = new zdnZ[8];
+        titleShapes = new OZCrossTabShape[8];
         titleFlags = new bool[8];
         pivotNames = new string[4];
         pivotFlags = new bool[4];
@@ -265,7 +265,7 @@ internal class zcmZ : OZContainer
         return mainTitleShape;
     }
 
-    public zdnZ getTShape(int idx)
+    public OZCrossTabShape getTShape(int idx)
     {
         return titleShapes[idx];
     }
@@ -396,7 +396,7 @@ internal class zcmZ : OZContainer
         return (OZCBaseComponent) copy;
     }
 
-    public bool setTShape(zdnZ title, int idx)
+    public bool setTShape(OZCrossTabShape title, int idx)
     {
         titleShapes[idx] = title;
         titleFlags[idx] = true;

@@ -9,11 +9,11 @@ internal partial class zdmZ : OZContainer {
         // column.
         x4LbQ = 0;
         x5LbQ = 0;
-        zQmZ pColNode;
-        OZList<zQmZ> childS;
+        OZXCrossNode pColNode;
+        OZList<OZXCrossNode> childS;
         int i, j, k;
         double xPos, yMaxH, yH;
-        zdnZ title;
+        OZCrossTabShape title;
         LabelComponent c = null;
         i = 0;
         double w, colW;
@@ -44,7 +44,7 @@ internal partial class zdmZ : OZContainer {
                 }
             }
         }
-        zQmZ pNprNode = null;
+        OZXCrossNode pNprNode = null;
         int depthH_All = xWLbQ.GetCount();
         i = 0;
         // Finds the first node whose XUabq() is not 2. If every node has that value, the last one
@@ -65,18 +65,18 @@ internal partial class zdmZ : OZContainer {
         }
         if (xcMbQ && depthH_NPR >= 0) {
             int colPivotsMaxW;
-            OZList<OZList<zQmZ>> rowPivotColsNodes = new OZList<OZList<zQmZ>>();
+            OZList<OZList<OZXCrossNode>> rowPivotColsNodes = new OZList<OZList<OZXCrossNode>>();
             i = 0;
             // One bucket per level plus one more, so FetchRowNodes can also fill the deepest
             // level. The sizing loop below only walks the first depthH_NPR buckets.
             for (; i < depthH_NPR + 1; i++) {
-                rowPivotColsNodes.push(new OZList<zQmZ>());
+                rowPivotColsNodes.push(new OZList<OZXCrossNode>());
             }
             FetchRowNodes(rowPivotColsNodes, pRowTree.Xdnbq(), 0);
             i = 0;
             for (; i < depthH_NPR; i++) {
                 colPivotsMaxW = 0;
-                OZList<zQmZ> vectr = rowPivotColsNodes.@get(i);
+                OZList<OZXCrossNode> vectr = rowPivotColsNodes.@get(i);
                 depthH_All = vectr.size();
                 colW = 0d;
                 j = 0;
@@ -554,9 +554,9 @@ internal partial class zdmZ : OZContainer {
     /// its parent's height. For example, a parent of 90 with 3 children gives 30 each. Each child's
     /// final height then becomes the share passed down to its own children.
     /// </summary>
-    private void autoSizeNodeHeight(zQmZ parent, double parentH, bool bCheckInvisible, bool bRowPivotHExtend) {
-        zQmZ childN;
-        OZList<zQmZ> childS = parent.XOabq();
+    private void autoSizeNodeHeight(OZXCrossNode parent, double parentH, bool bCheckInvisible, bool bRowPivotHExtend) {
+        OZXCrossNode childN;
+        OZList<OZXCrossNode> childS = parent.XOabq();
         int size = childS.GetSize();
         double childH = 0d;
         if (size > 0) {
@@ -565,7 +565,7 @@ internal partial class zdmZ : OZContainer {
         }
         for (int i = 0; i < size; i++) {
             childN = childS.GetAt(i);
-            zdnZ title = null;
+            OZCrossTabShape title = null;
             if (childN.XUabq() == 3) {
                 title = childN.XTabq();
             } else {
@@ -609,9 +609,9 @@ internal partial class zdmZ : OZContainer {
     /// Width counterpart of autoSizeNodeHeight: each child gets an equal share of its parent's
     /// width, then autosizes, and its result becomes the share for its own children.
     /// </summary>
-    private void autoSizeNodeWidth(zQmZ parent, double parentW, bool bCheckInvisible) {
-        zQmZ childN;
-        OZList<zQmZ> childS = parent.XOabq();
+    private void autoSizeNodeWidth(OZXCrossNode parent, double parentW, bool bCheckInvisible) {
+        OZXCrossNode childN;
+        OZList<OZXCrossNode> childS = parent.XOabq();
         int size = childS.GetSize();
         double childW = 0d;
         if (size > 0) {
@@ -619,7 +619,7 @@ internal partial class zdmZ : OZContainer {
         }
         for (int i = 0; i < size; i++) {
             childN = childS.GetAt(i);
-            zdnZ title = null;
+            OZCrossTabShape title = null;
             if (childN.XUabq() == 3) {
                 title = childN.XTabq();
             } else {
@@ -663,7 +663,7 @@ internal partial class zdmZ : OZContainer {
     private OZList<OZList<OZCBaseComponent>> makeRowTitle(zcnZ pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
         x4LbQ = 0;
         OZCBaseComponent copyOfRowTitle, copyOfRowTreeTitle;
-        zQmZ pRowNode;
+        OZXCrossNode pRowNode;
         int i;
         OZList<OZList<OZCBaseComponent>> prtV = new OZList<OZList<OZCBaseComponent>>();
         OZList<OZCBaseComponent> copyRowTitle_F1 = new OZList<OZCBaseComponent>();
@@ -813,7 +813,7 @@ internal partial class zdmZ : OZContainer {
                         }
                     }
                     if (pRowNode.XUabq() == 1) {
-                        ((zdnZ)(object)copyOfRowTitle).setCaption2(pRowNode.XSabq());
+                        ((OZCrossTabShape)(object)copyOfRowTitle).setCaption2(pRowNode.XSabq());
                         // On continuation pages the index is pushed down past the repeated header
                         // rows.
                         if (rowStartInd > 0) {
@@ -834,7 +834,7 @@ internal partial class zdmZ : OZContainer {
                         int n = 0;
                         // The header is widened leftward so its right edge stays in place, and its
                         // cell span is moved by the same n.
-                        double npH = zQmZ.getNPWidth(pRowNode, pRowNode.getWidth(), ref n);
+                        double npH = OZXCrossNode.getNPWidth(pRowNode, pRowNode.getWidth(), ref n);
                         if (npH > pRowNode.getWidth()) {
                             copyOfRowTitle.setLeft(copyOfRowTitle.getLeft() - npH + pRowNode.getWidth());
                             copyOfRowTitle.setWidth(npH);
@@ -928,11 +928,11 @@ internal partial class zdmZ : OZContainer {
                 if (xNLbQ && !x4KbQ) {
                     int ind = totalDepthH;
                     t = rect.getTop();
-                    zQmZ _childN;
+                    OZXCrossNode _childN;
                     int savedRowStart = rowStartInd;
                     for (; rowStartInd < x4LbQ; rowStartInd++) {
                         pRowNode = xWLbQ.@get(rowStartInd);
-                        OZList<zQmZ> childS = pRowNode.XOabq();
+                        OZList<OZXCrossNode> childS = pRowNode.XOabq();
                         k = 0;
                         for (; k < xsLbQ; k++) {
                             _childN = childS.@get(k);

@@ -15,7 +15,7 @@ partial class zdmZ : OZContainer
         x5LbQ = 0;
         OZCBaseComponent child;
         OZCBaseComponent childR;
-        zQmZ header;
+        OZXCrossNode header;
         int iCellCount;
         OZList<OZList<OZCBaseComponent>> headers = new OZList<OZList<OZCBaseComponent>>();
         OZList<OZCBaseComponent> repeatTitles = new OZList<OZCBaseComponent>();
@@ -185,7 +185,7 @@ partial class zdmZ : OZContainer
                     }
                     if( header.XUabq() == 1 ) //isBindTitleCopy() )
                     {
-                        ((zdnZ)child).setCaption2( header.XSabq() );
+                        ((OZCrossTabShape)child).setCaption2( header.XSabq() );
                         // On later pages the cell indexes shift right by xKLbQ * maxRows to make
                         // room for the repeated title block. For example, xKLbQ = 2 and maxRows =
                         // 3 give a shift of 6.
@@ -217,7 +217,7 @@ partial class zdmZ : OZContainer
                     if( xaMbQ ) //isNowrap() )
                     {
                         int nCHCount = 0;
-                        double nWork2 = zQmZ.getNPHeight( header, header.getHeight(), ref nCHCount );
+                        double nWork2 = OZXCrossNode.getNPHeight( header, header.getHeight(), ref nCHCount );
                         if( nWork2 > header.getHeight() )
                         {
                             child.setTop( child.getTop() - nWork2 + header.getHeight() );
@@ -337,7 +337,7 @@ partial class zdmZ : OZContainer
                     for( ; nH < x5LbQ; nH++ )
                     {
                         header = xXLbQ.get( nH ); // ptrCols[nH];
-                        OZList<zQmZ> cols = header.XOabq();
+                        OZList<OZXCrossNode> cols = header.XOabq();
                         for( int l = 0; l < xsLbQ; l++ )
                         {
                             header = cols.get( l );
@@ -446,11 +446,11 @@ partial class zdmZ : OZContainer
     /// Zeros the heights of the non-X6abq descendants and resets their label span data, so the
     /// heights can be summed again for a new page.
     /// </summary>
-    private void resetAllParentHeight( zQmZ parent )
+    private void resetAllParentHeight( OZXCrossNode parent )
     {
-        zQmZ child;
+        OZXCrossNode child;
         z2lZ label;
-        OZList<zQmZ> coordinates = parent.XOabq();
+        OZList<OZXCrossNode> coordinates = parent.XOabq();
         for( int i = 0; i < coordinates.size(); i++ )
         {
             child = coordinates.get( i );
@@ -468,11 +468,11 @@ partial class zdmZ : OZContainer
             }
         }
     }
-    private void resetAllParentWidth( zQmZ parent )
+    private void resetAllParentWidth( OZXCrossNode parent )
     {
-        zQmZ child;
+        OZXCrossNode child;
         z2lZ label;
-        OZList<zQmZ> coordinates = parent.XOabq();
+        OZList<OZXCrossNode> coordinates = parent.XOabq();
         for( int i = 0; i < coordinates.size(); i++ )
         {
             child = coordinates.get( i );
@@ -501,7 +501,7 @@ partial class zdmZ : OZContainer
     /// </summary>
     private int getRowCount( int start, double remain, bool bNoFirstPage )
     {
-        zQmZ wH;
+        OZXCrossNode wH;
         int count = 0;
         int prog = 0;
         while( start < x2LbQ )
@@ -516,7 +516,7 @@ partial class zdmZ : OZContainer
             double nRow = wH.XTabq().getHeight();
             int span = 1;
             int lastDepth = -1;
-            zQmZ backChain = wH;
+            OZXCrossNode backChain = wH;
             while( true )
             {
                 if( backChain.X2abq() )
@@ -536,7 +536,7 @@ partial class zdmZ : OZContainer
             double h = nRow;
             while( ( lastDepth > -1 ) && ( xWLbQ.GetSize() > start + span ) )
             {
-                zQmZ row = xWLbQ.GetAt( start + span ); // ptrRows[ start + span ];
+                OZXCrossNode row = xWLbQ.GetAt( start + span ); // ptrRows[ start + span ];
                 double nNextRow = row.XTabq().getHeight();
                 int nNextDepth = -1;
                 while( true )
@@ -589,7 +589,7 @@ partial class zdmZ : OZContainer
         // width first.
         if( xcMbQ )
             remain -= xjMbQ;
-        zQmZ hC;
+        OZXCrossNode hC;
         int count = 0;
         int prog = 0;
         while( start < x3LbQ )
@@ -604,7 +604,7 @@ partial class zdmZ : OZContainer
             double nCol = hC.XTabq().getWidth();
             int span = 1;
             int lastDepth = -1;
-            zQmZ backChain = hC;
+            OZXCrossNode backChain = hC;
             while( true )
             {
                 if( backChain.X2abq() )
@@ -624,7 +624,7 @@ partial class zdmZ : OZContainer
             double w = nCol;
             while( ( lastDepth > -1 ) && ( xXLbQ.GetSize() > start + span ) )
             {
-                zQmZ col = xXLbQ.GetAt( start + span ); // ptrCols[ start + span ];
+                OZXCrossNode col = xXLbQ.GetAt( start + span ); // ptrCols[ start + span ];
                 double nNextCol = col.XTabq().getWidth();
                 int nNextDepth = -1;
                 while( true )

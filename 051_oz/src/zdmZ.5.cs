@@ -93,7 +93,7 @@ internal partial class zdmZ : OZContainer
 		double xOffset = 0, yOffset = 0;
 		OZList<OZList<OZList<zenZ>>> temp;
 		zenZ pGridText;
-		zdnZ pFieldText;
+		OZCrossTabShape pFieldText;
 		zZmZ pNode;
 		
 		
@@ -751,9 +751,9 @@ internal partial class zdmZ : OZContainer
 	/// recursively and stops at a parent for which X7abq() holds, or when the grandparent check or
 	/// X3abq() holds.
 	/// </summary>
-	private void AddParentWidth(zQmZ pNode)
+	private void AddParentWidth(OZXCrossNode pNode)
 	{
-		zQmZ pParantNode = pNode.XDYq();
+		OZXCrossNode pParantNode = pNode.XDYq();
 		
 		if(pParantNode.X7abq())
 		{
@@ -987,7 +987,7 @@ internal partial class zdmZ : OZContainer
 		int j;
 		int k;
 		zZmZ pBaseNode;
-		zdnZ pBaseText;
+		OZCrossTabShape pBaseText;
 		zenZ pGridText;
 		zPmZ pObject;
 		
@@ -996,7 +996,7 @@ internal partial class zdmZ : OZContainer
 			pBaseNode = xnLbQ.GetAt(i);
 			if(pBaseNode != null && !pBaseNode.X4abq())	//not summary
 			{
-				zdnZ pFieldText = pBaseNode.XFhbq();
+				OZCrossTabShape pFieldText = pBaseNode.XFhbq();
 				pFieldText.setTemplate(pTemplate);
 				for(j = 0; j < pBaseNode.xhTbQ; j++)
 				{
@@ -1013,7 +1013,7 @@ internal partial class zdmZ : OZContainer
 			pBaseNode = xoLbQ.GetAt(i);
 			if(pBaseNode != null && !pBaseNode.X4abq())	//not summary
 			{
-				zdnZ pFieldText = pBaseNode.XFhbq();
+				OZCrossTabShape pFieldText = pBaseNode.XFhbq();
 				pFieldText.setTemplate(pTemplate);
 				for(j = 0; j < pBaseNode.xhTbQ; j++)
 				{

@@ -7,14 +7,14 @@ partial class zdmZ
     //============================================================================================
     // Counts the leaf nodes below a node
 	//
-    private int getFixedLabelCount(zQmZ pNode)
+    private int getFixedLabelCount(OZXCrossNode pNode)
     {
         int nPivotLabel = 0;
 
 
         // This empty array is replaced at once by the children list below.
-        OZList<zQmZ> pArrayOfChildren
-            = new OZList<zQmZ>();
+        OZList<OZXCrossNode> pArrayOfChildren
+            = new OZList<OZXCrossNode>();
 
         // A leaf counts as one. Children that have no children of their own also count one each
         // without recursion.
@@ -27,7 +27,7 @@ partial class zdmZ
 
         for (int i = 0; i < pNode.XQabq(); i++)
         {
-            zQmZ pTestNode = pArrayOfChildren.GetAt(i);
+            OZXCrossNode pTestNode = pArrayOfChildren.GetAt(i);
 
             if (pTestNode.XQabq() != 0)
             {
@@ -47,7 +47,7 @@ partial class zdmZ
 
     // Add title(s) to row tree
 	//
-    private void rowVTadd(zcnZ pRowTree, zQmZ parent, int titleID)
+    private void rowVTadd(zcnZ pRowTree, OZXCrossNode parent, int titleID)
     {
         // The tree's current node must point at parent before Xcnbq is read, because Xcnbq returns
         // that node.
@@ -68,8 +68,8 @@ partial class zdmZ
             {
                 for (int i = 0; i < xsLbQ; i++)
                 {
-                    zQmZ pRowNode
-                        = new zQmZ("", -1,
+                    OZXCrossNode pRowNode
+                        = new OZXCrossNode("", -1,
                             pRowTree.Xcnbq().XPabq());
 
                     pRowNode.setParent(parent);
@@ -85,7 +85,7 @@ partial class zdmZ
                         .setOwner(xncbQ);
                     pRowNode
                         .setNodeLabel(
-                            (zdnZ)(object)pRowTitleInfo);
+                            (OZCrossTabShape)(object)pRowTitleInfo);
                     pRowTree
                         .addToLeaf(pRowNode);
                 }
@@ -94,14 +94,14 @@ partial class zdmZ
 
         else
         {
-            OZList<zQmZ> pArrayOfRowChildren
+            OZList<OZXCrossNode> pArrayOfRowChildren
                 = parent.XOabq();
             int size
                 = parent.XQabq();
 
             for (int i = 0; i < size; i++)
             {
-                zQmZ pRowChild
+                OZXCrossNode pRowChild
                     = pArrayOfRowChildren
                         .@get(i);
 
@@ -112,7 +112,7 @@ partial class zdmZ
 
     // Add title(s) to column tree
 	//
-    private void colVTadd(zcnZ pColTree, zQmZ parent, int titleID)
+    private void colVTadd(zcnZ pColTree, OZXCrossNode parent, int titleID)
     {
         pColTree.setCurNode(parent);
         if (pColTree.Xcnbq().X6abq())
@@ -127,8 +127,8 @@ partial class zdmZ
             {
                 for (int i = 0; i < xsLbQ; i++)
                 {
-                    zQmZ pColNode
-                        = new zQmZ("", -1,
+                    OZXCrossNode pColNode
+                        = new OZXCrossNode("", -1,
                             pColTree.Xcnbq().XPabq());
 
                     pColNode.setParent(parent);
@@ -142,7 +142,7 @@ partial class zdmZ
                         .setOwner(xncbQ);
                     pColNode
                         .setNodeLabel(
-                            (zdnZ)(object)pColTitleInfo);
+                            (OZCrossTabShape)(object)pColTitleInfo);
                     pColTree
                         .addToLeaf(pColNode);
                 }
@@ -151,14 +151,14 @@ partial class zdmZ
 
         else
         {
-            OZList<zQmZ> pArrayOfColChildren
+            OZList<OZXCrossNode> pArrayOfColChildren
                 = parent.XOabq();
             int size
                 = parent.XQabq();
 
             for (int i = 0; i < size; i++)
             {
-                zQmZ pColChild
+                OZXCrossNode pColChild
                     = pArrayOfColChildren
                         .@get(i);
 
@@ -167,7 +167,7 @@ partial class zdmZ
         }
     }
 
-    void processTreeMaking(zcnZ pTree, zZmZ currentPivot, zQmZ parent, bool bPre)
+    void processTreeMaking(zcnZ pTree, zZmZ currentPivot, OZXCrossNode parent, bool bPre)
     {
         int nNumberOfTitle
             = currentPivot.XIhbq();
@@ -185,8 +185,8 @@ partial class zdmZ
                                 0,
                                 3), "PRE") == 0 == bPre)
             {
-                zQmZ psumNode
-                    = new zQmZ("%^summary^%", -1,
+                OZXCrossNode psumNode
+                    = new OZXCrossNode("%^summary^%", -1,
                         parent.XPabq());
 
                 psumNode
@@ -205,7 +205,7 @@ partial class zdmZ
                     .setOwner(xncbQ);
                 psumNode
                     .setNodeLabel(
-                        (zdnZ)(object)pSumTitle);
+                        (OZCrossTabShape)(object)pSumTitle);
                 psumNode
                     .setForceNewPage(currentPivot.X9Kq());
                 psumNode
@@ -226,7 +226,7 @@ partial class zdmZ
     // Row Tree Making
 	//
     private bool rowTreeMaking(zcnZ pRowTree, int curDepth, int depth,
-        OZCIntSearchKey search, zQmZ parent)
+        OZCIntSearchKey search, OZXCrossNode parent)
     {
         // This cancels the build through an exception when the flag is set. The check runs at
         // every recursion level.
@@ -238,7 +238,7 @@ partial class zdmZ
         curDepth++;
 
         OZCBaseComponent pTitleInfo;
-        zQmZ pNode
+        OZXCrossNode pNode
             = null;
         OZList<String> captions
             = new OZList<String>();
@@ -312,7 +312,7 @@ partial class zdmZ
         {
             pRowTree.setCurNode(parent);
             pNode
-                = new zQmZ(captions.@get(i), i, positions.@get(i));
+                = new OZXCrossNode(captions.@get(i), i, positions.@get(i));
             pNode
                 .setParent(parent);
             pNode
@@ -328,7 +328,7 @@ partial class zdmZ
                     .setOwner(xncbQ);
                 pNode
                     .setNodeLabel(
-                        (zdnZ)(object)pTitleInfo);
+                        (OZCrossTabShape)(object)pTitleInfo);
             }
 
             // Invisible pivot
@@ -362,7 +362,7 @@ partial class zdmZ
                         .setOwner(xncbQ);
                     pNode
                         .setNodeLabel(
-                            (zdnZ)(object)pTitleInfo);
+                            (OZCrossTabShape)(object)pTitleInfo);
                 }
 
                 else
@@ -399,7 +399,7 @@ partial class zdmZ
                             .setOwner(xncbQ);
                         pNode
                             .setNodeLabel(
-                                (zdnZ)(object)pTitleInfo);
+                                (OZCrossTabShape)(object)pTitleInfo);
                     }
                 }
             }
@@ -470,7 +470,7 @@ partial class zdmZ
     // Col Tree Making
 	//
     private bool colTreeMaking(zcnZ pColTree, int curDepth, int depth,
-        OZCIntSearchKey search, zQmZ parent)
+        OZCIntSearchKey search, OZXCrossNode parent)
     {
         if (xmjbQ.xKVbQ)
         {
@@ -480,7 +480,7 @@ partial class zdmZ
         curDepth++;
 
         OZCBaseComponent pTitleInfo;
-        zQmZ pNode
+        OZXCrossNode pNode
             = null;
         OZList<String> captions
             = new OZList<String>();
@@ -553,7 +553,7 @@ partial class zdmZ
             pColTree
                 .setCurNode(parent);
             pNode
-                = new zQmZ(captions.@get(i), i, positions.@get(i));
+                = new OZXCrossNode(captions.@get(i), i, positions.@get(i));
             pNode
                 .setParent(parent);
             pNode
@@ -569,7 +569,7 @@ partial class zdmZ
                     .setOwner(xncbQ);
                 pNode
                     .setNodeLabel(
-                        (zdnZ)(object)pTitleInfo);
+                        (OZCrossTabShape)(object)pTitleInfo);
             }
 
             else
@@ -600,7 +600,7 @@ partial class zdmZ
                         .setOwner(xncbQ);
                     pNode
                         .setNodeLabel(
-                            (zdnZ)(object)pTitleInfo);
+                            (OZCrossTabShape)(object)pTitleInfo);
                 }
 
                 else
@@ -638,7 +638,7 @@ partial class zdmZ
                             .setOwner(xncbQ);
                         pNode
                             .setNodeLabel(
-                                (zdnZ)(object)pTitleInfo);
+                                (OZCrossTabShape)(object)pTitleInfo);
                     }
                 }
             }
@@ -714,8 +714,8 @@ partial class zdmZ
         x4LbQ = 0;
         x5LbQ = 0;
 
-        zQmZ pRowCurNode, pRowChild;
-        OZList<zQmZ> pArrayOfRowChildren;
+        OZXCrossNode pRowCurNode, pRowChild;
+        OZList<OZXCrossNode> pArrayOfRowChildren;
         OZCIntDataKey dataKey
             = new OZCIntDataKey(Xa2q());
         OZCIntSearchKey searchKey
@@ -795,9 +795,9 @@ partial class zdmZ
         OZCIntDataKey dataKey, OZCIntSearchKey searchKey,
         int rowTitleID)
     {
-        zQmZ pColCurNode, pColChild;
-        OZList<zQmZ> pArrayOfColChildren
-            = new OZList<zQmZ>();
+        OZXCrossNode pColCurNode, pColChild;
+        OZList<OZXCrossNode> pArrayOfColChildren
+            = new OZList<OZXCrossNode>();
 
         pColTree
             .setCurNode(pColTree.Xdnbq());
@@ -1100,12 +1100,12 @@ partial class zdmZ
     //
     private void rowCellMaking(zcnZ pRowTree, zcnZ pColTree,
         int curDepth, OZCIntDataKey dataKey,
-        OZCIntSearchKey searchKey, zQmZ parent)
+        OZCIntSearchKey searchKey, OZXCrossNode parent)
     {
         curDepth++;
 
-        zQmZ pRowChild;
-        OZList<zQmZ> pArrayOfRowChildren
+        OZXCrossNode pRowChild;
+        OZList<OZXCrossNode> pArrayOfRowChildren
             = parent.XOabq();
         int size = parent.XQabq();
 
@@ -1164,13 +1164,13 @@ partial class zdmZ
     //
     private void colCellMaking(zcnZ pColTree,
         int curDepth, OZCIntDataKey dataKey,
-        OZCIntSearchKey searchKey, zQmZ parent,
+        OZCIntSearchKey searchKey, OZXCrossNode parent,
         int rowTitleID)
     {
         curDepth++;
 
-        zQmZ pColChild;
-        OZList<zQmZ> pArrayOfColChildren
+        OZXCrossNode pColChild;
+        OZList<OZXCrossNode> pArrayOfColChildren
             = parent.XOabq();
         int size = parent.XQabq();
 
@@ -1229,11 +1229,11 @@ partial class zdmZ
         String rowSummaryType)
     {
         pColTree.setCurNode(pColTree.Xdnbq());
-        zQmZ pColCurNode
+        OZXCrossNode pColCurNode
             = pColTree.Xcnbq();
-        zQmZ pColChild;
-        OZList<zQmZ> pArrayOfColChildren
-            = new OZList<zQmZ>();
+        OZXCrossNode pColChild;
+        OZList<OZXCrossNode> pArrayOfColChildren
+            = new OZList<OZXCrossNode>();
 
         int depth = 0;
         pArrayOfColChildren
@@ -1298,13 +1298,13 @@ partial class zdmZ
     //
     private void makeSummaryCellPhase2(zcnZ pColTree,
         int curDepth, OZCIntSearchKey searchKey,
-        zQmZ parent, int rowTitleID,
+        OZXCrossNode parent, int rowTitleID,
         String rowSummaryType)
     {
         curDepth++;
 
-        zQmZ pColChild;
-        OZList<zQmZ> pArrayOfColChildren
+        OZXCrossNode pColChild;
+        OZList<OZXCrossNode> pArrayOfColChildren
             = parent.XOabq();
         int size = parent.XQabq();
 
@@ -1706,10 +1706,10 @@ partial class zdmZ
     // GET Row Nodes count ratio
 	// (These row nodes are leaf node level AND they will be resized by width)
 	//
-    private void FetchRowNodes(OZList<OZList<zQmZ>> pArrayArray,
-                zQmZ parent, int nLevel)
+    private void FetchRowNodes(OZList<OZList<OZXCrossNode>> pArrayArray,
+                OZXCrossNode parent, int nLevel)
     {
-        OZList<zQmZ>
+        OZList<OZXCrossNode>
             pArrayOfRowChildren
                 = parent.XOabq();
 
@@ -1717,7 +1717,7 @@ partial class zdmZ
             int i
                 = parent.XQabq();
 
-            zQmZ pColChild;
+            OZXCrossNode pColChild;
 
             for (int j = 0; j < i; j++)
             {

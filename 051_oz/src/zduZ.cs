@@ -2571,9 +2571,9 @@ internal class zduZ : zzhZ {
 		return oldPen;
     }
     
-	public override z7iZ SelectFont(z7iZ hFont) 
+	public override OZCFont SelectFont(OZCFont hFont) 
     {
-		z7iZ oldFont = base.SelectFont(hFont);
+		OZCFont oldFont = base.SelectFont(hFont);
         
 		if (hFont != null) 
         {
@@ -2588,7 +2588,7 @@ internal class zduZ : zzhZ {
 				if (xL2Q != null) 
 					font = xL2Q.Lookup(font);
 				
-                font = z7iZ.s_getInternalFontName(font, xC2Q.XrDq());
+                font = OZCFont.s_getInternalFontName(font, xC2Q.XrDq());
 				str += (font);
 				str += ("\" font-size=\"");
 				str += zyuZ._toString<int>(xC2Q.getSize());

@@ -618,7 +618,7 @@ using System.Xml.Serialization;
 			for (int i4 = 0; i4 < find_list_size1; ++i4) {
 				elm = this.xvKbQ.get(i4);
 				if (elm.getType() == ReportType) { // 서브리포트 때문에 필요함.
-					fs = ((z3mZ) elm).findSourceInDetail(odi_key,
+					fs = ((OZReportForm) elm).findSourceInDetail(odi_key,
 							dset_name, field_name);
 					if (fs != null) {
 						return fs;
@@ -647,7 +647,7 @@ using System.Xml.Serialization;
 			
 			if (ds.nextRow(gds)) {
 				OZList<OZBand> find_list = new OZList<OZBand>();
-				z3mZ rai1;
+				OZReportForm rai1;
 				if ((rai1 = this.XPCq()) != null) {
 					rai1.getDataBandListByName(this.X62q(), find_list);
 				}
@@ -693,7 +693,7 @@ using System.Xml.Serialization;
 			}
 
 			OZList<OZBand> find_list = new OZList<OZBand>();
-			z3mZ rai1;
+			OZReportForm rai1;
 			if ((rai1 = this.XPCq()) != null) {
 				rai1.getSubBandListByName(this.X3Kq(),
 						find_list);

@@ -435,7 +435,7 @@ internal class zeuZ : zUlZ
 		bool hasLink = false;
 		if (svgOpt.IsSaveLinkURL())
 		{
-			zgnZ link = tmp.getLinkOpt(0, 0);
+			OZLinkOption link = tmp.getLinkOpt(0, 0);
 			if (link != null)
 			{
 				if (link.getType() == 17 || link.getType() == 18)

@@ -53,7 +53,7 @@ internal class zfsZ : zxrZ
     {
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         xJLcQ = new OZMemoryStream();
         flush();

@@ -8,15 +8,15 @@ class zhrZ
 
     private const string HexDigits = "0123456789abcdef";
 
-    protected zRnZ xw3bQ;
+    protected OZStreamBase xw3bQ;
 
-    public zhrZ(zRnZ stream)
+    public zhrZ(OZStreamBase stream)
     {
         this.xw3bQ = stream;
         UniHeaderWrite(this.xw3bQ);
     }
 
-    public void UniHeaderWrite(zRnZ stream)
+    public void UniHeaderWrite(OZStreamBase stream)
     {
     }
 

@@ -70,7 +70,7 @@ internal class zhsZ : zfsZ
         return fillInfo;
     }
 
-    private static void writeIdentity(zRnZ stream)
+    private static void writeIdentity(OZStreamBase stream)
     {
         double[] m = { 1, 0, 0, 0, 1, 0 };
         for (int i = 0; i < m.Length; i++)
@@ -246,7 +246,7 @@ internal class zksZ : zfsZ
             binItemId = value;
         }
 
-        public void writeToStream(zRnZ stream)
+        public void writeToStream(OZStreamBase stream)
         {
             stream.WriteByte(0);
             stream.WriteByte(0);

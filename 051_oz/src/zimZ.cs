@@ -307,7 +307,7 @@ internal class zimZ
         if (margins == null) return labelResource.XXLq();
         else return margins;
     }
-    public z7iZ XJLq()
+    public OZCFont XJLq()
     {
         // Font
         if (font == null) return labelResource.XJLq();
@@ -487,19 +487,19 @@ internal class zimZ
         {
             // The first font attribute starts from a fixed font, not from the shared default.
             // After that, XJLq ignores the shared font completely.
-            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            if (font == null) font = new OZCFont("Dialog", 0, 10);
             // The font is replaced with the result of each Change call, so every font attribute
             // builds on the ones set before it.
             font = font.ChangeName(v);
         }
         else if (JavaStringMethods.equals(name, "FONTSIZE"))
         {
-            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            if (font == null) font = new OZCFont("Dialog", 0, 10);
             font = font.ChangeSize(zyuZ._ttoi(v));
         }
         else if (JavaStringMethods.equals(name, "FONTSTYLE"))
         {
-            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            if (font == null) font = new OZCFont("Dialog", 0, 10);
             font = font.ChangeStyle(zyuZ._ttoi(v));
         }
         else if (JavaStringMethods.equals(name, "TRANSPARENT"))
@@ -517,7 +517,7 @@ internal class zimZ
         }
         else if (JavaStringMethods.equals(name, "STRETCH"))
         {
-            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            if (font == null) font = new OZCFont("Dialog", 0, 10);
             bool hs = true, vs = true;
             // SetStretch_old is given both flags as true and may clear either one; the results
             // overwrite any earlier HSTRETCH or VSTRETCH values, so sending those attributes after
@@ -553,7 +553,7 @@ internal class zimZ
         }
         else if (JavaStringMethods.equals(name, "STRETCHTYPE"))
         {
-            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            if (font == null) font = new OZCFont("Dialog", 0, 10);
             stretch = v;
             // This repeats the STRETCH rule for codes 6 and 3, but the value is stored as given
             // and the horizontal and vertical stretch flags are left untouched.
@@ -598,7 +598,7 @@ internal class zimZ
         }
         else if (JavaStringMethods.equals(name, "FONTSTRETCH"))
         {
-            if (font == null) font = new z7iZ("Dialog", 0, 10);
+            if (font == null) font = new OZCFont("Dialog", 0, 10);
             font = font.ChangeWidth(zyuZ._ttoi(v));
         }
         else if (JavaStringMethods.equals(name, "RADIUSTOPLEFT"))
@@ -673,7 +673,7 @@ internal class zimZ
     }
 
     string hAlign, vAlign, autoSize, wordWrap, wrapSpace, stretch, hStretch, vStretch, spacing, inclined, transparent;
-    z7iZ font;
+    OZCFont font;
     string clip, effect;
     zbjZ margins;
 

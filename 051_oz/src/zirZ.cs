@@ -3,7 +3,7 @@
 
 internal class zirZ : zhrZ	//class OZXLSXStreamWriterTypes
 {
-	public zirZ(zRnZ stream)
+	public zirZ(OZStreamBase stream)
         : base(stream)
     {
 	}

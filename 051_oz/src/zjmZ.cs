@@ -456,7 +456,7 @@ using System.Xml.Serialization;
 			for (int i4 = 0; i4 < find_list_size1; ++i4) {
 				elm = this.xvKbQ.get(i4);
 				if (elm.getType() == ReportType) { // 서브리포트 때문에 필요함.
-					fs = ((z3mZ) elm).findSourceInDetail(odi_key,
+					fs = ((OZReportForm) elm).findSourceInDetail(odi_key,
 							dset_name, field_name);
 					if (fs != null) {
 						return fs;

@@ -3,7 +3,7 @@
 
 internal class zkrZ : zhrZ	//class OZXLSXStreamWriterRelationships
 {
-	public zkrZ(zRnZ stream)
+	public zkrZ(OZStreamBase stream)
         : base(stream)
     {
 	}

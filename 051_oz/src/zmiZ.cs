@@ -144,7 +144,7 @@ internal class zmiZ : zkiZ
 		{
 			return ;
 		}
-		z4lZ comp = parent.GetLabel();
+		ChartLabelComponent comp = parent.GetLabel();
 		if (comp == null)
 		{
 			return ;

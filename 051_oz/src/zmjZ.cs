@@ -719,8 +719,8 @@ internal class OZTextBoxComponent : zUmZ
 		// the xMEbQ flag is clear.
 		if (getPreferedSize(pDC, 51, false).xHibQ > xRrQ - ((!flag) ? 2 : 0))
 		{
-			z7iZ font = getOZFont();
-			z7iZ oldFont = pDC.SelectFont(font);
+			OZCFont font = getOZFont();
+			OZCFont oldFont = pDC.SelectFont(font);
 			double num = pDC.XMvq();
 			num = Math.Min(num, 0.0);
 			if (Xtcbq() == 1)

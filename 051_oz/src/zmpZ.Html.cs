@@ -209,13 +209,13 @@ internal class zmpZ : zqpZ
         }
         else
         {
-            z7iZ ozFont = comp.getOZFont();
+            OZCFont ozFont = comp.getOZFont();
             font = ozFont.getName();
             if (comp.xmjbQ.xQWbQ != null)
             {
                 font = comp.xmjbQ.xQWbQ.Lookup(ozFont.getName());
             }
-            font = z7iZ.s_getInternalFontName(font, ozFont.XrDq());
+            font = OZCFont.s_getInternalFontName(font, ozFont.XrDq());
         }
         int size = (opt.GetSaveFontSize() > 0) ? (int)opt.GetSaveFontSize() : (int)comp.X1dbq();
         string caption;
@@ -284,7 +284,7 @@ internal class zmpZ : zqpZ
         text = escaped;
         if (opt.IsSaveLinkURL())
         {
-            zgnZ link = comp.getLinkOpt(0, 0);
+            OZLinkOption link = comp.getLinkOpt(0, 0);
             if (link != null && (link.getType() == 17 || link.getType() == 18) && !zyuZ.isEmpty(link.XWnbq()))
             {
                 text = "<a href=\"" + System.Net.WebUtility.HtmlEncode(link.XWnbq()) + "\">" + escaped + "</a>";

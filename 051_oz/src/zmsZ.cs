@@ -87,7 +87,7 @@ internal class zIrZ : zxrZ
         }
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         stream.WriteUInt32_L(properties);
         stream.WriteUInt16(rowCount);
@@ -161,7 +161,7 @@ internal class zHrZ : zxrZ
         borderFillId = value;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         stream.WriteUInt16(colAddress);
         stream.WriteUInt16(xKIcQ);

@@ -3,7 +3,7 @@ using System;
 
 internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
 {
-	public zorZ(zRnZ stream)
+	public zorZ(OZStreamBase stream)
         : base(stream)
     {
 	}

@@ -14,7 +14,7 @@ internal class zpsZ : zxrZ
         compression = value;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         byte[] signature = new byte[32];
         byte[] text = System.Text.Encoding.ASCII.GetBytes("HWP Document File");
@@ -52,7 +52,7 @@ internal class zosZ : zxrZ
     /// <summary>
     /// Writes a string as its length in 16-bit units followed by the UTF-16 units.
     /// </summary>
-    internal static void writeString(zRnZ stream, string value)
+    internal static void writeString(OZStreamBase stream, string value)
     {
         stream.WriteUInt16(value.Length);
         for (int i = 0; i < value.Length; i++)
@@ -106,7 +106,7 @@ internal class zosZ : zxrZ
         return binDataList;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         new DocumentProperties(sectionCount).writeToStream(stream);
         idMappings.writeToStream(stream);

@@ -433,7 +433,7 @@ internal class zqiZ : zkiZ
     {
       return;
     }
-    z4lZ label = parent.GetLabel();
+    ChartLabelComponent label = parent.GetLabel();
     if ( label == null )
     {
       return;
@@ -1199,7 +1199,7 @@ internal class zqiZ : zkiZ
     {
       return;
     }
-    z4lZ label = parent.XYzq().GetLabel();
+    ChartLabelComponent label = parent.XYzq().GetLabel();
     if ( hAlignLeftButton.X9Bq() )
     {
       label.setHorzAlign( 1 );

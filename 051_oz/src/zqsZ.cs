@@ -32,7 +32,7 @@ internal class zqsZ : zxrZ
         return paragraphs;
     }
 
-    public override void writeToStream(zRnZ stream)
+    public override void writeToStream(OZStreamBase stream)
     {
         for (int i = 0; i < paragraphs.GetCount(); i++)
         {

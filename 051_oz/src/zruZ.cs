@@ -319,7 +319,7 @@ internal class zruZ
         }
         else if (type == 56)
         {
-            writeTable(w, (zkmZ)o, onPage);
+            writeTable(w, (OZExportTable)o, onPage);
         }
         else
         {
@@ -374,7 +374,7 @@ internal class zruZ
     // A URL link of the label, when links are saved.
     private string linkOf(LabelComponent label, string text)
     {
-        zgnZ link = label.getLinkOpt(0, 0);
+        OZLinkOption link = label.getLinkOpt(0, 0);
         if (link == null || !opt.IsSaveLinkURL() || zyuZ.IsEmpty(text))
             return null;
         if (link.getType() != 17 && link.getType() != 18)
@@ -388,7 +388,7 @@ internal class zruZ
         string faceName = label.getOZFont().getName();
         if (label.xmjbQ.xQWbQ != null)
             faceName = label.xmjbQ.xQWbQ.Lookup(faceName);
-        faceName = zyuZ.TrimLeft(z7iZ.s_getInternalFontName(faceName, label.getOZFont().XrDq()));
+        faceName = zyuZ.TrimLeft(OZCFont.s_getInternalFontName(faceName, label.getOZFont().XrDq()));
         return runProperties(faceName, label.X1dbq(), label.getTextColor(), label.Xpebq(), label.Xqebq(),
             label.Xtebq(), label.Xrebq());
     }
@@ -530,7 +530,7 @@ internal class zruZ
     /// columns and rows sized from the cells' edges, each cell at the top-left slot of its span
     /// (the slots below it continue it), an empty slot as an empty cell.
     /// </summary>
-    private void writeTable(TextBuilder w, zkmZ table, bool onPage)
+    private void writeTable(TextBuilder w, OZExportTable table, bool onPage)
     {
         zbjZ bound = new zbjZ();
         OZList<OZList<LabelComponent>> grid = zOrZ.makeTableMetrics(table, bound);

@@ -5,7 +5,7 @@ using oz.viewer.ui.item;
 // class: zsiZ
 internal class zsiZ : zNBZ
 {
-	public z4lZ xA8Q;
+	public ChartLabelComponent xA8Q;
 
 	public zPiZ xB8Q;
 	public oz.viewer.frame.OZCMainFrame xC8Q;
@@ -83,7 +83,7 @@ internal class zsiZ : zNBZ
 	/// at the end. The change listener is attached only after the first tab is selected, so that
 	/// initial selection does not trigger a page activation.
 	/// </summary>
-	public void SetLabel(z4lZ label, zPiZ pSelectionList)
+	public void SetLabel(ChartLabelComponent label, zPiZ pSelectionList)
 	{
 		xA8Q = label;
 		xB8Q = pSelectionList;
@@ -168,7 +168,7 @@ internal class zsiZ : zNBZ
 		tabPane.addTab(page.getTitle(), page);
 	}
 
-	public z4lZ GetLabel()
+	public ChartLabelComponent GetLabel()
 	{
 		return xA8Q;
 	}
@@ -261,8 +261,8 @@ internal class zsiZ : zNBZ
 		xV7Q = new zriZ(this);
 		xV7Q.setBounds(0, 0, 370, 87);
 		xV7Q.setVisible(true);
-		z4lZ label = xV7Q.GetLabel();
-		label = (z4lZ) xA8Q.Clone(null);
+		ChartLabelComponent label = xV7Q.GetLabel();
+		label = (ChartLabelComponent) xA8Q.Clone(null);
 		xV7Q.SetLabel(label);
 		string strSamplePhrase = oz.viewer.res.CStringResource.GetStringResource("60017");
 

@@ -579,7 +579,7 @@ class ztsZ : IDisposable {
 		int nVecCompRange = compRanges.GetCount();
 		IntArray vecLayeredComp = new IntArray();
 
-		zgnZ link_opt;
+		OZLinkOption link_opt;
 		bool isMergeTd;
 		int nOzType;
 
@@ -1300,7 +1300,7 @@ class ztsZ : IDisposable {
 		int nType = xlComp.xFMcQ.getType();
 		string strOut = "";
 		int nLeftMov = 0, nTopMov = 0;
-		zgnZ pLKOpt = null;
+		OZLinkOption pLKOpt = null;
 		if (z6mZ.getDynamicType(nType) == 7) {
 			LabelComponent pcomp = (LabelComponent) xlComp.xFMcQ;
 			pLKOpt = pcomp.getLinkOpt(0.0, 0.0);
@@ -1491,13 +1491,13 @@ class ztsZ : IDisposable {
 			if (mhtOption.IsSaveFont()) {
 				fName = mhtOption.GetSaveFont();
 			} else {
-				z7iZ fontInfo = ((LabelComponent) pComp.xFMcQ).getOZFont();
+				OZCFont fontInfo = ((LabelComponent) pComp.xFMcQ).getOZFont();
 
 				fName = fontInfo.getName();
 				if ((((LabelComponent) pComp.xFMcQ).xmjbQ.xQWbQ != null)) {
 					fName = ((LabelComponent) pComp.xFMcQ).xmjbQ.xQWbQ.Lookup(fontInfo.getName());
 				}
-				fName = z7iZ.s_getInternalFontName(fName, fontInfo.XrDq());
+				fName = OZCFont.s_getInternalFontName(fName, fontInfo.XrDq());
 			}
 			if (mhtOption.GetSaveFontSize() > 0) {
 				fSize = mhtOption.GetSaveFontSize();

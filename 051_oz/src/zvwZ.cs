@@ -621,19 +621,19 @@ internal class zvwZ:ReportScriptNode {
 					return;
 				case 'm':
 				    // The sixth character chooses the image style ('s') or the background image
-				    // ('u'). For image style, z3mZ is checked before LabelComponent and stores under a
+				    // ('u'). For image style, OZReportForm is checked before LabelComponent and stores under a
 				    // different key.
 				    switch(zyuZ.charAt_check(attr,5)){
 					case 's':
-						if(  comp is z3mZ  ){
-							((z3mZ)(comp)).setAttr("STYLE",JavaStringMethods.toString(value));
+						if(  comp is OZReportForm  ){
+							((OZReportForm)(comp)).setAttr("STYLE",JavaStringMethods.toString(value));
 						}else if(  comp is LabelComponent){
 							((LabelComponent)(comp)).setAttr("IMGSTYLE",JavaStringMethods.toString(value));
 						}
 						return;
 					case 'u':
-						if(  comp is z3mZ  ){
-							((z3mZ)(comp)).setBGImage(JavaStringMethods.toString(value));
+						if(  comp is OZReportForm  ){
+							((OZReportForm)(comp)).setBGImage(JavaStringMethods.toString(value));
 						}
 						return;
 					}

@@ -267,7 +267,7 @@ internal class zwiZ : zkiZ {
         if (parent == null) {
             return;
         }
-        z4lZ barcode = parent.GetLabel();
+        ChartLabelComponent barcode = parent.GetLabel();
         if (barcode == null) {
             return;
         }

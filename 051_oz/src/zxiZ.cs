@@ -45,7 +45,7 @@ internal class zxiZ : zkiZ
 		{
 			return;
 		}
-		z4lZ labelComp = parent.GetLabel();
+		ChartLabelComponent labelComp = parent.GetLabel();
 		if (labelComp == null)
 		{
 			return;

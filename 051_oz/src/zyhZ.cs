@@ -358,9 +358,9 @@ internal partial class zyhZ:zzhZ
 		/// Returns the previous font.
 		/// </summary>
 		/// <param name="OZFont font"></param>
-		public override z7iZ SelectFont(z7iZ ozfont)
+		public override OZCFont SelectFont(OZCFont ozfont)
 		{
-			z7iZ oldfont	= base.SelectFont(ozfont);
+			OZCFont oldfont	= base.SelectFont(ozfont);
 			if (_MyDC != null)
 			{
 				// The HDC locks the Graphics until ReleaseHdc below. No GDI+ call on _MyDC may run
@@ -383,7 +383,7 @@ internal partial class zyhZ:zzhZ
 					string name_ = ozfont.getName();
 
 					if (xL2Q!=null) name_ = xL2Q.Lookup(ozfont.getName());
-					name_ = z7iZ.s_getInternalFontName(name_,ozfont.XrDq());
+					name_ = OZCFont.s_getInternalFontName(name_,ozfont.XrDq());
 				
 					zzhZ.LOGFONT lf = new zzhZ.LOGFONT();
 					lf.lfCharSet = zzhZ.DEFAULT_CHARSET;
@@ -637,7 +637,7 @@ internal partial class zyhZ:zzhZ
 			   String name_ = xC2Q.getName();
 
 			if (xL2Q!=null) name_ = xL2Q.Lookup(xC2Q.getName());
-			name_ = z7iZ.s_getInternalFontName(name_,xC2Q.XrDq());
+			name_ = OZCFont.s_getInternalFontName(name_,xC2Q.XrDq());
 				
 			   
 			   mtb = new zyBZ(name_, xC2Q.XjDq(), xC2Q.getSize());

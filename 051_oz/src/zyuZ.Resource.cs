@@ -52,7 +52,7 @@ internal static partial class zyuZ
     /// Opens a resource by its path under the module folder as an engine stream, read only; null
     /// when there is no such file.
     /// </summary>
-    public static zRnZ getOZStreamByUserResource(string path)
+    public static OZStreamBase getOZStreamByUserResource(string path)
     {
         string file = OZSystemInfo.GetModulePath(false) + path.TrimStart('/');
         if (!File.Exists(file))

@@ -204,7 +204,7 @@ internal abstract class zzhZ : IDisposable
     protected IntPtr xM2Q;
 
     /// <summary>The selected font.</summary>
-    protected z7iZ xC2Q;
+    protected OZCFont xC2Q;
 
     /// <summary>The text colour.</summary>
     protected int xD2Q;
@@ -288,9 +288,9 @@ internal abstract class zzhZ : IDisposable
     #region selection
 
     /// <summary>Selects the font and makes the measuring font for it; returns the font selected before.</summary>
-    public virtual z7iZ SelectFont(z7iZ font)
+    public virtual OZCFont SelectFont(OZCFont font)
     {
-        z7iZ old = xC2Q;
+        OZCFont old = xC2Q;
         xC2Q = font;
         IntPtr hOld = xM2Q;
         xM2Q = font == null ? IntPtr.Zero : MakeMeasureFont(font, 1.0);
@@ -309,7 +309,7 @@ internal abstract class zzhZ : IDisposable
     /// A font like font at scale times its size, made for measuring: at xH2Q dots per inch, or
     /// 1024 units high (scaled) when no resolution was given.
     /// </summary>
-    private IntPtr MakeMeasureFont(z7iZ font, double scale)
+    private IntPtr MakeMeasureFont(OZCFont font, double scale)
     {
         LOGFONT lf = new LOGFONT();
         lf.lfCharSet = DEFAULT_CHARSET;
@@ -318,7 +318,7 @@ internal abstract class zzhZ : IDisposable
         {
             name = xL2Q.Lookup(name);
         }
-        lf.lfFaceName = z7iZ.s_getInternalFontName(name, font.XrDq());
+        lf.lfFaceName = OZCFont.s_getInternalFontName(name, font.XrDq());
         if (xJ2Q)
         {
             xH2Q = 73728.0 / Math.Max(font.getSize(), 1);

@@ -71,7 +71,7 @@ internal class zziZ : zkiZ
 		{
 			return;
 		}
-		z4lZ pLabel = pDialog.GetLabel();
+		ChartLabelComponent pLabel = pDialog.GetLabel();
 		if(pLabel == null)
 		{
 			return;

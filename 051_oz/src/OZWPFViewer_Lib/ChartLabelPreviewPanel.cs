@@ -5,7 +5,7 @@ namespace OZWPFViewer_Lib
 {
 	class ChartLabelPreviewPanel : zXBZ
 	{
-		protected z4lZ labelItem;
+		protected ChartLabelComponent labelItem;
 		private UIComponent parentPanel;
 
 		public ChartLabelPreviewPanel( zsiZ chartWizardFormatSheet )
@@ -15,11 +15,11 @@ namespace OZWPFViewer_Lib
 			labelItem = null;
 			InitControls();
 		}
-		public z4lZ GetLabel()
+		public ChartLabelComponent GetLabel()
 		{
 			return labelItem;
 		}
-		public void SetLabel( z4lZ label )
+		public void SetLabel( ChartLabelComponent label )
 		{
 			labelItem = label;
 		}

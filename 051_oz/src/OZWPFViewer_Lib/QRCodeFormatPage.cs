@@ -84,7 +84,7 @@ namespace OZWPFViewer_Lib
 			{
 				return ;
 			}
-			z4lZ label = parent.GetLabel();
+			ChartLabelComponent label = parent.GetLabel();
 			if ( (object)label == null )
 			{
 				return ;

@@ -5,7 +5,7 @@ using OZWPFViewer_Lib;
 	internal abstract class zKhZ {
 
 
-		public z7iZ ozFont;
+		public OZCFont ozFont;
 		public String text;
 		public Double[] charPositions;
 		public Double x;
@@ -26,7 +26,7 @@ using OZWPFViewer_Lib;
 		public abstract Double getRad();
 
 		
-		public zKhZ (z7iZ _ozFont, Int32 c, String _cstr, Double _x, Double _y, Double[] _pPos, Double _ascent, double _textsize) {
+		public zKhZ (OZCFont _ozFont, Int32 c, String _cstr, Double _x, Double _y, Double[] _pPos, Double _ascent, double _textsize) {
 			ozFont = _ozFont;
 			color = c;
 			text = _cstr;

@@ -534,13 +534,13 @@ using OZWPFViewer_Lib;
                 }
                 else
                 {
-                    z7iZ font = comp.getOZFont();
+                    OZCFont font = comp.getOZFont();
                     pszFont = (font.getName());
                     if (comp.xmjbQ.xQWbQ != null)
                     {
                         pszFont = comp.xmjbQ.xQWbQ.Lookup((font.getName()));
                     }
-                    pszFont = z7iZ.s_getInternalFontName(pszFont, font.XrDq());
+                    pszFont = OZCFont.s_getInternalFontName(pszFont, font.XrDq());
                 }
 
                 // For rotation mode 3 the font name has its "@" characters removed.
@@ -582,7 +582,7 @@ using OZWPFViewer_Lib;
                     pszCaption = JavaStringMethods.substring(pszCaption, 0, 32767);
                 }
 
-                zgnZ l;
+                OZLinkOption l;
                 double nval = 0;
                 
                 // If no new cell format can be added, the default is used and all font, format,

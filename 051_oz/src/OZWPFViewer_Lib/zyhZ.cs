@@ -153,7 +153,7 @@ using System.Windows.Media.Effects;
             string face_str = xC2Q.getName();
             if (xL2Q != null)
                 face_str = xL2Q.Lookup(xC2Q.getName());
-            face_str = z7iZ.s_getInternalFontName(face_str, xC2Q.XrDq());
+            face_str = OZCFont.s_getInternalFontName(face_str, xC2Q.XrDq());
 
             zzhZ.LOGFONT LogFont = new zzhZ.LOGFONT();
             // 1 is DEFAULT_CHARSET.
@@ -206,7 +206,7 @@ using System.Windows.Media.Effects;
             string face_str = xC2Q.getName();
             if (xL2Q != null)
                 face_str = xL2Q.Lookup(xC2Q.getName());
-            face_str = z7iZ.s_getInternalFontName(face_str, xC2Q.XrDq());
+            face_str = OZCFont.s_getInternalFontName(face_str, xC2Q.XrDq());
 
             zzhZ.LOGFONT LogFont = new zzhZ.LOGFONT();
             LogFont.lfCharSet = 1;
@@ -365,7 +365,7 @@ using System.Windows.Media.Effects;
             }
             // This is the two-thirds style that is swapped into xC2Q while an exponent run is
             // drawn.
-            z7iZ st_exponent = xC2Q.ChangeSize(xC2Q.getSize() * 2 / 3);
+            OZCFont st_exponent = xC2Q.ChangeSize(xC2Q.getSize() * 2 / 3);
 
             double vx = 0.0;
             double vy = 0.0;
@@ -408,7 +408,7 @@ using System.Windows.Media.Effects;
                                 zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
                             // The base style must be put back after every exponent run. Otherwise
                             // later base runs and the decoration would use the small size.
-                            z7iZ old_st = xC2Q;
+                            OZCFont old_st = xC2Q;
                             xC2Q = st_exponent;	// 指数部のサイズを変える。
                             if (OZ_USE_CANVAS)
                             {
@@ -499,7 +499,7 @@ using System.Windows.Media.Effects;
                                 xH2Q = 110592f / xC2Q.getSize();
                             else
                                 zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
-                            z7iZ old_st = xC2Q;
+                            OZCFont old_st = xC2Q;
                             xC2Q = st_exponent;	// 指数部のサイズを変える。
                             if (OZ_USE_CANVAS)
                             {
@@ -589,7 +589,7 @@ using System.Windows.Media.Effects;
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
                                     zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
-                                z7iZ old_st = xC2Q;
+                                OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
                                 {
@@ -657,7 +657,7 @@ using System.Windows.Media.Effects;
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
                                     zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
-                                z7iZ old_st = xC2Q;
+                                OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
                                 {
@@ -727,7 +727,7 @@ using System.Windows.Media.Effects;
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
                                     zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
-                                z7iZ old_st = xC2Q;
+                                OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
                                 {
@@ -798,7 +798,7 @@ using System.Windows.Media.Effects;
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
                                     zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
-                                z7iZ old_st = xC2Q;
+                                OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
                                 {

@@ -20,12 +20,12 @@ namespace OZ
         public const int SUM_AVG = 4; // AVG() 平均値
 
         public OZList<string> xfTbQ; // 集計モード 
-        public OZList<zdnZ> xgTbQ; // 集計値ラベル
+        public OZList<OZCrossTabShape> xgTbQ; // 集計値ラベル
         public int xhTbQ; // 集計の数
         public int[] xiTbQ; // 集計ID
 
         private int sortType; // ソート方法
-        private zdnZ pivotLabel; // 集計ラベル
+        private OZCrossTabShape pivotLabel; // 集計ラベル
         private int fieldId; // グループID
         private int labelCount; // セットラベルフラグ
         private bool summaryRow; // 集計行
@@ -60,7 +60,7 @@ namespace OZ
             sortType = 0;
             xiTbQ = new int[1];
             xhTbQ = 1;
-            xgTbQ = new OZList<zdnZ>(xhTbQ);
+            xgTbQ = new OZList<OZCrossTabShape>(xhTbQ);
             zyuZ.Fill<int>(xiTbQ, 0, 0, xhTbQ);
         }
 
@@ -94,7 +94,7 @@ namespace OZ
             sortType = comp.sortType;
             xhTbQ = comp.xhTbQ;
 
-            xgTbQ = new OZList<zdnZ>();
+            xgTbQ = new OZList<OZCrossTabShape>();
             for (i = 0; i < comp.xgTbQ.length(); i++)
             {
                 // まれになくなるのでちゃんとクローン作成
@@ -104,7 +104,7 @@ namespace OZ
                 }
                 else
                 {
-                    xgTbQ.add((zdnZ)comp.xgTbQ.get(i).Clone(p));
+                    xgTbQ.add((OZCrossTabShape)comp.xgTbQ.get(i).Clone(p));
                 }
             }
             if (comp.pivotLabel == null)
@@ -113,7 +113,7 @@ namespace OZ
             }
             else
             {
-                pivotLabel = (zdnZ)comp.pivotLabel.Clone(p);
+                pivotLabel = (OZCrossTabShape)comp.pivotLabel.Clone(p);
             }
 
             xiTbQ = new int[comp.xiTbQ.Length];
@@ -128,17 +128,17 @@ namespace OZ
             return xhTbQ;
         }
 
-        public void setPivotLabel(zdnZ label)
+        public void setPivotLabel(OZCrossTabShape label)
         {
             pivotLabel = label;
         }
 
-        public zdnZ XGhbq()
+        public OZCrossTabShape XGhbq()
         {
             return pivotLabel;
         }
 
-        public zdnZ XFhbq()
+        public OZCrossTabShape XFhbq()
         {
             return pivotLabel;
         }
@@ -309,7 +309,7 @@ namespace OZ
         /**
        * 集計ラベルの設定
        */
-        public void setLabel(zdnZ label)
+        public void setLabel(OZCrossTabShape label)
         {
             // The first label given becomes the pivot label. Each later one fills the current
             // aggregation slot and then advances the index, so labels must arrive in aggregation
@@ -329,7 +329,7 @@ namespace OZ
         /**
        * 集計ラベルの追加
        */
-        public void addSumLabel(zdnZ label)
+        public void addSumLabel(OZCrossTabShape label)
         {
             xgTbQ.set(currentIndex, label);
             XLhbq();
@@ -338,7 +338,7 @@ namespace OZ
         /**
        * 集計ラベルの取得
        */
-        public zdnZ XJhbq()
+        public OZCrossTabShape XJhbq()
         {
             return xgTbQ.get(currentIndex);
         }
@@ -399,7 +399,7 @@ namespace OZ
                     xfTbQ.set(i, parts[i]);
                 }
 
-                xgTbQ = new OZList<zdnZ>(xhTbQ);
+                xgTbQ = new OZList<OZCrossTabShape>(xhTbQ);
                 xiTbQ = new int[xhTbQ];
                 zyuZ.Fill<int>(xiTbQ, 0, 0, xhTbQ);
             }

@@ -33,7 +33,7 @@ namespace OZ
 		/// Font changes never edit this object in place. setAttr swaps in the value returned by the
 		/// Change* calls.
 		/// </summary>
-		private z7iZ font = new z7iZ("Dialog", 0, 10); // フォント
+		private OZCFont font = new OZCFont("Dialog", 0, 10); // フォント
 		private string clip = "true"; // CLIP クリップ
 		private string effect = "Basic"; // EFFECT エフェクト
 		/// <summary>
@@ -248,7 +248,7 @@ namespace OZ
             return margin;
         }
 
-        public z7iZ getFont()
+        public OZCFont getFont()
         {
             return font;
         }

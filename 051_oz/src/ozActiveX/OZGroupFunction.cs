@@ -272,7 +272,7 @@ namespace ozActiveX
             }
         }
 
-        private void findBandPath(z3mZ pReport,
+        private void findBandPath(OZReportForm pReport,
             OZList<zgmZ> bandPath, string odi_key,
             string dataSetName, string ownerName)
         {
@@ -370,7 +370,7 @@ namespace ozActiveX
         /// This builds the same key form as InitDataOwners. It returns null when the key is absent
         /// or maps to null.
         /// </summary>
-        private zgmZ getBandByName(z3mZ pReport, string name)
+        private zgmZ getBandByName(OZReportForm pReport, string name)
         {
             if (pReport != null)
             {
@@ -393,7 +393,7 @@ namespace ozActiveX
         /// absolute-band flag.
         /// </summary>
         private zgmZ getBandByDataSetName(
-            z3mZ pReport,
+            OZReportForm pReport,
             string odi_key, string dataSetName, string ownerName,
             ref int nMasterDetailRelation)
         {

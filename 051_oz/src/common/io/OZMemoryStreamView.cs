@@ -3,7 +3,7 @@ namespace common.io
 /// <summary>
 /// MemoryStreamView・メモリストリームビーを構築するクラスです。
 /// </summary>
-internal class OZMemoryStreamView : zRnZ
+internal class OZMemoryStreamView : OZStreamBase
 {
 	/// <summary>
 	/// The range must fit in the source. For example, with a source length of 100, offset 90 and

@@ -877,7 +877,7 @@ namespace OZ.Java
 		bool bFind = false;
 		int nSize = htmlValues.xRDcQ.GetSize();
 
-		z7iZ myFont = one.getOZFont();
+		OZCFont myFont = one.getOZFont();
 		string fName = myFont.getName();
 
 		// 재설정된 폰트이름 검색
@@ -886,7 +886,7 @@ namespace OZ.Java
 		}
 
 		// 비례여부 검색
-		fName = z7iZ.s_getInternalFontName(fName, myFont.XrDq());
+		fName = OZCFont.s_getInternalFontName(fName, myFont.XrDq());
 
 		fName = zyuZ.TrimLeft(fName);
 
@@ -1428,7 +1428,7 @@ namespace OZ.Java
 			fontSize = m_FontSize;
 		}
 
-		z7iZ myFont = one.getOZFont();
+		OZCFont myFont = one.getOZFont();
 
 		String fName = myFont.getName();
 
@@ -1436,7 +1436,7 @@ namespace OZ.Java
 			fName = one.xmjbQ.xQWbQ.Lookup(myFont.getName());
 		}
 
-		fName = z7iZ.s_getInternalFontName(fName, myFont.XrDq());
+		fName = OZCFont.s_getInternalFontName(fName, myFont.XrDq());
 
 		fName = zyuZ.TrimLeft(fName);
 
@@ -1627,7 +1627,7 @@ namespace OZ.Java
 		}
 
 		// hyperlink support
-		zgnZ pLink = one.getLinkOpt(0.0, 0.0);
+		OZLinkOption pLink = one.getLinkOpt(0.0, 0.0);
 		int iAnchor = one.XCcbq();
 
 		if (bIsSaveURL == true && pLink != null && (pLink.getType() == 17 || pLink.getType() == 18)) {
@@ -1776,7 +1776,7 @@ namespace OZ.Java
 		mem_writer.write("<div class=offset style=\"z-index:");
         mem_writer.writeInt(htmlValues.xNDcQ);
 
-		zgnZ pOpt = one.getLinkOpt(0, 0);
+		OZLinkOption pOpt = one.getLinkOpt(0, 0);
 		bool bCmtedAnchor = false;
 		bool bLinkOpt = (m_HOpt.IsSaveLinkURL() == true && pOpt != null && (pOpt.getType() == 17 || pOpt.getType() == 18));
 
@@ -2384,7 +2384,7 @@ namespace OZ.Java
 		mem_writer.writeInt(absHeight);
 		mem_writer.write(PAGE_UNIT);
 
-		zgnZ pLink = hcComp.getLinkOpt(0, 0);
+		OZLinkOption pLink = hcComp.getLinkOpt(0, 0);
 
 		bool bLinkOpt = (m_HOpt.IsSaveLinkURL() == true && pLink != null && (pLink.getType() == 17 || pLink.getType() == 18));
 		bool bCmtedAnchor = SettingLink(one, page, pLink, bLinkOpt);
@@ -2501,7 +2501,7 @@ namespace OZ.Java
 		return (int) zyuZ._round(pt * 4 / 3);
 	}
 
-	private bool SettingLink(LabelComponent one, OZPage page, zgnZ linkOpt, bool bLinkOpt) {
+	private bool SettingLink(LabelComponent one, OZPage page, OZLinkOption linkOpt, bool bLinkOpt) {
 
 		bool isAnchor = false;
 		int iAnchor = -1;

@@ -13,7 +13,7 @@ namespace oz.@internal
 			return -90.0;
 		}
 
-		public OZUnitDown(z7iZ _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize) : base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
+		public OZUnitDown(OZCFont _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize) : base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
 		{
 		}
 		
@@ -61,7 +61,7 @@ namespace oz.@internal
 
             zajZ[] points = new zajZ[]{new zajZ(x + ascent - textSize, yyy), new zajZ(x + ascent + 1.0, yyy), new zajZ(x + ascent + 1.0, y + charPositions[end] + 1.0), new zajZ(x + ascent - textSize, y + charPositions[end] + 1.0)};
 			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
-			z7iZ zFontTemp = pDC.SelectFont(ozFont);
+			OZCFont zFontTemp = pDC.SelectFont(ozFont);
 			int hcolor = pDC.SetTextColor(zyuZ.RGB(0xff, 0xff, 0xff));
 
 

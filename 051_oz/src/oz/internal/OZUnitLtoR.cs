@@ -15,7 +15,7 @@ namespace oz.@internal
 			return 0.0;
 		}
 
-		public OZUnitLtoR(z7iZ _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize, bool _bCheckRtoL):base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
+		public OZUnitLtoR(OZCFont _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize, bool _bCheckRtoL):base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
 		{
 			bCheckRtoL = _bCheckRtoL;
 		}
@@ -71,7 +71,7 @@ namespace oz.@internal
 
 			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
 
-			z7iZ zFontTemp = pDC.SelectFont(ozFont);
+			OZCFont zFontTemp = pDC.SelectFont(ozFont);
 			
 			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
 			

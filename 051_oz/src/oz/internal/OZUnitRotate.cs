@@ -16,7 +16,7 @@ namespace oz.@internal
 			return angle;
 		}
 
-        public OZUnitRotate(z7iZ _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize, bool _bCheckRtoL, double _rad):base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
+        public OZUnitRotate(OZCFont _ozFont, int c, System.String _cstr, double _x, double _y, double[] _pPos, double _ascent, double _textsize, bool _bCheckRtoL, double _rad):base(_ozFont, c, _cstr, _x, _y, _pPos, _ascent, _textsize)
 		{
 			bCheckRtoL = _bCheckRtoL;
 			angle = _rad;
@@ -73,7 +73,7 @@ namespace oz.@internal
 			double dy = (y + ((start > 0)?- charPositions[start - 1] * sinr:0.0));
             zajZ[] points = new zajZ[]{new zajZ(dx - ascent * sinr, dy - ascent * cosr), new zajZ(x - ascent * sinr + (charPositions[end] + 1.0) * cosr, y - ascent * cosr - (charPositions[end] + 1.0) * sinr), new zajZ(x + (textSize - ascent) * sinr + (charPositions[end] + 1.0) * cosr, y + (textSize - ascent) * cosr - (charPositions[end] + 1.0) * sinr), new zajZ(dx + (textSize - ascent) * sinr, dy + (textSize - ascent) * cosr)};
 			pDC.FillPolygon(points, 4, zyuZ.RGB(0x33, 0x99, 0xff), 0xff);
-			z7iZ zFontTemp = pDC.SelectFont(ozFont);
+			OZCFont zFontTemp = pDC.SelectFont(ozFont);
 			
 			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
 			

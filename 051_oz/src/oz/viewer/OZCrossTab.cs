@@ -1,7 +1,6 @@
 using OZUtil = zyuZ;
 using OZStringUtil = zyuZ;
 using OZXCrossTree = ChatTree;
-using OZXCrossNode = zQmZ;
 using OZLimit = zImZ;
 using OZPageItem = OZCBaseComponent;
 using OZArray = zuZ.mk.DoubleArrayList;
@@ -16,7 +15,7 @@ using OZBaseException = System.Exception;
 using OZInternalException = zZxZ;
 using OZDebugUtil = ViewerException;
 using OZCellShape = CrossTabLabel;
-using OZSummaryCell = zdnZ;
+using OZSummaryCell = OZCrossTabShape;
 using OZInteger = OZWPFViewer_Lib.OZInteger;
 using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 	using oz.client.util;

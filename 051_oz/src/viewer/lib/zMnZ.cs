@@ -2,9 +2,9 @@ using viewer.lib;
 
 	internal class zMnZ : OZMemoryStream {
 		//保存附加目标
-		private zRnZ target;
+		private OZStreamBase target;
 
-		public zMnZ(zRnZ stream) {
+		public zMnZ(OZStreamBase stream) {
 			target = stream;
 		}
 

@@ -660,7 +660,7 @@ internal partial class PdfSurface : zzhZ
             faceName = xL2Q.Lookup(xC2Q.getName());
         }
 
-        faceName = z7iZ.s_getInternalFontName(faceName, xC2Q.XrDq());
+        faceName = OZCFont.s_getInternalFontName(faceName, xC2Q.XrDq());
 
         zzhZ.LOGFONT lf = new zzhZ.LOGFONT();
         lf.lfCharSet = 1;

@@ -37,9 +37,9 @@ namespace NPOI.HSSF.Record
 
         private string fileName;
 
-        private zRnZ recordStream;
+        private OZStreamBase recordStream;
 
-        private zRnZ targetStream;
+        private OZStreamBase targetStream;
 
         private int size;
 
@@ -503,13 +503,13 @@ namespace NPOI.HSSF.Record
             writtenBytes = value;
         }
 
-        public zRnZ getTargetStream()
+        public OZStreamBase getTargetStream()
         {
             return targetStream;
         }
 
         
-        public void setTargetStream(zRnZ value)
+        public void setTargetStream(OZStreamBase value)
         {
             targetStream = value;
         }

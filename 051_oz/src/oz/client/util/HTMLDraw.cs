@@ -85,7 +85,7 @@ namespace oz.client.util
             zpzZ style = new zpzZ();
             zozZ converter = new zozZ();
 
-            z7iZ OZFont = pLabel.getOZFont();
+            OZCFont OZFont = pLabel.getOZFont();
             style.SetFontName(OZFont.getName());
             style.SetFontSize(OZFont.getSize());
             style.SetForeground(pLabel.getTextColor(), pLabel.getTextLineColor());
@@ -299,7 +299,7 @@ namespace oz.client.util
                 {
                     case 0://CENTER
                         {
-                            z7iZ font = fixPage.Xgkcq().Select(pDC);
+                            OZCFont font = fixPage.Xgkcq().Select(pDC);
                             double fontH = pDC.XNvq();
                             fixPage.Xgkcq().UnSelect(pDC, font);
 
@@ -332,7 +332,7 @@ namespace oz.client.util
                                 spaceY = pLabel.getWrapSpace();
                             }
 
-                            z7iZ font = fixPage.Xgkcq().Select(pDC);
+                            OZCFont font = fixPage.Xgkcq().Select(pDC);
                             double fontH = pDC.XNvq();
                             fixPage.Xgkcq().UnSelect(pDC, font);
 

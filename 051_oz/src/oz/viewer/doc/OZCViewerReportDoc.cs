@@ -669,7 +669,7 @@ namespace oz.viewer.doc {
 				if (!m_Template.Xmlbq() && !m_pOptAll.GetOptApplet().IsAutoAdjustMargin()) {
 					int nSize = m_Template.X5Zq().size();
 					for (int nIndex = 0; nIndex < nSize; nIndex++) {
-						z3mZ pReport = (z3mZ)m_Template.X5Zq().get(nIndex);
+						OZReportForm pReport = (OZReportForm)m_Template.X5Zq().get(nIndex);
 						zbjZ margin2 = pReport.GetReportInformation(0).GetReportMargin();
 						if (m_pOptAll.GetOptApplet().GetAddMarginLeft() != 0) {
 							margin2.xCibQ += m_pOptAll.GetOptApplet().GetAddMarginLeft();
@@ -740,7 +740,7 @@ namespace oz.viewer.doc {
 					}
 				} else {
 					for (int nReportIndex = 0; nReportIndex < reportcount; nReportIndex++) {
-						z3mZ pReport = (z3mZ)GetTemplate().X5Zq().get(nReportIndex);
+						OZReportForm pReport = (OZReportForm)GetTemplate().X5Zq().get(nReportIndex);
 						OZSize pagesize2 = pReport.GetReportInformation(0).GetReportSize();
 						zbjZ margin2 = pReport.GetReportInformation(0).GetReportMargin();
 						// bInitOriginSize is true only on the first load. That branch derives the
@@ -757,7 +757,7 @@ namespace oz.viewer.doc {
 								OZSize pagesize = new OZSize();
 								zbjZ margin = new zbjZ();
 								for (int i = 1; i < reportcount; i++) {
-									z3mZ pReport1 = (z3mZ)m_Template.X5Zq().get(i);
+									OZReportForm pReport1 = (OZReportForm)m_Template.X5Zq().get(i);
 									pagesize = pReport1.GetReportInformation(0).GetReportSize();
 									bool orientation = pReport1.GetReportInformation(0).GetOrientation();
 									margin = pReport1.GetReportInformation(0).GetReportMargin();
@@ -958,7 +958,7 @@ namespace oz.viewer.doc {
 		//  Horizontal paper size change and move fields
 		//***************************************************************************
 		private void SetInverseHoriToVert(int nReportIndex) {
-			z3mZ pReport = (z3mZ)GetTemplate().X5Zq().get(nReportIndex);
+			OZReportForm pReport = (OZReportForm)GetTemplate().X5Zq().get(nReportIndex);
 			OZSize newSize = new OZSize();
 			zbjZ margin2 = new zbjZ(pReport.GetReportInformation(0).GetReportMargin());
 			// Margin sums are cut to int here, so fractional margins lose their fraction in the
@@ -1841,10 +1841,10 @@ namespace oz.viewer.doc {
 		//
 		//***************************************************************************
 		public void AdjustMargin(zbjZ margin_set, bool isAutoAdjust) {
-			z3mZ pReport = (z3mZ)m_Template.X5Zq().get(0);
+			OZReportForm pReport = (OZReportForm)m_Template.X5Zq().get(0);
 			OZSize paper2 = new OZSize(pReport.GetReportInformation(0).GetReportSize());
 			zbjZ margin2 = new zbjZ(pReport.GetReportInformation(0).GetReportMargin());
-			z3mZ pReport1;
+			OZReportForm pReport1;
 			bool orientation;
 			OZSize paper21;
 			bool orient1;
@@ -1855,7 +1855,7 @@ namespace oz.viewer.doc {
 			if (m_Template.X8kbq() == 1 && m_Template.X5Zq().size() > 1) {
 				orientation = pReport.GetReportInformation(0).GetOrientation();
 				for (int nReportIndex = 1; nReportIndex < m_Template.X5Zq().size(); nReportIndex++) {
-					pReport1 = (z3mZ)m_Template.X5Zq().get(nReportIndex);
+					pReport1 = (OZReportForm)m_Template.X5Zq().get(nReportIndex);
 					paper21 = pReport1.GetReportInformation(0).GetReportSize();
 					orient1 = pReport1.GetReportInformation(0).GetOrientation();
 					margin21 = pReport1.GetReportInformation(0).GetReportMargin();
@@ -1962,7 +1962,7 @@ namespace oz.viewer.doc {
 					// Every further report gets the same paper and margin objects as report 0.
 					// This relies on the equality check at the top having passed.
 					for (int nReportIndex = 1; nReportIndex < m_Template.X5Zq().size(); nReportIndex++) {
-						pReport = (z3mZ)m_Template.X5Zq().get(nReportIndex);
+						pReport = (OZReportForm)m_Template.X5Zq().get(nReportIndex);
 						pReport.GetReportInformation(0).SetReportSize(paper2);
 						pReport.GetReportInformation(0).SetPaperType(0);
 						pReport.GetReportInformation(0).SetReportMargin(tempmargin);
@@ -1978,7 +1978,7 @@ namespace oz.viewer.doc {
 					margin_set.xFibQ = margin_set.xFibQ / m_AutoAdjustRatio;
 					pReport.GetReportInformation(0).SetReportMargin(margin_set);
 					for (int nReportIndex = 1; nReportIndex < m_Template.X5Zq().size(); nReportIndex++) {
-						pReport = (z3mZ)m_Template.X5Zq().get(nReportIndex);
+						pReport = (OZReportForm)m_Template.X5Zq().get(nReportIndex);
 						pReport.GetReportInformation(0).SetReportMargin(margin_set);
 					}
 				}
@@ -2504,7 +2504,7 @@ namespace oz.viewer.doc {
 			}
 
 			for (int i = 0; i < reportcount; i++) {
-				z3mZ pReport = (z3mZ)pTemplate.X5Zq().get(i);
+				OZReportForm pReport = (OZReportForm)pTemplate.X5Zq().get(i);
 				for (int k = pReport.GetReportInformationCount(), j = 0; j < k; j++) {
 					OZCViewerReportInformation pReportInfo = pReport.GetReportInformation(j);
 					OZSize psize = pReportInfo.GetReportSize();
@@ -2555,7 +2555,7 @@ namespace oz.viewer.doc {
 			}
 
 			for (int i = 0; i < reportcount; i++) {
-				z3mZ pReport = (z3mZ)pTemplate.X5Zq().get(i);
+				OZReportForm pReport = (OZReportForm)pTemplate.X5Zq().get(i);
 				for (int k = pReport.GetReportInformationCount(), j = 0; j < k; j++) {
 					OZCViewerReportInformation pReportInfo = pReport.GetReportInformation(j);
 					OZSize psize = pReportInfo.GetReportSize();
@@ -2622,7 +2622,7 @@ namespace oz.viewer.doc {
 
 			zbjZ minmargin = new zbjZ(double.MaxValue, double.MaxValue, double.MaxValue, double.MaxValue);
 			for (int i = 0; i < reportcount; i++) {
-				z3mZ pReport = (z3mZ)pTemplate.X5Zq().get(i);
+				OZReportForm pReport = (OZReportForm)pTemplate.X5Zq().get(i);
 				for (int k = pReport.GetReportInformationCount(), j = 0; j < k; j++) {
 					OZCViewerReportInformation pReportInfo = pReport.GetReportInformation(j);
 					zbjZ margin = pReportInfo.GetReportMargin();

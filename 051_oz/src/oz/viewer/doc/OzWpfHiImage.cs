@@ -104,7 +104,7 @@ namespace oz.viewer.doc
             // selected so the text still has a font.
             if (image.XUvq())
             {
-                z7iZ pFont = new z7iZ("Dialog", 0, 10);
+                OZCFont pFont = new OZCFont("Dialog", 0, 10);
                 image.SelectFont(pFont);
             }
 
@@ -126,7 +126,7 @@ namespace oz.viewer.doc
 
             if (image.XUvq())
             {
-                z7iZ pFont = new z7iZ("Dialog", 0, 10);
+                OZCFont pFont = new OZCFont("Dialog", 0, 10);
                 image.SelectFont(pFont);
             }
 
@@ -229,7 +229,7 @@ namespace oz.viewer.doc
 
         protected override void readyFont(z1CZ font)
         {
-            z7iZ pFont = new z7iZ(font.xSjbQ,0, (int)font.xhsQ);
+            OZCFont pFont = new OZCFont(font.xSjbQ,0, (int)font.xhsQ);
 
             if (font.x6zdQ) pFont = pFont.ChangeItalic(true);
             if (font.x7zdQ) pFont = pFont.ChangeBold(true);
@@ -423,13 +423,13 @@ namespace oz.viewer.doc
             return idx;
         }
 
-        public zRnZ getStreamView(int streamId)
+        public OZStreamBase getStreamView(int streamId)
         {
             if (subMap.containsKey(streamId))
             {
                 zYCZ pBuff = subMap.@get(streamId);
                 OZMemoryStream pStream = pBuff.Xvycq();
-                zRnZ pView = new zQnZ(pStream, 0, pStream.GetLength());
+                OZStreamBase pView = new zQnZ(pStream, 0, pStream.GetLength());
                 return pView;
             }
 

@@ -8,9 +8,9 @@ namespace oz.viewer.frame
     /// </summary>
     internal class CLinkHandler
     {
-        private readonly OZList<zgnZ> m_links = new OZList<zgnZ>();
+        private readonly OZList<OZLinkOption> m_links = new OZList<OZLinkOption>();
 
-        public void AddLink(zgnZ linkOpt)
+        public void AddLink(OZLinkOption linkOpt)
         {
             if (linkOpt != null && m_links.indexOf(linkOpt) < 0)
             {
@@ -21,7 +21,7 @@ namespace oz.viewer.frame
         /// <summary>
         /// The document a kept link opened; -1 when the link is not kept.
         /// </summary>
-        public int GetID(zgnZ linkOpt)
+        public int GetID(OZLinkOption linkOpt)
         {
             return m_links.indexOf(linkOpt) >= 0 ? linkOpt.XVnbq() : -1;
         }
@@ -33,7 +33,7 @@ namespace oz.viewer.frame
         {
             for (int i = 0; i < m_links.GetSize(); i++)
             {
-                zgnZ link = m_links.GetAt(i);
+                OZLinkOption link = m_links.GetAt(i);
                 if (string.Equals(link.xXZbQ, strParam))
                 {
                     return link.XVnbq();

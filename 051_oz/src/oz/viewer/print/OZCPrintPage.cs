@@ -13,7 +13,6 @@ namespace oz.viewer.print
 	using OZCPage = OZPage;
 	using OZCRect = zbjZ;
 	using OZCSizeD = OZSize;
-	using OZCFont = z7iZ;
 
 	/// <summary>
 	/// Prints one report page onto the device context set by setDC. Either it is re-fetched from

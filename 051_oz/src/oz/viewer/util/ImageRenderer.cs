@@ -79,7 +79,7 @@ namespace oz.viewer.util {
 			if(streamId == -1) return;
 
 			z2CZ shape = new z2CZ();
-			zRnZ stream = image.getStreamView(streamId);
+			OZStreamBase stream = image.getStreamView(streamId);
 			if(stream == null) return;
 
 			onStreamBegin(streamId);
@@ -99,7 +99,7 @@ namespace oz.viewer.util {
 			if(streamId == -1) return;
 
 			z2CZ shape = new z2CZ();
-			zRnZ stream = image.getStreamView(streamId);
+			OZStreamBase stream = image.getStreamView(streamId);
 			if(stream == null) return;
 
 			onStreamBegin(streamId);
@@ -152,7 +152,7 @@ namespace oz.viewer.util {
 			if (currentPenIndex != penIndex ) {
 				currentPenIndex = penIndex;
 				if (penIndex >= 0) {
-					zRnZ stream = image.getStreamView(penIndex);
+					OZStreamBase stream = image.getStreamView(penIndex);
 					if( !zUCZ.read(stream, pen) )
                         pen.xrAdQ = 0;
                 }
@@ -184,7 +184,7 @@ namespace oz.viewer.util {
 			if (changed) {
 				currentFontIndex = fontIndex;
 				if (fontIndex >= 0) {
-					zRnZ stream = image.getStreamView(fontIndex);
+					OZStreamBase stream = image.getStreamView(fontIndex);
 					if( !zUCZ.read(stream, font) )
                         font.xrAdQ = 0;
                 }
@@ -317,7 +317,7 @@ namespace oz.viewer.util {
         /// extra bytes that only 'M' carries, the low nibble counts extra bytes every point
         /// carries. For example, 0x21 gives 3 bytes after 'M' and 1 byte after the other points.
         /// </summary>
-        public static void doPath(zRnZ stream, PathConsumer dest) {
+        public static void doPath(OZStreamBase stream, PathConsumer dest) {
             int pos0 = stream.GetPosition();
             stream.SetPosition(0);
             int b1 = stream.ReadByte() & 0xff;
@@ -383,7 +383,7 @@ namespace oz.viewer.util {
         /// command byte in place to 0xcd, which is 'M' with bit 0x80 set, so doPath skips it.
         /// Returns the number of subpaths marked. The stream must be writable.
         /// </summary>
-        public static int doPath_eraseLine(zRnZ stream, float _a1x, float _a1y, float _a2x, float _a2y) {
+        public static int doPath_eraseLine(OZStreamBase stream, float _a1x, float _a1y, float _a2x, float _a2y) {
             int pos0 = stream.GetPosition();
             stream.SetPosition(0);
             int b1 = stream.ReadByte() & 0xff;

@@ -424,11 +424,11 @@ namespace oz.viewer.view
         public bool CheckFixedFrame(int nIndex)
         {
             OZReportTemplate template = m_pDoc == null ? null : m_pDoc.GetTemplate();
-            if (template == null || template.X5Zq().size() == 0 || !(template.X5Zq().get(0) is z3mZ))
+            if (template == null || template.X5Zq().size() == 0 || !(template.X5Zq().get(0) is OZReportForm))
             {
                 return false;
             }
-            oz.viewer.report.OZCViewerReportInformation info = ((z3mZ)template.X5Zq().get(0)).GetReportInformation(nIndex);
+            oz.viewer.report.OZCViewerReportInformation info = ((OZReportForm)template.X5Zq().get(0)).GetReportInformation(nIndex);
             return info != null && info.m_rFixedFrame != null && !info.m_rFixedFrame.IsRectNull();
         }
 

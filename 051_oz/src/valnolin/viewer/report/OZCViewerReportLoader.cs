@@ -35,7 +35,6 @@ using Dimensionz = OZSize;
 using Insets = oz.@internal.OZRect;
 using CJOZAttributeList = oz.client.util.CJOZAttributeList;
 using ServerInfo = OZURLInfo;
-using OZReportForm = z3mZ;
 using OZReportProcessing = OZBand;
 using oz.application.script.scriptobj;
 using HCHCObject = OZFormDecoder;

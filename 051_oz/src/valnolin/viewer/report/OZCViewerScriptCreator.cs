@@ -103,7 +103,7 @@ namespace oz.viewer.report {
             private readonly OZCReportTemplate m_template;
 
             /// <summary>The report of a form whose outermost OZREPORT holds no OZREPORT.</summary>
-            private z3mZ m_oneReport;
+            private OZReportForm m_oneReport;
 
             /// <summary>The cross-tab whose elements are being read.</summary>
             private zdmZ m_crossTab;
@@ -122,7 +122,7 @@ namespace oz.viewer.report {
                     if (HoldsReports(element)) {
                         return m_template;
                     }
-                    m_oneReport = NewReport(new z3mZ(m_template));
+                    m_oneReport = NewReport(new OZReportForm(m_template));
                     return m_oneReport;
                 }
                 if (code == 920) {
@@ -132,8 +132,8 @@ namespace oz.viewer.report {
                 if (owner is OZReportTemplate) {
                     return MakeInTemplate(element);
                 }
-                if (owner is z3mZ) {
-                    object band = MakeBand(code, (z3mZ)owner);
+                if (owner is OZReportForm) {
+                    object band = MakeBand(code, (OZReportForm)owner);
                     if (band == null && owner == m_oneReport && code != 1 && code != 936) {
                         // the one report's element holds the template's parts; a list of them
                         // hands its items on to the report's element
@@ -151,7 +151,7 @@ namespace oz.viewer.report {
                 }
                 if (owner is zZmZ) {
                     // OZCTTITLESHAPE: the pivot's label, then the labels of its summaries
-                    return code == 402 ? new zdnZ(m_crossTab) : null;
+                    return code == 402 ? new OZCrossTabShape(m_crossTab) : null;
                 }
                 if (owner is zanZ && (code == 252 || code == 253)) {
                     // TD, TR: the cells and rows of a table hold the table's labels
@@ -195,7 +195,7 @@ namespace oz.viewer.report {
             /// A report takes the next report index of the template and the paper information of
             /// the document, which its attributes then set.
             /// </summary>
-            private z3mZ NewReport(z3mZ report) {
+            private OZReportForm NewReport(OZReportForm report) {
                 int index = m_template.getFormList().size();
                 report.CreateReportInformation(new OZCViewerReportInformation(m_creator.m_pDoc, index, 0, new OZSize(100d, 100d), 0d, 0d, 0d, 0d), index, 0);
                 return report;
@@ -204,7 +204,7 @@ namespace oz.viewer.report {
             private object MakeInTemplate(OZRFormElement element) {
                 switch (element.m_nCode) {
                     case 1:
-                        return NewReport(new z3mZ(m_template));
+                        return NewReport(new OZReportForm(m_template));
                     case 936:   // OZPDFDOCUMENT
                         return NewReport(new zXmZ(m_template));
                     case 211:   // OZDATAMODULE
@@ -246,7 +246,7 @@ namespace oz.viewer.report {
                 return null;
             }
 
-            private static object MakeBand(int code, z3mZ report) {
+            private static object MakeBand(int code, OZReportForm report) {
                 switch (code) {
                     case 3:     // OZBAND
                     case 33:    // OZBACKBAND
@@ -312,7 +312,7 @@ namespace oz.viewer.report {
                     case 406:   // OZCROSSTAB2
                         return new zrmZ(p);
                     case 402:   // OZCTTITLESHAPE
-                        return new zdnZ(p);
+                        return new OZCrossTabShape(p);
                     case 403:   // OZCTVALUESHAPE
                         return new zenZ(p);
                     case 501:   // OZCHART
@@ -388,7 +388,7 @@ namespace oz.viewer.report {
                     case 403:   // OZCTVALUESHAPE
                         return new zenZ(ct);
                     case 404:   // OZCTVALUETITLESHAPE
-                        return new zdnZ(ct);
+                        return new OZCrossTabShape(ct);
                     case 405:   // OZCTMAINTITLESHAPE
                         return new zPmZ(ct);
                 }
@@ -401,7 +401,7 @@ namespace oz.viewer.report {
                         ct.addValueLabel((zenZ)comp);
                         return true;
                     case 404:
-                        ct.addValueTitleLabel((zdnZ)comp);
+                        ct.addValueTitleLabel((OZCrossTabShape)comp);
                         return true;
                     case 405:
                         ct.addMainTitles((zPmZ)comp);
@@ -453,9 +453,9 @@ namespace oz.viewer.report {
             }
 
             protected override void SetAttr(object made, string name, string value) {
-                if (made is z3mZ && !(made is T_Component)) {
+                if (made is OZReportForm && !(made is T_Component)) {
                     // a report's element holds the template's settings as well as the report's
-                    if (!((z3mZ)made).setAttr(name, value)) {
+                    if (!((OZReportForm)made).setAttr(name, value)) {
                         m_template.setAttr(name, value);
                     }
                 } else if (made is OZCBaseComponent) {
@@ -487,8 +487,8 @@ namespace oz.viewer.report {
             protected override void Attach(OZRFormElement element, object made, object owner) {
                 if (made is OZRFormElement) {
                     AttachValue(element, owner);
-                } else if (made is z3mZ && !(made is T_Component)) {
-                    m_template.addComponent((z3mZ)made);
+                } else if (made is OZReportForm && !(made is T_Component)) {
+                    m_template.addComponent((OZReportForm)made);
                 } else if (made is zAmZ && KeptByTemplate(owner)) {
                     m_template.X7kbq().Add((zAmZ)made);
                 } else if (made is zHlZ && KeptByTemplate(owner)) {
@@ -499,7 +499,7 @@ namespace oz.viewer.report {
                         ((LabelComponent)comp).setCaption(element.m_strText);
                     }
                     if (owner is zZmZ) {
-                        ((zZmZ)owner).setLabel((zdnZ)comp);
+                        ((zZmZ)owner).setLabel((OZCrossTabShape)comp);
                     } else if (!(owner is zdmZ) || !AddToCrossTab(element.m_nCode, (zdmZ)owner, comp)) {
                         ((OZContainer)owner).addComponent(comp);
                     }

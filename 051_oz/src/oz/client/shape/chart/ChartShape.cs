@@ -68,7 +68,7 @@ namespace oz.client.shape.chart {
 		protected bool xmmbQ;				// 화면에 보여주고 있는지
 		protected ChartShape xnmbQ = null;		// 차트의 각 요소를 포함하고 있는 객체
 
-		protected zgnZ xombQ = null;		// 링크 정보
+		protected OZLinkOption xombQ = null;		// 링크 정보
 
 		protected object xpmbQ = null;		// COM의 이벤트를 가지고 있는 
 		protected zNxZ xqmbQ = null;		// 이벤트때문에 추가적으로 보관
@@ -419,16 +419,16 @@ namespace oz.client.shape.chart {
 
 // oz Link
 		// 속성을 리턴한다.
-		public zgnZ _getLinkOpt() {
+		public OZLinkOption _getLinkOpt() {
 			return xombQ;
 		}
 
 		// 링크 속성을 만든다.
-		public zgnZ makeLinkOpt(int type) {
+		public OZLinkOption makeLinkOpt(int type) {
 			if (xlmbQ != null)
 				xlmbQ.SetUsedLink(true);
 
-			xombQ = new zgnZ(type);
+			xombQ = new OZLinkOption(type);
 
 			return xombQ;
 		}

@@ -244,9 +244,9 @@ namespace oz.client.shape.cmd
 				// result.
 				return null;
 			}
-			// The cast assumes every slot used above holds a z4lZ. The returned
+			// The cast assumes every slot used above holds a ChartLabelComponent. The returned
 			// object is the script-facing wrapper of that label, not a copy of its settings.
-			z4lZ comp = (z4lZ) getChartProperty().xTzbQ.GetAt(nType);
+			ChartLabelComponent comp = (ChartLabelComponent) getChartProperty().xTzbQ.GetAt(nType);
 			return comp.GetIDispatchImpl(true);
 		}
 		/// <summary>

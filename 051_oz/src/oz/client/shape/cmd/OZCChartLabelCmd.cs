@@ -23,7 +23,7 @@ namespace oz.client.shape.cmd
         return "";
       ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(64);
 
-      switch (((z4lZ)m_pComp).getChartType())
+      switch (((ChartLabelComponent)m_pComp).getChartType())
       {
         case 0: // TopTitle
         case 1: // BottomTitle
@@ -38,7 +38,7 @@ namespace oz.client.shape.cmd
           return "";
       }
 
-      string value = ((z4lZ)m_pComp).getKey();
+      string value = ((ChartLabelComponent)m_pComp).getKey();
       // The key stores commas as this separator token, so it is turned back into commas for
       // script.
       value = OZCmdMgr.Replace(value, "#%$oz*&^", ",");
@@ -53,7 +53,7 @@ namespace oz.client.shape.cmd
     {
       if (m_pComp == null)
         return "";
-      switch (((z4lZ)m_pComp).getChartType())
+      switch (((ChartLabelComponent)m_pComp).getChartType())
       {
         case 0: // TopTitle
           return "TopTitle";

@@ -6,7 +6,6 @@ using OZUtil = zyuZ;
 using OZStringUtil = JavaStringMethods;
 using OZComponent = OZCBaseComponent;
 using OZReport = OZReportTemplate;
-using OZLinkOption = zgnZ;
 using OZDataSource = OZGroupedDataSet;
 using OZDataSourceBand = OZContainer;
 using OZTableBand = OZContainer;

@@ -5,7 +5,7 @@ namespace oz.client.shape.cmd
 	using oz.util;
 	using oz.viewer;
 	using oz.client.shape;
-	using OZCReport = global::z3mZ;
+	using OZCReport = global::OZReportForm;
 	using OZDataComponent = global::OZCBaseComponent;
 	using OZPoint = global::oz.@internal.OZRect;
 	using OZRenderBorder = global::OZBorderThick;

@@ -2,7 +2,7 @@ using oz.client.shape.cmd;
 using CDynValue = zyuZ;
 using CSystem = JavaStringMethods;
 using IOZCOMPONENT = OZCBaseComponent;
-using OZReport = z3mZ;
+using OZReport = OZReportForm;
 using OZDataPackage = OZGroupedDataSet;
 using OZDataSetInfo = OZGroupedDataSet;
 using OZConnection = OZDataObject;

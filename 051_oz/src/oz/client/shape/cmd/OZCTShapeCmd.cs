@@ -1,7 +1,7 @@
 using OZCmdMgr = zyuZ;
 using OZStrUtil = JavaStringMethods;
 using OZComponent = OZCBaseComponent;
-using OZShapeComp = zdnZ;
+using OZShapeComp = OZCrossTabShape;
 using OZDataSource = zPhZ;
 using OZDataSetComp = OZGroupedDataSet;
 using OZDataSourceFinder = z9hZ;
@@ -32,8 +32,8 @@ namespace oz.client.shape.cmd
 
       ((OZShapeComp)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-      zQmZ node = ((OZShapeComp)m_pComp).x4YbQ;
-      OZList<zQmZ> children = node == null ? null : node.XOabq();
+      OZXCrossNode node = ((OZShapeComp)m_pComp).x4YbQ;
+      OZList<OZXCrossNode> children = node == null ? null : node.XOabq();
       for (int i = 0; children != null && i < children.size(); i++)
       {
         OZShapeComp pComp = children.get(i).XTabq();

@@ -141,7 +141,7 @@ namespace oz.client.shape.cmd
             }
             compname = EBrowserTypes.CMD_Check_String(compname);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_TABLE_TITLE);
-            zQmZ aColTitle = ((OZVectorShape)m_pComp).colCell;
+            OZXCrossNode aColTitle = ((OZVectorShape)m_pComp).colCell;
             // Walks the linked list through GetNext until it reaches null. Areas that have no
             // component are skipped.
             for (; aColTitle != null; aColTitle = aColTitle.XDYq())

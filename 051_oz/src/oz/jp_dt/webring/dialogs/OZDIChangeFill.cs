@@ -16,7 +16,7 @@ namespace oz.jp_dt.webring.dialogs
     using CStringUtil = zyuZ;
     using OZButtonGroup = ButtonGroup;
     using OZChartUIParam = zsiZ;
-    using OZCLabel = z4lZ;
+    using OZCLabel = ChartLabelComponent;
     using OZCNormalComp = LabelComponent;
     using OZColorDialog = zKBZ;
     using OZCompList = zPiZ;

@@ -843,10 +843,10 @@ namespace oz.viewer.ui.dlg
 					{
 						zbjZ targetMargin;
 						bool targetMarginEq = false;
-						z3mZ tempReportDef;
+						OZReportForm tempReportDef;
 						for (int templateSize = 1; templateSize < DocTemp.GetTemplate().X5Zq().size(); templateSize++)
 						{
-							tempReportDef = (z3mZ)DocTemp.GetTemplate().X5Zq().get(templateSize);
+							tempReportDef = (OZReportForm)DocTemp.GetTemplate().X5Zq().get(templateSize);
 							sizetarget = tempReportDef.GetReportInformation(0).GetReportSize();
 							target = tempReportDef.GetReportInformation(0).GetOrientation();
 							targetMargin = tempReportDef.GetReportInformation(0).GetReportMargin();

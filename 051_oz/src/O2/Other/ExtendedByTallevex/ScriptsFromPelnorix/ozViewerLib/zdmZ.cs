@@ -42,7 +42,7 @@ using java;
             private OZList<OZList<OZCBaseComponent>> xuLbQ;
             private OZList<OZList<OZCBaseComponent>> xvLbQ;
             private OZList<OZCBaseComponent> xwLbQ;
-            private OZList<OZList<zdnZ>> xxLbQ;
+            private OZList<OZList<OZCrossTabShape>> xxLbQ;
             private OZList<OZList<OZList<zenZ>>> xyLbQ;
             private bool xzLbQ;
             private int xALbQ;
@@ -71,8 +71,8 @@ using java;
             private bool xTLbQ;
             private bool xULbQ;
             private OZList<zenZ> xVLbQ;
-            private OZList<zQmZ> xWLbQ;
-            private OZList<zQmZ> xXLbQ;
+            private OZList<OZXCrossNode> xWLbQ;
+            private OZList<OZXCrossNode> xXLbQ;
             private IntArray xYLbQ;
             private IntArray xZLbQ;
             private zWuZ x1LbQ;
@@ -142,7 +142,7 @@ using java;
                   xeMbQ = 0;
                   xfMbQ = 0;
                   x9LbQ = 0;
-                  xxLbQ = new OZList<OZList<zdnZ>>();
+                  xxLbQ = new OZList<OZList<OZCrossTabShape>>();
                   xyLbQ = new OZList<OZList<OZList<zenZ>>>();
                   x1LbQ = new zWuZ();
                   xkjbQ = null;
@@ -213,15 +213,15 @@ using java;
                   xeMbQ = comp.xeMbQ;
                   xfMbQ = comp.xfMbQ;
                   x9LbQ = comp.x9LbQ;
-                  xxLbQ = new OZList<OZList<zdnZ>>();
+                  xxLbQ = new OZList<OZList<OZCrossTabShape>>();
                   {
                         int t181;
                         var t184 = comp.xxLbQ.size();
                         var t183 = 0;
-                        OZList<zdnZ> t186, t187;
+                        OZList<OZCrossTabShape> t186, t187;
                         int t188;
                         for (; t183 < t184; t183++) {
-                              t186 = new OZList<zdnZ>();
+                              t186 = new OZList<OZCrossTabShape>();
                               xxLbQ.push(t186);
                               t187 = comp.xxLbQ.get(t183);
                               t188 = t187.size();
@@ -230,7 +230,7 @@ using java;
                                     // Null cells are kept in place because addValueTitleLabel,
                                     // addValueLabel and the index walks depend on positions.
                                     if (t187.GetAt(t181) != null) {
-                                          t186.Add((zdnZ)t187.GetAt(t181).Clone(this));
+                                          t186.Add((OZCrossTabShape)t187.GetAt(t181).Clone(this));
                                     } else {
                                           t186.Add(t187.GetAt(t181));
                                     }
@@ -563,7 +563,7 @@ using java;
                   x6ubQ = t374;
                   int t376, t377;
                   zZmZ t373;
-                  zdnZ t366;
+                  OZCrossTabShape t366;
                   zenZ t371;
                   zPmZ t372;
                   {
@@ -693,7 +693,7 @@ using java;
             /// lands at row 1, index 0. The inner lists must already exist and accept set at these
             /// indexes.
             /// </summary>
-            public void addValueTitleLabel(zdnZ shape) {
+            public void addValueTitleLabel(OZCrossTabShape shape) {
                   xxLbQ.get(xELbQ).set(xFLbQ++, shape);
                   if (xFLbQ == xsLbQ) {
                         xELbQ++;
@@ -725,7 +725,7 @@ using java;
             public void Xl2q() {
                   int t302, t303;
                   zZmZ t301;
-                  zdnZ t298;
+                  OZCrossTabShape t298;
                   {
                         var t304 = 0;
                         for (; t304 < xnLbQ.GetSize(); t304++) {
@@ -812,7 +812,7 @@ using java;
                   var t231 = false;
                   int t230;
                   zZmZ t289;
-                  zdnZ t297;
+                  OZCrossTabShape t297;
                   var t299 = 0;
                   for (; t299 < xnLbQ.size(); t299++) {
                         t289 = xnLbQ.get(t299);
@@ -941,8 +941,8 @@ using java;
                   // titles, common values and page set. Every step after makeTree reads the trees
                   // or the lists the earlier steps fill.
                   int t274;
-                  xWLbQ = new OZList<zQmZ>();
-                  xXLbQ = new OZList<zQmZ>();
+                  xWLbQ = new OZList<OZXCrossNode>();
+                  xXLbQ = new OZList<OZXCrossNode>();
                   xYLbQ = new IntArray();
                   xZLbQ = new IntArray();
                   xLLbQ = init;

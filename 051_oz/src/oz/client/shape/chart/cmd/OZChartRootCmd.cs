@@ -83,7 +83,7 @@ class OZChartRootCmd {
 			if(hostname == null) hostname = "";
 			if(reportname == null) reportname = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_SERVER);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_SERVER);
 			myLink.setLinkServer(hostname, portnum, reportname);
 		}
 
@@ -97,7 +97,7 @@ class OZChartRootCmd {
 			if(url == null) url = "";
 			if(reportname == null) reportname = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_SERVLET);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_SERVLET);
 			myLink.setLinkServlet(url, reportname);
 		}
 
@@ -113,7 +113,7 @@ class OZChartRootCmd {
 
 			// Params and options attach only to a link already made; without one the call does
 			// nothing.
-			zgnZ myLink = m_pShape._getLinkOpt();
+			OZLinkOption myLink = m_pShape._getLinkOpt();
 			if( myLink == null ) return;
 			myLink.setLinkParam(tag, value);
 		}
@@ -128,7 +128,7 @@ class OZChartRootCmd {
 			if(tag == null) tag = "";
 			if(value == null) value = "";
 
-			zgnZ myLink = m_pShape._getLinkOpt();
+			OZLinkOption myLink = m_pShape._getLinkOpt();
 			if( myLink == null ) return;
 			myLink.setLinkOption(tag, value);
 		}
@@ -143,7 +143,7 @@ class OZChartRootCmd {
 			if(url == null) url = "";
 			if(target == null) target = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_URL);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_URL);
 			myLink.setLinkURL(url, target);
 		}
 
@@ -159,7 +159,7 @@ class OZChartRootCmd {
 			if(target == null) target = "";
 			if(postparam == null) postparam = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_POSTURL);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_POSTURL);
 			myLink.setLinkPostURL(url, target, postparam);
 		}
 
@@ -171,7 +171,7 @@ class OZChartRootCmd {
 			if(m_pShape == null) return;
 			if(tocname == null) tocname = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_TOC);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_TOC);
 			myLink.setLinkToc(tocname);
 		}
 
@@ -185,7 +185,7 @@ class OZChartRootCmd {
 			if(url == null) url = "";
 			if(mode == null) mode = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_REPOSITORY);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_REPOSITORY);
 			myLink.setLinkRepository(url, mode);
 		}
 
@@ -199,7 +199,7 @@ class OZChartRootCmd {
 			if(cmd == null) cmd = "";
 			if(parameter == null) parameter = "";
 
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_EXECUTE);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_EXECUTE);
 			myLink.setLinkExecute(cmd, parameter);
 		}
 
@@ -233,7 +233,7 @@ class OZChartRootCmd {
 					mouse |= 2;
 				}
 			}
-			zgnZ myLink = m_pShape.makeLinkOpt(LINK_EVENTMODE);
+			OZLinkOption myLink = m_pShape.makeLinkOpt(LINK_EVENTMODE);
 			myLink.setLinkEvent(cmd, parameter, mouse, usepop);
 		}
 
@@ -243,7 +243,7 @@ class OZChartRootCmd {
 			if(tag == null) tag = "";
 			if(value == null) value = "";
 
-			zgnZ myLink = m_pShape._getLinkOpt();
+			OZLinkOption myLink = m_pShape._getLinkOpt();
 			if( myLink == null ) return ;
 			myLink.setBrowserOption(tag, value);
 		}

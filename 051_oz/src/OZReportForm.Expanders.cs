@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 
-internal partial class z3mZ : OZContainer
+internal partial class OZReportForm : OZContainer
 {
 
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Drawing.Printing;
 
-    internal partial class z3mZ : OZContainer
+    internal partial class OZReportForm : OZContainer
     {
         /// <summary>
         /// Places a region's bands top to bottom, one column after another. When a band will not
@@ -154,7 +154,7 @@ using System.Drawing.Printing;
             region.xyTbQ = xvUbQ.getLeft() + Last.getWidth();
         }
 
-        private bool setRegionBands(z3mZ region, OZList<OZPage> regionBands, bool b,
+        private bool setRegionBands(OZReportForm region, OZList<OZPage> regionBands, bool b,
             OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
@@ -166,7 +166,7 @@ using System.Drawing.Printing;
         /// will not fit in the remaining width, the b path wraps to a new row, x7TbQ runs the
         /// vertical-paging expanders, and otherwise a new horizontal page is started.
         /// </summary>
-        private bool setRegionBands(z3mZ region, OZList<OZPage> regionBands, bool b,
+        private bool setRegionBands(OZReportForm region, OZList<OZPage> regionBands, bool b,
             OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             OZPage t;
@@ -262,7 +262,7 @@ using System.Drawing.Printing;
             return true;
         }
 
-        private bool setRegionBands2(z3mZ region, OZList<OZPage> regionBands, bool b,
+        private bool setRegionBands2(OZReportForm region, OZList<OZPage> regionBands, bool b,
             OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory)
         {
             bool isHorzPageMasterFixed = false;
@@ -273,7 +273,7 @@ using System.Drawing.Printing;
         /// Same as makeRegionBands2, top to bottom with column wrap, but bands are added to the
         /// page at once. Page breaks go through the expanders, nextPage or newPageAutoAdd.
         /// </summary>
-        private bool setRegionBands2(z3mZ region, OZList<OZPage> regionBands, bool b,
+        private bool setRegionBands2(OZReportForm region, OZList<OZPage> regionBands, bool b,
             OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, double limitTopMemory, ref bool pIsHorzPageMasterFixed)
         {
             OZPage t;
@@ -1033,9 +1033,9 @@ using System.Drawing.Printing;
         // Get Column Title 
         private bool setColumnTitle(zcmZ ct, IntArray count)
         {
-            zdnZ io = ct.getTShape(4);
-            zdnZ tvt = ct.getTShape(6);
-            zdnZ thM_Tq = ct.getTShape(7);
+            OZCrossTabShape io = ct.getTShape(4);
+            OZCrossTabShape tvt = ct.getTShape(6);
+            OZCrossTabShape thM_Tq = ct.getTShape(7);
             OZCBaseComponent thM;
             OZCBaseComponent lInfoShp;
             double w;
@@ -1143,7 +1143,7 @@ using System.Drawing.Printing;
                                 thM.setTop(ty - thM.getHeight());
                                 thM.setLeft(tl);
                                 thM.setWidth(fColCount * tvt.getWidth());
-                                ((zdnZ)thM).setCaption(ct.getMainColName(i));
+                                ((OZCrossTabShape)thM).setCaption(ct.getMainColName(i));
                                 xaUbQ.addComponent(thM);
                             }
                             XYibq();
@@ -1170,7 +1170,7 @@ using System.Drawing.Printing;
                         thM = tvt.copyMe();
                         thM.setTop(ty);
                         thM.setLeft(xvUbQ.getLeft());
-                        ((zdnZ)thM).setCaption(ct.getSubColName(i, j));
+                        ((OZCrossTabShape)thM).setCaption(ct.getSubColName(i, j));
                         xaUbQ.addComponent(thM);
                         xvUbQ.setLeft(xvUbQ.getLeft() + thM.getWidth());
                         count.SetAt(xJTbQ, count.GetAt(xJTbQ) + 1);
@@ -1187,7 +1187,7 @@ using System.Drawing.Printing;
                             thM.setTop(ty - thM.getHeight());
                             thM.setLeft(tl);
                             thM.setWidth(fColCount * tvt.getWidth());
-                            ((zdnZ)thM).setCaption(ct.getMainColName(i));
+                            ((OZCrossTabShape)thM).setCaption(ct.getMainColName(i));
                             xaUbQ.addComponent(thM);
 
                             XYibq();
@@ -1254,7 +1254,7 @@ using System.Drawing.Printing;
                 }
                 thM.setTop(ty - thM.getHeight());
                 thM.setLeft(tl);
-                ((zdnZ)thM).setCaption(ct.getMainColName(i));
+                ((OZCrossTabShape)thM).setCaption(ct.getMainColName(i));
                 xaUbQ.addComponent(thM);
 
                 // Without depth the main title is itself the column, so only then does the cursor

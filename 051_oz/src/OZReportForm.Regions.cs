@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Xceed.Wpf;
 
-internal partial class z3mZ : OZContainer 
+internal partial class OZReportForm : OZContainer 
 { 
     //region
     private bool setRegionPage(T_Component region, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents,

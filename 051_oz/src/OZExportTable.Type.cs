@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// xTMbQ columns, from xUMbQ/xVMbQ), the rounded pixel edge of each row and column index
 /// (x5MbQ, x6MbQ) and its bounds in pixels, halved (xWMbQ..x1MbQ) and unscaled (x3MbQ, x4MbQ).
 /// </summary>
-internal class zkmZ : OZContainer
+internal class OZExportTable : OZContainer
 {
     /// <summary>
     /// Row or column index to its rounded pixel edge, walked in index order.
@@ -48,7 +48,7 @@ internal class zkmZ : OZContainer
     /// <summary>Set once the table has been merged into a group.</summary>
     public bool x9MbQ;
 
-    public zkmZ(OZContainer p)
+    public OZExportTable(OZContainer p)
         : base(p)
     {
     }

@@ -2,12 +2,12 @@ using System.Text;
 using common.io;
 
 
-internal class zdnZ : LabelComponent
+internal class OZCrossTabShape : LabelComponent
 {
     private int pivotPosition;
-    public zQmZ x4YbQ;
+    public OZXCrossNode x4YbQ;
     private int dataRowIndex;
-    public zdnZ(OZContainer p) : base(p)
+    public OZCrossTabShape(OZContainer p) : base(p)
     {
         setType(63);
         pivotPosition = -1;
@@ -20,7 +20,7 @@ internal class zdnZ : LabelComponent
     /// The cached pivot position is reset rather than copied, so Xhnbq works it out again from the
     /// stored pivot name.
     /// </summary>
-    public zdnZ(zdnZ comp, OZContainer p) : base((LabelComponent) comp, p)
+    public OZCrossTabShape(OZCrossTabShape comp, OZContainer p) : base((LabelComponent) comp, p)
     {
         pivotPosition = -1;
         x4YbQ = comp.x4YbQ;
@@ -31,7 +31,7 @@ internal class zdnZ : LabelComponent
     {
         // XMbbq runs before the copy constructor on each clone.
         XMbbq();
-        zdnZ copy = new zdnZ(this, p);
+        OZCrossTabShape copy = new OZCrossTabShape(this, p);
         return (OZCBaseComponent) copy;
     }
 
@@ -116,11 +116,11 @@ internal class zdnZ : LabelComponent
         base.writeMe(out_, version);
     }
 
-    public zdnZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<OZProperty>)null)
+    public OZCrossTabShape(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<OZProperty>)null)
     {
     }
 
-    public zdnZ(OZContainer p, common.io.CJDataInputStream _in, int version, IntMap<OZProperty> props) : base(p, _in, version, props)
+    public OZCrossTabShape(OZContainer p, common.io.CJDataInputStream _in, int version, IntMap<OZProperty> props) : base(p, _in, version, props)
     {
         pivotPosition = -1;
         setPivot("");

@@ -4,19 +4,19 @@ using System;
 /// Header tree node for a pivot table. Leaf and non-leaf children share one list, and childCount
 /// counts only those added through addToChild.
 /// </summary>
-class zQmZ
+class OZXCrossNode
 {
     static readonly LabelComponent defaultShape = null;
 
     private int index;
-    private zQmZ parent;
-    private zdnZ label;
+    private OZXCrossNode parent;
+    private OZCrossTabShape label;
     private bool forceNewPage;
     private bool forceNewPageByPivot;
     private bool invisible;
     private String key = "";
     private String summaryType = "";
-    private OZList<zQmZ> children;
+    private OZList<OZXCrossNode> children;
     private int nodeType;
     private int titleID;
     private int childCount;
@@ -28,10 +28,10 @@ class zQmZ
     /// <summary>
     /// Default node has an empty key, index -1 and dataset row 0.
     /// </summary>
-    public zQmZ() : this(string.Empty, -1, 0) { }
-    public zQmZ(String key, int idx , int _dataset_row)
+    public OZXCrossNode() : this(string.Empty, -1, 0) { }
+    public OZXCrossNode(String key, int idx , int _dataset_row)
     {
-        children = new OZList<zQmZ>();
+        children = new OZList<OZXCrossNode>();
         forceNewPage = false;
         forceNewPageByPivot = false;
         invisible = false;
@@ -47,7 +47,7 @@ class zQmZ
 
         this.datasetRow = _dataset_row;
     }
-    public zdnZ XTabq()
+    public OZCrossTabShape XTabq()
     {
         return label;
     }
@@ -99,25 +99,25 @@ class zQmZ
     {
         return leafCount;
     }
-    public void setParent(zQmZ p)
+    public void setParent(OZXCrossNode p)
     {
         parent = p;
     }
-    public zQmZ XDYq()
+    public OZXCrossNode XDYq()
     {
         return parent;
     }
-    public void addToChild(zQmZ c)
+    public void addToChild(OZXCrossNode c)
     {
         children.push(c);
         childCount++;
     }
-    public void addToLeaf(zQmZ c)
+    public void addToLeaf(OZXCrossNode c)
     {
         children.push(c);
         leafCount++;
     }
-    public OZList<zQmZ> XOabq()
+    public OZList<OZXCrossNode> XOabq()
     {
         return children;
     }
@@ -191,7 +191,7 @@ class zQmZ
     /// </summary>
     public void addParentHeight(double h, int nCellStart, int nCellHeight)
     {
-        zQmZ parentNode = XDYq();
+        OZXCrossNode parentNode = XDYq();
         // Recursion stops at the root, so the root's size never accumulates child sizes. This
         // assumes the caller is not the root itself.
         if (parentNode.X7abq())
@@ -221,7 +221,7 @@ class zQmZ
     /// </summary>
     public void addParentWidth(double h, int nCellStart, int nCellWidth)
     {
-        zQmZ parentNode = XDYq();
+        OZXCrossNode parentNode = XDYq();
         if (parentNode.X7abq())
         {
             return;
@@ -250,9 +250,9 @@ class zQmZ
     /// </summary>
     public bool X5abq()
     {
-        zQmZ parentNode = XDYq();
-        OZList<zQmZ> siblings = parentNode.XOabq();
-        zQmZ lastChild = siblings.get(parentNode.XQabq() - 1);
+        OZXCrossNode parentNode = XDYq();
+        OZList<OZXCrossNode> siblings = parentNode.XOabq();
+        OZXCrossNode lastChild = siblings.get(parentNode.XQabq() - 1);
         if (this == lastChild)
         {
             return true;
@@ -266,7 +266,7 @@ class zQmZ
     public int X1abq()
     {
         int n = -1;
-        for (zQmZ node = this; node != null; node = node.XDYq())
+        for (OZXCrossNode node = this; node != null; node = node.XDYq())
         {
             if (node.X7abq())
             {
@@ -284,9 +284,9 @@ class zQmZ
     /// repeated label can be drawn as one merged cell. Example: two such visible parents of width
     /// 30 add 60, and nIncCellSize becomes 2.
     /// </summary>
-    public static double getNPWidth(zQmZ n, double cur, ref int nIncCellSize)
+    public static double getNPWidth(OZXCrossNode n, double cur, ref int nIncCellSize)
     {
-        zQmZ parentNode = n.XDYq();
+        OZXCrossNode parentNode = n.XDYq();
         if(parentNode.X7abq() == false && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq() , n.XSabq())){
             if (parentNode.X4abq() == false)
             {
@@ -297,9 +297,9 @@ class zQmZ
         }
         return cur;
     }
-    public static double getNPHeight(zQmZ n, double cur, ref int nIncCellSize)
+    public static double getNPHeight(OZXCrossNode n, double cur, ref int nIncCellSize)
     {
-        zQmZ parentNode = n.XDYq();
+        OZXCrossNode parentNode = n.XDYq();
         if (parentNode.X7abq() == false && parentNode.XQabq() == 1 && JavaStringMethods.equals(parentNode.XSabq(), n.XSabq()))
         {
             if (parentNode.X4abq() == false)
@@ -323,7 +323,7 @@ class zQmZ
         }
         if (X5abq())
         {
-            zQmZ parentNode = XDYq();
+            OZXCrossNode parentNode = XDYq();
             if (parentNode.X9Kq() || parentNode.isLastChildOfNewPage())
             {
                 return true;
@@ -343,7 +343,7 @@ class zQmZ
     {
         OZCBaseComponent title;
         bool flag = false;
-        zQmZ parentNode = XDYq();
+        OZXCrossNode parentNode = XDYq();
         if (parentNode.X7abq())
         {
             return false;
@@ -377,7 +377,7 @@ class zQmZ
             title.setTop(position - title.getHeight());
             if (parentNode.XUabq() == 1)
             {
-                ((zdnZ)title).setCaption2(parentNode.XSabq());
+                ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
             // The row start is shifted by fixed top-level rows times value pivots. Example: 2
             // fixed rows with 3 pivots adds 6.
@@ -400,9 +400,9 @@ class zQmZ
                 int _i = rowTitle.length();
                 if (_i > 0)
                 {
-                    s = ((zdnZ)rowTitle.get(_i - 1)).getCaption();
-                    n2 = ((zdnZ)rowTitle.get(_i - 1)).getWidth();
-                    n3 = ((zdnZ)rowTitle.get(_i - 1)).getLeft();
+                    s = ((OZCrossTabShape)rowTitle.get(_i - 1)).getCaption();
+                    n2 = ((OZCrossTabShape)rowTitle.get(_i - 1)).getWidth();
+                    n3 = ((OZCrossTabShape)rowTitle.get(_i - 1)).getLeft();
                 }
                 // Skips a duplicate when the previous title has the same caption and is wider and
                 // to the left; a narrower or shifted one is still pushed.
@@ -446,7 +446,7 @@ class zQmZ
     public void rowDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
         OZCBaseComponent title;
-        zQmZ parentNode = XDYq();
+        OZXCrossNode parentNode = XDYq();
         if (parentNode.X7abq())
         {
             return;
@@ -463,7 +463,7 @@ class zQmZ
             title.setTop(position - title.getHeight());
             if (parentNode.XUabq() == 1)
             {
-                ((zdnZ)title).setCaption2(parentNode.XSabq());
+                ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
@@ -484,9 +484,9 @@ class zQmZ
                 int _i = rowTitle.length();
                 if (_i > 0)
                 {
-                    s = ((zdnZ)rowTitle.get(_i - 1)).getCaption();
-                    n2 = ((zdnZ)rowTitle.get(_i - 1)).getWidth();
-                    n3 = ((zdnZ)rowTitle.get(_i - 1)).getLeft();
+                    s = ((OZCrossTabShape)rowTitle.get(_i - 1)).getCaption();
+                    n2 = ((OZCrossTabShape)rowTitle.get(_i - 1)).getWidth();
+                    n3 = ((OZCrossTabShape)rowTitle.get(_i - 1)).getLeft();
                 }
                 if (JavaStringMethods.equals(s, parentNode.XSabq()))
                 {
@@ -523,7 +523,7 @@ class zQmZ
     {
         OZCBaseComponent title;
         bool flag = false;
-        zQmZ parentNode = XDYq();
+        OZXCrossNode parentNode = XDYq();
         if (parentNode.X7abq())
         {
             return false;
@@ -552,7 +552,7 @@ class zQmZ
             title.setLeft(position - title.getWidth());
             if (parentNode.XUabq() == 1)
             {
-                ((zdnZ)title).setCaption2(parentNode.XSabq());
+                ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
@@ -573,9 +573,9 @@ class zQmZ
                 int _i = colTitle.length();
                 if (colTitle.length() > 0)
                 {
-                    s = ((zdnZ)colTitle.get(_i - 1)).getCaption();
-                    n2 = ((zdnZ)colTitle.get(_i - 1)).getHeight();
-                    n3 = ((zdnZ)colTitle.get(_i - 1)).getTop();
+                    s = ((OZCrossTabShape)colTitle.get(_i - 1)).getCaption();
+                    n2 = ((OZCrossTabShape)colTitle.get(_i - 1)).getHeight();
+                    n3 = ((OZCrossTabShape)colTitle.get(_i - 1)).getTop();
                 }
                 if (JavaStringMethods.equals(s , parentNode.XSabq()))
                 {
@@ -617,7 +617,7 @@ class zQmZ
     public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
         OZCBaseComponent title;
-        zQmZ parentNode = XDYq();
+        OZXCrossNode parentNode = XDYq();
         if (parentNode.X7abq())
         {
             return;
@@ -634,7 +634,7 @@ class zQmZ
             title.setLeft(position - title.getWidth());
             if (parentNode.XUabq() == 1)
             {
-                ((zdnZ)title).setCaption2(parentNode.XSabq());
+                ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
             z2lZ cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
@@ -655,9 +655,9 @@ class zQmZ
                 int _i = colTitle.length();
                 if (_i > 0)
                 {
-                    s = ((zdnZ)colTitle.get(_i - 1)).getCaption();
-                    n2 = ((zdnZ)colTitle.get(_i - 1)).getHeight();
-                    n3 = ((zdnZ)colTitle.get(_i - 1)).getTop();
+                    s = ((OZCrossTabShape)colTitle.get(_i - 1)).getCaption();
+                    n2 = ((OZCrossTabShape)colTitle.get(_i - 1)).getHeight();
+                    n3 = ((OZCrossTabShape)colTitle.get(_i - 1)).getTop();
                 }
                 if (JavaStringMethods.equals(s , parentNode.XSabq()))
                 {
@@ -683,7 +683,7 @@ class zQmZ
     /// non-empty key except "dummy" is post-processed, turning CRLF into LF when the label reports
     /// that flag.
     /// </summary>
-    public void setNodeLabel(zdnZ l)
+    public void setNodeLabel(OZCrossTabShape l)
     {
         label = l;
         if (label != null)
@@ -717,7 +717,7 @@ class zQmZ
     }
 
     // The names the cross-tab reads a node's children and leaves by.
-    public OZList<zQmZ> getChildrenVector() { return XOabq(); }
+    public OZList<OZXCrossNode> getChildrenVector() { return XOabq(); }
     public int getNumOfChildren() { return XQabq(); }
     public int getNumOfLeaves() { return XZabq(); }
 }

@@ -2,7 +2,7 @@ using System;
 
 using System.Runtime.CompilerServices;
 
-internal partial class z3mZ : OZContainer
+internal partial class OZReportForm : OZContainer
 {
     public  OZList<String>    getNameList()
     {

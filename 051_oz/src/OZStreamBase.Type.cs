@@ -6,7 +6,7 @@ using System.IO;
 /// position; this class reads and writes integers over Read and Write, little-endian (_L, and the
 /// unsuffixed WriteUInt16) or big-endian (_B).
 /// </summary>
-internal abstract class zRnZ : IDisposable
+internal abstract class OZStreamBase : IDisposable
 {
     protected bool x5JQ;
 
@@ -44,7 +44,7 @@ internal abstract class zRnZ : IDisposable
     /// <summary>
     /// Copies length bytes of src, starting at offset, to this stream; src's position is kept.
     /// </summary>
-    public void WriteStream(zRnZ src, int offset, int length)
+    public void WriteStream(OZStreamBase src, int offset, int length)
     {
         int pos = src.GetPosition();
         src.SetPosition(offset);

@@ -1,7 +1,7 @@
 using System;
 using oz.client.util;
 
-    internal partial class z3mZ : OZContainer
+    internal partial class OZReportForm : OZContainer
     {
         private const int TableFlagVerticalTitleBody = 2;
         private const int TableFlagFixedColumn = 5;
@@ -842,13 +842,13 @@ using oz.client.util;
                     newPageAutoAdd(xvUbQ.Xlabq() + 1);
                     xQTbQ = true;
                     xRTbQ = true;
-                    z3mZ sub_report = ((z9mZ)iband).XLmbq();
+                    OZReportForm sub_report = ((z9mZ)iband).XLmbq();
                     if (sub_report != null)
                     {
                         // The clone is installed on the band only while binding runs, then the
                         // template sub-report is put back. This keeps the template unchanged for
                         // the next use.
-                        z3mZ sub_device = (z3mZ)sub_report.Clone(iband);
+                        OZReportForm sub_device = (OZReportForm)sub_report.Clone(iband);
                         ((z9mZ)iband).SetSubReport(sub_device);
                         sub_device.xULbQ = xULbQ;
                         sub_device.bind_(xLSbQ, xETbQ, xAUbQ, xJTbQ, xITbQ, xbUbQ, "", "");
@@ -860,10 +860,10 @@ using oz.client.util;
                 }
                 else
                 {
-                    z3mZ sub_report = ((z9mZ)iband).XLmbq();
+                    OZReportForm sub_report = ((z9mZ)iband).XLmbq();
                     if (sub_report != null)
                     {
-                        z3mZ sub_device = (z3mZ)sub_report.Clone(iband);
+                        OZReportForm sub_device = (OZReportForm)sub_report.Clone(iband);
                         ((z9mZ)iband).SetSubReport(sub_device);
 
                         double oldTop = xvUbQ.getTop();
@@ -982,7 +982,7 @@ using oz.client.util;
         /// header, page footer, group header and hybrid detail are single slots and match by name
         /// only. Types not listed are ignored.
         /// </summary>
-        public void replaceBand(z3mZ o)
+        public void replaceBand(OZReportForm o)
         {
             int ncount = o.xvKbQ.length();
             for (int i = 0; i < ncount; i++)

@@ -1,4 +1,4 @@
-internal partial class z3mZ : OZContainer
+internal partial class OZReportForm : OZContainer
 {
 	/// <summary>
 	/// Closes the current page set: re-prints page headers and footers on every pending page, sizes

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-internal partial class z3mZ : OZContainer
+internal partial class OZReportForm : OZContainer
 {
     private double setPageComp(OZBand band, double y, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents,
         bool p_GLnewpagedForDetail, bool bNoneAutoSizeFuncOnBand, bool bAddExp, ref double bandHeightNew,

@@ -10,7 +10,7 @@ using common.io;
 /// through the setLink* calls; XLnbq then puts the collected parameters into the URL or the post
 /// data.
 /// </summary>
-internal class zgnZ
+internal class OZLinkOption
 {
     /// <summary>Window features of setBrowserOption, as bits of XOnbq.</summary>
     private static readonly string[] s_browserFeatures = { "toolbar", "menubar", "location", "status", "scrollbars", "resizable", "fullscreen" };
@@ -48,12 +48,12 @@ internal class zgnZ
     public bool xYZbQ;
     public int xZZbQ = 1;
 
-    public zgnZ(int type)
+    public OZLinkOption(int type)
     {
         m_type = type;
     }
 
-    public zgnZ(CJDataInputStream ins, int version)
+    public OZLinkOption(CJDataInputStream ins, int version)
     {
         m_type = ins.readInt();
         m_url = ins.readUTF2();

@@ -2,15 +2,15 @@
 /// Chart text label element. labelKey and labelPos are kept only in memory: copies keep them, but
 /// they are never written, so loading resets them to "" and 0.
 /// </summary>
-internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
+internal class ChartLabelComponent : LabelComponent, OZChartLabel, OZChartItem {
         private int chartLabelType; // 0
         private string labelKey; // null
         private int labelPos; // 0
         public bool xYqbQ = false; // false
         private ChartProperty chartProperty; // null
-        public z4lZ(OZContainer p) : this(p,(ChartProperty) null){
+        public ChartLabelComponent(OZContainer p) : this(p,(ChartProperty) null){
         }
-        public z4lZ(OZContainer p, ChartProperty prop) : base(p, false){
+        public ChartLabelComponent(OZContainer p, ChartProperty prop) : base(p, false){
             chartProperty = prop;
             xYqbQ = false;
             setTransparent(true);
@@ -22,13 +22,13 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
             labelPos = 0;
             setType(62);
         }
-        public z4lZ(z4lZ comp, OZContainer p) : this(comp, p, (ChartProperty) null){
+        public ChartLabelComponent(ChartLabelComponent comp, OZContainer p) : this(comp, p, (ChartProperty) null){
         }
         /// <summary>
         /// When copying into a chart property, link and tooltip use is flagged on that property if
         /// xombQ is set or XIYq() is non-empty, so the property matches what the copy carries.
         /// </summary>
-        public z4lZ(z4lZ comp, OZContainer p, ChartProperty prop) : base((LabelComponent) comp, p){
+        public ChartLabelComponent(ChartLabelComponent comp, OZContainer p, ChartProperty prop) : base((LabelComponent) comp, p){
             chartProperty = prop;
             if(chartProperty != null) {
                 if(xombQ != null) {
@@ -44,18 +44,18 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
             labelKey = comp.labelKey;
             labelPos = comp.labelPos;
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<OZProperty>) null, (ChartProperty) null){
+        public ChartLabelComponent(OZContainer p, common.io.CJDataInputStream ins, int version) : this(p, ins, version, (IntMap<OZProperty>) null, (ChartProperty) null){
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, ChartProperty prop) : this(p, ins, version, (IntMap<OZProperty>) null, prop){
+        public ChartLabelComponent(OZContainer p, common.io.CJDataInputStream ins, int version, ChartProperty prop) : this(p, ins, version, (IntMap<OZProperty>) null, prop){
         }
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : this(p, ins, version, props, (ChartProperty) null){
+        public ChartLabelComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : this(p, ins, version, props, (ChartProperty) null){
         }
         /// <summary>
         /// Reads must mirror the writer. With props null this matches writeMe: an int, the script
         /// text, then a flag that is followed by two strings which are read and dropped. Otherwise
         /// it matches writeMeEx, which stores only the int.
         /// </summary>
-        public z4lZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty>  props, ChartProperty prop) : base(p, ins, version, props){
+        public ChartLabelComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty>  props, ChartProperty prop) : base(p, ins, version, props){
             chartProperty = prop;
             xYqbQ = false;
             labelKey = "";
@@ -74,7 +74,7 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
         /// Clone attaches no chart property; use copyLabel to keep or replace it.
         /// </summary>
         public override OZCBaseComponent Clone(OZContainer p) {
-            z4lZ label = new z4lZ(this, p);
+            ChartLabelComponent label = new ChartLabelComponent(this, p);
             return (OZCBaseComponent) label;
         }
         public OZChartLabel copyLabel() {
@@ -89,7 +89,7 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
         /// A null prop keeps this label's own chart property.
         /// </summary>
         public OZChartLabel copyLabel(OZContainer p, ChartProperty prop) {
-            z4lZ label = new z4lZ(this, p, prop == null ? chartProperty : prop);
+            ChartLabelComponent label = new ChartLabelComponent(this, p, prop == null ? chartProperty : prop);
             return label;
         }
         public string getKey(){
@@ -198,13 +198,13 @@ internal class z4lZ : LabelComponent, OZChartLabel, OZChartItem {
             base.writeMeEx(os, props, version);
             os.writeInt(chartLabelType); //chartLabelType
         }
-        public override zgnZ _getLinkOpt() {
+        public override OZLinkOption _getLinkOpt() {
             return base._getLinkOpt();
         }
         /// <summary>
         /// Creating a link or a tooltip first flags the owning chart property, then delegates.
         /// </summary>
-        public override zgnZ makeLinkOpt(int type) {
+        public override OZLinkOption makeLinkOpt(int type) {
             if(chartProperty != null) {
                 chartProperty.SetUsedLink(true);
             }

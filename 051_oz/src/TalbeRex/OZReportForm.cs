@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media.Effects;
 
-    internal partial class z3mZ : OZContainer
+    internal partial class OZReportForm : OZContainer
     {
         /// <summary>
         /// Prepares the components of a horizontal expander before layout and returns its width:

@@ -4,7 +4,7 @@
 /// and whether the vertical ("@") face is used. A font is not changed in place: each Change method
 /// returns a new font.
 /// </summary>
-internal class z7iZ
+internal class OZCFont
 {
     private readonly string name;
     private readonly int style;
@@ -13,11 +13,11 @@ internal class z7iZ
     private readonly int decoration;
     private readonly bool useAt;
 
-    public z7iZ(string name, int style, int size) : this(name, style, size, 100, 0, false)
+    public OZCFont(string name, int style, int size) : this(name, style, size, 100, 0, false)
     {
     }
 
-    public z7iZ(string name, int style, int size, int width, int decoration, bool useAt)
+    public OZCFont(string name, int style, int size, int width, int decoration, bool useAt)
     {
         this.name = name ?? "";
         this.style = style;
@@ -50,19 +50,19 @@ internal class z7iZ
     /// <summary>True when the vertical ("@") face is used.</summary>
     public bool XrDq() { return useAt; }
 
-    public z7iZ ChangeName(string n) { return new z7iZ(n, style, size, width, decoration, useAt); }
+    public OZCFont ChangeName(string n) { return new OZCFont(n, style, size, width, decoration, useAt); }
 
-    public z7iZ ChangeStyle(int s) { return new z7iZ(name, s, size, width, decoration, useAt); }
+    public OZCFont ChangeStyle(int s) { return new OZCFont(name, s, size, width, decoration, useAt); }
 
-    public z7iZ ChangeSize(int s) { return new z7iZ(name, style, s, width, decoration, useAt); }
+    public OZCFont ChangeSize(int s) { return new OZCFont(name, style, s, width, decoration, useAt); }
 
-    public z7iZ ChangeWidth(int w) { return new z7iZ(name, style, size, w, decoration, useAt); }
+    public OZCFont ChangeWidth(int w) { return new OZCFont(name, style, size, w, decoration, useAt); }
 
-    public z7iZ ChangeUseAt(bool b) { return new z7iZ(name, style, size, width, decoration, b); }
+    public OZCFont ChangeUseAt(bool b) { return new OZCFont(name, style, size, width, decoration, b); }
 
-    public z7iZ ChangeBold(bool b) { return ChangeStyle(b ? style | 1 : style & ~1); }
+    public OZCFont ChangeBold(bool b) { return ChangeStyle(b ? style | 1 : style & ~1); }
 
-    public z7iZ ChangeItalic(bool b) { return ChangeStyle(b ? style | 2 : style & ~2); }
+    public OZCFont ChangeItalic(bool b) { return ChangeStyle(b ? style | 2 : style & ~2); }
 
     /// <summary>The face name given to the system: with "@" in front when the vertical face is used.</summary>
     public static string s_getInternalFontName(string name, bool useAt)

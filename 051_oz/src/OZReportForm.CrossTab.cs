@@ -1,4 +1,4 @@
-internal partial class z3mZ : OZContainer 
+internal partial class OZReportForm : OZContainer 
 {
 
     /// <summary>
@@ -11,10 +11,10 @@ internal partial class z3mZ : OZContainer
 		double titleTop = xvUbQ.getTop();
 		double height;
 		int subRowCount = 0;
-		zdnZ newTitle;
-		zdnZ mainTitle = ct.getTShape(0);
-		zdnZ sTitle = ct.getTShape(2);
-		zdnZ summaryTitle = ct.getTShape(3);
+		OZCrossTabShape newTitle;
+		OZCrossTabShape mainTitle = ct.getTShape(0);
+		OZCrossTabShape sTitle = ct.getTShape(2);
+		OZCrossTabShape summaryTitle = ct.getTShape(3);
 
 		xvUbQ.setLeft(leftMargin + mainTitle.getWidth());
 		Xjibq();
@@ -40,7 +40,7 @@ internal partial class z3mZ : OZContainer
 						// its height is subRowCount times the sub title height, e.g. 3 rows of 20
 						// give 60.
 						if (subRowCount > 0) {
-							newTitle = (zdnZ)mainTitle.copyMe();
+							newTitle = (OZCrossTabShape)mainTitle.copyMe();
 							newTitle.setLeft(leftMargin);
 							newTitle.setTop(titleTop);
 							newTitle.setHeight(subRowCount * sTitle.getHeight());
@@ -64,7 +64,7 @@ internal partial class z3mZ : OZContainer
 						// titleTop.
 						titleTop = (xvUbQ.getTop());
 					}
-					newTitle = (zdnZ)sTitle.copyMe();
+					newTitle = (OZCrossTabShape)sTitle.copyMe();
 					newTitle.setLeft(xvUbQ.getLeft());
 					newTitle.setTop(xvUbQ.getTop());
 					newTitle.setCaption(ct.getSubRowName(i, k));
@@ -91,7 +91,7 @@ internal partial class z3mZ : OZContainer
 					height = summaryTitle.getHeight();
 					if (needNewPage2(height)) {
 						if (subRowCount > 0) {
-							newTitle = (zdnZ)mainTitle.copyMe();
+							newTitle = (OZCrossTabShape)mainTitle.copyMe();
 							newTitle.setLeft(leftMargin);
 							newTitle.setTop(titleTop);
 							newTitle.setHeight(subRowCount * sTitle.getHeight());
@@ -110,7 +110,7 @@ internal partial class z3mZ : OZContainer
 						}
 						titleTop = (xvUbQ.getTop());
 					}
-					newTitle = (zdnZ)summaryTitle.copyMe();
+					newTitle = (OZCrossTabShape)summaryTitle.copyMe();
 					newTitle.setLeft(xvUbQ.getLeft());
 					newTitle.setTop(xvUbQ.getTop());
 					setRowTitle(mainTitle.getWidth(), newTitle, ct.XB1q());
@@ -126,7 +126,7 @@ internal partial class z3mZ : OZContainer
 
 			// With sub rows, the main title spans all sub rows left on this page plus the subtotal
 			// row; rows already flushed by a page break are not counted again.
-			newTitle = (zdnZ)mainTitle.copyMe();
+			newTitle = (OZCrossTabShape)mainTitle.copyMe();
 			if (ct.getTFlag(2)) {
 				newTitle.setHeight(subRowCount * sTitle.getHeight());
 				if (ct.hasSummary(1) > 0) {
@@ -173,7 +173,7 @@ internal partial class z3mZ : OZContainer
 		}
 		// Grand total row, drawn with title shape 1 and filled by setCTCell with a main row of -1.
 		if (ct.hasSummary(0) > 0) {
-			newTitle = (zdnZ)ct.getTShape(1).copyMe();
+			newTitle = (OZCrossTabShape)ct.getTShape(1).copyMe();
 			height = newTitle.getHeight();
 			if (newPageAutoAdd(height)) {
 				xOTbQ = false;
@@ -322,9 +322,9 @@ private void setHorizontalTitle(zcmZ ct, IntArray count) {
 /// titles repeat; the cursor left and page are then restored. margin offsets each copy from that
 /// page's left edge.
 /// </summary>
-private bool setRowTitle(double margin, zdnZ tmpTitle,
+private bool setRowTitle(double margin, OZCrossTabShape tmpTitle,
 		bool fixedTitle) {
-		zdnZ newTitle;
+		OZCrossTabShape newTitle;
 		//add the first
 		double left = xvUbQ.getLeft();
 		int count = xJTbQ;
@@ -332,7 +332,7 @@ private bool setRowTitle(double margin, zdnZ tmpTitle,
 			xaUbQ.addComponent(tmpTitle);
 			for (int i = (xJTbQ + 1); i < xITbQ; i++) {
 				nextPage();
-				newTitle = (zdnZ)tmpTitle.copyMe();
+				newTitle = (OZCrossTabShape)tmpTitle.copyMe();
 				newTitle.setLeft(
 						xvUbQ.getLeft() + margin);
 				xaUbQ.addComponent(newTitle);

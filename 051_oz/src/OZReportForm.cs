@@ -1,6 +1,6 @@
 using System;
 
-partial class z3mZ : OZContainer {
+partial class OZReportForm : OZContainer {
     private const double xDTbQ = 0.0001;
 
 	public z7hZ xETbQ;
@@ -134,7 +134,7 @@ partial class z3mZ : OZContainer {
     private bool xCUbQ;
 
     private bool xLSbQ;
-    public z3mZ(OZContainer p) : base(p)
+    public OZReportForm(OZContainer p) : base(p)
     {
         xJtbQ = true;
         xULbQ = (false);
@@ -204,7 +204,7 @@ partial class z3mZ : OZContainer {
         setBorderRadiusBottomLeft(OZBorderRadius.XFCq());
     }
 
-    public z3mZ(z3mZ comp, OZContainer p) : base(comp, p)
+    public OZReportForm(OZReportForm comp, OZContainer p) : base(comp, p)
     {
         xJtbQ = comp.xJtbQ;
         xtSbQ = comp.xtSbQ;
@@ -306,7 +306,7 @@ partial class z3mZ : OZContainer {
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        z3mZ copy = new z3mZ(this, p);
+        OZReportForm copy = new OZReportForm(this, p);
         return copy;
     }
 
