@@ -70,14 +70,14 @@ internal class COSStream : zBsZ
 	{
 		// The filter entry is set before encoding and the length after it, so the recorded length
 		// is that of the compressed bytes.
-		setItem(zFsZ.x5PcQ, zFsZ.xbQcQ);
+		setItem(COSName.x5PcQ, COSName.xbQcQ);
 		buffer = b;
 		zWsZ filter = zXsZ.getFilter("FlateDecode");
 		java.io.InputStream @in = new java.io.ByteArrayInputStream(buffer);
 		java.io.ByteArrayOutputStream @out = new java.io.ByteArrayOutputStream();
 		filter.encode(@in, @out, this);
 		buffer = @out.toByteArray();
-		setInt(zFsZ.x6QcQ, buffer.Length);
+		setInt(COSName.x6QcQ, buffer.Length);
 	}
 
 	public void createRawOutputStream(byte[] b, bool bSetLen)
@@ -87,7 +87,7 @@ internal class COSStream : zBsZ
 		buffer = b;
 		if (bSetLen)
 		{
-			setInt(zFsZ.x6QcQ, buffer.Length);
+			setInt(COSName.x6QcQ, buffer.Length);
 		}
 	}
 
@@ -103,17 +103,17 @@ internal class COSStream : zBsZ
 		OZList<zWsZ> retval = new OZList<zWsZ>();
 		COSBase filters = getFilters();
 		// The filter entry may be a single name or an array of names. Any other value, including
-		// none, yields an empty list. Every array element must be a zFsZ or the cast throws.
-		if (filters is zFsZ)
+		// none, yields an empty list. Every array element must be a COSName or the cast throws.
+		if (filters is COSName)
 		{
-			retval.add(zXsZ.getFilter(((zFsZ)filters).getName()));
+			retval.add(zXsZ.getFilter(((COSName)filters).getName()));
 		}
 		else if (filters is zxsZ)
 		{
 			zxsZ filterList = (zxsZ)filters;
 			for (int i = 0; i < filterList.size(); i++)
 			{
-				zFsZ nextFilter = (zFsZ)filterList.get(i);
+				COSName nextFilter = (COSName)filterList.get(i);
 				retval.add(zXsZ.getFilter(nextFilter.getName()));
 			}
 		}
@@ -127,7 +127,7 @@ internal class COSStream : zBsZ
 	/// </summary>
 	public int getFilteredLength()
 	{
-		return getInt(zFsZ.x6QcQ, 0);
+		return getInt(COSName.x6QcQ, 0);
 	}
 
 	/// <summary>
@@ -137,7 +137,7 @@ internal class COSStream : zBsZ
 	/// </summary>
 	public COSBase getFilters()
 	{
-		return getDictionaryObject(zFsZ.x5PcQ);
+		return getDictionaryObject(COSName.x5PcQ);
 	}
 
 	/// <summary>

@@ -101,9 +101,9 @@ class COSWriter
         COSBase @object = _object;
         // The wrapper is checked against written and queued objects, and the wrapped object
         // against m_actualsAdded, so two wrappers of the same object are queued only once.
-        if (@object is zIsZ)
+        if (@object is COSObject)
         {
-            @object = ((zIsZ)@object).XlSbq();
+            @object = ((COSObject)@object).XlSbq();
         }
         if (!m_writtenObjects.containsKey(_object) && !m_queuedObjects.containsKey(_object) && !m_actualsAdded.containsKey(@object))
         {
@@ -146,9 +146,9 @@ class COSWriter
     public zJsZ getObjectKey(COSBase obj)
     {
         COSBase @object = obj;
-        if (@object is zIsZ)
+        if (@object is COSObject)
         {
-            @object = ((zIsZ)obj).XlSbq();
+            @object = ((COSObject)obj).XlSbq();
         }
         zJsZ key = null;
         if (@object != null)
@@ -197,9 +197,9 @@ class COSWriter
                     writeReference(itemValue);
                 }
             }
-            else if (itemValue is zIsZ)
+            else if (itemValue is COSObject)
             {
-                COSBase cosObject = ((zIsZ)itemValue).XlSbq();
+                COSBase cosObject = ((COSObject)itemValue).XlSbq();
                 // A wrapper around a dictionary or around nothing becomes a reference. Any other
                 // wrapped value is written inline.
                 if (cosObject is zBsZ || cosObject == null)
@@ -239,11 +239,11 @@ class COSWriter
     {
         XgUbq().write(COSWriter.xNUcQ);
         XgUbq().X1Tbq();
-        OZList<zFsZ> keys = obj.XWSbq();
+        OZList<COSName> keys = obj.XWSbq();
 
         for (int i = 0; i < keys.GetCount(); i++)
         {
-            zFsZ key = keys.GetAt(i);
+            COSName key = keys.GetAt(i);
             COSBase value = obj.getItem(key);
             // Keys with null values are left out entirely, so an absent key and a null one give
             // the same output.
@@ -256,12 +256,12 @@ class COSWriter
                     zBsZ dic = (zBsZ)value;
 
                     // do sync cause object is direct
-                    COSBase type = dic.getItem(zFsZ.xfUcQ);
+                    COSBase type = dic.getItem(COSName.xfUcQ);
                     if (type != null)
                     {
                         type.setDirect(true);
                     }
-                    type = dic.getItem(zFsZ.xJScQ);
+                    type = dic.getItem(COSName.xJScQ);
                     if (type != null)
                     {
                         type.setDirect(true);
@@ -276,9 +276,9 @@ class COSWriter
                         writeReference(dic);
                     }
                 }
-                else if (value is zIsZ)
+                else if (value is COSObject)
                 {
-                    COSBase cosObject = ((zIsZ)value).XlSbq();
+                    COSBase cosObject = ((COSObject)value).XlSbq();
                     if (cosObject is zBsZ || cosObject == null)
                     {
                         addObjectToWrite(value);
@@ -300,17 +300,17 @@ class COSWriter
     {
     }
 
-    public void visitFromFloat(zDsZ obj)
+    public void visitFromFloat(COSFloat obj)
     {
         obj.writePDF(XgUbq());
     }
 
-    public void visitFromInt(zEsZ obj)
+    public void visitFromInt(COSInteger obj)
     {
         obj.writePDF(XgUbq());
     }
 
-    public void visitFromName(zFsZ obj)
+    public void visitFromName(COSName obj)
     {
         obj.writePDF(XgUbq());
     }

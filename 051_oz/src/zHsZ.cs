@@ -20,18 +20,18 @@ abstract class zHsZ : COSBase
     /// </exception>
     public static zHsZ get(string number)
     {
-        // For one-character input, a digit gives that integer, a lone '-' or '.' gives zEsZ.xfNcQ,
+        // For one-character input, a digit gives that integer, a lone '-' or '.' gives COSInteger.xfNcQ,
         // and anything else throws CJIOException.
         if (JavaStringMethods.length(number) == 1)
         {
             char c = JavaStringMethods.charAt(number, 0);
             if ('0' <= c && c <= '9')
             {
-                return zEsZ.get(c - '0');
+                return COSInteger.get(c - '0');
             }
             else if (c == '-' || c == '.')
             {
-                return zEsZ.xfNcQ;
+                return COSInteger.xfNcQ;
             }
             else
             {
@@ -42,27 +42,27 @@ abstract class zHsZ : COSBase
         {
             // With no '.' and no 'e' or 'E', the input is parsed as an integer after dropping a
             // leading '+'. If parsing throws z9uZ, for example because the value is too large, it
-            // falls back to zDsZ. So "+12" gives 12.
+            // falls back to COSFloat. So "+12" gives 12.
             try
             {
                 if (JavaStringMethods.charAt(number, 0) == '+')
                 {
-                    return zEsZ.get(zyuZ.OZInteger_parseInt(number.Substring(1)));
+                    return COSInteger.get(zyuZ.OZInteger_parseInt(number.Substring(1)));
                 }
                 else
-                    return zEsZ.get(zyuZ.OZInteger_parseInt(number));
+                    return COSInteger.get(zyuZ.OZInteger_parseInt(number));
 
             }
             catch (z9uZ)
             {
                 // 整数として解釈できない場合
-                return new zDsZ(number);
+                return new COSFloat(number);
             }
         }
         else
         {
-            // Anything with a '.' or an exponent becomes zDsZ, for example "1.5" or "1e3".
-            return new zDsZ(number);
+            // Anything with a '.' or an exponent becomes COSFloat, for example "1.5" or "1e3".
+            return new COSFloat(number);
         }
     }
 }

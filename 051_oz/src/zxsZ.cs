@@ -24,9 +24,9 @@ class zxsZ : COSBase
         // Unwraps a wrapper and turns the shared null object into null. get, by contrast, returns
         // the stored item as it is.
         object retval = m_objects.GetAt(index);
-        if (retval is zIsZ)
+        if (retval is COSObject)
         {
-            retval = ((zIsZ)retval).XlSbq();
+            retval = ((COSObject)retval).XlSbq();
         }
         if (retval is zGsZ)
         {

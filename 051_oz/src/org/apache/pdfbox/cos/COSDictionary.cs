@@ -5,10 +5,7 @@ using System.Text;
 
 namespace org.apache.pdfbox.cos
 {
-	using COSName = global::zFsZ;
-	using COSObject = global::zIsZ;
 	using COSNull = global::zGsZ;
-	using COSInteger = global::zEsZ;
 	using ICOSVisitor = global::COSWriter;
 
 	/**

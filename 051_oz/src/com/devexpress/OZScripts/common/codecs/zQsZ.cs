@@ -2,7 +2,7 @@ namespace com.devexpress.OZScripts.common.codecs
 {
 	internal class zQsZ : zzsZ
 	{
-		private OZList<zIsZ> objects;
+		private OZList<COSObject> objects;
 		private zMsZ objectStream;
 
 		public zQsZ(zMsZ stream, COSDocument document) : base(new OZMemoryStream(stream.X3Tbq()))
@@ -15,9 +15,9 @@ namespace com.devexpress.OZScripts.common.codecs
 		{
 			try
 			{
-				int objCount = objectStream.getInt(zFsZ.xLrQ, -1);
+				int objCount = objectStream.getInt(COSName.xLrQ, -1);
 				IntArray objNums = new IntArray();
-				objects = new OZList<zIsZ>();
+				objects = new OZList<COSObject>();
 				for (int i = 0; i < objCount; ++i)
 				{
 					int objNum = XHSbq();
@@ -32,7 +32,7 @@ namespace com.devexpress.OZScripts.common.codecs
 					{
 						break;
 					}
-					zIsZ temp = new zIsZ(nextObj);
+					COSObject temp = new COSObject(nextObj);
 					temp.setGenerationNumber(0);
 					if (n >= objNums.size())
 					{
@@ -53,7 +53,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 		}
 
-		public OZList<zIsZ> XvUbq()
+		public OZList<COSObject> XvUbq()
 		{
 			return objects;
 		}

@@ -44,17 +44,17 @@ namespace com.devexpress.OZScripts.common.codecs
 			zBsZ trailer = (zBsZ)trailerObj;
 			if (XyTbq())
 			{
-				if (!trailer.containsKey(zFsZ.xREQ))
+				if (!trailer.containsKey(COSName.xREQ))
 				{
-					trailer.setItem(zFsZ.xREQ, zFsZ.xhOcQ);
+					trailer.setItem(COSName.xREQ, COSName.xhOcQ);
 				}
 			}
 
-			zIsZ root = x3McQ.XZSbq();
+			COSObject root = x3McQ.XZSbq();
 			if (root != null && root.XlSbq() is zBsZ)
 			{
 				parseDictObjects((zBsZ)root.XlSbq());
-				COSBase info = xrefTrailerResolver.getDictionaryObject(zFsZ.xJQcQ);
+				COSBase info = xrefTrailerResolver.getDictionaryObject(COSName.xJQcQ);
 				if (info is zBsZ)
 				{
 					parseDictObjects((zBsZ)info);
@@ -92,30 +92,30 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		private void parseEncryption()
 		{
-			COSBase encryption = x3McQ.X3Sbq().getItem(zFsZ.xQPcQ);
+			COSBase encryption = x3McQ.X3Sbq().getItem(COSName.xQPcQ);
 			if (encryption != null && !(encryption is zGsZ))
 			{
-				if (encryption is zIsZ)
+				if (encryption is COSObject)
 				{
-					zIsZ encryptObject = (zIsZ)encryption;
+					COSObject encryptObject = (COSObject)encryption;
 					parseDictionaryRecursive(encryptObject);
 					return;
 				}
 			}
 		}
 
-		private void parseDictionaryRecursive(zIsZ dictionaryObject)
+		private void parseDictionaryRecursive(COSObject dictionaryObject)
 		{
 			parseObjectDynamically(dictionaryObject.XcTbq(), dictionaryObject.XbTbq(), true);
 			zBsZ dict = (zBsZ)dictionaryObject.XlSbq();
-			OZList<zFsZ> keys = dict.XWSbq();
+			OZList<COSName> keys = dict.XWSbq();
 			for (int i = 0; i < keys.GetCount(); i++)
 			{
-				zFsZ key = keys.GetAt(i);
+				COSName key = keys.GetAt(i);
 				COSBase nextObj = dict.getItem(key);
-				if (nextObj is zIsZ)
+				if (nextObj is COSObject)
 				{
-					zIsZ nextIndirect = (zIsZ)nextObj;
+					COSObject nextIndirect = (COSObject)nextObj;
 					if (nextIndirect.XlSbq() == null)
 					{
 						//not parsed yet

@@ -18,19 +18,19 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		public void parse()
 		{
-			COSBase wObj = xrefStream.getDictionaryObject(zFsZ.xMrbQ);
+			COSBase wObj = xrefStream.getDictionaryObject(COSName.xMrbQ);
 			if (!(wObj is zxsZ))
 			{
 				throw new common.io.CJIOException("/W array is missing in Xref stream");
 			}
 			zxsZ wArray = (zxsZ)wObj;
 
-			zxsZ indexArray = (zxsZ)xrefStream.getDictionaryObject(zFsZ.xIQcQ);
+			zxsZ indexArray = (zxsZ)xrefStream.getDictionaryObject(COSName.xIQcQ);
 			if (indexArray == null)
 			{
 				indexArray = new zxsZ();
-				indexArray.add(zEsZ.xfNcQ);
-				indexArray.add(xrefStream.getDictionaryObject(zFsZ.xQEQ));
+				indexArray.add(COSInteger.xfNcQ);
+				indexArray.add(xrefStream.getDictionaryObject(COSName.xQEQ));
 			}
 
 			IntArray segmentStarts = new IntArray();
@@ -38,9 +38,9 @@ namespace com.devexpress.OZScripts.common.codecs
 			int l = indexArray.size();
 			for (int i = 0; i + 1 < l; ++i)
 			{
-				int start = ((zEsZ)indexArray.get(i)).intValue();
+				int start = ((COSInteger)indexArray.get(i)).intValue();
 				++i;
-				int count = ((zEsZ)indexArray.get(i)).intValue();
+				int count = ((COSInteger)indexArray.get(i)).intValue();
 				if (count > 0)
 				{
 					segmentStarts.add(start);

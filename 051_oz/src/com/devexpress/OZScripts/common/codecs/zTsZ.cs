@@ -8,13 +8,13 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		public zTsZ(zBsZ root)
 		{
-			if (zFsZ.xfeQ.Equals(root.getCOSName(zFsZ.xREQ)))
+			if (COSName.xfeQ.Equals(root.getCOSName(COSName.xREQ)))
 			{
 				zxsZ pages = new zxsZ();
 				pages.add(root);
 				rootNode = new zBsZ();
-				rootNode.setItem(zFsZ.xVQcQ, pages);
-				rootNode.setInt(zFsZ.xNOcQ, 1);
+				rootNode.setItem(COSName.xVQcQ, pages);
+				rootNode.setInt(COSName.xNOcQ, 1);
 			}
 			else
 			{
@@ -22,14 +22,14 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 		}
 
-		public static COSBase getInheritableAttribute(zBsZ node, zFsZ key)
+		public static COSBase getInheritableAttribute(zBsZ node, COSName key)
 		{
 			COSBase value = node.getDictionaryObject(key);
 			if (value != null)
 			{
 				return value;
 			}
-			zBsZ parent = (zBsZ)node.getDictionaryObject_Second(zFsZ.xfScQ, zFsZ.x7RcQ);
+			zBsZ parent = (zBsZ)node.getDictionaryObject_Second(COSName.xfScQ, COSName.x7RcQ);
 			if (parent != null)
 			{
 				return getInheritableAttribute(parent, key);
@@ -40,7 +40,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		private OZList<zBsZ> getKids(zBsZ node)
 		{
 			OZList<zBsZ> retval = new OZList<zBsZ>();
-			zxsZ kids = (zxsZ)node.getDictionaryObject(zFsZ.xVQcQ);
+			zxsZ kids = (zxsZ)node.getDictionaryObject(COSName.xVQcQ);
 			if (kids == null)
 			{
 				return retval;
@@ -64,13 +64,13 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		private zBsZ sanitizeType(zBsZ dictionary)
 		{
-			zFsZ type = dictionary.getCOSName(zFsZ.xREQ);
+			COSName type = dictionary.getCOSName(COSName.xREQ);
 			if (type == null)
 			{
-				dictionary.setItem(zFsZ.xREQ, zFsZ.xfeQ);
+				dictionary.setItem(COSName.xREQ, COSName.xfeQ);
 				return dictionary;
 			}
-			if (!zFsZ.xfeQ.Equals(type))
+			if (!COSName.xfeQ.Equals(type))
 			{
 				return null;
 			}
@@ -85,7 +85,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			}
 			if (isPageTreeNode(node))
 			{
-				int objCount = node.getInt(zFsZ.xNOcQ, 0);
+				int objCount = node.getInt(COSName.xNOcQ, 0);
 				if (pageNum <= encountered + objCount)
 				{
 					OZList<zBsZ> kids = getKids(node);
@@ -94,7 +94,7 @@ namespace com.devexpress.OZScripts.common.codecs
 						zBsZ currentChild = kids.GetAt(j);
 						if (isPageTreeNode(currentChild))
 						{
-							int currentCount = currentChild.getInt(zFsZ.xNOcQ, 0);
+							int currentCount = currentChild.getInt(COSName.xNOcQ, 0);
 							if (pageNum <= encountered + currentCount)
 							{
 								return get(pageNum, currentChild, encountered);
@@ -132,12 +132,12 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		private bool isPageTreeNode(zBsZ node)
 		{
-			return (object)node.getCOSName(zFsZ.xREQ) == (object)zFsZ.xbScQ || node.containsKey(zFsZ.xVQcQ);
+			return (object)node.getCOSName(COSName.xREQ) == (object)COSName.xbScQ || node.containsKey(COSName.xVQcQ);
 		}
 
 		public int getCount()
 		{
-			return rootNode.getInt(zFsZ.xNOcQ, 0);
+			return rootNode.getInt(COSName.xNOcQ, 0);
 		}
 	}
 }

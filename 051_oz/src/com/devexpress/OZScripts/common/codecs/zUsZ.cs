@@ -71,7 +71,7 @@ namespace com.devexpress.OZScripts.common.codecs
 				startOffsets.add(startxrefBytePosValue);
 				while (xrefObj.trailer != null)
 				{
-					int prevXrefObjOffset = xrefObj.trailer.getInt(zFsZ.xoScQ, -1);
+					int prevXrefObjOffset = xrefObj.trailer.getInt(COSName.xoScQ, -1);
 					if (prevXrefObjOffset == -1)
 					{
 						break;

@@ -14,7 +14,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		protected zBsZ getDecodeParams(zBsZ dictionary, int index)
 		{
-			COSBase arrayOrDict = dictionary.getDictionaryObject_Second(zFsZ.x1OcQ, zFsZ.xxPcQ);
+			COSBase arrayOrDict = dictionary.getDictionaryObject_Second(COSName.x1OcQ, COSName.xxPcQ);
 
 			if (arrayOrDict is zBsZ)
 			{

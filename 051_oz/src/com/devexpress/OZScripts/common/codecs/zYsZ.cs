@@ -14,15 +14,15 @@ namespace com.devexpress.OZScripts.common.codecs
 			zBsZ decodeParams = getDecodeParams(parameters, index);
 			if (decodeParams != null)
 			{
-				predictor = decodeParams.getInt(zFsZ.xRkQ, -1);
+				predictor = decodeParams.getInt(COSName.xRkQ, -1);
 			}
 			try
 			{
 				if (predictor > 1)
 				{
-					int colors = Math.Min(decodeParams.getInt(zFsZ.xFOcQ, 1), 32);
-					int bpc = decodeParams.getInt(zFsZ.xVNcQ, 8);
-					int columns = decodeParams.getInt(zFsZ.xHOcQ, 1);
+					int colors = Math.Min(decodeParams.getInt(COSName.xFOcQ, 1), 32);
+					int bpc = decodeParams.getInt(COSName.xVNcQ, 8);
+					int columns = decodeParams.getInt(COSName.xHOcQ, 1);
 					ByteArrayOutputStream decodedData = new ByteArrayOutputStream();
 					decompress(encoded, decodedData);
 					ByteArrayInputStream decodedDataInputStream = new ByteArrayInputStream(decodedData.toByteArray());

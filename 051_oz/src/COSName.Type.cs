@@ -5,37 +5,37 @@ using System.Collections.Generic;
 /// bytes, where every byte other than a letter, a digit or one of + - _ @ * $ ; . is written as
 /// '#' and two hex digits.
 /// </summary>
-class zFsZ : COSBase
+class COSName : COSBase
 {
-    private static readonly Dictionary<string, zFsZ> nameMap = new Dictionary<string, zFsZ>();
+    private static readonly Dictionary<string, COSName> nameMap = new Dictionary<string, COSName>();
 
-    public static readonly zFsZ xVNcQ = getPDFName("BitsPerComponent");
-    public static readonly zFsZ xFOcQ = getPDFName("Colors");
-    public static readonly zFsZ xHOcQ = getPDFName("Columns");
-    public static readonly zFsZ x1OcQ = getPDFName("DecodeParms");
-    public static readonly zFsZ xxPcQ = getPDFName("DP");
-    public static readonly zFsZ x5PcQ = getPDFName("Filter");
-    public static readonly zFsZ xbQcQ = getPDFName("FlateDecode");
-    public static readonly zFsZ x6QcQ = getPDFName("Length");
-    public static readonly zFsZ xRkQ = getPDFName("Predictor");
-    public static readonly zFsZ xJScQ = getPDFName("Resources");
-    public static readonly zFsZ xfUcQ = getPDFName("XObject");
+    public static readonly COSName xVNcQ = getPDFName("BitsPerComponent");
+    public static readonly COSName xFOcQ = getPDFName("Colors");
+    public static readonly COSName xHOcQ = getPDFName("Columns");
+    public static readonly COSName x1OcQ = getPDFName("DecodeParms");
+    public static readonly COSName xxPcQ = getPDFName("DP");
+    public static readonly COSName x5PcQ = getPDFName("Filter");
+    public static readonly COSName xbQcQ = getPDFName("FlateDecode");
+    public static readonly COSName x6QcQ = getPDFName("Length");
+    public static readonly COSName xRkQ = getPDFName("Predictor");
+    public static readonly COSName xJScQ = getPDFName("Resources");
+    public static readonly COSName xfUcQ = getPDFName("XObject");
 
     private readonly string name;
 
-    private zFsZ(string aName)
+    private COSName(string aName)
     {
         name = aName;
     }
 
-    public static zFsZ getPDFName(string aName)
+    public static COSName getPDFName(string aName)
     {
         lock (nameMap)
         {
-            zFsZ n;
+            COSName n;
             if (!nameMap.TryGetValue(aName, out n))
             {
-                n = new zFsZ(aName);
+                n = new COSName(aName);
                 nameMap[aName] = n;
             }
             return n;

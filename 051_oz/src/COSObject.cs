@@ -2,18 +2,18 @@
 /// Wraps another object along with an object and generation number. The writer hands out its own
 /// numbers through getObjectKey and does not read these.
 /// </summary>
-class zIsZ : COSBase
+class COSObject : COSBase
 {
     private COSBase m_object = null;
     private int m_nObjectNumber;
     private int m_nGenerationNumber;
 
-    public zIsZ(COSBase _object)
+    public COSObject(COSBase _object)
     {
         setObject(_object);
     }
 
-    public COSBase getDictionaryObject(zFsZ key)
+    public COSBase getDictionaryObject(COSName key)
     {
         COSBase retval = null;
         // A target that is not a dictionary, or is null, gives null.
@@ -24,7 +24,7 @@ class zIsZ : COSBase
         return retval;
     }
 
-    public COSBase getItem(zFsZ key)
+    public COSBase getItem(COSName key)
     {
         COSBase retval = null;
         if (m_object is zBsZ)

@@ -2,33 +2,33 @@
 /// A PDF integer. The values -100 to 256 are shared instances, so get gives the same object for
 /// them; xfNcQ is zero.
 /// </summary>
-class zEsZ : zHsZ
+class COSInteger : zHsZ
 {
     private const int LOW = -100;
     private const int HIGH = 256;
-    private static readonly zEsZ[] STATIC = new zEsZ[HIGH - LOW + 1];
+    private static readonly COSInteger[] STATIC = new COSInteger[HIGH - LOW + 1];
 
-    public static readonly zEsZ xfNcQ = get(0);
+    public static readonly COSInteger xfNcQ = get(0);
 
     private readonly long value;
 
-    private zEsZ(long val)
+    private COSInteger(long val)
     {
         value = val;
     }
 
-    public static zEsZ get(long val)
+    public static COSInteger get(long val)
     {
         if (LOW <= val && val <= HIGH)
         {
             int index = (int)val - LOW;
             if (STATIC[index] == null)
             {
-                STATIC[index] = new zEsZ(val);
+                STATIC[index] = new COSInteger(val);
             }
             return STATIC[index];
         }
-        return new zEsZ(val);
+        return new COSInteger(val);
     }
 
     public override int intValue()
@@ -61,7 +61,7 @@ class zEsZ : zHsZ
 
     public override bool Equals(object o)
     {
-        return o is zEsZ && ((zEsZ)o).value == value;
+        return o is COSInteger && ((COSInteger)o).value == value;
     }
 
     public override int GetHashCode()

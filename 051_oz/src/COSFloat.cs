@@ -1,7 +1,7 @@
 /// <summary>
 /// A PDF real number, kept as the text it was given and as its value.
 /// </summary>
-class zDsZ : zHsZ
+class COSFloat : zHsZ
 {
     private readonly float value;
     private readonly string valueAsString;
@@ -9,7 +9,7 @@ class zDsZ : zHsZ
     /// <summary>
     /// Text that is not a number throws z9uZ.
     /// </summary>
-    public zDsZ(string aFloat)
+    public COSFloat(string aFloat)
     {
         float v;
         if (!float.TryParse(aFloat, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v))
@@ -20,7 +20,7 @@ class zDsZ : zHsZ
         valueAsString = aFloat;
     }
 
-    public zDsZ(float aFloat)
+    public COSFloat(float aFloat)
     {
         value = aFloat;
         valueAsString = aFloat.ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture);
@@ -51,7 +51,7 @@ class zDsZ : zHsZ
 
     public override bool Equals(object o)
     {
-        return o is zDsZ && ((zDsZ)o).value.Equals(value);
+        return o is COSFloat && ((COSFloat)o).value.Equals(value);
     }
 
     public override int GetHashCode()
