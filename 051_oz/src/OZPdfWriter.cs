@@ -313,7 +313,7 @@ internal class OZPdfWriter
             WriteFont(doc.XABbq().GetFont(i));
         }
 
-        zMtZ pages = doc.xKWcQ;
+        PdfPageList pages = doc.xKWcQ;
         doc.startObj(doc.xMWcQ);
         doc.writeLine("/Type /Pages");
         StringBuilder kids = new StringBuilder("/Kids [");
@@ -534,7 +534,7 @@ internal class OZPdfWriter
     /// Writes the outline items, each level's siblings chained, and returns the outline root's
     /// number (0 without items).
     /// </summary>
-    private int WriteOutlines(zMtZ pages)
+    private int WriteOutlines(PdfPageList pages)
     {
         if (outlines.Count == 0)
         {

@@ -21,18 +21,18 @@ internal class PdfFile
     /// <summary>PDF version times ten: 14 is PDF 1.4.</summary>
     public int xJWcQ = 14;
     /// <summary>The pages, and the object number of the page tree they name as /Parent.</summary>
-    public zMtZ xKWcQ;
+    public PdfPageList xKWcQ;
     public int xMWcQ;
     /// <summary>The radio button groups.</summary>
-    public OZList<zQtZ> xvVcQ = new OZList<zQtZ>();
+    public OZList<PdfRadioGroup> xvVcQ = new OZList<PdfRadioGroup>();
 
     private int currentID;
     private readonly int resolution;
     private readonly int compression;
     private readonly zBtZ fonts;
-    private readonly zFtZ images;
+    private readonly PdfImageList images;
     private readonly FormPageList formPages = new FormPageList();
-    private readonly zbtZ acroForm;
+    private readonly PdfAcroForm acroForm;
     private readonly OZList<zctZ> actions = new OZList<zctZ>();
 
     /// <summary>
@@ -45,10 +45,10 @@ internal class PdfFile
         this.resolution = resolution;
         this.compression = compression;
         xMWcQ = XiWbq();
-        xKWcQ = new zMtZ(this, false);
+        xKWcQ = new PdfPageList(this, false);
         fonts = new zBtZ(this);
-        images = new zFtZ(this);
-        acroForm = new zbtZ(this);
+        images = new PdfImageList(this);
+        acroForm = new PdfAcroForm(this);
     }
 
     /// <summary>Reserves the next object number.</summary>
@@ -94,7 +94,7 @@ internal class PdfFile
         return fonts;
     }
 
-    public zFtZ XdWbq()
+    public PdfImageList XdWbq()
     {
         return images;
     }
@@ -104,7 +104,7 @@ internal class PdfFile
         return formPages;
     }
 
-    public zbtZ X8Vbq()
+    public PdfAcroForm X8Vbq()
     {
         return acroForm;
     }

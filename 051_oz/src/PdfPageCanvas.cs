@@ -18,7 +18,7 @@ class PdfPageCanvas
     public const int OZ_JOIN_ROUND = 1;
     public const int OZ_JOIN_BEVEL = 2;
     PdfFile m_AOwner;
-    zMtZ m_PageTree;
+    PdfPageList m_PageTree;
     public int m_nPageSize;
     public double m_nCurrentX;
     public double m_nCurrentY;
@@ -28,7 +28,7 @@ class PdfPageCanvas
     int m_nContentsObj;
     bool m_bFakeBold;
     bool m_bFakeItalic;
-    z6tZ m_CTM;
+    PdfMatrix m_CTM;
     string m_strDash;
     double m_nHorizontalScaling;
     double m_nCharSpacing;
@@ -65,12 +65,12 @@ class PdfPageCanvas
     OZList<zZtZ> m_FormPages = new OZList<zZtZ>();
     public IntArray m_PageXObjects = new IntArray();
     OZList<zXtZ> m_XFormStack = new OZList<zXtZ>();
-    z6tZ m_TextMatrix = new z6tZ();
+    PdfMatrix m_TextMatrix = new PdfMatrix();
     public OZList<zqtZ> m_Annots = new OZList<zqtZ>();
     public OZList<PdfFont> m_Fonts = new OZList<PdfFont>();
     public JavaMap<int, int> m_ExtGStates = new JavaMap<int, int>();
     public OZList<OZPDFGradientPattern> m_Patterns = new OZList<OZPDFGradientPattern>();
-    public z6tZ m_FormMatrix = new z6tZ();
+    public PdfMatrix m_FormMatrix = new PdfMatrix();
     // The names the form fields, page lists and forms use for the same state.
     public int xH1cQ => m_nPageObj;
     public int xYSbQ { get => m_nPageWidth; set => m_nPageWidth = value; }
@@ -84,7 +84,7 @@ class PdfPageCanvas
     public PdfPageCanvas(PdfFile p_AOwner)
     {
         m_bWatermark = false;
-        m_PageTree = new zMtZ(p_AOwner, true);
+        m_PageTree = new PdfPageList(p_AOwner, true);
         m_AOwner = p_AOwner;
 
         m_nPageObj = m_AOwner.XiWbq();
@@ -130,7 +130,7 @@ class PdfPageCanvas
         m_FormMatrix.xU3Q = 0;
         // The CTM field and the form matrix are separate objects, so the values RawConcat stores
         // into m_CTM do not end up in the /Matrix written for a watermark form.
-        m_CTM = new z6tZ();
+        m_CTM = new PdfMatrix();
         m_bActive = true;
     }
     /// <summary>
@@ -761,7 +761,7 @@ class PdfPageCanvas
         {
             throw new zytZ("STextObjectNotInited");
         }
-        z6tZ x3f2 = new z6tZ();
+        PdfMatrix x3f2 = new PdfMatrix();
 
         x3f2.xYbQ = p_nA;
         x3f2.xZbQ = p_nB;

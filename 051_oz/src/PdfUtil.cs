@@ -157,9 +157,9 @@ internal class PdfUtil
 		return ptr;
 	}
 
-	public static void MultiplyCTM(z6tZ p_T, z6tZ p_S)
+	public static void MultiplyCTM(PdfMatrix p_T, PdfMatrix p_S)
 	{
-		z6tZ TX = new z6tZ();
+		PdfMatrix TX = new PdfMatrix();
 
 		// First, we assign the current CTM to a
 		// temp variable

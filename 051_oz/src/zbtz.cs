@@ -4,7 +4,7 @@ using System;
 /// The form root. It owns top-level fields, named form groups keyed by their first name segment,
 /// and the shared font list written as /DR.
 /// </summary>
-internal class zbtZ : PdfFormField
+internal class PdfAcroForm : PdfFormField
 {
 	private PdfFile document;
 
@@ -14,9 +14,9 @@ internal class zbtZ : PdfFormField
 
 	private JavaMap<string, zCtZ> forms = new JavaMap<string, zCtZ>();
 
-	public OZList<zQtZ> xvVcQ = new OZList<zQtZ>();
+	public OZList<PdfRadioGroup> xvVcQ = new OZList<PdfRadioGroup>();
 
-	public zbtZ(PdfFile p_pAOwner)
+	public PdfAcroForm(PdfFile p_pAOwner)
 		: base(p_pAOwner)
 	{
 		fields = new zptZ();
@@ -84,7 +84,7 @@ internal class zbtZ : PdfFormField
 		for (int i = 0; i < fields.getCount(); i++)
 		{
 			PdfFormField control = fields.getControl(i);
-			if (control is zGtZ && ((zGtZ)control).XbYbq() != null)
+			if (control is PdfValueField && ((PdfValueField)control).XbYbq() != null)
 			{
 				document.write(zyuZ.valueOf((object)control.xZVcQ));
 				document.write(" 0 R ", 5);

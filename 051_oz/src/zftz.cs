@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// A checkbox widget. It registers itself with the document's form tree as soon as it is built.
 /// </summary>
-internal class zftZ : zGtZ
+internal class zftZ : PdfValueField
 {
 	private bool isChecked;
 

@@ -4,7 +4,7 @@ using System;
 /// Drop-down choice field written as a PDF widget annotation with field type /Ch; the constructor
 /// registers it under its name with the document's form.
 /// </summary>
-internal class zltZ : zGtZ
+internal class zltZ : PdfValueField
 {
     private bool editEnabled;
     protected PdfPageCanvas xEVcQ;

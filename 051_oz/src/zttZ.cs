@@ -4,7 +4,7 @@ using System;
 /// Text field written as a widget with /FT /Tx; the constructor registers it under its name with
 /// the document's form.
 /// </summary>
-internal class zttZ : zGtZ
+internal class zttZ : PdfValueField
 {
     private bool isPassword;
     private bool showBorder;

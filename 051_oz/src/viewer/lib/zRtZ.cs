@@ -33,16 +33,16 @@ namespace viewer.lib {
 				for (; i < fields.getCount(); i++) {
 					PdfFormField pField;
 					pField = fields.getControl(i);
-					// Signature fields, radio buttons and zOtZ fields are skipped; radio buttons
+					// Signature fields, radio buttons and PdfPushButton fields are skipped; radio buttons
 					// are reset through their group entries instead.
-					if (!(pField is zStZ || pField is zPtZ || pField is zOtZ)) {
+					if (!(pField is zStZ || pField is PdfRadioButton || pField is PdfPushButton)) {
 						getOwner().write(zVtZ.IntToStr(pField.xZVcQ));
 						getOwner().write(" 0 R ", 5);
 					}
 				}
 				for (int w = 0; w < groups.GetCount(); w++) {
-					zQtZ pField;
-					pField = (zQtZ)groups.GetAt(w);
+					PdfRadioGroup pField;
+					pField = (PdfRadioGroup)groups.GetAt(w);
 					getOwner().write(zVtZ.IntToStr(pField.xZVcQ));
 					getOwner().write(" 0 R ", 5);
 				}

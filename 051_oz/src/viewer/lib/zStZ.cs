@@ -3,7 +3,7 @@ using viewer.lib;
 
 namespace viewer.lib {
 	/// <summary> 数字签名框 </summary> 
-	internal class zStZ : zGtZ {
+	internal class zStZ : PdfValueField {
 		/// <summary> 构造函数 </summary> 
 		public zStZ(PdfPageCanvas owner, string strName)
 			: base(owner, strName) {

@@ -78,15 +78,15 @@ namespace viewer.lib {
 				i = 0;
 				for (; i < fields.getCount(); i++) {
 					PdfFormField pField = fields.getControl(i);
-					// The negation here covers only zStZ, so zPtZ and zOtZ are always listed; this
+					// The negation here covers only zStZ, so PdfRadioButton and PdfPushButton are always listed; this
 					// differs from the reset-form filter.
-					if (!(pField is zStZ) || pField is zPtZ || pField is zOtZ) {
+					if (!(pField is zStZ) || pField is PdfRadioButton || pField is PdfPushButton) {
 						getOwner().write(zVtZ.IntToStr(pField.xZVcQ));
 						getOwner().write(" 0 R ", 5);
 					}
 				}
 				for (int w = 0; w < groups.GetCount(); w++) {
-					zQtZ pField = (zQtZ)groups.GetAt(w);
+					PdfRadioGroup pField = (PdfRadioGroup)groups.GetAt(w);
 					getOwner().write(zVtZ.IntToStr((pField).xZVcQ));
 					getOwner().write(" 0 R ", 5);
 				}

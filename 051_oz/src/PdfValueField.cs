@@ -3,11 +3,11 @@
 /// actions of every field it may have a calculate action, written as /C in the field's /AA
 /// dictionary and listed in the form's /CO calculation order.
 /// </summary>
-internal class zGtZ : PdfFormField
+internal class PdfValueField : PdfFormField
 {
     protected zctZ xaYcQ;
 
-    public zGtZ(PdfPageCanvas p_pAOwner, string p_strAName)
+    public PdfValueField(PdfPageCanvas p_pAOwner, string p_strAName)
         : base(p_pAOwner, p_strAName)
     {
     }

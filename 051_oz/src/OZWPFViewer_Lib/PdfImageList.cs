@@ -3,12 +3,12 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Image list for one writer; each image gets a resource name from its position when added.
     /// </summary>
-    class zFtZ        
+    class PdfImageList        
     {
         PdfFile owner = null;
         OZList<PdfImage> images = new OZList<PdfImage>();
 
-        public zFtZ(PdfFile p_pAOwner)
+        public PdfImageList(PdfFile p_pAOwner)
         {
             this.owner = p_pAOwner;
         }

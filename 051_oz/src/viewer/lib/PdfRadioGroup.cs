@@ -1,12 +1,12 @@
 using viewer.lib;
 
 	/// <summary> 该对象用来管理单选按钮的群组 </summary> 
-	internal class zQtZ : PdfFormField {
+	internal class PdfRadioGroup : PdfFormField {
 		/// <summary> 包含的单选按钮 </summary> 
 		private zptZ buttons;
 
 		/// <summary> 构造函数 </summary> 
-		public zQtZ(PdfPageCanvas p_pAOwner, string p_strName)
+		public PdfRadioGroup(PdfPageCanvas p_pAOwner, string p_strName)
 			: base(p_pAOwner, p_strName) {
 			PdfFile pDoc = getOwner().getOwner();
 			pDoc.xvVcQ.Add(this);
@@ -46,8 +46,8 @@ using viewer.lib;
 			// are left out.
 			for (; i < buttons.getCount(); i++) {
 				//检索一个按钮
-				zPtZ pField;
-				pField = (zPtZ)buttons.getControl(i);
+				PdfRadioButton pField;
+				pField = (PdfRadioButton)buttons.getControl(i);
 				if (pField.XeVbq()) {
 					//写值
 					pDoc.write("/V /", 4);
@@ -67,8 +67,8 @@ using viewer.lib;
 			//写组中每个单选按钮的引用
 			//检索一个按钮
 			for (; i < buttons.getCount(); i++) {
-				zPtZ pField;
-				pField = (zPtZ)buttons.getControl(i);
+				PdfRadioButton pField;
+				pField = (PdfRadioButton)buttons.getControl(i);
 				pDoc.write(zVtZ.IntToStr(pField.xZVcQ));
 				pDoc.write(" 0 R ", 5);
 			}
@@ -99,8 +99,8 @@ using viewer.lib;
 			i = 0;
 			for (; i < buttons.getCount(); i++) {
 				//搜索一个按钮
-				zPtZ pField;
-				pField = (zPtZ)buttons.getControl(i);
+				PdfRadioButton pField;
+				pField = (PdfRadioButton)buttons.getControl(i);
 				pDoc.write("/", 1);
 				pDoc.writeBytes(pField.XoZbq());
 				pDoc.write(" ", 1);

@@ -4,9 +4,9 @@ using System;
 /// Push button written with /FT /Btn; the constructor registers it by name with the document's
 /// form.
 /// </summary>
-internal class zOtZ : PdfFormField
+internal class PdfPushButton : PdfFormField
 {
-    public zOtZ(PdfPageCanvas owner, string strName) : base(owner, strName)
+    public PdfPushButton(PdfPageCanvas owner, string strName) : base(owner, strName)
     {
         PdfFile lOwner = base.getOwner().getOwner();
         lOwner.X8Vbq().AddField(strName, this);

@@ -5,14 +5,14 @@ using OZWPFViewer_Lib;
     /// Page list for one writer; the watermark flag chosen at construction is copied onto every
     /// page created through Add.
     /// </summary>
-    class zMtZ
+    class PdfPageList
     {
         PdfFile owner = null;
         OZList<PdfPageCanvas> pages = new OZList<PdfPageCanvas>();
         bool watermark = false;
 
 
-        public zMtZ(PdfFile p_pAOwner, bool p_bWM)
+        public PdfPageList(PdfFile p_pAOwner, bool p_bWM)
         {
             this.owner = p_pAOwner;
             this.watermark = p_bWM;

@@ -3,16 +3,16 @@ using viewer.lib;
 
 namespace viewer.lib {
 	/// <summary> 单选框对象 </summary> 
-	internal class zPtZ : zGtZ {
+	internal class PdfRadioButton : PdfValueField {
 		///<summary>是否被选中，初始为false。
-		///zQtZ.Save中根据此值写出/V值</summary>
+		///PdfRadioGroup.Save中根据此值写出/V值</summary>
 		private bool isChecked;
 		/// <summary> 指向所属的群组</summary> 
-		private zQtZ group;
+		private PdfRadioGroup group;
 		private byte[] exportValue;
 
 		/// <summary> 构造函数 </summary> 
-		public zPtZ(PdfPageCanvas p_pAOwner, string p_strAName)
+		public PdfRadioButton(PdfPageCanvas p_pAOwner, string p_strAName)
 			: base(p_pAOwner, p_strAName) {
 			isChecked = false;
 			group = null;
@@ -24,12 +24,12 @@ namespace viewer.lib {
 			bool blnFound = false;
 
 			//查找同组的其它单选按钮
-			OZList<zQtZ> fieldVector = getOwner().getOwner().xvVcQ;
+			OZList<PdfRadioGroup> fieldVector = getOwner().getOwner().xvVcQ;
 			// The group is found by a case-insensitive name match over every group the document
 			// already holds, so buttons whose names differ only in letter case join the same
 			// group.
 			for (int i = 0; i < fieldVector.GetCount(); i++) {
-				zQtZ field = fieldVector.GetAt(i);
+				PdfRadioGroup field = fieldVector.GetAt(i);
 				if (zyuZ.CompareNoCase(p_strAName, field.XlVbq()) == 0) {
 					group = field;
 					blnFound = true;
@@ -41,7 +41,7 @@ namespace viewer.lib {
 			if (!blnFound) {
 				// The new group registers itself with the document in its constructor, so the next
 				// button with this name finds it in the loop above.
-				group = new zQtZ(getOwner(), p_strAName);
+				group = new PdfRadioGroup(getOwner(), p_strAName);
 			}
 
 			//将按钮添加到它的群组中
@@ -231,7 +231,7 @@ namespace viewer.lib {
 			// group, including this one, so the value must differ from all of them, ignoring case,
 			// or zytZ is thrown.
 			for (i = 0; i < group.XrZbq().getCount(); i++) {
-				str = ((zPtZ)group.XrZbq().getControl(i)).getName();
+				str = ((PdfRadioButton)group.XrZbq().getControl(i)).getName();
 				str = str.ToUpper();
 				strValue = strValue.ToUpper();
 				if (JavaStringMethods.equals(str, strValue)) {
