@@ -197,7 +197,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         }
 
         /// <summary>
-        /// 정보출입직원인 경우 소속회사를 변경하지 못하도록 한다.
+        /// 정보출입직원인 경우 소속회사를 변경하지 못하도록 한다. CSR 2018-BCM-0007 정보출입직원 소속회사 변경 기능 개선(CR)
         /// </summary>    
         /// <param name="sender"></param>
         /// <param name="userOrPasstafInfo"></param>
@@ -232,7 +232,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         }
 
         /// <summary>
-        /// 회원탈퇴 심사 시 SAFE+ 업무금지: 회원탈퇴신청 중이면 true
+        /// [CSR 2016-BCM-0015 회원탈퇴 심사 시 SAFE+ 업무금지(CR)] 회원탈퇴신청 중이면 true
         /// </summary>    
         /// <param name="sender"></param>
         /// <param name="indiCustno"></param>
@@ -284,7 +284,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         }
 
         /// <summary>
-        /// 개인회원 개인정보수정 저장 시 성명, 생년월일, 내외국인 구분 미 변경 시 공인인증서 미폐기
+        /// CSR 2019-CM-0126 개인회원 개인정보수정 저장 시 성명, 생년월일, 내외국인 구분 미 변경 시 공인인증서 미폐기 건(CR)
         /// </summary>    
         /// <param name="custNm"></param>
         /// <param name="birthdayDt"></param>

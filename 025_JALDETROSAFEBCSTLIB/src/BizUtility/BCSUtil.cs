@@ -200,7 +200,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
                         case SVC_CD.OTTC: svcRoleCd = new string[] { "01", "02", "80" }; break;
                         // FUTR adds role 90 beyond FUTR_FRSEC's 86, as FRSEC participants are fund
                         // houses.
-                        case SVC_CD.FUTR: svcRoleCd = new string[] { "86", "90" }; break; //FRSEC는 기금사가 거래참가자이므로 FUTR_FRSEC로 조건 추가
+                        case SVC_CD.FUTR: svcRoleCd = new string[] { "86", "90" }; break; //BCS-21312 FRSEC는 기금사가 거래참가자이므로 FUTR_FRSEC로 조건 추가
                         case SVC_CD.FUTR_FRSEC: svcRoleCd = new string[] { "86" }; break;
                         case SVC_CD.DEPO: svcRoleCd = new string[] { "07" }; break; //DEPO:유통서비스(010)
                         case SVC_CD.FLED: svcRoleCd = new string[] { "01", "02", "80", "81", "82", "83", "84", "85", "86", "87", "88", "89"}; break;
@@ -240,7 +240,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
 
                 AccountTCollection allAccountTColl = new AccountTCollection();
 
-                #region : 본인참가기관이면서 treasury 는 purchase 게좌만 조회되게끔 수정
+                #region : 본인참가기관이면서 treasury 는 purchase 게좌만 조회되게끔 수정(2014-12-11: BCS-41145)
                 // For REPO the linked accounts are narrowed with service code "41" so that, per
                 // the region note, treasury participants see only their purchase accounts.
                 if (!svcCd.Equals(SVC_CD.REPO))
@@ -1335,7 +1335,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             p_param2_args.Add("BUY_MNGOD_ASK_NO", varreqNo);
             // Business type is fixed to "20" rather than taken from the record, to match the
             // interest settlement case.
-            p_param2_args.Add("REPO_BIZ_TPCD", "20"); // 이자정산내역
+            p_param2_args.Add("REPO_BIZ_TPCD", "20"); // 이자정산내역 BCS-34683
             string p_param2_value = OZUtil.MakeUDSParam(p_param2_args);
             ozParams.Add("P_PARAM2", p_param2 + p_param2_value);
 
@@ -1753,7 +1753,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             return repoParam;
         }
 #if BUZ_DATE_UTIL
-        // RTM 환매신청내역
+        // RTM 환매신청내역 BCS-43170
         static private OzReportParam GetPrintRtmRpDetails(Hashtable ht, bool showTree)
         {
             string varreqDt = ht["VARREQ_DT"].ToString();
@@ -1835,7 +1835,7 @@ namespace JALDETRO.SAFE.BCS.TLIB.BizUtility
             return repoParam;
         }
 #endif
-        //종목별 증거금률 변경상세
+        //종목별 증거금률 변경상세 [BCS-34683]
         private static OzReportParam GetPrintMarginRateAltDetail(Hashtable ht, bool showTree)
         {
             string varreqDt = ht["VARREQ_DT"].ToString();
