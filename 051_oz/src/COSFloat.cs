@@ -1,7 +1,7 @@
 /// <summary>
 /// A PDF real number, kept as the text it was given and as its value.
 /// </summary>
-class COSFloat : zHsZ
+class COSFloat : COSNumber
 {
     private readonly float value;
     private readonly string valueAsString;

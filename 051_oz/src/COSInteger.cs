@@ -2,7 +2,7 @@
 /// A PDF integer. The values -100 to 256 are shared instances, so get gives the same object for
 /// them; xfNcQ is zero.
 /// </summary>
-class COSInteger : zHsZ
+class COSInteger : COSNumber
 {
     private const int LOW = -100;
     private const int HIGH = 256;

@@ -72,6 +72,6 @@ class COSObject : COSBase
         if (XlSbq() != null) // null models a dangling reference
             XlSbq().accept(visitor);
         else
-            zGsZ.xbvQ.accept(visitor);
+            COSNull.xbvQ.accept(visitor);
     }
 }

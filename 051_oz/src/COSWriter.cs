@@ -213,7 +213,7 @@ class COSWriter
             else if (itemValue == null)
             {
                 // A null slot writes the PDF null keyword.
-                zGsZ.xbvQ.accept(this);
+                COSNull.xbvQ.accept(this);
             }
             else
                 itemValue.accept(this);
@@ -315,7 +315,7 @@ class COSWriter
         obj.writePDF(XgUbq());
     }
 
-    public void visitFromNull(zGsZ obj)
+    public void visitFromNull(COSNull obj)
     {
         obj.writePDF(XgUbq());
     }

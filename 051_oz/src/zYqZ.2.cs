@@ -26,7 +26,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
-		zirZ content = new zirZ(stream);
+		OZXLSXStreamWriterTypes content = new OZXLSXStreamWriterTypes(stream);
 		content.WriteDocument(workbook.XdJbq());
 
 		writeStream.PutNextEntry(new zEDZ("[Content_Types].xml"));
@@ -42,7 +42,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 		OZMemoryStream stream = new OZMemoryStream();
 
-		zkrZ rels = new zkrZ(stream);
+		OZXLSXStreamWriterRelationships rels = new OZXLSXStreamWriterRelationships(stream);
 		rels.WriteDocument(relship);
 
 		writeStream.PutNextEntry(new zEDZ("_rels/.rels"));
@@ -55,7 +55,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
-		zorZ content = new zorZ(stream);
+		OZXLSXStreamWriterWorkbook content = new OZXLSXStreamWriterWorkbook(stream);
 		content.WriteDocument(workbook);
 
 		writeStream.PutNextEntry(new zEDZ("xl/workbook.xml"));
@@ -85,7 +85,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 		OZMemoryStream stream = new OZMemoryStream();
 
-		zkrZ rels = new zkrZ(stream);
+		OZXLSXStreamWriterRelationships rels = new OZXLSXStreamWriterRelationships(stream);
 		rels.WriteDocument(relship);
 
 		writeStream.PutNextEntry(new zEDZ("xl/_rels/workbook.xml.rels"));
@@ -147,7 +147,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 			OZMemoryStream stream = new OZMemoryStream();
 
-			zkrZ rels = new zkrZ(stream);
+			OZXLSXStreamWriterRelationships rels = new OZXLSXStreamWriterRelationships(stream);
 			rels.WriteDocument(relship);
 
 			picFileName = string.Format("xl/worksheets/_rels/sheet{0}.xml.rels", i+1);
@@ -201,7 +201,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 				OZMemoryStream stream = new OZMemoryStream();
 
-				zkrZ rels = new zkrZ(stream);
+				OZXLSXStreamWriterRelationships rels = new OZXLSXStreamWriterRelationships(stream);
 				rels.WriteDocument(relship);
 
 				string fileName = string.Format("xl/drawings/_rels/drawing{0}.xml.rels", i+1);

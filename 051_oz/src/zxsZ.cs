@@ -28,7 +28,7 @@ class zxsZ : COSBase
         {
             retval = ((COSObject)retval).XlSbq();
         }
-        if (retval is zGsZ)
+        if (retval is COSNull)
         {
             retval = null;
         }
@@ -64,9 +64,9 @@ class zxsZ : COSBase
         if (index < size())
         {
             object obj = m_objects.get(index);
-            if (obj is zHsZ)
+            if (obj is COSNumber)
             {
-                retval = ((zHsZ)obj).intValue();
+                retval = ((COSNumber)obj).intValue();
             }
         }
 

@@ -5,7 +5,6 @@ using System.Text;
 
 namespace org.apache.pdfbox.cos
 {
-	using COSNull = global::zGsZ;
 	using ICOSVisitor = global::COSWriter;
 
 	/**

@@ -93,7 +93,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		private void parseEncryption()
 		{
 			COSBase encryption = x3McQ.X3Sbq().getItem(COSName.xQPcQ);
-			if (encryption != null && !(encryption is zGsZ))
+			if (encryption != null && !(encryption is COSNull))
 			{
 				if (encryption is COSObject)
 				{

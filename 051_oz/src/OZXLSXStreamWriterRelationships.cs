@@ -1,9 +1,9 @@
 /////////////////////////////////// 導出 ///////////////////////////////////
 
 
-internal class zkrZ : zhrZ	//class OZXLSXStreamWriterRelationships
+internal class OZXLSXStreamWriterRelationships : zhrZ
 {
-	public zkrZ(OZStreamBase stream)
+	public OZXLSXStreamWriterRelationships(OZStreamBase stream)
         : base(stream)
     {
 	}

@@ -1,6 +1,6 @@
 using System;
 
-abstract class zHsZ : COSBase
+abstract class COSNumber : COSBase
 {
     public abstract int intValue();
     public abstract float floatValue();
@@ -18,7 +18,7 @@ abstract class zHsZ : COSBase
     /// </returns>
     /// <exception cref="common.io.CJIOException">If the string is not a number.
     /// </exception>
-    public static zHsZ get(string number)
+    public static COSNumber get(string number)
     {
         // For one-character input, a digit gives that integer, a lone '-' or '.' gives COSInteger.xfNcQ,
         // and anything else throws CJIOException.

@@ -1,9 +1,9 @@
 using System;
 
 
-internal class zorZ : zhrZ	//class OZXLSXStreamWriterWorkbook
+internal class OZXLSXStreamWriterWorkbook : zhrZ
 {
-	public zorZ(OZStreamBase stream)
+	public OZXLSXStreamWriterWorkbook(OZStreamBase stream)
         : base(stream)
     {
 	}

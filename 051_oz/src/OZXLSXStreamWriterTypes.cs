@@ -1,9 +1,9 @@
 /////////////////////////////////// 導出 ///////////////////////////////////
 
 
-internal class zirZ : zhrZ	//class OZXLSXStreamWriterTypes
+internal class OZXLSXStreamWriterTypes : zhrZ
 {
-	public zirZ(OZStreamBase stream)
+	public OZXLSXStreamWriterTypes(OZStreamBase stream)
         : base(stream)
     {
 	}
