@@ -602,7 +602,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     int index = 0;
                     foreach (RepoNoSchResultVO result in RepoVOList)
                     {
-                        RepoNoSchResultVO repoNoSchResultVO = result as RepoNoSchResultVO;
+                        RepoNoSchResultVO repoNoSchResultVO = result;
                         CommonCodeT commonCodeT = new CommonCodeT();
                         commonCodeT.CodeValue = repoNoSchResultVO.repoNo.ToString();
                         
@@ -642,7 +642,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     int index = 0;
                     foreach (RepoNoSchResultVO result in RepoVOList)
                     {
-                        RepoNoSchResultVO repoNoSchResultVO = result as RepoNoSchResultVO;
+                        RepoNoSchResultVO repoNoSchResultVO = result;
                         CommonCodeT commonCodeT = new CommonCodeT();
                         commonCodeT.CodeValue = repoNoSchResultVO.repoNo.ToString();
                         

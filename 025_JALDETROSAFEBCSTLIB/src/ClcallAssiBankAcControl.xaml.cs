@@ -169,7 +169,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     // search.
                     SchCondi.partrAcNm = "";
 
-                    ClcallBokerAcSrchResultVO[] SearchResult = (ClcallBokerAcSrchResultVO[])proxy.searchClcallAssiBankAc(SchCondi);
+                    ClcallBokerAcSrchResultVO[] SearchResult = proxy.searchClcallAssiBankAc(SchCondi);
                     IList<AccountT> accounts = new BindingList<AccountT>();
 
                     foreach (ClcallBokerAcSrchResultVO result in SearchResult)
@@ -195,7 +195,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
                     SchCondi.partrAcNm = name.Trim();
 
-                    ClcallBokerAcSrchResultVO[] SearchResult = (ClcallBokerAcSrchResultVO[])proxy.searchClcallAssiBankAc(SchCondi);
+                    ClcallBokerAcSrchResultVO[] SearchResult = proxy.searchClcallAssiBankAc(SchCondi);
                     IList<AccountT> accounts = new BindingList<AccountT>();
 
                     foreach (ClcallBokerAcSrchResultVO result in SearchResult)

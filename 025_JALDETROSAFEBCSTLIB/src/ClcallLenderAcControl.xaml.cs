@@ -288,7 +288,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 if (schCondiObjTpcd.Equals("21") || schCondiObjTpcd.Equals("22") || schCondiObjTpcd.Equals("23"))
                 // 21:예탁원차입계좌, 22:예탁계좌, 23:예탁원Blank계좌
                 {
-                    LenderAcSchResultVO[] result = (LenderAcSchResultVO[])proxy.retrieveBrwrAcList(searchCondition);
+                    LenderAcSchResultVO[] result = proxy.retrieveBrwrAcList(searchCondition);
 
                     AccountTCollection ds = new AccountTCollection();
 
@@ -325,7 +325,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 }
                 else
                 {
-                    LenderAcSchResultVO[] result = (LenderAcSchResultVO[])proxy.retrieveLenderAcList(searchCondition);
+                    LenderAcSchResultVO[] result = proxy.retrieveLenderAcList(searchCondition);
 
                     AccountTCollection ds = new AccountTCollection();
 
