@@ -1,4 +1,3 @@
-global using zGBZ = ButtonBaseWrapper;
 using System;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;

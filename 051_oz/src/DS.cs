@@ -22,7 +22,7 @@ internal class DS : zPhZ
     protected string masterODIName;
     protected string dataSetName;
     protected string odiName;
-    protected OZList<zFgZ> calFields;
+    protected OZList<DataValue> calFields;
     public bool InvalidCursor = false;
     protected DateFormatter dataSourceInfo = new DateFormatter();
     protected JavaMap<string, int> distinctValues = new JavaMap<string, int>();
@@ -78,7 +78,7 @@ internal class DS : zPhZ
         set { odiName = value; }
     }
 
-    public OZList<zFgZ> xb4Q
+    public OZList<DataValue> xb4Q
     {
         get { return calFields; }
         set { calFields = value; }
@@ -233,11 +233,11 @@ internal class DS : zPhZ
     {
         return false;
     }
-    public virtual bool AddRow(bool bIgnoreType, OZList<zFgZ> pArray)
+    public virtual bool AddRow(bool bIgnoreType, OZList<DataValue> pArray)
     {
         return false;
     }
-    public virtual bool InsertRow(bool bIgnoreType, int nIndex, OZList<zFgZ> pArray)
+    public virtual bool InsertRow(bool bIgnoreType, int nIndex, OZList<DataValue> pArray)
     {
         return false;
     }
@@ -245,7 +245,7 @@ internal class DS : zPhZ
     {
         return 0;
     }
-    public virtual bool UpdateValueByIndex(bool bIgnoreType, int nIndex, int nCol, zFgZ strValue)
+    public virtual bool UpdateValueByIndex(bool bIgnoreType, int nIndex, int nCol, DataValue strValue)
     {
         return false;
     }
@@ -1108,7 +1108,7 @@ internal class DS : zPhZ
     {
         return this.masterODIName;
     }
-    public void setCalFields(OZList<zFgZ> cal_field)
+    public void setCalFields(OZList<DataValue> cal_field)
     {
         this.calFields = cal_field;
     }
@@ -1118,7 +1118,7 @@ internal class DS : zPhZ
     /// the field's environment. A compile failure is remembered, so later calls throw "CALFIELD
     /// ERROR" without compiling again.
     /// </summary>
-    protected Object real_processCalculatedField(int row_idx, zFgZ field)
+    protected Object real_processCalculatedField(int row_idx, DataValue field)
     {
         String expr = field.getString();
         Object val;

@@ -1,5 +1,4 @@
 // A field value's read buffer is the engine's zmhZ.
-global using zFgZ = DataValue;
 using System.Collections.Generic;
 using DataBuffer = zmhZ;
 using ByteData = ByteArrayStream;

@@ -1,4 +1,3 @@
-global using zEuZ = EncryptedOutputStream;
 using System;
 using System.Collections;
 using System.IO;

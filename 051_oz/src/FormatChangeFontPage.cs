@@ -34,7 +34,7 @@ internal class FormatChangeFontPage : zkiZ
 
     public zFiZ fontColorButton;
 
-    public zFcZ fontNameComboBox;
+    public OZFontComboBox fontNameComboBox;
 
     public z7BZ spacingSpinner;
 
@@ -95,7 +95,7 @@ internal class FormatChangeFontPage : zkiZ
         jLabel1.setBounds(10, 10, 200, 20);
         this.add(jLabel1);
 
-        fontNameComboBox = new zFcZ();
+        fontNameComboBox = new OZFontComboBox();
 
         fontNameComboBox.addActionListener(new SelectionChangedEventHandler(actionPerformed));
         fontNameComboBox.setBounds(10, 30, 200, 20);

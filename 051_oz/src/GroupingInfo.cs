@@ -15,7 +15,7 @@ internal class GroupingInfo : zWhZ
     public int row_processing_at;
     public int current_group_index = -1;
     public IntMap<object> backupFields = new IntMap<object>();
-    public OZList<zFgZ> x44Q;
+    public OZList<DataValue> x44Q;
 
     // The names the band and data-source classes use for the same fields.
     public OZList<string> xl4Q => myGroupFields;
@@ -27,7 +27,7 @@ internal class GroupingInfo : zWhZ
     public int x24Q { get => row_processing_at; set => row_processing_at = value; }
     public int x34Q { get => current_group_index; set => current_group_index = value; }
 
-    public void SetDataFields(OZList<zFgZ> fields)
+    public void SetDataFields(OZList<DataValue> fields)
     {
         x44Q = fields;
     }

@@ -1,4 +1,3 @@
-global using zEmZ = MediaComponent;
 internal class MediaComponent : zUmZ
 {
     public const int AnimateGifOff = 0;

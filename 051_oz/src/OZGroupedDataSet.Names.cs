@@ -4,8 +4,8 @@
 /// </summary>
 internal abstract partial class OZGroupedDataSet
 {
-	public OZList<OZList<zFgZ>> xs4Q { get => fields; set => fields = value; }
-	public OZList<OZList<zFgZ>> xt4Q { get => pre_fields; set => pre_fields = value; }
+	public OZList<OZList<DataValue>> xs4Q { get => fields; set => fields = value; }
+	public OZList<OZList<DataValue>> xt4Q { get => pre_fields; set => pre_fields = value; }
 	public int[] xu4Q { get => gdsGroupIndex; set => gdsGroupIndex = value; }
 	public int[] xv4Q { get => gdsRowIndex; set => gdsRowIndex = value; }
 	public int xw4Q { get => gds_cnt; set => gds_cnt = value; }

@@ -6,8 +6,8 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 	public const int BACK = 2;
 	private const int MIN_PROC_COUNT_GDS = 29;
 
-	public OZList<OZList<zFgZ>> fields;
-	protected OZList<OZList<zFgZ>> pre_fields;
+	public OZList<OZList<DataValue>> fields;
+	protected OZList<OZList<DataValue>> pre_fields;
 	protected int[] gdsGroupIndex;
 	protected int[] gdsRowIndex;
 	protected int gds_cnt;
@@ -34,14 +34,14 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 	protected abstract JavaMap<long, decimal?> getListCache_decimal();
 	public abstract int ProcessCumulativeRows(int index);
 	public abstract void setGroupPosition(int gds, int idx, int hc_idx);
-	public abstract System.Object processCalculatedField(int gds, int index, zFgZ field);
+	public abstract System.Object processCalculatedField(int gds, int index, DataValue field);
 	public abstract void RemoveAllCache(bool bClearList);
 	public abstract System.Object start_ProcessingGDS(int nGroupDSIndex);
 	public abstract void end_ProcessingGDS(System.Object v);
 	public abstract bool isAvailable();
 	public abstract void backupFields4GDS(GroupingInfo groupingInfo);
-	public abstract zFgZ getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex);
-	public abstract OZList<zFgZ> getDataFields(OZList<zFgZ> allFields);
+	public abstract DataValue getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex);
+	public abstract OZList<DataValue> getDataFields(OZList<DataValue> allFields);
 	public abstract int getFieldIndexAtDataFields(int nIndex);
 	public abstract OZGroupedDataSet getInitNew();
 
@@ -69,7 +69,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		// 0 for this state.
 		this.gdsRowIndex = new int[this.gds_cnt];
 		this.gdsGroupIndex = new int[this.gds_cnt];
-		pre_fields = new OZList<OZList<zFgZ>>(this.gds_cnt);
+		pre_fields = new OZList<OZList<DataValue>>(this.gds_cnt);
 		for (int i = 0; i < this.gds_cnt; ++i)
 		{
 			this.gdsRowIndex[i] = -1;
@@ -283,7 +283,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		{
 			throw new zZhZ("OZCDataSource: getForcedDouble: illigal field index number: " + index, dataSourceName, "");
 		}
-		zFgZ fld = fields.get(gds).GetAt(index);
+		DataValue fld = fields.get(gds).GetAt(index);
 		// Type 2 marks a calculated field. Its value comes from processCalculatedField and not
 		// from stored data.
 		if (fld.getType() == 2)
@@ -407,7 +407,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		{
 			throw new zZhZ("OZCDataSource: getForcedDouble: illigal field index number: " + index, dataSourceName, "");
 		}
-		zFgZ fld = fields.get(gds).GetAt(index);
+		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
 		{
 			object v = processCalculatedField(gds, index, fld);
@@ -522,7 +522,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		{
 			throw new zZhZ("OZCDataSource: getDouble: illigal field index number: " + index, dataSourceName, "");
 		}
-		zFgZ fld = fields.get(gds).GetAt(index);
+		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
 		{
 			try
@@ -605,7 +605,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		{
 			throw new zZhZ("OZCDataSource: getInt: illigal field index number: " + index, dataSourceName, "");
 		}
-		zFgZ fld = fields.get(gds).GetAt(index);
+		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
 		{
 			try
@@ -686,7 +686,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			zyuZ.SEND_DEBUG(strTmp);
 			return " ";
 		}
-		zFgZ fld = (zFgZ) fields.get(gds).GetAt(index);
+		DataValue fld = (DataValue) fields.get(gds).GetAt(index);
 
 		if (zeta_skip)
 		{
@@ -883,7 +883,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			throw new zaiZ(dataSourceName, getFieldName(index));
 		}
 		// There is no index range check here. A bad index fails inside the field list.
-		zFgZ fld = fields.get(gds).GetAt(index);
+		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
 		{
 			try
@@ -933,7 +933,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		{
 			throw new zZhZ("OZCDataSource: getForcedBool: illigal field index number: " + index, dataSourceName, "");
 		}
-		zFgZ fld = fields.get(gds).GetAt(index);
+		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
 		{
 			try
@@ -1020,14 +1020,14 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 	{
 		if (fields == null)
 			updateFields();
-		return ((zFgZ) fields.get(0).GetAt(index)).getFieldName();
+		return ((DataValue) fields.get(0).GetAt(index)).getFieldName();
 	}
 
 	public override int getFieldType(int index)
 	{
 		if (fields == null)
 			updateFields();
-		return ((zFgZ) fields.get(0).GetAt(index)).getFieldType();
+		return ((DataValue) fields.get(0).GetAt(index)).getFieldType();
 	}   
 
 	public override int getFieldType(String fName)
@@ -1035,7 +1035,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		if (fields == null)
 			updateFields();
 		int index = getFieldIndex(fName);
-		return ((zFgZ) fields.get(0).GetAt(index)).getFieldType();
+		return ((DataValue) fields.get(0).GetAt(index)).getFieldType();
 	}
 
 	/// <summary>
@@ -2243,7 +2243,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 							}
 							else
 							{
-								zFgZ f0 = (zFgZ) fields.get(0).GetAt(nFieldIdx);
+								DataValue f0 = (DataValue) fields.get(0).GetAt(nFieldIdx);
 								if (f0.getType() == 2)
 								{
 									Object ov, bo;
@@ -2269,7 +2269,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 								}
 								else
 								{
-									zFgZ ffN_g0 = getBackupField4GDS(OrderByInfo, nFieldIdx);
+									DataValue ffN_g0 = getBackupField4GDS(OrderByInfo, nFieldIdx);
 									if ((!f0.isNull()) && (!ffN_g0.isNull()))
 									{
 										bOpeq_ = f0.equals(ffN_g0);
@@ -2300,7 +2300,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 					// compared against this one.
 					for (int nTmpi = 0; nTmpi < fields.get(0).GetCount(); nTmpi++)
 					{
-						zFgZ tf = (zFgZ) fields.get(0).GetAt(nTmpi);
+						DataValue tf = (DataValue) fields.get(0).GetAt(nTmpi);
 						if (tf.getType() == 2)
 						{
 							Object ov;
@@ -2365,7 +2365,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 			throw new zZhZ("OZCDataSource: isFieldNull: illigal field index number: " + index, dataSourceName, "");
 		}
 
-		zFgZ fld = (zFgZ) fields.get(gds).GetAt(index);
+		DataValue fld = (DataValue) fields.get(gds).GetAt(index);
 		// The range check runs before the skip test, so a bad name throws even on a missing row.
 		if (zeta_skip) return true;
 
@@ -2415,14 +2415,14 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 		};
 	}
 
-	protected zFgZ getFieldObject(int gds, bool bIgnoreType, int index)
+	protected DataValue getFieldObject(int gds, bool bIgnoreType, int index)
 	{
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
 			throw new zZhZ("OZCDataSource: getFieldObject: illigal field index number: " + index, dataSourceName, "");
 		}
-		zFgZ fld = (zFgZ) fields.get(gds).GetAt(index);
-		zFgZ added;
+		DataValue fld = (DataValue) fields.get(gds).GetAt(index);
+		DataValue added;
 
 		if (bIgnoreType)
 		{

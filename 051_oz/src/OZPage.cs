@@ -230,7 +230,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 54: {
-                                comp = new zCmZ(this, ins, version);
+                                comp = new OZTextBoxComponent(this, ins, version);
                             }
                             break;
                         case 55: {
@@ -246,7 +246,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 58: {
-                                comp = new zFmZ(this, ins, version);
+                                comp = new VoiceRecorderShape(this, ins, version);
                             }
                             break;
                         case 59: {
@@ -258,11 +258,11 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 87: {
-                                comp = new zDmZ(this, ins, version);
+                                comp = new ToggleButtonComponent(this, ins, version);
                             }
                             break;
                         case 88: {
-                                comp = new zEmZ(this, ins, version);
+                                comp = new MediaComponent(this, ins, version);
                             }
                             break;
                         default: {
@@ -432,7 +432,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 54: {
-                                comp = new zCmZ(this, ins, version, props);
+                                comp = new OZTextBoxComponent(this, ins, version, props);
                             }
                             break;
                         case 55: {
@@ -448,7 +448,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 58: {
-                                comp = new zFmZ(this, ins, version, props);
+                                comp = new VoiceRecorderShape(this, ins, version, props);
                             }
                             break;
                         case 59: {
@@ -460,11 +460,11 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 87: {
-                                comp = new zDmZ(this, ins, version, props);
+                                comp = new ToggleButtonComponent(this, ins, version, props);
                             }
                             break;
                         case 88: {
-                                comp = new zEmZ(this, ins, version, props);
+                                comp = new MediaComponent(this, ins, version, props);
                             }
                             break;
                         default: {
@@ -3468,7 +3468,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 }
                 break;
             case 54: {
-                    cInput = new zCmZ(this);
+                    cInput = new OZTextBoxComponent(this);
                 }
                 break;
             case 55: {
@@ -3484,7 +3484,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 }
                 break;
             case 58: {
-                    cInput = new zFmZ(this);
+                    cInput = new VoiceRecorderShape(this);
                 }
                 break;
             case 59: {
@@ -3496,11 +3496,11 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                 }
                 break;
             case 87: {
-                    cInput = new zDmZ(this);
+                    cInput = new ToggleButtonComponent(this);
                 }
                 break;
             case 88: {
-                    cInput = new zEmZ(this);
+                    cInput = new MediaComponent(this);
                 }
                 break;
             case 44: {

@@ -299,7 +299,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private int m_docIndex;
     private string m_workingFolder;
     private string m_ocxPath;
-    private OZList<zFgZ> m_fieldValues = new OZList<zFgZ>();
+    private OZList<DataValue> m_fieldValues = new OZList<DataValue>();
     private JavaMap<string, zClZ> m_pages;
     private JavaMap<string,int> m_formParamIndexes = new JavaMap<string,int>();
     private JavaMap<string,string> m_reportAttrs = new JavaMap<string,string>();
@@ -600,7 +600,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return m_extraFormParams;
     }
 
-    public OZList<zFgZ> Xkkbq()
+    public OZList<DataValue> Xkkbq()
     {
         return m_fieldValues;
     }
@@ -2244,7 +2244,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 						}
                         if(bChanged == true)
                         {
-                            zFgZ value2 = zMgZ.GetHCByteArraySetField(1, odiflSet.getFieldType(j));
+                            DataValue value2 = zMgZ.GetHCByteArraySetField(1, odiflSet.getFieldType(j));
                             value2.setNull(false);
                             OZCReportTemplateCmd.MakeValue(null, value2, valueStore, odiflSet.getFieldType(j));
                             odiflSet.UpdateValueByIndex(true, 1, j, value2);

@@ -1,4 +1,3 @@
-global using zDtZ = GoToAction;
 global using zUtZ = UriAction;
 using System;
 using System.Collections.Generic;
@@ -2455,7 +2454,7 @@ class PdfPageCanvas
         zdtZ x13f2 = new zdtZ(this);
         x13f2.SetBox(p_ARect);
 
-        zDtZ x137f3 = new zDtZ();
+        GoToAction x137f3 = new GoToAction();
         x137f3.SetPageIndex(p_nPageIndex);
         x137f3.SetTopOffset(p_nTopOffset);
 

@@ -17,8 +17,8 @@ internal class ReportDataSet : zDgZ
     }
 
     public TreeMapImpl<zRgZ> xBLQ;
-    public TreeMapImpl<OZList<OZList<zFgZ>>> xCLQ;
-    public TreeMapImpl<OZList<zFgZ>> deletedRows;
+    public TreeMapImpl<OZList<OZList<DataValue>>> xCLQ;
+    public TreeMapImpl<OZList<DataValue>> deletedRows;
 
     public const System.String ByteArraySetType = "ByteArraySet";
 
@@ -62,7 +62,7 @@ internal class ReportDataSet : zDgZ
 
     protected System.String xHLQ = "";
 
-    public virtual bool trymove(int row, OZList<zFgZ> pDataFieldsArray)
+    public virtual bool trymove(int row, OZList<DataValue> pDataFieldsArray)
     {
         return false;
     }
@@ -139,21 +139,21 @@ internal class ReportDataSet : zDgZ
         throw new common.io.CJIOException("unsupported method");
     }
 
-    public OZList<zFgZ> getFields()
+    public OZList<DataValue> getFields()
     {
         if (this.xKLQ == null)
         {
             return null;
         }
 
-        OZList<zFgZ> keyNames = new OZList<zFgZ>();
+        OZList<DataValue> keyNames = new OZList<DataValue>();
         OZList<zjgZ> metaFields = this.xKLQ.XMsq();
         if (metaFields != null)
         {
             this.xKLQ.XQsq();
             for (int i = 0; i < metaFields.GetCount(); i++)
             {
-                zFgZ hcMf = metaFields.GetAt(i);
+                DataValue hcMf = metaFields.GetAt(i);
                 zjgZ mf = ((zjgZ)hcMf).NewInstance(hcMf.getType(), hcMf.getFieldType());
                 mf.setFieldName(hcMf.getFieldName());
                 mf.setIsParameter(hcMf.getIsParameter());
@@ -546,7 +546,7 @@ internal class ReportDataSet : zDgZ
 
         if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
-            OZTreeMap<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
+            OZTreeMap<int, OZList<DataValue>>.Entry ent = this.deletedRows.findFirstKeyAfter(cnt);
             if (ent == null)
             {
                 ent = this.deletedRows.getMax();
@@ -573,7 +573,7 @@ internal class ReportDataSet : zDgZ
         int n = nRealIndex;
         if (this.deletedRows != null && !this.deletedRows.isEmpty())
         {
-            OZTreeMap<int, OZList<zFgZ>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
+            OZTreeMap<int, OZList<DataValue>>.Entry ent = this.deletedRows.findFirstKeyAfter(nRealIndex);
             if (ent == null)
             {
                 ent = this.deletedRows.getMax();
@@ -626,7 +626,7 @@ internal class ReportDataSet : zDgZ
         }
     }
 
-    public int cud_d(int i, OZList<zFgZ> v)
+    public int cud_d(int i, OZList<DataValue> v)
     {
         int nextId = 0;
         if (this.xBLQ != null && this.xBLQ.containsKey(i))
@@ -654,7 +654,7 @@ internal class ReportDataSet : zDgZ
 
             if (this.deletedRows == null)
             {
-                this.deletedRows = new TreeMapImpl<OZList<zFgZ>>();
+                this.deletedRows = new TreeMapImpl<OZList<DataValue>>();
             }
 
             this.deletedRows.put(nextId, v);
@@ -675,7 +675,7 @@ internal class ReportDataSet : zDgZ
         return nextId;
     }
 
-    public bool cud_c(int i, OZList<zFgZ> v)
+    public bool cud_c(int i, OZList<DataValue> v)
     {
         if (this.xBLQ == null)
         {
@@ -700,7 +700,7 @@ internal class ReportDataSet : zDgZ
         return true;
     }
 
-    public bool cud_u(int nRealIndex, int col, zFgZ v, OZList<zFgZ> s)
+    public bool cud_u(int nRealIndex, int col, DataValue v, OZList<DataValue> s)
     {
         if (!this.check_acess_row(nRealIndex))
         {
@@ -709,15 +709,15 @@ internal class ReportDataSet : zDgZ
 
         if (this.xCLQ == null)
         {
-            this.xCLQ = new TreeMapImpl<OZList<OZList<zFgZ>>>();
+            this.xCLQ = new TreeMapImpl<OZList<OZList<DataValue>>>();
         }
 
-        OZList<OZList<zFgZ>> fa = new OZList<OZList<zFgZ>>(2);
-        fa.@set(0, new OZList<zFgZ>(s.length()));
-        zyuZ.ArrayCopy<zFgZ>((System.Collections.Generic.List<zFgZ>)s, 0, (System.Collections.Generic.List<zFgZ>)fa.@get(0), 0, s.length());
+        OZList<OZList<DataValue>> fa = new OZList<OZList<DataValue>>(2);
+        fa.@set(0, new OZList<DataValue>(s.length()));
+        zyuZ.ArrayCopy<DataValue>((System.Collections.Generic.List<DataValue>)s, 0, (System.Collections.Generic.List<DataValue>)fa.@get(0), 0, s.length());
         fa.@get(0).@set(col, v);
-        fa.@set(1, new OZList<zFgZ>(s.length()));
-        zyuZ.ArrayCopy<zFgZ>((System.Collections.Generic.List<zFgZ>)s, 0, (System.Collections.Generic.List<zFgZ>)fa.@get(1), 0, s.length());
+        fa.@set(1, new OZList<DataValue>(s.length()));
+        zyuZ.ArrayCopy<DataValue>((System.Collections.Generic.List<DataValue>)s, 0, (System.Collections.Generic.List<DataValue>)fa.@get(1), 0, s.length());
         this.xCLQ.put(nRealIndex, fa);
         return true;
     }
@@ -798,7 +798,7 @@ internal class ReportDataSet : zDgZ
                 outs.writeInt(tr.xhMQ.size());
                 for (int i = 0; i < tr.xhMQ.size(); i++)
                 {
-                    zFgZ field = tr.xhMQ.@get(i);
+                    DataValue field = tr.xhMQ.@get(i);
                     this.writeChangeField(field, outs, version);
                 }
             }
@@ -814,18 +814,18 @@ internal class ReportDataSet : zDgZ
             foreach (int rowIndex in this.xCLQ.Keys)
             {
                 outs.writeInt(rowIndex);
-                OZList<OZList<zFgZ>> upd = this.xCLQ.get(rowIndex);
+                OZList<OZList<DataValue>> upd = this.xCLQ.get(rowIndex);
                 outs.writeInt(upd[0].size());
                 for (int i = 0; i < upd[0].size(); i++)
                 {
-                    zFgZ field = upd[0].@get(i);
+                    DataValue field = upd[0].@get(i);
                     this.writeChangeField(field, outs, version);
                 }
 
                 outs.writeInt(upd[1].size());
                 for (int i = 0; i < upd[1].size(); i++)
                 {
-                    zFgZ field = upd[1].@get(i);
+                    DataValue field = upd[1].@get(i);
                     this.writeChangeField(field, outs, version);
                 }
             }
@@ -841,11 +841,11 @@ internal class ReportDataSet : zDgZ
             foreach (int rowIndex in this.deletedRows.Keys)
             {
                 outs.writeInt(rowIndex);
-                OZList<zFgZ> orig = this.deletedRows.get(rowIndex);
+                OZList<DataValue> orig = this.deletedRows.get(rowIndex);
                 outs.writeInt(orig.size());
                 for (int i = 0; i < orig.size(); i++)
                 {
-                    zFgZ field = orig.@get(i);
+                    DataValue field = orig.@get(i);
                     this.writeChangeField(field, outs, version);
                 }
             }
@@ -860,7 +860,7 @@ internal class ReportDataSet : zDgZ
     {
         this.ClearCud();
         int rowIndex, i;
-        zFgZ input;
+        DataValue input;
         int tmpCnt = ins.readInt();
         int tmpI, tmpJ;
         if (tmpCnt > 0)
@@ -870,7 +870,7 @@ internal class ReportDataSet : zDgZ
             {
                 rowIndex = ins.readInt();
                 int cId = ins.readInt();
-                OZList<zFgZ> fs = new OZList<zFgZ>();
+                OZList<DataValue> fs = new OZList<DataValue>();
                 int fieldCount = ins.readInt();
                 for (tmpJ = 0; tmpJ < fieldCount; tmpJ++)
                 {
@@ -885,13 +885,13 @@ internal class ReportDataSet : zDgZ
         tmpCnt = ins.readInt();
         if (tmpCnt > 0)
         {
-            this.xCLQ = new TreeMapImpl<OZList<OZList<zFgZ>>>();
+            this.xCLQ = new TreeMapImpl<OZList<OZList<DataValue>>>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
-                OZList<OZList<zFgZ>> fa = new OZList<OZList<zFgZ>>();
-                fa.@add(new OZList<zFgZ>());
-                fa.@add(new OZList<zFgZ>());
+                OZList<OZList<DataValue>> fa = new OZList<OZList<DataValue>>();
+                fa.@add(new OZList<DataValue>());
+                fa.@add(new OZList<DataValue>());
                 i = ins.readInt();
                 for (tmpJ = 0; tmpJ < i; tmpJ++)
                 {
@@ -913,11 +913,11 @@ internal class ReportDataSet : zDgZ
         tmpCnt = ins.readInt();
         if (tmpCnt > 0)
         {
-            this.deletedRows = new TreeMapImpl<OZList<zFgZ>>();
+            this.deletedRows = new TreeMapImpl<OZList<DataValue>>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
-                OZList<zFgZ> orig = new OZList<zFgZ>();
+                OZList<DataValue> orig = new OZList<DataValue>();
                 i = ins.readInt();
                 for (tmpJ = 0; tmpJ < i; tmpJ++)
                 {
@@ -930,7 +930,7 @@ internal class ReportDataSet : zDgZ
         }
     }
 
-    private void writeChangeField(zFgZ field, common.io.CJDataOutputStream outs, int version)
+    private void writeChangeField(DataValue field, common.io.CJDataOutputStream outs, int version)
     {
         outs.writeInt(field.getFieldType());
         outs.writeBoolean(field.isNull());
@@ -954,10 +954,10 @@ internal class ReportDataSet : zDgZ
         }
     }
 
-    private zFgZ readeChangeField(common.io.CJDataInputStream ins, int version)
+    private DataValue readeChangeField(common.io.CJDataInputStream ins, int version)
     {
         int fieldType = ins.readInt();
-        zFgZ field = zMgZ.GetHCByteArraySetField(1, fieldType);
+        DataValue field = zMgZ.GetHCByteArraySetField(1, fieldType);
         if (ins.readBoolean())
         {
             field.setNull(true);

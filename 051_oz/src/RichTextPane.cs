@@ -167,7 +167,7 @@ internal class RichTextPane : UIComponent
 	}
     internal void requestFocus()
     {
-        zEBZ.Focus(m_textBox);
+        UIElementUtil.Focus(m_textBox);
 	}
     internal void cut()
     {

@@ -1,4 +1,3 @@
-global using zCrZ = SectionParagraph;
 /// <summary>
 /// Builds one paragraph's records and writes them in a fixed order: header, text, char shapes, line
 /// segments, then section definition and detail when this is a section paragraph, then

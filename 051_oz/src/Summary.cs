@@ -64,7 +64,7 @@ internal class DataSetSummary{
 /// Attributes default to used and exportable with maxRow "0" until setAttr changes them.
 /// </summary>
 internal class DataSetItem {
-     public OZList<zFgZ> fields;
+     public OZList<DataValue> fields;
     private string name;
     private bool used;
     private string maxRow;
@@ -75,7 +75,7 @@ internal class DataSetItem {
     /// 생성자
     /// </summary>
     public DataSetItem() {
-        this.fields = new OZList<zFgZ>();
+        this.fields = new OZList<DataValue>();
         this.name = "";
         this.used = true;
         this.exportable = true;
@@ -102,7 +102,7 @@ internal class DataSetItem {
         return this.maxRow;
     }
 
-    public OZList<zFgZ> Xu3q() {
+    public OZList<DataValue> Xu3q() {
         return this.fields;
     }
 

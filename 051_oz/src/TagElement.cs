@@ -1,4 +1,3 @@
-global using zCzZ = TagElement;
 using System;
 using System.Collections;
 

@@ -1,4 +1,3 @@
-global using zDmZ = ToggleButtonComponent;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows;

@@ -1,4 +1,3 @@
-global using zEBZ = UIElementUtil;
 global using UIElementHelper = UIElementUtil;
 global using OZComponentUtil = UIElementUtil;
 global using ElementUtil = UIElementUtil;

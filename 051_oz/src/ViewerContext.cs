@@ -226,7 +226,7 @@ internal class ViewerContext {
     
     public int xGedQ = 1709647602;
     
-    public zCzZ tracker = new zCzZ();
+    public TagElement tracker = new TagElement();
 
     public int value16 = 1;
     
@@ -272,7 +272,7 @@ internal class ViewerContext {
 
     public OZReportTemplate xSedQ { get { return layout; } set { layout = value; } }
 
-    public zCzZ xHedQ { get { return tracker; } set { tracker = value; } }
+    public TagElement xHedQ { get { return tracker; } set { tracker = value; } }
 
     /// <summary>
     /// Counters: component ids (xjedQ, kept to 24 bits by its users), viewer ids, and the numbers

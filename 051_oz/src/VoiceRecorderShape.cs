@@ -1,4 +1,3 @@
-global using zFmZ = VoiceRecorderShape;
 using System;
 using common.io;
 using oz.client.util;

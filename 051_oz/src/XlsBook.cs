@@ -1,4 +1,3 @@
-global using zEpZ = XlsBook;
 using System;
 using System.Drawing;
 internal class XlsBook

@@ -1,9 +1,9 @@
 /// <summary>
-/// A field with no value of its own: every getter gives the empty result of zFgZ and every setter
+/// A field with no value of its own: every getter gives the empty result of DataValue and every setter
 /// does nothing, so the fields of the one-row data sources override only what they hold. The
 /// field type is kept for them; this class reports 0.
 /// </summary>
-internal class z1hZ : zFgZ
+internal class z1hZ : DataValue
 {
     protected int dataType = 0;
 

@@ -10,7 +10,7 @@ internal class z2hZ : z4hZ
 {
 	private int m_maxField;
 	private int row;
-	private OZList<zFgZ> cols = new OZList<zFgZ>();
+	private OZList<DataValue> cols = new OZList<DataValue>();
 	private OZList<object> rowDataList = new OZList<object>();
 	private JavaMap<string, object> calculatedResults = new JavaMap<string, object>();
 
@@ -32,7 +32,7 @@ internal class z2hZ : z4hZ
 				rowDataList.Add(reader.ElementAt(i).xzhQ);
 			}
 			// Calculated fields come after the parameters and have no stored value.
-			OZList<zFgZ> calculated = pReportTemplate.Xkkbq();
+			OZList<DataValue> calculated = pReportTemplate.Xkkbq();
 			for (int i = 0; i < calculated.GetCount(); i++)
 			{
 				cols.Add(calculated.GetAt(i));
@@ -175,7 +175,7 @@ internal class z2hZ : z4hZ
 	/// <summary>
 	/// Each calculated field is computed once, on the one row, and kept by its name.
 	/// </summary>
-	public override object processCalculatedField(int gds, int index, zFgZ field)
+	public override object processCalculatedField(int gds, int index, DataValue field)
 	{
 		string name = field.getFieldName();
 		if (calculatedResults.containsKey(name) && calculatedResults.get(name) != null)

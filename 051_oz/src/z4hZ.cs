@@ -309,7 +309,7 @@ internal class z4hZ : OZGroupedDataSet {
 		// fields, in that order. Field indexes depend on this order.
 		if (xs4Q == null && currentDataSet != null) {
 			int b = 0;
-			xs4Q = new OZList<OZList<zFgZ>>(xw4Q);
+			xs4Q = new OZList<OZList<DataValue>>(xw4Q);
 			if (xt4Q.@get(0) == null) {
 				for (a = 0; a < xw4Q; a++) {
 					xt4Q.@set(a, currentDataSet.getFields());
@@ -323,7 +323,7 @@ internal class z4hZ : OZGroupedDataSet {
 				}
 			}
 			for (a = 0; a < xw4Q; a++) {
-				xs4Q.@set(a, new OZList<zFgZ>());
+				xs4Q.@set(a, new OZList<DataValue>());
 				for (b = 0; b < xt4Q.@get(a).GetCount(); b++) {
 					xs4Q.@get(a).Add(xt4Q.@get(a).GetAt(b));
 				}
@@ -349,7 +349,7 @@ internal class z4hZ : OZGroupedDataSet {
 			xz4Q = false;
 			// Walks backwards so that, when names repeat, the lowest index wins in the name map.
 			for (a = xs4Q.@get(0).GetCount(); a-- > 0; ) {
-				zFgZ tdfField = xs4Q.@get(0).GetAt(a);
+				DataValue tdfField = xs4Q.@get(0).GetAt(a);
 				xy4Q.put(tdfField.getFieldName(), a);
 				xz4Q = true;
 			}
@@ -810,7 +810,7 @@ internal class z4hZ : OZGroupedDataSet {
 		}
 	}
 
-	public override object processCalculatedField(int gds, int index, zFgZ field) {
+	public override object processCalculatedField(int gds, int index, DataValue field) {
 		if (getCurrentRow(gds) <= 0) {
 			nextRow(gds);
 		}
@@ -863,7 +863,7 @@ internal class z4hZ : OZGroupedDataSet {
 		return new System.Object();
 	}
 
-	public override bool AddRow(bool bIgnoreType, OZList<zFgZ> pArray) {
+	public override bool AddRow(bool bIgnoreType, OZList<DataValue> pArray) {
 		if (currentDataSet == null) {
 			return false;
 		}
@@ -873,9 +873,9 @@ internal class z4hZ : OZGroupedDataSet {
 			return false;
 		}
 		if (pArray == null) {
-			pArray = new OZList<zFgZ>();
+			pArray = new OZList<DataValue>();
 			int size = getFieldCount() - getFormCalFieldCount();
-			zFgZ tmpFld;
+			DataValue tmpFld;
 			for (int i = 0; i < size; i++) {
 				if (bIgnoreType) {
 					tmpFld = zMgZ.GetHCStringRCField("");
@@ -894,7 +894,7 @@ internal class z4hZ : OZGroupedDataSet {
 		return true;
 	}
 
-	public override bool InsertRow(bool bIgnoreType, int nIndex, OZList<zFgZ> pArray) {
+	public override bool InsertRow(bool bIgnoreType, int nIndex, OZList<DataValue> pArray) {
 		if (currentDataSet == null) {
 			return false;
 		}
@@ -909,9 +909,9 @@ internal class z4hZ : OZGroupedDataSet {
 			return false;
 		}
 		if (pArray == null) {
-			pArray = new OZList<zFgZ>();
+			pArray = new OZList<DataValue>();
 			int size = getFieldCount() - getFormCalFieldCount();
-			zFgZ tmpFld;
+			DataValue tmpFld;
 			for (int i = 0; i < size; i++) {
 				if (bIgnoreType) {
 					tmpFld = zMgZ.GetHCStringRCField("");
@@ -936,22 +936,22 @@ internal class z4hZ : OZGroupedDataSet {
 		if (xI4Q || xJ4Q != 0) {
 			nIndex = ConvertSrcSort(nIndex);
 		}
-		OZList<zFgZ> old = null;
+		OZList<DataValue> old = null;
 		// Keeps the old values of the row for rollback, unless xBLQ already tracks this index. If
 		// xCLQ has a tracked entry, that entry is used; otherwise it reads the fields and then
 		// moves back.
 		if ((currentDataSet.xBLQ == null) || !currentDataSet.xBLQ.containsKey(nIndex)) {
-			old = new OZList<zFgZ>();
+			old = new OZList<DataValue>();
 			int dx = currentDataSet.conv(nIndex);
 			if ((currentDataSet.xCLQ != null) && currentDataSet.xCLQ.containsKey(dx)) {
-				OZList<OZList<zFgZ>> y = currentDataSet.xCLQ.@get(dx);
+				OZList<OZList<DataValue>> y = currentDataSet.xCLQ.@get(dx);
 				old.@add(y.@get(1));
 			} else {
 				int idx = _getCurrentRow(0);
 				_setRowIndex(0, nIndex, true);
 				int count = getFieldCount() - getFormCalFieldCount();
 				for (int i = 0; i < count; i++) {
-					zFgZ field = getFieldObject(0, bIgnoreType, i);
+					DataValue field = getFieldObject(0, bIgnoreType, i);
 					old.@add(field);
 				}
 				_setRowIndex(0, idx, true);
@@ -965,7 +965,7 @@ internal class z4hZ : OZGroupedDataSet {
 		return r;
 	}
 
-	public override bool UpdateValueByIndex(bool bIgnoreType, int nIndex, int nCol, zFgZ strValue) {
+	public override bool UpdateValueByIndex(bool bIgnoreType, int nIndex, int nCol, DataValue strValue) {
 		if (currentDataSet == null) {
 			return false;
 		}
@@ -990,7 +990,7 @@ internal class z4hZ : OZGroupedDataSet {
 
 		int dx = currentDataSet.conv(nIndex);
 		if ((currentDataSet.xCLQ != null) && currentDataSet.xCLQ.containsKey(dx)) {
-			OZList<OZList<zFgZ>> y = currentDataSet.xCLQ.@get(dx);
+			OZList<OZList<DataValue>> y = currentDataSet.xCLQ.@get(dx);
 			// An entry tracked in xCLQ is replaced only when the null state or the text changes;
 			// an unchanged value returns false.
 			if ((y.@get(0).@get(nCol).isNull() != strValue.isNull())
@@ -1008,7 +1008,7 @@ internal class z4hZ : OZGroupedDataSet {
 
 		}
 		// Keeps the row's current values before the update so that cud_u can undo it.
-		OZList<zFgZ> old = new OZList<zFgZ>();
+		OZList<DataValue> old = new OZList<DataValue>();
 		_setRowIndex(0, nIndex);
 		for (int i = 0; i < count; i++) {
 			old.@add(this.getFieldObject(0, bIgnoreType, i));
@@ -1066,7 +1066,7 @@ internal class z4hZ : OZGroupedDataSet {
 	public override void backupFields4GDS(GroupingInfo groupingInfo) {
 		// Swaps the gds 0 fields with the group's backup, then copies the swapped-in fields into
 		// the front of the combined field list.
-		OZList<zFgZ> tmp = groupingInfo.x44Q;
+		OZList<DataValue> tmp = groupingInfo.x44Q;
 		groupingInfo.x44Q = xt4Q.@get(0);
 		xt4Q.@set(0, tmp);
 		for (int i = 0; i < tmp.GetCount(); i++) {
@@ -1074,17 +1074,17 @@ internal class z4hZ : OZGroupedDataSet {
 		}
 	}
 
-	public override zFgZ getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex) {
+	public override DataValue getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex) {
 		return groupingInfo.x44Q.GetAt(nFieldIndex);
 	}
 
-	public override OZList<zFgZ> getDataFields(OZList<zFgZ> allFields) {
+	public override OZList<DataValue> getDataFields(OZList<DataValue> allFields) {
 		// The allFields argument is cleared before anything else, even when null is returned.
 		allFields.RemoveAll();
 		if (currentDataSet == null) {
 			return null;
 		}
-		OZList<zFgZ> fld = currentDataSet.getFields();
+		OZList<DataValue> fld = currentDataSet.getFields();
 		for (int i = 0; i < fld.GetCount(); i++) {
 			allFields.Add(fld.GetAt(i));
 		}

@@ -389,8 +389,8 @@ using System.Linq;
                     this.keyFieldMap.clear();
 
                     leftFieldCount = 0;
-                    OZList<zFgZ> _dataField = new OZList<zFgZ>();
-                    OZList<zFgZ> dataField_left = leftSet.getDataFields(_dataField);
+                    OZList<DataValue> _dataField = new OZList<DataValue>();
+                    OZList<DataValue> dataField_left = leftSet.getDataFields(_dataField);
                     if (dataField_left != null)
                         leftFieldCount = dataField_left.GetCount();
 
@@ -463,10 +463,10 @@ using System.Linq;
                     }
                 }
 
-                this.xs4Q = new OZList<OZList<zFgZ>>(this.xw4Q);
+                this.xs4Q = new OZList<OZList<DataValue>>(this.xw4Q);
                 for (index = 0; index < this.xw4Q; index++)
                 {
-                    OZList<zFgZ> fields = new OZList<zFgZ>();
+                    OZList<DataValue> fields = new OZList<DataValue>();
                     this.xt4Q.@set(index, getDataFields(fields));
 
                     this.xs4Q.@set(index, fields);
@@ -480,7 +480,7 @@ using System.Linq;
                     {
                         GroupingInfo groupingInfo = this.xA4Q.GetAt(index);
 
-                        OZList<zFgZ> fields = new OZList<zFgZ>();
+                        OZList<DataValue> fields = new OZList<DataValue>();
                         groupingInfo.SetDataFields(getDataFields(fields));
                     }
                 }
@@ -524,7 +524,7 @@ using System.Linq;
                 rightSet._setRowIndex(0, indice.xU3Q, true);
 
             int i;
-            OZList<zFgZ> allFields = xs4Q.GetAt(gds);
+            OZList<DataValue> allFields = xs4Q.GetAt(gds);
             for (i = 0; i < fieldMap.GetCount(); i++)
             {
                 IntPoint dataField = fieldMap.GetAt(i);
@@ -539,8 +539,8 @@ using System.Linq;
                             // fields in both branches below.
                             if (keyFieldMap.containsKey(dataField.xT3Q - 1))
                             {
-                                OZList<zFgZ> fields = xt4Q.@get(0) as OZList<zFgZ>;
-                                zFgZ f = fields.GetAt(dataField.xT3Q - 1);
+                                OZList<DataValue> fields = xt4Q.@get(0) as OZList<DataValue>;
+                                DataValue f = fields.GetAt(dataField.xT3Q - 1);
                                 allFields.SetAt(i, f);
                             }
 
@@ -552,8 +552,8 @@ using System.Linq;
                         {
                             if (keyFieldMap.containsKey(dataField.xT3Q - 1))
                             {
-                                OZList<zFgZ> fields = xt4Q.@get(0) as OZList<zFgZ>;
-                                zFgZ f = fields.GetAt(dataField.xT3Q - 1);
+                                OZList<DataValue> fields = xt4Q.@get(0) as OZList<DataValue>;
+                                DataValue f = fields.GetAt(dataField.xT3Q - 1);
                                 allFields.SetAt(i, f);
                             }
 
@@ -1009,7 +1009,7 @@ using System.Linq;
          *@param index    - index of the dataType.
          *@return value corresponding to 'dataType', return null if not exist.
          */
-        public override object processCalculatedField(int gds, int index, zFgZ field)
+        public override object processCalculatedField(int gds, int index, DataValue field)
         {
             // If no row is current yet, the cursor moves to the first row.
             if (this.getCurrentRow(gds) <= 0)
@@ -1196,11 +1196,11 @@ using System.Linq;
         /// </summary>
         public override void backupFields4GDS(GroupingInfo groupingInfo)
         {
-            OZList<zFgZ> backup = groupingInfo.x44Q;
+            OZList<DataValue> backup = groupingInfo.x44Q;
 
-            groupingInfo.x44Q = xt4Q.@get(0) as OZList<zFgZ>;
+            groupingInfo.x44Q = xt4Q.@get(0) as OZList<DataValue>;
             xt4Q.@set(0, backup);
-            OZList<zFgZ> fields_dest = xs4Q.@get(0) as OZList<zFgZ>;
+            OZList<DataValue> fields_dest = xs4Q.@get(0) as OZList<DataValue>;
             for (int i = 0; i < fields_dest.GetCount(); i++)
             {
                 IntPoint dataField = fieldMap.GetAt(i);
@@ -1213,7 +1213,7 @@ using System.Linq;
             }
         }
 
-        public override zFgZ getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex)
+        public override DataValue getBackupField4GDS(GroupingInfo groupingInfo, int nFieldIndex)
         {
             IntPoint dataField = fieldMap.GetAt(nFieldIndex);
 
@@ -1225,25 +1225,25 @@ using System.Linq;
         /// fields in fieldMap order, followed by the calculated fields. If either side has no
         /// fields, allFields is left empty and null is returned.
         /// </summary>
-        public override OZList<zFgZ> getDataFields(OZList<zFgZ> allFields)
+        public override OZList<DataValue> getDataFields(OZList<DataValue> allFields)
         {
             allFields.RemoveAll();
 
             if (leftSet == null || rightSet == null)
                 return null;
 
-            OZList<zFgZ> fields = new OZList<zFgZ>();
+            OZList<DataValue> fields = new OZList<DataValue>();
 
-            OZList<zFgZ> field_left = new OZList<zFgZ>();
-            OZList<zFgZ> field_right = new OZList<zFgZ>();
-            OZList<zFgZ> dataField_left = leftSet.getDataFields(field_left);
+            OZList<DataValue> field_left = new OZList<DataValue>();
+            OZList<DataValue> field_right = new OZList<DataValue>();
+            OZList<DataValue> dataField_left = leftSet.getDataFields(field_left);
             if (dataField_left == null)
             {
                 fields = null;
                 return null;
             }
 
-            OZList<zFgZ> dataField_right = rightSet.getDataFields(field_right);
+            OZList<DataValue> dataField_right = rightSet.getDataFields(field_right);
             if (dataField_right == null)
             {
                 fields = null;
@@ -1312,7 +1312,7 @@ using System.Linq;
                 return mt.getFieldName();
             }
 
-            return ((zFgZ)this.xb4Q.GetAt(index - this.joinMeta.xzQbQ.size())).getFieldName();
+            return ((DataValue)this.xb4Q.GetAt(index - this.joinMeta.xzQbQ.size())).getFieldName();
         }
 
 

@@ -5,13 +5,13 @@ class z6pZ
 {
 	public static readonly zNqZ[] DefaultStyles = new zNqZ[]{new zNqZ(0, 0, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 1, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 42, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 43, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 44, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 45, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 9, 65525, 32, 0, 0, 0, 0, 8384)};
 
-	protected zEpZ workbook;
+	protected XlsBook workbook;
 
 	protected int sheetIndex;
 
 	protected zQpZ writer;
 
-	public z6pZ(zEpZ XLS)
+	public z6pZ(XlsBook XLS)
 	{
 		workbook = XLS;
 		writer = new zQpZ();

@@ -145,7 +145,7 @@ internal class zBvZ : ReportScriptNode {
           // Component types 55 and 87 are read through their own classes before the general
           // caption is used.
           if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
-          if (comp.getType() == 87) return ((zDmZ) comp).Xm7q();
+          if (comp.getType() == 87) return ((ToggleButtonComponent) comp).Xm7q();
           return ((LabelComponent) comp).getCaption();
         }
         // Only this lowercase caption key checks the component kind. A non-matching component
@@ -1105,7 +1105,7 @@ internal class zBvZ : ReportScriptNode {
         break;
       case 't':
         if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
-        if (comp.getType() == 87) return ((zDmZ) comp).Xm7q();
+        if (comp.getType() == 87) return ((ToggleButtonComponent) comp).Xm7q();
         return ((LabelComponent) comp).getCaption();
       case 'u':
         return ((LabelComponent) comp).XXbbq();

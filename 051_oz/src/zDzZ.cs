@@ -3,18 +3,18 @@
 /// </summary>
 internal class zDzZ
 {
-    private zCzZ parent;
+    private TagElement parent;
 
     public zDzZ()
     {
     }
 
-    public zCzZ GetParent()
+    public TagElement GetParent()
     {
         return parent;
     }
 
-    public void SetParent(zCzZ value)
+    public void SetParent(TagElement value)
     {
         this.parent = value;
     }
@@ -38,11 +38,11 @@ internal class zDzZ
     /// The cast is reached only when IsElement is true. Otherwise null is returned instead of
     /// throwing.
     /// </summary>
-    public zCzZ X5ncq()
+    public TagElement X5ncq()
     {
         if (IsElement())
         {
-            return (zCzZ)this;
+            return (TagElement)this;
         }
         return null;
     }

@@ -9,12 +9,12 @@ internal class zEzZ : zMzZ
 {
     public void execute(MarkupParser sender, ParserNode node, object state)
     {
-        OZList<zCzZ> stack = (OZList<zCzZ>)state;
+        OZList<TagElement> stack = (OZList<TagElement>)state;
         if (stack.length() == 0)
         {
             return;
         }
-        zCzZ top = stack.get(stack.length() - 1);
+        TagElement top = stack.get(stack.length() - 1);
         switch (node.GetNodeType())
         {
             case ParserNode.NodeText:
@@ -30,7 +30,7 @@ internal class zEzZ : zMzZ
                     string name = zyuZ.isEmpty(markup.GetElementName()) ? "" : markup.GetElementName().ToUpper();
                     if (markup.IsStartElement())
                     {
-                        zCzZ element = new zCzZ(name);
+                        TagElement element = new TagElement(name);
                         foreach (System.Collections.Generic.KeyValuePair<string, string> a in markup.GetAttributes())
                         {
                             element.XVncq().put(a.Key.ToLower(), a.Value);

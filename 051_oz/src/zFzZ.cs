@@ -29,7 +29,7 @@ internal class zFzZ
   public zBzZ Run()
   {
     zBzZ result = new zBzZ();
-    OZList<zCzZ> dstStack = new OZList<zCzZ>();
+    OZList<TagElement> dstStack = new OZList<TagElement>();
     zLzZ args = new zLzZ(m_data);
     // Trim setting must reach args before Run.
     args.SetTrim(m_trim);

@@ -2637,7 +2637,7 @@ internal class zGiZ : zLiZ
 						}
 						else if (imgCompType == 87)
 						{
-							if (((zDmZ)imageComp.X4Bq()).Xo7q() != -1)
+							if (((ToggleButtonComponent)imageComp.X4Bq()).Xo7q() != -1)
 							{
 								bEnable = true;
 							}
@@ -5426,7 +5426,7 @@ internal class zGiZ : zLiZ
 					case 82:
 					case 87:
 					case 88:
-						if (tempComp.getType() == 88 && ((zEmZ)tempComp).XS9q())
+						if (tempComp.getType() == 88 && ((MediaComponent)tempComp).XS9q())
 						{
 						}
 						else
@@ -6259,7 +6259,7 @@ internal class zGiZ : zLiZ
 		}
 		else if (type == 87)
 		{
-			((zDmZ)comp).setSelection(-1);
+			((ToggleButtonComponent)comp).setSelection(-1);
 		}
 		else if (type == 60 || type == 59 || type == 54)
 		{

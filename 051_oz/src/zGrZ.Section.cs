@@ -61,7 +61,7 @@ internal class zGrZ : zxrZ
         {
             z8rZ background = pageBackgrounds.GetAt(i);
             background.writeToStream(stream);
-            OZList<zCrZ> list = background.XYQbq();
+            OZList<SectionParagraph> list = background.XYQbq();
             for (int n = 0; n < list.GetCount(); n++)
             {
                 list.GetAt(n).writeToStream(stream);

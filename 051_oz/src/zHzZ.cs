@@ -1,6 +1,6 @@
 // The markup parser front (zFzZ) names the root of a parsed document zBzZ.
 global using zBzZ = zHzZ;
-internal class zHzZ : zCzZ
+internal class zHzZ : TagElement
     {
         public zHzZ()
         {

@@ -7,9 +7,9 @@
     {
         public zPpZ x56bQ;
         public zzpZ x66bQ;
-        protected zEpZ xq4bQ;
+        protected XlsBook xq4bQ;
 
-        public zKoZ(zEpZ AOwner)
+        public zKoZ(XlsBook AOwner)
         {
             xq4bQ = AOwner;
             x56bQ = new zPpZ();
@@ -21,7 +21,7 @@
             return (zHoZ)xN4bQ.get(Index);
         }
 
-        protected zEpZ Xfyq()
+        protected XlsBook Xfyq()
         {
             return xq4bQ;
         }
@@ -107,7 +107,7 @@
             return x56bQ;
         }
 
-        public zEpZ getOwner()
+        public XlsBook getOwner()
         {
             return Xfyq();
         }

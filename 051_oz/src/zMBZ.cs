@@ -73,7 +73,7 @@ internal override void requestFocusInWindow()
     zPxZ.InvokeUI(() => {
     var v = m_picker.Template.FindName("PART_TextBox", m_picker) as System.Windows.Controls.Control;
      if (null!=v)
-         zEBZ.Focus(v);
+         UIElementUtil.Focus(v);
     else
         requestBaseFocus();
     });

@@ -4,9 +4,9 @@
 internal class zRgZ
 {
     public int xYcQ;
-    public OZList<zFgZ> xhMQ;
+    public OZList<DataValue> xhMQ;
 
-    public zRgZ(int id, OZList<zFgZ> values)
+    public zRgZ(int id, OZList<DataValue> values)
     {
         xYcQ = id;
         xhMQ = values;

@@ -25,7 +25,7 @@ public class zRrZ
     private int sectionCount;
     private int binDataId;
     private bool firstParagraphUsed;
-    private zCrZ firstParagraph;
+    private SectionParagraph firstParagraph;
     /// <summary>
     /// Holds the open sections, paragraphs, shapes, tables and cells. The setters cast the top
     /// entry, or the entry just below it, to the type they expect, so a call made out of order
@@ -141,7 +141,7 @@ public class zRrZ
     /// </summary>
     private void beginHeaderFooterCtrl()
     {
-        zCrZ g = firstParagraph;
+        SectionParagraph g = firstParagraph;
         z7rZ t = new z7rZ(g.XGvbq());
         objectStack.add(t);
     }
@@ -153,7 +153,7 @@ public class zRrZ
 
     private void beginGeneralShapeObject()
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         z5rZ gso = new z5rZ(paraInst.XGvbq());
         objectStack.add(gso);
     }
@@ -185,7 +185,7 @@ public class zRrZ
         z7rZ g = (z7rZ)getTopObject();
         z8rZ t = new z8rZ(g);
         objectStack.add(t);
-        zCrZ paraInst = firstParagraph;
+        SectionParagraph paraInst = firstParagraph;
         if (isHeader)
         {
             paraInst.addPageHeaderCtrl(g);
@@ -213,7 +213,7 @@ public class zRrZ
             g.XWQbq();
         }
 
-        OZList<zCrZ> list = g.XYQbq();
+        OZList<SectionParagraph> list = g.XYQbq();
         int count = list.GetCount();
         for (int i = 0; i < count; i++)
         {
@@ -296,7 +296,7 @@ public class zRrZ
         zqsZ  sectionParaInst = (zqsZ)getTopObject();
         if (sectionParaInst.XXQbq() > 0)
         {
-            zCrZ paraInst = sectionParaInst.getParagraph(0);
+            SectionParagraph paraInst = sectionParaInst.getParagraph(0);
             sectionDef.apply(paraInst.XELbq());
         }
 
@@ -314,7 +314,7 @@ public class zRrZ
     public void beginParagraph(string text)
     {
         zqsZ  sectionParaInst = (zqsZ)getTopObject();
-        zCrZ paraInst = null;
+        SectionParagraph paraInst = null;
 
         if (firstParagraphUsed)
         {
@@ -333,19 +333,19 @@ public class zRrZ
 
     public void XYObq()
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         paraInst.XGvbq().setDoStartPage(true);
     }
 
     public void setParaShape(int paraShapeId)
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         paraInst.XGvbq().setParaShapeId((short)paraShapeId);
     }
 
     public void addParaText(string value)
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         paraInst.XFLbq().addText(value);
     }
 
@@ -354,13 +354,13 @@ public class zRrZ
     /// </summary>
     public void addParaCharShape(int pos, int charShapeId)
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         paraInst.XALbq().addCharShape(pos, charShapeId);
     }
 
     public void putParaPageNo(int noType, int noShapeType)
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         zTrZ autoNoCtrlData = new zTrZ(paraInst.XGvbq());
         autoNoCtrlData.setAutoNoType(noType);
         autoNoCtrlData.setAutoNoShapeType(noShapeType);
@@ -373,7 +373,7 @@ public class zRrZ
     /// </summary>
     public void putParaBlockBookmark(string name, string text)
     {
-        zCrZ paraInst = (zCrZ)getTopObject();
+        SectionParagraph paraInst = (SectionParagraph)getTopObject();
         zVrZ beginFieldCtrlData = new zVrZ(paraInst.XGvbq());
         zVrZ endFieldCtrlData = new zVrZ(paraInst.XGvbq());
 
@@ -509,7 +509,7 @@ public class zRrZ
         beginGeneralShapeObject();
 
         z5rZ g = (z5rZ)getTopObject();
-        zCrZ t = (zCrZ)getCurrentObject(-1);
+        SectionParagraph t = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
         zhsZ e = (zhsZ)getTopObject();
@@ -564,7 +564,7 @@ public class zRrZ
         beginGeneralShapeObject();
 
         z5rZ gso = (z5rZ)getTopObject();
-        zCrZ paraInst = (zCrZ)getCurrentObject(-1);
+        SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
         zhsZ e = (zhsZ)getTopObject();
@@ -619,7 +619,7 @@ public class zRrZ
         beginGeneralShapeObject();
 
         z5rZ gso = (z5rZ)getTopObject();
-        zCrZ paraInst = (zCrZ)getCurrentObject(-1);
+        SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         zmsZ table = new zmsZ(gso);
         objectStack.add(table);
@@ -747,10 +747,10 @@ public class zRrZ
         gso.addCtrlData(cell);
         if (cell.XXQbq() <= 0)
         {
-            zCrZ paraInst = cell.XWQbq();
+            SectionParagraph paraInst = cell.XWQbq();
         }
 
-        OZList<zCrZ> list = cell.XYQbq();
+        OZList<SectionParagraph> list = cell.XYQbq();
         int count = list.GetCount();
         for (int i = 0; i < count; i++)
         {
@@ -764,7 +764,7 @@ public class zRrZ
     {
         znsZ cell = (znsZ)getTopObject();
 
-        zCrZ paraInst = cell.XWQbq();
+        SectionParagraph paraInst = cell.XWQbq();
         paraInst.XFLbq().addText(text);
 
         objectStack.add(paraInst);
@@ -785,7 +785,7 @@ public class zRrZ
         beginGeneralShapeObject();
 
         z5rZ gso = (z5rZ)getTopObject();
-        zCrZ paraInst = (zCrZ)getCurrentObject(-1);
+        SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
         zhsZ e = (zhsZ)getTopObject();
@@ -854,7 +854,7 @@ public class zRrZ
             gso.addCtrlData(rect);
         }
 
-        OZList<zCrZ> list = rect.XYQbq();
+        OZList<SectionParagraph> list = rect.XYQbq();
         int count = list.GetCount();
         for (int i = 0; i < count; i++)
         {
@@ -876,7 +876,7 @@ public class zRrZ
         zhsZ e = (zhsZ)(rect.XDYq());
         z5rZ gso = (z5rZ)(e.XDYq());
 
-        zCrZ para = rect.XWQbq();
+        SectionParagraph para = rect.XWQbq();
         para.XFLbq().addText(text);
         objectStack.add(para);
     }
@@ -895,7 +895,7 @@ public class zRrZ
         beginGeneralShapeObject();
 
         z5rZ gso = (z5rZ)getTopObject();
-        zCrZ paraInst = (zCrZ)getCurrentObject(-1);
+        SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
         zhsZ e = (zhsZ)getTopObject();
@@ -972,7 +972,7 @@ public class zRrZ
     public void beginPageShapeParagraph(string text)
     {
         z8rZ pageBackground = (z8rZ)getTopObject();
-        zCrZ para = pageBackground.XWQbq();
+        SectionParagraph para = pageBackground.XWQbq();
         para.XFLbq().addText(text);
         objectStack.add(para);
     }
@@ -1023,10 +1023,10 @@ public class zRrZ
 
         if (pageBackground.XXQbq() <= 0)
         {
-            zCrZ para = pageBackground.XWQbq();
+            SectionParagraph para = pageBackground.XWQbq();
         }
 
-        OZList<zCrZ> list = pageBackground.XYQbq();
+        OZList<SectionParagraph> list = pageBackground.XYQbq();
         int count = list.GetCount();
 
         objectStack.RemoveTail();

@@ -484,7 +484,7 @@ internal class zTmZ : zYlZ, ILabel
                 if (this is zzmZ) { ((zzmZ)this).SetGroupName(v); return true; }
                 break;
             case "MULTILINE":
-                if (this is zCmZ) { ((zCmZ)this).setMultiLine(s_isTrue(v)); return true; }
+                if (this is OZTextBoxComponent) { ((OZTextBoxComponent)this).setMultiLine(s_isTrue(v)); return true; }
                 if (this is zBmZ) { ((zBmZ)this).setMultiLine(s_isTrue(v)); return true; }
                 break;
             case "BUTTONTYPE":
@@ -611,7 +611,7 @@ internal class zTmZ : zYlZ, ILabel
                 if (this is zzmZ) return ((zzmZ)this).XC7q();
                 break;
             case "MULTILINE":
-                if (this is zCmZ) return ((zCmZ)this).isMultiLine();
+                if (this is OZTextBoxComponent) return ((OZTextBoxComponent)this).isMultiLine();
                 if (this is zBmZ) return ((zBmZ)this).XG8q();
                 break;
             case "BUTTONTYPE":

@@ -56,7 +56,7 @@ internal class zViZ : zUiZ
                 control = new zvnZ((zzmZ)m_comp, pParentWnd, rect);
                 break;
             case 54:
-                control = new zrnZ((zCmZ)m_comp, pParentWnd, rect);
+                control = new zrnZ((OZTextBoxComponent)m_comp, pParentWnd, rect);
                 break;
             case 55:
                 control = new zonZ((zxmZ)m_comp, pParentWnd, rect);
@@ -154,7 +154,7 @@ internal class zViZ : zUiZ
         }
         else if (control is zrnZ)
         {
-            ((zrnZ)control).SetWindowText(((zCmZ)m_comp).getCaption());
+            ((zrnZ)control).SetWindowText(((OZTextBoxComponent)m_comp).getCaption());
         }
         else if (control is zonZ)
         {

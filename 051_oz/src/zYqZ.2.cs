@@ -291,7 +291,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 				if (bHasOpenPassword)
 				{
-					writer = new java.io.BufferedOutputStream(new zEuZ(fileName, workbook.XgJbq(), pMemExportFileMap));
+					writer = new java.io.BufferedOutputStream(new EncryptedOutputStream(fileName, workbook.XgJbq(), pMemExportFileMap));
 				}
                 else
 					writer = new java.io.BufferedOutputStream(new OZFileOutputStream(fileName, pMemExportFileMap));

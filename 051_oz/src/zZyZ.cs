@@ -27,8 +27,8 @@ internal class zZyZ {
 	/// Returns a fresh root holding the whole document; bAlwaysFontTag makes every attribute count
 	/// as differing, so each block gets explicit font markup.
 	/// </summary>
-	public static zCzZ Generate(zjzZ document, bool bAlwaysFontTag, bool bHtmlCompatibility) {
-		zCzZ root = new zHzZ();
+	public static TagElement Generate(zjzZ document, bool bAlwaysFontTag, bool bHtmlCompatibility) {
+		TagElement root = new zHzZ();
 		zZyZ.ProcessRegion(document, document, root, bAlwaysFontTag, bHtmlCompatibility);
 		return root;
 	}
@@ -38,8 +38,8 @@ internal class zZyZ {
 	/// document root through all recursion, so relative font sizes are always measured against the
 	/// document font.
 	/// </summary>
-	private static void ProcessRegion(zjzZ region, zjzZ rootRegion, zCzZ element, bool bAlwaysFontTag, bool bHtmlCompatibility) {
-		zCzZ current = element;
+	private static void ProcessRegion(zjzZ region, zjzZ rootRegion, TagElement element, bool bAlwaysFontTag, bool bHtmlCompatibility) {
+		TagElement current = element;
 		string regionTag = region.Xrlcq();
 		if (JavaStringMethods.equals(regionTag, "DIV")) {
 			int align = region.Xckcq();
@@ -71,7 +71,7 @@ internal class zZyZ {
 				// background differs from the enclosing region; otherwise text inherits from the
 				// parent.
 				if (!zZyZ.CompareFont(region, block, 1, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 2, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 3, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 8, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 9, bAlwaysFontTag)) {
-					zCzZ fontElement = new zCzZ("font");
+					TagElement fontElement = new TagElement("font");
 					string style = "";
 					if (!zZyZ.CompareFont(region, block, 3, bAlwaysFontTag)) {
 						if (block.Xgkcq().XKmcq()) {
@@ -169,12 +169,12 @@ internal class zZyZ {
 					OZList<bool> scripts = block.Xgkcq().Script();
 					for (int j = 0; j < scripts.GetCount(); j = j + 1) {
 						if (scripts.get(j)) {
-							zCzZ supElement = new zCzZ("sup");
+							TagElement supElement = new TagElement("sup");
 							current.XWncq().Add(supElement);
 							current = supElement;
 						}
 						else {
-							zCzZ subElement = new zCzZ("sub");
+							TagElement subElement = new TagElement("sub");
 							current.XWncq().Add(subElement);
 							current = subElement;
 						}
@@ -186,7 +186,7 @@ internal class zZyZ {
 					// element; otherwise its blocks are written directly into current.
 					if (JavaStringMethods.length(subRegion.Xrlcq()) > 0 && subRegion.GetCount() > 0) {
 						string tagName = subRegion.Xrlcq().ToLower();
-						zCzZ regionElement = new zCzZ(tagName);
+						TagElement regionElement = new TagElement(tagName);
 						if (JavaStringMethods.equals(tagName, "li") && subRegion.xsKQ != -1) {
 							regionElement.XVncq().put("value", zyuZ.valueOf((object)subRegion.xsKQ));
 						}
@@ -220,7 +220,7 @@ internal class zZyZ {
 				}
 				else if (block is zgzZ) {
 					zgzZ image = (zgzZ)((object)block);
-					zCzZ imageElement = new zCzZ("img");
+					TagElement imageElement = new TagElement("img");
 					imageElement.SetEndTagNeed(false);
 					imageElement.XVncq().put("src", image.GetData());
 					int width = image.GetWidth();
@@ -241,7 +241,7 @@ internal class zZyZ {
 					zhzZ lineBreak = (zhzZ)((object)block);
 					// Line breaks for which this flag is true produce no br element.
 					if (!lineBreak.XIlcq()) {
-						zCzZ breakElement = new zCzZ("br");
+						TagElement breakElement = new TagElement("br");
 						breakElement.SetEndTagNeed(false);
 						element.XWncq().push(breakElement);
 					}
@@ -250,7 +250,7 @@ internal class zZyZ {
 		}
 	}
 
-	private static void ProcessTextBlock(znzZ block, zCzZ parent) {
+	private static void ProcessTextBlock(znzZ block, TagElement parent) {
 		string text = block.GetData();
 		text = zNzZ.ProcessHTML4EntityReverse(text);
 		zGzZ element = new zGzZ(text);
@@ -296,8 +296,8 @@ internal class zZyZ {
 		return !bAlwaysFontTag && zZyZ.GetFontAttribute(region, fontAttribute).Equals(zZyZ.GetFontAttribute(block, fontAttribute));
 	}
 
-	public static zCzZ ApplyFontStyle(zCzZ childElement, zjzZ region, zczZ block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
-		zCzZ result;
+	public static TagElement ApplyFontStyle(TagElement childElement, zjzZ region, zczZ block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
+		TagElement result;
 		if (!zZyZ.CompareFont(region, block, fontAttribute, bAlwaysFontTag)) {
 			// A differing boolean attribute whose block value prints as "False" adds no tag; it
 			// does not close a tag opened further up.
@@ -305,7 +305,7 @@ internal class zZyZ {
 				result = childElement;
 				return result;
 			}
-			zCzZ styleElement = new zCzZ(tagName);
+			TagElement styleElement = new TagElement(tagName);
 			childElement.XWncq().push(styleElement);
 			childElement = styleElement;
 		}
@@ -313,8 +313,8 @@ internal class zZyZ {
 		return result;
 	}
 
-	public static void ProcessTable(zezZ flowTable, zjzZ rootRegion, zCzZ parent, bool bAlwaysFontTag) {
-		zCzZ tableElement = new zCzZ("table");
+	public static void ProcessTable(zezZ flowTable, zjzZ rootRegion, TagElement parent, bool bAlwaysFontTag) {
+		TagElement tableElement = new TagElement("table");
 		if (JavaStringMethods.length(flowTable.GetStyleSheet()) > 0) {
 			tableElement.XVncq().put("style", flowTable.GetStyleSheet());
 		}
@@ -355,7 +355,7 @@ internal class zZyZ {
 		parent.XWncq().Add(tableElement);
 		for (int i = 0; i < flowTable.XMkcq(); i = i + 1) {
 			zlzZ row = flowTable.GetRow(i);
-			zCzZ rowElement = new zCzZ("tr");
+			TagElement rowElement = new TagElement("tr");
 			if (JavaStringMethods.length(row.GetStyleSheet()) > 0) {
 				rowElement.XVncq().put("style", row.GetStyleSheet());
 			}
@@ -368,7 +368,7 @@ internal class zZyZ {
 			tableElement.XWncq().Add(rowElement);
 			for (int j = 0; j < row.XUlcq(); j = j + 1) {
 				zkzZ cell = row.GetCell(j);
-				zCzZ cellElement = new zCzZ("td");
+				TagElement cellElement = new TagElement("td");
 				if (cell.XRlcq()) {
 					cellElement.SetElementName("th");
 				}
@@ -400,7 +400,7 @@ internal class zZyZ {
 					cellElement.XVncq().put("valign", HtmlAttributeConverter.VA2String(cell.Xdkcq()));
 				}
 				if (cell.Xpkcq() != null) {
-					zCzZ cellRoot = new zHzZ();
+					TagElement cellRoot = new zHzZ();
 					// Cell content always uses HTML compatibility off, whatever the caller passed
 					// to Generate.
 					zZyZ.ProcessRegion(cell.Xpkcq(), rootRegion, cellRoot, bAlwaysFontTag, false);

@@ -1,4 +1,3 @@
-using zDlZ = SubNameGroup;
 using common.io;
 using Xceed.Wpf.Toolkit;
 using oz.client.util;
@@ -47,9 +46,9 @@ internal class zcmZ : OZContainer
     private string dataSetName = "";
     private oz.client.util.OZDataTable_String crossTable;
     private bool dataMade;
-    private zDlZ[] mainRows;
+    private SubNameGroup[] mainRows;
     private int mainRowCount;
-    private zDlZ[] mainCols;
+    private SubNameGroup[] mainCols;
     private int mainColCount;
     private bool fixedTitle;
     private int pivotLayout;
@@ -88,7 +87,7 @@ internal class zcmZ : OZContainer
 
         // Row and column header entries, shapes and the data set are copied by reference, so the
         // clone shares those objects with the source component.
-        mainRows = new zDlZ[comp.mainRows.Length];
+        mainRows = new SubNameGroup[comp.mainRows.Length];
         i = 0;
 
         for (; i < comp.mainRows.Length; i++)
@@ -96,7 +95,7 @@ internal class zcmZ : OZContainer
             mainRows[i] = comp.mainRows[i];
         }
 
-        mainCols = new zDlZ[comp.mainCols.Length];
+        mainCols = new SubNameGroup[comp.mainCols.Length];
         i = 0;
 
         for (; i < comp.mainCols.Length; i++)
@@ -189,8 +188,8 @@ internal class zcmZ : OZContainer
         odiName = "";
         valueNames = new OZList<string>();
         valueAggregations = new OZList<string>();
-        mainRows = new zDlZ[0];
-        mainCols = new zDlZ[0];
+        mainRows = new SubNameGroup[0];
+        mainCols = new SubNameGroup[0];
         // Eight title slots, four pivot slots (pivotLayout 0 or 2 plus pivotDepth 0 or 1) and nine
         // value shape lists are sized to match the index ranges used by the setters below.
         titleShapes = new OZCrossTabShape[8];
@@ -649,11 +648,11 @@ internal class zcmZ : OZContainer
         // Main row headers are the distinct values of key part 0, the first row pivot. Sub rows
         // use part 1.
         mainRowCount = vector.size();
-        mainRows = new zDlZ[mainRowCount];
+        mainRows = new SubNameGroup[mainRowCount];
 
         for (i = 0; i < mainRowCount; i++)
         {
-            mainRows[i] = new zDlZ();
+            mainRows[i] = new SubNameGroup();
             mainRows[i].setName(vector.get(i));
         }
 
@@ -672,11 +671,11 @@ internal class zcmZ : OZContainer
         // pivot index pivotLayout 2 plus pivotDepth.
         OZList<string> vector = crossTable.getkeys(2);
         mainColCount = vector.size();
-        mainCols = new zDlZ[mainColCount];
+        mainCols = new SubNameGroup[mainColCount];
 
         for (i = 0; i < mainColCount; i++)
         {
-            zDlZ column = new zDlZ();
+            SubNameGroup column = new SubNameGroup();
             column.setName(vector.get(i));
             mainCols[i] = column;
         }

@@ -5,11 +5,11 @@ using java.io;
     /// </summary>
     internal class zhoZ : zkoZ
     {
-        public zEpZ xq4bQ;
+        public XlsBook xq4bQ;
         public zsoZ xL4bQ;
         public OZList<byte[]> xM4bQ = new OZList<byte[]>();
 
-        public zhoZ(zEpZ AOwner, zsoZ FontManager)
+        public zhoZ(XlsBook AOwner, zsoZ FontManager)
         {
             xq4bQ = AOwner;
             xL4bQ = FontManager;
@@ -21,7 +21,7 @@ using java.io;
             return (zgoZ)xN4bQ.get(Index);
         }
 
-        public zEpZ Xfyq()
+        public XlsBook Xfyq()
         {
             return xq4bQ;
         }

@@ -475,10 +475,10 @@ internal class zmiZ : zkiZ
 				// view refreshed afterwards.
 				if (tmat2.getType() == ComponentTypeMultiLine)
 				{
-					((zCmZ) tmat2).setMultiLine(xw6Q.X9Bq());
+					((OZTextBoxComponent) tmat2).setMultiLine(xw6Q.X9Bq());
 					
 					OZCViewerReportView view = tmat2.xmjbQ.Xwkbq().GetReportView();
-					view.UpdateIC((zCmZ) tmat2, PropertyChanged);
+					view.UpdateIC((OZTextBoxComponent) tmat2, PropertyChanged);
 				}
 				else
 				{

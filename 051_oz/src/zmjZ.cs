@@ -1,6 +1,4 @@
 global using zmjZ = OZURLInfo;
-global using zCmZ = OZTextBoxComponent;
-using zElZ = BarcodeScanFilterComp;
 using zIlZ = NFCScanFilterShape;
 using zJlZ = NumberFilterShape;
 using System;
@@ -313,7 +311,7 @@ internal class OZTextBoxComponent : zUmZ
 
     private zIlZ m_nfcFilter;
 
-    private zElZ m_barcodeFilter;
+    private BarcodeScanFilterComp m_barcodeFilter;
 
     public OZTextBoxComponent(OZContainer p)
 		: base(p)
@@ -1009,7 +1007,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 	}
 
-    public zElZ getBarcodeFilter()
+    public BarcodeScanFilterComp getBarcodeFilter()
 	{
 		string barcodeFilterName = getBarcodeFilterName();
 		if (m_barcodeFilter != null && m_barcodeFilter.getName().Equals(barcodeFilterName))
@@ -1024,7 +1022,7 @@ internal class OZTextBoxComponent : zUmZ
 		switch (inputFilter.getType())
 		{
 		case 303:
-			m_barcodeFilter = (zElZ)inputFilter;
+			m_barcodeFilter = (BarcodeScanFilterComp)inputFilter;
 			return m_barcodeFilter;
 		default:
 			return null;

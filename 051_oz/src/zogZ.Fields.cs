@@ -127,7 +127,7 @@ internal class zogZ : zjgZ
     /// <summary>
     /// Gives target this field's null flag and value.
     /// </summary>
-    public override void CopyValue(zFgZ target)
+    public override void CopyValue(DataValue target)
     {
         target.setNull(isNullValue);
         target.setString(value);
@@ -214,7 +214,7 @@ internal class zfgZ : zjgZ
         setNull(length <= 0);
     }
 
-    public override void CopyValue(zFgZ target)
+    public override void CopyValue(DataValue target)
     {
         target.setNull(isNullValue);
         target.setBytes(new zSuZ(data), data.Length);

@@ -4,14 +4,14 @@
 /// </summary>
 internal class zqsZ : zxrZ
 {
-    private OZList<zCrZ> paragraphs = new OZList<zCrZ>();
+    private OZList<SectionParagraph> paragraphs = new OZList<SectionParagraph>();
 
     /// <summary>
     /// Appends a new paragraph and returns it. Only the newest paragraph is marked as the last one.
     /// </summary>
-    public zCrZ XWQbq()
+    public SectionParagraph XWQbq()
     {
-        zCrZ para = new zCrZ();
+        SectionParagraph para = new SectionParagraph();
         z8rZ.append(paragraphs, para);
         para.XGvbq().setFirstParagraph(paragraphs.GetCount() == 1);
         return para;
@@ -22,12 +22,12 @@ internal class zqsZ : zxrZ
         return paragraphs.GetCount();
     }
 
-    public zCrZ getParagraph(int index)
+    public SectionParagraph getParagraph(int index)
     {
         return paragraphs.GetAt(index);
     }
 
-    public OZList<zCrZ> XYQbq()
+    public OZList<SectionParagraph> XYQbq()
     {
         return paragraphs;
     }
@@ -49,7 +49,7 @@ internal class zqsZ : zxrZ
 /// </summary>
 internal class z8rZ : zfsZ
 {
-    private OZList<zCrZ> paragraphs = new OZList<zCrZ>();
+    private OZList<SectionParagraph> paragraphs = new OZList<SectionParagraph>();
     private int listProperties;
 
     public z8rZ(zfsZ parent) : base(parent)
@@ -57,7 +57,7 @@ internal class z8rZ : zfsZ
         setTag(HwpRecordUtil.TAG_LIST_HEADER);
     }
 
-    internal static void append(OZList<zCrZ> list, zCrZ para)
+    internal static void append(OZList<SectionParagraph> list, SectionParagraph para)
     {
         if (list.GetCount() > 0)
         {
@@ -71,9 +71,9 @@ internal class z8rZ : zfsZ
     /// <summary>
     /// Appends a new paragraph on the list header's level and returns it.
     /// </summary>
-    public zCrZ XWQbq()
+    public SectionParagraph XWQbq()
     {
-        zCrZ para = new zCrZ(XDYq());
+        SectionParagraph para = new SectionParagraph(XDYq());
         append(paragraphs, para);
         return para;
     }
@@ -83,7 +83,7 @@ internal class z8rZ : zfsZ
         return paragraphs.GetCount();
     }
 
-    public OZList<zCrZ> XYQbq()
+    public OZList<SectionParagraph> XYQbq()
     {
         return paragraphs;
     }

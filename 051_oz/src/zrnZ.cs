@@ -13,11 +13,11 @@ using System.Windows.Media;
 /// </summary>
 class zrnZ : zXBZ, zpnZ
 {
-    private zCmZ component;
+    private OZTextBoxComponent component;
     private OZCViewerReportView reportView;
     public UIComponent x51bQ;
 
-    public zrnZ(zCmZ aComp, OZCViewerReportView pWnd, IntRect rect)
+    public zrnZ(OZTextBoxComponent aComp, OZCViewerReportView pWnd, IntRect rect)
     {
         component = aComp;
         reportView = pWnd;

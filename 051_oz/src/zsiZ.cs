@@ -164,7 +164,7 @@ internal class zsiZ : zNBZ
 	{
 		page.SetParent(this);
 		bool convertChange = false;
-		zEBZ.convertJavaToSilverlightMargin(ref convertChange, page.getOriginal() as Canvas);
+		UIElementUtil.convertJavaToSilverlightMargin(ref convertChange, page.getOriginal() as Canvas);
 		tabPane.addTab(page.getTitle(), page);
 	}
 

@@ -3,12 +3,12 @@
     /// </summary>
     internal class zsoZ : zkoZ
     {
-        private zEpZ owner;
+        private XlsBook owner;
 
         /// <summary>
         /// A new list starts with five fonts, and Clear restores the same five.
         /// </summary>
-        public zsoZ(zEpZ AOwner)
+        public zsoZ(XlsBook AOwner)
         {
             owner = AOwner;
             Add();
@@ -23,7 +23,7 @@
             return (zqoZ)xN4bQ.get(Index);
         }
 
-        protected zEpZ Xfyq()
+        protected XlsBook Xfyq()
         {
             return owner;
         }

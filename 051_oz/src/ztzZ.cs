@@ -5,7 +5,7 @@
 internal class ztzZ
 {
     private zozZ generator;
-    private zCzZ element;
+    private TagElement element;
     private zDzZ preNode;
     private zDzZ nextNode;
     private int fontPushCount;
@@ -18,7 +18,7 @@ internal class ztzZ
     private bool htmlFontSizeCompatibility;
 
     private JavaMap<string, string> properties = new JavaMap<string, string>();
-    public ztzZ(zozZ generator, zCzZ element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
+    public ztzZ(zozZ generator, TagElement element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
     {
         this.generator = generator;
         this.element = element;
@@ -34,7 +34,7 @@ internal class ztzZ
     }
 
     public zozZ X1mcq() { return generator; }
-    public zCzZ XZmcq() { return element; }
+    public TagElement XZmcq() { return element; }
     public zDzZ X5mcq() { return preNode; }
     public zDzZ X4mcq() { return nextNode; }
     public zuzZ X8mcq() { return regionStack; }

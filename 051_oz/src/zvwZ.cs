@@ -252,7 +252,7 @@ internal class zvwZ:ReportScriptNode {
 							((zxmZ)comp).setItems(JavaStringMethods.toString(value));
 						}		
 						else if( comp.getType()==87){
-							((zDmZ)comp).setItems(JavaStringMethods.toString(value));
+							((ToggleButtonComponent)comp).setItems(JavaStringMethods.toString(value));
 						}		
 						else{
 							((LabelComponent)comp).setCaption(JavaStringMethods.toString(value));
@@ -2191,7 +2191,7 @@ internal class zvwZ:ReportScriptNode {
 							((zxmZ)comp).setItems(value);
 						}else if( comp.getType()==87
 						){
-							((zDmZ)comp).setItems(value);
+							((ToggleButtonComponent)comp).setItems(value);
 						}else{
 							((LabelComponent)comp).setCaption(value);
 						}
@@ -2649,8 +2649,8 @@ internal class zvwZ:ReportScriptNode {
 					comp.setAttr("SELECTEDIDX",JavaStringMethods.toString(value));
 					if(  comp is zxmZ  ){
 						((zxmZ)comp).Xu7q();
-					}else if(  comp is zDmZ  ){
-						((zDmZ)comp).Xu7q();
+					}else if(  comp is ToggleButtonComponent  ){
+						((ToggleButtonComponent)comp).Xu7q();
 					}
 					return;
 				}

@@ -5,7 +5,7 @@ internal class zypZ
         /// returns.
         /// </summary>
         public OZList<string> xRccQ = null;
-        private zEpZ owner = null;
+        private XlsBook owner = null;
         private string formulaText;
         private string token;
         private string tokenValue;

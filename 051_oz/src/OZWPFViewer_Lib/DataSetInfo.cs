@@ -14,7 +14,7 @@ internal class DataSetInfo : FieldListInfo
 
   public int CurrentRow;
 
-  public OZList<zFgZ> DataFields;
+  public OZList<DataValue> DataFields;
 
   public IntArray Options = new IntArray();
 
@@ -35,7 +35,7 @@ internal class DataSetInfo : FieldListInfo
     CurrentRow = -1;
   }
 
-  public void SetDataFields(OZList<zFgZ> pFields)
+  public void SetDataFields(OZList<DataValue> pFields)
   {
     DataFields = pFields;
   }

@@ -8,7 +8,7 @@ using System.Windows;
 
 namespace OZWPFViewer_Lib;
 
-internal class HCField : zFgZ
+internal class HCField : DataValue
 {
   public const bool TrueValue = true;
 

@@ -108,9 +108,9 @@ internal class HCFieldSet
   /// <summary>
   /// This builds a non-null string field holding strValue.
   /// </summary>
-  public static zFgZ GetHCStringRCField(string strValue)
+  public static DataValue GetHCStringRCField(string strValue)
   {
-    zFgZ field = GetHCByteArraySetField(1, 12);
+    DataValue field = GetHCByteArraySetField(1, 12);
     field.setNull(false);
     field.setString(strValue);
     return field;

@@ -86,7 +86,7 @@ using OZWPFViewer_Lib;
             }
 
             zKoZ collection = (zKoZ)sheet.Xptbq();
-            zEpZ parent = collection.getOwner();
+            XlsBook parent = collection.getOwner();
             parent.XGBbq().AddNAME_PrintColsRows(sheet.XCJq(), col1, col2, a, b);
             row1 = a;
             row2 = b;
@@ -100,7 +100,7 @@ using OZWPFViewer_Lib;
                 throw new zVuZ("ersInvalidValue");
             }
             zKoZ collection = (zKoZ)sheet.Xptbq();
-            zEpZ parent = collection.getOwner();
+            XlsBook parent = collection.getOwner();
             parent.XGBbq().AddNAME_PrintColsRows(sheet.XCJq(), a, b, row1, row2);
             col1 = a;
             col2 = b;

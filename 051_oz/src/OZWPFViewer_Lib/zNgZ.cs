@@ -13,17 +13,17 @@ namespace OZWPFViewer_Lib
         protected znhZ outputStream;
         protected bool disposed;
 
-        protected void readValue(int currentRowIndex, OZList<zFgZ> pDataFieldsArray)
+        protected void readValue(int currentRowIndex, OZList<DataValue> pDataFieldsArray)
         {
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
                 zRgZ lRecordInfo = xBLQ.get(currentRowIndex);
-                OZList<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<DataValue> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
                     zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
-                    zFgZ lData = lRecordInfo.xhMQ.get(lIterator);
+                    DataValue lData = lRecordInfo.xhMQ.get(lIterator);
 
                     if (lData.isNull())
                         lDataField.setNull(true);
@@ -37,14 +37,14 @@ namespace OZWPFViewer_Lib
 
             if (xCLQ != null && xCLQ.containsKey(nRealIndex))
             {
-                OZList<OZList<zFgZ>> lGroupsArray = xCLQ.get(nRealIndex);
+                OZList<OZList<DataValue>> lGroupsArray = xCLQ.get(nRealIndex);
 
-                OZList<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<DataValue> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
                     zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
-                    zFgZ lData = lGroupsArray.get(0).get(lIterator);
+                    DataValue lData = lGroupsArray.get(0).get(lIterator);
 
                     if (lData.isNull())
                         lDataField.setNull(true);
@@ -57,7 +57,7 @@ namespace OZWPFViewer_Lib
             readValueByRealIndex(nRealIndex, pDataFieldsArray);
         }
 
-        public void readValueByRealIndex(int nRealIndex, OZList<zFgZ> dataFields)
+        public void readValueByRealIndex(int nRealIndex, OZList<DataValue> dataFields)
         {
             // The result is ignored; this call only waits, and the range check below throws if the
             // row never came.
@@ -340,7 +340,7 @@ namespace OZWPFViewer_Lib
             return lRealRowIndex_second >= xPKQ;
         }
 
-        public override bool trymove(int row, OZList<zFgZ> pDataFieldsArray)
+        public override bool trymove(int row, OZList<DataValue> pDataFieldsArray)
         {
             if (row <= 0)
                 return false;

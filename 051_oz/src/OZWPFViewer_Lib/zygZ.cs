@@ -15,19 +15,19 @@ namespace OZWPFViewer_Lib
         /// Lookup order is xBLQ by display row, then xCLQ by the row from conv, then the stream.
         /// Entries in the first two maps win over stream data for the same row.
         /// </summary>
-        private void readValue(int currentRowIndex, OZList<zFgZ> pDataFieldsArray)
+        private void readValue(int currentRowIndex, OZList<DataValue> pDataFieldsArray)
         {
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
                 zRgZ lRecordInfo = xBLQ.get(currentRowIndex);
-                OZList<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<DataValue> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
                     zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
                     // Values are matched to fields by position, so the record must hold at least
                     // as many values as there are fields.
-                    zFgZ lData = lRecordInfo.xhMQ.get(lIterator);
+                    DataValue lData = lRecordInfo.xhMQ.get(lIterator);
 
                     if (lData.isNull())
                         lDataField.setNull(true);
@@ -41,9 +41,9 @@ namespace OZWPFViewer_Lib
 
             if (xCLQ != null && xCLQ.containsKey(nRealIndex))
             {
-                OZList<OZList<zFgZ>> lGroupsArray = xCLQ.get(nRealIndex);
+                OZList<OZList<DataValue>> lGroupsArray = xCLQ.get(nRealIndex);
 
-                OZList<zFgZ> lDataFields = pDataFieldsArray;
+                OZList<DataValue> lDataFields = pDataFieldsArray;
 
                 int lCount = lDataFields.GetCount();
 
@@ -52,7 +52,7 @@ namespace OZWPFViewer_Lib
                     zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
                     // Only the first group of the entry is read; any later groups in it are
                     // ignored here.
-                    zFgZ lData = lGroupsArray.get(0).get(lIterator);
+                    DataValue lData = lGroupsArray.get(0).get(lIterator);
 
                     if (lData.isNull())
                         lDataField.setNull(true);
@@ -69,7 +69,7 @@ namespace OZWPFViewer_Lib
         /// nRealIndex is 1-based, so row 1 maps to xFLQ entry 0. The entry must already exist;
         /// callers wait for it through eof or check_acess_row first.
         /// </summary>
-        public void readValueByRealIndex(int nRealIndex, OZList<zFgZ> dataFields)
+        public void readValueByRealIndex(int nRealIndex, OZList<DataValue> dataFields)
         {
             int lDataFieldCount = dataFields.GetCount();
             PGPosition lRecordRegion = this.xFLQ.get(nRealIndex - 1);
@@ -220,7 +220,7 @@ namespace OZWPFViewer_Lib
             return false;
         }
 
-        public override bool trymove(int row, OZList<zFgZ> pDataFieldsArray)
+        public override bool trymove(int row, OZList<DataValue> pDataFieldsArray)
         {
             // Row numbers are 1-based, so zero and negative rows are rejected before any waiting.
             if (row <= 0)

@@ -10,11 +10,11 @@ namespace NPOI.HSSF.Record
 	/// </summary>
 	internal class XlsPictures :  zkoZ
 	{
-		protected zEpZ owner;
+		protected XlsBook owner;
 
 		private JavaMap<string, XlsPicture> picturesByFilename = new JavaMap<string, XlsPicture>();
 
-		public XlsPictures(zEpZ AOwner)
+		public XlsPictures(XlsBook AOwner)
 		{
 			owner = AOwner;
 		}
@@ -29,7 +29,7 @@ namespace NPOI.HSSF.Record
 			return (XlsPicture)xN4bQ.get(Index);
 		}
 
-		protected zEpZ GetOwner()
+		protected XlsBook GetOwner()
 		{
 			return owner;
 		}

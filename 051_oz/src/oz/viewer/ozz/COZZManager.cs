@@ -2071,7 +2071,7 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 87:
-                                zDmZ listDef = (zDmZ)item;
+                                ToggleButtonComponent listDef = (ToggleButtonComponent)item;
                                 ds.writeString(listDef.getParamName());
                                 ds.writeBoolean(listDef.isSendable() && !listDef.isReadOnly());
                                 ds.writeString(listDef.getFormCompName(ver));

@@ -266,7 +266,7 @@ internal partial class zOrZ
     public static string s_getCaption(LabelComponent pOneComp)
     {
         string result = pOneComp.getCaption();
-        if (pOneComp.getType() == 54 && ((zCmZ)pOneComp).XG9q())
+        if (pOneComp.getType() == 54 && ((OZTextBoxComponent)pOneComp).XG9q())
         {
             char c = pOneComp.xmjbQ.Xwkbq().GetOptAll().GetOptEForm().GetTextBox_PasswordChar();
             int num = JavaStringMethods.length(result);

@@ -334,7 +334,7 @@ namespace oz.viewer.report {
                         return new zumZ(p);
                     case 534:
                     case 564:   // text box
-                        return new zCmZ(p);
+                        return new OZTextBoxComponent(p);
                     case 535:
                     case 565:   // list box
                         return new zxmZ(p);
@@ -343,7 +343,7 @@ namespace oz.viewer.report {
                         return new zBmZ(p);
                     case 537:
                     case 567:   // voice recorder
-                        return new zFmZ(p);
+                        return new VoiceRecorderShape(p);
                     case 538:
                     case 568:   // date-time picker
                         return new zvmZ(p);
@@ -355,10 +355,10 @@ namespace oz.viewer.report {
                         return new zwmZ(p);
                     case 543:
                     case 572:   // toggle button
-                        return new zDmZ(p);
+                        return new ToggleButtonComponent(p);
                     case 544:
                     case 573:   // video player
-                        return new zEmZ(p);
+                        return new MediaComponent(p);
                     case 705:   // OZREGION
                         return new T_Component(p);
                 }

@@ -194,7 +194,7 @@
         /// counters are fields that persist between calls. The root container is pushed and then
         /// popped as the result.
         /// </summary>
-        public zdzZ Generate(zCzZ elem, zpzZ defaultFont)
+        public zdzZ Generate(TagElement elem, zpzZ defaultFont)
         {
             _lastTagName = "__HTML_BEGIN__";
             _fontStack = new zqzZ(defaultFont);
@@ -217,7 +217,7 @@
         /// handlers pushed.
         /// </summary>
         private void Tour(
-              zCzZ elem,
+              TagElement elem,
               zDzZ preNode,
               zDzZ nextNode,
               bool bFisrtDepth)
@@ -230,13 +230,13 @@
                             _regionStack,
                             _htmlCompatibility,
                             _htmlFontSizeCompatibility);
-            zCzZ curPreElem = null;
+            TagElement curPreElem = null;
             string n = elem.XXncq();
 
-            zCzZ preElem = null;
+            TagElement preElem = null;
             if (preNode != null && preNode.IsElement())
             {
-                preElem = (zCzZ)preNode;
+                preElem = (TagElement)preNode;
             }
 
             bool skipTag = false;
@@ -304,12 +304,12 @@
                             curPreElem = zPxZ.XkSbq().xHedQ;
                         }
                     }
-                    if (obj is zCzZ)
+                    if (obj is TagElement)
                     {
                         // At the top level, a BR is toured only if a non-BR sibling follows it.
                         // Trailing BRs, and runs of BRs at the end, add no line break.
                         if (bFisrtDepth
-                        && ((zCzZ)obj).XXncq() == xPkdQ)
+                        && ((TagElement)obj).XXncq() == xPkdQ)
                         {
                             if (i != elem.XWncq().GetCount() - 1)
                             {
@@ -319,30 +319,30 @@
                                 {
                                     object obj2 = (zDzZ)elem.XWncq().get(i + j++);
 
-                                    if (obj2 is zCzZ)
+                                    if (obj2 is TagElement)
                                     {
-                                        zCzZ fe = (zCzZ)obj2;
+                                        TagElement fe = (TagElement)obj2;
 
                                         if (fe.XXncq() != xPkdQ)
                                         {
-                                            Tour((zCzZ)obj, curPreElem, nextNode, false);
+                                            Tour((TagElement)obj, curPreElem, nextNode, false);
                                             break;
                                         }
 
                                         continue;
                                     }
 
-                                    Tour((zCzZ)obj, curPreElem, nextNode, false);
+                                    Tour((TagElement)obj, curPreElem, nextNode, false);
                                     break;
                                 }
                             }
                         }
                         else
                         {
-                            Tour((zCzZ)obj, curPreElem, preNode2, false);
+                            Tour((TagElement)obj, curPreElem, preNode2, false);
                         }
 
-                        curPreElem = (zCzZ)obj;
+                        curPreElem = (TagElement)obj;
                     }
                 }
             }
@@ -367,7 +367,7 @@
             }
         }
 
-        public static bool IsListElement(zCzZ element)
+        public static bool IsListElement(TagElement element)
         {
             if (element == null)
             {
@@ -401,7 +401,7 @@
                 preObj.X5ncq();
             }
 
-            zCzZ n2 =  nextObj == null ? null : nextObj.X5ncq();
+            TagElement n2 =  nextObj == null ? null : nextObj.X5ncq();
 
             double d1 = double.NaN;
             double d2 = double.NaN;
@@ -1405,11 +1405,11 @@
         /// Counts the element itself and every ancestor with the given tag name. For an LI inside
         /// UL inside UL the result is 2.
         /// </summary>
-        private static int CountElement(zCzZ element, string elementName)
+        private static int CountElement(TagElement element, string elementName)
         {
             int count = 0;
 
-            for (zCzZ ancestor = element; ancestor != null; ancestor = ancestor.GetParent())
+            for (TagElement ancestor = element; ancestor != null; ancestor = ancestor.GetParent())
             {
                 if (JavaStringMethods.equals(ancestor.XXncq(), elementName))
                 {
@@ -1456,7 +1456,7 @@
             e.PushRegion(blk);
 
             string s1 = "";
-            zCzZ parentElem = e.XZmcq().GetParent();
+            TagElement parentElem = e.XZmcq().GetParent();
             string parentName = parentElem == null ? "" : parentElem.XXncq();
 
             if (JavaStringMethods.equals(parentName, x1kdQ))

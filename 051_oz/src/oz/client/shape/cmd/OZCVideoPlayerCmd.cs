@@ -13,7 +13,7 @@ namespace oz.client.shape.cmd {
 			// The script is passed through CMD_Check_String before it is stored.
 			string checkedScript = zyuZ.CMD_Check_String(str);
 			((zUmZ)m_pComp).setFormPDFScript(checkedScript);
-			((zEmZ)m_pComp).UpdatePage(false);
+			((MediaComponent)m_pComp).UpdatePage(false);
 		}
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace oz.client.shape.cmd {
 			} else if (zyuZ.CompareNoCase(style, "Standard") == 0) {
 				((ztmZ)m_pComp).setFlatStyle(1);
 			}
-			((zEmZ)m_pComp).UpdatePage(true);
+			((MediaComponent)m_pComp).UpdatePage(true);
 		}
 
 		public string GetFlatStyle() {
@@ -56,7 +56,7 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return "";
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
 			return "";
 		}
 
@@ -67,7 +67,7 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return false;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0);
 			return false;
 		}
 
@@ -75,7 +75,7 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return "";
 			}
-			return ((zEmZ)m_pComp).XT9q();
+			return ((MediaComponent)m_pComp).XT9q();
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).setSource(strV);
+			((MediaComponent)m_pComp).setSource(strV);
 		}
 
 		/// <summary>
@@ -96,35 +96,35 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
 		}
 
 		public void Stop() {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
 		}
 
 		public void Pause() {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
 		}
 
 		public void Close() {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E08480);
 		}
 
 		public bool IsPlaying() {
 			if (m_pComp == null) {
 				return false;
 			}
-			return ((zEmZ)m_pComp).XX9q();
+			return ((MediaComponent)m_pComp).XX9q();
 		}
 
 		/// <summary>
@@ -134,36 +134,36 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E00400);
-			((zEmZ)m_pComp).setFullScreen(b);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(0x1E00400);
+			((MediaComponent)m_pComp).setFullScreen(b);
 		}
 
 		public bool IsFullScreen() {
 			if (m_pComp == null) {
 				return false;
 			}
-			return ((zEmZ)m_pComp).XW9q();
+			return ((MediaComponent)m_pComp).XW9q();
 		}
 
 		public void SetControllerVisible(bool b) {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).SetControllerVisible(b);
+			((MediaComponent)m_pComp).SetControllerVisible(b);
 		}
 
 		public bool IsControllerVisible() {
 			if (m_pComp == null) {
 				return false;
 			}
-			return ((zEmZ)m_pComp).XV9q();
+			return ((MediaComponent)m_pComp).XV9q();
 		}
 
 		public string GetUseAnimateGIF() {
 			if (m_pComp == null) {
 				return "";
 			}
-			switch (((zEmZ)m_pComp).XU9q()) {
+			switch (((MediaComponent)m_pComp).XU9q()) {
 				case 0:
 					return "Auto";
 				case 1:
@@ -183,14 +183,14 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return;
 			}
-			((zEmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
+			((MediaComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 			string mode = str;
 			if (zyuZ.CompareNoCase(mode, "auto") == 0) {
-				((zEmZ)m_pComp).setUseAnimateGIF(0);
+				((MediaComponent)m_pComp).setUseAnimateGIF(0);
 			} else if (zyuZ.CompareNoCase(mode, "true") == 0) {
-				((zEmZ)m_pComp).setUseAnimateGIF(1);
+				((MediaComponent)m_pComp).setUseAnimateGIF(1);
 			} else if (zyuZ.CompareNoCase(mode, "false") == 0) {
-				((zEmZ)m_pComp).setUseAnimateGIF(2);
+				((MediaComponent)m_pComp).setUseAnimateGIF(2);
 			}
 		}
 	}

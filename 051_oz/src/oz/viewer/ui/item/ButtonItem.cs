@@ -12,7 +12,7 @@ namespace oz.viewer.ui.item
     /// button
     /// </summary>
 
-    internal class ButtonItem : zGBZ
+    internal class ButtonItem : ButtonBaseWrapper
     {
         /// <summary>
         /// Kept as Java style names for use by callers.

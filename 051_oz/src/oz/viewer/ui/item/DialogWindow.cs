@@ -372,7 +372,7 @@ namespace oz.viewer.ui.item
                 visible = _visible;
                 if (visible)
                 {
-                    zEBZ.convertJavaToSilverlightMargin(ref marginConverted, canvas);
+                    UIElementUtil.convertJavaToSilverlightMargin(ref marginConverted, canvas);
                     zPxZ.InvokeUI(delegate {
                         if (frame.Owner == null)
                         {

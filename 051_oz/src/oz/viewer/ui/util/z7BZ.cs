@@ -250,7 +250,7 @@ using System.Windows.Input;
             {
                 var edit = (Control)m_spinner.Template.FindName("Edit", m_spinner);
                 if (edit != null)
-                    zEBZ.Focus(edit);
+                    UIElementUtil.Focus(edit);
                 else
                     baseRequestFocusInWindow();
             });

@@ -277,7 +277,7 @@ namespace oz.viewer.ui.util
             }
             else if (m_component.getType() == 58)
             {
-                if ((((zFmZ)(object)m_component).Xc6q() == 0) && ((m_component.xmjbQ.xyWbQ & 512) != 0))
+                if ((((VoiceRecorderShape)(object)m_component).Xc6q() == 0) && ((m_component.xmjbQ.xyWbQ & 512) != 0))
                     return false;
             }
             if (getOriginal().IsKeyboardFocusWithin || getOriginal().IsMouseOver)
