@@ -1,4 +1,3 @@
-global using zMxZ = AggregateJob;
 using System;
 using oz.viewer;
 using oz.viewer.util;

@@ -1,4 +1,3 @@
-global using zMrZ = Base64ImageEntry;
 internal class Base64ImageEntry
 {
     public string xuJcQ;

@@ -44,7 +44,7 @@ class COSFloat : COSNumber
     /// <summary>
     /// Writes the value in plain decimal form, as PDF allows no exponent.
     /// </summary>
-    public void writePDF(zLsZ output)
+    public void writePDF(COSOutputStream output)
     {
         output.write(System.Text.Encoding.ASCII.GetBytes(((decimal)value).ToString(System.Globalization.CultureInfo.InvariantCulture)));
     }

@@ -1,4 +1,3 @@
-global using zMsZ = COSStream;
 /// <summary>
 /// This class represents a stream object in a PDF document.
 /// </summary>

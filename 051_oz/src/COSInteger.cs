@@ -54,7 +54,7 @@ class COSInteger : COSNumber
     /// <summary>
     /// Writes the value as decimal digits, with a leading '-' when negative.
     /// </summary>
-    public void writePDF(zLsZ output)
+    public void writePDF(COSOutputStream output)
     {
         output.write(System.Text.Encoding.ASCII.GetBytes(value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
     }

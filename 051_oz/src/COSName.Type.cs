@@ -52,7 +52,7 @@ class COSName : COSBase
         visitor.visitFromName(this);
     }
 
-    public void writePDF(zLsZ output)
+    public void writePDF(COSOutputStream output)
     {
         output.write('/');
         byte[] bytes = System.Text.Encoding.UTF8.GetBytes(name);

@@ -20,7 +20,7 @@ class COSNull : COSBase
         visitor.visitFromNull(this);
     }
 
-    public void writePDF(zLsZ output)
+    public void writePDF(COSOutputStream output)
     {
         output.write(NULL_BYTES);
     }

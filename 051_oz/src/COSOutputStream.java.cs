@@ -1,4 +1,3 @@
-global using zLsZ = COSOutputStream;
 /// <summary>
 /// This is a simple OuputStream wrapper class that allows one to count
 /// the number of bytes written.

@@ -1,4 +1,3 @@
-global using zNsZ = COSString;
 using System;
 
 /// <summary>

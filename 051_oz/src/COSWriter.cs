@@ -24,7 +24,7 @@ class COSWriter
     public static readonly byte[] xZUcQ = JavaStringMethods.getBytes("stream");
     public static readonly byte[] xuUcQ = JavaStringMethods.getBytes("endstream");
 
-    private zLsZ m_output;
+    private COSOutputStream m_output;
     private int m_nNumber;
 
     /// <summary>
@@ -46,7 +46,7 @@ class COSWriter
     public COSWriter(OZStreamBase os, IntArray idOffset)
     {
         m_xrefOffsets = idOffset;
-        m_output = new zLsZ(os);
+        m_output = new COSOutputStream(os);
     }
 
     /// <summary>
@@ -75,7 +75,7 @@ class COSWriter
         return m_nNumber;
     }
 
-    public zLsZ XgUbq()
+    public COSOutputStream XgUbq()
     {
         return m_output;
     }
@@ -331,7 +331,7 @@ class COSWriter
         // Output is "num gen R", using the same key that doWriteObject will use for the object.
         XgUbq().write(COSWriter.xSUcQ);
     }
-    public void visitFromStream(zMsZ obj)
+    public void visitFromStream(COSStream obj)
     {
         // The dictionary part is written first, then the raw bytes between "stream" and
         // "endstream".
@@ -351,7 +351,7 @@ class COSWriter
         XgUbq().X1Tbq();
     }
 
-    public void visitFromString(zNsZ obj)
+    public void visitFromString(COSString obj)
     {
         if (m_bEncrypt)
         {
@@ -374,7 +374,7 @@ class COSWriter
     // else we need to use a hex writer to write it out.
     // 
     // If there are any left or right parenthesis in the text, we need to escape them here.
-    private static void writeString(byte[] bytes, zLsZ output)
+    private static void writeString(byte[] bytes, COSOutputStream output)
     {
         // Strings with no CR or LF are written literally as "( … )" with '(', ')' and '\' escaped
         // by a backslash, so "a(b" gives "(a\(b)". Bytes above 127 pass through as they are. Any

@@ -1,4 +1,3 @@
-global using zMuZ = FilledPathCollector;
 
     /// <summary>
     /// A render pass that collects outlines of shapes drawn with a non-transparent pen or fill into

@@ -1,4 +1,3 @@
-global using zMcZ = FontSizeComboBox;
 
 using System;
 

@@ -30,7 +30,7 @@ internal class FormatChangeFontPage : zkiZ
 
     public JComboBox fontStyleComboBox;
 
-    public zMcZ fontSizeComboBox;
+    public FontSizeComboBox fontSizeComboBox;
 
     public zFiZ fontColorButton;
 
@@ -119,7 +119,7 @@ internal class FormatChangeFontPage : zkiZ
         jLabel1.setBounds(350, 10, 110, 20);
         this.add(jLabel1);
 
-        fontSizeComboBox = new zMcZ();
+        fontSizeComboBox = new FontSizeComboBox();
 
         fontSizeComboBox.setIsTextSearchEnabled(false);
         fontSizeComboBox.addActionListener(new SelectionChangedEventHandler(actionPerformed));

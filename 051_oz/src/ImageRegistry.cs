@@ -8,7 +8,7 @@ internal class ImageRegistry
     public int xSMQ;
     public JavaMap<string, int> xbIcQ = new JavaMap<string, int>();
     public JavaMap<string, int> xcIcQ = new JavaMap<string, int>();
-    public OZList<zMrZ> xdIcQ = new OZList<zMrZ>();
+    public OZList<Base64ImageEntry> xdIcQ = new OZList<Base64ImageEntry>();
 
     public ImageRegistry()
     {
@@ -63,7 +63,7 @@ internal class ImageRegistry
     public int AddBase64(string strBase64, string strExt)
     {
         this.xSMQ++;
-        zMrZ entry = new zMrZ();
+        Base64ImageEntry entry = new Base64ImageEntry();
         entry.xuJcQ = strBase64;
         entry.xwJcQ = this.xSMQ;
         entry.xvJcQ = strExt;

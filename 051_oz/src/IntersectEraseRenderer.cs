@@ -1,4 +1,3 @@
-global using zLuZ = IntersectEraseRenderer;
 
 /// <summary>
 /// A render pass that draws nothing. It marks every path or rectangle that intersects the given

@@ -1,4 +1,3 @@
-global using zLzZ = MarkupParser;
 using System;
 
 /// <summary>

@@ -198,7 +198,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 85: {
-                                comp = new zNmZ(this, ins, version);
+                                comp = new OZXMemoLine(this, ins, version);
                             }
                             break;
                         case 86: {
@@ -400,7 +400,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 85: {
-                                comp = new zNmZ(this, ins, version, props);
+                                comp = new OZXMemoLine(this, ins, version, props);
                             }
                             break;
                         case 86: {

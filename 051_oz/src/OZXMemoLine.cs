@@ -1,4 +1,3 @@
-global using zNmZ = OZXMemoLine;
 using System.Text;
 using OZXLine = OZON.LineComp;
 using OZXContainer = OZContainer;

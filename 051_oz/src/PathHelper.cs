@@ -1,4 +1,3 @@
-global using zNcZ = PathHelper;
 class PathHelper
 {
 

@@ -1,12 +1,11 @@
-using zMlZ = MaskPatternItem;
 
 /// <summary>
 /// Text filter that formats input against a stored pattern, filling open positions with a prompt
 /// character (default '_'). Parsed patterns are cached and rebuilt lazily after the pattern
 /// changes.
 /// </summary>
-class PatternStringFilter : zNlZ {
-    private OZList<OZList<zMlZ>> m_patterns;
+class PatternStringFilter : InputFilterShape {
+    private OZList<OZList<MaskPatternItem>> m_patterns;
 
     private IntArray m_patternLengths;
     public PatternStringFilter(OZContainer parent) : base(parent) {
@@ -26,7 +25,7 @@ class PatternStringFilter : zNlZ {
             pattern = getPattern();
             if (JavaStringMethods.length(pattern) > 0) {
                 m_patternLengths = new IntArray();
-                m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
+                m_patterns = MaskPatternItem.parsePattern_TextBox(pattern, m_patternLengths);
             }
         }
         if (m_patterns == null || m_patterns.GetCount() < 1) {
@@ -44,7 +43,7 @@ class PatternStringFilter : zNlZ {
             if (emptyAllowed) {
                 return text;
             }
-            OZList<zMlZ> lpcMD = m_patterns.GetAt(0);
+            OZList<MaskPatternItem> lpcMD = m_patterns.GetAt(0);
             int length = m_patternLengths.GetAt(0);
             // The array is sized from the stored pattern length, so the segment lengths must add
             // up to exactly that count.
@@ -76,15 +75,15 @@ class PatternStringFilter : zNlZ {
         int bestTertiary = -1;
         // Only the first parsed pattern is tried, even if more were parsed.
         for (idx = 0; idx < 1; idx++) {
-            OZList<zMlZ> candidate = m_patterns.GetAt(idx);
+            OZList<MaskPatternItem> candidate = m_patterns.GetAt(idx);
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int defCaret = caret;
                 IntRect score = new IntRect();
-                string formatted = zMlZ.toPattern_exec_TextBox(text, nRef_caret, candidate, patternLength, promptChar, ref defCaret, score, strict, !emptyAllowed);
+                string formatted = MaskPatternItem.toPattern_exec_TextBox(text, nRef_caret, candidate, patternLength, promptChar, ref defCaret, score, strict, !emptyAllowed);
                 // Input that already formats to itself and passes validation is returned as is,
                 // and the caret is left untouched.
-                if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
+                if (JavaStringMethods.equals(text, formatted) && MaskPatternItem.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return text;
                 }
                 // Candidates are ranked by three scores in order, and a later score only breaks
@@ -125,7 +124,7 @@ class PatternStringFilter : zNlZ {
             pattern = getPattern();
             if (JavaStringMethods.length(pattern) > 0) {
                 m_patternLengths = new IntArray();
-                m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
+                m_patterns = MaskPatternItem.parsePattern_TextBox(pattern, m_patternLengths);
             }
         }
         if (m_patterns == null || m_patterns.GetCount() < 1) {
@@ -140,14 +139,14 @@ class PatternStringFilter : zNlZ {
         int bestTertiary = -1;
         int bestIndex = -1;
         for (idx = 0; idx < 1; idx++) {
-            OZList<zMlZ> candidate = m_patterns.GetAt(idx);
+            OZList<MaskPatternItem> candidate = m_patterns.GetAt(idx);
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int nRef_caret = -1;
                 IntRect score = new IntRect();
                 // A caret of -1 means no caret position is tracked here.
-                string formatted = zMlZ.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
-                if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
+                string formatted = MaskPatternItem.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
+                if (JavaStringMethods.equals(text, formatted) && MaskPatternItem.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return text;
                 }
                 if (bestPrimary < score.xCibQ) {
@@ -166,8 +165,8 @@ class PatternStringFilter : zNlZ {
             }
         }
         if (bestIndex >= 0) {
-            OZList<zMlZ> best = m_patterns.GetAt(bestIndex);
-            return zMlZ.getValid_TextBox(text, best);
+            OZList<MaskPatternItem> best = m_patterns.GetAt(bestIndex);
+            return MaskPatternItem.getValid_TextBox(text, best);
         }
         return text;
     }
@@ -185,7 +184,7 @@ class PatternStringFilter : zNlZ {
             pattern = getPattern();
             if (JavaStringMethods.length(pattern) > 0) {
                 m_patternLengths = new IntArray();
-                m_patterns = zMlZ.parsePattern_TextBox(pattern, m_patternLengths);
+                m_patterns = MaskPatternItem.parsePattern_TextBox(pattern, m_patternLengths);
             }
         }
         if (m_patterns == null || m_patterns.GetCount() < 1) {
@@ -200,13 +199,13 @@ class PatternStringFilter : zNlZ {
         int bestTertiary = -1;
         int bestIndex = -1;
         for (idx = 0; idx < 1; idx++) {
-            OZList<zMlZ> candidate = m_patterns.GetAt(idx);
+            OZList<MaskPatternItem> candidate = m_patterns.GetAt(idx);
             if (candidate.length() >= 1) {
                 int patternLength = m_patternLengths.GetAt(idx);
                 int nRef_caret = -1;
                 IntRect score = new IntRect();
-                string formatted = zMlZ.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
-                if (JavaStringMethods.equals(text, formatted) && zMlZ.isValid_TextBox(text, candidate, patternLength, strict)) {
+                string formatted = MaskPatternItem.toPattern_exec_TextBox(text, -1, candidate, patternLength, promptChar, ref nRef_caret, score, strict, !emptyAllowed);
+                if (JavaStringMethods.equals(text, formatted) && MaskPatternItem.isValid_TextBox(text, candidate, patternLength, strict)) {
                     return 1;
                 }
                 if (bestPrimary < score.xCibQ) {
@@ -225,9 +224,9 @@ class PatternStringFilter : zNlZ {
             }
         }
         if (bestIndex >= 0) {
-            OZList<zMlZ> best = m_patterns.GetAt(bestIndex);
+            OZList<MaskPatternItem> best = m_patterns.GetAt(bestIndex);
             int bestLength = m_patternLengths.GetAt(bestIndex);
-            if (zMlZ.isValid_TextBox(text, best, bestLength, strict)) {
+            if (MaskPatternItem.isValid_TextBox(text, best, bestLength, strict)) {
                 return 1;
             }
         }

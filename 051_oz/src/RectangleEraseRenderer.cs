@@ -1,4 +1,3 @@
-global using zNuZ = RectangleEraseRenderer;
 using System;
 
 

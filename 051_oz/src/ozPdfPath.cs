@@ -1,4 +1,3 @@
-global using zNCZ = OzPdfPath;
 /// <summary>
 /// All geometry is forwarded in the same order it arrives, with each point transformed.
 /// </summary>

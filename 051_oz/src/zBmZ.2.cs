@@ -530,7 +530,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 			// The path is clipped to the component bounds so strokes cannot paint outside the
 			// field. The old clip is restored afterward.
 			zbjZ old = pDC.SelectClipRect(new zbjZ(x, y, x + xQrQ, y + xRrQ));
-			zNCZ gp_mat = new zNCZ(pDC, 0, 0, 1, 1);
+			OzPdfPath gp_mat = new OzPdfPath(pDC, 0, 0, 1, 1);
 			zjnZ p = new zjnZ(__path.X6xcq(), gp_mat, (float)x, (float)y, (float)xQrQ, (float)xRrQ, penthick, XV8q());
 			p.beginPath(false);
 			zvCZ.doPath(__path.xk3bQ, p);
@@ -551,7 +551,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 							penthick = penthickOfpath;
 						}
 						zbjZ old = pDC.SelectClipRect(new zbjZ(x, y, x + xQrQ, y + xRrQ));
-						zNCZ gp_mat = new zNCZ(pDC, 0, 0, 1, 1);
+						OzPdfPath gp_mat = new OzPdfPath(pDC, 0, 0, 1, 1);
 						zjnZ p = new zjnZ(_path.X6xcq(), gp_mat, (float)x, (float)y, (float)xQrQ, (float)xRrQ, penthick, XV8q());
 						p.beginPath(false);
 						zvCZ.doPath(_path.xk3bQ, p);
@@ -833,7 +833,7 @@ public string getSignImage(bool bUseSignImageSize) {
 						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, 1, null, 3);
-						zNCZ gp_mat = new zNCZ(signDC, 0, 0, 1, 1);
+						OzPdfPath gp_mat = new OzPdfPath(signDC, 0, 0, 1, 1);
 						// Pen thickness is multiplied by the same scale so strokes keep their look
 						// at the larger size.
 						zjnZ p = new zjnZ(_path.X6xcq(), gp_mat, (float)fx, (float)fy, (float)fSrc_w, (float)fSrc_h, (float)(XW8q() * fOrg_w), XV8q());

@@ -30,7 +30,7 @@ internal class zFzZ
   {
     zBzZ result = new zBzZ();
     OZList<TagElement> dstStack = new OZList<TagElement>();
-    zLzZ args = new zLzZ(m_data);
+    MarkupParser args = new MarkupParser(m_data);
     // Trim setting must reach args before Run.
     args.SetTrim(m_trim);
     args.SetEvent_ParseNode(new zEzZ());

@@ -1673,9 +1673,9 @@ internal class zGiZ : zLiZ
 		OZCBaseComponent comp = null;
 		if (strUserAction == "AddLine")
 		{
-			comp = new zNmZ(curPage);
+			comp = new OZXMemoLine(curPage);
 			oz.viewer.opt.OZCViewerOptLine pOpt = this.reportView.GetDocument().GetOptAll().GetOptLine();
-			this.ChangeLineProperties((zNmZ)comp, pOpt);
+			this.ChangeLineProperties((OZXMemoLine)comp, pOpt);
 		}
 		else if (strUserAction == "AddArrow")
 		{
@@ -5233,7 +5233,7 @@ internal class zGiZ : zLiZ
 		return null;
 	}
 
-	private void ChangeLineProperties(zNmZ pLine, oz.viewer.opt.OZCViewerOptLine pOpt)
+	private void ChangeLineProperties(OZXMemoLine pLine, oz.viewer.opt.OZCViewerOptLine pOpt)
 	{
 		pLine.setDash(pOpt.GetLineDash());
 		pLine.setGap(pOpt.GetLineGap());

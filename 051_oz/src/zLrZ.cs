@@ -2077,7 +2077,7 @@ internal class zLrZ
 		}
 		else {
 			for( int i = 0; i < imageList.xdIcQ.size(); i++ ) {
-				zMrZ oSuddenHeapUnit = imageList.xdIcQ.get(i);
+				Base64ImageEntry oSuddenHeapUnit = imageList.xdIcQ.get(i);
 				if( oSuddenHeapUnit.xwJcQ == nID ) {
 					encStr = oSuddenHeapUnit.xuJcQ;
 					break;
@@ -2184,7 +2184,7 @@ internal class zLrZ
 		// of xdIcQ is the one to dump.
 		if ( this.imageList.xdIcQ.size() > 0 )
 		{
-			zMrZ oSuddenHeapUnit = imageList.xdIcQ.last();
+			Base64ImageEntry oSuddenHeapUnit = imageList.xdIcQ.last();
 			encStr2 = oSuddenHeapUnit.xuJcQ;
 		}
 

@@ -1110,7 +1110,7 @@ internal class zNrZ : IDisposable {
 
                 //image cache
                 for (int idx = 0; idx < binData.xdIcQ.size(); idx++) {
-                    zMrZ image = binData.xdIcQ.get(idx);
+                    Base64ImageEntry image = binData.xdIcQ.get(idx);
 
                     if (!tailStarted) {
                         str = "<TAIL>\n";

@@ -1,4 +1,4 @@
-internal class zjxZ : zMxZ
+internal class zjxZ : AggregateJob
 {
 	private double result;
 

@@ -2184,7 +2184,7 @@ internal class zkjZ
 				SplitItemPath(text3, ref strItemName, ref text4);
 				pURLInfo.xElbQ = strItemName;
 				string text5 = workingFolder.Replace("\\", "/");
-				if (zNcZ.IsContained(text4, text5))
+				if (PathHelper.IsContained(text4, text5))
 				{
 					pURLInfo.xFlbQ = workingFolder;
 					pURLInfo.xDlbQ = zyuZ.substr(text4, JavaStringMethods.length(text5));

@@ -307,7 +307,7 @@ internal class OZTextBoxComponent : zUmZ
 
     public const int RETURNKEY_JOIN = 6;
 
-    private zNlZ m_textFilter;
+    private InputFilterShape m_textFilter;
 
     private zIlZ m_nfcFilter;
 
@@ -540,7 +540,7 @@ internal class OZTextBoxComponent : zUmZ
 		return getReturnKeyType();
 	}
 
-    public zNlZ XD9q()
+    public InputFilterShape XD9q()
 	{
 		return getTextFilter();
 	}
@@ -623,7 +623,7 @@ internal class OZTextBoxComponent : zUmZ
 	{
 		// Only a filter of type 301 turns the caption into a number; otherwise the base conversion
 		// is used.
-		zNlZ filter = getTextFilter();
+		InputFilterShape filter = getTextFilter();
 		if (filter != null && filter.getType() == 301)
 		{
 			return ((zJlZ)filter).toNumber(getParamValue());
@@ -962,7 +962,7 @@ internal class OZTextBoxComponent : zUmZ
     /// looked up again. Types 301 and 302 count as text filters, and any other type returns null
     /// without touching the cache.
     /// </summary>
-    public zNlZ getTextFilter()
+    public InputFilterShape getTextFilter()
 	{
 		string textFilterName = getTextFilterName();
 		if (m_textFilter != null && m_textFilter.getName().Equals(textFilterName))
@@ -978,7 +978,7 @@ internal class OZTextBoxComponent : zUmZ
 		{
 		case 301:
 		case 302:
-			m_textFilter = (zNlZ)inputFilter;
+			m_textFilter = (InputFilterShape)inputFilter;
 			return m_textFilter;
 		default:
 			return null;

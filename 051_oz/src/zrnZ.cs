@@ -368,7 +368,7 @@ class zrnZ : zXBZ, zpnZ
 
         // The filter may move the caret through toff. For example, with XF8q() = 5 a filtered
         // "abcdefg" becomes "abcde", and a caret past 5 is clamped to the new length.
-        zNlZ iFilter = component.XD9q();
+        InputFilterShape iFilter = component.XD9q();
         if (iFilter != null)
         {
             int toff = caret;

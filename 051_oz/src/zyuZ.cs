@@ -611,7 +611,7 @@ internal static partial class zyuZ
     }
 
     /// <summary>Two upper case hex digits a byte.</summary>
-    public static void writeHexBytes(byte[] bytes, zLsZ output)
+    public static void writeHexBytes(byte[] bytes, COSOutputStream output)
     {
         const string digits = "0123456789ABCDEF";
         byte[] hexBytes = new byte[bytes.Length * 2];

@@ -110,7 +110,7 @@ namespace ozActiveX
             return m_pOwnerBand;
         }
 
-        private double calculator(zMxZ w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
+        private double calculator(AggregateJob w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             // Both wrappers run the same band resolution; only the result accessor differs.
@@ -118,14 +118,14 @@ namespace ozActiveX
             return w.getResult();
         }
 
-        private Decimal? calculator_decimal(zMxZ w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
+        private Decimal? calculator_decimal(AggregateJob w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             calculator_(w, tmpDataSet, gds, fieldName, distinctField, conditionField, bIgnoreError);
             return w.getResult_decimal();
         }
 
-        private void calculator_(zMxZ w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
+        private void calculator_(AggregateJob w, OZGroupedDataSet tmpDataSet, int gds, string fieldName,
             int distinctField, int conditionField, bool bIgnoreError)
         {
             // An empty field name keeps index 0, and count depends on this.
@@ -554,7 +554,7 @@ namespace ozActiveX
             zWuZ v = null;
             double result = 0;
 
-            zMxZ w = null;
+            AggregateJob w = null;
 
             // FUNC_FREQ and OPERATOR_LESS_OR_EQUAL have no case here and yield 0.
             switch (func_id)
@@ -642,7 +642,7 @@ namespace ozActiveX
             // An unmatched func_id returns decimal 0, not null.
             Decimal? result = new Decimal(0);
 
-            zMxZ w = null;
+            AggregateJob w = null;
 
             switch (func_id)
             {

@@ -142,7 +142,7 @@ namespace oz.viewer.doc
 
         protected override void doPath_Path(z2CZ path)
         {
-             zNCZ pDC = new zNCZ(image, 0.0f, 0.0f, 1.0f, 1.0f);
+             OzPdfPath pDC = new OzPdfPath(image, 0.0f, 0.0f, 1.0f, 1.0f);
 
             // Type 'B' is passed to BeginPath as true; the path is closed later by draw's default
             // branch through EndPath.
@@ -438,7 +438,7 @@ namespace oz.viewer.doc
 
         public int eraseLine(OZReportTemplate pTemplate, float x1, float y1, float x2, float y2)
         {
-            zLuZ pCmd = new zLuZ(pTemplate, this, x1, y1, x2, y2);
+            IntersectEraseRenderer pCmd = new IntersectEraseRenderer(pTemplate, this, x1, y1, x2, y2);
             pCmd.render();
             return pCmd.XM6bq();
         }
@@ -449,7 +449,7 @@ namespace oz.viewer.doc
         /// <param name="m_pPaths">Path to be used</param>
         public void getPaths(OZList<OZList<zajZ>> m_pPaths)
         {
-            zMuZ command = new zMuZ(this, m_pPaths);
+            FilledPathCollector command = new FilledPathCollector(this, m_pPaths);
             command.render();
         }
 
@@ -462,7 +462,7 @@ namespace oz.viewer.doc
             y1 = ShapeElement.__oz_truncFloat(y1, 2);
             x2 = ShapeElement.__oz_truncFloat(x2, 2);
             y2 = ShapeElement.__oz_truncFloat(y2, 2);
-            zNuZ pCmd = new zNuZ(pTemplate, this, x1, y1, x2, y2);
+            RectangleEraseRenderer pCmd = new RectangleEraseRenderer(pTemplate, this, x1, y1, x2, y2);
             pCmd.render();
             return pCmd.XN6bq();
         }

@@ -150,7 +150,7 @@ namespace oz.viewer.report
 				}
 				else if (component.getType() == TYPE_CROSSTABLE)
 				{
-					zNmZ table = (zNmZ)component;
+					OZXMemoLine table = (OZXMemoLine)component;
 					strxml.Add(table.GetXmlString(page));
 				}
 				else if (component.getType() == TYPE_CROSSTABLE_FIELD)

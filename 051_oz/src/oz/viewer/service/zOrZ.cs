@@ -161,7 +161,7 @@ internal partial class zOrZ
                         int index;
                         for (index = 0; index < x8IcQ.xdIcQ.size(); index++)
                         {
-                            zMrZ imageItem = x8IcQ.xdIcQ.get(index);
+                            Base64ImageEntry imageItem = x8IcQ.xdIcQ.get(index);
                             temp = "<BINITEM Type=\"Embedding\" ";
                             temp += "BinData=\"";
                             temp += zyuZ._toString(imageItem.xwJcQ);

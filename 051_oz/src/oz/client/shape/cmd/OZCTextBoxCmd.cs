@@ -287,7 +287,7 @@ namespace oz.client.shape.cmd{
         /// </summary>
         public Object GetTextFilter() { 
             if (m_pComp == null) return null;
-            zNlZ filter = ((OZCTextBox)m_pComp).getTextFilter();
+            InputFilterShape filter = ((OZCTextBox)m_pComp).getTextFilter();
             if (filter != null) return filter.GetIDispatchImpl(true);
             return null; 
         }

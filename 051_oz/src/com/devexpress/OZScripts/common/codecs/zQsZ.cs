@@ -3,9 +3,9 @@ namespace com.devexpress.OZScripts.common.codecs
 	internal class zQsZ : zzsZ
 	{
 		private OZList<COSObject> objects;
-		private zMsZ objectStream;
+		private COSStream objectStream;
 
-		public zQsZ(zMsZ stream, COSDocument document) : base(new OZMemoryStream(stream.X3Tbq()))
+		public zQsZ(COSStream stream, COSDocument document) : base(new OZMemoryStream(stream.X3Tbq()))
 		{
 			objectStream = stream;
 			x3McQ = document;

@@ -6,10 +6,10 @@ namespace com.devexpress.OZScripts.common.codecs
 {
 	internal class zSsZ : zzsZ
 	{
-		private zMsZ xrefStream;
+		private COSStream xrefStream;
 		private zUsZ resolver;
 
-		public zSsZ(zMsZ stream, COSDocument document, zUsZ resolver) : base(new OZMemoryStream(stream.X3Tbq()))
+		public zSsZ(COSStream stream, COSDocument document, zUsZ resolver) : base(new OZMemoryStream(stream.X3Tbq()))
 		{
 			xrefStream = stream;
 			x3McQ = document;

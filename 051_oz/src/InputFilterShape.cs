@@ -1,4 +1,3 @@
-global using zNlZ = InputFilterShape;
 using System;
 using System.Text;
 using common.io;
