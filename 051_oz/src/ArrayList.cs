@@ -4,7 +4,6 @@ global using IntList = IntArray;
 global using CIntArray = IntArray;
 global using CIntArrayEx = IntArray;
 global using OZIntArray = IntArray;
-global using zRuZ = BoolArrayList;
 global using CBooleanArray = BoolArrayList;
 global using OZMB = BoolArrayList;
 global using z_boolx = BoolArrayList;

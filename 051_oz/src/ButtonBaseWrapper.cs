@@ -91,7 +91,7 @@ abstract class ButtonBaseWrapper : OZAbstractButton
 
         // Marshalled to the UI thread so callers on other threads can enable or disable the
         // control.
-        zPxZ.InvokeUI(delegate()
+        ViewerContext.InvokeUI(delegate()
         {
             getOriginal().IsEnabled = enabled;
         });

@@ -313,7 +313,7 @@ internal class ButtonComponent : zUmZ
             return;
         }
 
-        zNxZ jsengin = xmjbQ.Xglbq();
+        ScriptHost jsengin = xmjbQ.Xglbq();
         if (jsengin == null)
         {
             return;
@@ -322,8 +322,8 @@ internal class ButtonComponent : zUmZ
         // Saves the event flags and the current viewer so that finally can restore them even after
         // an early return or an exception.
         int q = xmjbQ.XIkbq();
-        OZReportTemplate previousViewer = zPxZ.XkSbq().xSedQ;
-        zPxZ.XkSbq().xSedQ = xmjbQ;
+        OZReportTemplate previousViewer = ViewerContext.XkSbq().xSedQ;
+        ViewerContext.XkSbq().xSedQ = xmjbQ;
         int JSEVENTEXCUTE_XML2JS = 0x10000;
         // Sets the flag both in the current flags and on the stack for the call; XIlbq in finally
         // balances the push.
@@ -356,7 +356,7 @@ internal class ButtonComponent : zUmZ
         {
             xmjbQ.XIlbq();
             xmjbQ.SetJSEventExcute(q);
-            zPxZ.XkSbq().xSedQ = previousViewer;
+            ViewerContext.XkSbq().xSedQ = previousViewer;
         }
     }
 

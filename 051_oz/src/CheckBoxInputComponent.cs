@@ -327,11 +327,11 @@ internal class CheckBoxInputComponent : zUmZ
 			if (JavaStringMethods.length(@string) != 0)
 			{
 				object obj = StartClipping(pDC, x, y);
-				zPxZ.InvokeUIDelegate earg = delegate
+				ViewerContext.InvokeUIDelegate earg = delegate
 				{
 					_OnDrawEvent(x8HbQ, pDC, x, y);
 				};
-				zPxZ.InvokeUI(earg);
+				ViewerContext.InvokeUI(earg);
 				if (obj != null)
 				{
 					EndClipping(obj, pDC);
@@ -418,11 +418,11 @@ internal class CheckBoxInputComponent : zUmZ
 			if (JavaStringMethods.length(string2) != 0)
 			{
 				object obj2 = StartClipping(pDC, x, y);
-				zPxZ.InvokeUIDelegate earg2 = delegate
+				ViewerContext.InvokeUIDelegate earg2 = delegate
 				{
 					_OnDrawEvent(x9HbQ, pDC, x, y);
 				};
-				zPxZ.InvokeUI(earg2);
+				ViewerContext.InvokeUI(earg2);
 				if (obj2 != null)
 				{
 					EndClipping(obj2, pDC);

@@ -1,4 +1,3 @@
-global using zOfZ = Code11Barcode;
 /// <summary>
 /// Barcode for digits and '-', with one or two optional check characters.
 /// </summary>

@@ -131,10 +131,10 @@ class CompSelectionTracker {
 	}
 	/// <summary>
 	/// Handles are painted only while the component is selected, and the drawing runs through
-	/// zPxZ.InvokeUI.
+	/// ViewerContext.InvokeUI.
 	/// </summary>
 	public void paintSelection(zzhZ pDC) {
-		zPxZ.InvokeUIDelegate paintHandles = null;
+		ViewerContext.InvokeUIDelegate paintHandles = null;
 		if(m_comp.X9Bq()) {
 			if(paintHandles == null) {
 				paintHandles = delegate {
@@ -158,7 +158,7 @@ class CompSelectionTracker {
 				;
 			}
 
-			zPxZ.InvokeUI( paintHandles );
+			ViewerContext.InvokeUI( paintHandles );
 		}
 	}
 	/// <summary>

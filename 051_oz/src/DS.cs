@@ -1,6 +1,5 @@
 // The engine's data sets derive from this class; its bind, null-data, data and script errors
 // are the engine's zZhZ, zaiZ, zVuZ and OZScriptException.
-global using zQhZ = DS;
 using System;
 using System.Text;
 using OZDataBindException = zZhZ;
@@ -345,7 +344,7 @@ internal class DS : zPhZ
                 // The global counter is read here but only incremented after the write succeeds.
                 // Because of this, the name read again for the URL below matches the file that was
                 // written. A failed write reuses the same counter value next time.
-                fileName = zPxZ.XkSbq().xEedQ.ToString();
+                fileName = ViewerContext.XkSbq().xEedQ.ToString();
                 dirName = dirName + fileName + ext;
 
                 fos = new common.io.file.OZFileOutputStream(dirName);
@@ -374,11 +373,11 @@ internal class DS : zPhZ
 
             dirName = "file://" + this.tempDirPath + "/";
 
-            fileName = zPxZ.XkSbq().xEedQ.ToString();
+            fileName = ViewerContext.XkSbq().xEedQ.ToString();
 
             dirName = dirName + fileName + ext;
 
-            zPxZ.XkSbq().xEedQ++;
+            ViewerContext.XkSbq().xEedQ++;
 
             return dirName;
         }

@@ -23,7 +23,7 @@ internal class DataModuleConverter
         for (int groupIndex = 0; groupIndex < inputModule.XJtq(); groupIndex++)
         {
             zZgZ group = inputModule.GetDataSetGrp(groupIndex);
-            zPgZ hcGroup = zQgZ.GetInstance(17, group.XStq());
+            DataSetGroup hcGroup = PGCntServFactoryHelper.GetInstance(17, group.XStq());
             hcGroup.setProtocolName(group.GetProtocolName());
             hcGroup.SetMasterSetName(group.X4sq());
             MetaSetCopy(group.GetProtocolName(), group.GetMetaSet(), hcGroup.GetMetaSet());

@@ -1,4 +1,3 @@
-global using zPgZ = DataSetGroup;
 internal class DataSetGroup
 {
     public const int KindNone = 0;

@@ -139,7 +139,7 @@ internal class ExcelContinuousExporter : zspZ
 	/// Collects all cell edges, then merges edges closer than the grid tolerance into one line;
 	/// e.g. rows at 0, 2 and 30 with tolerance 5 give lines 0 and 30.
 	/// </summary>
-	protected override void makeXY(zQoZ IExcel)
+	protected override void makeXY(IExcelWriter IExcel)
 	{
 		zXuZ<int> rowMap = new zXuZ<int>();
 		zXuZ<int> colMap = new zXuZ<int>();

@@ -35,7 +35,7 @@
                 // Each list starts with a fixed leading entry, (101,314) here and (102,314) for
                 // the two-corner lists.
                 dLinkedList.AddTail(new zajZ((double)101.0f, (double)314.0f));
-                zPCZ pathBuilder = new zPCZ(dLinkedList);
+                PathPointCollector pathBuilder = new PathPointCollector(dLinkedList);
                 zvCZ.doPath(shape.xk3bQ, pathBuilder);
                 // The list is dropped unless it holds the leading entry plus at least two points.
                 if (dLinkedList.GetCount() < 3)

@@ -83,8 +83,8 @@ class FontFinder
     {
 
         string txtSubKey;
-        // The path of the Fonts key depends on zRxZ.XJgcq().
-        if (zRxZ.XJgcq())
+        // The path of the Fonts key depends on SystemInfo.XJgcq().
+        if (SystemInfo.XJgcq())
         {
             txtSubKey = "SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Fonts";
         }   
@@ -92,7 +92,7 @@ class FontFinder
         {
             txtSubKey = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Fonts";
         }
-        string windowsFontsFolder = zRxZ.XHgcq();
+        string windowsFontsFolder = SystemInfo.XHgcq();
         // Opened read-only under HKEY_LOCAL_MACHINE; OpenSubKey returns null if the key does not
         // exist.
         Microsoft.Win32.RegistryKey rkey =  Microsoft.Win32.Registry.LocalMachine.OpenSubKey(txtSubKey,false);

@@ -1,4 +1,3 @@
-global using zQoZ = IExcelWriter;
 using System;
 using System.Collections;
 

@@ -57,7 +57,7 @@ internal class ImageCodec
 			{
 				// GIF and PNG are decoded on the UI thread; exceptions there are logged inside the
 				// delegate.
-				zPxZ.InvokeUIDelegate onuiaction = delegate
+				ViewerContext.InvokeUIDelegate onuiaction = delegate
 				{
 					try
 					{
@@ -69,7 +69,7 @@ internal class ImageCodec
 						zyuZ.println_debug("load failed: image");
 					}
 				};
-				zPxZ.InvokeUI(onuiaction);
+				ViewerContext.InvokeUI(onuiaction);
 				break;
 			}
 			case "JPEG":
@@ -77,7 +77,7 @@ internal class ImageCodec
 				break;
 			case "PNG":
 			{
-				zPxZ.InvokeUIDelegate onuiaction2 = delegate
+				ViewerContext.InvokeUIDelegate onuiaction2 = delegate
 				{
 					try
 					{
@@ -89,7 +89,7 @@ internal class ImageCodec
 						zyuZ.println_debug("load failed: image");
 					}
 				};
-				zPxZ.InvokeUI(onuiaction2);
+				ViewerContext.InvokeUI(onuiaction2);
 				break;
 			}
 			case "BMP":

@@ -72,15 +72,15 @@ private void initDefaultProperties(){
     string lockKey;
     // One shared default set is built for all instances. The lock keeps two components constructed
     // at the same time from filling it twice, and every caller locks the same xIRbQ object.
-    System.Threading.Monitor.Enter((System.Object)(lockKey=zPxZ.XkSbq().xIRbQ));
+    System.Threading.Monitor.Enter((System.Object)(lockKey=ViewerContext.XkSbq().xIRbQ));
     try{
         // Only the first component fills the shared set; later ones just link to it below.
-        if(zPxZ.XkSbq().xledQ==null){
-            zPxZ.XkSbq().xledQ=OZProperty.XUgcq();
+        if(ViewerContext.XkSbq().xledQ==null){
+            ViewerContext.XkSbq().xledQ=OZProperty.XUgcq();
             // The setters below write into xmKbQ, so it is pointed at the shared set for the
             // duration and restored before the lock is released.
             savedProps=xmKbQ;
-            xmKbQ=zPxZ.XkSbq().xledQ;
+            xmKbQ=ViewerContext.XkSbq().xledQ;
             setIsNULL(false);
             setColumnIndex(-1);
             setDType(1);
@@ -223,7 +223,7 @@ private void initDefaultProperties(){
     }
 
     // Every instance is parented to the shared set, whether or not it was the one that filled it.
-    xmKbQ.SetParent(zPxZ.XkSbq().xledQ);
+    xmKbQ.SetParent(ViewerContext.XkSbq().xledQ);
 }
 
 public LabelComponent(OZContainer p):this(p,true){}
@@ -356,7 +356,7 @@ public LabelComponent(LabelComponent comp,OZContainer p):base(comp,p){
             cellFrameInfo.xNubQ=(int)(comp.cellFrameInfo.xNubQ&0xFF000000) | (0xFFFFFF & comp.xmjbQ.xDWbQ);
         }
         else{
-            zPxZ xx=zPxZ.XkSbq();
+            ViewerContext xx=ViewerContext.XkSbq();
             cellFrameInfo.xNubQ=(int)(comp.cellFrameInfo.xNubQ&0xFF000000) | (0xFFFFFF & xx.xjedQ);
         }
     }else{
@@ -940,7 +940,7 @@ public override void paintMySelf(zzhZ pDC, double x,double y){
 
 public void paintFrame(zzhZ pDC, double x,double y) {
 
-    zPxZ.InvokeUIDelegate method5=null;
+    ViewerContext.InvokeUIDelegate method5=null;
     if(!isNoFrame()){
         if(method5==null){
             method5=()=>{
@@ -954,7 +954,7 @@ public void paintFrame(zzhZ pDC, double x,double y) {
                           XpMq(),XqMq(),XoMq(),XnMq());
             };
         }
-        zPxZ.InvokeUI(method5);
+        ViewerContext.InvokeUI(method5);
     }
 
 }
@@ -968,7 +968,7 @@ public virtual void paintBackground(zzhZ pDC, double x,double y) {
     /// The whole body runs through InvokeUI. An alpha of 0 or less, or a transparent cell, paints
     /// nothing.
     /// </summary>
-    protected void paintBackground_(zzhZ pDC, double x, double y, int background) { zPxZ.InvokeUI(() => {
+    protected void paintBackground_(zzhZ pDC, double x, double y, int background) { ViewerContext.InvokeUI(() => {
         int ba=XSbbq();
 
         if(isTransparent() || ba<=0 )return;
@@ -1061,69 +1061,69 @@ public virtual void paintContents(zzhZ pDC, double x,double y){
     if(xmKbQ.ContainKey(x8HbQ)){
         s=xmKbQ.GetString(x8HbQ);
         if(JavaStringMethods.length(s)!=0){
-            zPxZ.InvokeUIDelegate method6=()=>{
+            ViewerContext.InvokeUIDelegate method6=()=>{
                 _OnDrawEvent(x8HbQ,pDC,x,y);
             };
-            zPxZ.InvokeUI(method6);
+            ViewerContext.InvokeUI(method6);
         }
     }
 
     switch(Xtcbq()){
         case 1:  //label
-            zPxZ.InvokeUIDelegate method7=()=>{
+            ViewerContext.InvokeUIDelegate method7=()=>{
                 paintLabel(pDC,x,y,Xcebq(),Xeebq(),Xdebq(),Xbebq(),true);
             };
-            zPxZ.InvokeUI(method7);
+            ViewerContext.InvokeUI(method7);
             break;
     case 2:  //image
             paintImage(pDC,x,y);
             break;
     case 3:
-        zPxZ.InvokeUIDelegate method8=()=>{
+        ViewerContext.InvokeUIDelegate method8=()=>{
             paintBarcode(pDC,x,y);
         };
-        zPxZ.InvokeUI(method8);
+        ViewerContext.InvokeUI(method8);
         break;
     case 4:
-        zPxZ.InvokeUIDelegate method9=()=>{
+        ViewerContext.InvokeUIDelegate method9=()=>{
             paintBarcode2(pDC,x,y);
         };
-        zPxZ.InvokeUI(method9);
+        ViewerContext.InvokeUI(method9);
         break;
     case 7:
-        zPxZ.InvokeUIDelegate method10=()=>{
+        ViewerContext.InvokeUIDelegate method10=()=>{
             paintPDF417(pDC,x,y);
         };
-        zPxZ.InvokeUI(method10);
+        ViewerContext.InvokeUI(method10);
         break;
 
     case 9: //QRBarcode
-        zPxZ.InvokeUIDelegate method11=()=>{
+        ViewerContext.InvokeUIDelegate method11=()=>{
             paintQRBarcode(pDC,x,y);
         };
-        zPxZ.InvokeUI(method11);
+        ViewerContext.InvokeUI(method11);
         break;
     case 10: //DataMatrix
-        zPxZ.InvokeUIDelegate method12=()=>{
+        ViewerContext.InvokeUIDelegate method12=()=>{
             paintDMBarcode(pDC,x,y);
         };
-        zPxZ.InvokeUI(method12);
+        ViewerContext.InvokeUI(method12);
         break;
     case 8:  //html
-    zPxZ.InvokeUIDelegate method13=()=>{
+    ViewerContext.InvokeUIDelegate method13=()=>{
         paintHTML(pDC,x,y,Xcebq(),Xeebq(),Xdebq(),Xbebq(),true);
     };
-    zPxZ.InvokeUI(method13);
+    ViewerContext.InvokeUI(method13);
     break;
     }
 
     if(xmKbQ.ContainKey(x9HbQ)){
         s=xmKbQ.GetString(x9HbQ);
         if(JavaStringMethods.length(s)!=0){
-            zPxZ.InvokeUIDelegate method14=()=>{
+            ViewerContext.InvokeUIDelegate method14=()=>{
                 _OnDrawEvent(x9HbQ,pDC,x,y);
             };
-            zPxZ.InvokeUI(method14);
+            ViewerContext.InvokeUI(method14);
         }
     }
 }
@@ -1494,10 +1494,10 @@ protected void  paintImage(zzhZ pDC, double x,double y){
     // Clipping is forced when topOffset >= 0. In that case the image is drawn moved up by the
     // offset, with style 0 instead of the stored style, to show one slice of a split image.
     if(isClip() || topOffset>=0){
-       zPxZ.InvokeUIDelegate method15=()=>{
+       ViewerContext.InvokeUIDelegate method15=()=>{
            oldClipRect=StartClipping(pDC, x, y);
        };
-       zPxZ.InvokeUI(method15);
+       ViewerContext.InvokeUI(method15);
     }
 
 
@@ -1522,10 +1522,10 @@ protected void  paintImage(zzhZ pDC, double x,double y){
     }
 
     if(oldClipRect!=null){
-         zPxZ.InvokeUIDelegate method16=()=>{
+         ViewerContext.InvokeUIDelegate method16=()=>{
              EndClipping(oldClipRect,pDC);
          };
-         zPxZ.InvokeUI(method16);
+         ViewerContext.InvokeUI(method16);
     }
 
 
@@ -3248,7 +3248,7 @@ public void Xvbbq(){
 /// since 0x1000000 masked gives 0.
 /// </summary>
 public static int XFcbq(){
-   zPxZ _myset=zPxZ.XkSbq();
+   ViewerContext _myset=ViewerContext.XkSbq();
     _myset.xjedQ++;
    _myset.xjedQ =   (0xFFFFFF & (_myset.xjedQ) );
    return (int)_myset.xjedQ;

@@ -1,4 +1,3 @@
-global using zPmZ = LineShape;
 internal class LineShape : LabelComponent
 {
     /// <summary>Property-map key of the line's visibility, beside the model's keys in OZCBaseComponent.</summary>
@@ -47,7 +46,7 @@ internal class LineShape : LabelComponent
 
     public override void paintMySelf(zzhZ pDC, double x, double y)
     {
-        zPxZ.InvokeUIDelegate paint = null;
+        ViewerContext.InvokeUIDelegate paint = null;
         base.paintMySelf(pDC, x, y);
         if (this.getBorder())
         {
@@ -79,7 +78,7 @@ internal class LineShape : LabelComponent
                     }
                 };
             }
-            zPxZ.InvokeUI(paint);
+            ViewerContext.InvokeUI(paint);
         }
     }
 

@@ -260,11 +260,11 @@ class MarkupNode : ParserNode
 
 				// A negative length means no quoted literal, so the value runs to whitespace or
 				// '>'.
-				litLen = zNzZ.readLiterelLength(data, curIndex);
+				litLen = HtmlEntityUtil.readLiterelLength(data, curIndex);
 				string value;
 				if( litLen >= 0 )
 				{
-					value = zNzZ.readLiterel(data, curIndex);
+					value = HtmlEntityUtil.readLiterel(data, curIndex);
 					curIndex += litLen;
 					c = JavaStringMethods.charAt(data, curIndex);
 				}

@@ -54,7 +54,7 @@ class MarkupParser
 				// raw text.
 				if( useNormalizeText )
 				{
-					text = zNzZ.NormalizeText(text);
+					text = HtmlEntityUtil.NormalizeText(text);
 				}
 				if( !zyuZ.IsEmpty(text) )
 				{
@@ -200,7 +200,7 @@ class MarkupParser
 				case '\"':
 				case '\'': 
 				{
-					int length = zNzZ.readLiterelLength(src, index);
+					int length = HtmlEntityUtil.readLiterelLength(src, index);
 					index += length-1;
 					break;
 				}

@@ -1469,7 +1469,7 @@ internal partial class OZCBaseComponent
         {
             return true;
         }
-        zNxZ ctx = xmjbQ.Xpkbq();
+        ScriptHost ctx = xmjbQ.Xpkbq();
         if (ctx == null)
         {
             return true;
@@ -1496,14 +1496,14 @@ internal partial class OZCBaseComponent
         {
             return null;
         }
-        zNxZ ctx = xmjbQ.Xpkbq();
+        ScriptHost ctx = xmjbQ.Xpkbq();
         if (ctx == null)
         {
             return null;
         }
         int savedMask = xmjbQ.XIkbq();
-        OZReportTemplate savedTemplate = zPxZ.XkSbq().xSedQ;
-        zPxZ.XkSbq().xSedQ = xmjbQ;
+        OZReportTemplate savedTemplate = ViewerContext.XkSbq().xSedQ;
+        ViewerContext.XkSbq().xSedQ = xmjbQ;
         xmjbQ.SetJSEventExcute(savedMask | JSEVENT_COMPONENT);
         xmjbQ.PushJSEventExcuteStack(JSEVENT_COMPONENT);
         try
@@ -1526,7 +1526,7 @@ internal partial class OZCBaseComponent
         {
             xmjbQ.XIlbq();
             xmjbQ.SetJSEventExcute(savedMask);
-            zPxZ.XkSbq().xSedQ = savedTemplate;
+            ViewerContext.XkSbq().xSedQ = savedTemplate;
         }
     }
 

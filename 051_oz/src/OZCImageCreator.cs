@@ -45,7 +45,7 @@ internal class OZCImageCreator
         }
         
         // Encoding runs through InvokeUI because WPF bitmap objects are tied to the UI thread.
-        zPxZ.InvokeUI(delegate()
+        ViewerContext.InvokeUI(delegate()
         {
             // Uses the GDI+ image when canvas mode is off and one exists; otherwise encodes the
             // WPF bitmap with the same quality.

@@ -95,7 +95,7 @@ internal class OZCheckBox : OZAbstractButton
 		 * 一部環境でUIスレッドから操作しないとイベントが通知されないため、
 		 * UIスレッドから操作するようにする。
 		 */
-		zPxZ.InvokeUI(delegate()
+		ViewerContext.InvokeUI(delegate()
 		{
 			checkBox.IsChecked = selected;
 		});

@@ -1,6 +1,6 @@
 using System;
 
-internal abstract partial class OZGroupedDataSet : zQhZ
+internal abstract partial class OZGroupedDataSet : DS
 {
 	public const int FORW = 1;
 	public const int BACK = 2;
@@ -867,7 +867,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 				isExtHan = ReportTemplate.Xylbq();
 			}
 
-			return isExtHan ? zQhZ.convertExtendHangul(fld.getString()) : fld.getString();
+			return isExtHan ? DS.convertExtendHangul(fld.getString()) : fld.getString();
 		}
 		}
 	}
@@ -961,11 +961,11 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 				}
 				if (v is zfBZ)
 				{
-					return zQhZ.changeForcedBool(((zfBZ)v).toDateString());
+					return DS.changeForcedBool(((zfBZ)v).toDateString());
 				}
 				if (v is string)
 				{
-					return zQhZ.changeForcedBool(zyuZ.valueOf(v));
+					return DS.changeForcedBool(zyuZ.valueOf(v));
 				}
 				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
@@ -1012,7 +1012,7 @@ internal abstract partial class OZGroupedDataSet : zQhZ
 				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
 			// Strings and other types go through changeForcedBool.
-			return zQhZ.changeForcedBool(fld.getString());
+			return DS.changeForcedBool(fld.getString());
 		}
 	}
 

@@ -19,7 +19,7 @@ internal class OZMenu : UIComponent
     public OZMenu(string title)
     {
         m_title = title;
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             m_menu = new MenuItem();
             m_menu.Header = title;
@@ -37,7 +37,7 @@ internal class OZMenu : UIComponent
 
     public void add(OZMenuItem item)
     {
-        zPxZ.InvokeUI(() => m_menu.Items.Add(item.getOriginal()));
+        ViewerContext.InvokeUI(() => m_menu.Items.Add(item.getOriginal()));
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ internal class OZMenu : UIComponent
     /// </summary>
     public void removeAll()
     {
-        zPxZ.InvokeUI(() => m_menu.Items.Clear());
+        ViewerContext.InvokeUI(() => m_menu.Items.Clear());
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ internal class OZMenu : UIComponent
     /// </summary>
     public void setSelected(bool selected)
     {
-        zPxZ.InvokeUI(() => m_menu.IsSubmenuOpen = selected);
+        ViewerContext.InvokeUI(() => m_menu.IsSubmenuOpen = selected);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ internal class OZMenu : UIComponent
     /// </summary>
     public void Xpucq()
     {
-        zPxZ.InvokeUI(() => m_menu.Items.Add(new Separator()));
+        ViewerContext.InvokeUI(() => m_menu.Items.Add(new Separator()));
     }
 
     /// <summary>
@@ -79,6 +79,6 @@ internal class OZMenu : UIComponent
         {
             return;
         }
-        zPxZ.InvokeUI(() => m_menu.Header = m_title.Insert(index, "_"));
+        ViewerContext.InvokeUI(() => m_menu.Header = m_title.Insert(index, "_"));
     }
 }

@@ -182,7 +182,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 61: {
-                                comp = new zPmZ(this, ins, version);
+                                comp = new LineShape(this, ins, version);
                             }
                             break;
                         case 64: {
@@ -206,7 +206,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 83: {
-                                comp = new zOmZ(this, ins, version);
+                                comp = new OZXMemoRectangle(this, ins, version);
                             }
                             break;
                         case 84: {
@@ -384,7 +384,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 61: {
-                                comp = new zPmZ(this, ins, version, props);
+                                comp = new LineShape(this, ins, version, props);
                             }
                             break;
                         case 64: {
@@ -408,7 +408,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
                             }
                             break;
                         case 83: {
-                                comp = new zOmZ(this, ins, version, props);
+                                comp = new OZXMemoRectangle(this, ins, version, props);
                             }
                             break;
                         case 84: {
@@ -2184,7 +2184,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// The cached command object is rebuilt when Xpkbq returns a different document.
     /// </summary>
     public override object GetIDispatchImpl(bool bAddRef) {
-        zNxZ vDoc = xmjbQ.Xpkbq();
+        ScriptHost vDoc = xmjbQ.Xpkbq();
         if (xpmbQ != null && xqmbQ != vDoc) {
             xpmbQ = null;
         }

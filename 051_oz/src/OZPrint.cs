@@ -194,7 +194,7 @@ internal class OZGraphics
 
     internal static void drawImage(Panel canvas, BufferedImage b, int x, int y, double w, double h, Object listener)
     {
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             Image image = new Image();
             image.Source = (BitmapSource)b;

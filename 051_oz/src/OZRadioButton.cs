@@ -307,7 +307,7 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         public void update()
         {
                     // Painting is marshalled through Invoke so it runs on the panel's own thread.
-                    zPxZ.InvokeUI(() =>
+                    ViewerContext.InvokeUI(() =>
                     {
                         repaint();
                     });

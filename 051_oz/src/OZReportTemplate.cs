@@ -336,10 +336,10 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private bool m_scriptByMapMode;
     public oz.viewer.doc.OZCViewerReportDoc xojbQ;
     private bool m_pagesBundled;
-    private zNxZ m_jsContext;
-    private zNxZ m_bindingJsContext;
+    private ScriptHost m_jsContext;
+    private ScriptHost m_bindingJsContext;
     private object m_globalDispatch;
-    private zNxZ m_globalDispatchContext;
+    private ScriptHost m_globalDispatchContext;
 	/// <summary>
 	/// Script event masks and mask stacks are keyed by managed thread id, so concurrent bindings on
 	/// different threads do not see each other's event state.
@@ -869,7 +869,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
                 setInfo.x63Q = this;
 
-                zPgZ info = reportXMLInfo.getSetList((String) dsNames.GetAt(idx));
+                DataSetGroup info = reportXMLInfo.getSetList((String) dsNames.GetAt(idx));
                 bool succ = ((z4hZ) setInfo).setHCDataSet(info);
                 // A set that cannot take its definition aborts the build with the set name and the
                 // localized message. The message part is empty when no frame exists.
@@ -1172,7 +1172,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                     otuReportXMLInfo = (zBgZ) xJVbQ.get(ot);
                     if (otuReportXMLInfo == null)
                         return "";
-                    zPgZ otuSetInfo = otuReportXMLInfo.getSetList(dsName);
+                    DataSetGroup otuSetInfo = otuReportXMLInfo.getSetList(dsName);
                     if (otuSetInfo == null)
                         return "";
                     return odiName + "/" + otuSetInfo.X4sq();
@@ -1216,7 +1216,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public void XOlbq()
     {
         if (m_jsContext == null)
-            m_jsContext = new zNxZ();
+            m_jsContext = new ScriptHost();
 
         try {
             if (m_jsContext.x3ddQ == false) {
@@ -1342,7 +1342,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         ResetDataSources();
 
         if (m_bindingJsContext == null)
-            m_bindingJsContext = new zNxZ();
+            m_bindingJsContext = new ScriptHost();
 
         try {
             String strScript = m_bindingJsContext.XGYq();
@@ -1400,12 +1400,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         }
         // The state in xuWbQ is cleared after every bind, including an aborted one.
         xuWbQ.clear();
-        zNxZ backupRT = null;
+        ScriptHost backupRT = null;
         // In fixed-row mode the binding script context is kept as a copy, because Bind_Fix_A_Page
         // still runs scripts for later pages. Otherwise the reports are disposed.
         if (xHVbQ != null) {
             if (m_bindingJsContext != null) {
-                backupRT = new zNxZ();
+                backupRT = new ScriptHost();
                 backupRT.Copy(m_bindingJsContext);
             }
         }
@@ -2380,7 +2380,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             return;
 
         if (m_bindingJsContext == null)
-            m_bindingJsContext = new zNxZ();
+            m_bindingJsContext = new ScriptHost();
 
 
         try {
@@ -2456,14 +2456,14 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public void AddJScript(String strKeyName, String strJScript)
     {
         if (m_jsContext == null)
-            m_jsContext = new zNxZ();
+            m_jsContext = new ScriptHost();
         m_jsContext.AddJScript(strKeyName, strJScript);
     }
 
     public void AddJScriptBinding(String strKeyName, String strJScript)
     {
         if (m_bindingJsContext == null)
-            m_bindingJsContext = new zNxZ();
+            m_bindingJsContext = new ScriptHost();
         m_bindingJsContext.AddJScript(strKeyName, strJScript);
     }
 
@@ -2476,7 +2476,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     {
        // The global object is cached per script context and rebuilt when the active context
        // changes.
-       zNxZ context = Xpkbq();
+       ScriptHost context = Xpkbq();
     	if (m_globalDispatch != null && (m_globalDispatchContext != context))
     		m_globalDispatch = null;
 
@@ -2491,7 +2491,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     public override object GetIDispatchImpl(bool bAddRef)
     {
-       zNxZ context = Xpkbq();
+       ScriptHost context = Xpkbq();
        if (xpmbQ != null && (xqmbQ != context))
     	   xpmbQ = null;
 
@@ -2547,10 +2547,10 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return m_displayDPI;
     }
 
-	public zNxZ Xpkbq() {
+	public ScriptHost Xpkbq() {
         // The binding context is used only on the thread it belongs to. Other threads get the
         // global script context.
-        zNxZ localJSCtx = Xhlbq();
+        ScriptHost localJSCtx = Xhlbq();
         if (localJSCtx == null || localJSCtx.x2ddQ != System.Threading.Thread.CurrentThread.ManagedThreadId) {
             localJSCtx = Xglbq();
         }
@@ -2558,7 +2558,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return localJSCtx;
 	}
 
-	public zNxZ Xglbq() {
+	public ScriptHost Xglbq() {
         // The global context is prepared on first use, if that has not happened yet.
         if (m_jsContext != null && m_jsContext.x3ddQ == false)
         {
@@ -2567,7 +2567,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		return m_jsContext;
 	}
 
-	public zNxZ Xhlbq() {
+	public ScriptHost Xhlbq() {
 		return m_bindingJsContext;
 	}
 
@@ -2691,7 +2691,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		String strFuncName = "";
         JavaMap<String,String> mapFuncName = m_bindingJsFuncNames;
 
-		zNxZ JScript_Eng = Xhlbq();
+		ScriptHost JScript_Eng = Xhlbq();
 
         if (JScript_Eng == null || JScript_Eng.x2ddQ != System.Threading.Thread.CurrentThread.ManagedThreadId) {
             JScript_Eng = Xglbq();
@@ -2731,8 +2731,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         int JSEventExcute = XIkbq();
         // The current template pointer and event mask are swapped in for the call, and restored in
         // finally even on error.
-        OZReportTemplate oldTemplate = zPxZ.XkSbq().xSedQ;
-        zPxZ.XkSbq().xSedQ = this;
+        OZReportTemplate oldTemplate = ViewerContext.XkSbq().xSedQ;
+        ViewerContext.XkSbq().xSedQ = this;
         int i = 0x4;
         SetJSEventExcute(JSEventExcute | i);
         PushJSEventExcuteStack(i);
@@ -2808,7 +2808,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         {
         	XIlbq();
         	SetJSEventExcute(JSEventExcute);
-        	zPxZ.XkSbq().xSedQ = oldTemplate;
+        	ViewerContext.XkSbq().xSedQ = oldTemplate;
         }
         // Reached after an exception or an unsupported result.
         isOK = false;
@@ -2831,7 +2831,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     		if (zyuZ.IsEmpty(strArg2)) {
 				return "";
 			}
-    		zNxZ localJSCtx = Xglbq();
+    		ScriptHost localJSCtx = Xglbq();
     		if (localJSCtx == null) {
     			return "";
     		}
@@ -2875,14 +2875,14 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             if (JavaStringMethods.length(strFunName)==0)
                 return "";
 
-    		zNxZ localJSCtx = Xglbq();
+    		ScriptHost localJSCtx = Xglbq();
 
     		if (localJSCtx == null)
     			return "";
 
             int JSEventExcute = XIkbq();
-            OZReportTemplate oldTemplate = zPxZ.XkSbq().xSedQ;
-            zPxZ.XkSbq().xSedQ = this;
+            OZReportTemplate oldTemplate = ViewerContext.XkSbq().xSedQ;
+            ViewerContext.XkSbq().xSedQ = this;
             // x4UbQ is the event mask during the call.
             int i = x4UbQ;
             SetJSEventExcute(JSEventExcute | i);
@@ -2912,7 +2912,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             } finally {
             	XIlbq();
             	SetJSEventExcute(JSEventExcute);
-            	zPxZ.XkSbq().xSedQ = oldTemplate;
+            	ViewerContext.XkSbq().xSedQ = oldTemplate;
             }
 
             return "";
@@ -2932,13 +2932,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         if (JavaStringMethods.length(jsFuncName) == 0)
             return "null";
 
-        zNxZ localJSCtx = Xglbq();
+        ScriptHost localJSCtx = Xglbq();
         if (localJSCtx == null)
             return "";
 
         int JSEventExcute = XIkbq();
-        OZReportTemplate oldTemplate = zPxZ.XkSbq().xSedQ;
-        zPxZ.XkSbq().xSedQ = this;
+        OZReportTemplate oldTemplate = ViewerContext.XkSbq().xSedQ;
+        ViewerContext.XkSbq().xSedQ = this;
 
         // The event mask for this call is 0x00100000.
         int i = 0x00100000;
@@ -2989,7 +2989,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         } finally {
             XIlbq();
             SetJSEventExcute(JSEventExcute);
-            zPxZ.XkSbq().xSedQ = oldTemplate;
+            ViewerContext.XkSbq().xSedQ = oldTemplate;
         }
 
         return "";
@@ -3363,8 +3363,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		if (m_jsContext != null)
 		{
 		    // The callback is always run through the UI invoker.
-		    zPxZ.InvokeUIDelegate invokeUIDelegate = () => { m_jsContext.InvokeCallBackJSFunc(this, callback, args); };
-		    zPxZ.InvokeUI(invokeUIDelegate);
+		    ViewerContext.InvokeUIDelegate invokeUIDelegate = () => { m_jsContext.InvokeCallBackJSFunc(this, callback, args); };
+		    ViewerContext.InvokeUI(invokeUIDelegate);
 		}
 	}
 
@@ -3697,13 +3697,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         if (otherRT.m_jsContext != null)
         {
             if (m_jsContext == null)
-                m_jsContext = new zNxZ();
+                m_jsContext = new ScriptHost();
             m_jsContext.Append(otherRT.m_jsContext, this);
         }
         if (otherRT.m_bindingJsContext != null)
         {
             if (m_bindingJsContext == null)
-                m_bindingJsContext = new zNxZ();
+                m_bindingJsContext = new ScriptHost();
             m_bindingJsContext.Append(otherRT.m_bindingJsContext, this);
         }
     }

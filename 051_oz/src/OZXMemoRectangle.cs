@@ -1,4 +1,3 @@
-global using zOmZ = OZXMemoRectangle;
 using System.Text;
 using OZXRectangle = ComponentRect;
 using OZXContainer = OZContainer;

@@ -1,4 +1,3 @@
-global using zQgZ = PGCntServFactoryHelper;
 using PGCntrServ = DataSetGroup;
 using PGImageContent = zOgZ;
 using PGTextContentServ = zzgZ;

@@ -1,4 +1,3 @@
-global using zPCZ = PathPointCollector;
 /// <summary>
 /// Flattens a path into its end points: curves and quadratics keep only their final point, so
 /// control points are dropped.

@@ -724,14 +724,14 @@ internal partial class PdfSurface : zzhZ
                         repAgent.GetItemBinary(ref imageStr, ref buf, false);
                     }
                     catch (java.io.IOException e) {
-                        if (zPxZ.XkSbq().xwedQ)
+                        if (ViewerContext.XkSbq().xwedQ)
                         {
                             oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                         }
                     }
                     catch (Exception e)
                     {
-                        if (zPxZ.XkSbq().xwedQ)
+                        if (ViewerContext.XkSbq().xwedQ)
                         {
                             oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                         }
@@ -766,7 +766,7 @@ internal partial class PdfSurface : zzhZ
                             // The state is restored here too, because ShowImageEx2 may throw after
                             // GStateSave.
                             xkQ.GStateRestore();
-                            if (zPxZ.XkSbq().xwedQ)
+                            if (ViewerContext.XkSbq().xwedQ)
                             {
                                 oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                             }
@@ -795,7 +795,7 @@ internal partial class PdfSurface : zzhZ
                     catch (Exception e)
                     {
                         xkQ.GStateRestore();
-                        if (zPxZ.XkSbq().xwedQ)
+                        if (ViewerContext.XkSbq().xwedQ)
                         {
                             oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                         }
@@ -805,7 +805,7 @@ internal partial class PdfSurface : zzhZ
         }
 
         // Last fallback: the given image object is drawn through InvokeUI.
-        zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+        ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
         {
             int outWidth = image.getWidth();
             int outHeight = image.getHeight();
@@ -824,7 +824,7 @@ internal partial class PdfSurface : zzhZ
             catch (Exception e)
             {
                 xkQ.GStateRestore();
-                if (zPxZ.XkSbq().xwedQ)
+                if (ViewerContext.XkSbq().xwedQ)
                 {
                     oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(e), "");
                 }

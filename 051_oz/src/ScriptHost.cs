@@ -1,4 +1,3 @@
-global using zNxZ = ScriptHost;
 using System;
 using System.Diagnostics.Eventing.Reader;
 using System.Text;
@@ -352,8 +351,8 @@ internal sealed class ScriptHost
 		IntArray pJSEventExcuteStackBak = template.XJkbq();
 		int nMainScreen_JSBak = template.XPkbq();
 
-        OZReportTemplate BakTemplate = zPxZ.XkSbq().xSedQ;
-		zPxZ.XkSbq().xSedQ = template;
+        OZReportTemplate BakTemplate = ViewerContext.XkSbq().xSedQ;
+		ViewerContext.XkSbq().xSedQ = template;
 
 		// Runs with the current event flags OR'd with the saved ones, and with the saved stack and
 		// screen. The finally block puts back the template state and the current template even if
@@ -378,7 +377,7 @@ internal sealed class ScriptHost
 			template.SetJSEventExcuteStack(pJSEventExcuteStackBak);
 			template.SetJSEventExcute(nJSEventExcute);
 			template.SetMainScreen_JS(nMainScreen_JSBak);
-			zPxZ.XkSbq().xSedQ = BakTemplate;
+			ViewerContext.XkSbq().xSedQ = BakTemplate;
 		}
 	}
 

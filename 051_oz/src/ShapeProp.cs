@@ -1,4 +1,3 @@
-global using zQiZ = ShapeProp;
 using System;
 
 using oz.viewer.frame;

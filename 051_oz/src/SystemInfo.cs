@@ -1,4 +1,3 @@
-global using zRxZ = SystemInfo;
 
 using System;
 

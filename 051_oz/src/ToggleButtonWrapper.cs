@@ -91,7 +91,7 @@ class ToggleButtonWrapper : ButtonBaseWrapper
     {
         // Builds the borders on the UI thread, since WPF elements may only be created and attached
         // there.
-        zPxZ.InvokeUI(delegate()
+        ViewerContext.InvokeUI(delegate()
         {
             if (icon != null)
             {

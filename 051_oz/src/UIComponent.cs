@@ -242,7 +242,7 @@ internal class UIComponent
         FrameworkElement e = getOriginal();
         if (e != null)
         {
-            zPxZ.InvokeUI(() => e.ClearValue(FrameworkElement.StyleProperty));
+            ViewerContext.InvokeUI(() => e.ClearValue(FrameworkElement.StyleProperty));
         }
     }
 

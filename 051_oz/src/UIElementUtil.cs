@@ -6,7 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 /// <summary>
-/// Helpers that read or change WPF elements; most of them marshal the work through zPxZ.InvokeUI.
+/// Helpers that read or change WPF elements; most of them marshal the work through ViewerContext.InvokeUI.
 /// </summary>
 internal static class UIElementUtil
 {
@@ -27,7 +27,7 @@ internal static class UIElementUtil
         var isVisible = false;
         // The captured local is read right after InvokeUI returns, so this gives the real value
         // only if InvokeUI runs the delegate before returning.
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             isVisible = e.IsVisible;
         });
@@ -35,7 +35,7 @@ internal static class UIElementUtil
     }
     public static void setVisible(System.Windows.UIElement e, bool visible)
     {
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             if (visible)
                 e.Visibility = Visibility.Visible;
@@ -56,7 +56,7 @@ internal static class UIElementUtil
         // runs also returns early.
         isProcess = true;
 
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
 
             var cnt = layout.Children.Count;

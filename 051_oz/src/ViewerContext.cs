@@ -1,4 +1,3 @@
-global using zPxZ = ViewerContext;
 global using OZCViewerGlobal = ViewerContext;
 global using ViewerGlobal = ViewerContext;
 global using UIThread = ViewerContext;

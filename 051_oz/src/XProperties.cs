@@ -34,16 +34,16 @@ internal class OZProperty {
         if (nID >= 0) {
             m_id = nID;
         } else {
-            m_id = zPxZ.XkSbq().xkedQ++;
+            m_id = ViewerContext.XkSbq().xkedQ++;
             if (m_id == -1) {
-                m_id = zPxZ.XkSbq().xkedQ++;
+                m_id = ViewerContext.XkSbq().xkedQ++;
             }
         }
         m_parent = null;
         xdfdQ = false;
     }
     public OZProperty() {
-        m_id = zPxZ.XkSbq().xkedQ++;
+        m_id = ViewerContext.XkSbq().xkedQ++;
         xdfdQ = false;
         m_parent = null;
         xbfdQ = null;
@@ -54,11 +54,11 @@ internal class OZProperty {
     /// their generated id.
     /// </summary>
     public static OZProperty MakeXProperties(int nID, bool bIgnore, ref bool bRef) {
-        System.Collections.Generic.Dictionary<int, OZProperty> registry = zPxZ.XkSbq().xnedQ;
+        System.Collections.Generic.Dictionary<int, OZProperty> registry = ViewerContext.XkSbq().xnedQ;
         lock (registry) {
             OZProperty props;
-            if (!bIgnore && nID >= 0 && zPxZ.XkSbq().xnedQ.ContainsKey(nID)) {
-                props = zPxZ.XkSbq().xnedQ[nID];
+            if (!bIgnore && nID >= 0 && ViewerContext.XkSbq().xnedQ.ContainsKey(nID)) {
+                props = ViewerContext.XkSbq().xnedQ[nID];
                 if (props != null) {
                     bRef = true;
                     return props;
@@ -67,7 +67,7 @@ internal class OZProperty {
             bRef = false;
             props = new OZProperty(nID);
             if (nID < 0) {
-                zPxZ.XkSbq().xnedQ.Add(props.m_id, props);
+                ViewerContext.XkSbq().xnedQ.Add(props.m_id, props);
             }
             return props;
         }

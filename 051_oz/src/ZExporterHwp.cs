@@ -659,8 +659,8 @@ internal partial class zOrZ
         string sz = "<SHAPEOBJECT InstId=\"";
         // InstId comes from a shared counter that is incremented on every call, so each shape in
         // the document gets a distinct id.
-        sz += oz.viewer.util.Convertor.IntToString(zPxZ.XkSbq().xGedQ);
-        zPxZ.XkSbq().xGedQ++;
+        sz += oz.viewer.util.Convertor.IntToString(ViewerContext.XkSbq().xGedQ);
+        ViewerContext.XkSbq().xGedQ++;
 
         // Table 개체는 셀분할테이블 개체보다 z값을 크게 주어야하므로 별개로 처리한다.
         if (!xPJcQ && nShapeType == xmJcQ)

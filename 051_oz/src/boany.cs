@@ -1,6 +1,5 @@
 global using zlzZ = TableRow;
 global using zkzZ = TableCell;
-global using zNzZ = HtmlEntityUtil;
 // HTML entity utility for OZWPFViewer
 internal class HtmlEntityUtil {
     /// <summary>

@@ -35,9 +35,9 @@ internal partial class clTreeNode
     internal int GetIndex()
     {
         int data = -1;
-        // Tag is read on the UI thread through zPxZ.InvokeUI; the -1 default is returned only if
+        // Tag is read on the UI thread through ViewerContext.InvokeUI; the -1 default is returned only if
         // the delegate does not set data.
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             // The cast assumes Tag holds the int stored by setUserObject; a node whose Tag was
             // never set fails here.

@@ -78,7 +78,7 @@ class zBwZ : ReportScriptNode
         {
             // The global is stored under name prefixed with xk8cQ, so the same name under another
             // prefix is a separate entry.
-            zPxZ.XkSbq().xKedQ.put(xgbQ.xk8cQ + name, (string)value);
+            ViewerContext.XkSbq().xKedQ.put(xgbQ.xk8cQ + name, (string)value);
         }
         else
         {
@@ -729,7 +729,7 @@ class zRwZ : ReportScriptNode
         {
             string str = (string)value;
             string res = "";
-            res = zQhZ.convertExtendHangul(str);
+            res = DS.convertExtendHangul(str);
             // The converted text is pushed back as the command's result.
             xgbQ.xn8cQ.push(res);
         }

@@ -13,7 +13,7 @@ internal class z1BZ : UIComponent
 
     public z1BZ()
     {
-        zPxZ.InvokeUI(() => m_bar = new ProgressBar());
+        ViewerContext.InvokeUI(() => m_bar = new ProgressBar());
     }
 
     public override FrameworkElement getOriginal()
@@ -27,36 +27,36 @@ internal class z1BZ : UIComponent
 
     public void setValue(double value)
     {
-        zPxZ.InvokeUI(() => m_bar.Value = value);
+        ViewerContext.InvokeUI(() => m_bar.Value = value);
     }
 
     public double getValue()
     {
         double value = 0;
-        zPxZ.InvokeUI(() => value = m_bar.Value);
+        ViewerContext.InvokeUI(() => value = m_bar.Value);
         return value;
     }
 
     public void setMinimum(double value)
     {
-        zPxZ.InvokeUI(() => m_bar.Minimum = value);
+        ViewerContext.InvokeUI(() => m_bar.Minimum = value);
     }
 
     public void setMaximum(double value)
     {
-        zPxZ.InvokeUI(() => m_bar.Maximum = value);
+        ViewerContext.InvokeUI(() => m_bar.Maximum = value);
     }
 
     public double getMaximum()
     {
         double value = 0;
-        zPxZ.InvokeUI(() => value = m_bar.Maximum);
+        ViewerContext.InvokeUI(() => value = m_bar.Maximum);
         return value;
     }
 
     public void setIndeterminate(bool indeterminate)
     {
-        zPxZ.InvokeUI(() => m_bar.IsIndeterminate = indeterminate);
+        ViewerContext.InvokeUI(() => m_bar.IsIndeterminate = indeterminate);
     }
 
     public void enableInfinityMode(bool infinity)

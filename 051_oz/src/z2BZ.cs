@@ -14,7 +14,7 @@ internal class z2BZ : OZAbstractButton
 
     public z2BZ()
     {
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             radioButton = new RadioButton();
             radioButton.HorizontalContentAlignment = HorizontalAlignment.Left;
@@ -41,7 +41,7 @@ internal class z2BZ : OZAbstractButton
 
     public void setText(string str)
     {
-        zPxZ.InvokeUI(() => radioButton.Content = str);
+        ViewerContext.InvokeUI(() => radioButton.Content = str);
     }
 
     /// <summary>
@@ -50,7 +50,7 @@ internal class z2BZ : OZAbstractButton
     public bool isSelected()
     {
         bool selected = false;
-        zPxZ.InvokeUI(() => selected = radioButton.IsChecked == true);
+        ViewerContext.InvokeUI(() => selected = radioButton.IsChecked == true);
         return selected;
     }
 
@@ -66,27 +66,27 @@ internal class z2BZ : OZAbstractButton
 
     public void setSelected(bool selected)
     {
-        zPxZ.InvokeUI(() => radioButton.IsChecked = selected);
+        ViewerContext.InvokeUI(() => radioButton.IsChecked = selected);
     }
 
     public void setForeground(zJBZ c)
     {
-        zPxZ.InvokeUI(() => radioButton.Foreground = c.XBtcq());
+        ViewerContext.InvokeUI(() => radioButton.Foreground = c.XBtcq());
     }
 
     public void setBackground(zJBZ c)
     {
-        zPxZ.InvokeUI(() => radioButton.Background = c.XBtcq());
+        ViewerContext.InvokeUI(() => radioButton.Background = c.XBtcq());
     }
 
     public void setHorizontalAlignment(HorizontalAlignment alignment)
     {
-        zPxZ.InvokeUI(() => radioButton.HorizontalContentAlignment = alignment);
+        ViewerContext.InvokeUI(() => radioButton.HorizontalContentAlignment = alignment);
     }
 
     public void setVerticalAlignment(VerticalAlignment alignment)
     {
-        zPxZ.InvokeUI(() => radioButton.VerticalContentAlignment = alignment);
+        ViewerContext.InvokeUI(() => radioButton.VerticalContentAlignment = alignment);
     }
 
     /// <summary>
@@ -94,7 +94,7 @@ internal class z2BZ : OZAbstractButton
     /// </summary>
     public void setMnemonic(string key)
     {
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             string text = radioButton.Content as string;
             if (text == null || string.IsNullOrEmpty(key))
@@ -111,6 +111,6 @@ internal class z2BZ : OZAbstractButton
 
     internal void setGroupName(string name)
     {
-        zPxZ.InvokeUI(() => radioButton.GroupName = name);
+        ViewerContext.InvokeUI(() => radioButton.GroupName = name);
     }
 }

@@ -4,7 +4,7 @@
 /// </summary>
 internal class z4hZ : OZGroupedDataSet {
 	private zugZ currentDataSet;
-	private zPgZ hcDataSet;
+	private DataSetGroup hcDataSet;
 	public JavaMap<long, double> x94Q;
 	public JavaMap<long, System.Nullable<decimal>> xa5Q;
 	public OZList<JavaMap<long, double>> xxLQ;
@@ -61,7 +61,7 @@ internal class z4hZ : OZGroupedDataSet {
 		return hcDataSet.GetDataSetCount();
 	}
 
-	public bool setHCDataSet(zPgZ hsds) {
+	public bool setHCDataSet(DataSetGroup hsds) {
 		this.hcDataSet = hsds;
 		// Binding a new set drops every cache and position, so nothing computed for the previous
 		// set can leak into row reads.

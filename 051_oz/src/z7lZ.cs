@@ -497,7 +497,7 @@ class z7lZ : OZCBaseComponent
             String text = xmKbQ.GetString(x8HbQ);
             if (JavaStringMethods.length(text) != 0)
             {
-                zPxZ.InvokeUI(() => {
+                ViewerContext.InvokeUI(() => {
                     _OnDrawEvent(x8HbQ, pDC, x, y);
                 });
             }
@@ -519,7 +519,7 @@ class z7lZ : OZCBaseComponent
             String text = xmKbQ.GetString(x9HbQ);
             if (JavaStringMethods.length(text) != 0)
             {
-                zPxZ.InvokeUI(() => {
+                ViewerContext.InvokeUI(() => {
                     _OnDrawEvent(x9HbQ, pDC, x, y);
                 });
             }

@@ -147,7 +147,7 @@ internal class z8iZ
 					displayURL = url;
 				}
 				zyuZ.SEND_ERROR("image download eror [" + displayURL + "] : " + JavaStringMethods.getMessage(exc2));
-				if (zPxZ.getInstance().isErrorMessage)
+				if (ViewerContext.getInstance().isErrorMessage)
 				{
 					oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(exc2), "");
 				}
@@ -185,7 +185,7 @@ internal class z8iZ
 				displayURL = url;
 			}
 			zyuZ.SEND_ERROR("image download error [" + displayURL + "] : " + JavaStringMethods.getMessage(ei));
-			if (zPxZ.getInstance().isErrorMessage)
+			if (ViewerContext.getInstance().isErrorMessage)
 			{
 				oz.viewer.error.OZCMessage.Showerrmsg2(oz.viewer.error.OZCMessage.GetMessageFromStrTable("61125"), 1020090012, JavaStringMethods.getMessage(ei), "");
 			}

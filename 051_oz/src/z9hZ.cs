@@ -40,7 +40,7 @@ internal class z9hZ
                         {
                             // An empty data set gives an empty string only when null data is
                             // ignored; otherwise the caller gets no data.
-                            if (((zQhZ)ods).getIgnoreNullData())
+                            if (((DS)ods).getIgnoreNullData())
                                 sData = "";
                             else
                                 return ScriptValueMarkers.xguQ;
@@ -86,7 +86,7 @@ internal class z9hZ
                     case 93:
                         // The date is read again from the data set as a date, not parsed from sData.
                         if (JavaStringMethods.equals(sData, "")) return new zfBZ(0L);
-                        return new zfBZ(((zQhZ)ods).getDate(gds, ods.getFieldIndex(field_name)));
+                        return new zfBZ(((DS)ods).getDate(gds, ods.getFieldIndex(field_name)));
                     case -4:
                     case -3:
                     case -2:

@@ -47,7 +47,7 @@ internal class zABZ
     public object Xygq()
     {
         Image image = null;
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             image = new Image();
             image.Source = m_source;

@@ -490,7 +490,7 @@ class zAhZ : zyhZ
         if (!zzhZ.OZ_USE_CANVAS)
             return;
 
-        zPxZ.InvokeUI(() => {
+        ViewerContext.InvokeUI(() => {
             xsZQ = new System.Windows.Controls.Canvas();
             xtZQ = xsZQ;
 

@@ -27,13 +27,13 @@ internal abstract class zBgZ
     public abstract z9fZ GetAddress();
     public abstract void ReadAddress(common.io.CJDataInputStream dis);
     public abstract zmhZ GetInputStream();
-    public abstract zPgZ GetSetListByAliasID(int id);
+    public abstract DataSetGroup GetSetListByAliasID(int id);
     public abstract void WriteToOutputStream(byte[] data, int off, int len);
     public abstract void SetBodySize(int size);
-    public abstract void addList(zPgZ hcsl);
+    public abstract void addList(DataSetGroup hcsl);
     public abstract bool Write(common.io.CJDataOutputStream dos);
     public abstract void getDataSetNames(OZList<string> rtArray);
-    public abstract zPgZ getSetList(string name);
+    public abstract DataSetGroup getSetList(string name);
     public abstract void SetThreadFault(bool v);
     public abstract void SetException(zgcZ v);
     public abstract void SetBindingState(bool v);

@@ -135,7 +135,7 @@ class zEjZ : zBjZ {
         // + i is series k at category i. Skipped categories must still add null/false to keep this
         // indexing aligned.
         OZList<OZChartItem> ab_comps = new OZList<OZChartItem>();
-        zRuZ ac_minus = new zRuZ();
+        BoolArrayList ac_minus = new BoolArrayList();
 
         zzlZ view;
         int i_s_size = count;
@@ -222,7 +222,7 @@ class zEjZ : zBjZ {
     /// positions from and tmpY is the value-axis origin. The two accumulators are shared across
     /// series of the same LR group and are updated in place.
     /// </summary>
-    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, zRuZ ac_minus) {
+    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, BoolArrayList ac_minus) {
         int index = xNmbQ.getLRIndex(series);
         reSetV(index);
         int oz_LRIndex = xNmbQ.getLRIndex(series) >= 0 ? 1 : 0;

@@ -57,7 +57,7 @@ internal class zGiZ : zLiZ
 
 	public zGiZ(oz.viewer.view.OZCViewerReportView pgComp, oz.viewer.frame.OZCMainFrame piframe) : base()
 	{
-		zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() => {
+		ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() => {
 			this.contextMenu = new oz.viewer.ui.item.OZContextMenu();
 		}));
 
@@ -1685,9 +1685,9 @@ internal class zGiZ : zLiZ
 		}
 		else if (strUserAction == "AddRectangle")
 		{
-			comp = new zOmZ(curPage);
+			comp = new OZXMemoRectangle(curPage);
 			oz.viewer.opt.OZCViewerOptRectangle pOpt = this.reportView.GetDocument().GetOptAll().GetOptRectangle();
-			this.ChangeRectangleProperties((zOmZ)comp, pOpt);
+			this.ChangeRectangleProperties((OZXMemoRectangle)comp, pOpt);
 		}
 		else if (strUserAction == "AddCircle")
 		{
@@ -4573,9 +4573,9 @@ internal class zGiZ : zLiZ
 		}
 		else if (nSelType == 2)
 		{
-			zQiZ dlg = new zQiZ(this.mainFrame);
+			ShapeProp dlg = new ShapeProp(this.mainFrame);
 			dlg.initProperty(this.selection);
-			zQiZ cadvanceGraphic = dlg;
+			ShapeProp cadvanceGraphic = dlg;
 			cadvanceGraphic.DoModal(() =>
 			{
 				dlg.updateProperty(this.selection);
@@ -5279,7 +5279,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void ChangeRectangleProperties(zOmZ pRectangle, oz.viewer.opt.OZCViewerOptRectangle pOpt)
+	private void ChangeRectangleProperties(OZXMemoRectangle pRectangle, oz.viewer.opt.OZCViewerOptRectangle pOpt)
 	{
 		pRectangle.setFillColor(pOpt.GetFillColor());
 		pRectangle.setTransparent(pOpt.GetTransparent());

@@ -20,8 +20,8 @@ internal class zGvZ : ReportScriptNode
         if (v1 is string) {
             // The key is the parser's xk8cQ prefix followed by the tag, so equal tags under
             // different prefixes stay apart.
-            if (zPxZ.XkSbq ().xKedQ.containsKey (xgbQ.xk8cQ + (string)v1)) {
-                v1 = zPxZ.XkSbq ().xKedQ.get (xgbQ.xk8cQ + (string)v1);
+            if (ViewerContext.XkSbq ().xKedQ.containsKey (xgbQ.xk8cQ + (string)v1)) {
+                v1 = ViewerContext.XkSbq ().xKedQ.get (xgbQ.xk8cQ + (string)v1);
             }
 
             // An unregistered tag is pushed unchanged as a string. The error below fires only when

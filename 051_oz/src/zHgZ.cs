@@ -28,7 +28,7 @@ internal class zHgZ : ztgZ
         zlhZ lDis = new zlhZ(new zphZ(idm.GetFileName()));
         for (int i = 0; i < xoLQ.GetCount(); ++i)
         {
-            zPgZ lPage = xoLQ.GetAt(i);
+            DataSetGroup lPage = xoLQ.GetAt(i);
             for (int j = lPage.GetDataSetCount(), k = 0; k < j; ++k)
             {
                 zugZ lReport = lPage.GetDataSet(k);

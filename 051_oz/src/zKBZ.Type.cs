@@ -12,7 +12,7 @@ internal class zKBZ
 
     public static void showDialog(UIComponent parent, string title, zJBZ color, DialogDelegate ok, DialogDelegate cancel, EventHandler closed)
     {
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             using (System.Windows.Forms.ColorDialog dialog = new System.Windows.Forms.ColorDialog())
             {

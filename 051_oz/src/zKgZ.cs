@@ -83,7 +83,7 @@ internal class zKgZ : ztgZ
         xtLQ = new MemoryInput(memory, 0);
         for (int i = 0; i < xoLQ.GetCount(); ++i)
         {
-            zPgZ page = xoLQ.GetAt(i);
+            DataSetGroup page = xoLQ.GetAt(i);
             for (int j = page.GetDataSetCount(), k = 0; k < j; ++k)
             {
                 zugZ report = page.GetDataSet(k);

@@ -76,7 +76,7 @@ internal class zKrZ : IDisposable
       return false;
     }
     int pageCount = validPages.GetSize();
-    zQrZ hwpValue = new zQrZ();
+    HwpIndexSet hwpValue = new HwpIndexSet();
     if (this.bodyWriter == null)
     {
       this.bodyStream = new MemoryOutputStream();
@@ -95,7 +95,7 @@ internal class zKrZ : IDisposable
     string baseFile1 = "";
     JavaMap<string, int> fileNameMap = new JavaMap<string, int>();
     JavaMap<string, int> bookmarkMap = new JavaMap<string, int>();
-    zRuZ splitFlags = new zRuZ();
+    BoolArrayList splitFlags = new BoolArrayList();
     splitFlags.SetCount(pageCount + 1);
     int index1;
     for (index1 = 0; index1 < pageCount; ++index1)
@@ -256,7 +256,7 @@ internal class zKrZ : IDisposable
     this.reportManager = pManager;
   }
 
-  private void makeHwpml(OZPage page, string filePath, string fileName, JavaMap<string, int> pMapBookMark, bool firstPage, bool lastPage, zQrZ pHwpVal)
+  private void makeHwpml(OZPage page, string filePath, string fileName, JavaMap<string, int> pMapBookMark, bool firstPage, bool lastPage, HwpIndexSet pHwpVal)
   {
     StringBuilder strBuilder = new StringBuilder();
     zLrZ builder = new zLrZ(page, strBuilder, this.hwpOpt, this.fileList, pMapBookMark, this.fontMap, this.charShapeMap, this.headerInfo, this.borderFillList, pHwpVal, this.mainFrame, this.paraShapeMap, this.binItemList, this.styleMap, this.tabDefList, firstPage);

@@ -10,7 +10,7 @@ internal class zLfZ : zKfZ {
     public static zIfZ newInstance( int i ) {
         zIfZ instance = null;
         switch ( i ) {
-            case 1: instance = new zOfZ( i ); break;
+            case 1: instance = new Code11Barcode( i ); break;
             case 2: instance = new zUfZ( i ); break;
             case 3: instance = new zVfZ( i ); break;
             case 5: instance = new zYfZ( i ); break;
@@ -29,7 +29,7 @@ internal class zLfZ : zKfZ {
             case 23: instance = new zSfZ( i ); break;
             case 24: instance = new zQfZ( i ); break;
             // 65537 = 0x10000 + 1; a flagged code maps to the same class as its base code.
-            case 65537: instance = new zOfZ( i ); break;
+            case 65537: instance = new Code11Barcode( i ); break;
             case 65538: instance = new zUfZ( i ); break;
             case 65539: instance = new zVfZ( i ); break;
             case 65549: instance = new zWfZ( i ); break;
@@ -42,7 +42,7 @@ internal class zLfZ : zKfZ {
             case 65570: instance = new zRfZ( i ); break;
             case 65571: instance = new zSfZ( i ); break;
             case 65572: instance = new zQfZ( i ); break;
-            case 131073: instance = new zOfZ( i ); break;
+            case 131073: instance = new Code11Barcode( i ); break;
             case 131085: instance = new zWfZ( i ); break;
             case 262157: instance = new zWfZ( i ); break;
             case 524301: instance = new zWfZ( i ); break;

@@ -35,7 +35,7 @@ internal class zLrZ
 	public double xnJcQ;
 
 	private OZCViewerOptHwp97 optHwp97;
-	private zQrZ state;
+	private HwpIndexSet state;
 	private OZList<string> fileList;
 	private JavaMap<string, int> bookmarkMap;
 	private StringBuilder writer;
@@ -55,7 +55,7 @@ internal class zLrZ
 	
 	public zLrZ(OZPage page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
 		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, zyrZ pImageList, OZList<zurZ> pCharList, 
-		zQrZ p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
+		HwpIndexSet p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
 		JavaMap<string, int> pParaMap, OZList<zSrZ> pParaList, bool firstPage)
 	{
 		this.optHwp97 = pOptHwp97;
@@ -2671,10 +2671,10 @@ internal class zLrZ
 		int bbColor = convertColor(pOne.getBottomLineColor()); 
 		bool noColor = pOne.isTransparent();
 		object attr = null;
-		if (pOne is zPmZ)
+		if (pOne is LineShape)
 		{
 			string attrName = "SHOWDEVIDELINE";
-			attr = ((zPmZ)pOne).getAttr(attrName);
+			attr = ((LineShape)pOne).getAttr(attrName);
 			if (attr != null && attr is System.Boolean) {
 				showDevideLine = (bool)attr;
 			}

@@ -11,7 +11,7 @@ internal class zLxZ
     /// </summary>
     public static void SetHWnd(oz.viewer.frame.OZCMainFrame frame)
     {
-        zPxZ.XkSbq().xc3Q = frame == null ? null : new System.WeakReference(frame);
+        ViewerContext.XkSbq().xc3Q = frame == null ? null : new System.WeakReference(frame);
     }
 
     /// <summary>
@@ -20,7 +20,7 @@ internal class zLxZ
     /// </summary>
     public static void MsgBox(string strtitle, string strtext)
     {
-        OZCMainFrame frame = zPxZ.XkSbq().xc3Q != null ? (OZCMainFrame)zPxZ.XkSbq().xc3Q.Target : null;
+        OZCMainFrame frame = ViewerContext.XkSbq().xc3Q != null ? (OZCMainFrame)ViewerContext.XkSbq().xc3Q.Target : null;
         if (oz.api.OZReportAPI.isAPI() || frame == null)
         {
             return;

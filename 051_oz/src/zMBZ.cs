@@ -70,7 +70,7 @@ public void setBackground(zJBZ c)
 /// </summary>
 internal override void requestFocusInWindow()
 {
-    zPxZ.InvokeUI(() => {
+    ViewerContext.InvokeUI(() => {
     var v = m_picker.Template.FindName("PART_TextBox", m_picker) as System.Windows.Controls.Control;
      if (null!=v)
          UIElementUtil.Focus(v);

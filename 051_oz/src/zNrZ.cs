@@ -222,7 +222,7 @@ internal class zNrZ : IDisposable {
             return false;
         }
         int pageCount = pages.GetSize();
-        zQrZ hwpVal = new zQrZ();
+        HwpIndexSet hwpVal = new HwpIndexSet();
         bool firstPage = false;
         bool lastPage = false;
         OZPage page;
@@ -239,7 +239,7 @@ internal class zNrZ : IDisposable {
 
         JavaMap<String, int> fileNameMap = new JavaMap<String, int>();
         JavaMap<String, int> bookMarkMap = new JavaMap<String, int>();
-        zRuZ splitFlags = new zRuZ();
+        BoolArrayList splitFlags = new BoolArrayList();
         // The flag array is one entry longer than the page count. The loop below reads index + 1,
         // and the extra slot is always false, so the last page never looks ahead past the end.
         splitFlags.SetCount(pageCount + 1);
@@ -450,7 +450,7 @@ internal class zNrZ : IDisposable {
             return false;
         }
         int pageCount = pages.GetSize();
-        zQrZ hwpVal = new zQrZ();
+        HwpIndexSet hwpVal = new HwpIndexSet();
 
         bool firstPage = false;
         bool lastPage = false;
@@ -465,7 +465,7 @@ internal class zNrZ : IDisposable {
         JavaMap<String, int> fileNameMap = new JavaMap<String, int>();
         JavaMap<String, int> bookMarkMap = new JavaMap<String, int>();
 
-        zRuZ splitFlags = new zRuZ();
+        BoolArrayList splitFlags = new BoolArrayList();
         splitFlags.SetCount(pageCount + 1);
 
         int index = 0;
@@ -743,7 +743,7 @@ internal class zNrZ : IDisposable {
     /// constructor does the writing into hwpWriter, and its result is dropped straight away.
     /// </summary>
     private void makeHwp(OZPage page, JavaMap<String, int> pMapBookMark,
-                         zQrZ pHwpVal, bool isChangePaperSize,
+                         HwpIndexSet pHwpVal, bool isChangePaperSize,
                          int nPageNum, bool firstPage, bool lastPage) {
         reportWidth = page.GetReportInformation().GetReportSize().xGibQ;
         reportHeight = page.GetReportInformation().GetReportSize().xHibQ;
@@ -807,7 +807,7 @@ internal class zNrZ : IDisposable {
     private void makeHwpml(OZPage page, String filePath, String fileName,
                            JavaMap<String, int> pMapBookMark,
                            bool firstPage, bool lastPage,
-                           TextBuilder pStrBuffer, zQrZ pHwpVal, int nIndex,
+                           TextBuilder pStrBuffer, HwpIndexSet pHwpVal, int nIndex,
                            bool isChangePaperSize) {
         // Pages other than the first reopen a text paragraph here, because nextPageTag closed the
         // previous one. This is skipped when paragraph-relative placement or header/footer output
@@ -964,7 +964,7 @@ internal class zNrZ : IDisposable {
     /// Closes the current paragraph. It adds an explicit page break only when neither a layout
     /// change nor a document boundary already starts a new page.
     /// </summary>
-    private void nextPageTag(TextBuilder pStrBuffer, zQrZ pHwpVal,
+    private void nextPageTag(TextBuilder pStrBuffer, HwpIndexSet pHwpVal,
                              bool bNextIsSection) {
         if (opt.GetVertRelToPara()) {
             return;

@@ -469,9 +469,9 @@ partial class zOrZ
 		object pobj = null;
 
 		string id = "SHOWDEVIDELINE";
-		if (pOne is zPmZ)
+		if (pOne is LineShape)
 		{
-			pobj = ((zPmZ)pOne).getAttr(id);
+			pobj = ((LineShape)pOne).getAttr(id);
 			if (pobj != null && pobj is bool)
 				bShowLine = System.Convert.ToBoolean(pobj);
 		}

@@ -15,7 +15,7 @@ internal partial class zOrZ
     private OZCViewerOptHwp xzJcQ;
 
     private TextBuilder xqJcQ;
-    private zQrZ xoJcQ;
+    private HwpIndexSet xoJcQ;
 
     private OZList<string> xC3bQ;
     private JavaMap<string, int> xpJcQ;
@@ -69,7 +69,7 @@ internal partial class zOrZ
             zyrZ pImageList,
             OZList<zurZ> pCharList,
 
-            zQrZ p,
+            HwpIndexSet p,
             OZCMainFrame pFrame,
 
             JavaMap<string, int> pBorderMap,

@@ -22,7 +22,7 @@ internal class zPBZ : UIComponent
     {
         if (m_window == null)
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_root = new DockPanel { LastChildFill = true };
                 m_window = new Window();

@@ -24,7 +24,7 @@ internal class zQBZ : UIComponent
 	{
 		if(xpwdQ == null)
 		{
-			zPxZ.InvokeUI(() =>
+			ViewerContext.InvokeUI(() =>
 			{
 				xpwdQ = new Label();
 				xpwdQ.Padding = new System.Windows.Thickness(0);
@@ -79,7 +79,7 @@ internal class zQBZ : UIComponent
 	public void validate()
 	{
 		CheckInit();
-		zPxZ.InvokeUI(() => xpwdQ.UpdateLayout());
+		ViewerContext.InvokeUI(() => xpwdQ.UpdateLayout());
 	}
 
 	public void setHorizontalAlignment(System.Windows.HorizontalAlignment type)

@@ -118,7 +118,7 @@ class zSjZ : zKjZ
         }
 
         OZList<OZChartItem> comps = new OZList<OZChartItem>();
-        zRuZ ac_minus = new zRuZ();
+        BoolArrayList ac_minus = new BoolArrayList();
         for (i = 0; i < columnCount; i++)
         {
             zzlZ col;
@@ -236,7 +236,7 @@ class zSjZ : zKjZ
         }
     }
 
-    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, zRuZ ac_minus)
+    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, BoolArrayList ac_minus)
     {
         int lrIndex = xNmbQ.getLRIndex(series);
         reSetV(lrIndex);

@@ -10,7 +10,7 @@ internal class zTBZ : UIComponent
 
     public zTBZ()
     {
-        zPxZ.InvokeUI(() => m_menu = new Menu());
+        ViewerContext.InvokeUI(() => m_menu = new Menu());
     }
 
     public override FrameworkElement getOriginal()
@@ -27,11 +27,11 @@ internal class zTBZ : UIComponent
     /// </summary>
     public void setBorderPainted(bool b)
     {
-        zPxZ.InvokeUI(() => m_menu.BorderThickness = new Thickness(b ? 1 : 0));
+        ViewerContext.InvokeUI(() => m_menu.BorderThickness = new Thickness(b ? 1 : 0));
     }
 
     public void add(OZMenu menu)
     {
-        zPxZ.InvokeUI(() => m_menu.Items.Add(menu.getOriginal()));
+        ViewerContext.InvokeUI(() => m_menu.Items.Add(menu.getOriginal()));
     }
 }

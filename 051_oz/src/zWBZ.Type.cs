@@ -43,7 +43,7 @@ internal class zWBZ
     public static MessageBoxResult showConfirmDialog(object parent, string message, string title, int messageType, MessageBoxButton buttons)
     {
         MessageBoxResult result = MessageBoxResult.None;
-        zPxZ.InvokeUI(() =>
+        ViewerContext.InvokeUI(() =>
         {
             MessageBoxImage image;
             switch (messageType)

@@ -22,7 +22,7 @@ internal class zXBZ : UIComponent
     {
         if (m_panel == null)
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_panel = new Canvas();
             });

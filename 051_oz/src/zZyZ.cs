@@ -252,7 +252,7 @@ internal class zZyZ {
 
 	private static void ProcessTextBlock(znzZ block, TagElement parent) {
 		string text = block.GetData();
-		text = zNzZ.ProcessHTML4EntityReverse(text);
+		text = HtmlEntityUtil.ProcessHTML4EntityReverse(text);
 		zGzZ element = new zGzZ(text);
 		parent.XWncq().push(element);
 	}

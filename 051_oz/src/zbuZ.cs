@@ -193,7 +193,7 @@ class zbuZ
 
                             // Adding the picture is marshalled to the UI thread here. The same
                             // step in the fallback branch further down is not.
-                            zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+                            ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
                             {
                                 m_ppt.Slide_addShape(slide, picture);
                             }));
@@ -820,7 +820,7 @@ class zbuZ
 
                 if (gpPicture != null)
                 {
-                    zPxZ.InvokeUIDelegate act = () =>
+                    ViewerContext.InvokeUIDelegate act = () =>
                     {
                         // Image pixels are turned into points at 72 per 96, then into slide units
                         // ×1000. For example, 96 px becomes 72 pt, which is 72000. The read runs
@@ -828,7 +828,7 @@ class zbuZ
                         imageWidth = gpPicture != null ? (int)(gpPicture.getWidth() * 72 / 96.0) * 1000 : -1;
                         imageHeight = gpPicture != null ? (int)(gpPicture.getHeight() * 72 / 96.0) * 1000 : -1;
                     };
-                    zPxZ.InvokeUI(act);
+                    ViewerContext.InvokeUI(act);
                     // XObbq is called once the size has been read. Nothing below uses gpPicture
                     // again.
                     pHTML.XObbq();

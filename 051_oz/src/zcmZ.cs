@@ -27,7 +27,7 @@ internal class zcmZ : OZContainer
     public const int xPKbQ = 7;
     public const int xQKbQ = 8;
     public const int xRKbQ = 2048;
-    private zPmZ mainTitleShape;
+    private LineShape mainTitleShape;
     private OZCrossTabShape[] titleShapes;
     private bool[] titleFlags;
     private string[] pivotNames;
@@ -254,12 +254,12 @@ internal class zcmZ : OZContainer
         odiName = s;
     }
 
-    public void setMShape(zPmZ mainTitle)
+    public void setMShape(LineShape mainTitle)
     {
         mainTitleShape = mainTitle;
     }
 
-    public zPmZ Xk1q()
+    public LineShape Xk1q()
     {
         return mainTitleShape;
     }

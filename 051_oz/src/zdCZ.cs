@@ -46,7 +46,7 @@ internal class zdCZ : UIComponent
 	public void setText(string str)
 	{
 		// Marshalled to the UI thread, so the text may not be set yet when this returns.
-		zPxZ.InvokeUI(() => textBox.Text = str);
+		ViewerContext.InvokeUI(() => textBox.Text = str);
 	}
 
 	public string XFLbq()

@@ -989,7 +989,7 @@ internal partial class zdmZ : OZContainer
 		zZmZ pBaseNode;
 		OZCrossTabShape pBaseText;
 		zenZ pGridText;
-		zPmZ pObject;
+		LineShape pObject;
 		
 		for(i=0; i < xnLbQ.GetSize(); i++)
 		{

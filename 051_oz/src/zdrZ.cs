@@ -529,7 +529,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	public zarZ AddPicPath(string path, byte[] picData, bool bBackgroundImage=false)
 	{
 		string strFileExtName = "image{0}.jpeg";	//圖片後綴名稱
-		zPxZ gCount = zPxZ.XkSbq();
+		ViewerContext gCount = ViewerContext.XkSbq();
         int picIndex;
         // The counter is global and moves forward on every call, including repeated paths. Image
         // numbers therefore have gaps, for example image1 and then image3.

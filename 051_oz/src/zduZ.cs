@@ -2898,8 +2898,8 @@ internal class zduZ : zzhZ {
             {                
                 // The counter lives on a shared singleton, so ids stay unique across all pages
                 // that share the table.
-                zPxZ.XkSbq().xyedQ++;
-                imgurl="svg_img_" + m_docIndex+"_"+m_pageIndex+"_"+zPxZ.XkSbq().xyedQ;
+                ViewerContext.XkSbq().xyedQ++;
+                imgurl="svg_img_" + m_docIndex+"_"+m_pageIndex+"_"+ViewerContext.XkSbq().xyedQ;
                 m_defs.put(szUrlSrc, imgurl);
             }
             m_writer.write("<use xlink:href=\"#");
@@ -5278,8 +5278,8 @@ internal class zduZ : zzhZ {
 				} 
                 else 
                 {
-                    zPxZ.XkSbq().xyedQ++;
-                    imgurl = "svg_frm_" + m_docIndex + "_" + m_pageIndex + "_" + zPxZ.XkSbq().xyedQ;
+                    ViewerContext.XkSbq().xyedQ++;
+                    imgurl = "svg_frm_" + m_docIndex + "_" + m_pageIndex + "_" + ViewerContext.XkSbq().xyedQ;
                     m_defs.put(str, imgurl);
 				}
                 
@@ -5421,8 +5421,8 @@ internal class zduZ : zzhZ {
                 }
                 else
                 {
-                    zPxZ.XkSbq().xyedQ++;
-                    imgurl = "svg_frm_" + m_docIndex + "_" + m_pageIndex + "_" + zPxZ.XkSbq().xyedQ;
+                    ViewerContext.XkSbq().xyedQ++;
+                    imgurl = "svg_frm_" + m_docIndex + "_" + m_pageIndex + "_" + ViewerContext.XkSbq().xyedQ;
                 	m_defs.put(str, imgurl);
                 }
 

@@ -10,7 +10,7 @@ using common.io.file;
 
 /// <summary>
 /// Exports the report's pages to spreadsheet output in one of two forms. The first form is a native
-/// workbook written through a zQoZ instance. The second is a single-file web-archive workbook
+/// workbook written through a IExcelWriter instance. The second is a single-file web-archive workbook
 /// assembled from per-sheet HTML parts. Pages are placed on sheets column by column (match mode 2),
 /// one page per sheet row-first (sub mode 1), or one page per sheet column-first. A new file is
 /// started whenever a page reports a split file name.
@@ -49,7 +49,7 @@ internal class zjpZ : IDisposable
     /// Grid indexed [vertical page][horizontal page]. True marks a page that takes part in the
     /// export. It is rebuilt by the getValidPage* methods and released by delValidPage.
     /// </summary>
-    private OZList<zRuZ> m_validPages;
+    private OZList<BoolArrayList> m_validPages;
     /// <summary>
     /// The following three lists run in parallel, by sheet order, and feed WriteToFile.
     /// m_sheetFiles holds the sheet part paths, m_sheetNames holds the display names, and
@@ -64,7 +64,7 @@ internal class zjpZ : IDisposable
     private zopZ m_pHtmlWriter1;
     private zmpZ m_pHtmlWriter2;
     private zppZ m_pHtmlWriter3;
-    private zQoZ m_pExcel;
+    private IExcelWriter m_pExcel;
     /// <summary>
     /// When true, all pages go into a single output. The final save is then deferred to Dispose
     /// instead of happening at the end of Export.
@@ -227,7 +227,7 @@ internal class zjpZ : IDisposable
     /// Adds one worksheet to the open workbook and applies the page setup to it. Every call marks
     /// the current file as holding data, which is what allows endExcel to save.
     /// </summary>
-    private void setWorkSheet(zQoZ IExcel, string sheetname, OZCViewerReportInformation pRInfo, string strExcelSheetPrintTitleRows,
+    private void setWorkSheet(IExcelWriter IExcel, string sheetname, OZCViewerReportInformation pRInfo, string strExcelSheetPrintTitleRows,
         string strExcelSheetPrintTitleColumns, bool bPageOrder, string strExcelSheetBGImagePath)
     {
         m_bHasData = true;
@@ -325,7 +325,7 @@ internal class zjpZ : IDisposable
     /// Saves and closes the workbook. It returns false with a message when nothing was produced, or
     /// when saving or closing fails. A failed save returns before Close is attempted.
     /// </summary>
-    private bool endExcel(zQoZ IExcel)
+    private bool endExcel(IExcelWriter IExcel)
     {
         bool flag = true;
         try
@@ -380,11 +380,11 @@ internal class zjpZ : IDisposable
     /// </summary>
     private bool getValidPageColumnPerSheet(int v, int h)
     {
-        m_validPages = new OZList<zRuZ
+        m_validPages = new OZList<BoolArrayList
             >(v);
         for (int l = 0; l < v; l++)
         {
-            m_validPages.@set(l, new zRuZ(h));
+            m_validPages.@set(l, new BoolArrayList(h));
         }
         for (int i = 0; i < v; i++)
         {
@@ -423,11 +423,11 @@ internal class zjpZ : IDisposable
     /// </summary>
     private void getValidPagePagePerSheetColFisrt(int v, int h)
     {
-        m_validPages = new OZList<zRuZ
+        m_validPages = new OZList<BoolArrayList
             >(v);
         for (int l = 0; l < v; l++)
         {
-            m_validPages.@set(l, new zRuZ(h));
+            m_validPages.@set(l, new BoolArrayList(h));
         }
         for (int i = 0; i < v; i++)
         {
@@ -461,11 +461,11 @@ internal class zjpZ : IDisposable
     /// </summary>
     private void getValidPagePagePerSheetRowFisrt(int v)
     {
-        m_validPages = new OZList<zRuZ
+        m_validPages = new OZList<BoolArrayList
             >(v);
         for (int l = 0; l < v; l++)
         {
-            m_validPages.@set(l, new zRuZ
+            m_validPages.@set(l, new BoolArrayList
                 (m_pManager
                 .GetTotalHPageAt(l, false)));
         }
@@ -520,7 +520,7 @@ internal class zjpZ : IDisposable
     /// Turns on fit-to-page. A negative fit width or height is taken as "not set" and skipped. Any
     /// failure is only logged at debug level, so the export continues without fitting.
     /// </summary>
-    private void SetAutoFit(zQoZ IExcel)
+    private void SetAutoFit(IExcelWriter IExcel)
     {
         try
         {
@@ -3749,7 +3749,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
     /// Applies workbook passwords for XLSX only. A password set on the page takes precedence over
     /// the option value. A rejected password is reported, but the export continues.
     /// </summary>
-    public void SetPassword(OZPage page, zQoZ IExcel)
+    public void SetPassword(OZPage page, IExcelWriter IExcel)
     {
         if (m_bXlsx)
         {

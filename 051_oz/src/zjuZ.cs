@@ -25,7 +25,7 @@ class zjuZ : System.IDisposable {
 	private OZReportTemplate template;
 	private int currentRow;
 	private int currentColumn;
-	private zQoZ workbook;
+	private IExcelWriter workbook;
 	private int cellFormat;
 	private int sheetNumber;
 	private bool saveSucceeded;

@@ -535,7 +535,7 @@ internal class zkjZ
 		}
 		int count2 = serverUrls.GetCount();
 		IntArray itemTypes = new IntArray(count2);
-		zRuZ compresses = new zRuZ(count2);
+		BoolArrayList compresses = new BoolArrayList(count2);
 		OZList<string> itemNames = new OZList<string>();
 		OZList<string> itemCategories = new OZList<string>();
 		int index;
@@ -607,9 +607,9 @@ internal class zkjZ
 
 	public void GetItemBinary(ref string strOZURL, ref zSuZ ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
 	{
-		if (zPxZ.XkSbq().xRedQ != null && zPxZ.XkSbq().xRedQ.ContainsKey(strOZURL))
+		if (ViewerContext.XkSbq().xRedQ != null && ViewerContext.XkSbq().xRedQ.ContainsKey(strOZURL))
 		{
-			ppBuffer = new zSuZ((byte[])zPxZ.XkSbq().xRedQ[strOZURL], true);
+			ppBuffer = new zSuZ((byte[])ViewerContext.XkSbq().xRedQ[strOZURL], true);
 			return;
 		}
 		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
@@ -1020,9 +1020,9 @@ internal class zkjZ
 
 	public void GetItemStream(ref string strOZURL, ref common.io.CJDataInputStream pItemStream, bool bODI_Instance, bool bForceRefresh, bool bCompressed, bool bSaveOZP)
 	{
-		if (zPxZ.XkSbq().xRedQ != null && zPxZ.XkSbq().xRedQ.ContainsKey(strOZURL))
+		if (ViewerContext.XkSbq().xRedQ != null && ViewerContext.XkSbq().xRedQ.ContainsKey(strOZURL))
 		{
-			pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream((byte[])zPxZ.XkSbq().xRedQ[strOZURL]));
+			pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream((byte[])ViewerContext.XkSbq().xRedQ[strOZURL]));
 			return;
 		}
 		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
@@ -2637,7 +2637,7 @@ internal class zkjZ
 		}
 	}
 
-	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, zRuZ bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, BoolArrayList bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
 	{
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		if (JavaStringMethods.length(info.xqlbQ) != 0)
@@ -2897,7 +2897,7 @@ internal class zkjZ
 		return pItemStream;
 	}
 
-	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, zRuZ bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, BoolArrayList bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
 	{
 		OZList<string> cacheKeys = new OZList<string>();
 		bool flag = (cacheType & 2) == 2;

@@ -34,7 +34,7 @@ internal class zpuZ
 
     public void addMulti(int index, BufferedImage image, int encode, int xdpi, int ydpi)
     {
-        zPxZ.InvokeUI(delegate()
+        ViewerContext.InvokeUI(delegate()
         {
             if (multiEncoder == null)
             {
@@ -71,7 +71,7 @@ internal class zpuZ
         try
         {
             TiffBitmapEncoder encoder = null;
-            zPxZ.InvokeUI(delegate()
+            ViewerContext.InvokeUI(delegate()
             {
                 encoder = new TiffBitmapEncoder();
                 encoder.Compression = Compression(encode);
@@ -118,7 +118,7 @@ internal class zpuZ
     private static void Write(TiffBitmapEncoder encoder, java.io.OutputStream os)
     {
         MemoryStream stream = new MemoryStream();
-        zPxZ.InvokeUI(delegate()
+        ViewerContext.InvokeUI(delegate()
         {
             encoder.Save(stream);
         });

@@ -122,7 +122,7 @@ internal class zquZ : System.IDisposable
 
         int nPageCount = pVectorPageInfo.GetSize();
 
-        zQrZ hwpVal = new zQrZ();
+        HwpIndexSet hwpVal = new HwpIndexSet();
 
         bool firstPage = false;
         bool lastPage = false;
@@ -132,7 +132,7 @@ internal class zquZ : System.IDisposable
         String lastSubFolderPath = "";
         JavaMap<string, int> pMapBookMark = new JavaMap<string, int>();
         JavaMap<string, int> pMapBookMarkNotInc = new JavaMap<string, int>();
-        zRuZ IsSplitArray = new zRuZ();
+        BoolArrayList IsSplitArray = new BoolArrayList();
         // Has one slot more than the page count, so the second pass can read the slot at i + 1 for
         // the last page.
         IsSplitArray.SetCount(nPageCount + 1);
@@ -288,7 +288,7 @@ internal class zquZ : System.IDisposable
     /// </summary>
     void makeWordml(OZPage page, OZPage nextPage, string filePath,
                     string fileName, JavaMap<string, int> pMapBookMark,
-                    bool firstPage, bool lastPage, zQrZ pHwpVal, int nRealIndex, bool secondPage)
+                    bool firstPage, bool lastPage, HwpIndexSet pHwpVal, int nRealIndex, bool secondPage)
     {
         TextBuilder bodyContents = new TextBuilder();
 

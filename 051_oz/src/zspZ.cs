@@ -49,7 +49,7 @@ internal class zspZ : zqpZ
     /// (xzbcQ, xAbcQ) and row line (xBbcQ, xCbcQ); an item whose right edge was dropped reaches to
     /// the last column.
     /// </summary>
-    protected virtual void makeXY(zQoZ IExcel)
+    protected virtual void makeXY(IExcelWriter IExcel)
     {
         zXuZ<int> rowMap = new zXuZ<int>();
         zXuZ<int> colMap = new zXuZ<int>();
@@ -161,7 +161,7 @@ internal class zspZ : zqpZ
     /// Writes the items into their first cells (through the grid writer), then sets the column
     /// widths and row heights of the grid and merges the cells each item spans.
     /// </summary>
-    public new void makeColumn(zQoZ IExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
+    public new void makeColumn(IExcelWriter IExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
     {
         if (!xkccQ)
         {

@@ -211,7 +211,7 @@ internal class zssZ : IDisposable
       JavaMap<string, string> styleMap = new JavaMap<string, string>();
       content = this.mhtWriter.makeColumn(columnMap, imageMap, styleMap);
     }
-    if (this.IsMimeArchiveAllowed() && zyuZ.isEmpty(zPxZ.XkSbq().xxedQ))
+    if (this.IsMimeArchiveAllowed() && zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ))
     {
       TextBuilder mime = new TextBuilder();
       string boundary = "----=_NextPart_" + zyuZ.Xt4bq();
@@ -373,5 +373,5 @@ internal class zssZ : IDisposable
     }
   }
 
-  private bool IsMimeArchiveAllowed() => zPxZ.XkSbq().xuedQ || !OZReportAPI.isServerAPI();
+  private bool IsMimeArchiveAllowed() => ViewerContext.XkSbq().xuedQ || !OZReportAPI.isServerAPI();
 }

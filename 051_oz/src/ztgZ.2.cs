@@ -10,7 +10,7 @@ internal abstract class ztgZ : zBgZ {
 	protected zmhZ xtLQ;
 	private bool bindingComplete;
 	protected z9fZ xnLQ = new z9fZ();
-	protected OZList<zPgZ> xoLQ = new OZList<zPgZ>();
+	protected OZList<DataSetGroup> xoLQ = new OZList<DataSetGroup>();
 	public abstract override void InitBatchReportStream(zVgZ idm);
 	public abstract override void InitRTReportStream();
 	public abstract override int GetType();
@@ -26,9 +26,9 @@ internal abstract class ztgZ : zBgZ {
 	public override zmhZ GetInputStream() {
 		return xtLQ;
 	}
-	public override zPgZ GetSetListByAliasID(int id) {
+	public override DataSetGroup GetSetListByAliasID(int id) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			if (setList.XYsq() == id) {
 				return setList;
 			}
@@ -44,7 +44,7 @@ internal abstract class ztgZ : zBgZ {
 	public override void SetBodySize(int size) {
 		xpLQ = size;
 	}
-	public override void addList(zPgZ hcsl) {
+	public override void addList(DataSetGroup hcsl) {
 		xoLQ.Add(hcsl);
 	}
 	/// <summary>
@@ -70,7 +70,7 @@ internal abstract class ztgZ : zBgZ {
 		zmhZ currentStream = null;
 		int listCount = xoLQ.GetCount();
 		for (int i = 0; i < listCount; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			int dataSetCount = setList.GetDataSetCount();
 			for (int j = 0; j < dataSetCount; j++) {
 				zugZ dataSet = setList.GetDataSet(j);
@@ -90,21 +90,21 @@ internal abstract class ztgZ : zBgZ {
 	public void WriteHeader(common.io.CJDataOutputStream dos) {
 		dos.writeInt(xoLQ.GetCount());
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.WriteHeader(dos);
 		}
 	}
 	public void WriteRecords(common.io.CJDataOutputStream dos) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.WriteRecords(dos);
 		}
 	}
 	public void WriteReportBody(common.io.CJDataOutputStream dos) {
 		// Assumes at least one set list; the body is taken only from the first dataset of the
 		// first list.
-		zPgZ setList = xoLQ.GetAt(0);
+		DataSetGroup setList = xoLQ.GetAt(0);
 		if (setList.GetDataSetCount() <= 0) {
 			return;
 		} zugZ dataSet = setList.GetDataSet(0);
@@ -121,14 +121,14 @@ internal abstract class ztgZ : zBgZ {
 	public override void getDataSetNames(OZList<string> rtArray) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			rtArray.Add(setList.X1sq());
 		}
 	}
-	public override zPgZ getSetList(string name) {
+	public override DataSetGroup getSetList(string name) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			if (JavaStringMethods.equals(name, setList.X1sq())) {
 				return setList;
 			}
@@ -139,13 +139,13 @@ internal abstract class ztgZ : zBgZ {
 	}
 	public override void SetThreadFault(bool v) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.SetThreadFault(v);
 		}
 	}
 	public override void SetException(zgcZ v) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.SetException(v);
 		}
 	}
@@ -175,7 +175,7 @@ internal abstract class ztgZ : zBgZ {
 	public override void SetBindingStateWithSTART(OZList<string> invalidDataset) {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			bool invalid = false;
 			for (int j = 0; j < invalidDataset.size(); j++) {
 				if (JavaStringMethods.equals(setList.X1sq(), invalidDataset.@get(j))) {
@@ -192,7 +192,7 @@ internal abstract class ztgZ : zBgZ {
 	public override void SetBindingStateWithEND() {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.SetState(3);
 		}
 	}
@@ -201,7 +201,7 @@ internal abstract class ztgZ : zBgZ {
 		{
 			int aliasID;
 			for (int i = 0; i < count; i++) {
-				zPgZ setList = xoLQ.GetAt(i);
+				DataSetGroup setList = xoLQ.GetAt(i);
 				// Negative alias IDs mean unassigned; refresh reassigns every list.
 				if (setList.XYsq() < 0) {
 					aliasID = NextAliasID();
@@ -227,7 +227,7 @@ internal abstract class ztgZ : zBgZ {
 		int count = xoLQ.GetCount();
 		outs.writeInt(count);
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.writeChange(outs, version);
 		}
 	}
@@ -235,14 +235,14 @@ internal abstract class ztgZ : zBgZ {
 		int count = ins.readInt();
 		// Relies on the stored count not exceeding the lists held here.
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.readChange(ins, version);
 		}
 	}
 	public override bool cud_has_cud() {
 		int count = xoLQ.GetCount();
 		for (int i = 0; i < count; i++) {
-			zPgZ setList = xoLQ.GetAt(i);
+			DataSetGroup setList = xoLQ.GetAt(i);
 			if (setList.cud_has_cud()) {
 				return true;
 			}

@@ -689,14 +689,14 @@ class ztsZ : IDisposable {
 									// For a client save with a non-empty export prefix, the image
 									// bytes go to separate files. Otherwise they are
 									// base64-encoded into pMapImages for inline data URLs.
-									if (isClientSave() == true && !zyuZ.isEmpty(zPxZ.XkSbq().xxedQ)) {
+									if (isClientSave() == true && !zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ)) {
 										if (proto == 2 || proto == 5) {
 											// Image file names use a shared counter and three
 											// digits, so the seventh image is "image007" plus the
 											// extension.
-											string filePath = saveDir + "\\" + "image" + (zPxZ.XkSbq().xAedQ++).ToString("D3") + ext;
-											zPxZ.XkSbq().xyedQ++;
-											string rename = saveDir + "\\contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
+											string filePath = saveDir + "\\" + "image" + (ViewerContext.XkSbq().xAedQ++).ToString("D3") + ext;
+											ViewerContext.XkSbq().xyedQ++;
+											string rename = saveDir + "\\contains_img_" + ViewerContext.XkSbq().xyedQ + ".jpg";
 											try	{
 												if (zrrZ.imgCopy(fileInfo.xHlbQ, rename, null)) {
 													fname = filePath;
@@ -711,7 +711,7 @@ class ztsZ : IDisposable {
 
 												pos_last_sla = fname.LastIndexOf('\\');
 												string key = zyuZ.substr(fname, pos_last_sla + 1, JavaStringMethods.length(fname));
-												pMapImages.put(key, zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg");
+												pMapImages.put(key, ViewerContext.XkSbq().xxedQ + ViewerContext.XkSbq().xyedQ + ".jpg");
 												mapImageList.put(imageFileName,pcompRange.xeccQ);
 											}
 										}else if(proto == 6 || proto == 4) {
@@ -722,7 +722,7 @@ class ztsZ : IDisposable {
 												dataname = fileInfo.xBlbQ;
 											}
 											if(!zyuZ.IsEmpty(dataname)) {
-												string filePath = saveDir + "\\" + "image" + (zPxZ.XkSbq().xAedQ++).ToString("D3") + ext;
+												string filePath = saveDir + "\\" + "image" + (ViewerContext.XkSbq().xAedQ++).ToString("D3") + ext;
 												fname = filePath;
 												pcompRange.xeccQ = fname;
 												pos_last_sla = fname.LastIndexOf('\\');
@@ -737,7 +737,7 @@ class ztsZ : IDisposable {
 											} catch (Exception) {
 											}
 											if (buf != null) {
-												string filePath = saveDir + "\\" + "image" + (zPxZ.XkSbq().xAedQ++).ToString("D3") + ext;
+												string filePath = saveDir + "\\" + "image" + (ViewerContext.XkSbq().xAedQ++).ToString("D3") + ext;
 												fname = filePath;
 												binaryData = buf.XwCq();
 											} else {
@@ -756,7 +756,7 @@ class ztsZ : IDisposable {
 
 									} else {
 										if (proto == 2 || proto == 5) {
-											string filePath = saveDir + "\\" + "image" + (zPxZ.XkSbq().xAedQ++).ToString("D3") + ext;
+											string filePath = saveDir + "\\" + "image" + (ViewerContext.XkSbq().xAedQ++).ToString("D3") + ext;
 											try	{
 												binaryData = zyuZ.getByteFromFile(fileInfo.xHlbQ);
 												fname = filePath;
@@ -772,7 +772,7 @@ class ztsZ : IDisposable {
 											catch (Exception) {
 											}
 											if (buf != null) {
-												string filePath = saveDir + "\\" + "image" + (zPxZ.XkSbq().xAedQ++).ToString("D3") + ext;
+												string filePath = saveDir + "\\" + "image" + (ViewerContext.XkSbq().xAedQ++).ToString("D3") + ext;
 												fname = filePath;
 												binaryData = buf.XwCq();
 											} else {
@@ -816,7 +816,7 @@ class ztsZ : IDisposable {
 				pos_last_sla = pcompRange.xeccQ.LastIndexOf('\\');
 				string key1 = zyuZ.substr(pcompRange.xeccQ, pos_last_sla + 1, JavaStringMethods.length(pcompRange.xeccQ));
 
-				if (isClientSave() == true && !zyuZ.isEmpty(zPxZ.XkSbq().xxedQ)) {
+				if (isClientSave() == true && !zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ)) {
 					putImageDelay(key1, binaryData,pMapImages);
 				} else {
 					string val = zusZ.imgEncCopy(binaryData);
@@ -1283,7 +1283,7 @@ class ztsZ : IDisposable {
 		// There are three sources: separate files from pMapImages, "cid:" parts of an MHT archive,
 		// or an inline base64 data URL.
 		if (isClientSave() == true) {
-			if (!zyuZ.isEmpty(zPxZ.XkSbq().xxedQ)) {
+			if (!zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ)) {
 				imageSrc = (string) pMapImages.@get(imageSrc);
 			} else {
 				imageSrc = "cid:" + imageSrc;
@@ -1432,8 +1432,8 @@ class ztsZ : IDisposable {
 	private byte[] paintImage(OZCBaseComponent comp, ref string refFileName) {
 		// Uses and increments the shared image counter, so names stay unique across every page of
 		// this export.
-		string fileName = string.Format("{0}\\image{1:D3}.jpg", saveDir, zPxZ.XkSbq().xAedQ);
-		zPxZ.XkSbq().xAedQ++;
+		string fileName = string.Format("{0}\\image{1:D3}.jpg", saveDir, ViewerContext.XkSbq().xAedQ);
+		ViewerContext.XkSbq().xAedQ++;
 		refFileName = fileName;
 		byte[] cuby = zOrZ.s_paintImage(comp, mhtOption.GetImageDpi(), false,false); // to jpg
 		return cuby;
@@ -1621,7 +1621,7 @@ class ztsZ : IDisposable {
 			                      hAlign, ovfl, color_v_Left, color_v_Right, color_v_Top, color_v_Bottom,
 			                      fMargin, tmpMargin, strShapeData,
 			                      pComp.xDbcQ, pComp.xJbbQ, pComp.xKbbQ, spacing, wrapSpace, striping);
-			pstyle.xdccQ = string.Format("x{0}",(zPxZ.XkSbq().xDedQ++));
+			pstyle.xdccQ = string.Format("x{0}",(ViewerContext.XkSbq().xDedQ++));
 			pMapStyleInfo.put(strRtn,pstyle);
 		}
 
@@ -1631,7 +1631,7 @@ class ztsZ : IDisposable {
 		return saveDir;
 	}
 	private bool isClientSave() {
-		return zPxZ.XkSbq().xuedQ || oz.api.OZReportAPI.isServerAPI() == false;
+		return ViewerContext.XkSbq().xuedQ || oz.api.OZReportAPI.isServerAPI() == false;
 	}
 	/// <summary>
 	/// Writes the bytes to "contains_img_&lt;n&gt;.jpg" in saveDir and maps the key to the prefix
@@ -1639,15 +1639,15 @@ class ztsZ : IDisposable {
 	/// </summary>
 	private void putImageDelay(string strKey, byte[] data, JavaMap<string, string> pMapImages) {
 		common.io.file.OZFileOutputStream out0 = null;
-		zPxZ.XkSbq().xyedQ++;
-		string rename = saveDir+"\\contains_img_"+zPxZ.XkSbq().xyedQ+".jpg";
+		ViewerContext.XkSbq().xyedQ++;
+		string rename = saveDir+"\\contains_img_"+ViewerContext.XkSbq().xyedQ+".jpg";
 		rename = rename.Replace("\\","/");
 		try	{
 			out0 = new common.io.file.OZFileOutputStream(rename, frame.GetMemExportFileMap());
 
 			out0.write(data);
 			exportFileList.Add(rename);
-			rename = zPxZ.XkSbq().xxedQ+ zPxZ.XkSbq().xyedQ+ ".jpg";
+			rename = ViewerContext.XkSbq().xxedQ+ ViewerContext.XkSbq().xyedQ+ ".jpg";
 			pMapImages.put(strKey,rename);
 		} catch (Exception) {
 		} finally {

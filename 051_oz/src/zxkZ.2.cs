@@ -31,7 +31,7 @@ class zxkZ : zOlZ
 
     protected object xpmbQ;
 
-    protected zNxZ xqmbQ;
+    protected ScriptHost xqmbQ;
 
     public zxkZ(ChartProperty p, OZDefaultChartModel m)
         : this(p, m, false)
@@ -464,7 +464,7 @@ class zxkZ : zOlZ
 
     public object GetIDispatchImpl(bool bAddRef)
     {
-        zNxZ current = chartProperty.xmjbQ.Xpkbq();
+        ScriptHost current = chartProperty.xmjbQ.Xpkbq();
         // The cached command object is rebuilt when xmjbQ.Xpkbq() returns something other than the
         // value it was created with.
         if (xpmbQ != null && xqmbQ != current)

@@ -398,7 +398,7 @@ internal partial class zyhZ : zzhZ
 	/// </summary>
 	public override void drawImage_(BufferedImage bi, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc)
 	{
-		zPxZ.InvokeUI((zPxZ.InvokeUIDelegate)delegate
+		ViewerContext.InvokeUI((ViewerContext.InvokeUIDelegate)delegate
 		{
 			if (!zzhZ.OZ_USE_CANVAS)
 			{

@@ -478,7 +478,7 @@ internal partial class zyhZ:zzhZ
 			}
 
 			//-----------------------
-			if (bCheckRtoL == false && zRxZ.XKgcq())
+			if (bCheckRtoL == false && SystemInfo.XKgcq())
 			{
 				oz.client.cdc.OZBidi.ScriptControl c = new oz.client.cdc.OZBidi.ScriptControl(); 
 				oz.client.cdc.OZBidi.ScriptState s = new oz.client.cdc.OZBidi.ScriptState();

@@ -266,7 +266,7 @@ internal class zzmZ : zUmZ {
                 object oldLanvevex = this.StartClipping(pDC, x, y);
                 // The script handler runs on the UI thread, inside the clip region so it cannot
                 // paint outside the component.
-                zPxZ.InvokeUI(() => {
+                ViewerContext.InvokeUI(() => {
                     this._OnDrawEvent(x8HbQ, pDC, x, y);
                 });
                 if (oldLanvevex != null) {
@@ -346,7 +346,7 @@ internal class zzmZ : zUmZ {
             string strScript = this.xmKbQ.GetString(x9HbQ);
             if (JavaStringMethods.length(strScript) != 0) {
                 object oldLanvevex = this.StartClipping(pDC, x, y);
-                zPxZ.InvokeUI(() => {
+                ViewerContext.InvokeUI(() => {
                     this._OnDrawEvent(x9HbQ, pDC, x, y);
                 });
                 if (oldLanvevex != null) {

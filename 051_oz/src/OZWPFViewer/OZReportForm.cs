@@ -1092,7 +1092,7 @@ using System.Drawing.Printing;
                 XYibq();
                 ct.setLeft(xvUbQ.getLeft());
             }
-            lInfoShp = (zPmZ)ct.Xk1q().copyMe();
+            lInfoShp = (LineShape)ct.Xk1q().copyMe();
             lInfoShp.setTop(xvUbQ.getTop() - lInfoShp.getHeight());
             if (ct.XA1q() && ct.XQRq())
             {
@@ -1154,7 +1154,7 @@ using System.Drawing.Printing;
                             // horizontal page, and columns start after it.
                             if (ct.XB1q() == true)
                             {
-                                lInfoShp = (zPmZ)ct.Xk1q().copyMe();
+                                lInfoShp = (LineShape)ct.Xk1q().copyMe();
                                 lInfoShp.setTop(xvUbQ.getTop() - lInfoShp.getHeight());
                                 if (ct.XA1q() && ct.XQRq())
                                 {
@@ -1196,7 +1196,7 @@ using System.Drawing.Printing;
 
                             if (ct.XB1q() == true)
                             {
-                                lInfoShp = (zPmZ)ct.Xk1q().copyMe();
+                                lInfoShp = (LineShape)ct.Xk1q().copyMe();
                                 lInfoShp.setTop(xvUbQ.getTop() - lInfoShp.getHeight());
                                 if (ct.XA1q() && ct.XQRq())
                                 {
@@ -1239,7 +1239,7 @@ using System.Drawing.Printing;
 
                     if (ct.XB1q() == true)
                     {
-                        lInfoShp = (zPmZ)ct.Xk1q().copyMe();
+                        lInfoShp = (LineShape)ct.Xk1q().copyMe();
                         lInfoShp.setTop(xvUbQ.getTop() - lInfoShp.getHeight());
                         if (ct.XA1q() && ct.XQRq())
                         {
@@ -1278,7 +1278,7 @@ using System.Drawing.Printing;
                     count.SetAt(xJTbQ, 0);
                     if (ct.XB1q() == true)
                     {
-                        lInfoShp = (zPmZ)ct.Xk1q().copyMe();
+                        lInfoShp = (LineShape)ct.Xk1q().copyMe();
                         lInfoShp.setTop(xvUbQ.getTop() - lInfoShp.getHeight());
                         if (ct.XA1q() && ct.XQRq())
                         {

@@ -23,7 +23,7 @@ internal class OZDate
 
   public static JavaMap<string, long> GetZoneMap()
   {
-    return zPxZ.XkSbq().xmedQ;
+    return ViewerContext.XkSbq().xmedQ;
   }
 
   /// <summary>

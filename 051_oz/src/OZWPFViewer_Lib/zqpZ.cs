@@ -203,7 +203,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Builds the grid and writes cells only when the owning flag is set.
         /// </summary>
-        public void makeColumn(zQoZ IExcel, int default_CellFormat, OZPage page
+        public void makeColumn(IExcelWriter IExcel, int default_CellFormat, OZPage page
                             , oz.viewer.report.OZCViewerReportManager pManager)
         {
             if (xkccQ == true)
@@ -473,7 +473,7 @@ using OZWPFViewer_Lib;
         /// Writes every grid item as a cell, then sets each column width from its widest item and
         /// each row height from its tallest item.
         /// </summary>
-        protected void writeExcel(zQoZ iExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
+        protected void writeExcel(IExcelWriter iExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
         {
             int col;
             zyhZ FontMeasure = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(),page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());

@@ -27,7 +27,7 @@ using OZWPFViewer_Lib;
             zlhZ lDis = new zlhZ(lByteArrayInputStream);
             if (lDis == null)
                 throw new common.io.CJIOException("out of memory");
-            zPgZ lPage = null;
+            DataSetGroup lPage = null;
             zugZ lReport = null;
             for (int i = 0; i < xoLQ.GetCount(); ++i)
             {

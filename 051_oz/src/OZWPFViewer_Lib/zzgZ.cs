@@ -3,7 +3,7 @@ using OZWPFViewer_Lib;
     /// Page of type 0 holding the data sets in xeMQ, with a cursor in xfMQ for stepping through
     /// them.
     /// </summary>
-    class zzgZ : zPgZ
+    class zzgZ : DataSetGroup
     {
         public const int TYPE_DEFAULT = 0;
 
@@ -20,9 +20,9 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Copies only these five fields; the data set list and the cursor are not copied.
         /// </summary>
-        public zPgZ Xxsq()
+        public DataSetGroup Xxsq()
         {
-            zPgZ lReturn = new zzgZ();
+            DataSetGroup lReturn = new zzgZ();
             lReturn.xHLQ = this.xHLQ;
             lReturn.x5LQ = this.x5LQ;
             lReturn.x6LQ = this.x6LQ;

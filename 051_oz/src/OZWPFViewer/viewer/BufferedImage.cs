@@ -63,7 +63,7 @@ namespace OZWPFViewer.viewer
                 baos.Position = 0;
 
                 // The BitmapImage is created on the UI thread so it belongs to that dispatcher.
-                zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
+                ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(delegate()
                 {
                     //
                     //  Create WPF BitmapImage from StreamSource
@@ -99,7 +99,7 @@ namespace OZWPFViewer.viewer
                 // field is null, so the conversion runs only if a WPF image exists.
                 if (_gdiplusImage == null && (BitmapSource) this != null)
                 {
-                    zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
+                    ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(delegate()
                     {
                         //
                         //  Create a BMP stream from the WPF BitmapSource
@@ -137,7 +137,7 @@ namespace OZWPFViewer.viewer
                 {
                     if ((BitmapSource)this != null)
                     {
-                        zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
+                        ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(delegate()
                         {
                             //
                             //  Create a BMP stream from the WPF BitmapSource
@@ -266,7 +266,7 @@ namespace OZWPFViewer.viewer
         /// <param name="streamSource"></param>
         public void SetSource(System.IO.Stream streamSource)
         {
-            zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
+            ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(delegate()
             {
                 BitmapImage wpfbmp = new BitmapImage();
 
@@ -287,7 +287,7 @@ namespace OZWPFViewer.viewer
                 return -1;
 
             int width = -1;
-            zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
+            ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(delegate()
                 {
                     width = wpfImage.PixelWidth;
                 }));
@@ -303,7 +303,7 @@ namespace OZWPFViewer.viewer
                 return -1;
 
             int height = -1;
-            zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(delegate()
+            ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(delegate()
                 {
                     height = wpfImage.PixelHeight;
                 }));

@@ -78,7 +78,7 @@ namespace OZ.Java
         // 출력 이미지중 중복 이미지 제거
         this.writtenImages = mapLocalSavedImage;
 
-        this.isSRMode = zPxZ.XkSbq().xvedQ;
+        this.isSRMode = ViewerContext.XkSbq().xvedQ;
         this.PAGE_UNIT = "px";
 
         this.useBandSize = true;			// 표현할려는 페이지에 width,height를 가지고 있으면 TRUE
@@ -137,7 +137,7 @@ namespace OZ.Java
 				string filePath, string fileName, string imgPath,
 				zsrZ _htmlValues, OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
 
-		this.isSRMode = zPxZ.XkSbq().xvedQ;
+		this.isSRMode = ViewerContext.XkSbq().xvedQ;
 		this.PAGE_UNIT = "px";
 		this.m_FontSize = _fontSize;
 
@@ -425,9 +425,9 @@ namespace OZ.Java
 
 			if (IsSaveImageFile()) {
 
-				if (!zyuZ.isEmpty(zPxZ.XkSbq().xxedQ)) {
-					zPxZ.XkSbq().xyedQ += 1;
-					strImageFileName = imgPath + "contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
+				if (!zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ)) {
+					ViewerContext.XkSbq().xyedQ += 1;
+					strImageFileName = imgPath + "contains_img_" + ViewerContext.XkSbq().xyedQ + ".jpg";
 				}
 
 				OZFileOutputStream fout = null;
@@ -472,8 +472,8 @@ namespace OZ.Java
 					}
 
 					if( oz.api.OZReportAPI.isServerAPI() )	{
-						if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false) {
-							strImageFileName = zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg";
+						if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false) {
+							strImageFileName = ViewerContext.XkSbq().xxedQ + ViewerContext.XkSbq().xyedQ + ".jpg";
 						}
 						else {
 							strImageFileName = "http://" + strImageFileName;
@@ -1861,9 +1861,9 @@ namespace OZ.Java
 							fileName = imgPath + strFilename;
 
 							if (IsSaveImageFile()) {
-								if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false) {
-									zPxZ.XkSbq().xyedQ += 1;
-									fileName = imgPath + "contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
+								if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false) {
+									ViewerContext.XkSbq().xyedQ += 1;
+									fileName = imgPath + "contains_img_" + ViewerContext.XkSbq().xyedQ + ".jpg";
 								}
 
 								string dsUrlPath = dataSource.xHlbQ;
@@ -1903,8 +1903,8 @@ namespace OZ.Java
 									}
 
 									if( oz.api.OZReportAPI.isServerAPI() )	{
-										if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false) {
-											fileName = zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg";
+										if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false) {
+											fileName = ViewerContext.XkSbq().xxedQ + ViewerContext.XkSbq().xyedQ + ".jpg";
 										}
 										else {
 											fileName = "http://" + fileName;
@@ -1948,16 +1948,16 @@ namespace OZ.Java
 								if (IsSaveImageFile()) {
 									if (zyuZ._tcsnicmp(strValue, "data:", 5) == 0)
 									{
-										zPxZ.XkSbq().xLedQ ++;
+										ViewerContext.XkSbq().xLedQ ++;
 										int pos = strValue.IndexOf(";base64", 5 + 6);
 										if(zyuZ._tcsnicmp(strValue, "data:image/", 11) == 0 && pos > (5+6))
 										{
-											fileName = imgPath + "tempimg" + zPxZ.XkSbq().xLedQ++ + "."
+											fileName = imgPath + "tempimg" + ViewerContext.XkSbq().xLedQ++ + "."
 													+ GetLocalFileName(JavaStringMethods.substring(strValue, 5+6, pos));
 										}
 										else
 										{
-											fileName = imgPath + "tempimg" + zPxZ.XkSbq().xLedQ + ".tmp";
+											fileName = imgPath + "tempimg" + ViewerContext.XkSbq().xLedQ + ".tmp";
 										}
 									}
 									else
@@ -1969,9 +1969,9 @@ namespace OZ.Java
 									try
 									{
 
-										if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false) {
-											zPxZ.XkSbq().xyedQ += 1;
-											fileName = imgPath + "contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
+										if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false) {
+											ViewerContext.XkSbq().xyedQ += 1;
+											fileName = imgPath + "contains_img_" + ViewerContext.XkSbq().xyedQ + ".jpg";
 										}
 
 										fmImage = new OZFileOutputStream(fileName, m_Frame.GetMemExportFileMap());
@@ -2004,9 +2004,9 @@ namespace OZ.Java
 
                                         if (oz.api.OZReportAPI.isServerAPI())
                                         {
-											if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false)
+											if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false)
                                             {
-												fileName = zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg";
+												fileName = ViewerContext.XkSbq().xxedQ + ViewerContext.XkSbq().xyedQ + ".jpg";
                                             }
                                             else
 											{
@@ -2281,9 +2281,9 @@ namespace OZ.Java
 		page.AddToZipMap(fileName, subDir);
 
 		if (IsSaveImageFile()) {
-			if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false) {
-				zPxZ.XkSbq().xyedQ += 1;
-				fileName = imgPath + "contains_img_" + zPxZ.XkSbq().xyedQ + ".jpg";
+			if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false) {
+				ViewerContext.XkSbq().xyedQ += 1;
+				fileName = imgPath + "contains_img_" + ViewerContext.XkSbq().xyedQ + ".jpg";
 			}
 
 			OZFileOutputStream fout = null;
@@ -2326,8 +2326,8 @@ namespace OZ.Java
 					}
 				}
 				if( oz.api.OZReportAPI.isServerAPI() )	{
-					if (zyuZ.isEmpty(zPxZ.XkSbq().xxedQ) == false) {
-						fileName = zPxZ.XkSbq().xxedQ + zPxZ.XkSbq().xyedQ + ".jpg";
+					if (zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ) == false) {
+						fileName = ViewerContext.XkSbq().xxedQ + ViewerContext.XkSbq().xyedQ + ".jpg";
 					}
 					else {
 						fileName = "http://" + fileName;
@@ -2481,7 +2481,7 @@ namespace OZ.Java
     }
 
 	private bool IsSaveImageFile() {
-		return zPxZ.XkSbq().xuedQ || oz.api.OZReportAPI.isServerAPI() == false;
+		return ViewerContext.XkSbq().xuedQ || oz.api.OZReportAPI.isServerAPI() == false;
 	}
 
 	// Last path segment of a name, so that it is written directly into imgPath.

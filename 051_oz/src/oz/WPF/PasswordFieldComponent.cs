@@ -96,7 +96,7 @@ namespace OZ.WPF
         {
             // Editable and enabled share the one IsEnabled flag, so this overrides setEnabled and
             // vice versa. A disabled box also receives no key or focus input.
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
                 {
                     this.passwordBox.IsEnabled = edit;
                 });
@@ -110,7 +110,7 @@ namespace OZ.WPF
         {
             // Stays false if the delegate has not run by the time InvokeUI returns.
             bool bEditable = false;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 bEditable = passwordBox.IsEnabled;
             });

@@ -86,7 +86,7 @@ namespace oz.main
             {
                 ((OZReportFrame)frame).setMainFrame(pFrame);
                 frame.setVisible(isVisible);
-                if(zRxZ.XIgcq())
+                if(SystemInfo.XIgcq())
                 {
                     this.pFrame.thisPanel.getOriginal().FlowDirection = FlowDirection.RightToLeft;
                 }
@@ -216,7 +216,7 @@ namespace oz.main
             {
                 ((OZReportSilverlight)this.m_pControl).setMainFrame(pFrame);
 
-                if (zRxZ.XIgcq())
+                if (SystemInfo.XIgcq())
                 {
                     this.pFrame.thisPanel.getOriginal().FlowDirection = FlowDirection.RightToLeft;
                 }

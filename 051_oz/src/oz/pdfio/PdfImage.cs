@@ -52,9 +52,9 @@ namespace oz.pdfio
             }
             catch (Exception ex)
             {
-                // A failure is shown as a message only when the zPxZ flag is set; otherwise it is
+                // A failure is shown as a message only when the ViewerContext flag is set; otherwise it is
                 // ignored and loaded stays false.
-                if (zPxZ.XkSbq().xwedQ)
+                if (ViewerContext.XkSbq().xwedQ)
                 {
                     OZCMessage.Showerrmsg2(OZCMessage.GetMessageFromStrTable("61125")
                       , 1020090012

@@ -153,7 +153,7 @@ internal partial class PdfSurface : zzhZ
             xkQ.BeginDoc(xc3Q.GetMemExportFileMap());
             xA3Q = true;
 
-            if (zPxZ.XkSbq().xOedQ)
+            if (ViewerContext.XkSbq().xOedQ)
             {
                 xkQ.AddJavaScriptAction("this.print(\"false\");");
             }

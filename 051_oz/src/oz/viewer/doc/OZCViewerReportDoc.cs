@@ -65,7 +65,7 @@ namespace oz.viewer.doc {
 		private zWuZ m_XYRatio = new zWuZ();
 		private bool m_bEnableInverPaper = false;
 		private bool m_bError = false;
-		private zRuZ m_bInversePaper = new zRuZ();
+		private BoolArrayList m_bInversePaper = new BoolArrayList();
 		private string m_strTitle = "";
 		private oz.viewer.report.OZCViewerReportManager m_pRManager = null;
 		public OZSize m_ScrollSize = new OZSize();
@@ -1121,7 +1121,7 @@ namespace oz.viewer.doc {
 				if (m_pOptAll.GetOptApplet().IsShowErrorMessage()) {
 					String strCaption = CStringResource.GetStringResource("60012");
 
-					zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() => {
+					ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() => {
 						zWBZ.showMessageDialog(m_pFrame.thisPanel,
 							strMsg,// message
 							strCaption,// caption

@@ -213,7 +213,7 @@ namespace oz.viewer.export
 		public void dispose()
 		{
 			// The progress window is closed on the UI thread, and m_bTerminated is cleared first.
-			zPxZ.InvokeUIDelegate invokeUIDelegate = null;
+			ViewerContext.InvokeUIDelegate invokeUIDelegate = null;
 
 			if (disposed != true)
 			{
@@ -224,7 +224,7 @@ namespace oz.viewer.export
 
 					if (invokeUIDelegate == null)
 					{
-						invokeUIDelegate = new zPxZ.InvokeUIDelegate(() =>
+						invokeUIDelegate = new ViewerContext.InvokeUIDelegate(() =>
 						{
 							if (m_pProgressbar.getOriginal() is Window)
 							{
@@ -234,7 +234,7 @@ namespace oz.viewer.export
 						});
 					}
 
-					zPxZ.InvokeUI(invokeUIDelegate);
+					ViewerContext.InvokeUI(invokeUIDelegate);
 					m_pProgressbar = null;
 				}
 
@@ -391,7 +391,7 @@ namespace oz.viewer.export
 		{
 			int nProgress = 0;
 			bool bThread = false;
-			zPxZ.InvokeUIDelegate invokeUIDelegate = null;
+			ViewerContext.InvokeUIDelegate invokeUIDelegate = null;
 
 			nProgress = m_pOptAll.GetOptExport().GetUseProgressBar();
 
@@ -419,7 +419,7 @@ namespace oz.viewer.export
 					strTitle = CStringResource.GetStringResource("61045");
 				}
 
-				zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+				ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
 				{
 					((OZProgressDlg)m_pProgressbar).SetDlgItemText(0, strTitle);
 					if (OZStringWrapper.length(strMessage) > 0)
@@ -446,20 +446,20 @@ namespace oz.viewer.export
 
 				if (invokeUIDelegate == null)
 				{
-					invokeUIDelegate = new zPxZ.InvokeUIDelegate(() =>
+					invokeUIDelegate = new ViewerContext.InvokeUIDelegate(() =>
 					{
 						m_pProgressbar.SetPos();
 					});
 				}
 
-				zPxZ.InvokeUI(invokeUIDelegate);
+				ViewerContext.InvokeUI(invokeUIDelegate);
 				m_pProgressbar.starNoThread(bThread);
 			}
 		}
 
 		private void SetPos()
 		{
-			zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+			ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
 			{
 				m_pProgressbar.SetPos();
 			}));
@@ -985,7 +985,7 @@ namespace oz.viewer.export
 
 						int result = 0;
 						//UI에 대한 개체 Invoke 처리
-						zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+						ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
 						{
 							OZExportConfirm pdlg = new OZExportConfirm(m_pFrame, crm_str);
 							result = pdlg.DoModal();
@@ -1893,7 +1893,7 @@ namespace oz.viewer.export
 					if (nExportTarget == 2)
 					{
 						//show the send mail dlg
-						zPxZ.InvokeUIDelegate invokeShowDialog = null;
+						ViewerContext.InvokeUIDelegate invokeShowDialog = null;
 
 						// 임시 배열 복사본을 생성하여 UI조작
 						ArrayList<string> strArrfileName = new ArrayList<string>();
@@ -1923,7 +1923,7 @@ namespace oz.viewer.export
 
 						if (invokeShowDialog == null)
 						{
-							invokeShowDialog = new zPxZ.InvokeUIDelegate(() =>
+							invokeShowDialog = new ViewerContext.InvokeUIDelegate(() =>
 							{
 								OZEmailDlg dlg = new OZEmailDlg(m_pFrame);
 								dlg.SetOption(pMail, strArrfileName);
@@ -1943,7 +1943,7 @@ namespace oz.viewer.export
 							});
 						}
 
-						zPxZ.InvokeUI(invokeShowDialog);
+						ViewerContext.InvokeUI(invokeShowDialog);
 					}
 				}
 			}
@@ -2535,7 +2535,7 @@ namespace oz.viewer.export
 			{
 				bool nRet = false;
 				//UI 개체는 UI 스레드에서 실행하도록 한다.
-				zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+				ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
 				{
 					nRet = m_tiffExporter.XJpbq();
 				}));
@@ -3504,14 +3504,14 @@ namespace oz.viewer.export
 
 			if (m_pProgressbarMail != null)
 			{
-				zPxZ.InvokeUIDelegate invokeSetPos = null;
+				ViewerContext.InvokeUIDelegate invokeSetPos = null;
 
 				if (invokeSetPos == null)
 				{
-					invokeSetPos = new zPxZ.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
+					invokeSetPos = new ViewerContext.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
 				}
 
-				zPxZ.InvokeUI(invokeSetPos);
+				ViewerContext.InvokeUI(invokeSetPos);
 			}
 
 			//Mail Session Setting
@@ -3584,14 +3584,14 @@ namespace oz.viewer.export
 			//PROGRESSBAR_WRITE
 			if (m_pProgressbarMail != null)
 			{
-				zPxZ.InvokeUIDelegate invokeSetPos = null;
+				ViewerContext.InvokeUIDelegate invokeSetPos = null;
 
 				if (invokeSetPos == null)
 				{
-					invokeSetPos = new zPxZ.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
+					invokeSetPos = new ViewerContext.InvokeUIDelegate(() => m_pProgressbarMail.SetPos());
 				}
 
-				zPxZ.InvokeUI(invokeSetPos);
+				ViewerContext.InvokeUI(invokeSetPos);
 			}
 
 			int nSize = strArrfileName.GetCount();
@@ -3741,7 +3741,7 @@ namespace oz.viewer.export
 
 		private void destroyMailLoadingDlg(OZProgressDlg m_pProgressbarMail)
 		{
-			zPxZ.InvokeUIDelegate invokeUIDelegate = null;
+			ViewerContext.InvokeUIDelegate invokeUIDelegate = null;
 
 			//PROGRESSBAR_DESTROY
 			if (m_pProgressbarMail != null)
@@ -3750,7 +3750,7 @@ namespace oz.viewer.export
 
 				if (invokeUIDelegate == null)
 				{
-					invokeUIDelegate = new zPxZ.InvokeUIDelegate(() =>
+					invokeUIDelegate = new ViewerContext.InvokeUIDelegate(() =>
 					{
 						if (((OZProgressDlg)m_pProgressbarMail).getOriginal() is Window)
 						{
@@ -3760,7 +3760,7 @@ namespace oz.viewer.export
 					});
 				}
 
-				zPxZ.InvokeUI(invokeUIDelegate);
+				ViewerContext.InvokeUI(invokeUIDelegate);
 				m_pProgressbarMail = null;
 			}
 		}

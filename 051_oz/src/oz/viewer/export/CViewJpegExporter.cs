@@ -113,7 +113,7 @@ namespace oz.viewer.export
 			int w = (int)zyuZ._round(width * zoom);
 			int h = (int)zyuZ._round(height * zoom);
 
-			zPxZ.InvokeUI(delegate ()
+			ViewerContext.InvokeUI(delegate ()
 			{
 				MemoryStream buffer = new MemoryStream();
 				if (!zzhZ.OZ_USE_CANVAS)

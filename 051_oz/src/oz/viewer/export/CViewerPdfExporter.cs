@@ -126,7 +126,7 @@ namespace oz.viewer.export
 				| ((changeable & 2) != 0 ? 8 : 0) | ((changeable & 1) != 0 ? 32 : 0);
 			m_writer.SetPasswords(m_pOpt.GetUserPassword(), m_pOpt.GetMasterPassword(), permissions);
 			OZReportTemplate report = page.xmjbQ;
-			zPxZ.InvokeUI(delegate ()
+			ViewerContext.InvokeUI(delegate ()
 			{
 				m_surface = new PdfSurface(report.xQWbQ, file, 3, m_writer, m_pFrame, report.X5kbq(), report.xxWbQ, report.Xxkbq(),
 					m_pOpt.GetMinFontDPI(), m_pOpt.IsFontEmbed(), m_pOpt.GetJpgQuality());
@@ -139,7 +139,7 @@ namespace oz.viewer.export
 			OZCViewerReportInformation info = page.GetReportInformation();
 			double width = info.GetReportSize().width;
 			double height = info.GetReportSize().height;
-			zPxZ.InvokeUI(delegate ()
+			ViewerContext.InvokeUI(delegate ()
 			{
 				m_surface.begin_page(width, height, page.xmjbQ.X9kbq());
 				page.print(m_surface, page, 3);
@@ -158,7 +158,7 @@ namespace oz.viewer.export
 			PdfSurface surface = m_surface;
 			m_writer = null;
 			m_surface = null;
-			zPxZ.InvokeUI(delegate ()
+			ViewerContext.InvokeUI(delegate ()
 			{
 				surface.Dispose();
 			});

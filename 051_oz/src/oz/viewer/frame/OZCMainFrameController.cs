@@ -74,7 +74,7 @@ namespace oz.viewer.frame
                 return;
             }
             m_keyAction = new OZKeyAction(this);
-            zPxZ.InvokeUI(() => mf.thisPanel.getOriginal().KeyDown += m_keyAction.actionPerformed);
+            ViewerContext.InvokeUI(() => mf.thisPanel.getOriginal().KeyDown += m_keyAction.actionPerformed);
         }
 
         //==================================================================================== files
@@ -85,7 +85,7 @@ namespace oz.viewer.frame
         public void OnOZZOpen()
         {
             string fileName = null;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 Microsoft.Win32.OpenFileDialog dlg = new Microsoft.Win32.OpenFileDialog();
                 dlg.Filter = "OZZ (*.ozz)|*.ozz";
@@ -142,7 +142,7 @@ namespace oz.viewer.frame
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 OZCExport dlg = new OZCExport(false, mf, null, nExportType);
                 dlg.SetDocument(pDoc);
@@ -568,7 +568,7 @@ namespace oz.viewer.frame
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 OZCPageSetup dlg = new OZCPageSetup(pDoc, mf);
                 dlg.DoModal(delegate
@@ -732,7 +732,7 @@ namespace oz.viewer.frame
 
         public void OnAppAbout()
         {
-            zPxZ.InvokeUI(() => new CRAboutDlg(mf).DoModal());
+            ViewerContext.InvokeUI(() => new CRAboutDlg(mf).DoModal());
         }
 
         /// <summary>
@@ -765,7 +765,7 @@ namespace oz.viewer.frame
         public void OnETC()
         {
             Point p = new Point();
-            zPxZ.InvokeUI(() => p = Mouse.GetPosition(mf.thisPanel.getOriginal()));
+            ViewerContext.InvokeUI(() => p = Mouse.GetPosition(mf.thisPanel.getOriginal()));
             OZEtcMenu menu = new OZEtcMenu(mf);
             menu.init();
             menu.TrackPopupMenu((int)p.X, (int)p.Y, null);
@@ -777,13 +777,13 @@ namespace oz.viewer.frame
         public void OnCopyInputDataXml()
         {
             string text = mf.GetInputXML(false);
-            zPxZ.InvokeUI(() => Clipboard.SetText(text ?? ""));
+            ViewerContext.InvokeUI(() => Clipboard.SetText(text ?? ""));
         }
 
         public void OnCopyInputDataJson()
         {
             string text = mf.GetInputJSON(false);
-            zPxZ.InvokeUI(() => Clipboard.SetText(text ?? ""));
+            ViewerContext.InvokeUI(() => Clipboard.SetText(text ?? ""));
         }
 
         //==================================================================================== tools

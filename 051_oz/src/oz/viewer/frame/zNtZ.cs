@@ -467,7 +467,7 @@ internal class PptExporter : IDisposable
         this.parentDirectory = zyuZ.substr(this.exportFile, 0, num2);
       bool flag = false;
       string filename = "";
-      zRuZ splitFlags = new zRuZ();
+      BoolArrayList splitFlags = new BoolArrayList();
       splitFlags.SetCount(size + 1);
       int index2 = 0;
       for (; index2 < size; ++index2)

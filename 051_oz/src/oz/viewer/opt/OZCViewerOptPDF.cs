@@ -380,9 +380,9 @@ namespace oz.viewer.opt
 
         public bool IsMultiFileSave()
         {
-            // When the zPxZ.XkSbq().xOedQ flag is set, this getter reports false whatever was
+            // When the ViewerContext.XkSbq().xOedQ flag is set, this getter reports false whatever was
             // stored; the same check gates tree bookmarks, link URL, link TOC and form saving.
-            if (zPxZ.XkSbq().xOedQ)
+            if (ViewerContext.XkSbq().xOedQ)
             {
                 return false;
             }
@@ -636,7 +636,7 @@ namespace oz.viewer.opt
 
         public bool IsSaveTreeAsBookmark()
         {
-            if (zPxZ.XkSbq().xOedQ)
+            if (ViewerContext.XkSbq().xOedQ)
             {
                 return false;
             }
@@ -890,7 +890,7 @@ namespace oz.viewer.opt
 
         public override bool IsSaveLinkURL()
         {
-            if (zPxZ.XkSbq().xOedQ)
+            if (ViewerContext.XkSbq().xOedQ)
             {
                 return false;
             }
@@ -904,7 +904,7 @@ namespace oz.viewer.opt
 
         public override bool IsSaveLinkToc()
         {
-            if (zPxZ.XkSbq().xOedQ)
+            if (ViewerContext.XkSbq().xOedQ)
             {
                 return false;
             }
@@ -928,7 +928,7 @@ namespace oz.viewer.opt
 
         public bool IsSaveForm()
         {
-            if (zPxZ.XkSbq().xOedQ)
+            if (ViewerContext.XkSbq().xOedQ)
             {
                 return false;
             }

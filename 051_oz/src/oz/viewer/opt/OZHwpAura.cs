@@ -1,4 +1,3 @@
-global using zQrZ = HwpIndexSet;
 namespace oz.viewer.opt
 {
 }

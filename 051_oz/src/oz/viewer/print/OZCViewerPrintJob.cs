@@ -595,7 +595,7 @@ namespace oz.viewer.print
 			PrintTicket ticket = m_ticket.Clone();
 			ticket.Collation = m_bCollate ? Collation.Collated : Collation.Uncollated;
 			PrintQueue queue = FindQueue(m_strPrinterName);
-			zPxZ.InvokeUI(() =>
+			ViewerContext.InvokeUI(() =>
 			{
 				OZPaginator paginator = new OZPaginator(sheets);
 				if (!zyuZ.IsEmpty(m_strFile))

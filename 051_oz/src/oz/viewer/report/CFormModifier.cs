@@ -160,7 +160,7 @@ namespace oz.viewer.report
 				}
 				else if (component.getType() == TYPE_BAND)
 				{
-					zOmZ band= (zOmZ)component;
+					OZXMemoRectangle band= (OZXMemoRectangle)component;
 					strxml.Add(band.GetXmlString(page));
 				}
 				else if (component.getType() == TYPE_GROUPBAND)

@@ -296,7 +296,7 @@ internal partial class zOrZ
         {
             System.IO.MemoryStream outputStream = new System.IO.MemoryStream();
 
-            zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+            ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
             {
                 // WPF's JpegBitmapEncoder is used when the canvas mode is on or there is no GDI+
                 // image. Otherwise the GDI+ image is saved directly.
@@ -380,7 +380,7 @@ internal partial class zOrZ
 
         BufferedImage bitmap = null;
 
-        zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+        ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
         {
             zyhZ canvasG = null;
             if(!zzhZ.OZ_USE_CANVAS){ 

@@ -45,7 +45,7 @@ using oz.viewer.util;
             if (s_saveFileDialog==null || s_openFileDialog == null) {
                 // Both dialogs are created together inside InvokeUI, so they are built on the UI
                 // thread even when the caller is not on it.
-                zPxZ.InvokeUI( ()=>{
+                ViewerContext.InvokeUI( ()=>{
                         s_saveFileDialog = new SaveFileDialog();
                         s_openFileDialog = new OpenFileDialog();
                     });

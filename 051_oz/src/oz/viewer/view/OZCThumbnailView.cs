@@ -25,7 +25,7 @@ namespace oz.viewer.view
         public OZCThumbnailView()
         {
             thisPanel.setLayout(new DockPanel { LastChildFill = true });
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_list = new ListBox();
                 m_list.SelectionChanged += OnSelectionChanged;
@@ -64,7 +64,7 @@ namespace oz.viewer.view
                 return;
             }
             m_nPageCount = nCount;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_bSelecting = true;
                 m_list.Items.Clear();
@@ -99,7 +99,7 @@ namespace oz.viewer.view
         /// </summary>
         public void SelectItem(int index)
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 if (index < 0 || index >= m_list.Items.Count)
                 {

@@ -79,7 +79,7 @@ namespace oz.viewer.view
                 return 0;
             }
             int w = 0;
-            zPxZ.InvokeUI(() => { w = (int)m_pScrollPane.scrollViewer.ViewportWidth; });
+            ViewerContext.InvokeUI(() => { w = (int)m_pScrollPane.scrollViewer.ViewportWidth; });
             return w;
         }
 
@@ -91,7 +91,7 @@ namespace oz.viewer.view
                 return 0;
             }
             int h = 0;
-            zPxZ.InvokeUI(() => { h = (int)m_pScrollPane.scrollViewer.ViewportHeight; });
+            ViewerContext.InvokeUI(() => { h = (int)m_pScrollPane.scrollViewer.ViewportHeight; });
             return h;
         }
 
@@ -101,7 +101,7 @@ namespace oz.viewer.view
             zajZ pos = new zajZ(0, 0);
             if (m_pScrollPane != null)
             {
-                zPxZ.InvokeUI(() =>
+                ViewerContext.InvokeUI(() =>
                 {
                     pos.xT3Q = m_pScrollPane.scrollViewer.HorizontalOffset;
                     pos.xU3Q = m_pScrollPane.scrollViewer.VerticalOffset;
@@ -116,7 +116,7 @@ namespace oz.viewer.view
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_pScrollPane.scrollViewer.ScrollToHorizontalOffset(Math.Max(0, pos.xT3Q));
                 m_pScrollPane.scrollViewer.ScrollToVerticalOffset(Math.Max(0, pos.xU3Q));
@@ -189,7 +189,7 @@ namespace oz.viewer.view
                 }
             }
             bool bVisible = false;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_extent.Width = Math.Max(0, width);
                 m_extent.Height = Math.Max(0, height);
@@ -212,7 +212,7 @@ namespace oz.viewer.view
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 ScrollViewer sv = m_pScrollPane.scrollViewer;
                 FrameworkElement panel = thisPanel.getOriginal();
@@ -537,7 +537,7 @@ namespace oz.viewer.view
         {
             if (thisPanel != null)
             {
-                zPxZ.InvokeUI(() =>
+                ViewerContext.InvokeUI(() =>
                 {
                     thisPanel.getOriginal().Focusable = true;
                     thisPanel.getOriginal().Focus();
@@ -570,7 +570,7 @@ namespace oz.viewer.view
         /// <summary>The layout follows the new size once the pending work of the UI thread is done.</summary>
         public void UpdateSize_Post()
         {
-            zPxZ.BeginInvokeUI(() => OnSize());
+            ViewerContext.BeginInvokeUI(() => OnSize());
         }
 
         //==================================================================================== wrapped inputs

@@ -58,7 +58,7 @@ namespace oz.viewer.view
 			// check for this first.
 			if (OZReportAPI.isAPI()==false)
 			{
-				zPxZ.InvokeUI( new zPxZ.InvokeUIDelegate( delegate()
+				ViewerContext.InvokeUI( new ViewerContext.InvokeUIDelegate( delegate()
 				{
 					thisPanel = new OZViewPanel(this);
 					thisPanel.setLayout(null);
@@ -95,7 +95,7 @@ namespace oz.viewer.view
 			{
 				_lastOnSize = System.DateTime.Now;
 
-				zPxZ.InvokeUI( new zPxZ.InvokeUIDelegate( delegate()
+				ViewerContext.InvokeUI( new ViewerContext.InvokeUIDelegate( delegate()
 				{
 				if (!_wasSetScroll)
 				{

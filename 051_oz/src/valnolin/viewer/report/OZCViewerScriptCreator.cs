@@ -390,7 +390,7 @@ namespace oz.viewer.report {
                     case 404:   // OZCTVALUETITLESHAPE
                         return new OZCrossTabShape(ct);
                     case 405:   // OZCTMAINTITLESHAPE
-                        return new zPmZ(ct);
+                        return new LineShape(ct);
                 }
                 return MakeComponent(element.m_nCode, ct);
             }
@@ -404,7 +404,7 @@ namespace oz.viewer.report {
                         ct.addValueTitleLabel((OZCrossTabShape)comp);
                         return true;
                     case 405:
-                        ct.addMainTitles((zPmZ)comp);
+                        ct.addMainTitles((LineShape)comp);
                         return true;
                 }
                 return false;

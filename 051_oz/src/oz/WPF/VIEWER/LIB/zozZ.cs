@@ -56,7 +56,7 @@
                 _index = 0;
                 // Entities are decoded before splitting, so an encoded ":" or ";" in a value acts
                 // as a separator.
-                _code = zNzZ.ProcessHTML4Entity(code);
+                _code = HtmlEntityUtil.ProcessHTML4Entity(code);
             }
 
             /// <summary>
@@ -299,9 +299,9 @@
                         {
                             _regionStack.XXmcq().Add(new znzZ(o, _fontStack.XXmcq()));
                             // After a text run, the previous element is set to a shared marker
-                            // from zPxZ. ProcessElement_Paragraph compares against this marker to
+                            // from ViewerContext. ProcessElement_Paragraph compares against this marker to
                             // tell that text preceded it.
-                            curPreElem = zPxZ.XkSbq().xHedQ;
+                            curPreElem = ViewerContext.XkSbq().xHedQ;
                         }
                     }
                     if (obj is TagElement)
@@ -480,7 +480,7 @@
             {
                 d1 = e.Xlubq().XXmcq().GetFontSize();
             }
-            if (JavaStringMethods.equals(s4, "__HTML_BEGIN__") && (object)preObj != (object)zPxZ.XkSbq().xHedQ
+            if (JavaStringMethods.equals(s4, "__HTML_BEGIN__") && (object)preObj != (object)ViewerContext.XkSbq().xHedQ
             || JavaStringMethods.equals(s4, xQkdQ)
             || JavaStringMethods.equals(s4, xaldQ))
             {

@@ -106,7 +106,7 @@ namespace oz.application.script.scriptobj
 				string	caption	= OZCUtil.ChangeType_Bstr(null, _caption, "");
                 // Dialogs open only on the main thread. From any other thread the text is posted
                 // to the main frame and shown there, and the callback is not invoked on that path.
-                if (zPxZ.XkSbq().uiThreadId == Thread.CurrentThread.ManagedThreadId)
+                if (ViewerContext.XkSbq().uiThreadId == Thread.CurrentThread.ManagedThreadId)
                 {
                     // main Thread
 					OZDialog.showMessageDialog(null, message, caption, -1);
@@ -122,7 +122,7 @@ namespace oz.application.script.scriptobj
 						// The template that is running the script comes first; the frame's
 						// document template is the fallback when no template is active on this
 						// thread.
-						OZCTemplate template = zPxZ.XkSbq().xSedQ;
+						OZCTemplate template = ViewerContext.XkSbq().xSedQ;
                         if (template == null)
                         {
                             template = m_pFrame.GetDocument().GetTemplate();
@@ -140,7 +140,7 @@ namespace oz.application.script.scriptobj
                 else
                 {
 					// sub Thread
-                    OZCMainFrame wndframe = zPxZ.XkSbq().weakReference != null ? (OZCMainFrame)zPxZ.XkSbq().weakReference.Target : null;
+                    OZCMainFrame wndframe = ViewerContext.XkSbq().weakReference != null ? (OZCMainFrame)ViewerContext.XkSbq().weakReference.Target : null;
                     if (wndframe == null)
                     {
                         return;
@@ -224,7 +224,7 @@ namespace oz.application.script.scriptobj
             {
                 return;
             }
-            OZCTemplate template = zPxZ.XkSbq().xSedQ;
+            OZCTemplate template = ViewerContext.XkSbq().xSedQ;
             if (template == null)
             {
                 template = m_pFrame.GetDocument().GetTemplate();
@@ -558,7 +558,7 @@ namespace oz.application.script.scriptobj
                 // message does not say which object was null.
                 OZCUtil.AfxThrowOleDispatchException(1003, "OZRepositoryAgentClient is null in GetUSLServerParam");
             }
-			OZCTemplate template	= zPxZ.XkSbq().xSedQ;
+			OZCTemplate template	= ViewerContext.XkSbq().xSedQ;
 			if (template == null) 
             {
 				template	= m_pFrame.GetDocument().GetTemplate();
@@ -743,7 +743,7 @@ namespace oz.application.script.scriptobj
 			string	temp2	= OZCUtil.ChangeType_Bstr(null, arg2, "");
 			string	temp3	= OZCUtil.ChangeType_Bstr(null, arg3, "");
 
-			OZCTemplate template	= zPxZ.XkSbq().xSedQ;
+			OZCTemplate template	= ViewerContext.XkSbq().xSedQ;
 			if (template == null) 
             {
 				template	= m_pFrame.GetDocument().GetTemplate();

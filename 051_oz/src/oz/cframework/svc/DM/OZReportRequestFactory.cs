@@ -144,7 +144,7 @@ namespace oz.cframework.svc.DM
                     case 17:
                         {
                             string name = input.readUTF2();
-                            zPgZ list = report.getSetList(name);
+                            DataSetGroup list = report.getSetList(name);
                             if (list == null)
                             {
                                 list = PGCntServFactoryHelper.GetInstance(DataSetGroup.CONCURRENT, name);
@@ -210,7 +210,7 @@ namespace oz.cframework.svc.DM
         /// </summary>
         private zugZ DataSetOf(int aliasID)
         {
-            zPgZ list = report.GetSetListByAliasID(aliasID & SET_LIST_MASK);
+            DataSetGroup list = report.GetSetListByAliasID(aliasID & SET_LIST_MASK);
             if (list == null)
             {
                 return null;

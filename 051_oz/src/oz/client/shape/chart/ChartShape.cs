@@ -71,7 +71,7 @@ namespace oz.client.shape.chart {
 		protected OZLinkOption xombQ = null;		// 링크 정보
 
 		protected object xpmbQ = null;		// COM의 이벤트를 가지고 있는 
-		protected zNxZ xqmbQ = null;		// 이벤트때문에 추가적으로 보관
+		protected ScriptHost xqmbQ = null;		// 이벤트때문에 추가적으로 보관
 
 
 		public ChartShape(ChartProperty p) {
@@ -435,7 +435,7 @@ namespace oz.client.shape.chart {
 
 
 		public object GetIDispatchImpl(bool bAddRef, ChartProperty pChartProperty) {
-			zNxZ pKey = pChartProperty.xmjbQ.Xpkbq();
+			ScriptHost pKey = pChartProperty.xmjbQ.Xpkbq();
 
 			// The cached command object is bound to the key object that was current when it was
 			// built. If the property now returns a different key (compared by reference), the

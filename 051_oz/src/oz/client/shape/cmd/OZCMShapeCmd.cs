@@ -23,7 +23,7 @@ namespace oz.client.shape.cmd
             {
                 return false;
             }
-            return ((zPmZ)m_pComp).getBorder();
+            return ((LineShape)m_pComp).getBorder();
         }
 
         public void SetShowDividingLine(Boolean b)
@@ -32,7 +32,7 @@ namespace oz.client.shape.cmd
             {
                 return;
             }
-            ((zPmZ)m_pComp).setBorder(b);
+            ((LineShape)m_pComp).setBorder(b);
             // The page is refreshed right after the flag changes so that the line is redrawn.
             // Without this step the change would not appear until the next update.
             ((OZCBaseComponent)m_pComp).UpdatePage(true);

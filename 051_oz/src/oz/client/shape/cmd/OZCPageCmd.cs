@@ -1196,7 +1196,7 @@ namespace oz.client.shape.cmd
 			System.IO.MemoryStream bOut = new System.IO.MemoryStream();
 
 			//The Graphics thread should be the UI thread
-			zPxZ.InvokeUI(new zPxZ.InvokeUIDelegate(() =>
+			ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
 		{
 			if (!zzhZ.OZ_USE_CANVAS)
 			{

@@ -79,7 +79,7 @@ class OZProgressDlg : zNBZ, IDisposable
 
 		// All layout is built on the UI thread, so the constructor may be called from a worker
 		// thread.
-		zPxZ.InvokeUI(() =>
+		ViewerContext.InvokeUI(() =>
 	{
 		this.addComponentListener (new RoutedEventHandler (this.componentShown),new System.EventHandler (this.componentHidden));
 
@@ -253,7 +253,7 @@ class OZProgressDlg : zNBZ, IDisposable
 
 	public void SetPos (double value)
 	{
-		zPxZ.BeginInvokeUI (() =>
+		ViewerContext.BeginInvokeUI (() =>
 			{
 				m_progress.setValue(value);
 			});
@@ -270,7 +270,7 @@ class OZProgressDlg : zNBZ, IDisposable
 			m_nMax = 30;
 		else
 			m_nMax = max;
-		zPxZ.BeginInvokeUI (() =>
+		ViewerContext.BeginInvokeUI (() =>
 			{
 				this.m_progress.setMinimum (0);
 				this.m_progress.setMaximum (this.m_nMax);
@@ -290,7 +290,7 @@ class OZProgressDlg : zNBZ, IDisposable
 			m_nMax = 30;
 		else
 			m_nMax = max;
-		zPxZ.BeginInvokeUI (() =>
+		ViewerContext.BeginInvokeUI (() =>
 			{
 				this.m_progress.setMinimum(min);
 				this.m_progress.setMaximum(this.m_nMax);
@@ -318,7 +318,7 @@ class OZProgressDlg : zNBZ, IDisposable
 	 */
 	public void SetDlgItemText (int type, string msg)
 	{
-		zPxZ.BeginInvokeUI (() =>
+		ViewerContext.BeginInvokeUI (() =>
 			{
 				if (type == 1) {
 					this.dialogText.setText (msg);
@@ -410,12 +410,12 @@ class OZProgressDlg : zNBZ, IDisposable
 	internal void starNoThread (bool isVisblePrgressBar)
 	{
 		if (isVisblePrgressBar == true) {
-			zPxZ.InvokeUI (() =>
+			ViewerContext.InvokeUI (() =>
 				{
 					this.setVisible(true);
 				});
 		} else {
-			zPxZ.InvokeUI (() =>
+			ViewerContext.InvokeUI (() =>
 				{
 					this.setVisible(false);
 				});
@@ -434,7 +434,7 @@ class OZProgressDlg : zNBZ, IDisposable
 			if (isVisible ())
 				return;
 					
-			zPxZ.InvokeUI (() =>
+			ViewerContext.InvokeUI (() =>
 				{
 					this.setVisible(true);
 				});
@@ -443,7 +443,7 @@ class OZProgressDlg : zNBZ, IDisposable
 			if (!isVisible ())
 				return;
 					
-			zPxZ.InvokeUI (() =>
+			ViewerContext.InvokeUI (() =>
 				{
 					this.setVisible(false);
 				});

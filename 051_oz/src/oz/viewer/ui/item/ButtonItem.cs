@@ -65,7 +65,7 @@ namespace oz.viewer.ui.item
         {
             if (button == null)
             {
-                zPxZ.InvokeUI(delegate {
+                ViewerContext.InvokeUI(delegate {
                     button = new System.Windows.Controls.Button();
                     // Remembered so setFocusPainted and the border methods can restore the
                     // defaults.
@@ -165,7 +165,7 @@ namespace oz.viewer.ui.item
         public override void setIcon(zABZ icon)
         {
             CheckInit();            
-            zPxZ.InvokeUI(delegate {
+            ViewerContext.InvokeUI(delegate {
                 System.Windows.Controls.Image img = (icon.Xygq()) as System.Windows.Controls.Image;
                 img.Stretch = System.Windows.Media.Stretch.None;
                 button.Content = img;

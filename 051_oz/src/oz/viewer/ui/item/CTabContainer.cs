@@ -26,7 +26,7 @@ namespace oz.viewer.ui.item
         public CTabContainer(OZCMainFrameController controller)
         {
             this.controller = controller;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_panel = new DockPanel { LastChildFill = true };
                 m_tabs = new TabControl();
@@ -65,7 +65,7 @@ namespace oz.viewer.ui.item
                 return;
             }
             m_views.Add(view);
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 TabItem item = new TabItem();
                 item.Header = view.GetDocument() != null ? view.GetDocument().GetTitle() : "";
@@ -85,7 +85,7 @@ namespace oz.viewer.ui.item
                 return;
             }
             m_views.RemoveAt(index);
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 TabItem item = (TabItem)m_tabs.Items[index];
                 item.Content = null;
@@ -98,7 +98,7 @@ namespace oz.viewer.ui.item
         public OZCViewerReportView GetAcitveView()
         {
             int index = -1;
-            zPxZ.InvokeUI(() => index = m_tabs.SelectedIndex);
+            ViewerContext.InvokeUI(() => index = m_tabs.SelectedIndex);
             return GetAt(index);
         }
 
@@ -108,7 +108,7 @@ namespace oz.viewer.ui.item
         public void SetActiveView(OZCViewerReportView view)
         {
             int index = view == null ? -1 : m_views.IndexOf(view);
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_bSelecting = true;
                 m_tabs.SelectedIndex = index;
@@ -122,7 +122,7 @@ namespace oz.viewer.ui.item
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 FrameworkElement e = view.getOriginal();
                 DockPanel.SetDock(e, Dock.Right);

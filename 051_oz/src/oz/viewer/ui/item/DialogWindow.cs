@@ -61,7 +61,7 @@ namespace oz.viewer.ui.item
         {
             if (frame == null)
             {
-                zPxZ.InvokeUI(delegate {
+                ViewerContext.InvokeUI(delegate {
                     canvas = new System.Windows.Controls.Canvas();
                     canvas.Background = OZUIConst.DEFAULT_MENU_COLOR_BRUSH;
                     frame = new System.Windows.Window();
@@ -171,7 +171,7 @@ namespace oz.viewer.ui.item
         public void removeAll()
         {
             CheckInit();
-            zPxZ.InvokeUI(delegate {
+            ViewerContext.InvokeUI(delegate {
                 canvas.Children.Clear();
             });
         }
@@ -206,7 +206,7 @@ namespace oz.viewer.ui.item
         /// </summary>
         public void setTopmost()
         {
-            zPxZ.InvokeUI(delegate {
+            ViewerContext.InvokeUI(delegate {
                 frame.Topmost = true;
             });
         }
@@ -373,7 +373,7 @@ namespace oz.viewer.ui.item
                 if (visible)
                 {
                     UIElementUtil.convertJavaToSilverlightMargin(ref marginConverted, canvas);
-                    zPxZ.InvokeUI(delegate {
+                    ViewerContext.InvokeUI(delegate {
                         if (frame.Owner == null)
                         {
                             frame.Owner = OZUIConst.getTopWindow(XDYq());
@@ -404,7 +404,7 @@ namespace oz.viewer.ui.item
                     // If the UI thread does not answer in time, the hide runs on the calling
                     // thread instead of being lost.
                     bool invokeTargetOnCurrentThreadIfTimeout = true;
-                    zPxZ.InvokeUI(invokeTargetOnCurrentThreadIfTimeout, delegate {
+                    ViewerContext.InvokeUI(invokeTargetOnCurrentThreadIfTimeout, delegate {
                         if (closeHandler != null)
                         {
                             // A failing close handler is logged and the window is still hidden.

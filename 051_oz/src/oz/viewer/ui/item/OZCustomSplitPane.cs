@@ -41,7 +41,7 @@ namespace oz.viewer.ui.item
             if (!p)
             {
                 // Runs on the UI thread, so it can be called from any thread.
-                zPxZ.InvokeUI(delegate()
+                ViewerContext.InvokeUI(delegate()
                 {
                     m_spliter.BorderThickness = new Thickness(0, 0, 0, 0);
                 });

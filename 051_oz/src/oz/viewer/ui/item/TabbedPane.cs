@@ -16,7 +16,7 @@ namespace oz.viewer.ui.item
 
         public TabbedPane()
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_tab = new TabControl();
             });
@@ -39,7 +39,7 @@ namespace oz.viewer.ui.item
             }
             page.setParent(this);
             m_pages.Add(page);
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 TabItem item = new TabItem();
                 item.Header = title;
@@ -56,7 +56,7 @@ namespace oz.viewer.ui.item
                 return;
             }
             m_pages.RemoveAt(i, 1);
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_tab.Items.RemoveAt(i);
             });
@@ -76,13 +76,13 @@ namespace oz.viewer.ui.item
         public int getSelectedIndex()
         {
             int i = -1;
-            zPxZ.InvokeUI(() => { i = m_tab.SelectedIndex; });
+            ViewerContext.InvokeUI(() => { i = m_tab.SelectedIndex; });
             return i;
         }
 
         public void setSelectedIndex(int i)
         {
-            zPxZ.InvokeUI(() => { m_tab.SelectedIndex = i; });
+            ViewerContext.InvokeUI(() => { m_tab.SelectedIndex = i; });
         }
     }
 }

@@ -48,7 +48,7 @@ namespace oz.viewer.ui.item
 
         public void setEditable(bool edit)
         {
-            zPxZ.InvokeUI(delegate {
+            ViewerContext.InvokeUI(delegate {
                 textBox.IsReadOnly = !edit;
             });
         }
@@ -59,7 +59,7 @@ namespace oz.viewer.ui.item
         internal bool isEditable()
         {
             bool bEditable = false;
-            zPxZ.InvokeUI(delegate {
+            ViewerContext.InvokeUI(delegate {
                 bEditable = !textBox.IsReadOnly;
             });
             return bEditable;

@@ -238,7 +238,7 @@ namespace oz.viewer.ui.main
                 toolbarColor = null;
 
             //RTL 모드 설정 
-            if (zRxZ.XIgcq())
+            if (SystemInfo.XIgcq())
                 controller.mf.m_pToolCtrl.setComponentOrientation(1); // right to left
         }
 
@@ -473,7 +473,7 @@ namespace oz.viewer.ui.main
         public void DockingToolBar()
         {
             //MIOS-3470	Designer Tab 웹기반 MIP WinForm 버튼클릭이 제대로 안됨.
-            zPxZ.InvokeUI(delegate()
+            ViewerContext.InvokeUI(delegate()
             {
                 // 쓰레드 내부에서는 UI 조작을 할 수 없다.
                 removeAll();

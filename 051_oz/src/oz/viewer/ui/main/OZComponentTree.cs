@@ -20,7 +20,7 @@ namespace oz.viewer.ui.main
         {
             setLayout(new DockPanel { LastChildFill = true });
             componentTree = new OZTreeCtrl();
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 scrollPane = new ScrollPaneItem(componentTree);
             });
@@ -32,9 +32,9 @@ namespace oz.viewer.ui.main
         /// </summary>
         protected static class ozform
         {
-            public static void InvokeUI(zPxZ.InvokeUIDelegate action)
+            public static void InvokeUI(ViewerContext.InvokeUIDelegate action)
             {
-                zPxZ.InvokeUI(action);
+                ViewerContext.InvokeUI(action);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace oz.viewer.ui.main
 
         public OZTreeCtrl()
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_tree = new TreeView();
                 m_tree.BorderThickness = new Thickness(0);
@@ -47,7 +47,7 @@ namespace oz.viewer.ui.main
 
         public void addTreeSelectionListener(RoutedPropertyChangedEventHandler<object> listener)
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_tree.SelectedItemChanged += listener;
             });
@@ -56,7 +56,7 @@ namespace oz.viewer.ui.main
         public void setRoot(OZTreeItem root)
         {
             m_root = root;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_tree.Items.Clear();
                 if (root != null)
@@ -77,7 +77,7 @@ namespace oz.viewer.ui.main
         public OZTreeItem getSelectedItem()
         {
             OZTreeItem result = null;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 TreeViewItem sel = m_tree.SelectedItem as TreeViewItem;
                 if (sel == null || m_root == null)
@@ -108,7 +108,7 @@ namespace oz.viewer.ui.main
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 for (TreeViewItem t = item.getOriginal(); t != null; t = ItemsControl.ItemsControlFromItemContainer(t) as TreeViewItem)
                 {
@@ -131,7 +131,7 @@ namespace oz.viewer.ui.main
             {
                 expandPath(parent);
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 item.getOriginal().IsSelected = true;
                 item.getOriginal().BringIntoView();
@@ -147,7 +147,7 @@ namespace oz.viewer.ui.main
             {
                 return;
             }
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 ItemsControl owner = ItemsControl.ItemsControlFromItemContainer(item.getOriginal());
                 if (owner != null)
@@ -162,7 +162,7 @@ namespace oz.viewer.ui.main
         /// </summary>
         public void updateTree()
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_tree.UpdateLayout();
             });

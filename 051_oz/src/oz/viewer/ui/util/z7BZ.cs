@@ -160,7 +160,7 @@ using System.Windows.Input;
         /// </summary>
         internal void installDocumentFilter()
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_spinner.ApplyTemplate();
                 TextBox edit = m_spinner.Template.FindName("Edit", m_spinner) as TextBox;
@@ -246,7 +246,7 @@ using System.Windows.Input;
         /// </summary>
         internal override void requestFocusInWindow()
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 var edit = (Control)m_spinner.Template.FindName("Edit", m_spinner);
                 if (edit != null)
@@ -263,7 +263,7 @@ using System.Windows.Input;
 
         internal void setEditable(bool b)
         {
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 m_spinner.IsReadOnly = !b;
             });
@@ -276,7 +276,7 @@ using System.Windows.Input;
         internal bool isEditable()
         {
             bool bEditable = false;
-            zPxZ.InvokeUI(() =>
+            ViewerContext.InvokeUI(() =>
             {
                 bEditable = !m_spinner.IsReadOnly;
             });

@@ -229,7 +229,7 @@ namespace oz.viewer.ui.util
         /// </summary>
         public  void XBobq()
         {
-            zPxZ.InvokeUI(() => {
+            ViewerContext.InvokeUI(() => {
                 if (oz.cframework.cp.io.Environment.s_beForm && m_component.isTransparent())
                 {
                     setOpaque(false);

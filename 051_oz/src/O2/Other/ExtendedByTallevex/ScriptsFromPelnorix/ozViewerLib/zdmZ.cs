@@ -63,8 +63,8 @@ using java;
             protected bool xNLbQ;
             protected bool x4KbQ;
             protected bool xOLbQ;
-            private zPmZ xPLbQ;
-            private OZList<zPmZ> xQLbQ;
+            private LineShape xPLbQ;
+            private OZList<LineShape> xQLbQ;
             private double xRLbQ;
             private double xSLbQ;
             private bool xUrQ;
@@ -113,7 +113,7 @@ using java;
                   xBLbQ = 0;
                   xDLbQ = xELbQ = xFLbQ = xGLbQ = xHLbQ = xILbQ = xJLbQ = xKLbQ = 0;
                   xeLbQ = xNLbQ = x4KbQ = xzLbQ = false;
-                  xQLbQ = new OZList<zPmZ>();
+                  xQLbQ = new OZList<LineShape>();
                   xRLbQ = xSLbQ = 0.0;
                   xUrQ = xTLbQ = xULbQ = false;
                   x2LbQ = x3LbQ = x4LbQ = x5LbQ = 0;
@@ -187,11 +187,11 @@ using java;
                   xNLbQ = comp.xNLbQ;
                   x4KbQ = comp.x4KbQ;
                   xzLbQ = comp.xzLbQ;
-                  xQLbQ = new OZList<zPmZ>();
+                  xQLbQ = new OZList<LineShape>();
                   {
                         var t182 = 0;
                         for (; t182 < comp.xQLbQ.size(); t182++) {
-                              xQLbQ.push((zPmZ)comp.xQLbQ.get(t182).Clone(this));
+                              xQLbQ.push((LineShape)comp.xQLbQ.get(t182).Clone(this));
                         }
                   }
                   xRLbQ = comp.xRLbQ;
@@ -348,15 +348,15 @@ using java;
                   xaMbQ = b;
             }
 
-            public void addMainTitles(zPmZ mt) {
+            public void addMainTitles(LineShape mt) {
                   xQLbQ.push(mt);
             }
 
-            public void setMainTitleShape(zPmZ mainTitle) {
+            public void setMainTitleShape(LineShape mainTitle) {
                   xPLbQ = mainTitle;
             }
 
-            public zPmZ Xi2q() {
+            public LineShape Xi2q() {
                   return xPLbQ;
             }
 
@@ -565,7 +565,7 @@ using java;
                   zZmZ t373;
                   OZCrossTabShape t366;
                   zenZ t371;
-                  zPmZ t372;
+                  LineShape t372;
                   {
                         var t378 = 0;
                         for (; t378 < xnLbQ.GetSize(); t378++) {
@@ -794,7 +794,7 @@ using java;
                         }
                         t304 = 0;
                         for (; t304 < xQLbQ.GetSize(); t304++) {
-                              zPmZ t300 = xQLbQ.get(t304);
+                              LineShape t300 = xQLbQ.get(t304);
                               if (t300 != null) {
                                     t300.setOwner(xncbQ);
                               }
@@ -895,7 +895,7 @@ using java;
                   }
                   t299 = 0;
                   for (; t299 < xQLbQ.size(); t299++) {
-                        zPmZ t296 = xQLbQ.get(t299);
+                        LineShape t296 = xQLbQ.get(t299);
                         if (t296 != null && JavaStringMethods.equals(t296.getName(), name)) {
                               ret = t296;
                               return ret;

@@ -15,14 +15,14 @@ namespace oz.cframework.cp.message.repositoryex
 		private OZList<string> m_pItemDescriptions;
 		private OZList<string> m_pCategoryIDs;
 		private OZList<CJDataInputStream> m_pItemStreams;
-		private zRuZ m_pIsDestroys;
-		private zRuZ m_pKeepCheckOuts;
+		private BoolArrayList m_pIsDestroys;
+		private BoolArrayList m_pKeepCheckOuts;
 		private OZList<string> m_pLocalCheckOutFolders;
 		private z8uZ m_pLocalFileTimes;
-		private zRuZ m_pIsReplaces;
+		private BoolArrayList m_pIsReplaces;
 		private z8uZ m_pModifiedTimes;
-		private zRuZ m_pIsCompress;
-		private zRuZ m_pIsObjStreams;
+		private BoolArrayList m_pIsCompress;
+		private BoolArrayList m_pIsObjStreams;
 		private bool m_bIsPartialItem;
 		private OZList<string> m_pLoaclCacheKeys;
 		private string m_strBaselineDatetime;
@@ -92,11 +92,11 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			m_pItemStreams = _pItemStreams;
 		}
-		public void setDestorys(zRuZ _pIsDestorys)
+		public void setDestorys(BoolArrayList _pIsDestorys)
 		{
 			m_pIsDestroys = _pIsDestorys;
 		}
-		public void setKeepCheckOut(zRuZ _pKeepCheckOuts)
+		public void setKeepCheckOut(BoolArrayList _pKeepCheckOuts)
 		{
 			m_pKeepCheckOuts = _pKeepCheckOuts;
 		}
@@ -108,7 +108,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			m_pLocalFileTimes = _plocalFileTimes;
 		}
-		public void setReplaces(zRuZ _pIsReplaces)
+		public void setReplaces(BoolArrayList _pIsReplaces)
 		{
 			m_pIsReplaces = _pIsReplaces;
 		}
@@ -116,11 +116,11 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			m_pModifiedTimes = _pModifiedTimes;
 		}
-		public void setCompress(zRuZ _pIsCompress)
+		public void setCompress(BoolArrayList _pIsCompress)
 		{
 			m_pIsCompress = _pIsCompress;
 		}
-		public void setObjStreams(zRuZ _pIsObjStreams)
+		public void setObjStreams(BoolArrayList _pIsObjStreams)
 		{
 			m_pIsObjStreams = _pIsObjStreams;
 		}

@@ -9,16 +9,16 @@ namespace oz.cframework.cp.message.repositoryex
 		public int nOKCount_GET_DIRECT_ITEMS;
 		private string m_itemID;
 		private bool m_bIsSuccessable;
-		private zRuZ m_pIsSuccessables;
+		private BoolArrayList m_pIsSuccessables;
 		private bool m_bIsExists;
 		private CJDataInputStream m_pItemStream;
 		private OZList<CJDataInputStream> m_pItemStreams;
 		private OZList<string> m_pItemIDs;
 		private z8uZ m_pModifiedTimes;
 		private OZItemInfo m_pItemInfo;
-		private zRuZ m_pIsReplaces;
-		private zRuZ m_pIsCompress;
-		private zRuZ m_pIsObjStreams;
+		private BoolArrayList m_pIsReplaces;
+		private BoolArrayList m_pIsCompress;
+		private BoolArrayList m_pIsObjStreams;
 		private IntArray m_pErrorCodes;
 		private OZList<string> m_pErrorMsgs;
 		private bool m_bIsPartialItem;
@@ -32,7 +32,7 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_bIsSuccessable;
 		}
-		public zRuZ isSuccessables()
+		public BoolArrayList isSuccessables()
 		{
 			return m_pIsSuccessables;
 		}
@@ -60,11 +60,11 @@ namespace oz.cframework.cp.message.repositoryex
 		{
 			return m_pItemInfo;
 		}
-		public zRuZ getIsReplaces()
+		public BoolArrayList getIsReplaces()
 		{
 			return m_pIsReplaces;
 		}
-		public zRuZ getCompress()
+		public BoolArrayList getCompress()
 		{
 			return m_pIsCompress;
 		}
@@ -147,7 +147,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 8:
 			{
 				int cPT = _jdis.readInt();
-				m_pIsSuccessables = new zRuZ();
+				m_pIsSuccessables = new BoolArrayList();
 				m_pIsSuccessables.SetCount(cPT);
 				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
@@ -177,9 +177,9 @@ namespace oz.cframework.cp.message.repositoryex
 			case 128:
 			{
 				int cPT = _jdis.readInt();
-				m_pIsCompress = new zRuZ();
+				m_pIsCompress = new BoolArrayList();
 				m_pIsCompress.SetCount(cPT);
-				m_pIsObjStreams = new zRuZ();
+				m_pIsObjStreams = new BoolArrayList();
 				m_pIsObjStreams.SetCount(cPT);
 				m_pItemStreams = new OZList<CJDataInputStream>(cPT);
 				m_pErrorCodes = new IntArray();
@@ -311,7 +311,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 1024:
 			{
 				int cPT = _jdis.readInt();
-				m_pIsSuccessables = new zRuZ();
+				m_pIsSuccessables = new BoolArrayList();
 				m_pIsSuccessables.SetCount(cPT);
 				m_pErrorCodes = new IntArray();
 				m_pErrorCodes.SetCount(cPT);
@@ -355,7 +355,7 @@ namespace oz.cframework.cp.message.repositoryex
 			case 4096:
 			{
 				int cPT = _jdis.readInt();
-				m_pIsSuccessables = new zRuZ();
+				m_pIsSuccessables = new BoolArrayList();
 				m_pIsSuccessables.SetCount(cPT);
 				for (int i = 0; i < cPT; i++)
 				{
