@@ -1,4 +1,3 @@
-global using zSuZ = ByteArrayStream;
 global using ByteBuffer = ByteArrayStream;
 global using SharedRandomAccessFile = ByteArrayStream;
 global using SharedFileStream = ByteArrayStream;

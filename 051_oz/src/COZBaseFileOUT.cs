@@ -5,7 +5,7 @@
 internal abstract class COZBaseFileOUT : COZBaseOutput
 {
 
-    public zSuZ _fileData;
+    public ByteArrayStream _fileData;
     public int _fileCnt;
 
     public string _FileName;
@@ -16,11 +16,11 @@ internal abstract class COZBaseFileOUT : COZBaseOutput
 
     protected string _outFile;
 
-    public abstract bool Save(zSuZ output);
+    public abstract bool Save(ByteArrayStream output);
 
     public abstract void CreateHeader();
 
-    public abstract void ReplaceItem(string strCategory, string strItemName, zSuZ pByte, int nByteLen);
+    public abstract void ReplaceItem(string strCategory, string strItemName, ByteArrayStream pByte, int nByteLen);
 
     public COZBaseFileOUT()
     {
@@ -51,7 +51,7 @@ internal abstract class COZBaseFileOUT : COZBaseOutput
     {
         try
         {
-            _ozfile.PutFile(strCategory, strItemName, new zSuZ(buffer));
+            _ozfile.PutFile(strCategory, strItemName, new ByteArrayStream(buffer));
         }
         catch (System.Exception e)
         {
@@ -65,7 +65,7 @@ internal abstract class COZBaseFileOUT : COZBaseOutput
     /// </summary>
     public void Save(System.Collections.Hashtable pMemExportFileMap)
     {
-        zSuZ o = new zSuZ();
+        ByteArrayStream o = new ByteArrayStream();
         Save(o);
         java.io.OutputStream os = null;
         try

@@ -21,7 +21,7 @@ internal abstract class COZBaseOutput
 
     public abstract void SetModi(int size, byte[] buf);
 
-    public abstract void SetPages(JavaMap<string, zSuZ> pages);
+    public abstract void SetPages(JavaMap<string, ByteArrayStream> pages);
 
     public abstract void InPutTitle(string str);
 

@@ -11,7 +11,7 @@ using OZ.Util;
         private int _modiSize;
         private int _paramSize;
         private byte[] _param;
-        private readonly System.Collections.Generic.List<JavaMap<string, zSuZ>> _pageListList = new System.Collections.Generic.List<JavaMap<string, zSuZ>>();
+        private readonly System.Collections.Generic.List<JavaMap<string, ByteArrayStream>> _pageListList = new System.Collections.Generic.List<JavaMap<string, ByteArrayStream>>();
         private readonly System.Collections.Generic.List<string> _titleList = new System.Collections.Generic.List<string>();
 
         /// <summary>
@@ -51,7 +51,7 @@ using OZ.Util;
             _param = COZUtil.Clone(buf, size);
         }
 
-        public void SetPages(JavaMap<string, zSuZ> pages)
+        public void SetPages(JavaMap<string, ByteArrayStream> pages)
         {
             _pageListList.Add(pages);
         }
@@ -74,7 +74,7 @@ using OZ.Util;
             zipData = new byte[nSize];
             file.readBytes(zipData, 0, nSize);
             zHDZ zipDecoder = OpenZipStream();
-                zSuZ tempEx = new zSuZ();
+                ByteArrayStream tempEx = new ByteArrayStream();
                 int entrySize = 0;
                 try
                 {
@@ -162,7 +162,7 @@ using OZ.Util;
             // Cleared before decoding, so a failed read is not retried on the next call.
             m_fHasMore = false;
             zHDZ zipDecoder = OpenZipStream();
-                zSuZ tempEx = new zSuZ();
+                ByteArrayStream tempEx = new ByteArrayStream();
                 int entrySize = 0;
                 try
                 {

@@ -1,4 +1,3 @@
-global using zSqZ = CellAlignment;
 internal class CellAlignment
 {
     private int horizontal;

@@ -1,4 +1,3 @@
-global using zUqZ = CellBorder;
 /// <summary>
 /// A direction is one of the flags 1 left, 2 top, 4 right, 8 bottom or 16 diagonal; 65535 sets the
 /// four sides but not the diagonal. Getters return -1 for anything else, including 65535.

@@ -3,7 +3,7 @@ using System;
 internal class CellFormat
 {
     private int id;
-    private zSqZ align = new zSqZ();
+    private CellAlignment align = new CellAlignment();
 
     public bool used;
     public ExcelFont font;
@@ -12,7 +12,7 @@ internal class CellFormat
     public StringEntry numFmt;
 
     // The workbook writer (XLSXBook) reads the format's parts under these names.
-    public zSqZ getAlignment() { return XOGbq(); }
+    public CellAlignment getAlignment() { return XOGbq(); }
     public zZqZ getFill() { return XQGbq(); }
     public CellBorder getBorder() { return XPGbq(); }
     public StringEntry getNumFmt() { return XRGbq(); }
@@ -33,7 +33,7 @@ internal class CellFormat
         id = format.id;
         font = format.font;
         fill = format.fill;
-        align = new zSqZ(format.align);
+        align = new CellAlignment(format.align);
         border = format.border;
         numFmt = format.numFmt;
     }
@@ -88,12 +88,12 @@ internal class CellFormat
         return numFmt;
     }
 
-    public void SetAlign(zSqZ value)
+    public void SetAlign(CellAlignment value)
     {
         align = value;
     }
 
-    public zSqZ XOGbq()
+    public CellAlignment XOGbq()
     {
         return align;
     }

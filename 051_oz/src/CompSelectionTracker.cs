@@ -1,4 +1,3 @@
-global using zUiZ = CompSelectionTracker;
 using Xceed.Wpf.Toolkit;
 using oz.viewer.ui.item;
 /// <summary>

@@ -487,7 +487,7 @@ class StyleSheetWriter : zhrZ
     /// Slot 0 is an empty border with all five sides present, so table borders are numbered from 1
     /// and the count is size + 1.
     /// </summary>
-    private void WRITE_BORDERS(JavaMap<zUqZ, zUqZ> borderTable)
+    private void WRITE_BORDERS(JavaMap<CellBorder, CellBorder> borderTable)
     {
         TextBuilder ss = new TextBuilder();
         ss.write("<borders count=\"");
@@ -499,14 +499,14 @@ class StyleSheetWriter : zhrZ
         var enumerator = borderTable.GetEnumerator();
         while (enumerator.MoveNext())
         {
-            zUqZ border = enumerator.Current.Value;
+            CellBorder border = enumerator.Current.Value;
             border.SetID(id++);
             WRITE_BORDER(border);
         }
         WriteToStream("</borders>");
     }
 
-    private void WRITE_BORDER(zUqZ border)
+    private void WRITE_BORDER(CellBorder border)
     {
         TextBuilder ss = new TextBuilder();
         ss.write("<border");
@@ -660,9 +660,9 @@ class StyleSheetWriter : zhrZ
         ss.write("applyAlignment=\"1\" xfId=\"0\">");
 
         ss.write("<alignment horizontal=\"");
-        ss.write(zSqZ.GetAttributeValue(true, format.XOGbq().XEFbq()));
+        ss.write(CellAlignment.GetAttributeValue(true, format.XOGbq().XEFbq()));
         ss.write("\" vertical=\"");
-        ss.write(zSqZ.GetAttributeValue(false, format.XOGbq().XHFbq()));
+        ss.write(CellAlignment.GetAttributeValue(false, format.XOGbq().XHFbq()));
         ss.write("\" indent=\"");
         ss.writeInt(format.XOGbq().GetIndent());
         ss.write("\" shrinkToFit=\"");

@@ -7,7 +7,7 @@ using java.io;
 internal interface IByteOutput : DataOutput
 {
     void writeByte(byte b);
-    void writeBytes(zSuZ buffer, int start, int length);
+    void writeBytes(ByteArrayStream buffer, int start, int length);
     void writeBytes(byte[] buffer, int start, int length);
-    void writeBytes(zSuZ buffer, int length);
+    void writeBytes(ByteArrayStream buffer, int length);
 }

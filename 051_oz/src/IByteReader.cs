@@ -11,8 +11,8 @@ internal interface IByteReader
     float readFloat();
     double readDouble();
     int readBytes(byte[] bytes);
-    int readBytes(zSuZ bytes);
+    int readBytes(ByteArrayStream bytes);
     int readBytes(byte[] bytes, int offset, int count);
-    int readBytes(zSuZ bytes, int offset, int count);
+    int readBytes(ByteArrayStream bytes, int offset, int count);
     int available();
 }

@@ -30,7 +30,7 @@ internal interface IDataInput
     byte[] GetBytes();
     byte[] GetBytes(int off, int length);
     IDataInput CopyInput();
-    zSuZ GetBytes2Array();
-    zSuZ GetBytes2Array(int off, int length);
+    ByteArrayStream GetBytes2Array();
+    ByteArrayStream GetBytes2Array(int off, int length);
     void GetBytes(CJDataOutputStream dos, int off, int length);
 }

@@ -27,7 +27,7 @@ internal interface IDataOutput
     bool SetPos(int p, int len);
     byte[] GetBytes();
     byte[] GetBytes(int off, int length);
-    zSuZ GetBytes2Array();
-    zSuZ GetBytes2Array(int off, int length);
+    ByteArrayStream GetBytes2Array();
+    ByteArrayStream GetBytes2Array(int off, int length);
     void GetBytes(CJDataOutputStream dos, int off, int length);
 }

@@ -1,4 +1,3 @@
-global using zUlZ = IPaintDelegate;
 
 internal interface IPaintDelegate
 {

@@ -1,4 +1,3 @@
-global using zXgZ = InputDataSet;
 /// <summary>
 /// Holds one data set's header and the position and length of each row inside a raw data buffer,
 /// and reads or writes them on a stream.

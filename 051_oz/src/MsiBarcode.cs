@@ -1,4 +1,3 @@
-global using zWfZ = MsiBarcode;
 internal class MsiBarcode:zMfZ
 {
 	public MsiBarcode(int i):base(i){}

@@ -1,4 +1,3 @@
-global using zXfZ = NumericWidthBarcode;
 internal class NumericWidthBarcode:zMfZ
 {
 	public NumericWidthBarcode(int i):base(i){}

@@ -17,8 +17,8 @@ internal class OZDFileWriter : COZBaseFileOUT
     private byte[] m_data = new byte[0];
     private byte[] m_param = new byte[0];
     private byte[] m_modi = new byte[0];
-    private zSuZ m_header;
-    private JavaMap<string, zSuZ> m_pages;
+    private ByteArrayStream m_header;
+    private JavaMap<string, ByteArrayStream> m_pages;
 
     public OZDFileWriter(OZDVersion version, string strFile, string strPassword, bool bMemoAllowed)
     {
@@ -52,7 +52,7 @@ internal class OZDFileWriter : COZBaseFileOUT
     /// The pages stay with the writer: the file holds no page entries, its reader lays the pages
     /// out again from the form and data.
     /// </summary>
-    public override void SetPages(JavaMap<string, zSuZ> pages)
+    public override void SetPages(JavaMap<string, ByteArrayStream> pages)
     {
         m_pages = pages;
     }
@@ -69,10 +69,10 @@ internal class OZDFileWriter : COZBaseFileOUT
 
     public override void PutFile(string strCategory, string strItemName, byte[] file)
     {
-        _ozfile.PutFile(strCategory, strItemName, new zSuZ(file));
+        _ozfile.PutFile(strCategory, strItemName, new ByteArrayStream(file));
     }
 
-    public override void ReplaceItem(string strCategory, string strItemName, zSuZ pByte, int nByteLen)
+    public override void ReplaceItem(string strCategory, string strItemName, ByteArrayStream pByte, int nByteLen)
     {
         _ozfile.PutByteItem(strCategory, strItemName, pByte, nByteLen);
     }
@@ -89,7 +89,7 @@ internal class OZDFileWriter : COZBaseFileOUT
         byte[] modiMD = sha1.ComputeHash((byte[])zyuZ.Merge(typeof(byte), new byte[][] {
             zyuZ.StringToMBString(m_bMemoAllowed ? "true" : "false"), m_modi }));
 
-        m_header = new zSuZ();
+        m_header = new ByteArrayStream();
         m_header.writeBytes(zyuZ.StringToMBString("OZZ"));
         m_header.writeBytes(version);
         m_header.writeByte(m_bMemoAllowed ? 1 : 0);
@@ -100,7 +100,7 @@ internal class OZDFileWriter : COZBaseFileOUT
         m_header.writeBytes(modiMD);
     }
 
-    public override bool Save(zSuZ output)
+    public override bool Save(ByteArrayStream output)
     {
         if (m_header == null)
         {

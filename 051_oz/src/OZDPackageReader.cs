@@ -25,7 +25,7 @@ internal class OZDPackageReader : OZDReader
     /// <summary>
     /// The package password: true when it decodes the package read from pFile's position.
     /// </summary>
-    public override bool Validate(string strPass, zSuZ pFile)
+    public override bool Validate(string strPass, ByteArrayStream pFile)
     {
         x6oQ.SetPassword(strPass);
         return x6oQ.IsCorrectPassword(pFile);

@@ -27,10 +27,10 @@ internal class OZDPackageWriter : COZBaseFileOUT
 
     public override void PutFile(string strCategory, string strItemName, byte[] file)
     {
-        _ozfile.PutFile(strCategory, strItemName, new zSuZ(file));
+        _ozfile.PutFile(strCategory, strItemName, new ByteArrayStream(file));
     }
 
-    public override void ReplaceItem(string strCategory, string strItemName, zSuZ pByte, int nByteLen)
+    public override void ReplaceItem(string strCategory, string strItemName, ByteArrayStream pByte, int nByteLen)
     {
         _ozfile.PutByteItem(strCategory, strItemName, pByte, nByteLen);
     }
@@ -58,7 +58,7 @@ internal class OZDPackageWriter : COZBaseFileOUT
         throw new OZDException("an OZP package takes its items by name");
     }
 
-    public override void SetPages(JavaMap<string, zSuZ> pages)
+    public override void SetPages(JavaMap<string, ByteArrayStream> pages)
     {
         throw new OZDException("an OZP package takes its items by name");
     }
@@ -80,7 +80,7 @@ internal class OZDPackageWriter : COZBaseFileOUT
     /// <summary>
     /// The package writes itself to a file: it is written to a temporary one and taken from there.
     /// </summary>
-    public override bool Save(zSuZ output)
+    public override bool Save(ByteArrayStream output)
     {
         string strTemp = System.IO.Path.GetTempFileName();
         try

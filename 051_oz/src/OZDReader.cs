@@ -13,11 +13,11 @@ abstract class OZDReader : zjcZ
     {
     }
     ///////////////////////////////////////////////////
-    public void Open(zSuZ pFile)
+    public void Open(ByteArrayStream pFile)
     {
         Open(pFile, false);
     }
-    public void Open(zSuZ pFile, bool bCheckHeader)
+    public void Open(ByteArrayStream pFile, bool bCheckHeader)
     {
         if(zkcZ.Xteq())
         {
@@ -32,7 +32,7 @@ abstract class OZDReader : zjcZ
             if(openreport2streamheader.ParseHeader(pFile) == 0)
                 throw new oz.viewer.error.OZCException(OZCError.GetErrorMessage("Only OZD files can be opened in OZ Viewer", 7));
         }
-        zSuZ bytebuffer = new zSuZ();
+        ByteArrayStream bytebuffer = new ByteArrayStream();
         bytebuffer.setLength(3);
         pFile.readBytes(bytebuffer, 0, 3);
         String s = zyuZ.MBStringToString(bytebuffer);
@@ -45,7 +45,7 @@ abstract class OZDReader : zjcZ
     {
         if(zkcZ.Xteq())
         {
-            zSuZ bytebuffer = new zSuZ();
+            ByteArrayStream bytebuffer = new ByteArrayStream();
             if(x6oQ.GetFile("/@oz_system/ozreport3.0", "startup.confw", ref bytebuffer))
             {
                 zDAZ openreport2ini = new zDAZ(zyuZ.WStringToString(bytebuffer));
@@ -54,7 +54,7 @@ abstract class OZDReader : zjcZ
                 X4dq().SetMemoAllowedB(openreport2ini.readInteger("REPORTINFO", "UseMemo", 1));
             } else
             {
-                bytebuffer = new zSuZ();
+                bytebuffer = new ByteArrayStream();
                 if(x6oQ.GetFile("/@oz_system/ozreport3.0", "startup.conf", ref bytebuffer))
                 {
                     zDAZ openreport2ini = new zDAZ(zyuZ.MBStringToString(bytebuffer));
@@ -65,7 +65,7 @@ abstract class OZDReader : zjcZ
             }
             return;
         }
-        zSuZ bytebuffer1 = new zSuZ();
+        ByteArrayStream bytebuffer1 = new ByteArrayStream();
         bytebuffer1.setLength(4);
         pFile.readBytes(bytebuffer1, 0, 4);
         X4dq().Xhcq().xojQ = bytebuffer1.@get(0);
@@ -94,7 +94,7 @@ abstract class OZDReader : zjcZ
     public void Read(zuuZ pFile)
     {
         ReadHeader(pFile);
-        zSuZ bytebuffer = new zSuZ(pFile.available());
+        ByteArrayStream bytebuffer = new ByteArrayStream(pFile.available());
         pFile.readBytes(bytebuffer.XW6bq());
         ReadData(bytebuffer);
         bytebuffer = null;
@@ -106,7 +106,7 @@ abstract class OZDReader : zjcZ
     {
         return Validate(strPass, null);
     }
-    public virtual bool Validate(String strPass, zSuZ pFile)
+    public virtual bool Validate(String strPass, ByteArrayStream pFile)
     {
 		String newPass = strPass;
 		if (zyuZ.isEmpty(newPass))
@@ -143,7 +143,7 @@ abstract class OZDReader : zjcZ
         return true;
     }
     ///////////////////////////////////////////////////
-    public void Save(zvuZ file, zSuZ buf, int size)
+    public void Save(zvuZ file, ByteArrayStream buf, int size)
     {
         file.writeBytes(buf, 0, size);
     }
@@ -162,7 +162,7 @@ abstract class OZDReader : zjcZ
     {
         return new zHDZ(new MemoryStream(zipData));
     }
-    protected int readEntryData(String entryName, zSuZ buffer)
+    protected int readEntryData(String entryName, ByteArrayStream buffer)
     {
         zHDZ zipinputstream = OpenZipStream();
         bool flag = false;
@@ -177,7 +177,7 @@ abstract class OZDReader : zjcZ
             return -1;
         return readEntryData(zipinputstream, buffer);
     }
-    internal static int readEntryData(zHDZ stream, zSuZ buffer)
+    internal static int readEntryData(zHDZ stream, ByteArrayStream buffer)
     {
         int i = 1024;
         int j = buffer.size();

@@ -313,7 +313,7 @@ class ChartEllipse
 }
 
 // 3Dバーのラベル表示
-class zXjZ : zUjZ {
+class zXjZ : Shape3D {
     protected int lineColor;
     protected string barName;
     // The axis classes read the line colour under this name.

@@ -2,7 +2,7 @@ using System;
 using java.io;
 using System.Collections.Generic;
 
-internal partial class OZPage : OZContainer, zxhZ, zUlZ {
+internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     public const int x9RbQ = 0;
     public const int xaSbQ = 1;
     public const int xbSbQ = 2;
@@ -994,7 +994,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
             else {
                 fileFormat = "OPG";
             }
-            zSuZ zoBuffer = new zSuZ();
+            ByteArrayStream zoBuffer = new ByteArrayStream();
             zhcZ zoFile = new zhcZ(fileFormat);
             zicZ Header = new zicZ();
             // The header digits make up the version the reader rebuilds. Bundle: 7,0,8,5 gives
@@ -1348,7 +1348,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
         if (!this.X4iq()) {
             return;
         }
-        zSuZ buffer_Raw = new zSuZ();
+        ByteArrayStream buffer_Raw = new ByteArrayStream();
         int versioninfo;
         bool bCompress = false;
         try {
@@ -1728,10 +1728,10 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
             comp.paint(pDC);
         }
     }
-    public void print(zzhZ pDC, zUlZ del) {
+    public void print(zzhZ pDC, IPaintDelegate del) {
         this.print(pDC, del, 0);
     }
-    public void print(zzhZ pDC, zUlZ del, int mode) {
+    public void print(zzhZ pDC, IPaintDelegate del, int mode) {
         this.print(pDC, del, mode, null);
     }
     /// <summary>
@@ -1739,7 +1739,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// page set by SetPDFPage is painted first on a zyhZ context, and the components are painted
     /// over it.
     /// </summary>
-    public void print(zzhZ pDC, zUlZ del, int mode, zbjZ pCheckBound) {
+    public void print(zzhZ pDC, IPaintDelegate del, int mode, zbjZ pCheckBound) {
         if (this.XQfbq() >= 0 && pDC is zyhZ) {
             oz.viewer.report.OZCViewerReportInformation reportInfo = this.GetReportInformation();
             zXmZ orp = (zXmZ)this.xmjbQ.X5Zq().get(reportInfo.GetReportIndex());
@@ -1897,7 +1897,7 @@ internal partial class OZPage : OZContainer, zxhZ, zUlZ {
     /// Paints cell contents without frames, then builds all edges over a shared grid, sorts them
     /// and paints them once each. A table with no extent on either axis paints nothing.
     /// </summary>
-    private void printTable(zzhZ pDC, zUlZ del, OZExportTable pTable) {
+    private void printTable(zzhZ pDC, IPaintDelegate del, OZExportTable pTable) {
         if (pTable.xTMbQ <= pTable.xVMbQ) {
             return;
         }

@@ -250,7 +250,7 @@ internal class OZPdfWriter
         return Show(doc.XdWbq().Add(image, quality), x, y, w, h, angle);
     }
 
-    public int ShowImageEx2(zSuZ data, double x, double y, double w, double h, double angle, int quality)
+    public int ShowImageEx2(ByteArrayStream data, double x, double y, double w, double h, double angle, int quality)
     {
         return Show(doc.XdWbq().Add2(data, quality), x, y, w, h, angle);
     }

@@ -555,7 +555,7 @@ internal class OZFormDecoder : OZFormCipher
         {
             return false;
         }
-        zSuZ stream = zSuZ.wrap(formBytes);
+        ByteArrayStream stream = ByteArrayStream.wrap(formBytes);
         stream.setPosition(0);
         String sHeader = stream.X46bq() > 1 ? zyuZ.readMultiByte(stream, HEADER_MARK.Length) : "";
         if (JavaStringMethods.equals(sHeader, HEADER_MARK))

@@ -25,7 +25,7 @@ private int _writtenStage;
 private bool _penChanged;
 private bool _fontChanged;
 private bool _dirty;
-private zYCZ _mainWriter;
+private ShapeStream _mainWriter;
 
 public float X1wcq()
 {
@@ -134,7 +134,7 @@ protected int Xuxcq()
   if (_penChanged)
   {
     int stream = _image.newCompositeStream();
-    zYCZ writer = _image.beginWrite(stream);
+    ShapeStream writer = _image.beginWrite(stream);
     _pen.write(_image, writer);
     _penStyleId = stream;
     _image.endWrite(stream);
@@ -148,7 +148,7 @@ protected int Xtxcq()
   if (_fontChanged)
   {
     int stream = _image.newCompositeStream();
-    zYCZ writer = _image.beginWrite(stream);
+    ShapeStream writer = _image.beginWrite(stream);
     _font.write(_image, writer);
     _fontStyleId = stream;
     _image.endWrite(stream);
@@ -672,7 +672,7 @@ public zrCZ flush()
     _shapes.RemoveAll();
     if (_image != null)
       _image.setWorking(false);
-    _mainWriter = (zYCZ) null;
+    _mainWriter = (ShapeStream) null;
     result = _image;
   }
   finally

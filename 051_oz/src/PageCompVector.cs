@@ -2,7 +2,7 @@
 /// Per-page list of on-screen elements, with a cached tab order over their indexes.
 /// </summary>
 internal class PageCompVector {
-        protected OZList<zUiZ> xIcbQ;
+        protected OZList<CompSelectionTracker> xIcbQ;
         private bool selectionMode;
         protected OZPage xFcbQ;
         private IntArray tabOrder; // null
@@ -11,11 +11,11 @@ internal class PageCompVector {
         public PageCompVector(OZPage pPage) : this(pPage, false) {
         }
 
-        public zTiZ xpcbQ = new zTiZ();
+        public TextLines xpcbQ = new TextLines();
 
         public PageCompVector(OZPage pPage, bool bSelection){
             xFcbQ = pPage;
-            xIcbQ = new OZList<zUiZ>();
+            xIcbQ = new OZList<CompSelectionTracker>();
             selectionMode = bSelection;
             tabOrder = null;
         }
@@ -39,14 +39,14 @@ internal class PageCompVector {
         public void XqCq() {
                 if(xIcbQ != null) {
                     for (int i = xIcbQ.GetCount(), j = 0; j < i; j++) {
-                        zUiZ obj = xIcbQ.GetAt(j);
+                        CompSelectionTracker obj = xIcbQ.GetAt(j);
                         obj.dispose();
                     }
                     xIcbQ = null;
                 }
         }
         
-        public virtual void @add(zUiZ elem){
+        public virtual void @add(CompSelectionTracker elem){
             xIcbQ.Add(elem);
         }
         
@@ -54,25 +54,25 @@ internal class PageCompVector {
         /// Returns a new list holding the same elements, so callers can add or remove without
         /// changing this one.
         /// </summary>
-        public OZList<zUiZ> XwCq(){ //getComps
-            OZList<zUiZ> vector = new OZList<zUiZ>();
+        public OZList<CompSelectionTracker> XwCq(){ //getComps
+            OZList<CompSelectionTracker> vector = new OZList<CompSelectionTracker>();
             int i = xIcbQ.GetCount();
 
             vector.SetSize(i);
             for(int j = 0; j < i; j++) {
-                zUiZ obj = xIcbQ.GetAt(j);
+                CompSelectionTracker obj = xIcbQ.GetAt(j);
                 vector.SetAt(j, obj);
             }
             
             return vector;
         }
         
-        public zUiZ getElementAt(int i){
-            return (zUiZ) xIcbQ.GetAt(i);
+        public CompSelectionTracker getElementAt(int i){
+            return (CompSelectionTracker) xIcbQ.GetAt(i);
         }
 
         public OZCBaseComponent getOZCCompAt(int i) {
-            zUiZ compEdit = (zUiZ) xIcbQ.GetAt(i);
+            CompSelectionTracker compEdit = (CompSelectionTracker) xIcbQ.GetAt(i);
             return compEdit.X4Bq();
         }
 
@@ -83,9 +83,9 @@ internal class PageCompVector {
         /// <summary>
         /// Removes only the first match by reference and does not dispose it.
         /// </summary>
-        public virtual void removeElement(zUiZ comp){
+        public virtual void removeElement(CompSelectionTracker comp){
             for (int i = xIcbQ.GetCount(), j = 0; j < i; j++) {
-                zUiZ compedit = xIcbQ.GetAt(j);
+                CompSelectionTracker compedit = xIcbQ.GetAt(j);
                 if(compedit == comp) {
                     xIcbQ.RemoveAt(j);
                     return;
@@ -94,16 +94,16 @@ internal class PageCompVector {
         }
 
         public virtual void removeAllElements(){
-            xIcbQ = new OZList<zUiZ>();
+            xIcbQ = new OZList<CompSelectionTracker>();
         }
 
         public virtual void deleteAllElements(){
             XqCq();
-            xIcbQ = new OZList<zUiZ>();
+            xIcbQ = new OZList<CompSelectionTracker>();
         }
 
-        public bool contains(zUiZ comp){
-            {zUiZ element;
+        public bool contains(CompSelectionTracker comp){
+            {CompSelectionTracker element;
                 int count = xIcbQ.GetCount();
                 int index = 0;
                 for(; index < count; index++) {
@@ -131,7 +131,7 @@ internal class PageCompVector {
             int i = xIcbQ.GetCount();
 
             for(int j = 0; j < i; j++) {
-                zUiZ obj = xIcbQ.GetAt(j);
+                CompSelectionTracker obj = xIcbQ.GetAt(j);
                 OZCBaseComponent c = obj.X4Bq();
                 if(c == comp) {
                     xIcbQ.RemoveAt(j);
@@ -141,11 +141,11 @@ internal class PageCompVector {
             return false;
         }
         
-        public virtual void removeElement_NoDelete(zUiZ comp){
+        public virtual void removeElement_NoDelete(CompSelectionTracker comp){
             int i = xIcbQ.GetCount();
 
             for(int j = 0; j < i; j++) {
-                zUiZ obj = xIcbQ.GetAt(j);
+                CompSelectionTracker obj = xIcbQ.GetAt(j);
                 if(obj == comp) {
                     removeElementAt_NoDelete(j);
                     return;
@@ -158,7 +158,7 @@ internal class PageCompVector {
             int i = xIcbQ.GetCount();
 
             for(int j = 0; j < i; j++) {
-                zUiZ obj = xIcbQ.GetAt(j);
+                CompSelectionTracker obj = xIcbQ.GetAt(j);
                 OZCBaseComponent c = obj.X4Bq();
                 if(c == comp) {
                     removeElementAt_NoDelete(j);
@@ -177,8 +177,8 @@ internal class PageCompVector {
         /// to the same value share a row and are ordered by left.
         /// </summary>
         private int CompareElementsOrdered(int f1, int f2) {
-            zUiZ first = xIcbQ.GetAt(f1);
-            zUiZ second = xIcbQ.GetAt(f2);
+            CompSelectionTracker first = xIcbQ.GetAt(f1);
+            CompSelectionTracker second = xIcbQ.GetAt(f2);
             int top1 = (int) zyuZ.unit_round(first.getTop());
             int top2 = (int) zyuZ.unit_round(second.getTop());
             if(top1 != top2)
@@ -232,7 +232,7 @@ internal class PageCompVector {
         // comp: null if there is no current tab location
         // comp: the current tab location
         // bReverse: the TAB navigation direction
-        public int NavigateTab(bool bReverse, zUiZ comp) {
+        public int NavigateTab(bool bReverse, CompSelectionTracker comp) {
             // Arrange by top, left tab order
             if(tabOrder == null || tabOrder.GetCount() != xIcbQ.GetCount()) {
                 // The cached order is rebuilt only when its size differs from the element count,
@@ -296,11 +296,11 @@ internal class PageCompVector {
             return -1;
         }
 
-        public bool TryHighlight(int i, zUiZ wComp, bool bGlobalEnable) {
+        public bool TryHighlight(int i, CompSelectionTracker wComp, bool bGlobalEnable) {
             return false;
         }
 
-        public bool RemoveHighlight(int i, zUiZ wComp) {
+        public bool RemoveHighlight(int i, CompSelectionTracker wComp) {
             return false;
         }
     }

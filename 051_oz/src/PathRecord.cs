@@ -205,7 +205,7 @@ internal class PathRecord : zBCZ
 		checkBounds(x3, y3);
 	}
 
-	public override int write(zrCZ source, zYCZ stream)
+	public override int write(zrCZ source, ShapeStream stream)
 	{
 		int result = base.write(source, stream);
 		// The path data is written with an int length prefix so a reader can skip or size it.

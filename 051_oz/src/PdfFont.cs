@@ -97,7 +97,7 @@ internal class PdfFont : System.IDisposable
         Encoding encoding;
         try
         {
-            encoding = Encoding.GetEncoding(zVtZ.GetCodePageFromCharSet(xWYcQ));
+            encoding = Encoding.GetEncoding(PdfUtil.GetCodePageFromCharSet(xWYcQ));
         }
         catch (System.Exception)
         {

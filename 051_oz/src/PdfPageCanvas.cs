@@ -1,4 +1,3 @@
-global using zUtZ = UriAction;
 using System;
 using System.Collections.Generic;
 
@@ -214,22 +213,22 @@ class PdfPageCanvas
         {
             throw new zytZ("STextObjectNotInited");
         }
-        int index = zVtZ.FormatFloat(m_NumBuffer, m_TextMatrix.xYbQ);
+        int index = PdfUtil.FormatFloat(m_NumBuffer, m_TextMatrix.xYbQ);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, m_TextMatrix.xZbQ);
+        index = PdfUtil.FormatFloat(m_NumBuffer, m_TextMatrix.xZbQ);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, m_TextMatrix.x7bQ);
+        index = PdfUtil.FormatFloat(m_NumBuffer, m_TextMatrix.x7bQ);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, m_TextMatrix.xxrQ);
+        index = PdfUtil.FormatFloat(m_NumBuffer, m_TextMatrix.xxrQ);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nX);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nX);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nY);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nY);
         writeAction(m_NumBuffer, 0, index);
         writeAction(TM);
         endOfLine();
@@ -279,7 +278,7 @@ class PdfPageCanvas
             throw new zytZ("STextObjectInited");
         }
 
-        AppendAction(zVtZ.FormatFloat(p_nX) + " " + zVtZ.FormatFloat(p_nY) + " l");
+        AppendAction(PdfUtil.FormatFloat(p_nX) + " " + PdfUtil.FormatFloat(p_nY) + " l");
 
         m_nCurrentX = p_nX;
         m_nCurrentY = p_nY;
@@ -290,7 +289,7 @@ class PdfPageCanvas
         {
             throw new zytZ("STextObjectInited");
         }
-        AppendAction(zVtZ.FormatFloat(p_nX) + " " + zVtZ.FormatFloat(p_nY) + " m");
+        AppendAction(PdfUtil.FormatFloat(p_nX) + " " + PdfUtil.FormatFloat(p_nY) + " m");
 
         m_nCurrentX = p_nX;
         m_nCurrentY = p_nY;
@@ -303,16 +302,16 @@ class PdfPageCanvas
         }
         int index = 0;
 
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nX);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nX);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nY);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nY);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nW);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nW);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nH);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nH);
         writeAction(m_NumBuffer, 0, index);
         writeAction(RE);
         endOfLine();
@@ -642,22 +641,22 @@ class PdfPageCanvas
         m_CTM.xT3Q = p_nE;
         m_CTM.xU3Q = p_nF;
 
-        int index = zVtZ.FormatFloat(m_NumBuffer, p_nA);
+        int index = PdfUtil.FormatFloat(m_NumBuffer, p_nA);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nB);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nB);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nC);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nC);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nD);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nD);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nE);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nE);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nF);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nF);
         writeAction(m_NumBuffer, 0, index);
         writeAction(CM);
         endOfLine();
@@ -676,20 +675,20 @@ class PdfPageCanvas
         // numbers instead of the six numbers of "c".
         bool same = (p_nX1 == p_nX2) && (p_nY1 == p_nY2);
         string x4334 = "";
-        x4334 += zVtZ.FormatFloat(p_nX1);
+        x4334 += PdfUtil.FormatFloat(p_nX1);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY1);
+        x4334 += PdfUtil.FormatFloat(p_nY1);
         x4334 += " ";
         if (!same)
         {
-            x4334 += zVtZ.FormatFloat(p_nX2);
+            x4334 += PdfUtil.FormatFloat(p_nX2);
             x4334 += " ";
-            x4334 += zVtZ.FormatFloat(p_nY2);
+            x4334 += PdfUtil.FormatFloat(p_nY2);
             x4334 += " ";
         }
-        x4334 += zVtZ.FormatFloat(p_nX3);
+        x4334 += PdfUtil.FormatFloat(p_nX3);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY3);
+        x4334 += PdfUtil.FormatFloat(p_nY3);
         if (same)
         {
             x4334 += " v";
@@ -714,13 +713,13 @@ class PdfPageCanvas
             throw new zytZ("STextObjectInited");
         }
         string x4334 = "";
-        x4334 += zVtZ.FormatFloat(p_nX);
+        x4334 += PdfUtil.FormatFloat(p_nX);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY);
+        x4334 += PdfUtil.FormatFloat(p_nY);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nX3);
+        x4334 += PdfUtil.FormatFloat(p_nX3);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY3);
+        x4334 += PdfUtil.FormatFloat(p_nY3);
         x4334 += " v";
         AppendAction(x4334);
 
@@ -734,24 +733,24 @@ class PdfPageCanvas
             throw new zytZ("STextObjectInited");
         }
         string x4334 = "";
-        x4334 += zVtZ.FormatFloat(p_nX1);
+        x4334 += PdfUtil.FormatFloat(p_nX1);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY1);
+        x4334 += PdfUtil.FormatFloat(p_nY1);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nX2);
+        x4334 += PdfUtil.FormatFloat(p_nX2);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY2);
+        x4334 += PdfUtil.FormatFloat(p_nY2);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nX3);
+        x4334 += PdfUtil.FormatFloat(p_nX3);
         x4334 += " ";
-        x4334 += zVtZ.FormatFloat(p_nY3);
+        x4334 += PdfUtil.FormatFloat(p_nY3);
         x4334 += " c";
         AppendAction(x4334);
         m_nCurrentX = p_nX3;
         m_nCurrentY = p_nY3;
     }
     /// <summary>
-    /// Multiplies the stored text matrix by the given one through zVtZ.MultiplyCTM, then writes the
+    /// Multiplies the stored text matrix by the given one through PdfUtil.MultiplyCTM, then writes the
     /// whole result as Tm. Tm replaces the matrix, so the running product has to be tracked here.
     /// </summary>
     void ConcatTextMatrix(double p_nA, double p_nB, double p_nC, double p_nD, double p_nX, double p_nY)
@@ -769,7 +768,7 @@ class PdfPageCanvas
         x3f2.xT3Q = p_nX;
         x3f2.xU3Q = p_nY;
 
-        zVtZ.MultiplyCTM(m_TextMatrix, x3f2);
+        PdfUtil.MultiplyCTM(m_TextMatrix, x3f2);
         SetTextMatrix(m_TextMatrix.xYbQ, m_TextMatrix.xZbQ, m_TextMatrix.x7bQ, m_TextMatrix.xxrQ, m_TextMatrix.xT3Q, m_TextMatrix.xU3Q);
     }
     void SetTextMatrix(double p_nA, double p_nB, double p_nC, double p_nD, double p_nX, double p_nY)
@@ -779,22 +778,22 @@ class PdfPageCanvas
             throw new zytZ("STextObjectNotInited");
         }
 
-        int index = zVtZ.FormatFloat(m_NumBuffer, p_nA);
+        int index = PdfUtil.FormatFloat(m_NumBuffer, p_nA);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nB);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nB);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nC);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nC);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nD);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nD);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nX);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nX);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nY);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nY);
         writeAction(m_NumBuffer, 0, index);
         writeAction(TM);
         endOfLine();
@@ -1021,18 +1020,18 @@ class PdfPageCanvas
                 if ((flags & 0x01) != 0)
                 {
                     m_AOwner.write("/GS", 3);
-                    m_AOwner.write(zVtZ.IntToStr(alpha));
+                    m_AOwner.write(PdfUtil.IntToStr(alpha));
                     m_AOwner.write("F <</ca ", 8);
-                    m_AOwner.write(zVtZ.FormatFloat(a));
+                    m_AOwner.write(PdfUtil.FormatFloat(a));
                     m_AOwner.write(" /OP true ", 10);
                     m_AOwner.writeLine(">>", 2);
                 }
                 if ((flags & 0x02) != 0)
                 {
                     m_AOwner.write("/GS", 3);
-                    m_AOwner.write(zVtZ.IntToStr(alpha));
+                    m_AOwner.write(PdfUtil.IntToStr(alpha));
                     m_AOwner.write("S <</CA ", 8);
-                    m_AOwner.write(zVtZ.FormatFloat(a));
+                    m_AOwner.write(PdfUtil.FormatFloat(a));
                     m_AOwner.write(" /OP true ", 10);
                     m_AOwner.writeLine(">>", 2);
                 }
@@ -1053,25 +1052,25 @@ class PdfPageCanvas
                 // interpolates linearly between the two RGB colours. Extend true paints beyond
                 // both ends.
                 m_AOwner.write(" <</PatternType 2 /Shading << /ShadingType 2 /Coords[", 53);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.x1));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.x1));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.y1));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.y1));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.x2));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.x2));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.y2));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.y2));
                 m_AOwner.write("] /ColorSpace/DeviceRGB /Extend[true true] /Function <</C0[", 59);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.r1));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.r1));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.g1));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.g1));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.b1));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.b1));
                 m_AOwner.write("] /FunctionType 2 /C1[", 22);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.r2));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.r2));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.g2));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.g2));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.FormatFloat(pattern.b2));
+                m_AOwner.write(PdfUtil.FormatFloat(pattern.b2));
                 m_AOwner.writeLine("] /Domain[0 1]/N 1>> >> >>", 26);
             }
             m_AOwner.writeLine(">>", 2);
@@ -1112,16 +1111,16 @@ class PdfPageCanvas
                 m_AOwner.write("/", 1);
                 m_AOwner.writeBytes(form.getName());
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.IntToStr(form.XVnbq()));
+                m_AOwner.write(PdfUtil.IntToStr(form.XVnbq()));
                 m_AOwner.writeLine(" 0 R", 4);
             }
             for (int i = 0; i < m_PageXObjects.GetCount(); i++)
             {
                 int id = m_PageXObjects.GetAt(i);
                 m_AOwner.write("/PX", 3);
-                m_AOwner.write(zVtZ.IntToStr(id));
+                m_AOwner.write(PdfUtil.IntToStr(id));
                 m_AOwner.write(" ", 1);
-                m_AOwner.write(zVtZ.IntToStr(id));
+                m_AOwner.write(PdfUtil.IntToStr(id));
                 m_AOwner.writeLine(" 0 R", 4);
             }
             if (m_nWaterMark >= 0)
@@ -1302,17 +1301,17 @@ class PdfPageCanvas
             m_AOwner.writeLine(" 0 R", 4);
 
             m_AOwner.write("/Matrix [", 9);
-            m_AOwner.write(zVtZ.FormatFloat(m_FormMatrix.xYbQ));
+            m_AOwner.write(PdfUtil.FormatFloat(m_FormMatrix.xYbQ));
             m_AOwner.write(" ", 1);
-            m_AOwner.write(zVtZ.FormatFloat(m_FormMatrix.xZbQ));
+            m_AOwner.write(PdfUtil.FormatFloat(m_FormMatrix.xZbQ));
             m_AOwner.write(" ", 1);
-            m_AOwner.write(zVtZ.FormatFloat(m_FormMatrix.x7bQ));
+            m_AOwner.write(PdfUtil.FormatFloat(m_FormMatrix.x7bQ));
             m_AOwner.write(" ", 1);
-            m_AOwner.write(zVtZ.FormatFloat(m_FormMatrix.xxrQ));
+            m_AOwner.write(PdfUtil.FormatFloat(m_FormMatrix.xxrQ));
             m_AOwner.write(" ", 1);
-            m_AOwner.write(zVtZ.FormatFloat(m_FormMatrix.xT3Q));
+            m_AOwner.write(PdfUtil.FormatFloat(m_FormMatrix.xT3Q));
             m_AOwner.write(" ", 1);
-            m_AOwner.write(zVtZ.FormatFloat(m_FormMatrix.xU3Q));
+            m_AOwner.write(PdfUtil.FormatFloat(m_FormMatrix.xU3Q));
             m_AOwner.writeLine(" ]", 2);
 
 
@@ -1423,7 +1422,7 @@ class PdfPageCanvas
         zdtZ x13f2 = new zdtZ(this);
         x13f2.SetBox(new IntRect(p_ARect.xCibQ, p_ARect.xEibQ, p_ARect.xDibQ, p_ARect.xFibQ));
 
-        zUtZ xbbf3 = new zUtZ();
+        UriAction xbbf3 = new UriAction();
 
         x13f2.setAction(xbbf3);
         xbbf3.setURL(p_strURL);
@@ -1432,7 +1431,7 @@ class PdfPageCanvas
     }
     public void TextBox(IntRect p_Rect, byte[] p_strText, int p_Hor, int p_Vert)
     {
-        zVtZ.NormalizeRect(p_Rect);
+        PdfUtil.NormalizeRect(p_Rect);
 
         double x, y;
         x = p_Rect.xCibQ;
@@ -1592,7 +1591,7 @@ class PdfPageCanvas
         }
         // Spacing comes in device units and is stored in internal units, the same as coordinates.
         p_nSpacing /= m_nScale;
-        AppendAction(zVtZ.FormatFloat(p_nSpacing) + " Tc");
+        AppendAction(PdfUtil.FormatFloat(p_nSpacing) + " Tc");
         m_nCharSpacing = p_nSpacing;
         if (m_bTextObject != true)
         {
@@ -1605,7 +1604,7 @@ class PdfPageCanvas
         {
             throw new zytZ("STextObjectNotInited");
         }
-        AppendAction(zVtZ.FormatFloat(p_nScale) + " Tz");
+        AppendAction(PdfUtil.FormatFloat(p_nScale) + " Tz");
         m_nHorizontalScaling = p_nScale;
     }
     public void SetLineCap(int p_LineCap)
@@ -1648,7 +1647,7 @@ class PdfPageCanvas
             throw new zytZ("STextObjectNotInited");
         }
         p_nRise /= m_nScale;
-        AppendAction(zVtZ.FormatFloat(p_nRise) + " Ts");
+        AppendAction(PdfUtil.FormatFloat(p_nRise) + " Ts");
         m_nTextRise = p_nRise;
     }
     public void SetWordSpacing(double p_nSpacing)
@@ -1658,7 +1657,7 @@ class PdfPageCanvas
         {
             AppendAction("BT", 2);
         }
-        AppendAction(zVtZ.FormatFloat(p_nSpacing) + " Tw");
+        AppendAction(PdfUtil.FormatFloat(p_nSpacing) + " Tw");
         if (m_bTextObject != true)
         {
             AppendAction("ET", 2);
@@ -1722,7 +1721,7 @@ class PdfPageCanvas
             AppendAction("2 Tr 0 J 0 j 0.25 w", 19);
 
             writeAction("(");
-            writeAction(zVtZ.EscapeSpecialChar2(p_strTextStr));
+            writeAction(PdfUtil.EscapeSpecialChar2(p_strTextStr));
             writeAction(") Tj");
             endOfLine();
             AppendAction("0 Tr", 4);
@@ -1730,7 +1729,7 @@ class PdfPageCanvas
         else
         {
             writeAction("(");
-            writeAction(zVtZ.EscapeSpecialChar2(p_strTextStr));
+            writeAction(PdfUtil.EscapeSpecialChar2(p_strTextStr));
             writeAction(") Tj");
             endOfLine();
         }
@@ -2074,11 +2073,11 @@ class PdfPageCanvas
     }
     public void SetCMYKColorFill(double p_nC, double p_nM, double p_nY, double p_nK)
     {
-        AppendAction(zVtZ.FormatFloat(p_nC) + " " + zVtZ.FormatFloat(p_nM) + " " + zVtZ.FormatFloat(p_nY) + " " + zVtZ.FormatFloat(p_nK) + " k");
+        AppendAction(PdfUtil.FormatFloat(p_nC) + " " + PdfUtil.FormatFloat(p_nM) + " " + PdfUtil.FormatFloat(p_nY) + " " + PdfUtil.FormatFloat(p_nK) + " k");
     }
     public void SetCMYKColorStroke(double p_nC, double p_nM, double p_nY, double p_nK)
     {
-        AppendAction(zVtZ.FormatFloat(p_nC) + " " + zVtZ.FormatFloat(p_nM) + " " + zVtZ.FormatFloat(p_nY) + " " + zVtZ.FormatFloat(p_nK) + " K");
+        AppendAction(PdfUtil.FormatFloat(p_nC) + " " + PdfUtil.FormatFloat(p_nM) + " " + PdfUtil.FormatFloat(p_nY) + " " + PdfUtil.FormatFloat(p_nK) + " K");
     }
     public void SetRGBColor(double p_nR, double p_nG, double p_nB)
     {
@@ -2090,13 +2089,13 @@ class PdfPageCanvas
     public void SetRGBColorFill(double p_nR, double p_nG, double p_nB)
     {
         int index = 0;
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nR);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nR);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nG);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nG);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nB);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nB);
         writeAction(m_NumBuffer, 0, index);
         writeAction(RG_FILL);
         endOfLine();
@@ -2104,13 +2103,13 @@ class PdfPageCanvas
     public void SetRGBColorStroke(double p_nR, double p_nG, double p_nB)
     {
         int index = 0;
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nR);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nR);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nG);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nG);
         writeAction(m_NumBuffer, 0, index);
         writeAction(SPACE);
-        index = zVtZ.FormatFloat(m_NumBuffer, p_nB);
+        index = PdfUtil.FormatFloat(m_NumBuffer, p_nB);
         writeAction(m_NumBuffer, 0, index);
         writeAction(RG_STROKE);
         endOfLine();
@@ -2142,15 +2141,15 @@ class PdfPageCanvas
     }
     public void SetGrayFill(double p_nGray)
     {
-        AppendAction(zVtZ.FormatFloat(p_nGray) + " g");
+        AppendAction(PdfUtil.FormatFloat(p_nGray) + " g");
     }
     public void SetGrayStroke(double p_nGray)
     {
-        AppendAction(zVtZ.FormatFloat(p_nGray) + " G");
+        AppendAction(PdfUtil.FormatFloat(p_nGray) + " G");
     }
     public void SetLineWidth(double p_nlw)
     {
-        AppendAction(zVtZ.FormatFloat(p_nlw / m_nScale) + " w");
+        AppendAction(PdfUtil.FormatFloat(p_nlw / m_nScale) + " w");
     }
 
     public void Concat(double p_nA, double p_nB, double p_nC, double p_nD, double p_nE, double p_nF)
@@ -2507,7 +2506,7 @@ class PdfPageCanvas
         f |= 0x01;
         m_ExtGStates.put(a, f);
         writeAction("/GS");
-        writeAction(zVtZ.IntToStr(a));
+        writeAction(PdfUtil.IntToStr(a));
         writeAction("F");
         writeAction(" gs");
         endOfLine();
@@ -2524,7 +2523,7 @@ class PdfPageCanvas
         m_ExtGStates.put(a, f);
 
         writeAction("/GS");
-        writeAction(zVtZ.IntToStr(a));
+        writeAction(PdfUtil.IntToStr(a));
         writeAction("S");
         writeAction(" gs");
         endOfLine();
@@ -2559,14 +2558,14 @@ class PdfPageCanvas
     public void DoXForm(int nFormId)
     {
         writeAction("/XF");
-        writeAction(zVtZ.IntToStr(nFormId));
+        writeAction(PdfUtil.IntToStr(nFormId));
         writeAction(" Do");
         endOfLine();
     }
     public void DoXFormPage(int nFormId)
     {
         writeAction("/PX");
-        writeAction(zVtZ.IntToStr(nFormId));
+        writeAction(PdfUtil.IntToStr(nFormId));
         writeAction(" Do");
         endOfLine();
     }

@@ -63,34 +63,34 @@ internal class PdfPushButton : PdfFormField
         if (this.xRJQ != null)
         {
             lOwner.write("/Parent ", 8);
-            lOwner.write(zVtZ.IntToStr(this.xRJQ.xZVcQ));
+            lOwner.write(PdfUtil.IntToStr(this.xRJQ.xZVcQ));
             lOwner.writeLine(" 0 R", 4);
         }
         lOwner.write("/Rect [", 7);
-        lOwner.write(zVtZ.IntToStr(this.xVVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xVVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xYVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xYVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xXVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xXVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xWVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xWVcQ));
         lOwner.writeLine("]", 1);
         lOwner.write("/T (", 4);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, PdfUtil.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         int num = 0;
         // 0x10000 is the push-button bit, so the button holds no on/off value.
         num |= 0x10000;
         lOwner.write("/Ff ", 4);
-        lOwner.writeLine(zVtZ.IntToStr(num));
+        lOwner.writeLine(PdfUtil.IntToStr(num));
         lOwner.write("/AP <</N ", 9);
-        lOwner.write(zVtZ.IntToStr(pShow.xH1cQ));
+        lOwner.write(PdfUtil.IntToStr(pShow.xH1cQ));
         lOwner.writeLine(" 0 R >> ", 8);
         // An action is written as /A only when one is set, referred to by its object number.
         if (this.XoVbq() != null)
         {
             lOwner.write("/A ", 3);
-            lOwner.write(zVtZ.IntToStr(this.XoVbq().XaVbq()));
+            lOwner.write(PdfUtil.IntToStr(this.XoVbq().XaVbq()));
             lOwner.writeLine(" 0 R", 4);
         }
         lOwner.XZVbq();

@@ -718,7 +718,7 @@ internal partial class PdfSurface : zzhZ
                 else
                 {
                     //2. get and create shared image
-                    zSuZ buf = null;
+                    ByteArrayStream buf = null;
                     try
                     {
                         repAgent.GetItemBinary(ref imageStr, ref buf, false);

@@ -1,4 +1,3 @@
-global using zVtZ = PdfUtil;
 using System;
 
 

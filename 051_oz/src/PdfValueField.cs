@@ -25,7 +25,7 @@ internal class PdfValueField : PdfFormField
         string actions = base.CalcActions();
         if (xaYcQ != null)
         {
-            actions = actions + "/C " + zVtZ.IntToStr(xaYcQ.XaVbq()) + " 0 R";
+            actions = actions + "/C " + PdfUtil.IntToStr(xaYcQ.XaVbq()) + " 0 R";
         }
         return actions;
     }

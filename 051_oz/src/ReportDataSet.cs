@@ -226,7 +226,7 @@ internal class ReportDataSet : zDgZ
         return recordInfo.GetLength();
     }
 
-    public zSuZ GetRecordData(int p)
+    public ByteArrayStream GetRecordData(int p)
     {
         if (p >= this.xPKQ)
         {
@@ -242,7 +242,7 @@ internal class ReportDataSet : zDgZ
         int pos = recordInfo.X1tq();
         int len = recordInfo.GetLength();
         zmhZ tmpIS = this.xtLQ.CopyInput();
-        zSuZ data;
+        ByteArrayStream data;
         if (tmpIS != null)
         {
             data = tmpIS.GetBytes2Array(pos, len);
@@ -340,7 +340,7 @@ internal class ReportDataSet : zDgZ
             throw new common.io.CJIOException("Record Information is empty");
         }
 
-        zSuZ work = new zSuZ();
+        ByteArrayStream work = new ByteArrayStream();
         work.setLength(maxSize);
         int size = 0;
         for (int i = 0; i < this.xPKQ; i++)
@@ -388,7 +388,7 @@ internal class ReportDataSet : zDgZ
             this.xFLQ.@add(record);
         }
 
-        zSuZ buffer = new zSuZ();
+        ByteArrayStream buffer = new ByteArrayStream();
         dis.read(buffer);
         buffer.setPosition(0);
         zjhZ bais = new zjhZ(buffer.XW6bq());
@@ -407,7 +407,7 @@ internal class ReportDataSet : zDgZ
         this.WriteRecords(dos);
         for (int i = 0; i < this.xPKQ; i++)
         {
-            zSuZ data = this.GetRecordData(i);
+            ByteArrayStream data = this.GetRecordData(i);
             if (data != null)
             {
                 data.setPosition(0);
@@ -972,7 +972,7 @@ internal class ReportDataSet : zDgZ
                 case -2:
                 case 2004:
                     int len = ins.readInt();
-                    zSuZ data = new zSuZ(len);
+                    ByteArrayStream data = new ByteArrayStream(len);
                     ins.read(data);
                     field.setBytes(data, len);
                     break;

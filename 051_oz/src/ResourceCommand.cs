@@ -48,7 +48,7 @@ class ResourceCommand : ShapeCommand
 	//
 	// return : opcode offset in stream
 	//
-	override public int write(zrCZ source, zYCZ stream)
+	override public int write(zrCZ source, ShapeStream stream)
 	{
 		int offset = stream.Xvycq().GetPosition();
 		writeByte(stream.Xvycq(), getOpCode());

@@ -1,4 +1,3 @@
-global using zUjZ = Shape3D;
 class Shape3D : ChartShape, zkkZ {
   protected double[] vertices;
   protected double[] projected;

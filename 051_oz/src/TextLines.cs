@@ -1,5 +1,4 @@
-// The engine's files name the text lines of a page zTiZ.
-global using zTiZ = TextLines;
+// The engine's files name the text lines of a page TextLines.
 using System;
 using System.Linq;
 using System.Text;

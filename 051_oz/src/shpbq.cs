@@ -1,10 +1,8 @@
 // The engine's vector image: the renderer base ImageRenderer is zvCZ and the image HiImage zrCZ.
 global using zvCZ = oz.viewer.util.ImageRenderer;
 global using zrCZ = oz.viewer.doc.HiImage;
-global using zYCZ = ShapeStream;
 global using zKCZ = PathRecord;
 global using zLCZ = PathRenderInfo;
-global using zUCZ = ResourceCommand;
 global using zoCZ = ShapeIntersection;
 using System;
 using System.IO;
@@ -227,7 +225,7 @@ internal abstract class ShapeElement : ShapeCommand
         return opCode == ztCZ.OP_GLYPH || opCode == ztCZ.OP_GLYPHS || opCode == ztCZ.OP_SMALL_TEXT || opCode == ztCZ.OP_LARGE_TEXT;
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         // The return value is the start offset of this record, which callers keep so they can find
         // it again.
@@ -255,7 +253,7 @@ internal class zKuZ : zvCZ
     private bool isBlocked;
     private bool isErased;
     private int currentStreamId;
-    private zYCZ currentWriter;
+    private ShapeStream currentWriter;
     private OZReportTemplate template;
 
     public zKuZ(OZReportTemplate pTemplate, zrCZ image)
@@ -265,7 +263,7 @@ internal class zKuZ : zvCZ
         isBlocked = false;
         isErased = false;
         currentStreamId = -1;
-        currentWriter = new zYCZ(currentStreamId);
+        currentWriter = new ShapeStream(currentStreamId);
     }
 
     public bool XL6bq()
@@ -426,7 +424,7 @@ internal class ShapeGroup : ShapeElement
         }
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         // A stream id is taken from the source only the first time, so writing again reuses the
         // same child stream.
@@ -436,7 +434,7 @@ internal class ShapeGroup : ShapeElement
         }
         // The child shapes go into their own stream. If that stream cannot be opened, the method
         // returns 0 and writes nothing into the parent.
-        zYCZ oneShape = source.beginWrite(xdAdQ, true);
+        ShapeStream oneShape = source.beginWrite(xdAdQ, true);
         if (oneShape == null)
         {
             return 0;
@@ -466,7 +464,7 @@ internal class ShapeGroup : ShapeElement
     /// <summary>
     /// [写数据] 写入Shape对象集合
     /// </summary>
-    public int writeShapes(zrCZ source, zYCZ stream)
+    public int writeShapes(zrCZ source, ShapeStream stream)
     {
         int pos = stream.Xvycq().GetPosition();
         for (int i = 0; i < xrmbQ.GetCount(); ++i)
@@ -512,7 +510,7 @@ internal class zBCZ : ShapeElement
         return res.GetAt(x5zdQ);
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeInt(stream.Xvycq(), x4zdQ); //填充颜色
@@ -561,7 +559,7 @@ internal class zECZ : ShapeElement
         xaAdQ.Add(new string(glyphs, 0, glyphCount));
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         zyuZ.Xn5bq();
@@ -572,7 +570,7 @@ internal class zECZ : ShapeElement
 /// <summary>
 /// 画笔
 /// </summary>
-internal class zSCZ : zUCZ
+internal class zSCZ : ResourceCommand
 {
     /// <summary>
     /// Join and cap styles are kept in the high bits and shifted down 8 into a byte. For example,
@@ -648,7 +646,7 @@ internal class zSCZ : zUCZ
         return new zSCZ { xZ3Q = this.xZ3Q, xQrQ = this.xQrQ, xwxdQ = this.xwxdQ, xvxdQ = this.xvxdQ };
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeInt(stream.Xvycq(), xZ3Q); //color
@@ -662,7 +660,7 @@ internal class zSCZ : zUCZ
 /// <summary>
 /// 字体
 /// </summary>
-internal class zCCZ : zUCZ
+internal class zCCZ : ResourceCommand
 {
     public string xSjbQ; //name
     public int xZ3Q;  //color
@@ -751,7 +749,7 @@ internal class zCCZ : zUCZ
         return new zCCZ { xSjbQ = this.xSjbQ, xhsQ = this.xhsQ, x6zdQ = this.x6zdQ, x7zdQ = this.x7zdQ, xZ3Q = this.xZ3Q, x8zdQ = this.x8zdQ };
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeString(stream.Xvycq(), xSjbQ); //name
@@ -769,7 +767,7 @@ internal class zCCZ : zUCZ
 /// </summary>
 internal abstract class ShapeCommand
 {
-    public abstract int write(zrCZ source, zYCZ stream);
+    public abstract int write(zrCZ source, ShapeStream stream);
 
     public static void writeBytes(OZStreamBase stream, byte[] buf, int offset, int len)
     {
@@ -902,7 +900,7 @@ internal class zVCZ : zTCZ
         xS3Q = y;
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeFloat(stream.Xvycq(), xR3Q);
@@ -947,7 +945,7 @@ internal class zFCZ : ShapeElement
         xcAdQ = color2;
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeInt(stream.Xvycq(), xFQ);
@@ -987,7 +985,7 @@ internal class zHCZ : ShapeElement
         xQ3Q = ShapeElement.__oz_truncFloat(b, 2);
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         stream.addReference(xP2cQ);
@@ -1035,7 +1033,7 @@ internal class zDCZ : ShapeElement
         checkBounds(x, y);
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeInt(stream.Xvycq(), x2zdQ);
@@ -1084,7 +1082,7 @@ internal class zACZ : ShapeElement
         checkBounds(x, y);
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeInt(stream.Xvycq(), x2zdQ);
@@ -1134,7 +1132,7 @@ internal class z3CZ : ShapeElement
         checkBounds(x, y);
     }
 
-    public override int write(zrCZ source, zYCZ stream)
+    public override int write(zrCZ source, ShapeStream stream)
     {
         int pos = base.write(source, stream);
         ShapeCommand.writeInt(stream.Xvycq(), x2zdQ);

@@ -17,7 +17,7 @@ internal class z3gZ : zVgZ
     /// <summary>
     /// The raw rows written so far.
     /// </summary>
-    public zSuZ GetBytes()
+    public ByteArrayStream GetBytes()
     {
         return xsMQ == null ? null : ((zohZ)xsMQ).GetBytes2Array();
     }
@@ -67,7 +67,7 @@ internal class z3gZ : zVgZ
         }
         dos.writeInt(xsMQ.size());
         WriteRecords(dos);
-        zSuZ body = GetBytes();
+        ByteArrayStream body = GetBytes();
         dos.write(body, 0, body.X46bq());
     }
 

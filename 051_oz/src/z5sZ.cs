@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 using OZWPFViewer.viewer;
 internal class z5sZ : z3sZ
 {
-  protected zSuZ paletteData = new zSuZ();
+  protected ByteArrayStream paletteData = new ByteArrayStream();
 
   public void setIndexDataLength(int length) => this.paletteData.setLength(length);
 
-  public zSuZ XUUbq() => this.paletteData;
+  public ByteArrayStream XUUbq() => this.paletteData;
 
   public int XVUbq() => this.paletteData.size();
 
@@ -27,7 +27,7 @@ internal class z5sZ : z3sZ
     ColorPalette palette = gdiplusBitmapImage.Palette;
     result.setIndexDataLength(768);
     int beginIndex = 0;
-    zSuZ palettes = result.XUUbq();
+    ByteArrayStream palettes = result.XUUbq();
     palettes.fill((byte) 0, 0, result.XSUbq());
     for (int index = 0; index < palette.Entries.Length; ++index)
     {
@@ -69,7 +69,7 @@ internal class z5sZ : z3sZ
       result.setHeight(bitmapdata.Height);
       result.setDataLength(bitmapdata.Width * bitmapdata.Height);
       int dataIndex = 0;
-      zSuZ data = result.getData();
+      ByteArrayStream data = result.getData();
       System.IntPtr scan0 = bitmapdata.Scan0;
       int rowOffset = 0;
       for (int index1 = 0; index1 < bitmapdata.Height; ++index1)
@@ -94,7 +94,7 @@ internal class z5sZ : z3sZ
       result.setHeight(bitmapdata.Height);
       result.setDataLength(bitmapdata.Width * bitmapdata.Height);
       int dataIndex = 0;
-      zSuZ data = result.getData();
+      ByteArrayStream data = result.getData();
       System.IntPtr scan0 = bitmapdata.Scan0;
       int rowOffset = 0;
       int[] destination = new int[bitmapdata.Width];

@@ -45,7 +45,7 @@ internal class zBtZ {
         for(int index = 0 ; index < GetCount() ; index++) {
             PdfFont font = GetFont(index);
             if(zyuZ.CompareNoCase(p_strFontName, font.x1YcQ) == 0 &&
-                    zVtZ.CompareFontStyles(font.x8YcQ, p_FontStyle, font.xRYcQ, font.xQYcQ) &&
+                    PdfUtil.CompareFontStyles(font.x8YcQ, p_FontStyle, font.xRYcQ, font.xQYcQ) &&
                     font.xWYcQ == p_FontCharSet) {
                 result = index;
                 break;
@@ -60,7 +60,7 @@ internal class zBtZ {
     /// </summary>
     private static void SetPPDFFontInfo(PdfFont pFF, string fontName, int fontStyles, int charSet, int cjkFont) {
         pFF.x5YcQ = false;
-        pFF.xb3Q = zVtZ.EscapeNameObject(fontName);
+        pFF.xb3Q = PdfUtil.EscapeNameObject(fontName);
         pFF.x1YcQ = fontName;
         pFF.xXYcQ = true;
         pFF.x8YcQ = fontStyles;
@@ -398,7 +398,7 @@ internal class zBtZ {
         if(JavaStringMethods.length(styleSuffix) > 0) {
             fullName += ',' + styleSuffix;
         }
-        pdfName = zVtZ.EscapeNameObject(fullName);
+        pdfName = PdfUtil.EscapeNameObject(fullName);
         // The lookup uses the plain name stored in x1YcQ, not the suffixed pdfName.
         index = IndexOf(p_strFontName, styles, charSet);
         if(index != -1) {

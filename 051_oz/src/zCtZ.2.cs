@@ -153,18 +153,18 @@ internal class zCtZ : PdfFormField
         }
         this.xZVcQ = lOwner.startObj(this.xZVcQ);
         lOwner.write("/T (", 4);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, PdfUtil.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         if (this.xRJQ != null)
         {
             lOwner.write("/Parent ", 8);
-            lOwner.write(zVtZ.IntToStr(this.xRJQ.xZVcQ));
+            lOwner.write(PdfUtil.IntToStr(this.xRJQ.xZVcQ));
             lOwner.writeLine(" 0 R", 4);
         }
         lOwner.write("/Kids[", 6);
         for (int j = 0; j < this.fields.getCount(); j++)
         {
-            lOwner.write(zVtZ.IntToStr(this.fields.getControl(j).xZVcQ));
+            lOwner.write(PdfUtil.IntToStr(this.fields.getControl(j).xZVcQ));
             lOwner.write(" 0 R ", 5);
         }
         lOwner.writeLine("]", 1);

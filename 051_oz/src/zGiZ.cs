@@ -37,7 +37,7 @@ internal class zGiZ : zLiZ
 	private bool editMode;
 	private bool linkHighlighted;
 	private zbjZ linkRect;
-	private zUiZ currentComp;
+	private CompSelectionTracker currentComp;
 	private OZCBaseComponent selectedComp;
 	private zIiZ tracker;
 	private zHiZ aligner;
@@ -200,7 +200,7 @@ internal class zGiZ : zLiZ
 			PageCompVector comp_v = this.pageCompVectors.GetAt(i);
 			for (int j = 0; j < comp_v.size(); j++)
 			{
-				zUiZ wcomp = comp_v.getElementAt(j);
+				CompSelectionTracker wcomp = comp_v.getElementAt(j);
 				OZCBaseComponent comp = wcomp.X4Bq();
 				if (unchecked((object)comp.xmjbQ) == unchecked((object)repTemp))
 				{
@@ -526,7 +526,7 @@ internal class zGiZ : zLiZ
 			int selPen = this.mainFrame.GetGlobalOptAll().GetOptComment().GetSelectedPen();
 			if (selPen == 3 || selPen == 4)
 			{
-				zUiZ comp = (this.FindCommentComp(point));
+				CompSelectionTracker comp = (this.FindCommentComp(point));
 				if (comp != null)
 				{
 					PageCompVector pageWcomp = (this.FindWrappingCompVector(comp.X5Bq()));
@@ -688,7 +688,7 @@ internal class zGiZ : zLiZ
 		return false;
 	}
 
-	private void select(zUiZ comp)
+	private void select(CompSelectionTracker comp)
 	{
 		if (this.selection.contains(comp) && comp.X4Bq().IsMultiScreenVisible(comp.X4Bq().xmjbQ.Xwlbq()))
 		{
@@ -699,7 +699,7 @@ internal class zGiZ : zLiZ
 		{
 			if (this.selection.size() > 0 && unchecked((object)this.selection.getElementAt(0).X5Bq()) != unchecked((object)comp.X5Bq()))
 			{
-				zUiZ wcomp = null;
+				CompSelectionTracker wcomp = null;
 				int ws = this.selection.size();
 				for (int ws1 = 0; ws1 < ws; ws1++)
 				{
@@ -720,18 +720,18 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void selectOne(zUiZ comp, bool bScroll)
+	private void selectOne(CompSelectionTracker comp, bool bScroll)
 	{
 		this.selectOne(comp, bScroll, false);
 	}
 
-	private void selectOne(zUiZ comp, bool bScroll, bool bLButtonDown)
+	private void selectOne(CompSelectionTracker comp, bool bScroll, bool bLButtonDown)
 	{
 		if (this.selection.size() == 1 && this.selection.contains(comp) && comp.X4Bq().IsMultiScreenVisible(comp.X4Bq().xmjbQ.Xwlbq()))
 		{
 			return;
 		}
-		zUiZ temp = null;
+		CompSelectionTracker temp = null;
 		int size = this.selection.size();
 		for (int i = 0; i < size; i++)
 		{
@@ -844,7 +844,7 @@ internal class zGiZ : zLiZ
 
 	private static void OZLinkURL_construct(oz.viewer.frame.OZCMainFrame m_piframe, string strMode, OZLinkOption linkOpt, zkjZ pRepository, oz.viewer.util.OZCJson pObj, string strOZPFile, string strExt)
 	{
-		zSuZ pData = null;
+		ByteArrayStream pData = null;
 		string strURL = linkOpt.XXnbq();
 		try
 		{
@@ -1223,12 +1223,12 @@ internal class zGiZ : zLiZ
 		return (linkOpt);
 	}
 
-	private zUiZ findComp(IntPoint p)
+	private CompSelectionTracker findComp(IntPoint p)
 	{
 		return (this.findComp(p, false));
 	}
 
-	private zUiZ findComp(IntPoint p, bool bRButtonUp)
+	private CompSelectionTracker findComp(IntPoint p, bool bRButtonUp)
 	{
 		PageCompVector pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
 		if (pageWcomp == null)
@@ -1243,7 +1243,7 @@ internal class zGiZ : zLiZ
 		}
 		int size = pageWcomp.size() - 1;
 		zajZ cp = (this.reportView.translatePoint(pageWcomp.X5Bq(), p));
-		zUiZ comp;
+		CompSelectionTracker comp;
 		for (int i = size; i >= 0; i--)
 		{
 			comp = pageWcomp.getElementAt(i);
@@ -1286,7 +1286,7 @@ internal class zGiZ : zLiZ
 		{
 			this.contextMenu.hidePopupMenu();
 		}
-		zUiZ comp = null;
+		CompSelectionTracker comp = null;
 		int size = this.selection.size();
 		for (int i = 0; i < size; i++)
 		{
@@ -1345,7 +1345,7 @@ internal class zGiZ : zLiZ
 			nSize = this.selection.size();
 			for (int i = 0; i < nSize; i++)
 			{
-				zUiZ comp = this.selection.getElementAt(i);
+				CompSelectionTracker comp = this.selection.getElementAt(i);
 				OZPage curPage = comp.X5Bq();
 				IntPoint tmp = new IntPoint();
 				tmp.xT3Q = (int) previousPoints.GetAt(i).xT3Q;
@@ -1425,12 +1425,12 @@ internal class zGiZ : zLiZ
 		case 3:
 		{
 			this.tracker.@remove(g);
-			OZList<zUiZ> list = new OZList<zUiZ>();
+			OZList<CompSelectionTracker> list = new OZList<CompSelectionTracker>();
 			IntRect rect = (this.tracker.XvBq());
 			PageCompVector pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(this.pressPoint.xT3Q, this.pressPoint.xU3Q)));
 			nSize = pageWcomp != null ? pageWcomp.size() : 0;
-			zUiZ comp;
-			zUiZ selectedChart = null;
+			CompSelectionTracker comp;
+			CompSelectionTracker selectedChart = null;
 			for (int i = 0; i < nSize; i++)
 			{
 				comp = pageWcomp.getElementAt(i);
@@ -1716,7 +1716,7 @@ internal class zGiZ : zLiZ
 				svPg = tDoc.GetReportView().eventHandler.FindWrappingCompVector(curPage);
 				if (svPg != null)
 				{
-					zUiZ uiComp = new zUiZ(curPage, comp);
+					CompSelectionTracker uiComp = new CompSelectionTracker(curPage, comp);
 					svPg.add(uiComp);
 				}
 				tDoc.GetReportView().setEditMode(this.editMode);
@@ -1727,7 +1727,7 @@ internal class zGiZ : zLiZ
 			svPg = this.FindWrappingCompVector(curPage);
 			if (svPg != null)
 			{
-				zUiZ uiComp = new zUiZ(curPage, comp);
+				CompSelectionTracker uiComp = new CompSelectionTracker(curPage, comp);
 				svPg.add(uiComp);
 			}
 			this.reportView.setEditMode(this.editMode);
@@ -1769,7 +1769,7 @@ internal class zGiZ : zLiZ
 				svPg = tDoc.GetReportView().eventHandler.FindWrappingCompVector(curPage);
 				if (svPg != null)
 				{
-					zUiZ uiComp = new zUiZ(curPage, newLabel);
+					CompSelectionTracker uiComp = new CompSelectionTracker(curPage, newLabel);
 					svPg.add(uiComp);
 					this.currentComp = uiComp;
 					this.select(this.currentComp);
@@ -1782,7 +1782,7 @@ internal class zGiZ : zLiZ
 			svPg = this.FindWrappingCompVector(curPage);
 			if (svPg != null)
 			{
-				zUiZ uiComp = new zUiZ(curPage, newLabel);
+				CompSelectionTracker uiComp = new CompSelectionTracker(curPage, newLabel);
 				svPg.add(uiComp);
 				this.currentComp = uiComp;
 				this.select(this.currentComp);
@@ -1794,23 +1794,23 @@ internal class zGiZ : zLiZ
 		return curPage;
 	}
 
-	private void select(OZList<zUiZ> list)
+	private void select(OZList<CompSelectionTracker> list)
 	{
 		this.select(list, true);
 	}
 
-	private void select(OZList<zUiZ> pPtr, bool bDrag)
+	private void select(OZList<CompSelectionTracker> pPtr, bool bDrag)
 	{
 		this.select(pPtr, true, bDrag);
 	}
 
-	private void select(OZList<zUiZ> pPtr, bool update, bool bDrag)
+	private void select(OZList<CompSelectionTracker> pPtr, bool update, bool bDrag)
 	{
 		if (pPtr.GetCount() == 0)
 		{
 			return;
 		}
-		zUiZ comp = null;
+		CompSelectionTracker comp = null;
 		bool isSelected = false;
 		OZPage oldPage = null;
 		if (this.selection.size() > 0)
@@ -1869,7 +1869,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void deselect(zUiZ comp)
+	private void deselect(CompSelectionTracker comp)
 	{
 		comp.setSelected(false);
 		this.selection.removeElement_NoDelete(comp);
@@ -2018,7 +2018,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ FindCommentComp(IntPoint p)
+	private CompSelectionTracker FindCommentComp(IntPoint p)
 	{
 		PageCompVector pageWcomp = (this.FindWrappingCompVector(this.reportView.FindPageIn(p.xT3Q, p.xU3Q)));
 		if (pageWcomp == null)
@@ -2026,7 +2026,7 @@ internal class zGiZ : zLiZ
 			return null;
 		}
 		int size = pageWcomp.size() - 1;
-		zUiZ comp;
+		CompSelectionTracker comp;
 		zajZ cp = (this.reportView.translatePoint(pageWcomp.X5Bq(), p));
 		bool is_only_nonic = true;
 		for (int i = size; i >= 0; i--)
@@ -2063,7 +2063,7 @@ internal class zGiZ : zLiZ
 			int selPen = this.mainFrame.GetGlobalOptAll().GetOptComment().GetSelectedPen();
 			if (selPen == 3 || selPen == 4)
 			{
-				zUiZ comp = (this.FindCommentComp(p));
+				CompSelectionTracker comp = (this.FindCommentComp(p));
 				if (comp != null)
 				{
 					this.reportView.setCursor(null);
@@ -2215,7 +2215,7 @@ internal class zGiZ : zLiZ
 		return true;
 	}
 
-	private zUiZ preProcessMouseMove(IntPoint p)
+	private CompSelectionTracker preProcessMouseMove(IntPoint p)
 	{
 		OZCBaseComponent pOneOZCComp;
 		OZReportTemplate tmpSel = this.reportView.GetDocument().GetReportManager().GetReportTemplate();
@@ -2407,7 +2407,7 @@ internal class zGiZ : zLiZ
 	{
 		if (type == 34) // OZ_CHART
 		{
-			zUiZ comp = (this.findComp(p));
+			CompSelectionTracker comp = (this.findComp(p));
 			OZLinkOption linkOpt = null;
 			if (comp != null)
 			{
@@ -2580,7 +2580,7 @@ internal class zGiZ : zLiZ
 			bool bUse = this.reportView.GetDocument().GetOptAll().GetOptApplet().IsUseSaveAsImageMenu();
 			if (bUse || oz.cframework.cp.io.Environment.s_beForm)
 			{
-				zUiZ imageComp = (this.findComp(p, true));
+				CompSelectionTracker imageComp = (this.findComp(p, true));
 				int imgCompType = 0;
 				bool isUsage1 = false, isUsage2 = false;
 				if (imageComp != null)
@@ -2720,7 +2720,7 @@ internal class zGiZ : zLiZ
 			if (bUseTableAsPNG || bUseTableAsHTML)
 			{
 				int compType = 0;
-				zUiZ component = (this.findComp(p, true));
+				CompSelectionTracker component = (this.findComp(p, true));
 				if (component != null)
 				{
 					compType = component.X4Bq().getType();
@@ -3210,7 +3210,7 @@ internal class zGiZ : zLiZ
 						}
 						if (m_pCurPage != null)
 						{
-							OZList<zUiZ> vec = new OZList<zUiZ>();
+							OZList<CompSelectionTracker> vec = new OZList<CompSelectionTracker>();
 							PageCompVector vcomp = (this.FindWrappingCompVector(m_pCurPage));
 							int vcompSize = vcomp != null ? vcomp.size() : 0;
 							for (int i = 0; i < vcompSize; i++)
@@ -3233,7 +3233,7 @@ internal class zGiZ : zLiZ
 				else
 				{
 					this.editMode = !this.editMode;
-					zUiZ wcomp = null;
+					CompSelectionTracker wcomp = null;
 					int size = this.selection.size();
 					for (int i = 0; i < size; i++)
 					{
@@ -3270,7 +3270,7 @@ internal class zGiZ : zLiZ
 
 			if (nChar == System.Windows.Input.Key.Up)
 			{
-				zUiZ curComp;
+				CompSelectionTracker curComp;
 				PageCompVector pageWcomp;
 
 				curComp = this.GetLastSelectedComp();
@@ -3284,7 +3284,7 @@ internal class zGiZ : zLiZ
 			}
 			else if (nChar == System.Windows.Input.Key.Down)
 			{
-				zUiZ curComp;
+				CompSelectionTracker curComp;
 				PageCompVector pageWcomp;
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
@@ -3297,7 +3297,7 @@ internal class zGiZ : zLiZ
 			}
 			else if (nChar == System.Windows.Input.Key.Left)
 			{
-				zUiZ curComp;
+				CompSelectionTracker curComp;
 				PageCompVector pageWcomp;
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
@@ -3310,7 +3310,7 @@ internal class zGiZ : zLiZ
 			}
 			else if (nChar == System.Windows.Input.Key.Right)
 			{
-				zUiZ curComp;
+				CompSelectionTracker curComp;
 				PageCompVector pageWcomp;
 				curComp = this.GetLastSelectedComp();
 				pageWcomp = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
@@ -3344,7 +3344,7 @@ internal class zGiZ : zLiZ
 			case xFabQ:
 			case xGabQ:
 			{
-				zUiZ comp = this.selection.getElementAt(i);
+				CompSelectionTracker comp = this.selection.getElementAt(i);
 				OZPage pTmpSel = comp.X5Bq();
 				pTmpSel.removeComponent(comp.X4Bq());
 				pTmpSel.setNeedWritePage(true);
@@ -3385,9 +3385,9 @@ internal class zGiZ : zLiZ
 		this.reportView.update();
 	}
 
-	private zUiZ shiftToRight(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
+	private CompSelectionTracker shiftToRight(CompSelectionTracker curComp, OZList<CompSelectionTracker> compArr, bool bAccessible)
 	{
-		zUiZ nextComp = null;
+		CompSelectionTracker nextComp = null;
 		double curL = curComp.getLeft();
 		double curT = curComp.getTop();
 		curComp.getWidth();
@@ -3446,9 +3446,9 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ shiftToLeft(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
+	private CompSelectionTracker shiftToLeft(CompSelectionTracker curComp, OZList<CompSelectionTracker> compArr, bool bAccessible)
 	{
-		zUiZ nextComp = null;
+		CompSelectionTracker nextComp = null;
 		double curL = curComp.getLeft();
 		double curT = curComp.getTop();
 		double curR = curL + curComp.getWidth();
@@ -3507,9 +3507,9 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ shiftToDown(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
+	private CompSelectionTracker shiftToDown(CompSelectionTracker curComp, OZList<CompSelectionTracker> compArr, bool bAccessible)
 	{
-		zUiZ nextComp = null;
+		CompSelectionTracker nextComp = null;
 		double curL = curComp.getLeft();
 		double curT = curComp.getTop();
 		double curR = curL + curComp.getWidth();
@@ -3568,9 +3568,9 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ shiftToUp(zUiZ curComp, OZList<zUiZ> compArr, bool bAccessible)
+	private CompSelectionTracker shiftToUp(CompSelectionTracker curComp, OZList<CompSelectionTracker> compArr, bool bAccessible)
 	{
-		zUiZ nextComp = null;
+		CompSelectionTracker nextComp = null;
 		double curL = curComp.getLeft();
 		double curT = curComp.getTop();
 		double curR = curL + curComp.getWidth();
@@ -3629,7 +3629,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private zUiZ GetLastSelectedComp()
+	private CompSelectionTracker GetLastSelectedComp()
 	{
 		if (this.selection.size() == 0)
 		{
@@ -3647,7 +3647,7 @@ internal class zGiZ : zLiZ
 
 	private void resizeSelection(string dir, int step)
 	{
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		if (list.GetSize() <= 0)
 		{
 			return;
@@ -3657,7 +3657,7 @@ internal class zGiZ : zLiZ
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
-				zUiZ comp = list.GetAt(i);
+				CompSelectionTracker comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
 				info.GetReportSize();
 				if (comp.getHeight() - step < 15)
@@ -3672,7 +3672,7 @@ internal class zGiZ : zLiZ
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
-				zUiZ comp = list.GetAt(i);
+				CompSelectionTracker comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
 				OZSize rSize = info.GetReportSize();
 				if (comp.getTop() + comp.getHeight() + step > rSize.xHibQ)
@@ -3687,7 +3687,7 @@ internal class zGiZ : zLiZ
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
-				zUiZ comp = list.GetAt(i);
+				CompSelectionTracker comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
 				OZSize rSize = info.GetReportSize();
 				if (comp.getLeft() + comp.getWidth() + step > rSize.xGibQ)
@@ -3702,7 +3702,7 @@ internal class zGiZ : zLiZ
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
-				zUiZ comp = list.GetAt(i);
+				CompSelectionTracker comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
 				info.GetReportSize();
 				if (comp.getWidth() - step < 15)
@@ -3745,7 +3745,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		double stretchedH = -10000;
 		stretchedH = list.GetAt(list.GetSize() - 1).getHeight();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3763,7 +3763,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		double stretchedW = -10000;
 		stretchedW = list.GetAt(list.GetSize() - 1).getWidth();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3781,7 +3781,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		double stretchedTop = 10000;
 		double stretchedH = -10000;
 		stretchedTop = list.GetAt(list.GetSize() - 1).getTop();
@@ -3801,7 +3801,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		double stretchedTop = 10000;
 		stretchedTop = list.GetAt(list.GetSize() - 1).getTop();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3819,7 +3819,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		double stretchedL = 10000;
 		double stretchedW = -10000;
 		stretchedL = list.GetAt(list.GetSize() - 1).getLeft();
@@ -3839,7 +3839,7 @@ internal class zGiZ : zLiZ
 		{
 			return;
 		}
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		double stretchedL = 10000;
 		stretchedL = list.GetAt(list.GetSize() - 1).getLeft();
 		for (int i = 0; i < list.GetSize(); i++)
@@ -3853,7 +3853,7 @@ internal class zGiZ : zLiZ
 
 	private void moveSelection(string dir, int step)
 	{
-		OZList<zUiZ> list = this.selection.XwCq();
+		OZList<CompSelectionTracker> list = this.selection.XwCq();
 		if (list.GetSize() <= 0)
 		{
 			return;
@@ -3863,7 +3863,7 @@ internal class zGiZ : zLiZ
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
-				zUiZ comp = list.GetAt(i);
+				CompSelectionTracker comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
 				OZSize rSize = info.GetReportSize();
 				if ((step == -1 && comp.getLeft() > 0) || (step == 1 && rSize.xGibQ > comp.getLeft() + comp.getWidth()))
@@ -3877,7 +3877,7 @@ internal class zGiZ : zLiZ
 		{
 			for (int i = 0; i < list.GetSize(); i++)
 			{
-				zUiZ comp = list.GetAt(i);
+				CompSelectionTracker comp = list.GetAt(i);
 				info = (comp.X5Bq().GetReportInformation());
 				OZSize rSize = info.GetReportSize();
 				if ((step == -1 && comp.getTop() > 0) || (step == 1 && rSize.xHibQ > comp.getTop() + comp.getHeight()))
@@ -4009,7 +4009,7 @@ internal class zGiZ : zLiZ
 
 	public void ICSetFocus(OZCBaseComponent myComp, bool bSubScreenIgnoreCommand)
 	{
-		zUiZ pComp;
+		CompSelectionTracker pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
@@ -4031,7 +4031,7 @@ internal class zGiZ : zLiZ
 
 	public void ICKillFocus(OZCBaseComponent myComp, bool bSubScreenIgnoreCommand)
 	{
-		zUiZ pComp;
+		CompSelectionTracker pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
@@ -4060,7 +4060,7 @@ internal class zGiZ : zLiZ
 				this.CloseEditor();
 			}
 		}
-		zUiZ pComp;
+		CompSelectionTracker pComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
@@ -4115,7 +4115,7 @@ internal class zGiZ : zLiZ
 	{
 		IntRect rect = new IntRect();
 		bool rt = false;
-		zUiZ uicomp;
+		CompSelectionTracker uicomp;
 		switch (comp.getType())
 		{
 		case 51:
@@ -4163,11 +4163,11 @@ internal class zGiZ : zLiZ
 		{
 			if (this.editModeColor == null)
 			{
-				uicomp = new zUiZ(page, comp);
+				uicomp = new CompSelectionTracker(page, comp);
 			}
 			else
 			{
-				uicomp = new zUiZ(page, comp, this.editModeColor.XF6bq(), editMode);
+				uicomp = new CompSelectionTracker(page, comp, this.editModeColor.XF6bq(), editMode);
 			}
 			wCompVector.add(uicomp);
 			break;
@@ -4258,7 +4258,7 @@ internal class zGiZ : zLiZ
 			}
 		}
 		foundCompVector = null;
-		OZList<zUiZ> list = new OZList<zUiZ>();
+		OZList<CompSelectionTracker> list = new OZList<CompSelectionTracker>();
 		if (this.selection.size() > 0)
 		{
 			OZPage curPage = null;
@@ -4285,7 +4285,7 @@ internal class zGiZ : zLiZ
 			int lSize = foundCompVector.size();
 			for (int i = 0;i < lSize;i++)
 			{
-				zUiZ value = foundCompVector.getElementAt(i);
+				CompSelectionTracker value = foundCompVector.getElementAt(i);
 				if (value != null && value.X9Bq())
 				{
 					list.Add(value);
@@ -4300,7 +4300,7 @@ internal class zGiZ : zLiZ
 				int size = foundCompVector.size();
 				for (int j = 0; j < size; j++)
 				{
-					zUiZ value = foundCompVector.getElementAt(j);
+					CompSelectionTracker value = foundCompVector.getElementAt(j);
 					if (value != null && value.X9Bq())
 					{
 						list.Add(value);
@@ -4348,7 +4348,7 @@ internal class zGiZ : zLiZ
 			return;
 		}
 
-		zUiZ pComp = null;
+		CompSelectionTracker pComp = null;
 		int size = pMyPgCompVector.size();
 		for (int i = 0; i < size; i++)
 		{
@@ -5083,7 +5083,7 @@ internal class zGiZ : zLiZ
 	public void UpdateIC(zUmZ pComp, int type)
 	{
 		bool bInputStopState = this.IsInputStopState(true);
-		zUiZ uiComp;
+		CompSelectionTracker uiComp;
 		UIComponent lastIC = null;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
@@ -5176,7 +5176,7 @@ internal class zGiZ : zLiZ
 
 	public bool NavigateTab(bool bReverse, bool bFirst)
 	{
-		zUiZ curComp = this.GetLastSelectedComp();
+		CompSelectionTracker curComp = this.GetLastSelectedComp();
 		PageCompVector pMyPgCompVector = curComp == null ? null : this.FindWrappingCompVector(curComp.X5Bq());
 		if (pMyPgCompVector != null)
 		{
@@ -5193,9 +5193,9 @@ internal class zGiZ : zLiZ
 		return false;
 	}
 
-	public zUiZ FindWrappingCompFromOZCComp(OZCBaseComponent pComp)
+	public CompSelectionTracker FindWrappingCompFromOZCComp(OZCBaseComponent pComp)
 	{
-		zUiZ uiComp;
+		CompSelectionTracker uiComp;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
@@ -5215,7 +5215,7 @@ internal class zGiZ : zLiZ
 		return null;
 	}
 
-	public zUiZ FindWrappingCompFromControl(UIComponent pWnd)
+	public CompSelectionTracker FindWrappingCompFromControl(UIComponent pWnd)
 	{
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
@@ -5223,7 +5223,7 @@ internal class zGiZ : zLiZ
 			int size = mVec.size();
 			for (int j = 0; j < size; j++)
 			{
-				zUiZ comp = mVec.getElementAt(j);
+				CompSelectionTracker comp = mVec.getElementAt(j);
 				if (comp != null && comp.IsOwnerWithControl(pWnd))
 				{
 					return comp;
@@ -5366,7 +5366,7 @@ internal class zGiZ : zLiZ
 	public void UpdateInputEnable()
 	{
 		bool bInput = this.reportView.GetDocument().GetTemplate().Xwlbq() ;
-		zUiZ ui;
+		CompSelectionTracker ui;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(i);
@@ -5404,7 +5404,7 @@ internal class zGiZ : zLiZ
 		bool bInputStopState = this.mainFrame.GetGlobalOptAll().GetOptComment().IsInputMode();
 		int repType = tmpSel.Xflbq();
 		bool isRightMode = bInputStopState && (repType == 0 || repType == 1); // OZ_TYPE_RUN || OZ_TYPE_PRINTRUN
-		zUiZ uiComp;
+		CompSelectionTracker uiComp;
 		for (int i = 0; i < this.pageCompVectors.GetCount(); i++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(i);
@@ -5466,7 +5466,7 @@ internal class zGiZ : zLiZ
 
 	public int GetTextSelection(OZCBaseComponent pComp, int type)
 	{
-		zUiZ ui;
+		CompSelectionTracker ui;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
@@ -5494,7 +5494,7 @@ internal class zGiZ : zLiZ
 
 	public void SetTextSelection(OZCBaseComponent pComp, int start, int len)
 	{
-		zUiZ ui;
+		CompSelectionTracker ui;
 		for (int pageIndex = 0; pageIndex < this.pageCompVectors.GetCount(); pageIndex++)
 		{
 			PageCompVector pMyPgCompVector = this.pageCompVectors.GetAt(pageIndex);
@@ -5740,7 +5740,7 @@ internal class zGiZ : zLiZ
 						else
 						{
 							tmpPage = tmpMgr.GetPageComponent(sequenceTable.GetAt(i).xT3Q, sequenceTable.GetAt(i).xU3Q, true);
-							zTiZ DisplayInterface = new zTiZ();
+							TextLines DisplayInterface = new TextLines();
 							double tmpZoom = this.reportView.GetDocument().GetZoomScale();
 							zyhZ pDC = (new zyhZ( tmpPage.xmjbQ.xQWbQ, true, tmpPage.xmjbQ.Xplbq(), MeasureDC.X65bq(), tmpPage.xmjbQ.X5kbq(), tmpPage.xmjbQ.xxWbQ, tmpPage.xmjbQ.Xxkbq(), this.reportView.GetDocument().GetDisplayDPI(), (float)tmpZoom / 100.0f * tmpPage.GetReportInformation().GetRatio(), (z9iZ)null, 1));
 							pDC.xqZQ = DisplayInterface;
@@ -5886,7 +5886,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void CallUserActionCommand(zUiZ comp, string strSelectType)
+	private void CallUserActionCommand(CompSelectionTracker comp, string strSelectType)
 	{
 		oz.viewer.util.OZCJson pObj = new oz.viewer.util.OZCJson();
 		string curTreeTopItemName = this.reportView.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();

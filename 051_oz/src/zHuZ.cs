@@ -32,10 +32,10 @@ internal class zHuZ : z3sZ
         int pixelCount = lockedData.Width * lockedData.Height;
         imageMask.setAlphaDataLength(pixelCount);
         int alphaOffset = 0;
-        zSuZ alphaData = imageMask.XB6bq();
+        ByteArrayStream alphaData = imageMask.XB6bq();
         imageData.setDataLength(lockedData.Height * lockedData.Width * 3);
         int rgbOffset = 0;
-        zSuZ rgbData = imageData.getData();
+        ByteArrayStream rgbData = imageData.getData();
         IntPtr scan = lockedData.Scan0;
         int[] row = new int[lockedData.Width];
         for (int i = 0; i < lockedData.Height; i++)

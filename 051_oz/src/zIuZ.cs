@@ -13,7 +13,7 @@ internal class zIuZ
     /// <summary>
     /// Writes red, green, blue in that order at offset..offset+2, taking the low 24 bits of rgb.
     /// </summary>
-    public static void writeRGB24(zSuZ buf, int offset, int rgb)
+    public static void writeRGB24(ByteArrayStream buf, int offset, int rgb)
     {
         buf.set(offset, (byte)((rgb >> 16) & 0xFF));
         buf.set(offset + 1, (byte)((rgb >> 8) & 0xFF));

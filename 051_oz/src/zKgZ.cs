@@ -59,11 +59,11 @@ internal class zKgZ : ztgZ
             dos.write(memory.GetBufferPointer(), off, length);
         }
 
-        public zSuZ GetBytes2Array(int off, int length)
+        public ByteArrayStream GetBytes2Array(int off, int length)
         {
             byte[] copy = new byte[length];
             System.Array.Copy(memory.GetBufferPointer(), off, copy, 0, length);
-            return new zSuZ(copy);
+            return new ByteArrayStream(copy);
         }
     }
 

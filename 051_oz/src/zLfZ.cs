@@ -17,12 +17,12 @@ internal class zLfZ : zKfZ {
             case 6: instance = new zYfZ( i ); break;
             case 10: instance = new zYfZ( i ); break;
             case 11: instance = new zYfZ( i ); break;
-            case 13: instance = new zWfZ( i ); break;
+            case 13: instance = new MsiBarcode( i ); break;
             case 14: instance = new zNfZ( i ); break;
             case 16: instance = new zTfZ( i ); break;
             case 17: instance = new zTfZ( i ); break;
             case 18: instance = new zTfZ( i ); break;
-            case 19: instance = new zXfZ( i ); break;
+            case 19: instance = new NumericWidthBarcode( i ); break;
             case 20: instance = new zTfZ( i ); break;
             case 21: instance = new zPfZ( i ); break;
             case 22: instance = new zRfZ( i ); break;
@@ -32,7 +32,7 @@ internal class zLfZ : zKfZ {
             case 65537: instance = new Code11Barcode( i ); break;
             case 65538: instance = new zUfZ( i ); break;
             case 65539: instance = new zVfZ( i ); break;
-            case 65549: instance = new zWfZ( i ); break;
+            case 65549: instance = new MsiBarcode( i ); break;
             case 65550: instance = new zNfZ( i ); break;
             case 65552: instance = new zTfZ( i ); break;
             case 65553: instance = new zTfZ( i ); break;
@@ -43,9 +43,9 @@ internal class zLfZ : zKfZ {
             case 65571: instance = new zSfZ( i ); break;
             case 65572: instance = new zQfZ( i ); break;
             case 131073: instance = new Code11Barcode( i ); break;
-            case 131085: instance = new zWfZ( i ); break;
-            case 262157: instance = new zWfZ( i ); break;
-            case 524301: instance = new zWfZ( i ); break;
+            case 131085: instance = new MsiBarcode( i ); break;
+            case 262157: instance = new MsiBarcode( i ); break;
+            case 524301: instance = new MsiBarcode( i ); break;
             case 1048578: instance = new zUfZ( i ); break;
             case 1048579: instance = new zVfZ( i ); break;
             // 1114114 = 0x100000 + 0x10000 + 2 carries two flags at once.

@@ -25,7 +25,7 @@ internal interface zLiZ
 
     PageCompVector FindWrappingCompVector(OZPage pPage);
 
-    zUiZ FindWrappingCompFromOZCComp(OZCBaseComponent pComp);
+    CompSelectionTracker FindWrappingCompFromOZCComp(OZCBaseComponent pComp);
 
     void UpdateCommentView(OZPage pPage);
 

@@ -1941,9 +1941,9 @@ internal class zLrZ
 					}
 					else {
 						
-						zSuZ item = null;
+						ByteArrayStream item = null;
 						string oURL2 = strFileName;
-						zSuZ item2 = item;
+						ByteArrayStream item2 = item;
 						try {
 							pStorage.GetItemBinary(ref oURL2, ref item2, false);
 							strFileName = oURL2;
@@ -2052,9 +2052,9 @@ internal class zLrZ
 					encStr = "";
 					if (pStorage != null)
 					{
-						zSuZ item = null;
+						ByteArrayStream item = null;
 						string strFileName = orgUrl;
-						zSuZ item2 = item;
+						ByteArrayStream item2 = item;
 						try
 						{
 							pStorage.GetItemBinary(ref strFileName, ref item2, false);
@@ -2246,7 +2246,7 @@ internal class zLrZ
 	private string imgEncCopy(string orgUrl) {
 	    try
 	    {
-	        zSuZ item = zyuZ.ReadMonikerFile(orgUrl);
+	        ByteArrayStream item = zyuZ.ReadMonikerFile(orgUrl);
 	        return imgEncCopy(item.XW6bq(), item.size());
 	    }
 	    catch (System.Exception)

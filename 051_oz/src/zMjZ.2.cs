@@ -257,7 +257,7 @@ class zMjZ : zPjZ
 		bool hasNull = false;
 		bool hasNullPrev = false;
 		zYkZ tti;
-		zUjZ bar = null;
+		Shape3D bar = null;
 		int type = xlmbQ.XiDq();
 		Box3D rgo = new Box3D();
 		rgo.xlmbQ = xlmbQ;
@@ -623,7 +623,7 @@ class zMjZ : zPjZ
 		bool hasNull = false;
 		bool hasNullPrev = false;
 		zYkZ tti;
-		zUjZ bar = null;
+		Shape3D bar = null;
 		int type = xlmbQ.XiDq();
 		Box3D rgo = new Box3D();
 		rgo.xlmbQ = xlmbQ;
@@ -901,7 +901,7 @@ class zMjZ : zPjZ
 			sizeX = i + 1;
 		}
 		bool reverseP;
-		zUjZ axis;
+		Shape3D axis;
 		// The left axis is built when the left values exist or XiSq asks for a mirrored axis. In
 		// the mirrored case reverseP is set and the scale is not reset.
 		if (xNmbQ.haveLR(1) || xlmbQ.XiSq())

@@ -1023,7 +1023,7 @@ internal class zNrZ : IDisposable {
                         binData.xbIcQ) {
                     key = entry.Key;
                     id = entry.Value;
-                    zSuZ data;
+                    ByteArrayStream data;
                     string encoded;
                     try {
                         data =
@@ -1073,7 +1073,7 @@ internal class zNrZ : IDisposable {
                     string encoded = "";
 
                     if (repository != null) {
-                        zSuZ binary = null;
+                        ByteArrayStream binary = null;
                         repository.GetItemBinary(ref key, ref binary, false);
 
                         if (binary != null) {

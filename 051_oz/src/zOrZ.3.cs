@@ -266,7 +266,7 @@ internal partial class zOrZ
                 }
                 else
                 {
-                  zSuZ binaryInfo = null;
+                  ByteArrayStream binaryInfo = null;
                   try
                   {
                       repository.GetItemBinary(ref pPath, ref binaryInfo, false);
@@ -779,7 +779,7 @@ internal partial class zOrZ
               }
               else
               {
-                zSuZ binaryInfo = null;
+                ByteArrayStream binaryInfo = null;
                 try
                 {
                     repository.GetItemBinary(ref name, ref binaryInfo, false);

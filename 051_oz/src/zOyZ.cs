@@ -7,7 +7,7 @@ internal class zOyZ
 
     public int xYidQ;
     public IntArray xZidQ = new IntArray();
-    public zSuZ x1idQ = new zSuZ();
+    public ByteArrayStream x1idQ = new ByteArrayStream();
     public zOyZ()
     {
         xYidQ = 0;

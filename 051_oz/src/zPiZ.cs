@@ -12,7 +12,7 @@ internal class zPiZ : PageCompVector {
         return m_isSingleImage;
     }
 
-    public override void add(zUiZ elem) {
+    public override void add(CompSelectionTracker elem) {
         base.add(elem);
         UpdateSingleImageState();
     }
@@ -88,7 +88,7 @@ internal class zPiZ : PageCompVector {
         return dynamicType;
     }
 
-    public override void removeElement_NoDelete(zUiZ comp) {
+    public override void removeElement_NoDelete(CompSelectionTracker comp) {
         base.removeElement_NoDelete(comp);
         UpdateSingleImageState();
     }

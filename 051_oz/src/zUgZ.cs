@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Byte-array data set that turns text values into typed binary fields by a numeric type code.
 /// </summary>
-internal class zUgZ : zXgZ
+internal class zUgZ : InputDataSet
 {
     public void setUniqueName(String s)
     {

@@ -52,7 +52,7 @@ internal abstract class zVgZ
             zZgZ dsg = this.GetDataSetGrp(i);
             for (int j = 0; j < dsg.XTtq(); j++)
             {
-                zXgZ ids = dsg.GetDataSet(j);
+                InputDataSet ids = dsg.GetDataSet(j);
                 stream = ids.XLtq();
                 bool hasStream = false;
                 for (int k = 0; k < streams.GetCount(); k++)
@@ -143,7 +143,7 @@ internal abstract class zVgZ
             zZgZ dsg = this.xtMQ.GetAt(i);
             for (int j = 0; j < dsg.XTtq(); j++)
             {
-                zXgZ ids = dsg.GetDataSet(j);
+                InputDataSet ids = dsg.GetDataSet(j);
                 n += ids.GetRawDataSize();
             }
         }
@@ -255,7 +255,7 @@ internal abstract class zVgZ
             zZgZ dsg = this.xtMQ.GetAt(i);
             if (dsg.XTtq() > 0)
             {
-                zXgZ ids = dsg.GetDataSet(0);                
+                InputDataSet ids = dsg.GetDataSet(0);                
                 dsg.SetProtocolName(ids.GetProtocolName());
             }
             else

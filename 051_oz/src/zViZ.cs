@@ -11,7 +11,7 @@ using oz.viewer.view;
 /// the page, refreshed from the component and enabled by the input state. Check boxes (53) and
 /// date-time pickers have no control of their own here; the report paints them.
 /// </summary>
-internal class zViZ : zUiZ
+internal class zViZ : CompSelectionTracker
 {
     private UIComponent control;
     private OZCViewerReportView view;

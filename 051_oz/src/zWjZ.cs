@@ -1,4 +1,4 @@
-internal class zWjZ : zUjZ
+internal class zWjZ : Shape3D
 {
     protected bool xEobQ;
     protected bool xFobQ;

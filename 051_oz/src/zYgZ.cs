@@ -4,12 +4,12 @@
 /// </summary>
 internal class zYgZ
 {
-    public static zXgZ GetInstance(int type)
+    public static InputDataSet GetInstance(int type)
     {
         if (type == 1)
         {
             return new zUgZ();
         }
-        return new zXgZ();
+        return new InputDataSet();
     }
 }

@@ -12,7 +12,7 @@ internal class zZgZ
     private string protocolName = string.Empty;
     private string masterSetName = string.Empty;
 
-    OZList<zXgZ> dataSets = new OZList<zXgZ>();
+    OZList<InputDataSet> dataSets = new OZList<InputDataSet>();
 
     private z4gZ metaSet;
     private bool doSign;
@@ -61,12 +61,12 @@ internal class zZgZ
         this.metaSet = m;
     }
 
-    public void AddDataSet(zXgZ ids)
+    public void AddDataSet(InputDataSet ids)
     {
         this.dataSets.Add(ids);
     }
 
-    public zXgZ GetDataSet(int index)
+    public InputDataSet GetDataSet(int index)
     {
         return this.dataSets.GetAt(index);
     }
@@ -105,7 +105,7 @@ internal class zZgZ
     {
         for (int i = 0; i < this.dataSets.GetCount(); i++)
         {
-            zXgZ ids = this.dataSets.GetAt(i);
+            InputDataSet ids = this.dataSets.GetAt(i);
             ids.ReadRecords(dis);
         }
     }
@@ -118,7 +118,7 @@ internal class zZgZ
     {
         for (int i = 0; i < this.dataSets.size(); i++)
         {
-            zXgZ ids = this.dataSets.GetAt(i);
+            InputDataSet ids = this.dataSets.GetAt(i);
             ids.ReadRecords(dis, positionToRead);
             positionToRead += ids.GetRawDataSize();
         }
@@ -153,7 +153,7 @@ internal class zZgZ
         }
 
         int dataCount = dis.readInt();
-        zXgZ ids;
+        InputDataSet ids;
         // With a count of zero, one empty data set is still added when forced, so index 0 stays
         // valid; it is not put into the table.
         if (dataCount == 0)
@@ -177,7 +177,7 @@ internal class zZgZ
     {
         for (int i = 0; i < this.dataSets.GetCount(); i++)
         {
-            zXgZ ids = this.dataSets.GetAt(i);
+            InputDataSet ids = this.dataSets.GetAt(i);
             ids.WriteRecords(dos);
         }
     }
@@ -196,7 +196,7 @@ internal class zZgZ
         dos.writeInt(this.dataSets.GetCount());
         for (int i = 0; i < this.dataSets.GetCount(); i++)
         {
-            zXgZ ids = this.dataSets.GetAt(i);
+            InputDataSet ids = this.dataSets.GetAt(i);
             ids.WriteHeader(dos);
         }
     }
@@ -206,7 +206,7 @@ internal class zZgZ
     /// </summary>
     public void WriteData(common.io.CJDataOutputStream dos, znhZ dmos, int range)
     {
-        zXgZ ids = this.GetDataSet(range);
+        InputDataSet ids = this.GetDataSet(range);
         ids.WriteData(dos, dmos);
     }
 }

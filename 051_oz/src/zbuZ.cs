@@ -698,7 +698,7 @@ class zbuZ
             else
             {
                 string myUrl = src;
-                zSuZ strAns = null;
+                ByteArrayStream strAns = null;
                 try
                 {
                     pIDocEvent.GetItemBinary(ref myUrl, ref strAns, false);

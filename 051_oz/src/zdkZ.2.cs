@@ -4,7 +4,7 @@ using System;
 /// corners 4-7 lie xeQ further back. xuobQ keeps the projected corners as x,y,z triples, so corner
 /// k is read at k*3, k*3+1 and k*3+2.
 /// </summary>
-internal class zdkZ : zUjZ
+internal class zdkZ : Shape3D
 {
 	private const int BID_PASTED = 9;
 	private const int BID_ASSIGNEDTO = 51;

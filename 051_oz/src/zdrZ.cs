@@ -34,7 +34,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	JavaMap<ExcelFont, ExcelFont> m_hashFonts = new JavaMap<ExcelFont, ExcelFont>();			//緩存字體信息, [key=字體信息, value=字體信息]
 	JavaMap<CellFormat, CellFormat> m_hashFormats = new JavaMap<CellFormat, CellFormat>();		//緩存格式信息, [key=格式信息, value=格式信息]
 	JavaMap<zZqZ, zZqZ> m_hashFills = new JavaMap<zZqZ, zZqZ>();		//緩存格式信息, [key=填充信息, value=填充信息]
-	JavaMap<zUqZ, zUqZ> m_hashBorders = new JavaMap<zUqZ, zUqZ>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
+	JavaMap<CellBorder, CellBorder> m_hashBorders = new JavaMap<CellBorder, CellBorder>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
 	JavaMap<string, zarZ> pictureSheets = new JavaMap<string, zarZ>();	//图片名稱集合
 	JavaMap<string, zarZ> numberFormats = new JavaMap<string, zarZ>();	//數字格式集合
     public JavaMap<string, byte[]> x1CcQ = new JavaMap<string, byte[]>();			//pic file, [key=picPath, value=picData]
@@ -48,7 +48,7 @@ internal class zdrZ	//class OZXLSXWorkbook
     /// </summary>
     static readonly CellFormat TEMP_OZXLSX_FORMAT = new CellFormat();
     static zZqZ TEMP_OZXLSXFill = new zZqZ();
-    static readonly zUqZ TEMP_OZXLSXBorder = new zUqZ();
+    static readonly CellBorder TEMP_OZXLSXBorder = new CellBorder();
     static readonly zarZ TEMP_OZXLSXString = new zarZ();
 
 	// The workbook writer (XLSXBook) reads the workbook under these names.
@@ -60,7 +60,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	public JavaMap<CellFormat, CellFormat> getCellFormatIndexMap() { return X6Ibq(); }
 	public JavaMap<ExcelFont, ExcelFont> getCellFontIndexMap() { return X3Ibq(); }
 	public JavaMap<zZqZ, zZqZ> getCellFillIndexMap() { return XZIbq(); }
-	public JavaMap<zUqZ, zUqZ> getCellBorderIndexMap() { return XTIbq(); }
+	public JavaMap<CellBorder, CellBorder> getCellBorderIndexMap() { return XTIbq(); }
 	public JavaMap<string, zarZ> getStrNumFmtMap() { return X7Ibq(); }
 	public int getSheetIndex() { return XbJbq(); }
 	public int getFormatIndex() { return X4Ibq(); }
@@ -223,7 +223,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return m_hashFills;
 	}
 
-    public JavaMap<zUqZ, zUqZ> XTIbq()
+    public JavaMap<CellBorder, CellBorder> XTIbq()
 	{
 		return m_hashBorders;
 	}
@@ -312,7 +312,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static zUqZ TryAdd_OZXLSXBorder(JavaMap<zUqZ, zUqZ> map, zUqZ key)
+	private static CellBorder TryAdd_OZXLSXBorder(JavaMap<CellBorder, CellBorder> map, CellBorder key)
 	{
 		if(map.containsKey(key))
 		{
@@ -320,7 +320,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 		else
 		{
-			zUqZ val = new zUqZ();
+			CellBorder val = new CellBorder();
 			map.put(key, val);
 			return val;
 		}
@@ -559,9 +559,9 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return TryAdd_OZXLSXFill(m_hashFills, TEMP_OZXLSXFill);
 	}
 
-	public zUqZ GetBorder(CellFormat format)
+	public CellBorder GetBorder(CellFormat format)
 	{
-		zUqZ border = format.XPGbq();
+		CellBorder border = format.XPGbq();
 		if (border != null)
 			return border;
 

@@ -2784,7 +2784,7 @@ internal class zduZ : zzhZ {
 			} 
             else if (ret != 4) 
             {
-				zSuZ s_bin = null;
+				ByteArrayStream s_bin = null;
 				if (!zyuZ.IsEmpty(szUrl))
                 {
 					try 

@@ -9,7 +9,7 @@ using OZWPFViewer.viewer;
 /// new file each time the page group changes. Page bodies and shared defs are buffered and written
 /// out by writeFile.
 /// </summary>
-internal class zeuZ : zUlZ
+internal class zeuZ : IPaintDelegate
 {
 
 	private OZCViewerOptSvg svgOpt = null;

@@ -7,7 +7,7 @@ using System.Windows;
 #endregion
 
 
-internal class zfkZ : zUjZ
+internal class zfkZ : Shape3D
 {
 	protected bool xEobQ;
 	protected bool xFobQ;

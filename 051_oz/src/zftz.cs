@@ -48,23 +48,23 @@ internal class zftZ : PdfValueField
 		document.writeLine("/Subtype /Widget", 16);
 		document.writeLine("/H /T", 5);
 		document.write("/Rect [", 7);
-		document.write(zVtZ.IntToStr(xVVcQ));
+		document.write(PdfUtil.IntToStr(xVVcQ));
 		document.write(" ", 1);
-		document.write(zVtZ.IntToStr(xYVcQ));
+		document.write(PdfUtil.IntToStr(xYVcQ));
 		document.write(" ", 1);
-		document.write(zVtZ.IntToStr(xXVcQ));
+		document.write(PdfUtil.IntToStr(xXVcQ));
 		document.write(" ", 1);
-		document.write(zVtZ.IntToStr(xWVcQ));
+		document.write(PdfUtil.IntToStr(xWVcQ));
 		document.writeLine("]", 1);
 		document.write("/P ", 3);
-		document.write(zVtZ.IntToStr(getOwner().xH1cQ));
+		document.write(PdfUtil.IntToStr(getOwner().xH1cQ));
 		document.writeLine(" 0 R", 4);
 		// /DV is written only for a field that has a parent. checkedValue is written raw as a
 		// name, so it must already be valid name bytes.
 		if (xRJQ != null)
 		{
 			document.write("/Parent ", 8);
-			document.write(zVtZ.IntToStr(xRJQ.xZVcQ));
+			document.write(PdfUtil.IntToStr(xRJQ.xZVcQ));
 			document.writeLine(" 0 R", 4);
 			document.write("/DV /", 5);
 			document.writeBytes(checkedValue);
@@ -83,11 +83,11 @@ internal class zftZ : PdfValueField
 			document.writeLine("/AS /Off", 8);
 		}
 		document.write("/T (", 4);
-		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(document.xLWcQ, document.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+		document.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(document.xLWcQ, document.xaVcQ, xZVcQ, PdfUtil.ToUnicode(getName()))));
 		document.writeLine(")", 1);
 		document.writeLine("/FT /Btn", 8);
 		document.write("/F ", 3);
-		document.writeLine(zVtZ.IntToStr(XDVbq()));
+		document.writeLine(PdfUtil.IntToStr(XDVbq()));
 		// Ff bit 1 is read-only and bit 2 is required.
 		int flags = 0;
 		if (XNBbq())
@@ -99,17 +99,17 @@ internal class zftZ : PdfValueField
 			flags |= 2;
 		}
 		document.write("/Ff ", 4);
-		document.writeLine(zVtZ.IntToStr(flags));
+		document.writeLine(PdfUtil.IntToStr(flags));
 		// The normal appearance maps the checked-value name to the checked form and /Off to the
 		// unchecked form. This must match the /V and /AS written above.
 		document.write("/AP <</N << /", 13);
 		document.writeBytes(checkedValue);
 		document.write(" ", 1);
-		document.write(zVtZ.IntToStr(checkedAppearance.xH1cQ));
+		document.write(PdfUtil.IntToStr(checkedAppearance.xH1cQ));
 		document.write(" 0 R ", 5);
 		document.write("/Off", 4);
 		document.write(" ", 1);
-		document.write(zVtZ.IntToStr(uncheckedAppearance.xH1cQ));
+		document.write(PdfUtil.IntToStr(uncheckedAppearance.xH1cQ));
 		document.write(" 0 R >> ", 8);
 		document.writeLine(">>", 2);
 		// CalcActions leaves /AA open, so the next ">>" closes it.
@@ -118,40 +118,40 @@ internal class zftZ : PdfValueField
 		document.write("/MK <<", 6);
 		document.write("/CA (", 5);
 		// The caption "4" in the ZapfDingbats font is the check mark also drawn in Paint.
-		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "4")));
+		document.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "4")));
 		document.write(") ", 2);
 		document.write("/AC (", 5);
-		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
+		document.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
 		document.write(")/RC (", 6);
-		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
+		document.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "?")));
 		document.write(")", 1);
 		if (XBVbq() != 16777215)
 		{
 			document.write("/BC [", 5);
 			// Colour channels are scaled from 0–255 to 0–1, so 255 becomes 1.0 and 68 becomes
 			// about 0.267.
-			document.write(zVtZ.FormatFloat((double)zyuZ.GetRValue(x2VcQ) / 255.0));
+			document.write(PdfUtil.FormatFloat((double)zyuZ.GetRValue(x2VcQ) / 255.0));
 			document.write(" ", 1);
-			document.write(zVtZ.FormatFloat((double)zyuZ.GetGValue(x2VcQ) / 255.0));
+			document.write(PdfUtil.FormatFloat((double)zyuZ.GetGValue(x2VcQ) / 255.0));
 			document.write(" ", 1);
-			document.write(zVtZ.FormatFloat((double)zyuZ.GetBValue(x2VcQ) / 255.0));
+			document.write(PdfUtil.FormatFloat((double)zyuZ.GetBValue(x2VcQ) / 255.0));
 			document.write(" ]", 2);
 		}
 		if (XRBq() != 16777215)
 		{
 			document.write("/BG [", 5);
-			document.write(zVtZ.FormatFloat((double)zyuZ.GetRValue(XRBq()) / 255.0));
+			document.write(PdfUtil.FormatFloat((double)zyuZ.GetRValue(XRBq()) / 255.0));
 			document.write(" ", 1);
-			document.write(zVtZ.FormatFloat((double)zyuZ.GetGValue(XRBq()) / 255.0));
+			document.write(PdfUtil.FormatFloat((double)zyuZ.GetGValue(XRBq()) / 255.0));
 			document.write(" ", 1);
-			document.write(zVtZ.FormatFloat((double)zyuZ.GetBValue(XRBq()) / 255.0));
+			document.write(PdfUtil.FormatFloat((double)zyuZ.GetBValue(XRBq()) / 255.0));
 			document.write(" ]", 2);
 		}
 		document.writeLine(">>", 2);
 		document.write("/DA (", 5);
 		// xPVcQ is the resource name of the font chosen in Paint, so Paint must run before this
 		// line. For example, a font named F1 at size 8 gives "/F1 8 Tf r g b rg".
-		document.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat((double)zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat((double)zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
+		document.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(document.xLWcQ, document.xaVcQ, xZVcQ, "/" + xPVcQ + " " + PdfUtil.IntToStr(xHcbQ.getSize()) + " Tf " + PdfUtil.FormatFloat((double)zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + PdfUtil.FormatFloat((double)zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + PdfUtil.FormatFloat((double)zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
 		document.writeLine(")", 1);
 		document.XZVbq();
 		document.X1Vbq();

@@ -16,12 +16,12 @@ internal class zHtZ : zctZ
 		getOwner().write("/S /JavaScript /JS (", 20);
 		// The script is encoded using this action's object number, then PDF string specials are
 		// escaped so it stays valid inside the parentheses.
-		getOwner().writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(getOwner().xLWcQ, getOwner().xaVcQ, XaVbq(), zVtZ.ToUnicode(javaScript))));
+		getOwner().writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(getOwner().xLWcQ, getOwner().xaVcQ, XaVbq(), PdfUtil.ToUnicode(javaScript))));
 		getOwner().writeLine(")", 1);
 		if (xxVcQ != null)
 		{
 			getOwner().write("/Next ", 6);
-			getOwner().write(zVtZ.IntToStr(xxVcQ.XaVbq()));
+			getOwner().write(PdfUtil.IntToStr(xxVcQ.XaVbq()));
 			getOwner().writeLine(" 0 R", 4);
 		}
 		getOwner().XZVbq();

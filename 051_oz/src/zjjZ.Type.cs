@@ -7,13 +7,13 @@ internal class zjjZ
 {
     private readonly string key;
     private readonly int length;
-    public zSuZ xYMQ;
+    public ByteArrayStream xYMQ;
     public bool xnkbQ;
     public string xokbQ;
     public string xpkbQ = "";
     public bool xqkbQ;
 
-    public zjjZ(string key, zSuZ buffer, int length, bool saveOZP, string from)
+    public zjjZ(string key, ByteArrayStream buffer, int length, bool saveOZP, string from)
     {
         this.key = key;
         xYMQ = buffer;

@@ -215,7 +215,7 @@ internal class zkjZ
 		SetApplyOZP(!(JavaStringMethods.length(ozpBaseCategory) == 0));
 	}
 
-	public void _GetHttpBinary(string strHttpUrl, string strRepositoryType, ref zSuZ ppBuffer, bool bForceRefresh, ref string strCoreURL, bool bSaveOZP)
+	public void _GetHttpBinary(string strHttpUrl, string strRepositoryType, ref ByteArrayStream ppBuffer, bool bForceRefresh, ref string strCoreURL, bool bSaveOZP)
 	{
 		ppBuffer = null;
 		string text = strHttpUrl;
@@ -251,13 +251,13 @@ internal class zkjZ
 		}
 		if (flag)
 		{
-			ppBuffer = new zSuZ(byteArrayOutputStream.toByteArray(), true);
+			ppBuffer = new ByteArrayStream(byteArrayOutputStream.toByteArray(), true);
 			return;
 		}
 		throw new zgcZ("Could not receive item from " + text);
 	}
 
-	public void _GetLocalBinary(string strHttpUrl, string strRepositoryType, ref zSuZ ppBuffer, bool bForceRefresh, ref string strCoreURL, bool bSaveOZP)
+	public void _GetLocalBinary(string strHttpUrl, string strRepositoryType, ref ByteArrayStream ppBuffer, bool bForceRefresh, ref string strCoreURL, bool bSaveOZP)
 	{
 		string text = strHttpUrl;
 		text = text.ToLower();
@@ -320,13 +320,13 @@ internal class zkjZ
 		}
 		if (flag)
 		{
-			ppBuffer = new zSuZ(byteArrayOutputStream.toByteArray(), true);
+			ppBuffer = new ByteArrayStream(byteArrayOutputStream.toByteArray(), true);
 			return;
 		}
 		throw new zgcZ("Could not receive item from " + text);
 	}
 
-	public bool _GetCachedItem(string strKey, zmjZ pURLInfo, bool bODI_Instance, ref zSuZ ppBuffer)
+	public bool _GetCachedItem(string strKey, zmjZ pURLInfo, bool bODI_Instance, ref ByteArrayStream ppBuffer)
 	{
 		if (memoryCache == null)
 		{
@@ -341,14 +341,14 @@ internal class zkjZ
 		zjjZ value;
 		if (memoryCache.TryGetValue(strKey, out value))
 		{
-			ppBuffer = new zSuZ(value.xYMQ.XwCq(), true);
+			ppBuffer = new ByteArrayStream(value.xYMQ.XwCq(), true);
 			return true;
 		}
 		ppBuffer = null;
 		return false;
 	}
 
-	public void _RegisterCache(string strKey, zmjZ pURLInfo, zSuZ pBuffer, bool bODI_Instance, bool bSaveOZP)
+	public void _RegisterCache(string strKey, zmjZ pURLInfo, ByteArrayStream pBuffer, bool bODI_Instance, bool bSaveOZP)
 	{
 		// Empty or null buffers are never cached, so a later lookup fetches them again.
 		if (memoryCache != null && pBuffer != null && pBuffer.X46bq() >= 1)
@@ -358,9 +358,9 @@ internal class zkjZ
 				strKey += "_obj_stream";
 			}
 			zjjZ value;
-			// The entry holds a new zSuZ built from XwCq() rather than the caller's object.
+			// The entry holds a new ByteArrayStream built from XwCq() rather than the caller's object.
 			// Callers such as GetOZDataInfoInstances call XKgq on their buffer afterwards.
-			zSuZ buffer = new zSuZ(pBuffer.XwCq(), true);
+			ByteArrayStream buffer = new ByteArrayStream(pBuffer.XwCq(), true);
 			value = new zjjZ(strKey, buffer, buffer.X46bq(), bSaveOZP, pURLInfo.xwlbQ);
 			memoryCache.put(strKey, value);
 		}
@@ -382,7 +382,7 @@ internal class zkjZ
 		strItemName = zyuZ.right(strItemPath, num2 - num - 1);
 	}
 
-	public void GetItemBinary(ref string strOZURL, zmjZ pURLInfo, ref zSuZ ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
+	public void GetItemBinary(ref string strOZURL, zmjZ pURLInfo, ref ByteArrayStream ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
 	{
 		// The cache has already been checked at this point, so the stream call forces a refresh to
 		// avoid checking it a second time.
@@ -396,7 +396,7 @@ internal class zkjZ
 			{
 				try
 				{
-					ppBuffer = new zSuZ(cJDataInputStream.readToEnd(), true);
+					ppBuffer = new ByteArrayStream(cJDataInputStream.readToEnd(), true);
 				}
 				catch (System.Exception ex)
 				{
@@ -418,12 +418,12 @@ internal class zkjZ
 		}
 	}
 
-	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, IntArray nLens, bool bODI_Instance)
+	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<ByteArrayStream> pppBuffer, IntArray nLens, bool bODI_Instance)
 	{
 		GetItemBinarys(item_names, item_categorys, pppBuffer, nLens, bODI_Instance, bSaveOZP: true);
 	}
 
-	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<zSuZ> pppBuffer, IntArray nLens, bool bODI_Instance, bool bSaveOZP)
+	public void GetItemBinarys(OZList<string> item_names, OZList<string> item_categorys, OZList<ByteArrayStream> pppBuffer, IntArray nLens, bool bODI_Instance, bool bSaveOZP)
 	{
 		// The items are processed in three tiers: the memory cache first, then the configured
 		// package, then direct sources. Server items are only queued and fetched afterwards in one
@@ -461,7 +461,7 @@ internal class zkjZ
 			int fileType = GetFileType(item_names.@get(j));
 			zmjZ urlInfo = new zmjZ();
 			ProcessOZURL(ref text, urlInfo);
-			zSuZ ppBuffer = null;
+			ByteArrayStream ppBuffer = null;
 			if (_GetCachedItem(text, urlInfo, bODI_Instance, ref ppBuffer))
 			{
 				pppBuffer.@set(j, ppBuffer);
@@ -477,7 +477,7 @@ internal class zkjZ
 				if (ozpInfo != null && ozpInfo.LookUpConfig(XbFq(), text, urlInfo, ref strItemPath, bODI_Instance))
 				{
 					SplitItemPath(strItemPath, ref strItemName, ref strCategory);
-					zSuZ ozpBuffer = new zSuZ();
+					ByteArrayStream ozpBuffer = new ByteArrayStream();
 					ozpInfo.GetFile(strCategory, strItemName, ref ozpBuffer);
 					pppBuffer.@set(j, ozpBuffer);
 					_RegisterCache(text, urlInfo, pppBuffer.@get(j), bODI_Instance, bSaveOZP);
@@ -505,7 +505,7 @@ internal class zkjZ
 				cJDataInputStream = cJDataInputStream2;
 				if (cJDataInputStream != null)
 				{
-					zSuZ itemBuffer = new zSuZ(cJDataInputStream.readToEnd(), true);
+					ByteArrayStream itemBuffer = new ByteArrayStream(cJDataInputStream.readToEnd(), true);
 					pppBuffer.@set(j, itemBuffer);
 					_RegisterCache(text, urlInfo, pppBuffer.@get(j), bODI_Instance, bSaveOZP);
 					nLens.@set(j, itemBuffer.X46bq());
@@ -552,10 +552,10 @@ internal class zkjZ
 			common.io.CJDataInputStream cJDataInputStream3 = streamFromOZServers.@get(k);
 			if (cJDataInputStream3 != null)
 			{
-				zSuZ buffer = null;
+				ByteArrayStream buffer = null;
 				try
 				{
-					buffer = new zSuZ(cJDataInputStream3.readToEnd(), true);
+					buffer = new ByteArrayStream(cJDataInputStream3.readToEnd(), true);
 				}
 				catch (System.Exception ex)
 				{
@@ -580,7 +580,7 @@ internal class zkjZ
 
 	public byte[] GetItemBinary(string strOZURL, bool bODI_Instance, bool bForceRefresh, bool bSaveOZP)
 	{
-		zSuZ ppBuffer = null;
+		ByteArrayStream ppBuffer = null;
 		GetItemBinary(ref strOZURL, ref ppBuffer, bForceRefresh, bSaveOZP);
 		if (ppBuffer != null)
 		{
@@ -589,27 +589,27 @@ internal class zkjZ
 		return null;
 	}
 
-	public void GetItemBinary(ref string strOZURL, ref zSuZ ppBuffer, bool bForceRefresh)
+	public void GetItemBinary(ref string strOZURL, ref ByteArrayStream ppBuffer, bool bForceRefresh)
 	{
 		GetItemBinary(ref strOZURL, ref ppBuffer, bForceRefresh, bSaveOZP: true);
 	}
 
-	public void GetItemBinary(ref string strOZURL, ref zSuZ ppBuffer, bool bForceRefresh, bool bSaveOZP)
+	public void GetItemBinary(ref string strOZURL, ref ByteArrayStream ppBuffer, bool bForceRefresh, bool bSaveOZP)
 	{
 		string strCoreURL = null;
 		GetItemBinary(ref strOZURL, ref ppBuffer, ref strCoreURL, bForceRefresh, bSaveOZP);
 	}
 
-	public void GetItemBinary(ref string strOZURL, ref zSuZ ppBuffer, ref string strCoreURL, bool bForceRefresh)
+	public void GetItemBinary(ref string strOZURL, ref ByteArrayStream ppBuffer, ref string strCoreURL, bool bForceRefresh)
 	{
 		GetItemBinary(ref strOZURL, ref ppBuffer, ref strCoreURL, bForceRefresh, bSaveOZP: true);
 	}
 
-	public void GetItemBinary(ref string strOZURL, ref zSuZ ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
+	public void GetItemBinary(ref string strOZURL, ref ByteArrayStream ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
 	{
 		if (ViewerContext.XkSbq().xRedQ != null && ViewerContext.XkSbq().xRedQ.ContainsKey(strOZURL))
 		{
-			ppBuffer = new zSuZ((byte[])ViewerContext.XkSbq().xRedQ[strOZURL], true);
+			ppBuffer = new ByteArrayStream((byte[])ViewerContext.XkSbq().xRedQ[strOZURL], true);
 			return;
 		}
 		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 1).ToLower(), "#"))
@@ -632,7 +632,7 @@ internal class zkjZ
 						string key = zyuZ.valueOf((object)num2);
 						if (xilbQ.TryGetValue(key, out var value))
 						{
-							ppBuffer = new zSuZ(value, true);
+							ppBuffer = new ByteArrayStream(value, true);
 							return;
 						}
 					}
@@ -653,7 +653,7 @@ internal class zkjZ
 				int num7 = ((num6 < 0) ? zyuZ._ttoi(zyuZ.right(strOZURL, JavaStringMethods.length(strOZURL) - num5 - 1)) : zyuZ._ttoi(zyuZ.substr(strOZURL, num5 + 1, num6 - num5 - 1)));
 				if (text.Length > 0 && num7 > 0 && xmlbQ != null && xmlbQ.containsKey(text))
 				{
-					ppBuffer = new zSuZ(xmlbQ.@get(text), true);
+					ppBuffer = new ByteArrayStream(xmlbQ.@get(text), true);
 					zmjZ embeddedInfo = new zmjZ();
 					ProcessOZURL(ref strOZURL, embeddedInfo);
 					_RegisterCache(strOZURL, embeddedInfo, ppBuffer, bODI_Instance: false, bSaveOZP);
@@ -670,7 +670,7 @@ internal class zkjZ
 			{
 				if (xjlbQ.containsKey(resourceKey))
 				{
-					ppBuffer = new zSuZ(xjlbQ.@get(resourceKey), true);
+					ppBuffer = new ByteArrayStream(xjlbQ.@get(resourceKey), true);
 					return;
 				}
 			}
@@ -683,7 +683,7 @@ internal class zkjZ
 		{
 			byte[] buffer = zyuZ.Base64_decode(zyuZ.substr(strOZURL, 42));
 			byte[] buffer2 = common.io.Zip.GZip.decompress(buffer);
-			ppBuffer = new zSuZ(buffer2, true);
+			ppBuffer = new ByteArrayStream(buffer2, true);
 			return;
 		}
 		if (JavaStringMethods.equals(zyuZ.substr(strOZURL, 0, 5).ToLower(), "data:"))
@@ -699,7 +699,7 @@ internal class zkjZ
 			if (num8 > 0)
 			{
 				byte[] buffer3 = zyuZ.Base64_decode(zyuZ.substr(strOZURL, num8 + 8));
-				ppBuffer = new zSuZ(buffer3, true);
+				ppBuffer = new ByteArrayStream(buffer3, true);
 				return;
 			}
 		}
@@ -718,7 +718,7 @@ internal class zkjZ
 			if (ozpInfo != null && ozpInfo.LookUpConfig(XbFq(), strOZURL, urlInfo, ref strItemPath, bODI_Instance: false))
 			{
 				SplitItemPath(strItemPath, ref strItemName, ref strCategory);
-				ppBuffer = new zSuZ();
+				ppBuffer = new ByteArrayStream();
 				ozpInfo.GetFile(strCategory, strItemName, ref ppBuffer);
 				_RegisterCache(strOZURL, urlInfo, ppBuffer, bODI_Instance: false, bSaveOZP);
 				return;
@@ -852,7 +852,7 @@ internal class zkjZ
 		}
 		else
 		{
-			zSuZ ppBuffer = null;
+			ByteArrayStream ppBuffer = null;
 			_GetLocalBinary(text, "FROM_LOCAL", ref ppBuffer, false, ref strCoreURL, bSaveOZP);
 			if (ppBuffer == null)
 			{
@@ -913,7 +913,7 @@ internal class zkjZ
 		}
 		else
 		{
-			zSuZ ppBuffer = null;
+			ByteArrayStream ppBuffer = null;
 			_GetHttpBinary(text, "FROM_WEBSERVER", ref ppBuffer, false, ref strCoreURL, bSaveOZP);
 			if (ppBuffer == null)
 			{
@@ -1066,7 +1066,7 @@ internal class zkjZ
 					pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(xmlbQ.@get(text)));
 					zmjZ embeddedInfo = new zmjZ();
 					ProcessOZURL(ref strOZURL, embeddedInfo);
-					_RegisterCache(strOZURL, embeddedInfo, new zSuZ(xmlbQ.@get(text)), bODI_Instance: false, bSaveOZP);
+					_RegisterCache(strOZURL, embeddedInfo, new ByteArrayStream(xmlbQ.@get(text)), bODI_Instance: false, bSaveOZP);
 					return;
 				}
 			}
@@ -1110,7 +1110,7 @@ internal class zkjZ
 				return;
 			}
 		}
-		zSuZ ppBuffer = null;
+		ByteArrayStream ppBuffer = null;
 		zmjZ urlInfo = new zmjZ();
 		int connectionType = ProcessOZURL(ref strOZURL, urlInfo);
 		if (!bForceRefresh && _GetCachedItem(strOZURL, urlInfo, bODI_Instance, ref ppBuffer))
@@ -1127,7 +1127,7 @@ internal class zkjZ
 			if (ozpInfo != null && ozpInfo.LookUpConfig(XbFq(), strOZURL, urlInfo, ref strItemPath, bODI_Instance))
 			{
 				SplitItemPath(strItemPath, ref strItemName, ref strCategory);
-				ppBuffer = new zSuZ();
+				ppBuffer = new ByteArrayStream();
 				ozpInfo.GetFile(strCategory, strItemName, ref ppBuffer);
 				pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(ppBuffer.XW6bq(), 0, ppBuffer.size()));
 				_RegisterCache(strOZURL, urlInfo, ppBuffer, bODI_Instance, bSaveOZP);
@@ -1201,7 +1201,7 @@ internal class zkjZ
 		{
 			// The stream is read to the end only so it can be cached. The caller then has to reset
 			// it before reading, as GetOZDataInfoInstance does at 1418.
-			ppBuffer = new zSuZ(pItemStream.readToEnd(), true);
+			ppBuffer = new ByteArrayStream(pItemStream.readToEnd(), true);
 		}
 		catch (System.Exception ex)
 		{
@@ -1232,7 +1232,7 @@ internal class zkjZ
 			return null;
 		}
 		SplitItemPath(strItemPath, ref strItemName, ref strCategory);
-		zSuZ buffer = new zSuZ();
+		ByteArrayStream buffer = new ByteArrayStream();
 		ozpInfo.GetFile(strCategory, strItemName, ref buffer);
 		return new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(buffer.XW6bq(), 0, buffer.size()));
 	}
@@ -1449,7 +1449,7 @@ internal class zkjZ
 		{
 			zmjZ urlInfo = new zmjZ();
 			ProcessOZURL(ref strOZURL, urlInfo);
-			zSuZ ozpBuffer = new zSuZ();
+			ByteArrayStream ozpBuffer = new ByteArrayStream();
 			if (applyOzp)
 			{
 				zByZ ozpInfo = GetOzpInfo(xclbQ);
@@ -1554,12 +1554,12 @@ internal class zkjZ
 		{
 			return dataInfos;
 		}
-		OZList<zSuZ> buffers = new OZList<zSuZ>();
+		OZList<ByteArrayStream> buffers = new OZList<ByteArrayStream>();
 		IntArray nLens = new IntArray();
 		GetItemBinarys(item_names, item_categorys, buffers, nLens, bODI_Instance: true, bSaveOZP);
 		for (int i = 0; i < count; i++)
 		{
-			zSuZ buffer = buffers.@get(i);
+			ByteArrayStream buffer = buffers.@get(i);
 			OZDataInfo oZDataInfo = null;
 			if (buffer != null)
 			{
@@ -1879,7 +1879,7 @@ internal class zkjZ
 		foreach (string key in itemUrls.Keys)
 		{
 			zjjZ entry = itemUrls.@get(key);
-			zSuZ ppBuffer = null;
+			ByteArrayStream ppBuffer = null;
 			if (!entry.xpkbQ.StartsWith("http://") && new common.io.file.OZFile(entry.xpkbQ).exists())
 			{
 				GetBufferFromFile(entry.xpkbQ, "", ref ppBuffer, bAddToList: false, bSaveOZP: false);
@@ -1896,7 +1896,7 @@ internal class zkjZ
 			{
 				zHcZ decoder = new zHcZ();
 				decoder.Parse(ppBuffer.XW6bq());
-				entry = new zjjZ(key, new zSuZ(decoder.GetData()), decoder.GetData().Length, entry.xnkbQ, entry.xokbQ);
+				entry = new zjjZ(key, new ByteArrayStream(decoder.GetData()), decoder.GetData().Length, entry.xnkbQ, entry.xokbQ);
 			}
 			else
 			{
@@ -1906,7 +1906,7 @@ internal class zkjZ
 		}
 	}
 
-	public void GetBufferFromWebCache(string strURL, ref zSuZ refer)
+	public void GetBufferFromWebCache(string strURL, ref ByteArrayStream refer)
 	{
 		common.io.http.OZMonikerFile oZMonikerFile = new common.io.http.OZMonikerFile();
 		try
@@ -1921,7 +1921,7 @@ internal class zkjZ
 			}
 			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 			oZMonikerFile.read(byteArrayOutputStream);
-			refer = new zSuZ(byteArrayOutputStream.toByteArray(), true);
+			refer = new ByteArrayStream(byteArrayOutputStream.toByteArray(), true);
 		}
 		catch (System.Exception ex2)
 		{
@@ -1933,12 +1933,12 @@ internal class zkjZ
 		}
 	}
 
-	public void GetBufferFromFile(string strFileName, string strRepositoryType, ref zSuZ refer, bool bAddToList)
+	public void GetBufferFromFile(string strFileName, string strRepositoryType, ref ByteArrayStream refer, bool bAddToList)
 	{
 		GetBufferFromFile(strFileName, strRepositoryType, ref refer, bAddToList, bSaveOZP: true);
 	}
 
-	public void GetBufferFromFile(string strFileName, string strRepositoryType, ref zSuZ refer, bool bAddToList, bool bSaveOZP)
+	public void GetBufferFromFile(string strFileName, string strRepositoryType, ref ByteArrayStream refer, bool bAddToList, bool bSaveOZP)
 	{
 		common.io.http.OZMonikerFile oZMonikerFile = new common.io.http.OZMonikerFile();
 		try
@@ -1953,7 +1953,7 @@ internal class zkjZ
 			}
 			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 			oZMonikerFile.read(byteArrayOutputStream);
-			refer = new zSuZ(byteArrayOutputStream.toByteArray(), true);
+			refer = new ByteArrayStream(byteArrayOutputStream.toByteArray(), true);
 			if (bAddToList)
 			{
 				AddItemURL(strFileName, strRepositoryType, strFileName, bODI_Instance: false, bSaveOZP);
@@ -1976,7 +1976,7 @@ internal class zkjZ
 
 	public common.io.CJDataInputStream GetStreamFromFile(string strFileName, string strRepositoryType, bool bSaveOZP)
 	{
-		zSuZ refer = null;
+		ByteArrayStream refer = null;
 		GetBufferFromFile(strFileName, strRepositoryType, ref refer, bAddToList: true, bSaveOZP);
 		if (refer == null)
 		{
@@ -2801,7 +2801,7 @@ internal class zkjZ
 				{
 					if (cCacheFile.open(strLoaclCacheKey, "rws"))
 					{
-						zSuZ stream = new zSuZ(pItemStream.readToEnd(), true);
+						ByteArrayStream stream = new ByteArrayStream(pItemStream.readToEnd(), true);
 						if (flag2 && item_type != 30001)
 						{
 							zJcZ encoder = new zJcZ(2);
@@ -2870,7 +2870,7 @@ internal class zkjZ
 						}
 						else
 						{
-							zSuZ buffer = new zSuZ();
+							ByteArrayStream buffer = new ByteArrayStream();
 							cCacheFile2.read(buffer);
 							pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(buffer.XW6bq(), 0, buffer.size()));
 							strCoreURL = cCacheFile2.GetFilePath();
@@ -3094,7 +3094,7 @@ internal class zkjZ
 		zjjZ value;
 		string strCategory = strBaseCategory;
 		string strItemName = null;
-		zSuZ confBuffer = new zSuZ();
+		ByteArrayStream confBuffer = new ByteArrayStream();
 		string separator = "@#$=";
 		int index = 0;
 		foreach (string key in memoryCache.Keys)
@@ -3105,7 +3105,7 @@ internal class zkjZ
 			{
 				continue;
 			}
-			zSuZ itemBuffer = new zSuZ(value.xYMQ.XwCq(), true);
+			ByteArrayStream itemBuffer = new ByteArrayStream(value.xYMQ.XwCq(), true);
 			string text2 = text;
 			if (text.IndexOf("ozp://") == 0)
 			{
@@ -3182,7 +3182,7 @@ internal class zkjZ
 		}
 		confBuffer.position(0);
 		ozp.PutFile(strBaseCategory, "ra.conf", confBuffer);
-		zSuZ fetchBuffer = new zSuZ();
+		ByteArrayStream fetchBuffer = new ByteArrayStream();
 		OZList<string> keys = new OZList<string>();
 		// The forcing directives are saved with their prefix removed, in the same "key@#$=value"
 		// form. AddOzpInfo restores them from "ra_item_fetch.conf".
@@ -3225,7 +3225,7 @@ internal class zkjZ
 		// registered even when that file is absent.
 		ozpInfos.put(strPath, pOZP);
 		string text = XbFq();
-		zSuZ confBuffer = new zSuZ();
+		ByteArrayStream confBuffer = new ByteArrayStream();
 		if (pOZP.GetFile(text, "ra_item_fetch.conf", ref confBuffer))
 		{
 			string text2 = zyuZ.WStringToString(confBuffer);
@@ -3398,7 +3398,7 @@ internal class zkjZ
 		// data URL.
 		if (!zyuZ.IsEmpty(strValue) && (!JavaStringMethods.equals(zyuZ.substr(strValue, 0, 5).ToLower(), "data:") || (strValue.IndexOf(";base64,") <= 0 && strValue.ToLower().IndexOf(";base64,") <= 0)))
 		{
-			zSuZ ppBuffer = null;
+			ByteArrayStream ppBuffer = null;
 			try
 			{
 				GetItemBinary(ref strValue, ref ppBuffer, bForceRefresh: false);

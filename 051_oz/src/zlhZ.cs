@@ -79,12 +79,12 @@ internal sealed class zlhZ : common.io.CJDataInputStream, zmhZ {
 		byte[] data = GetBytes(off, length);
 		dos.write(data, 0, data.Length);
 	}
-	public zSuZ GetBytes2Array() {
+	public ByteArrayStream GetBytes2Array() {
 		byte[] data = GetBytes();
-		return new zSuZ(data, true);
+		return new ByteArrayStream(data, true);
 	}
-	public zSuZ GetBytes2Array(int off, int length) {
+	public ByteArrayStream GetBytes2Array(int off, int length) {
 		byte[] data = GetBytes(off, length);
-		return new zSuZ(data, true);
+		return new ByteArrayStream(data, true);
 	}
 }

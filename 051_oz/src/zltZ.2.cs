@@ -139,30 +139,30 @@ internal class zltZ : PdfValueField
         lOwner.writeLine("/Type /Annot", 12);
         lOwner.writeLine("/Subtype /Widget", 0x10);
         lOwner.write("/Rect [", 7);
-        lOwner.write(zVtZ.IntToStr(this.xVVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xVVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xYVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xYVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xXVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xXVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xWVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xWVcQ));
         lOwner.writeLine("]", 1);
         lOwner.writeLine("/FT /Ch", 7);
         lOwner.write("/F ", 3);
-        lOwner.writeLine(zVtZ.IntToStr(this.XDVbq()));
+        lOwner.writeLine(PdfUtil.IntToStr(this.XDVbq()));
         lOwner.write("/P ", 3);
-        lOwner.write(zVtZ.IntToStr(this.getOwner().xH1cQ));
+        lOwner.write(PdfUtil.IntToStr(this.getOwner().xH1cQ));
         lOwner.writeLine(" 0 R", 4);
         if (this.xRJQ != null)
         {
             lOwner.write("/Parent ", 8);
-            lOwner.write(zVtZ.IntToStr(this.xRJQ.xZVcQ));
+            lOwner.write(PdfUtil.IntToStr(this.xRJQ.xZVcQ));
             lOwner.writeLine(" 0 R", 4);
         }
         lOwner.write("/T (", 4);
         // The name is encoded with the document's key and this object's number, so it must be
         // written after startObj has assigned xZVcQ.
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, PdfUtil.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         // 0x20000 marks the choice field as a combo box; the |1 and |2 bits add read-only and
         // required, and 0x40000 makes it editable.
@@ -180,13 +180,13 @@ internal class zltZ : PdfValueField
             num2 |= 0x40000;
         }
         lOwner.write("/Ff ", 4);
-        lOwner.writeLine(zVtZ.IntToStr(num2));
+        lOwner.writeLine(PdfUtil.IntToStr(num2));
         lOwner.write("/Opt [", 6);
         for (int j = 0; j < this.options.GetCount(); j++)
         {
-            byte[] bytes = zVtZ.ToUnicode(this.options.GetAt(j));
+            byte[] bytes = PdfUtil.ToUnicode(this.options.GetAt(j));
             lOwner.write(" (", 2);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, bytes)));
+            lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, bytes)));
             lOwner.writeLine(")", 1);
         }
         lOwner.writeLine("]", 1);
@@ -194,25 +194,25 @@ internal class zltZ : PdfValueField
         // both out.
         if (!zyuZ.IsEmpty(this.xObbQ))
         {
-            byte[] buffer2 = zVtZ.ToUnicode(this.xObbQ);
+            byte[] buffer2 = PdfUtil.ToUnicode(this.xObbQ);
             lOwner.write("/V (", 4);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
+            lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
             lOwner.writeLine(")", 1);
             lOwner.write("/DV (", 5);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
+            lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer2)));
             lOwner.writeLine(")", 1);
         }
         lOwner.write("/DA (", 5);
         // The default appearance string uses the same font, size and text colour as the drawn
         // appearance, so edited text looks the same.
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize())
-            + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0)
-            + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0)
-            + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0)
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + PdfUtil.IntToStr(this.xHcbQ.getSize())
+            + " Tf " + PdfUtil.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0)
+            + " " + PdfUtil.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0)
+            + " " + PdfUtil.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0)
             + " rg")));
         lOwner.writeLine(")", 1);
         lOwner.write("/AP <</N ", 9);
-        lOwner.write(zVtZ.IntToStr(this.xEVcQ.xH1cQ));
+        lOwner.write(PdfUtil.IntToStr(this.xEVcQ.xH1cQ));
         lOwner.writeLine(" 0 R >> ", 8);
         lOwner.write(this.CalcActions());
         lOwner.writeLine(">>", 2);

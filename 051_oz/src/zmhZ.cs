@@ -14,5 +14,5 @@ internal interface zmhZ
 
     void GetBytes(common.io.CJDataOutputStream dos, int off, int length);
 
-    zSuZ GetBytes2Array(int off, int length);
+    ByteArrayStream GetBytes2Array(int off, int length);
 }

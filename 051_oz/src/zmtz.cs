@@ -84,28 +84,28 @@ internal class PdfFormField : zqtZ
 		string actions = "";
 		if (XrVbq() != null)
 		{
-			actions = actions + "/A " + zVtZ.IntToStr(XrVbq().XaVbq()) + " 0 R\r\n";
+			actions = actions + "/A " + PdfUtil.IntToStr(XrVbq().XaVbq()) + " 0 R\r\n";
 		}
 		actions += "/AA <<";
 		if (XpVbq() != null)
 		{
-			actions = actions + "/E " + zVtZ.IntToStr(XpVbq().XaVbq()) + " 0 R";
+			actions = actions + "/E " + PdfUtil.IntToStr(XpVbq().XaVbq()) + " 0 R";
 		}
 		if (XqVbq() != null)
 		{
-			actions = actions + "/X " + zVtZ.IntToStr(XqVbq().XaVbq()) + " 0 R";
+			actions = actions + "/X " + PdfUtil.IntToStr(XqVbq().XaVbq()) + " 0 R";
 		}
 		if (XoVbq() != null)
 		{
-			actions = actions + "/D " + zVtZ.IntToStr(XoVbq().XaVbq()) + " 0 R";
+			actions = actions + "/D " + PdfUtil.IntToStr(XoVbq().XaVbq()) + " 0 R";
 		}
 		if (XnVbq() != null)
 		{
-			actions = actions + "/Bl " + zVtZ.IntToStr(XnVbq().XaVbq()) + " 0 R";
+			actions = actions + "/Bl " + PdfUtil.IntToStr(XnVbq().XaVbq()) + " 0 R";
 		}
 		if (XsVbq() != null)
 		{
-			actions = actions + "/Fo " + zVtZ.IntToStr(XsVbq().XaVbq()) + " 0 R";
+			actions = actions + "/Fo " + PdfUtil.IntToStr(XsVbq().XaVbq()) + " 0 R";
 		}
 		return actions;
 	}

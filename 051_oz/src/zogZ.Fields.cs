@@ -180,7 +180,7 @@ internal class zfgZ : zjgZ
     /// <summary>
     /// Takes a copy of the first size bytes of v.
     /// </summary>
-    public override void setBytes(zSuZ v, int size)
+    public override void setBytes(ByteArrayStream v, int size)
     {
         data = new byte[System.Math.Max(0, size)];
         if (v != null)
@@ -217,7 +217,7 @@ internal class zfgZ : zjgZ
     public override void CopyValue(DataValue target)
     {
         target.setNull(isNullValue);
-        target.setBytes(new zSuZ(data), data.Length);
+        target.setBytes(new ByteArrayStream(data), data.Length);
     }
 
     public override bool equals(object obj)

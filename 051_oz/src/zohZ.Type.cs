@@ -138,14 +138,14 @@ internal class zohZ : IDataOutput
         return copy;
     }
 
-    public zSuZ GetBytes2Array()
+    public ByteArrayStream GetBytes2Array()
     {
-        return new zSuZ(GetBytes(), true);
+        return new ByteArrayStream(GetBytes(), true);
     }
 
-    public zSuZ GetBytes2Array(int off, int length)
+    public ByteArrayStream GetBytes2Array(int off, int length)
     {
-        return new zSuZ(GetBytes(off, length), true);
+        return new ByteArrayStream(GetBytes(off, length), true);
     }
 
     public void GetBytes(CJDataOutputStream dos, int off, int length)

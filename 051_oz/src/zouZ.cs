@@ -637,7 +637,7 @@ class zouZ : System.IDisposable
             painter.SetOffSetX(offsetX);
             painter.SetOffSetY(offsetY);
             
-            page.print(painter, (zUlZ)page, 1);
+            page.print(painter, (IPaintDelegate)page, 1);
         }
         
         return image;

@@ -860,7 +860,7 @@ class zqrZ : IDisposable
             return true;
         }
         string pwwbuf = "";
-        zSuZ bytes = null;
+        ByteArrayStream bytes = null;
         try
         {
             zkjZ pagent = mainFrame.GetDocument().GetRepositoryAgent();

@@ -323,7 +323,7 @@ internal class zssZ : IDisposable
     if (JavaStringMethods.length(strPath) == 0)
       return true;
     string tags = "";
-    zSuZ buffer = null;
+    ByteArrayStream buffer = null;
     try
     {
       zkjZ repositoryAgent = this.mainFrame.GetDocument().GetRepositoryAgent();

@@ -731,7 +731,7 @@ class ztsZ : IDisposable {
 												mapImageList.put(imageFileName, pcompRange.xeccQ);
 											}
 										} else {
-											zSuZ buf = null;
+											ByteArrayStream buf = null;
 											try	{
 												protocol.GetItemBinary(ref fname, ref buf, false);
 											} catch (Exception) {
@@ -765,7 +765,7 @@ class ztsZ : IDisposable {
 												fname = "";
 											}
 										} else {
-											zSuZ buf = null;
+											ByteArrayStream buf = null;
 											try	{
 												protocol.GetItemBinary(ref fname, ref buf, false);
 											}

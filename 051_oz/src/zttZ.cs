@@ -90,20 +90,20 @@ internal class zttZ : PdfValueField
         if (this.xRJQ != null)
         {
             lOwner.write("/Parent ", 8);
-            lOwner.write(zVtZ.IntToStr(this.xRJQ.xZVcQ));
+            lOwner.write(PdfUtil.IntToStr(this.xRJQ.xZVcQ));
             lOwner.writeLine(" 0 R", 4);
         }
         lOwner.write("/Rect [", 7);
-        lOwner.write(zVtZ.IntToStr(this.xVVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xVVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xYVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xYVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xXVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xXVcQ));
         lOwner.write(" ", 1);
-        lOwner.write(zVtZ.IntToStr(this.xWVcQ));
+        lOwner.write(PdfUtil.IntToStr(this.xWVcQ));
         lOwner.writeLine("]", 1);
         lOwner.write("/F ", 3);
-        lOwner.writeLine(zVtZ.IntToStr(this.XDVbq()));
+        lOwner.writeLine(PdfUtil.IntToStr(this.XDVbq()));
         // Bits: 1 read-only, 2 required, 0x1000 multiline, 0x2000 password. For example, a
         // required multiline field writes /Ff 4098.
         int num2 = 0;
@@ -126,7 +126,7 @@ internal class zttZ : PdfValueField
             num2 |= num3;
         }
         lOwner.write("/Ff ", 4);
-        lOwner.writeLine(zVtZ.IntToStr(num2));
+        lOwner.writeLine(PdfUtil.IntToStr(num2));
         switch (this.justification)
         {
             case 1:
@@ -137,47 +137,47 @@ internal class zttZ : PdfValueField
                 break;
         }
         lOwner.write("/P ", 3);
-        lOwner.write(zVtZ.IntToStr(this.getOwner().xH1cQ));
+        lOwner.write(PdfUtil.IntToStr(this.getOwner().xH1cQ));
         lOwner.writeLine(" 0 R", 4);
         lOwner.write("/T (", 4);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.getName()))));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, PdfUtil.ToUnicode(this.getName()))));
         lOwner.writeLine(")", 1);
         // The hint text is written only when it is non-empty.
         if (!zyuZ.IsEmpty(this.XWWbq()))
         {
             lOwner.write("/Guide (", 8);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, zVtZ.ToUnicode(this.XWWbq()))));
+            lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, PdfUtil.ToUnicode(this.XWWbq()))));
             lOwner.writeLine(")", 1);
         }
         if (!zyuZ.IsEmpty(this.xObbQ))
         {
-            byte[] buffer = zVtZ.ToUnicode(this.xObbQ);
+            byte[] buffer = PdfUtil.ToUnicode(this.xObbQ);
             lOwner.write("/V (", 4);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
+            lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
             lOwner.writeLine(")", 1);
             lOwner.write("/DV (", 5);
-            lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
+            lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, buffer)));
             lOwner.writeLine(")", 1);
         }
         lOwner.write("/MK <<", 6);
         lOwner.write("/BC (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
         lOwner.write(")", 1);
         lOwner.write("/BG (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "?")));
         lOwner.write(")", 1);
         lOwner.writeLine(">>", 2);
         // A length of 0 leaves /MaxLen out, so the field has no limit.
         if (this.maxLength != 0)
         {
             lOwner.write("/MaxLen ", 8);
-            lOwner.writeLine(zVtZ.IntToStr(this.maxLength));
+            lOwner.writeLine(PdfUtil.IntToStr(this.maxLength));
         }
         lOwner.write("/DA (", 5);
-        lOwner.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + zVtZ.IntToStr(this.xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0) + " " + zVtZ.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0) + " rg")));
+        lOwner.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(lOwner.xLWcQ, lOwner.xaVcQ, this.xZVcQ, "/" + this.xPVcQ + " " + PdfUtil.IntToStr(this.xHcbQ.getSize()) + " Tf " + PdfUtil.FormatFloat(((double) zyuZ.GetRValue(this.xHcbQ.XRBq())) / 255.0) + " " + PdfUtil.FormatFloat(((double) zyuZ.GetGValue(this.xHcbQ.XRBq())) / 255.0) + " " + PdfUtil.FormatFloat(((double) zyuZ.GetBValue(this.xHcbQ.XRBq())) / 255.0) + " rg")));
         lOwner.writeLine(")", 1);
         lOwner.write("/AP <</N ", 9);
-        lOwner.write(zVtZ.IntToStr(pShow.xH1cQ));
+        lOwner.write(PdfUtil.IntToStr(pShow.xH1cQ));
         lOwner.writeLine(" 0 R >> ", 8);
         lOwner.write(this.CalcActions());
         lOwner.writeLine(">>", 2);

@@ -53,9 +53,9 @@ internal class zwyZ
     public static string URLEncode(string pcsEncode)
     {
         int index;
-        zSuZ inBuffer;
-        zSuZ outBuffer = new zSuZ();
-        inBuffer = new zSuZ(zyuZ.StringToMBString(pcsEncode));
+        ByteArrayStream inBuffer;
+        ByteArrayStream outBuffer = new ByteArrayStream();
+        inBuffer = new ByteArrayStream(zyuZ.StringToMBString(pcsEncode));
         int length = inBuffer.X46bq();
         byte[] eBytes = new byte[3];
         for (index = 0; index < length; index++)
@@ -77,9 +77,9 @@ internal class zwyZ
     public static string URLEncode2(string pcsEncode)
     {
         int index;
-        zSuZ inBuffer;
-        zSuZ outBuffer = new zSuZ();
-        inBuffer = new zSuZ(zyuZ.StringToMBString(pcsEncode));
+        ByteArrayStream inBuffer;
+        ByteArrayStream outBuffer = new ByteArrayStream();
+        inBuffer = new ByteArrayStream(zyuZ.StringToMBString(pcsEncode));
         int length = inBuffer.X46bq();
         byte[] eBytes = new byte[3];
         for (index = 0; index < length; index++)
@@ -214,7 +214,7 @@ internal class zwyZ
                 }
                 while (i < length && !DontNeedEncoding.containsKey(c));
                 string chunk = pending.XJnq();
-                zSuZ bytes = new zSuZ();
+                ByteArrayStream bytes = new ByteArrayStream();
                 bytes.writeMultiByte(chunk, enc);
                 bytes.setPosition(0);
                 int byteCount = bytes.X46bq();

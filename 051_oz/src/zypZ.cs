@@ -488,7 +488,7 @@ internal class zypZ
         /// Writes count bytes from the start of src's contents into dest. count must not exceed
         /// what src holds.
         /// </summary>
-        public static void Move(zSuZ src, ref zSuZ dest, int count)
+        public static void Move(ByteArrayStream src, ref ByteArrayStream dest, int count)
         {
             dest.write(src.XwCq(), 0, count);
         }

@@ -552,7 +552,7 @@ internal static partial class zyuZ
         return Encoding.Default.GetString(b, offset, end - offset);
     }
 
-    public static string MBStringToString(zSuZ b) { return MBStringToString(b.XW6bq(), 0, b.size()); }
+    public static string MBStringToString(ByteArrayStream b) { return MBStringToString(b.XW6bq(), 0, b.size()); }
 
     /// <summary>UTF-16 little endian, as the native wide strings.</summary>
     public static byte[] StringToWString(string s) { return StringToWString(s, true); }
@@ -579,10 +579,10 @@ internal static partial class zyuZ
         return (bigEndian ? Encoding.BigEndianUnicode : Encoding.Unicode).GetString(b, offset, end - offset);
     }
 
-    public static string WStringToString(zSuZ b) { return WStringToString(b.XW6bq(), 0, b.size(), false); }
+    public static string WStringToString(ByteArrayStream b) { return WStringToString(b.XW6bq(), 0, b.size(), false); }
 
     /// <summary>length bytes of the buffer read as multibyte text.</summary>
-    public static string readMultiByte(zSuZ b, int length)
+    public static string readMultiByte(ByteArrayStream b, int length)
     {
         byte[] a = new byte[length];
         b.readBytes(a, 0, length);
@@ -747,7 +747,7 @@ internal static partial class zyuZ
     {
         try
         {
-            zSuZ b = ReadMonikerFile(url);
+            ByteArrayStream b = ReadMonikerFile(url);
             return Convert.ToBase64String(b.XW6bq(), 0, b.size());
         }
         catch (Exception)
@@ -758,20 +758,20 @@ internal static partial class zyuZ
 
     public static byte[] getByteFromFile(string path) { return File.ReadAllBytes(path); }
 
-    public static zSuZ ReadFile(string path) { return new zSuZ(File.ReadAllBytes(path)); }
+    public static ByteArrayStream ReadFile(string path) { return new ByteArrayStream(File.ReadAllBytes(path)); }
 
     /// <summary>A local path, a file: URL or an http(s) URL read into a buffer.</summary>
-    public static zSuZ ReadMonikerFile(string url)
+    public static ByteArrayStream ReadMonikerFile(string url)
     {
         Uri u;
         if (Uri.TryCreate(url, UriKind.Absolute, out u) && !u.IsFile)
         {
             using (System.Net.WebClient wc = new System.Net.WebClient())
             {
-                return new zSuZ(wc.DownloadData(u));
+                return new ByteArrayStream(wc.DownloadData(u));
             }
         }
-        return new zSuZ(File.ReadAllBytes(u != null && u.IsFile ? u.LocalPath : url));
+        return new ByteArrayStream(File.ReadAllBytes(u != null && u.IsFile ? u.LocalPath : url));
     }
 
     #endregion

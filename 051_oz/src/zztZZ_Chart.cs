@@ -695,7 +695,7 @@ class zAkZ
 		{
 			return;
 		}
-		// Sorts the list in place by getAVG in ascending order. Every entry must be a zUjZ, or the
+		// Sorts the list in place by getAVG in ascending order. Every entry must be a Shape3D, or the
 		// cast throws.
 		this.insertSort(0, this.xEmbQ.length() - 1, this.xEmbQ);
 	}
@@ -704,11 +704,11 @@ class zAkZ
 		for (int i = left + 1; i <= right; i++)
 		{
 			zkkZ value = tooltips.GetAt(i);
-			double avg = ((zUjZ)value).getAVG();
+			double avg = ((Shape3D)value).getAVG();
 			int j;
 			// The comparison >= shifts equal keys as well, so the sort is not stable: a tie moves
 			// ahead of the entries already placed.
-			for (j = i; j > left && ((zUjZ)tooltips.GetAt(j - 1)).getAVG() >= avg; j--)
+			for (j = i; j > left && ((Shape3D)tooltips.GetAt(j - 1)).getAVG() >= avg; j--)
 			{
 				tooltips.SetAt(j, tooltips.GetAt(j - 1));
 			}

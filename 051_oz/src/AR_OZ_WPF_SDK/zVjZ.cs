@@ -1,4 +1,4 @@
-	class zVjZ : zUjZ
+	class zVjZ : Shape3D
 	{
 		protected bool xEobQ;
 		protected bool xFobQ;

@@ -307,7 +307,7 @@ internal class HCField : DataValue
     isNullValue = v;
   }
 
-  public override void setBytes(zSuZ v, int size)
+  public override void setBytes(ByteArrayStream v, int size)
   {
   }
 

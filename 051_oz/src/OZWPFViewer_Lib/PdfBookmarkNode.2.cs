@@ -56,7 +56,7 @@ namespace OZWPFViewer_Lib
             {
                 pWriter.write("/Title (", 8);
                 // The object number is passed to the encoder, so the encoded title depends on it.
-                pWriter.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(pWriter.xLWcQ, pWriter.xaVcQ,
+                pWriter.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(pWriter.xLWcQ, pWriter.xaVcQ,
                     this.xDZcQ, this.title)));
                 pWriter.writeLine(")", 1); 
             }
@@ -74,11 +74,11 @@ namespace OZWPFViewer_Lib
                 if (this.color != 0)
                 {
                     pWriter.write("/C [", 4);
-                    pWriter.write(zVtZ.FormatFloat(zyuZ.GetRValue(this.color) / 255.0));
+                    pWriter.write(PdfUtil.FormatFloat(zyuZ.GetRValue(this.color) / 255.0));
                     pWriter.write(" ", 1);
-                    pWriter.write(zVtZ.FormatFloat(zyuZ.GetGValue(this.color) / 255.0));
+                    pWriter.write(PdfUtil.FormatFloat(zyuZ.GetGValue(this.color) / 255.0));
                     pWriter.write(" ", 1);
-                    pWriter.write(zVtZ.FormatFloat(zyuZ.GetBValue(this.color) / 255.0));
+                    pWriter.write(PdfUtil.FormatFloat(zyuZ.GetBValue(this.color) / 255.0));
                     pWriter.writeLine(" ]", 2); //0x20 + 0x5D
                 }
 
@@ -92,7 +92,7 @@ namespace OZWPFViewer_Lib
                 if (nStyle != 0)
                 {
                     pWriter.write("/F ", 3);
-                    pWriter.writeLine(zVtZ.IntToStr(nStyle)); 
+                    pWriter.writeLine(PdfUtil.IntToStr(nStyle)); 
                 }
             }
 
@@ -103,20 +103,20 @@ namespace OZWPFViewer_Lib
                 if (this.expanded)
                 {
                     pWriter.write("/Count ", 7);
-                    pWriter.writeLine(zVtZ.IntToStr(this.xCZcQ.size()));
+                    pWriter.writeLine(PdfUtil.IntToStr(this.xCZcQ.size()));
                 }
                 else
                 {
                     pWriter.write("/Count -", 8);
-                    pWriter.writeLine(zVtZ.IntToStr(this.xCZcQ.size()));
+                    pWriter.writeLine(PdfUtil.IntToStr(this.xCZcQ.size()));
                 }
 
                 pWriter.write("/First ", 7);
-                pWriter.write(zVtZ.IntToStr(this.XlYbq().xDZcQ));
+                pWriter.write(PdfUtil.IntToStr(this.XlYbq().xDZcQ));
                 pWriter.writeLine(" 0 R", 4);
 
                 pWriter.write("/Last ", 6);
-                pWriter.write(zVtZ.IntToStr(this.XmYbq().xDZcQ));
+                pWriter.write(PdfUtil.IntToStr(this.XmYbq().xDZcQ));
                 pWriter.writeLine(" 0 R", 4);
             }
 
@@ -124,34 +124,34 @@ namespace OZWPFViewer_Lib
             if (this.xRJQ == null)
             {
                 pWriter.write("/Parent ", 8);
-                pWriter.write(zVtZ.IntToStr(this.outline.xPZcQ));
+                pWriter.write(PdfUtil.IntToStr(this.outline.xPZcQ));
                 pWriter.writeLine(" 0 R", 4);
             }
             else
             {
                 pWriter.write("/Parent ", 8);
-                pWriter.write(zVtZ.IntToStr(this.xRJQ.xDZcQ));
+                pWriter.write(PdfUtil.IntToStr(this.xRJQ.xDZcQ));
                 pWriter.writeLine(" 0 R", 4);
             }
 
             if (this.xxVcQ != null)
             {
                 pWriter.write("/Next ", 6);
-                pWriter.write(zVtZ.IntToStr(this.xxVcQ.xDZcQ));
+                pWriter.write(PdfUtil.IntToStr(this.xxVcQ.xDZcQ));
                 pWriter.writeLine(" 0 R", 4);
             }
 
             if (this.xEZcQ != null)
             {
                 pWriter.write("/Prev ", 6);
-                pWriter.write(zVtZ.IntToStr(this.xEZcQ.xDZcQ));
+                pWriter.write(PdfUtil.IntToStr(this.xEZcQ.xDZcQ));
                 pWriter.writeLine(" 0 R", 4);
             }
 
             if (this.action != null)
             {
                 pWriter.write("/A ", 3);
-                pWriter.write(zVtZ.IntToStr(this.action.XaVbq()));
+                pWriter.write(PdfUtil.IntToStr(this.action.XaVbq()));
                 pWriter.writeLine(" 0 R", 4);
             }
 

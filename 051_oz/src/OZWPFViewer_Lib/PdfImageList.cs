@@ -85,9 +85,9 @@ namespace OZWPFViewer_Lib
         }
 
         /// <summary>
-        /// Same as Add but loads the image from a zSuZ source.
+        /// Same as Add but loads the image from a ByteArrayStream source.
         /// </summary>
-        public PdfImage Add2(zSuZ file, int nQuality)
+        public PdfImage Add2(ByteArrayStream file, int nQuality)
         {
             PdfImage pNewImage = new PdfImage(file, this.owner, nQuality);
 

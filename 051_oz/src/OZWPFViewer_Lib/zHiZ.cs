@@ -46,7 +46,7 @@ using OZWPFViewer_Lib;
         /// Needs at least two items, because nodes 0 and 1 are read unguarded. Any stretch other
         /// than the two names leaves every sort key unset.
         /// </summary>
-        public void sort(OZList<zUiZ> compArr, 
+        public void sort(OZList<CompSelectionTracker> compArr, 
                         string stretch)
         {
             cursor = -10;
@@ -126,7 +126,7 @@ using OZWPFViewer_Lib;
             }		
         }
 
-        public void evenlySpace(OZList<zUiZ> compArr, string stretch)
+        public void evenlySpace(OZList<CompSelectionTracker> compArr, string stretch)
         {
             int i = 0;
             double sum = 0;
@@ -185,7 +185,7 @@ using OZWPFViewer_Lib;
         }
 
         
-        public void evenlySpace(OZList<zUiZ> compArr, string stretch, double space)
+        public void evenlySpace(OZList<CompSelectionTracker> compArr, string stretch, double space)
         {
             int i = 0;
             

@@ -21,7 +21,7 @@ using OZWPFViewer_Lib;
         {
             return 1;
         }
-        public zSuZ GetBytes()
+        public ByteArrayStream GetBytes()
         {
             if (xsMQ != null)
                 return xsMQ.GetBytes2Array();
@@ -30,7 +30,7 @@ using OZWPFViewer_Lib;
 
         public void ReadBody(common.io.CJDataInputStream dis)
         {
-            zSuZ lBuffer = new zSuZ();
+            ByteArrayStream lBuffer = new ByteArrayStream();
             lBuffer.length(BUFFER_SIZE);
             if (lBuffer == null)
                 throw new common.io.CJIOException("out of memory");
@@ -66,7 +66,7 @@ using OZWPFViewer_Lib;
 
         public void WriteBody(common.io.CJDataOutputStream dos)
         {
-            zSuZ lBuffer = xsMQ.GetBytes2Array();
+            ByteArrayStream lBuffer = xsMQ.GetBytes2Array();
 
             dos.write(lBuffer, 0, lBuffer.X46bq());
         }

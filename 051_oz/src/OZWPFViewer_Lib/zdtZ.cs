@@ -29,11 +29,11 @@ using OZWPFViewer_Lib;
             pWriter.write("/C [", 4);
             // Packed colour channels 0..255 are scaled to the 0..1 range PDF expects, e.g. 255
             // becomes 1 and 128 about 0.502.
-            pWriter.write(zVtZ.FormatFloat(zyuZ.GetRValue(x2VcQ) / 255.0));
+            pWriter.write(PdfUtil.FormatFloat(zyuZ.GetRValue(x2VcQ) / 255.0));
             pWriter.write(" ", 1);
-            pWriter.write(zVtZ.FormatFloat(zyuZ.GetGValue(x2VcQ) / 255.0));
+            pWriter.write(PdfUtil.FormatFloat(zyuZ.GetGValue(x2VcQ) / 255.0));
             pWriter.write(" ", 1);
-            pWriter.write(zVtZ.FormatFloat(zyuZ.GetBValue(x2VcQ) / 255.0));
+            pWriter.write(PdfUtil.FormatFloat(zyuZ.GetBValue(x2VcQ) / 255.0));
             pWriter.writeLine(" ]", 2);
             pWriter.write("/Rect [", 7);
             // Only the first rectangle coordinate is rounded to an int; the other three are

@@ -18,7 +18,7 @@ using OZWPFViewer_Lib;
         {
             // xqLQ is set before any read, so it is already 17 if the setup throws.
             xqLQ = 17;
-            zSuZ lByteArray = ((zSgZ)idm).GetBytes();
+            ByteArrayStream lByteArray = ((zSgZ)idm).GetBytes();
             lByteArray.setPosition(0);
             zjhZ lByteArrayInputStream = new zjhZ(lByteArray.XW6bq());
             lByteArray = null;

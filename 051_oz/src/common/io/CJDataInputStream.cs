@@ -51,7 +51,7 @@ namespace common.io
         /// Reads everything left in the stream to the end of the buffer's contents, from its
         /// position; returns the count read.
         /// </summary>
-        internal int read(zSuZ buffer)
+        internal int read(ByteArrayStream buffer)
         {
             byte[] rest = readToEnd();
             buffer.write(rest, 0, rest.Length);
@@ -61,7 +61,7 @@ namespace common.io
         /// <summary>
         /// Reads up to len bytes into the buffer's array from off, as read(byte[], int, int).
         /// </summary>
-        internal int read(zSuZ buffer, int off, int len)
+        internal int read(ByteArrayStream buffer, int off, int len)
         {
             if (buffer.size() < off + len)
             {

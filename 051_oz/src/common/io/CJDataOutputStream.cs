@@ -45,7 +45,7 @@ namespace common.io
         /// <summary>
         /// Writes len bytes of the buffer's array from off.
         /// </summary>
-        internal void write(zSuZ b, int off, int len)
+        internal void write(ByteArrayStream b, int off, int len)
         {
             write(b.XW6bq(), off, len);
         }

@@ -15,7 +15,7 @@ namespace common.io
     internal class GZIPBlockedOutputStream : FilterOutputStream
     {
         private int m_dwBlockSize;
-        private zSuZ m_file = new zSuZ();
+        private ByteArrayStream m_file = new ByteArrayStream();
 
         public GZIPBlockedOutputStream(OutputStream _out, bool _isShouldDelete)
             : this(_out, _isShouldDelete, 4096)
@@ -110,7 +110,7 @@ namespace common.io
                 }
 
                 int len = m_file.X46bq() - ptr;
-                m_file = new zSuZ();
+                m_file = new ByteArrayStream();
                 if (len > 0)
                 {
                     m_file.writeBytes(buffer, ptr, len);

@@ -17,13 +17,13 @@ namespace common.io
         /// <summary>
         /// This is the byte array to be read.
         /// </summary>
-        protected zSuZ byteArray;
+        protected ByteArrayStream byteArray;
 
         /// <summary>
         /// This returns the byte array to be read.
         /// </summary>
         /// <returns> the byte array</returns>
-        public zSuZ getByteArray()
+        public ByteArrayStream getByteArray()
         {
             return byteArray;
         }
@@ -32,7 +32,7 @@ namespace common.io
         /// This constructor reads byte array alone.
         /// </summary>
         /// <param name="byteArray">the byte array to be read </param>
-        public OZByteArrayInputStream(zSuZ byteArray)
+        public OZByteArrayInputStream(ByteArrayStream byteArray)
         {
             this.byteArray = byteArray;
             // The mark starts at the buffer's current position, so reset before any mark returns

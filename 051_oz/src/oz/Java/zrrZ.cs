@@ -1934,7 +1934,7 @@ namespace OZ.Java
 						{
 							htmlValues.xPDcQ++;
 
-							zSuZ btArrDataMngr = null;
+							ByteArrayStream btArrDataMngr = null;
 							try
 							{
 							    LSrArrayDataSource.GetItemBinary(ref strValue ,ref btArrDataMngr, false);

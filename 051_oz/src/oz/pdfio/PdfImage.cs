@@ -64,7 +64,7 @@ namespace oz.pdfio
             }
         }
 
-        public PdfImage(zSuZ file, PdfFile p_pDoc, int nQuality)
+        public PdfImage(ByteArrayStream file, PdfFile p_pDoc, int nQuality)
         {
             if (file == null)
             {  //ERROR
@@ -99,8 +99,8 @@ namespace oz.pdfio
             java.io.InputStream source_jpeg_stream = null;
             try
             {
-                if (file is zSuZ)
-                    source_jpeg_stream = new java.io.ByteArrayInputStream(((zSuZ)file).XW6bq(), 0, ((zSuZ)file).size());
+                if (file is ByteArrayStream)
+                    source_jpeg_stream = new java.io.ByteArrayInputStream(((ByteArrayStream)file).XW6bq(), 0, ((ByteArrayStream)file).size());
                 else if (file is String)
                     source_jpeg_stream = new OZFileInputStream((String)file);
                 else
@@ -134,9 +134,9 @@ namespace oz.pdfio
                 {
                     // For a file path the stream used by analyze is already consumed, so the file
                     // is reopened and read in full rather than reusing that stream.
-                    if (file is zSuZ)
+                    if (file is ByteArrayStream)
                     {
-                        imageData.Write(((zSuZ)file).XW6bq(), 0, ((zSuZ)file).size());
+                        imageData.Write(((ByteArrayStream)file).XW6bq(), 0, ((ByteArrayStream)file).size());
                     }
                     else if (file is String)
                     {
@@ -442,14 +442,14 @@ namespace oz.pdfio
                 p_pDoc.writeLine("/Type /XObject", 14);
                 p_pDoc.writeLine("/Subtype /Image", 15);
                 p_pDoc.write("/BitsPerComponent ", 18);
-                p_pDoc.writeLine(zVtZ.IntToStr(bitsPerComponent));
+                p_pDoc.writeLine(PdfUtil.IntToStr(bitsPerComponent));
                 p_pDoc.write("/Width ", 7);
-                p_pDoc.writeLine(zVtZ.IntToStr(width));
+                p_pDoc.writeLine(PdfUtil.IntToStr(width));
                 p_pDoc.write("/Height ", 8);
-                p_pDoc.writeLine(zVtZ.IntToStr(height));
+                p_pDoc.writeLine(PdfUtil.IntToStr(height));
                 p_pDoc.writeLine("/ColorSpace /DeviceGray", 23);
                 p_pDoc.write("/Length ", 8);
-                p_pDoc.writeLine(zVtZ.IntToStr(softMaskData.GetLength()));
+                p_pDoc.writeLine(PdfUtil.IntToStr(softMaskData.GetLength()));
                 p_pDoc.writeLine("/Filter /FlateDecode", 20);
                 p_pDoc.XZVbq();//pdf_gen
                 p_pDoc.XTWbq();//pdf_gen
@@ -470,7 +470,7 @@ namespace oz.pdfio
             {
                 pnMaskPos = p_pDoc.startObj(pnMaskPos);
                 p_pDoc.write("/Length ", 8);
-                p_pDoc.writeLine(zVtZ.IntToStr(paletteData.GetLength()));
+                p_pDoc.writeLine(PdfUtil.IntToStr(paletteData.GetLength()));
                 p_pDoc.writeLine("/Filter /FlateDecode", 20);
                 p_pDoc.XZVbq();//pdf_gen
                 p_pDoc.XTWbq();//pdf_gen
@@ -493,7 +493,7 @@ namespace oz.pdfio
                 // The hival of 255 assumes a full 256-entry palette stored as DeviceRGB triples in
                 // paletteData.
                 p_pDoc.write("[/Indexed /DeviceRGB 255 ", 25);
-                p_pDoc.write(zVtZ.IntToStr(pnMaskPos));
+                p_pDoc.write(PdfUtil.IntToStr(pnMaskPos));
                 p_pDoc.writeLine(" 0 R]", 5);
             }
             else if (bitsPerComponent == 1 || grayColor)
@@ -507,7 +507,7 @@ namespace oz.pdfio
             }
             p_pDoc.write("/BitsPerComponent ", 18);
             // Values are written through zyuZ.valueOf here, while the mask and palette objects
-            // above use zVtZ.IntToStr; both end up as decimal text in the dictionary.
+            // above use PdfUtil.IntToStr; both end up as decimal text in the dictionary.
             p_pDoc.writeLine(zyuZ.valueOf((object)bitsPerComponent));
             p_pDoc.write("/Width ", 7);
             p_pDoc.writeLine(zyuZ.valueOf((object)width));
@@ -529,7 +529,7 @@ namespace oz.pdfio
                 if (hasSoftMask)
                 {
                     p_pDoc.write("/SMask ", 7);
-                    p_pDoc.write(zVtZ.IntToStr(pnPaletteMaskPos));
+                    p_pDoc.write(PdfUtil.IntToStr(pnPaletteMaskPos));
                     p_pDoc.writeLine(" 0 R", 4);
                 }
                 else if (indexed)
@@ -537,9 +537,9 @@ namespace oz.pdfio
                     // For an indexed image the colour key is a single palette index, so the range
                     // is that index twice.
                     p_pDoc.write("/Mask [", 7);
-                    p_pDoc.write(zVtZ.IntToStr((int)maskColor));
+                    p_pDoc.write(PdfUtil.IntToStr((int)maskColor));
                     p_pDoc.write(" ", 1);
-                    p_pDoc.write(zVtZ.IntToStr((int)maskColor));
+                    p_pDoc.write(PdfUtil.IntToStr((int)maskColor));
                     p_pDoc.writeLine(" ]", 2);
 
                 }

@@ -113,24 +113,24 @@ namespace viewer.lib {
 
 			//Rect
 			_out.write("/Rect [", 7);
-			_out.write(zVtZ.IntToStr(xVVcQ));
+			_out.write(PdfUtil.IntToStr(xVVcQ));
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(xYVcQ));
+			_out.write(PdfUtil.IntToStr(xYVcQ));
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(xXVcQ));
+			_out.write(PdfUtil.IntToStr(xXVcQ));
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(xWVcQ));
+			_out.write(PdfUtil.IntToStr(xWVcQ));
 			_out.writeLine("]", 1);
 
 			//get parent
 			if (xRJQ != null) {
 				_out.write("/Parent ", 8);
-				_out.write(zVtZ.IntToStr(xRJQ.xZVcQ));
+				_out.write(PdfUtil.IntToStr(xRJQ.xZVcQ));
 				_out.writeLine(" 0 R", 4);
 			}
 
 			_out.write("/P ", 3);
-			_out.write(zVtZ.IntToStr(getOwner().xH1cQ));
+			_out.write(PdfUtil.IntToStr(getOwner().xH1cQ));
 			_out.writeLine(" 0 R", 4);
 			// /AS must name an entry of the /N appearance dictionary written below; checked uses
 			// the export value and unchecked uses /Off.
@@ -146,32 +146,32 @@ namespace viewer.lib {
 			//写下外观字典和特性字典
 			_out.write("/MK <<", 6);
 			_out.write("/CA (", 5); //图标的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "l")));
+			_out.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "l")));
 			_out.write(") ", 2);
 
 			_out.write("/AC (", 5); //按钮的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
+			_out.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
 			_out.write(")/RC (", 6); //按钮激活时的复杂文本
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
+			_out.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "?")));
 			_out.write(")", 1);
 
 			if (XBVbq() != -1) {
 				_out.write("/BC [", 5); //写描边区的颜色
-				_out.write(zVtZ.FormatFloat(zyuZ.GetRValue(XBVbq()) / 255.0));
+				_out.write(PdfUtil.FormatFloat(zyuZ.GetRValue(XBVbq()) / 255.0));
 				_out.write(" ", 1);
-				_out.write(zVtZ.FormatFloat(zyuZ.GetGValue(XBVbq()) / 255.0));
+				_out.write(PdfUtil.FormatFloat(zyuZ.GetGValue(XBVbq()) / 255.0));
 				_out.write(" ", 1);
-				_out.write(zVtZ.FormatFloat(zyuZ.GetBValue(XBVbq()) / 255.0));
+				_out.write(PdfUtil.FormatFloat(zyuZ.GetBValue(XBVbq()) / 255.0));
 				_out.write(" ]", 2);
 			}
 
 			if (XRBq() != -1) {
 				_out.write("/BG [", 5);  //写按钮描画区的颜色
-				_out.write(zVtZ.FormatFloat(zyuZ.GetRValue(XRBq()) / 255.0));
+				_out.write(PdfUtil.FormatFloat(zyuZ.GetRValue(XRBq()) / 255.0));
 				_out.write(" ", 1);
-				_out.write(zVtZ.FormatFloat(zyuZ.GetGValue(XRBq()) / 255.0));
+				_out.write(PdfUtil.FormatFloat(zyuZ.GetGValue(XRBq()) / 255.0));
 				_out.write(" ", 1);
-				_out.write(zVtZ.FormatFloat(zyuZ.GetBValue(XRBq()) / 255.0));
+				_out.write(PdfUtil.FormatFloat(zyuZ.GetBValue(XRBq()) / 255.0));
 				_out.write(" ]", 2);
 			}
 
@@ -181,31 +181,31 @@ namespace viewer.lib {
 			_out.write("/DA (", 5);
 			// The default appearance string is "/<font> <size> Tf r g b rg", with each colour
 			// channel divided by 255, so a channel value of 255 becomes 1.0.
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + zVtZ.IntToStr(xHcbQ.getSize()) + " Tf " + zVtZ.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + zVtZ.FormatFloat(zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
+			_out.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(_out.xLWcQ, _out.xaVcQ, xZVcQ, "/" + xPVcQ + " " + PdfUtil.IntToStr(xHcbQ.getSize()) + " Tf " + PdfUtil.FormatFloat(zyuZ.GetRValue(XzBbq().XRBq()) / 255.0) + " " + PdfUtil.FormatFloat(zyuZ.GetGValue(XzBbq().XRBq()) / 255.0) + " " + PdfUtil.FormatFloat(zyuZ.GetBValue(XzBbq().XRBq()) / 255.0) + " rg")));
 			_out.writeLine(")", 1);
 
 			//写标记
 			_out.write("/F ", 3);
-			_out.writeLine(zVtZ.IntToStr(XDVbq()));
+			_out.writeLine(PdfUtil.IntToStr(XDVbq()));
 
 			//写外观字典的外观子字典f
 			_out.write("/AP <</N << /", 13);
 			_out.writeBytes(exportValue);
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(pCheck.xH1cQ));
+			_out.write(PdfUtil.IntToStr(pCheck.xH1cQ));
 			_out.write(" 0 R ", 5);
 			_out.write("/Off  ", 6);
-			_out.write(zVtZ.IntToStr(pUnCheck.xH1cQ));
+			_out.write(PdfUtil.IntToStr(pUnCheck.xH1cQ));
 			_out.write(" 0 R >> ", 8);
 
 			//写描画区词典
 			_out.write("/D << /", 7);
 			_out.writeBytes(exportValue);
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(pCheck.xH1cQ));
+			_out.write(PdfUtil.IntToStr(pCheck.xH1cQ));
 			_out.write(" 0 R ", 5);
 			_out.write("/Off  ", 6);
-			_out.write(zVtZ.IntToStr(pUnCheck.xH1cQ));
+			_out.write(PdfUtil.IntToStr(pUnCheck.xH1cQ));
 			_out.write(" 0 R >> ", 8);
 			_out.writeLine(">>", 2);
 

@@ -30,13 +30,13 @@ using viewer.lib;
 			pDoc.writeLine("/FT /Btn", 8);
 
 			pDoc.write("/T (", 4);
-			pDoc.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(pDoc.xLWcQ, pDoc.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+			pDoc.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(pDoc.xLWcQ, pDoc.xaVcQ, xZVcQ, PdfUtil.ToUnicode(getName()))));
 			pDoc.writeLine(")", 1);
 
 			//写母选字典键
 			if (xRJQ != null) {
 				pDoc.write("/Parent ", 8);
-				pDoc.write(zVtZ.IntToStr(xRJQ.xZVcQ));
+				pDoc.write(PdfUtil.IntToStr(xRJQ.xZVcQ));
 				pDoc.writeLine(" 0 R", 4);
 			}
 
@@ -69,7 +69,7 @@ using viewer.lib;
 			for (; i < buttons.getCount(); i++) {
 				PdfRadioButton pField;
 				pField = (PdfRadioButton)buttons.getControl(i);
-				pDoc.write(zVtZ.IntToStr(pField.xZVcQ));
+				pDoc.write(PdfUtil.IntToStr(pField.xZVcQ));
 				pDoc.write(" 0 R ", 5);
 			}
 
@@ -91,7 +91,7 @@ using viewer.lib;
 			// 2.
 			i |= 0x8000; //单选按钮
 			pDoc.write("/Ff ", 4);
-			pDoc.writeLine(zVtZ.IntToStr(i));
+			pDoc.writeLine(PdfUtil.IntToStr(i));
 
 			//写出可用值
 

@@ -36,14 +36,14 @@ namespace viewer.lib {
 					// Signature fields, radio buttons and PdfPushButton fields are skipped; radio buttons
 					// are reset through their group entries instead.
 					if (!(pField is zStZ || pField is PdfRadioButton || pField is PdfPushButton)) {
-						getOwner().write(zVtZ.IntToStr(pField.xZVcQ));
+						getOwner().write(PdfUtil.IntToStr(pField.xZVcQ));
 						getOwner().write(" 0 R ", 5);
 					}
 				}
 				for (int w = 0; w < groups.GetCount(); w++) {
 					PdfRadioGroup pField;
 					pField = (PdfRadioGroup)groups.GetAt(w);
-					getOwner().write(zVtZ.IntToStr(pField.xZVcQ));
+					getOwner().write(PdfUtil.IntToStr(pField.xZVcQ));
 					getOwner().write(" 0 R ", 5);
 				}
 				getOwner().writeLine("]", 1);
@@ -53,7 +53,7 @@ namespace viewer.lib {
 			if (xxVcQ != null) {
 				// /Next chains this action to the following one by that action's object number.
 				getOwner().write("/Next ", 6);
-				getOwner().write(zVtZ.IntToStr(xxVcQ.XaVbq()));
+				getOwner().write(PdfUtil.IntToStr(xxVcQ.XaVbq()));
 				getOwner().writeLine(" 0 R", 4);
 			}
 

@@ -26,23 +26,23 @@ namespace viewer.lib {
 
 			//Rect
 			_out.write("/Rect [", 7);
-			_out.write(zVtZ.IntToStr(xVVcQ));
+			_out.write(PdfUtil.IntToStr(xVVcQ));
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(xYVcQ));
+			_out.write(PdfUtil.IntToStr(xYVcQ));
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(xXVcQ));
+			_out.write(PdfUtil.IntToStr(xXVcQ));
 			_out.write(" ", 1);
-			_out.write(zVtZ.IntToStr(xWVcQ));
+			_out.write(PdfUtil.IntToStr(xWVcQ));
 			_out.writeLine("]", 1);
 
 			_out.write("/T (", 4);
-			_out.writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(_out.xLWcQ, _out.xaVcQ, xZVcQ, zVtZ.ToUnicode(getName()))));
+			_out.writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(_out.xLWcQ, _out.xaVcQ, xZVcQ, PdfUtil.ToUnicode(getName()))));
 			_out.writeLine(")", 1);
 
 			// 获取父亲数据字典
 			if (xRJQ != null) {
 				_out.write("/Parent ", 8);
-				_out.write(zVtZ.IntToStr(xRJQ.xZVcQ));
+				_out.write(PdfUtil.IntToStr(xRJQ.xZVcQ));
 				_out.writeLine(" 0 R", 4);
 			}
 

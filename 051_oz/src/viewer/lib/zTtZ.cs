@@ -67,7 +67,7 @@ namespace viewer.lib {
 			//提交表单Action动作
 			getOwner().writeLine("/S /SubmitForm", 14);
 			getOwner().write("/F <</FS /URL /F (", 18);
-			getOwner().writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(getOwner().xLWcQ,
+			getOwner().writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeBytes(getOwner().xLWcQ,
 				getOwner().xaVcQ, XaVbq(), zyuZ.StringToMBString(
 				zyuZ.MBStringToString(url) + zyuZ.MBStringToString(sub_url)))));
 			getOwner().writeLine(")>>", 3);
@@ -81,13 +81,13 @@ namespace viewer.lib {
 					// The negation here covers only zStZ, so PdfRadioButton and PdfPushButton are always listed; this
 					// differs from the reset-form filter.
 					if (!(pField is zStZ) || pField is PdfRadioButton || pField is PdfPushButton) {
-						getOwner().write(zVtZ.IntToStr(pField.xZVcQ));
+						getOwner().write(PdfUtil.IntToStr(pField.xZVcQ));
 						getOwner().write(" 0 R ", 5);
 					}
 				}
 				for (int w = 0; w < groups.GetCount(); w++) {
 					PdfRadioGroup pField = (PdfRadioGroup)groups.GetAt(w);
-					getOwner().write(zVtZ.IntToStr((pField).xZVcQ));
+					getOwner().write(PdfUtil.IntToStr((pField).xZVcQ));
 					getOwner().write(" 0 R ", 5);
 				}
 				getOwner().writeLine("]", 1);
@@ -95,12 +95,12 @@ namespace viewer.lib {
 
 			//写flags标志
 			getOwner().write("/Flags ", 7);
-			getOwner().writeLine(zVtZ.IntToStr(flag));
+			getOwner().writeLine(PdfUtil.IntToStr(flag));
 
 			//写表单域和按钮的Action动作引用
 			if (xxVcQ != null) {
 				getOwner().write("/Next ", 6);
-				getOwner().write(zVtZ.IntToStr(xxVcQ.XaVbq()));
+				getOwner().write(PdfUtil.IntToStr(xxVcQ.XaVbq()));
 				getOwner().writeLine(" 0 R", 4);
 			}
 

@@ -76,9 +76,9 @@ using viewer.lib;
 			objectId = document.startObj(objectId);
 			// PDF-1.4 need "/Group << /S /Transparency /I true /K false /CS /DeviceRGB >>"
 			document.write("/Type /XObject /Subtype /Form /FormType 1 /BBox [0 0 ", 53);
-			document.write(zVtZ.IntToStr(page.xYSbQ));
+			document.write(PdfUtil.IntToStr(page.xYSbQ));
 			document.write(" ", 1);
-			document.write(zVtZ.IntToStr(page.xhZcQ));
+			document.write(PdfUtil.IntToStr(page.xhZcQ));
 			document.writeLine("] /Group << /S /Transparency /I true /K false /CS /DeviceRGB >>", 63);
 			//基于压缩标志的差异
 			if (document.X9Vbq() == 1) {
@@ -96,7 +96,7 @@ using viewer.lib;
 
 					//写流属性输出
 					document.write("/Length ", 8);
-					document.writeLine(zVtZ.IntToStr(_stream.GetLength()));
+					document.writeLine(PdfUtil.IntToStr(_stream.GetLength()));
 					document.writeLine("/Filter /FlateDecode", 20);
 					document.XZVbq();
 					document.XTWbq();
@@ -112,7 +112,7 @@ using viewer.lib;
 			} else {
 				//写流属性开始
 				document.write("/Length ", 8);
-				document.writeLine(zVtZ.IntToStr(content.GetLength()));
+				document.writeLine(PdfUtil.IntToStr(content.GetLength()));
 				document.XZVbq();
 				document.XTWbq();
 				//写流的内容

@@ -114,7 +114,7 @@ namespace common.io.cache
 			write(b, 0, b.Length);
 		}
 
-		public void write(zSuZ b)
+		public void write(ByteArrayStream b)
 		{
 			write(b.XW6bq(), 0, b.size());
 		}
@@ -130,7 +130,7 @@ namespace common.io.cache
 		/// <summary>
 		/// Appends the whole file to buffer.
 		/// </summary>
-		public int read(zSuZ buffer)
+		public int read(ByteArrayStream buffer)
 		{
 			byte[] b = new byte[getLength()];
 			int n = read(b, b.Length);

@@ -10,7 +10,7 @@ namespace @internal.model.worker
 	internal class CJRepositoryItemData
 	{
 		public string itemKey;
-		public zSuZ itemBuffer;
+		public ByteArrayStream itemBuffer;
 		public int itemSize;
 		public bool saveItem;
 		public string itemRepositoryType;
@@ -19,7 +19,7 @@ namespace @internal.model.worker
 		public bool isCrypted;
 
 		// [NetFW] init with stream
-		public CJRepositoryItemData(string m_key, zSuZ buffer, int m_size, bool m_save, string repositoryType)
+		public CJRepositoryItemData(string m_key, ByteArrayStream buffer, int m_size, bool m_save, string repositoryType)
 		{
 			itemKey = m_key;
 			itemBuffer = buffer;

@@ -308,15 +308,15 @@ namespace oz.viewer.doc
                 img.mainMap.put(streamId, mstream);
             }
 
-            IEnumerator<KeyValuePair<int, zYCZ>> imter = subMap.GetEnumerator();
+            IEnumerator<KeyValuePair<int, ShapeStream>> imter = subMap.GetEnumerator();
             while (imter.MoveNext())
             {
                 int streamId = imter.Current.Key;
-                zYCZ mstream = imter.Current.Value;
+                ShapeStream mstream = imter.Current.Value;
 
                 if (mstream != null)
                 {
-                     zYCZ cloned = mstream.Clone();
+                     ShapeStream cloned = mstream.Clone();
                       mstream = cloned;
                 }
 
@@ -345,7 +345,7 @@ namespace oz.viewer.doc
             return fMainStreamId;
         }
 
-        public zYCZ beginWrite(int streamId)
+        public ShapeStream beginWrite(int streamId)
         {
 	        return beginWrite(streamId,false);
         }
@@ -355,14 +355,14 @@ namespace oz.viewer.doc
         /// writer has the stream, then marks it as taken in mainMap. Every call must be matched by
         /// endWrite, or later writers for that id wait forever.
         /// </summary>
-        public zYCZ beginWrite( int streamId, bool isClear) 
+        public ShapeStream beginWrite( int streamId, bool isClear) 
         {
             if (!subMap.containsKey(streamId))
             {
                 return null;
             }
 
-            zYCZ buff = subMap.@get(streamId);
+            ShapeStream buff = subMap.@get(streamId);
             // The sleep happens while the lock is held, so endWrite from another thread cannot get
             // in during those 10 ms.
             for (; ; )
@@ -408,7 +408,7 @@ namespace oz.viewer.doc
         {            
             int idx = ++fSurfaceStreamIdx;
 
-            zYCZ pInfo = new zYCZ(idx);
+            ShapeStream pInfo = new ShapeStream(idx);
             subMap.put(idx, pInfo);
             return idx;
         }
@@ -417,7 +417,7 @@ namespace oz.viewer.doc
         {
             int idx = ++fCompositeStreamIdx;
 
-            zYCZ pInfo = new zYCZ(idx);
+            ShapeStream pInfo = new ShapeStream(idx);
             subMap.put(idx, pInfo);
 
             return idx;
@@ -427,7 +427,7 @@ namespace oz.viewer.doc
         {
             if (subMap.containsKey(streamId))
             {
-                zYCZ pBuff = subMap.@get(streamId);
+                ShapeStream pBuff = subMap.@get(streamId);
                 OZMemoryStream pStream = pBuff.Xvycq();
                 OZStreamBase pView = new zQnZ(pStream, 0, pStream.GetLength());
                 return pView;
@@ -510,7 +510,7 @@ namespace oz.viewer.doc
 
         private JavaMap<int, OZMemoryStream> mainMap = new JavaMap<int, OZMemoryStream>();
 
-        private JavaMap<int, zYCZ> subMap = new JavaMap<int, zYCZ>();
+        private JavaMap<int, ShapeStream> subMap = new JavaMap<int, ShapeStream>();
 
         internal void setWorking(Boolean value)
         {

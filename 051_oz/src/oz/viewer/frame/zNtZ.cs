@@ -147,7 +147,7 @@ internal class GoToAction : zctZ
       if (this.xxVcQ != null)
       {
         this.getOwner().write("/Next ", 6);
-        this.getOwner().write(zVtZ.IntToStr(this.xxVcQ.XaVbq()));
+        this.getOwner().write(PdfUtil.IntToStr(this.xxVcQ.XaVbq()));
         this.getOwner().writeLine(" 0 R", 4);
       }
       this.getOwner().XZVbq();
@@ -203,7 +203,7 @@ internal class UriAction : zctZ
       this.getOwner().write("/S /URI /URI (", 14);
       // The URL is encoded for the document first, then special characters are escaped so that
       // characters like ')' cannot end the string early.
-      this.getOwner().writeBytes(zVtZ.EscapeSpecialChar2(PdfEncryptor.EncodeStr(this.getOwner().xLWcQ, this.getOwner().xaVcQ, this.XaVbq(), this.url)));
+      this.getOwner().writeBytes(PdfUtil.EscapeSpecialChar2(PdfEncryptor.EncodeStr(this.getOwner().xLWcQ, this.getOwner().xaVcQ, this.XaVbq(), this.url)));
       this.getOwner().writeLine(")", 1);
       if (this.xxVcQ != null)
       {

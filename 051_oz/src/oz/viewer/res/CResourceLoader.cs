@@ -163,7 +163,7 @@ namespace oz.viewer.res {
 	
 			// An empty strfile with a non-empty strurl still tries the bare filename first, which
 			// returns null and skips the URL retry.
-			zSuZ rf = null;
+			ByteArrayStream rf = null;
 			String str_path = strfile;			
 
 			try {
@@ -243,9 +243,9 @@ namespace oz.viewer.res {
 		 * @param strfile
 		 * @return
 		 */
-		public static zSuZ GetFileFromURLorLocal(String strfile) 
+		public static ByteArrayStream GetFileFromURLorLocal(String strfile) 
 		{
-			zSuZ raf = null;
+			ByteArrayStream raf = null;
 
 			if (zyuZ.isEmpty(strfile))
 				return null;
@@ -276,7 +276,7 @@ namespace oz.viewer.res {
 								swapStream.write(fbuffer, 0, len);
 							}
 							byte[] data = swapStream.toByteArray();
-							raf = new zSuZ(data.Length);
+							raf = new ByteArrayStream(data.Length);
 							Array.Copy(data, 0, raf.XW6bq(), 0, data.Length);
 							raf.setPosition(0);
 						} else {

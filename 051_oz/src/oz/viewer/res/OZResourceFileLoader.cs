@@ -95,7 +95,7 @@ class OZResourceFileLoader
 			str_file = zyuZ.left (str_path, JavaStringMethods.length (str_path) - 4) + "_" + strLang + zyuZ.right (str_path, 4);
 		}
 
-		zSuZ stream = null;
+		ByteArrayStream stream = null;
 	
 		try {
 			bool isDefualtLang = false;

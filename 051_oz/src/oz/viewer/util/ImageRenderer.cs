@@ -153,7 +153,7 @@ namespace oz.viewer.util {
 				currentPenIndex = penIndex;
 				if (penIndex >= 0) {
 					OZStreamBase stream = image.getStreamView(penIndex);
-					if( !zUCZ.read(stream, pen) )
+					if( !ResourceCommand.read(stream, pen) )
                         pen.xrAdQ = 0;
                 }
 				else 
@@ -185,7 +185,7 @@ namespace oz.viewer.util {
 				currentFontIndex = fontIndex;
 				if (fontIndex >= 0) {
 					OZStreamBase stream = image.getStreamView(fontIndex);
-					if( !zUCZ.read(stream, font) )
+					if( !ResourceCommand.read(stream, font) )
                         font.xrAdQ = 0;
                 }
 				else 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using oz.cframework.cp.client;
 using valnolin.application.script.scriptobj;
-using zWgZ = DataModuleFactory;
 using zbgZ = DataModuleConverter;
 
 namespace oz.application.script.scriptobj
@@ -516,11 +515,11 @@ namespace oz.application.script.scriptobj
                 zVgZ _dataserObject = null;
                 if (m_bUseCacheFile == true)
                 {
-                    _dataserObject = zWgZ.GetInstance(19);
+                    _dataserObject = DataModuleFactory.GetInstance(19);
                 }
                 else
                 {
-                    _dataserObject = zWgZ.GetInstance(1);
+                    _dataserObject = DataModuleFactory.GetInstance(1);
                 }
                 _dataserObject.SetAddress(DEFAULT_PREFIX, DEFAULT_VERSION, DEFAULT_TAG, 0);
                 for (int i = 0 ; i < nCount ; i++) {

@@ -37,7 +37,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// Get raw data to rebuild a pdf objects
 		/// </summary>
 		/// <returns>raw data to rebuild a pdf objects</returns>
-		public zSuZ getData()
+		public ByteArrayStream getData()
 		{
 			return rawData;
 		}
@@ -92,6 +92,6 @@ namespace com.devexpress.OZScripts.common.codecs
 		protected int imageWidth;
 		protected int imageHeight;
 		protected z4sZ currentMask = z4sZ.x9HQ;
-		protected zSuZ rawData = new zSuZ();
+		protected ByteArrayStream rawData = new ByteArrayStream();
 	}
 }

@@ -74,7 +74,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			returnValue.setHeight(bitmapData.Height);
 			returnValue.setDataLength(bitmapData.Height * stride);
 			int counter = 0;
-			zSuZ streamData = returnValue.getData();
+			ByteArrayStream streamData = returnValue.getData();
 			int w, lastByteWidth;
 
 			w = (int)System.Math.Ceiling((((float)bitmapData.Width) / 8.0f));

@@ -14,7 +14,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		public zGuZ()
 		{
-			alphaData = new zSuZ();
+			alphaData = new ByteArrayStream();
 			alphaDataLength = 0;
 		}
 
@@ -51,7 +51,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// gets the user managed alpha byte array
 		/// </summary>
 		/// <returns>the user managed alpha byte array</returns>
-		public zSuZ XB6bq()
+		public ByteArrayStream XB6bq()
 		{
 			return alphaData;
 		}
@@ -68,7 +68,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// <summary>
 		/// User managed alpha byte array
 		/// </summary>
-		private zSuZ alphaData;
+		private ByteArrayStream alphaData;
 
 		/// <summary>
 		/// Current user managed alpha byte array's length

@@ -34,14 +34,14 @@ namespace oz.cframework.cp.message.repositoryex
 		/// </summary>
 		protected void writeStreamWithZip(CJDataOutputStream _jdos, CJDataInputStream _pjdis)
 		{
-			zSuZ zSuZ = new zSuZ();
+			ByteArrayStream ByteArrayStream = new ByteArrayStream();
 			int num = 0;
 			byte[] buffer = new byte[1024];
 			while ((num = _pjdis.read(buffer)) > 0)
 			{
-				zSuZ.writeBytes(buffer, 0, num);
+				ByteArrayStream.writeBytes(buffer, 0, num);
 			}
-			byte[] array = GZip.compress(zSuZ.XW6bq(), 0, zSuZ.size());
+			byte[] array = GZip.compress(ByteArrayStream.XW6bq(), 0, ByteArrayStream.size());
 			_jdos.writeInt(array.Length);
 			_jdos.write(array, 0, array.Length);
 		}
