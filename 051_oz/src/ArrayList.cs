@@ -6,7 +6,6 @@ global using CIntArrayEx = IntArray;
 global using OZIntArray = IntArray;
 global using CBooleanArray = BoolArrayList;
 global using OZMB = BoolArrayList;
-global using z_boolx = BoolArrayList;
 global using z_objx = OZList<object>;
 
 using System.Collections.Generic;

@@ -13,7 +13,7 @@ internal class Bar3DShape : BarDataShape
     // The name the 3D bar pieces (zrkZ) use for the same state.
     protected double x5pbQ => thickness;
 
-    public Bar3DShape(int i, zbjZ r, double thick, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos) : base(i, r,
+    public Bar3DShape(int i, zbjZ r, double thick, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r,
         c, p, t, labelPos)
     {
         thickness = thick;

@@ -18,7 +18,7 @@ internal class BarDataShape : zzlZ, zkkZ
 
     protected int direction;
 
-    private zYkZ data;
+    private ChartDataPoint data;
 
     protected ChartStraightLine leaderLine;
 
@@ -28,7 +28,7 @@ internal class BarDataShape : zzlZ, zkkZ
     protected bool xAobQ => reversed;
     protected int xdqbQ { get => direction; set => direction = value; }
 
-    public BarDataShape(int i, zbjZ r, int c, ChartProperty p, zYkZ t, int labelPos) : base(i, c, p)
+    public BarDataShape(int i, zbjZ r, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, c, p)
     {
         data = t;
         barRect = r;
@@ -312,7 +312,7 @@ internal class BarDataShape : zzlZ, zkkZ
         return null;
     }
 
-    public zYkZ getData()
+    public ChartDataPoint getData()
     {
         return data;
     }

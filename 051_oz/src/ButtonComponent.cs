@@ -21,7 +21,7 @@ internal class ButtonComponent : zUmZ
     public const int Protocol6 = 6;
     public const int Protocol7 = 7;
 
-    private zahZ m_odiParameters;
+    private ParameterList m_odiParameters;
 
     public ButtonComponent(OZContainer p) : base(p)
     {
@@ -386,11 +386,11 @@ internal class ButtonComponent : zUmZ
     // submit reads it through Xd6q.
     public void Xa6q()
     {
-        m_odiParameters = new zahZ();
+        m_odiParameters = new ParameterList();
     }
 
     // #43363（VBでボタンタグを動的に生成する機能）
-    public zahZ Xd6q()
+    public ParameterList Xd6q()
     {
         return m_odiParameters;
     }

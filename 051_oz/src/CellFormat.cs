@@ -7,13 +7,13 @@ internal class CellFormat
 
     public bool used;
     public ExcelFont font;
-    public zZqZ fill;
+    public ExcelFill fill;
     public CellBorder border;
     public StringEntry numFmt;
 
     // The workbook writer (XLSXBook) reads the format's parts under these names.
     public CellAlignment getAlignment() { return XOGbq(); }
-    public zZqZ getFill() { return XQGbq(); }
+    public ExcelFill getFill() { return XQGbq(); }
     public CellBorder getBorder() { return XPGbq(); }
     public StringEntry getNumFmt() { return XRGbq(); }
     public CellFormat()
@@ -58,12 +58,12 @@ internal class CellFormat
         return font;
     }
 
-    public void SetFill(zZqZ value)
+    public void SetFill(ExcelFill value)
     {
         fill = value;
     }
 
-    public zZqZ XQGbq()
+    public ExcelFill XQGbq()
     {
         return fill;
     }

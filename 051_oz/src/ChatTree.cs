@@ -1,4 +1,3 @@
-global using zcnZ = ChatTree;
 internal class ChatTree
 {
     private OZXCrossNode root;

@@ -1,4 +1,3 @@
-global using zenZ = CrossTabLabel;
 using System;
 using System.Text;
 using System.Windows;

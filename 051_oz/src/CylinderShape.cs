@@ -1,4 +1,3 @@
-global using zZkZ = CylinderShape;
 /// <summary>
 /// Bar drawn as a cylinder. Each end ellipse is given by four points, and the body joins the outer
 /// sides of the two ellipses.
@@ -15,7 +14,7 @@ internal class CylinderShape : BarDataShape
 
     protected double thickness;
 
-    public CylinderShape(int i, zbjZ r, double thick, int c, ChartProperty p, zYkZ t, int labelPos) : base(i, r, c, p, t,
+    public CylinderShape(int i, zbjZ r, double thick, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r, c, p, t,
         labelPos)
     {
         thickness = thick;

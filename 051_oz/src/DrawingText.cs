@@ -1,4 +1,3 @@
-global using zazZ = DrawingText;
 /// <summary>
 /// One run of text in a single font. x7jdQ and x6jdQ mark the runs that open or close a
 /// line.

@@ -1,6 +1,5 @@
 global using zjrZ = DrawingWriter;
 global using znrZ = StyleSheetWriter;
-global using zZqZ = ExcelFill;
 using System;
 using System.Linq;
 
@@ -307,7 +306,7 @@ class StyleSheetWriter : zhrZ
     /// Number formats are numbered from 1 in enumeration order, and the count attribute equals the
     /// table size. The id assigned here is the one a cell format later reads through X9xq.
     /// </summary>
-    private void WRITE_NUMFMTS(JavaMap<string, zarZ> numFmtTable)
+    private void WRITE_NUMFMTS(JavaMap<string, StringEntry> numFmtTable)
     {
         TextBuilder ss = new TextBuilder();
         ss.write("<numFmts count=\"");
@@ -319,14 +318,14 @@ class StyleSheetWriter : zhrZ
         var enumerator = numFmtTable.GetEnumerator();
         while (enumerator.MoveNext())
         {
-            zarZ numFmt = enumerator.Current.Value;
+            StringEntry numFmt = enumerator.Current.Value;
             numFmt.SetID(id++);
             WRITE_NUMFMT(numFmt);
         }
         WriteToStream("</numFmts>");
     }
 
-    private void WRITE_NUMFMT(zarZ numFmt)
+    private void WRITE_NUMFMT(StringEntry numFmt)
     {
         TextBuilder ss = new TextBuilder();
         string code = numFmt.GetValue();
@@ -809,7 +808,7 @@ class ExcelFill
         int c = this.GetBackColor();
         // The hash combines the same three fields that Equals compares, which keeps the two
         // consistent for table lookup.
-        return zcrZ.__shl(a, 16) ^ zcrZ.__shl(b, 24) ^ zcrZ.__shl(c, 8);
+        return ExportUtil.__shl(a, 16) ^ ExportUtil.__shl(b, 24) ^ ExportUtil.__shl(c, 8);
     }
 
     public override bool Equals(object o)
@@ -909,7 +908,7 @@ class ExcelFont
         int b = (italic ? 0x0020 : 0);
         int c = (strike ? 0x020000 : 0);
         // The hash uses exactly the fields that Equals compares.
-        return a ^ b ^ c ^ zcrZ.__shl(size, 3) ^ zcrZ.__shl(charset, 7) ^ zcrZ.__shl(color, 24) ^ zcrZ.__shl(underline, 19) ^ name.GetHashCode();
+        return a ^ b ^ c ^ ExportUtil.__shl(size, 3) ^ ExportUtil.__shl(charset, 7) ^ ExportUtil.__shl(color, 24) ^ ExportUtil.__shl(underline, 19) ^ name.GetHashCode();
     }
 
     public override bool Equals(object o)

@@ -1,4 +1,3 @@
-global using zcrZ = ExportUtil;
 internal class ExportUtil
 {
     private const string HexDigits = "0123456789ABCDEF";

@@ -493,7 +493,7 @@ internal class GaugeChart : zNjZ
             {
                 angle = baseAngle + calV(xinbQ, value, xhnbQ);
             }
-            zYkZ tooltip = null;
+            ChartDataPoint tooltip = null;
             tooltip = setTooltipDataLabel(series, value, 1d);
             GaugeNeedle needle = new GaugeNeedle(index, angle, new zbjZ(rect), xlmbQ.getSeriesColor(row), xlmbQ, tooltip);
             needles.Add(needle);

@@ -7,7 +7,7 @@ internal class GaugeNeedle : zolZ
     protected double needleAngle;
     protected znlZ tipMarker;
 
-    public GaugeNeedle(int i, double tic, zbjZ r, int c, ChartProperty p, zYkZ t) : base(i, r, c, p, t, 0)
+    public GaugeNeedle(int i, double tic, zbjZ r, int c, ChartProperty p, ChartDataPoint t) : base(i, r, c, p, t, 0)
     {
         needleAngle = tic;
         tipMarker = null;

@@ -7,5 +7,5 @@ internal interface IToolTipProvider
     bool containsToolTip(double X, double Y);
     bool checkToolTipInRect(zbjZ rect);
     bool removal();
-    zYkZ getData();
+    ChartDataPoint getData();
 }

@@ -3161,7 +3161,7 @@ public override void writeMeEx(common.io.CJDataOutputStream os, IntMap<OZPropert
 /// <summary>
 /// Formats the caption with its pattern; type 59 is left unformatted. A failed format that yields
 /// "-" for null type 7 is kept silently. Other failures are reported when an exception exists and,
-/// except for zenZ cells, get the "Pattern error!" prefix unless the text already starts with it.
+/// except for CrossTabLabel cells, get the "Pattern error!" prefix unless the text already starts with it.
 /// </summary>
 protected void X8bbq(){
     if(getType()==59) return;
@@ -3170,7 +3170,7 @@ protected void X8bbq(){
     string text=oz.client.util.OZFormat.getFormatText_Label((zSlZ)this, ref isError, ref error, xmjbQ.Xolbq());
     if(!isError || zyuZ.CompareNoCase(text,"-")!=0 || Xfebq()!=7){
         string msg;
-        if(isError && !(this is zenZ)){
+        if(isError && !(this is CrossTabLabel)){
             if(error!=null){
                 msg=getName();
                 msg+=": Pattern error. ";
@@ -3205,7 +3205,7 @@ protected void getDatePattern(long dt){
     bool isError=false;
     System.Exception error=null;
     string text=oz.client.util.OZFormat.getDatePattern(this, dt, ref isError, ref error, xmjbQ.Xolbq());
-    if(isError && !(this is zenZ)){
+    if(isError && !(this is CrossTabLabel)){
         if(error!=null){
             string msg=getName();
             msg+=": Pattern error. ";

@@ -1,4 +1,3 @@
-global using zaBZ = OZCImageCreator;
 using System;
 using System.IO;
 using System.Collections;

@@ -27,7 +27,7 @@ class OZDataObject
     public JavaMap<string, OZGroupedDataSet> xCMbQ;
     public JavaMap<string, zhmZ> xDMbQ;
     public OZList<OZServiceDataInfo> xFMbQ = new OZList<OZServiceDataInfo>();
-    public zahZ xEMbQ = new zahZ();
+    public ParameterList xEMbQ = new ParameterList();
     public OZList<OZDataSet> DataSets = new OZList<OZDataSet>();
     private OZList<String> m_pUnUseDataList;
 

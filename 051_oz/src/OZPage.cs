@@ -186,7 +186,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 64: {
-                                comp = new zenZ(this, ins, version);
+                                comp = new CrossTabLabel(this, ins, version);
                             }
                             break;
                         case 63: {
@@ -388,7 +388,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 64: {
-                                comp = new zenZ(this, ins, version, props);
+                                comp = new CrossTabLabel(this, ins, version, props);
                             }
                             break;
                         case 63: {

@@ -227,8 +227,8 @@ private void setHorizontalTitle(zcmZ ct, IntArray count) {
 
 					// normal columns title
 					for (int j = 0; j < ct.Xt1q(); j++) {
-						zenZ newTitle =
-							(zenZ)ct.getVTitleShape(0, j).copyMe();
+						CrossTabLabel newTitle =
+							(CrossTabLabel)ct.getVTitleShape(0, j).copyMe();
 						newTitle.setTop(xvUbQ.getTop());
 						newTitle.setLeft(xvUbQ.getLeft());
 
@@ -251,8 +251,8 @@ private void setHorizontalTitle(zcmZ ct, IntArray count) {
 					}
 
 					for (int j = 0; j < ct.Xt1q(); j++) {
-						zenZ newTitle =
-							(zenZ)ct.getVTitleShape(1, j).copyMe();
+						CrossTabLabel newTitle =
+							(CrossTabLabel)ct.getVTitleShape(1, j).copyMe();
 						newTitle.setTop(xvUbQ.getTop());
 						newTitle.setLeft(xvUbQ.getLeft());
 
@@ -275,8 +275,8 @@ private void setHorizontalTitle(zcmZ ct, IntArray count) {
 				}
 
 				for (int j = 0; j < ct.Xt1q(); j++) {
-					zenZ newTitle =
-						(zenZ)ct.getVTitleShape(1, j).copyMe();
+					CrossTabLabel newTitle =
+						(CrossTabLabel)ct.getVTitleShape(1, j).copyMe();
 					newTitle.setTop(xvUbQ.getTop());
 					newTitle.setLeft(xvUbQ.getLeft());
 
@@ -301,8 +301,8 @@ private void setHorizontalTitle(zcmZ ct, IntArray count) {
 			}
 
 			for (int j = 0; j < ct.Xt1q(); j++) {
-				zenZ newTitle =
-					(zenZ)ct.getVTitleShape(2, j).copyMe();
+				CrossTabLabel newTitle =
+					(CrossTabLabel)ct.getVTitleShape(2, j).copyMe();
 				newTitle.setTop(xvUbQ.getTop());
 				newTitle.setLeft(xvUbQ.getLeft());
 
@@ -354,9 +354,9 @@ private bool setRowTitle(double margin, OZCrossTabShape tmpTitle,
 /// <summary>
 /// Same as setRowTitle for vertical value titles shown when values run down a column.
 /// </summary>
-private bool setVerticalTitle(double margin, zenZ tmpTitle,
+private bool setVerticalTitle(double margin, CrossTabLabel tmpTitle,
 		bool fixedTitle) {
-		zenZ newTitle;
+		CrossTabLabel newTitle;
 		//add the first
 		double left =
 			xvUbQ.getLeft();
@@ -365,7 +365,7 @@ private bool setVerticalTitle(double margin, zenZ tmpTitle,
 			xaUbQ.addComponent(tmpTitle);
 			for (int i = (xJTbQ + 1); i < xITbQ; i++) {
 				nextPage();
-				newTitle = (zenZ)tmpTitle.copyMe();
+				newTitle = (CrossTabLabel)tmpTitle.copyMe();
 				newTitle.setLeft(
 						xvUbQ.getLeft() + margin);
 				xaUbQ.addComponent(newTitle);
@@ -387,7 +387,7 @@ private bool setVerticalTitle(double margin, zenZ tmpTitle,
 /// sub column.
 /// </summary>
 private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
-		zenZ newTitle = null;
+		CrossTabLabel newTitle = null;
 		string value;
 		oz.client.util.OZDataTable_String datasheet =
 			ct.Xe1q();
@@ -434,7 +434,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 			for (int j = 0; j < ct.Xt1q(); j++) {
 				//set   V
 				newTitle =
-					(zenZ)ct.getVTitleShape(VIndex / 3, j).copyMe();
+					(CrossTabLabel)ct.getVTitleShape(VIndex / 3, j).copyMe();
 				newTitle.setTop(xvUbQ.getTop());
 				newTitle.setLeft(xvUbQ.getLeft());
 				setVerticalTitle(w, newTitle, ct.XB1q());
@@ -479,7 +479,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 					for (int j = 0; j < ct.Xt1q(); j++) {
 
 						newTitle =
-							(zenZ)ct.getVShape(VIndex, j).copyMe();
+							(CrossTabLabel)ct.getVShape(VIndex, j).copyMe();
 						newTitle.setTop(xvUbQ.getTop());
 						newTitle.setLeft(xvUbQ.getLeft());
 
@@ -525,7 +525,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 					for (int j = 0; j < ct.Xt1q(); j++) {
 
 						newTitle =
-							(zenZ)ct.getVShape(VIndex + 1, j).copyMe();
+							(CrossTabLabel)ct.getVShape(VIndex + 1, j).copyMe();
 						newTitle.setTop(xvUbQ.getTop());
 						newTitle.setLeft(xvUbQ.getLeft());
 						// hasSummary codes: 1 sum, 2 average, 3 maximum, 4 minimum, 5 sum over
@@ -601,7 +601,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 				for (int j = 0; j < ct.Xt1q(); j++) {
 
 					newTitle =
-						(zenZ)ct.getVShape(VIndex + 1, j).copyMe();
+						(CrossTabLabel)ct.getVShape(VIndex + 1, j).copyMe();
 					newTitle.setTop(xvUbQ.getTop());
 					newTitle.setLeft(xvUbQ.getLeft());
 
@@ -655,7 +655,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 			for (int j = 0; j < ct.Xt1q(); j++) {
 
 				newTitle =
-					(zenZ)ct.getVShape(VIndex + 2, j).copyMe();
+					(CrossTabLabel)ct.getVShape(VIndex + 2, j).copyMe();
 				newTitle.setTop(xvUbQ.getTop());
 				newTitle.setLeft(xvUbQ.getLeft());
 
@@ -721,7 +721,7 @@ private bool setCTCell(zcmZ ct, int mainRow, int subRow, IntArray count) {
 /// covers every sub row of mainRow.
 /// </summary>
 private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
-		zenZ newTitle = null;
+		CrossTabLabel newTitle = null;
 		oz.client.util.OZDataTable_String datasheet =
 			ct.Xe1q();
 		oz.client.util.OZCDataKey dataKey =
@@ -751,7 +751,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
 			for (int j = 0; j < ct.Xt1q(); j++) {
 
 				newTitle =
-					(zenZ)ct.getVTitleShape(VIndex / 3, j).copyMe();
+					(CrossTabLabel)ct.getVTitleShape(VIndex / 3, j).copyMe();
 
 				newTitle.setTop(xvUbQ.getTop());
 				newTitle.setLeft(xvUbQ.getLeft());
@@ -794,7 +794,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
 
 					for (int j = 0; j < ct.Xt1q(); j++) {
 						newTitle =
-							(zenZ)ct.getVShape(VIndex, j).copyMe();
+							(CrossTabLabel)ct.getVShape(VIndex, j).copyMe();
 						newTitle.setTop(xvUbQ.getTop());
 						newTitle.setLeft(xvUbQ.getLeft());
 						switch (ct.hasSummary(1)) {
@@ -876,7 +876,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
 					for (int j = 0; j < ct.Xt1q(); j++) {
 
 						newTitle =
-							(zenZ)ct.getVShape(VIndex + 1, j).copyMe();
+							(CrossTabLabel)ct.getVShape(VIndex + 1, j).copyMe();
 						newTitle.setTop(xvUbQ.getTop());
 						newTitle.setLeft(xvUbQ.getLeft());
 
@@ -960,7 +960,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
 
 				for (int j = 0; j < ct.Xt1q(); j++) {
 					newTitle =
-						(zenZ)ct.getVShape(VIndex + 1, j).copyMe();
+						(CrossTabLabel)ct.getVShape(VIndex + 1, j).copyMe();
 					newTitle.setTop(xvUbQ.getTop());
 					newTitle.setLeft(xvUbQ.getLeft());
 					switch (ct.hasSummary(1)) {
@@ -1038,7 +1038,7 @@ private bool summarySubRow(zcmZ ct, int mainRow, IntArray count) {
 
 			for (int j = 0; j < ct.Xt1q(); j++) {
 				newTitle =
-					(zenZ)ct.getVShape(VIndex + 2, j).copyMe();
+					(CrossTabLabel)ct.getVShape(VIndex + 2, j).copyMe();
 				newTitle.setTop(xvUbQ.getTop());
 				newTitle.setLeft(xvUbQ.getLeft());
 

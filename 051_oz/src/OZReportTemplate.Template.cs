@@ -141,7 +141,7 @@ internal partial class OZReportTemplate
         return X5Zq();
     }
 
-    public zahZ GetFormParams()
+    public ParameterList GetFormParams()
     {
         return Xykbq();
     }

@@ -294,8 +294,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public zmmZ xVVbQ;
     private OZList<zAmZ> m_radioGroups;
     private OZList<OZCBaseComponent> m_inputComps;
-    private zahZ m_formParams = new zahZ();
-    private zahZ m_extraFormParams = new zahZ();
+    private ParameterList m_formParams = new ParameterList();
+    private ParameterList m_extraFormParams = new ParameterList();
     private int m_docIndex;
     private string m_workingFolder;
     private string m_ocxPath;
@@ -591,12 +591,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /**
      * InputCell의 value값에 26진수형태의 파라미터값이 나왔을 경우때문에 파라미터화된 값을 담는 자료구조
      */
-    public zahZ Xykbq()
+    public ParameterList Xykbq()
     {
         return m_formParams;
     }
 
-    public zahZ Xalbq() {
+    public ParameterList Xalbq() {
         return m_extraFormParams;
     }
 
@@ -2185,7 +2185,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         for (int i = 0; i < v.size(); ++i)
         {
             zfmZ entry = v.get(i);
-            zahZ mapping = entry.xEMbQ;
+            ParameterList mapping = entry.xEMbQ;
 
             for (int j = 0; j < mapping.XDrq(); ++j)
             {
@@ -3712,12 +3712,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Copies parameters from p that are missing here but defined in otherRT. A value carrying the
     /// encrypted prefix is decrypted first, and its index is taken from otherRT.
     /// </summary>
-    public void AppendFormParams(OZReportTemplate otherRT, zahZ p)
+    public void AppendFormParams(OZReportTemplate otherRT, ParameterList p)
     {
         if (p == null)
             return;
-        zahZ form2_t = Xykbq();
-        zahZ form_t = otherRT.Xykbq();
+        ParameterList form2_t = Xykbq();
+        ParameterList form_t = otherRT.Xykbq();
         JavaMap<string,int> formParams = otherRT.X6kbq();
         for (int i = 0; i < p.XDrq(); i++)
         {

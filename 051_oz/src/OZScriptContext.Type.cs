@@ -28,9 +28,9 @@ internal class OZScriptContext
     public int xp8cQ;
 
     /// <summary>The chart data point a tooltip script is run for, or the points when it runs for several.</summary>
-    public zYkZ xq8cQ;
+    public ChartDataPoint xq8cQ;
 
-    public OZList<zYkZ> xr8cQ;
+    public OZList<ChartDataPoint> xr8cQ;
 
     /// <summary>On an error, a node pushes an empty value and goes on rather than throwing.</summary>
     public bool xE8cQ;

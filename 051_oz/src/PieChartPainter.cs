@@ -401,7 +401,7 @@ internal class PieChartPainter : zujZ {
 				- ((rect.XWDq () - vLabel) / ratio));
 			zbjZ rCenter = new zbjZ (tXPos, tYPos, tXPos2, tYPos2);
 			
-			zYkZ compLabel = setTooltipDataLabel (series, dVal, sum);
+			ChartDataPoint compLabel = setTooltipDataLabel (series, dVal, sum);
 
 			zolZ tcomp;
 			OZChartLabel label;
@@ -415,7 +415,7 @@ internal class PieChartPainter : zujZ {
 				z9kZ pie;
 				// In 3D mode a slice that passes 360 degrees is cut into pieces at 0 and 180, so
 				// each rim piece lies on one side of the horizontal axis. Only the first piece
-				// owns the label; the extra pieces get their own zYkZ built from compLabel. The
+				// owns the label; the extra pieces get their own ChartDataPoint built from compLabel. The
 				// number passed after hSpace tells which part each piece is.
 				if (dt < 360 && CJ_YWIDTH < 360 && CJ_YWIDTH + dt > 360) {
 					if (CJ_YWIDTH < 180) {
@@ -425,11 +425,11 @@ internal class PieChartPainter : zujZ {
 						tcomp = pie;
 						label = pie.GetLabel ();
 
-						pie.x7qbQ = new z9kZ (ix, new zYkZ (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x7qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, (int)CJ_YWIDTH, (int)(180 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x7qbQ);
 
-						pie.x8qbQ = new z9kZ (ix, new zYkZ (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x8qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, 0, (int)(CJ_YWIDTH + dt - 360), hSpace, 3, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x8qbQ);
 					} else if (CJ_YWIDTH + dt > 540) {
@@ -439,11 +439,11 @@ internal class PieChartPainter : zujZ {
 						tcomp = pie;
 						label = pie.GetLabel ();
 
-						pie.x8qbQ = new z9kZ (ix, new zYkZ (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x8qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, 0, 180, hSpace, 2, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x8qbQ);
 						
-						pie.x7qbQ = new z9kZ (ix, new zYkZ (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x7qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, (int)CJ_YWIDTH, (int)(360 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x7qbQ);
 					} else {
@@ -453,7 +453,7 @@ internal class PieChartPainter : zujZ {
 						tcomp = pie;
 						label = pie.GetLabel ();
 
-						pie.x9qbQ = new z9kZ (ix, new zYkZ (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x9qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, 0, (int)(CJ_YWIDTH + dt - 360), hSpace, 3, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x9qbQ);
 					}
@@ -464,7 +464,7 @@ internal class PieChartPainter : zujZ {
 					tcomp = pie;
 					label = pie.GetLabel ();
 
-					pie.x7qbQ = new z9kZ (ix, new zYkZ (compLabel, true, xlmbQ.XBSq ()), 
+					pie.x7qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 						new zbjZ (rCenter), brimSize, (int)CJ_YWIDTH, (int)(180 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 					vRotSide.push (pie.x7qbQ);
 				} else {
@@ -1281,11 +1281,11 @@ internal class PieChartPainter : zujZ {
 	/// the column key, row key, value and percent of total, joined by XWNq. A total of zero gives 0
 	/// percent.
 	/// </summary>
-	protected zYkZ setTooltipDataLabel (int series, double data, double total) {
+	protected ChartDataPoint setTooltipDataLabel (int series, double data, double total) {
 		if (xlmbQ.isUseDataString (series)) {
 			double maxval = pieModel.getValueAt (series);
 			if (pieModel.isUseCaption ()) {
-				zYkZ ret = new zYkZ (pieModel.getRowPivot (), pieModel.getColPivot (series), xlmbQ.truncDataStr (data), 
+				ChartDataPoint ret = new ChartDataPoint (pieModel.getRowPivot (), pieModel.getColPivot (series), xlmbQ.truncDataStr (data), 
 					pieModel.getCaptionAt (series), maxval, xlmbQ.XBSq ());
 				return ret;
 			} else {
@@ -1313,12 +1313,12 @@ internal class PieChartPainter : zujZ {
 					if (!zyuZ.IsEmpty (str)) str += xlmbQ.XWNq ();
 					str += xlmbQ.truncDataStr (total == 0 ? 0.0 : data * 100 / total, true);
 				}
-				zYkZ ret = new zYkZ (rowObj, colObj, xlmbQ.truncDataStr (data), str, maxval, xlmbQ.XBSq (), false);
+				ChartDataPoint ret = new ChartDataPoint (rowObj, colObj, xlmbQ.truncDataStr (data), str, maxval, xlmbQ.XBSq (), false);
 				return ret;
 			}
 		} else {
 			double maxval = pieModel.getValueAt (series);
-			zYkZ ret = new zYkZ (pieModel.getRowPivot (), pieModel.getColPivot (series), xlmbQ.truncDataStr (data), null, maxval,
+			ChartDataPoint ret = new ChartDataPoint (pieModel.getRowPivot (), pieModel.getColPivot (series), xlmbQ.truncDataStr (data), null, maxval,
 				xlmbQ.XBSq ());
 			return ret;
 		}

@@ -1,4 +1,3 @@
-global using zcuZ = PptCustClass;
 using System;
 using System.Collections;
 using common.io.file;

@@ -1,10 +1,9 @@
-global using zekZ = Segment3D;
 class Segment3D:Shape3D {
   protected bool rising;
   protected bool hidden;
   protected double value;
   protected OZChartLabel label;
-  public Segment3D(zYkZ contents, Box3D R,
+  public Segment3D(ChartDataPoint contents, Box3D R,
                 double H1, double H2, double data) : 
                  base(contents, 8, R.Owner) {
     value = data;

@@ -9,7 +9,7 @@ class Shape3D : ChartShape, zkkZ {
   protected bool reversePos;
   private bool isTransformed;
   private znkZ matrix;
-  protected zYkZ data;
+  protected ChartDataPoint data;
   // The names the chart piece classes (zWjZ, zdkZ, zfkZ, zVjZ) use for the same state.
   protected double[] xtobQ => vertices;
   protected double[] xuobQ => projected;
@@ -20,7 +20,7 @@ class Shape3D : ChartShape, zkkZ {
   protected zajZ[] xkQ => polygon;
   public int xZ3Q => shapeColor;
 
-  public Shape3D(zYkZ t, int maxPoint, ChartProperty p):base(p) {
+  public Shape3D(ChartDataPoint t, int maxPoint, ChartProperty p):base(p) {
     // The buffer stores three doubles per point, so maxPoint points need maxPoint * 3 slots;
     // addVert past that throws IndexOutOfRange.
     capacity = maxPoint * 3;
@@ -146,7 +146,7 @@ class Shape3D : ChartShape, zkkZ {
   public virtual OZChartLabel GetLabel() {
     return null;
   }
-  public zYkZ getData() {
+  public ChartDataPoint getData() {
     return data;
   }
   public virtual string getToolTip() {

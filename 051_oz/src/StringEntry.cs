@@ -1,4 +1,3 @@
-global using zarZ = StringEntry;
 internal class StringEntry
 {
     private string value;

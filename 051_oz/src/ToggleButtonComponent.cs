@@ -21,7 +21,7 @@ internal class ToggleButtonComponent : zUmZ
 
 	public const int CLICK_CLEAR = 4;
 
-	private zahZ m_helper;
+	private ParameterList m_helper;
 
 	public ToggleButtonComponent(OZContainer p)
 		: base(p)

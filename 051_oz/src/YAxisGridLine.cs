@@ -1,5 +1,4 @@
 // The 3D chart builder's value-axis grid lines.
-global using zYjZ = YAxisGridLine;
 using System;
 
 /// <summary>

@@ -149,7 +149,7 @@ internal partial class zOrZ
                     {
                         if (pOnePara.GetDrawing(j).IsTextDrawing())
                         {
-                            zazZ pOneText = (zazZ)pOnePara.GetDrawing(j);
+                            DrawingText pOneText = (DrawingText)pOnePara.GetDrawing(j);
                             string szText = pOneText.GetData();
 
                             double font_size = pOneText.Xgkcq().GetFontSize();

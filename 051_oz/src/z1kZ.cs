@@ -14,7 +14,7 @@ internal class z1kZ : zwkZ {
 
 	protected double x5pbQ;
 
-	public z1kZ(int i, zbjZ r, double thick, int c, ChartProperty p, zYkZ t, int labelPos) : base(i, r, c, p, t, labelPos) {
+	public z1kZ(int i, zbjZ r, double thick, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r, c, p, t, labelPos) {
 		this.x5pbQ = thick;
 		OZList<zajZ> points = new OZList<zajZ>();
 		// Each end is a four-point outline inset by a tenth of the thickness at the sides and a

@@ -19,7 +19,7 @@ internal class z2hZ : z4hZ
 		ReportTemplate = pReportTemplate;
 		if (zyuZ.CompareNoCase(strDataSourceName, "OZFormParam") == 0)
 		{
-			zahZ reader = pReportTemplate.Xykbq();
+			ParameterList reader = pReportTemplate.Xykbq();
 			JavaMap<string, int> types = pReportTemplate.X6kbq();
 			for (int i = 0; i < reader.XDrq(); i++)
 			{
@@ -40,7 +40,7 @@ internal class z2hZ : z4hZ
 		}
 		else if (zyuZ.CompareNoCase(strDataSourceName, "OZResource") == 0)
 		{
-			zahZ reader = pReportTemplate.Xalbq();
+			ParameterList reader = pReportTemplate.Xalbq();
 			for (int i = 0; i < reader.XDrq(); i++)
 			{
 				cols.Add(new zVhZ(reader.ElementAt(i).xqQ, Types.VARCHAR));

@@ -1,7 +1,7 @@
 class z2kZ : zwkZ
 {
     protected int x6pbQ;
-    public z2kZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos) 
+    public z2kZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos) 
         : base(i, r, c, p, t, labelPos)
     {
         x6pbQ = patternIndex;

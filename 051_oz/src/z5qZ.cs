@@ -25,7 +25,7 @@ internal class z5qZ
     public bool TryAdd(CellRange data)
     {
         OZList<long> delkey_list = new OZList<long>();
-        long key = zcrZ.key64(data.GetRow1(), data.GetCol1());
+        long key = ExportUtil.key64(data.GetRow1(), data.GetCol1());
 
         // All entries are checked, starting from the lowest key.
         OZTreeMap<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(long.MinValue);
@@ -66,7 +66,7 @@ internal class z5qZ
     {
 
         // The row is passed first here, as the first coordinate of key64.
-        long key = zcrZ.key64(Row1, Col1);
+        long key = ExportUtil.key64(Row1, Col1);
 
         OZTreeMap<long, CellRange>.Entry entry = xzvcQ.findFirstKeyAfter(key);
 

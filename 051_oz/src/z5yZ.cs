@@ -492,9 +492,9 @@ internal class z5yZ : z2yZ
                         if ((renderer2 != null) && (renderer2.GetCount() > 0))
                         {
                             z2yZ d = renderer2.GetDrawing(renderer2.GetCount() - 1);
-                            if ((d) is zazZ)
+                            if ((d) is DrawingText)
                             {
-                                zazZ sd = (zazZ)d;
+                                DrawingText sd = (DrawingText)d;
                                 // A space after the cell's last text run keeps it apart from the
                                 // next cell's text.
                                 sd.SetData(sd.GetData() + " ");

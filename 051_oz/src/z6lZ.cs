@@ -215,7 +215,7 @@ class z6lZ:z7lZ
 		if (xlmbQ.XHSq())
 		{
 			// The point lookup shifts the position by the left and top border widths, plus one.
-			zYkZ myTT = xeEbQ.getTooltipData(x - getBorderLeft().XGCq() + 1, y - getBorderTop().XGCq() + 1);
+			ChartDataPoint myTT = xeEbQ.getTooltipData(x - getBorderLeft().XGCq() + 1, y - getBorderTop().XGCq() + 1);
 			
 			if (myTT != null)
 			{
@@ -280,11 +280,11 @@ class z6lZ:z7lZ
 			return null;
 		}
 		int j = TT.GetCount();
-		OZList<zYkZ> ttArray = new OZList<zYkZ>();
+		OZList<ChartDataPoint> ttArray = new OZList<ChartDataPoint>();
 		int i;
 		for (i = 0; i < j; i++)
 		{
-			zYkZ myTT = TT.GetAt(i).getData();
+			ChartDataPoint myTT = TT.GetAt(i).getData();
 			if (myTT != null)
 			{
 				ttArray.Add(myTT);
@@ -337,7 +337,7 @@ class z6lZ:z7lZ
 		{
 			return xombQ;
 		}
-		zYkZ myTT = xeEbQ.getTooltipData(p_x - xCibQ, p_y - xEibQ);
+		ChartDataPoint myTT = xeEbQ.getTooltipData(p_x - xCibQ, p_y - xEibQ);
 		if (myTT == null)
 		{
 			labelLinkOpt = getLabelLinkOpt(p_x, p_y);
@@ -448,7 +448,7 @@ class z6lZ:z7lZ
 			// 13 and 313 qualify, but 103 does not.
 			bool isR3D = ((j < 100 || j > 300) && j % 10 == 3);
 			
-			zYkZ tooltipData = null;
+			ChartDataPoint tooltipData = null;
 			zGkZ headers = null;
 			zGkZ series = null;
 			
@@ -470,7 +470,7 @@ class z6lZ:z7lZ
 						{
 							series.add(strArr[i], i);
 						}
-						tooltipData = new zYkZ(headers, series, "", null, System.Double.NaN);
+						tooltipData = new ChartDataPoint(headers, series, "", null, System.Double.NaN);
 					}
 					else
 					{
@@ -480,7 +480,7 @@ class z6lZ:z7lZ
 						{
 							headers.add(strArr[i], i);
 						}
-						tooltipData = new zYkZ(headers, series, "", null, System.Double.NaN);
+						tooltipData = new ChartDataPoint(headers, series, "", null, System.Double.NaN);
 					}
 					break;
 				
@@ -496,7 +496,7 @@ class z6lZ:z7lZ
 						{
 							headers.add(xss[i], i);
 						}
-						tooltipData = new zYkZ(headers, series, "", null, System.Double.NaN);
+						tooltipData = new ChartDataPoint(headers, series, "", null, System.Double.NaN);
 					}
 					else
 					{
@@ -506,7 +506,7 @@ class z6lZ:z7lZ
 						{
 							series.add(xss[i], i);
 						}
-						tooltipData = new zYkZ(headers, series, "", null, System.Double.NaN);
+						tooltipData = new ChartDataPoint(headers, series, "", null, System.Double.NaN);
 					}
 					break;
 				
@@ -552,7 +552,7 @@ class z6lZ:z7lZ
 								series.add(serieses[i], i);
 							}
 						}
-						tooltipData = new zYkZ(headers, series, strOld[2], strOld[3], zyuZ._ttof(strOld[4]));
+						tooltipData = new ChartDataPoint(headers, series, strOld[2], strOld[3], zyuZ._ttof(strOld[4]));
                     }
 					break;
 				
@@ -593,7 +593,7 @@ class z6lZ:z7lZ
 		return objLabel.xombQ;
 	}
 	
-	private void runTooltipScript(string code, zYkZ tt_data)
+	private void runTooltipScript(string code, ChartDataPoint tt_data)
 	{
         zyxZ l_run = null;
         bool executable = false;
@@ -662,9 +662,9 @@ class z6lZ:z7lZ
 			return null;
 		}
 		int j = TT.GetCount();
-		OZList<zYkZ> ttArray = new OZList<zYkZ>();
+		OZList<ChartDataPoint> ttArray = new OZList<ChartDataPoint>();
 		int i;
-		zYkZ myTT;
+		ChartDataPoint myTT;
 		for (i = 0; i < j; i++)
 		{
 			myTT = TT.GetAt(i).getData();
@@ -691,7 +691,7 @@ class z6lZ:z7lZ
         return linkOpt;
 	}
 	
-	private void runTooltipScripts(string code, OZList<zYkZ> tt_data)
+	private void runTooltipScripts(string code, OZList<ChartDataPoint> tt_data)
 	{
         zyxZ l_run = null;
         bool executable = false;

@@ -2,7 +2,7 @@
 /// Marker for a list item: a number, optionally followed by a period, or a bullet string, drawn
 /// right-aligned inside a fixed-width gutter.
 /// </summary>
-internal class z8yZ : zazZ
+internal class z8yZ : DrawingText
 {
     private bool numeric;
     protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double justifySize, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)

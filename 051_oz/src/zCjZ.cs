@@ -165,7 +165,7 @@ internal class zCjZ : zBjZ
 		OZChartItemList labels = new OZChartItemList();
 		double sum;
 		zajZ point;
-		zYkZ label;
+		ChartDataPoint label;
 		zylZ item;
 		while ((step = xNmbQ.next()) > 0)
 		{

@@ -287,7 +287,7 @@ internal class zDjZ : zBjZ
 					}
 				}
 			}
-			zYkZ label = setTooltipDataLabel(series, value);
+			ChartDataPoint label = setTooltipDataLabel(series, value);
 			if (xWnbQ)
 			{
 				// The label moves to the middle of the depth so that it sits on the front of the

@@ -11,7 +11,7 @@ internal class zDvZ : ReportScriptNode
     }
 
     /// <summary>
-    /// Pops one integer index and pushes the column title at that index of the current zenZ. Any
+    /// Pops one integer index and pushes the column title at that index of the current CrossTabLabel. Any
     /// other argument or component is a script error.
     /// </summary>
     public override void interpret ()
@@ -22,8 +22,8 @@ internal class zDvZ : ReportScriptNode
         object v1 = xgbQ.xn8cQ.pop ();
         if (v1 is zwxZ) {
             int idx = ((zwxZ)v1).intValue ();
-            if (xgbQ.xzcbQ is zenZ) {
-                xgbQ.xn8cQ.push (((zenZ)xgbQ.xzcbQ).getColTitle (idx));
+            if (xgbQ.xzcbQ is CrossTabLabel) {
+                xgbQ.xn8cQ.push (((CrossTabLabel)xgbQ.xzcbQ).getColTitle (idx));
             } else
                 throw new OZScriptException (xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getColPivot: this component is not CTValueShape"));
         } else

@@ -647,7 +647,7 @@ class zEjZ : zBjZ {
             }
             // The label uses the accumulated value (a stack total or a percentage), not the raw
             // input.
-            zYkZ tooTip = setTooltipDataLabel(series, data);
+            ChartDataPoint tooTip = setTooltipDataLabel(series, data);
             zwkZ newComp = null;
 
             switch (pattern) {

@@ -36,8 +36,8 @@ internal class zIvZ : ReportScriptNode
         }
         // The component type is checked only after all children run, so argument errors are
         // reported first.
-        if (xgbQ.xzcbQ is zenZ) {
-            xgbQ.xn8cQ.push(new zvxZ(((zenZ)xgbQ.xzcbQ).getSummary(items.toArray())));
+        if (xgbQ.xzcbQ is CrossTabLabel) {
+            xgbQ.xn8cQ.push(new zvxZ(((CrossTabLabel)xgbQ.xzcbQ).getSummary(items.toArray())));
         } else
             throw new OZScriptException(xlQ, xe8cQ, 2, (xgbQ.xqQ + ":getSummary: this component is not CTValueShape"));
     }

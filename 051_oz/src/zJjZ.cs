@@ -234,7 +234,7 @@ internal class zJjZ : zKjZ {
                 }
             }
 
-            zYkZ tmp_context = this.setTooltipDataLabel(series, dValue);
+            ChartDataPoint tmp_context = this.setTooltipDataLabel(series, dValue);
             zajZ lablePoint = new zajZ(p.x2, p.y2);
             zxlZ seriesValue = new zxlZ(series, lablePoint, tmpY, this.chart.getSeriesColor(series), this.chart, tmp_context, this.chart.getDataStringPos2(1));
             seriesValue.SetShow(false);

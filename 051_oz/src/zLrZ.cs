@@ -852,7 +852,7 @@ internal class zLrZ
 
 		string strText2;
 		
-		zazZ oDrawText;
+		DrawingText oDrawText;
 		int spaceNum;
 		int j;
 		
@@ -949,7 +949,7 @@ internal class zLrZ
 				{
 	 					
 	 				if( oDrawPara.GetDrawing(t).IsTextDrawing() ) {
-	 					oDrawText = (zazZ) oDrawPara.GetDrawing(t);
+	 					oDrawText = (DrawingText) oDrawPara.GetDrawing(t);
 	 					strText2 = oDrawText.GetData();
 	 					// Called only to register the component's font and char entry in the
 	 					// shared maps. The return value is not used.
@@ -2982,7 +2982,7 @@ internal class zLrZ
 		}
 		catch (System.Exception ) {}
 
-		zazZ oDrawText;
+		DrawingText oDrawText;
 		int spaceNum;
 		int j;
 		for( int m = 0; m < oDrawingCnt; m++ )
@@ -3056,7 +3056,7 @@ internal class zLrZ
 				{
 	 					
 	 				if( oDrawPara.GetDrawing(t).IsTextDrawing() ) {
-	 					oDrawText = (zazZ) oDrawPara.GetDrawing(t);
+	 					oDrawText = (DrawingText) oDrawPara.GetDrawing(t);
 	 					strText2 = oDrawText.GetData();
 	 					makeFontInfo(pOne);
 	 					fontSize = oDrawText.Xgkcq().GetFontSize();

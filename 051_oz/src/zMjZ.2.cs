@@ -256,7 +256,7 @@ class zMjZ : zPjZ
 		double lastPos = 0;
 		bool hasNull = false;
 		bool hasNullPrev = false;
-		zYkZ tti;
+		ChartDataPoint tti;
 		Shape3D bar = null;
 		int type = xlmbQ.XiDq();
 		Box3D rgo = new Box3D();
@@ -394,9 +394,9 @@ class zMjZ : zPjZ
 						// On the first point there is no previous value, so -1 is passed as the
 						// start height.
 						if (baseNNN)
-							bar = new zekZ(tti, rgo, -1, lastY, y1);
+							bar = new Segment3D(tti, rgo, -1, lastY, y1);
 						else
-							bar = new zekZ(tti, rgo, gapMinBarLeft, lastY, y1);
+							bar = new Segment3D(tti, rgo, gapMinBarLeft, lastY, y1);
 						// With a value axis the segment start only advances on real values, which
 						// lets a line bridge over NaN rows. With categories it always advances.
 						if (!xnnbQ && !hasNull)
@@ -622,7 +622,7 @@ class zMjZ : zPjZ
 		double lastPos = 0;
 		bool hasNull = false;
 		bool hasNullPrev = false;
-		zYkZ tti;
+		ChartDataPoint tti;
 		Shape3D bar = null;
 		int type = xlmbQ.XiDq();
 		Box3D rgo = new Box3D();
@@ -957,17 +957,17 @@ class zMjZ : zPjZ
 
 			if (double.IsNaN(min1))
 			{
-				axis = new zYjZ("", ro, XJHq(), zAxisWidth, double.NaN, double.NaN, double.NaN, double.NaN, false, xhnbQ, xinbQ, xlnbQ, xrnbQ);
+				axis = new YAxisGridLine("", ro, XJHq(), zAxisWidth, double.NaN, double.NaN, double.NaN, double.NaN, false, xhnbQ, xinbQ, xlnbQ, xrnbQ);
 			}
 			else
 			{
 				if (double.IsNaN(max1))
 				{
-					axis = new zYjZ("", ro, XJHq(), zAxisWidth, min1, max2, double.NaN, double.NaN, xNmbQ.haveLR(-1), xhnbQ, xinbQ, xlnbQ, xrnbQ);
+					axis = new YAxisGridLine("", ro, XJHq(), zAxisWidth, min1, max2, double.NaN, double.NaN, xNmbQ.haveLR(-1), xhnbQ, xinbQ, xlnbQ, xrnbQ);
 				}
 				else
 				{
-					axis = new zYjZ("", ro, XJHq(), zAxisWidth, min1, max2, max1, min2, false, xhnbQ, xinbQ, xlnbQ, xrnbQ);
+					axis = new YAxisGridLine("", ro, XJHq(), zAxisWidth, min1, max2, max1, min2, false, xhnbQ, xinbQ, xlnbQ, xrnbQ);
 				}
 			}
 			xrmbQ.xApbQ.insert(axis);

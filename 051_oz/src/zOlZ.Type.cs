@@ -16,7 +16,7 @@ internal interface zOlZ
     void reStyle();
     bool IsR3D();
     oz.client.util.OZDefaultChartModel getModel();
-    zYkZ getTooltipData(double x, double y);
+    ChartDataPoint getTooltipData(double x, double y);
     void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr);
     void mouseClicked(IntPoint p, int clickCount, bool isShiftDown);
     void mousePressed(IntPoint p);

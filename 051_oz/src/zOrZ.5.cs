@@ -240,7 +240,7 @@ partial class zOrZ
 										{
 											if (oLine.GetDrawing(j).IsTextDrawing())
 											{
-												zazZ oText = (zazZ)oLine.GetDrawing(j);
+												DrawingText oText = (DrawingText)oLine.GetDrawing(j);
 												String sText = oText.GetData();
 												float font_size = oText.Xgkcq().GetFontSize();
 

@@ -1044,13 +1044,13 @@ internal class zQjZ : zujZ
   /// Otherwise the text joins column key (bit 1), row key (bit 2) and value (bit 4), taken from the
   /// innermost pivot level, with the separator placed only between parts that are present.
   /// </summary>
-  protected zYkZ setTooltipDataLabel(int series, double data)
+  protected ChartDataPoint setTooltipDataLabel(int series, double data)
   {
     double valueAt = this.xNmbQ.getValueAt(series);
     if (this.xlmbQ.isUseDataString(series))
     {
       if (this.xNmbQ.isUseCaption())
-        return new zYkZ(this.xNmbQ.getRowPivot(), this.xNmbQ.getColPivot(series), this.xlmbQ.truncDataStr(data), this.xNmbQ.getCaptionAt(series), valueAt, this.xlmbQ.XBSq());
+        return new ChartDataPoint(this.xNmbQ.getRowPivot(), this.xNmbQ.getColPivot(series), this.xlmbQ.truncDataStr(data), this.xNmbQ.getCaptionAt(series), valueAt, this.xlmbQ.XBSq());
       string str = "";
       zGkZ colPivot = this.xNmbQ.getColPivot(series);
       zGkZ rowPivot = this.xNmbQ.getRowPivot();
@@ -1075,9 +1075,9 @@ internal class zQjZ : zujZ
           str += this.xlmbQ.XWNq();
         str += this.xlmbQ.truncDataStr(data);
       }
-      return new zYkZ(rowPivot, colPivot, this.xlmbQ.truncDataStr(data), str, valueAt, this.xlmbQ.XBSq(), false);
+      return new ChartDataPoint(rowPivot, colPivot, this.xlmbQ.truncDataStr(data), str, valueAt, this.xlmbQ.XBSq(), false);
     }
-    return new zYkZ(this.xNmbQ.getRowPivot(), this.xNmbQ.getColPivot(series), this.xlmbQ.truncDataStr(data), (string) null, valueAt, this.xlmbQ.XBSq());
+    return new ChartDataPoint(this.xNmbQ.getRowPivot(), this.xNmbQ.getColPivot(series), this.xlmbQ.truncDataStr(data), (string) null, valueAt, this.xlmbQ.XBSq());
   }
 
   protected bool XWHq()

@@ -769,7 +769,7 @@ class zSjZ : zKjZ
             }
 
             zwkZ curr;
-            zYkZ tipData = setTooltipDataLabel(series, vx);
+            ChartDataPoint tipData = setTooltipDataLabel(series, vx);
             switch (zType)
             {
                 case 1:
@@ -796,7 +796,7 @@ class zSjZ : zKjZ
                 case 262:
                 case 272:
                 case 472:
-                    curr = new zZkZ(series, temp, fatW, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), xlmbQ, tipData, xlmbQ.getDataStringPos2(addIndex));
+                    curr = new CylinderShape(series, temp, fatW, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), xlmbQ, tipData, xlmbQ.getDataStringPos2(addIndex));
                     break;
                 case 244:
                 case 254:

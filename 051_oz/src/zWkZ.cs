@@ -17,7 +17,7 @@ internal class zWkZ : zwkZ {
 
 	protected OZShapePolygon body;
 
-	public zWkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos)
+	public zWkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos)
 		: base(i, r, c, p, t, labelPos) {
 		this.xEibQ = t1;
 		this.xOqbQ = t2;

@@ -18,7 +18,7 @@ internal class zXkZ : zwkZ {
 
 	protected OZShapePolygon xRqbQ;
 
-	public zXkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos) : base(i, r, c, p, t, labelPos) {
+	public zXkZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos) : base(i, r, c, p, t, labelPos) {
 		this.xEibQ = t1;
 		this.xOqbQ = t2;
 		this.x5pbQ = thick;

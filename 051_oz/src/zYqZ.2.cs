@@ -133,13 +133,13 @@ internal class zYqZ	//class OZXLSXStreamWriter
 				workbook.GetSheet(i).SetDrawingRID(rid);
 			}
 
-			JavaMap<string, zarZ> supportingSheetImages = workbook.GetSheet(i).XpIbq();
+			JavaMap<string, StringEntry> supportingSheetImages = workbook.GetSheet(i).XpIbq();
 			if (supportingSheetImages.size() != 0)
 			{
-				System.Collections.Generic.Dictionary<string, zarZ>.Enumerator iter = supportingSheetImages.GetEnumerator();
+				System.Collections.Generic.Dictionary<string, StringEntry>.Enumerator iter = supportingSheetImages.GetEnumerator();
 				while (iter.MoveNext())
 				{
-					zarZ val = iter.Current.Value;
+					StringEntry val = iter.Current.Value;
 					int rid = relship.AddRelation(RELATION_SHEET_IMAGE, val.GetValue());
 					val.SetID(rid);
 				}
@@ -238,14 +238,14 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private void WriteImageFiles(zdrZ workbook)
 	{
-		JavaMap<string, zarZ> imgs = workbook.X8Ibq();
-		System.Collections.Generic.Dictionary<string, zarZ>.Enumerator itor = imgs.GetEnumerator();
+		JavaMap<string, StringEntry> imgs = workbook.X8Ibq();
+		System.Collections.Generic.Dictionary<string, StringEntry>.Enumerator itor = imgs.GetEnumerator();
 
 		while(itor.MoveNext())
 		{
-			KeyValuePair<string, zarZ> ipair = itor.Current;
+			KeyValuePair<string, StringEntry> ipair = itor.Current;
 			string key = ipair.Key;
-            zarZ val = itor.Current.Value;
+            StringEntry val = itor.Current.Value;
 
             // Images with no stored bytes are skipped. The package may still reference their media
             // names.

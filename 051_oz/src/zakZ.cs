@@ -4,7 +4,7 @@
 /// </summary>
 internal class zakZ : zdkZ
 {
-public zakZ(zYkZ contents, Box3D R, double data) : base(contents, R, data)
+public zakZ(ChartDataPoint contents, Box3D R, double data) : base(contents, R, data)
 {
 }
 

@@ -4,7 +4,7 @@
 /// </summary>
 internal class zbkZ : zdkZ
 {
-public zbkZ(zYkZ contents, Box3D R, double data) : base(contents, R, data)
+public zbkZ(ChartDataPoint contents, Box3D R, double data) : base(contents, R, data)
 {
 }
 

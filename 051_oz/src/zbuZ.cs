@@ -1,7 +1,7 @@
 using OZWPFViewer.viewer;
 class zbuZ
 {
-    private zcuZ m_ppt;
+    private PptCustClass m_ppt;
     private oz.viewer.opt.OZCViewerOptPpt m_optPpt;
     private zzBZ m_graphics;
     private long m_nCompIndex;
@@ -11,7 +11,7 @@ class zbuZ
     {
         m_pFrame = pFrame;
         m_optPpt = pPPT;
-        m_ppt = zcuZ.Xg1bq();
+        m_ppt = PptCustClass.Xg1bq();
         writePPT(bands, slide, ppt, imgPathMap);
     }
 
@@ -749,7 +749,7 @@ class zbuZ
                 java.io.ByteArrayOutputStream baos = new java.io.ByteArrayOutputStream();
                 try
                 {
-                    zaBZ.CreateJPGFile(baos, bitmap, 100);
+                    OZCImageCreator.CreateJPGFile(baos, bitmap, 100);
                     pData = baos.toByteArray();
                     imgPathMap.put(src, pData);
                 }
@@ -1528,7 +1528,7 @@ class zbuZ
                         {
                             if (pFlow.GetDrawing(j).IsTextDrawing())
                             {
-                                zazZ pBrick = (zazZ)pFlow.GetDrawing(j);
+                                DrawingText pBrick = (DrawingText)pFlow.GetDrawing(j);
                                 fontNo = zyuZ.__max(fontNo, pBrick.Xgkcq().GetFontSize());
                             }
                         }
@@ -1548,7 +1548,7 @@ class zbuZ
                     {
                         if (pFlow.GetDrawing(j).IsTextDrawing())
                         {
-                            zazZ oneBrick = (zazZ)pFlow.GetDrawing(j);
+                            DrawingText oneBrick = (DrawingText)pFlow.GetDrawing(j);
                             string val1 = oneBrick.GetData();
 
                             if (first)

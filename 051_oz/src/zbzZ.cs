@@ -467,7 +467,7 @@ internal class zbzZ
         zpzZ font = it.block.Xgkcq();
         int count = line.GetCount();
         Piece last = linePieces.GetCount() > 0 ? linePieces.GetAt(linePieces.GetCount() - 1) : null;
-        zazZ run = count > 0 ? line.GetDrawing(count - 1) as zazZ : null;
+        DrawingText run = count > 0 ? line.GetDrawing(count - 1) as DrawingText : null;
         double before = 0;
         if (run != null && !(run is z8yZ) && last != null && items.GetAt(last.item).block == it.block)
         {
@@ -477,7 +477,7 @@ internal class zbzZ
         }
         else
         {
-            run = new zazZ(text, font, font.HasBackground());
+            run = new DrawingText(text, font, font.HasBackground());
             line.Add(run);
             lineWidth += (count > 0 ? spacing : 0) + run.GetWidth(dc, spacing, false);
         }
@@ -505,7 +505,7 @@ internal class zbzZ
         int count = done.GetCount();
         for (int k = 0; k < count; k++)
         {
-            zazZ run = done.GetDrawing(k) as zazZ;
+            DrawingText run = done.GetDrawing(k) as DrawingText;
             if (run != null)
             {
                 run.x7jdQ = k == 0;

@@ -4,7 +4,7 @@
 /// </summary>
 internal class zckZ : zdkZ
 {
-public zckZ(zYkZ contents, Box3D R, double data) : base(contents, R, data)
+public zckZ(ChartDataPoint contents, Box3D R, double data) : base(contents, R, data)
 {
 }
 

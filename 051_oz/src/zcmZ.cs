@@ -33,9 +33,9 @@ internal class zcmZ : OZContainer
     private string[] pivotNames;
     private bool[] pivotFlags;
     private int[] summaryTypes;
-    private OZList<OZList<zenZ>> valueShapes;
+    private OZList<OZList<CrossTabLabel>> valueShapes;
     private bool[] valueShapeFlags;
-    private OZList<OZList<zenZ>> valueTitleShapes;
+    private OZList<OZList<CrossTabLabel>> valueTitleShapes;
     private bool[] valueTitleFlags;
     private bool showValueTitle;
     private bool valueVerticalLayout;
@@ -145,7 +145,7 @@ internal class zcmZ : OZContainer
 
         mainTitleShape = comp.mainTitleShape;
         dataSet = comp.dataSet;
-        valueShapes = new OZList<OZList<zenZ>>();
+        valueShapes = new OZList<OZList<CrossTabLabel>>();
         i = 0;
 
         for (; i < comp.valueShapes.GetSize(); i++)
@@ -161,7 +161,7 @@ internal class zcmZ : OZContainer
             valueShapeFlags[i] = comp.valueShapeFlags[i];
         }
 
-        valueTitleShapes = new OZList<OZList<zenZ>>();
+        valueTitleShapes = new OZList<OZList<CrossTabLabel>>();
         i = 0;
 
         for (; i < comp.valueTitleShapes.GetSize(); i++)
@@ -199,11 +199,11 @@ internal class zcmZ : OZContainer
         summaryTypes = new int[4];
         zyuZ.Fill(summaryTypes, 0, 0, 4);
         dataSet = null;
-        valueShapes = new OZList<OZList<zenZ>>();
+        valueShapes = new OZList<OZList<CrossTabLabel>>();
         // Value slots 0 to 8 take value shapes; addVShape keeps 100, 101 and 102 apart and maps
         // them to the three value title lists instead.
         valueShapeFlags = new bool[9];
-        valueTitleShapes = new OZList<OZList<zenZ>>();
+        valueTitleShapes = new OZList<OZList<CrossTabLabel>>();
         valueTitleFlags = new bool[3];
         int i = 0;
 
@@ -214,12 +214,12 @@ internal class zcmZ : OZContainer
 
         i = 0;
 
-        OZList<zenZ> list;
+        OZList<CrossTabLabel> list;
 
         // Every slot gets an empty list up front so addVShape can push without checking for null.
         for (; i < 9; i++)
         {
-            list = new OZList<zenZ>();
+            list = new OZList<CrossTabLabel>();
             valueShapes.add(list);
             valueShapeFlags[i] = false;
         }
@@ -235,7 +235,7 @@ internal class zcmZ : OZContainer
 
         for (; i < 3; i++)
         {
-            list = new OZList<zenZ>();
+            list = new OZList<CrossTabLabel>();
             valueTitleShapes.add(list);
             valueTitleFlags[i] = false;
         }
@@ -402,7 +402,7 @@ internal class zcmZ : OZContainer
         return true;
     }
 
-    public bool addVShape(zenZ value, int idx)
+    public bool addVShape(CrossTabLabel value, int idx)
     {
         if (idx == 100)
         {
@@ -428,12 +428,12 @@ internal class zcmZ : OZContainer
         return true;
     }
 
-    public zenZ getVShape(int key, int idx)
+    public CrossTabLabel getVShape(int key, int idx)
     {
         return valueShapes.get(key).get(idx);
     }
 
-    public zenZ getVTitleShape(int pst1, int pst2)
+    public CrossTabLabel getVTitleShape(int pst1, int pst2)
     {
         return valueTitleShapes.get(pst1).get(pst2);
     }
@@ -450,7 +450,7 @@ internal class zcmZ : OZContainer
         {
             if (valueTitleShapes.get(i).size() > 0)
             {
-                zenZ shape = valueShapes.get(i).get(0);
+                CrossTabLabel shape = valueShapes.get(i).get(0);
                 return shape.getHeight();
             }
         }

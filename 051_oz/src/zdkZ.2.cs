@@ -26,7 +26,7 @@ internal class zdkZ : Shape3D
 	/// </summary>
 	protected OZChartLabel  	m_pastedLabel;			//pasted label
 
-public zdkZ (zYkZ contents, Box3D R, double data) : base(contents, 8, R.xlmbQ)
+public zdkZ (ChartDataPoint contents, Box3D R, double data) : base(contents, 8, R.xlmbQ)
 {
 	m_data = data;
 

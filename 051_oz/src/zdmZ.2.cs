@@ -4,7 +4,7 @@ internal partial class zdmZ : OZContainer {
     /// grid. Returns false, after reporting an error, when an aligned row or header is larger than
     /// the page; an oversized data cell throws instead.
     /// </summary>
-    private bool autoSizeProcess_(int totalDepthW, int totalDepthH, zcnZ pRowTree, zcnZ pColTree) {
+    private bool autoSizeProcess_(int totalDepthW, int totalDepthH, ChatTree pRowTree, ChatTree pColTree) {
         // Both paging cursors start at zero, so a new layout always begins from the first row and
         // column.
         x4LbQ = 0;
@@ -660,7 +660,7 @@ internal partial class zdmZ : OZContainer {
     /// Splits the row headers and cells into page groups. Each pass of the loop builds one page,
     /// sets cell indexes and positions, and records per-page row counts in xYLbQ and tops in x1LbQ.
     /// </summary>
-    private OZList<OZList<OZCBaseComponent>> makeRowTitle(zcnZ pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
+    private OZList<OZList<OZCBaseComponent>> makeRowTitle(ChatTree pRowTree, int totalDepthW, int totalDepthH, int maxDepthW) {
         x4LbQ = 0;
         OZCBaseComponent copyOfRowTitle, copyOfRowTreeTitle;
         OZXCrossNode pRowNode;

@@ -10,7 +10,7 @@ partial class zdmZ : OZContainer
     /// page, and xZLbQ gets the column count of each page. When xeLbQ is set, the repeated
     /// row-group cells for each page are collected in xvLbQ.
     /// </summary>
-    private OZList<OZList<OZCBaseComponent>> makeColTitle(zcnZ pColTree, int totalDepthW, int totalDepthH, int maxDepthH)
+    private OZList<OZList<OZCBaseComponent>> makeColTitle(ChatTree pColTree, int totalDepthW, int totalDepthH, int maxDepthH)
     {
         x5LbQ = 0;
         OZCBaseComponent child;

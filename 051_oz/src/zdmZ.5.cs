@@ -91,8 +91,8 @@ internal partial class zdmZ : OZContainer
 		zZmZ pMainNode;
 		int i, j, prevStart, delStart, delEnd, tempi, i1, j1;
 		double xOffset = 0, yOffset = 0;
-		OZList<OZList<OZList<zenZ>>> temp;
-		zenZ pGridText;
+		OZList<OZList<OZList<CrossTabLabel>>> temp;
+		CrossTabLabel pGridText;
 		OZCrossTabShape pFieldText;
 		zZmZ pNode;
 		
@@ -138,14 +138,14 @@ internal partial class zdmZ : OZContainer
 			if(zyuZ.CompareNoCase(pMainNode.xfTbQ.get(0), "NON") == 0)	//NON
 			{
 				delStart = xALbQ;
-				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ);
+				temp = new OZList<OZList<OZList<CrossTabLabel>>>(xALbQ);
 				for(i = 0; i < xALbQ; i++)
 				{
-					OZList<OZList<zenZ>> twe2 = new OZList<OZList<zenZ>>(xBLbQ);
+					OZList<OZList<CrossTabLabel>> twe2 = new OZList<OZList<CrossTabLabel>>(xBLbQ);
 					temp.set(i, twe2);
 					for(j = 0; j < xBLbQ; j++)
 					{
-						OZList<zenZ> tempk = new OZList<zenZ>(xsLbQ);
+						OZList<CrossTabLabel> tempk = new OZList<CrossTabLabel>(xsLbQ);
 						temp.get(i).set(j, tempk);
 					}
 				}
@@ -157,14 +157,14 @@ internal partial class zdmZ : OZContainer
 				delStart = getDelPoint(xnLbQ, depth);
 				// The new grid has XIhbq() fewer rows. The copy loop below fills it in order
 				// through tempi, so every kept row lands in a row with no gap.
-				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ - pMainNode.XIhbq());
+				temp = new OZList<OZList<OZList<CrossTabLabel>>>(xALbQ - pMainNode.XIhbq());
 				for(i = 0; i < xALbQ - pMainNode.XIhbq(); i++)
 				{
-					OZList<OZList<zenZ>> twe3 = new OZList<OZList<zenZ>>(xBLbQ);
+					OZList<OZList<CrossTabLabel>> twe3 = new OZList<OZList<CrossTabLabel>>(xBLbQ);
 					temp.set(i, twe3);
 					for(j = 0; j < xBLbQ; j++)
 					{
-						OZList<zenZ> tempk2 = new OZList<zenZ>(xsLbQ);
+						OZList<CrossTabLabel> tempk2 = new OZList<CrossTabLabel>(xsLbQ);
 						temp.get(i).set(j, tempk2);
 					}
 				}
@@ -398,14 +398,14 @@ internal partial class zdmZ : OZContainer
 				// For a NON column node, delStart is xBLbQ, so no column is dropped and the cells
 				// only move up.
 				delStart = xBLbQ;
-				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ);
+				temp = new OZList<OZList<OZList<CrossTabLabel>>>(xALbQ);
 				for(i=0;i < xALbQ;i++)
 				{
-					OZList<OZList<zenZ>> twe5  = new OZList<OZList<zenZ>>(xBLbQ);
+					OZList<OZList<CrossTabLabel>> twe5  = new OZList<OZList<CrossTabLabel>>(xBLbQ);
 					temp.set(i, twe5);
 					for(j=0;j < xBLbQ;j++)
 					{
-						OZList<zenZ> twe5k  = new OZList<zenZ>(xsLbQ);
+						OZList<CrossTabLabel> twe5k  = new OZList<CrossTabLabel>(xsLbQ);
 						temp.get(i).set(j, twe5k);
 					}
 				}
@@ -413,14 +413,14 @@ internal partial class zdmZ : OZContainer
 			else
 			{
 				delStart = getDelPoint(xoLbQ, depth);
-				temp = new OZList<OZList<OZList<zenZ>>>(xALbQ);
+				temp = new OZList<OZList<OZList<CrossTabLabel>>>(xALbQ);
 				for(i=0;i < xALbQ;i++)
 				{
-					OZList<OZList<zenZ>> twe6 = new OZList<OZList<zenZ>>(xBLbQ - pMainNode.XIhbq());
+					OZList<OZList<CrossTabLabel>> twe6 = new OZList<OZList<CrossTabLabel>>(xBLbQ - pMainNode.XIhbq());
 					temp.set(i, twe6);
 					for(j=0;j < xBLbQ - pMainNode.XIhbq();j++)
 					{
-						OZList<zenZ> twe6k = new OZList<zenZ>(xsLbQ);
+						OZList<CrossTabLabel> twe6k = new OZList<CrossTabLabel>(xsLbQ);
 						temp.get(i).set(j, twe6k);
 					}
 				}
@@ -988,7 +988,7 @@ internal partial class zdmZ : OZContainer
 		int k;
 		zZmZ pBaseNode;
 		OZCrossTabShape pBaseText;
-		zenZ pGridText;
+		CrossTabLabel pGridText;
 		LineShape pObject;
 		
 		for(i=0; i < xnLbQ.GetSize(); i++)

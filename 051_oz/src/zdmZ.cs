@@ -47,7 +47,7 @@ partial class zdmZ
 
     // Add title(s) to row tree
 	//
-    private void rowVTadd(zcnZ pRowTree, OZXCrossNode parent, int titleID)
+    private void rowVTadd(ChatTree pRowTree, OZXCrossNode parent, int titleID)
     {
         // The tree's current node must point at parent before Xcnbq is read, because Xcnbq returns
         // that node.
@@ -112,7 +112,7 @@ partial class zdmZ
 
     // Add title(s) to column tree
 	//
-    private void colVTadd(zcnZ pColTree, OZXCrossNode parent, int titleID)
+    private void colVTadd(ChatTree pColTree, OZXCrossNode parent, int titleID)
     {
         pColTree.setCurNode(parent);
         if (pColTree.Xcnbq().X6abq())
@@ -167,7 +167,7 @@ partial class zdmZ
         }
     }
 
-    void processTreeMaking(zcnZ pTree, zZmZ currentPivot, OZXCrossNode parent, bool bPre)
+    void processTreeMaking(ChatTree pTree, zZmZ currentPivot, OZXCrossNode parent, bool bPre)
     {
         int nNumberOfTitle
             = currentPivot.XIhbq();
@@ -225,7 +225,7 @@ partial class zdmZ
     //============================================================================================
     // Row Tree Making
 	//
-    private bool rowTreeMaking(zcnZ pRowTree, int curDepth, int depth,
+    private bool rowTreeMaking(ChatTree pRowTree, int curDepth, int depth,
         OZCIntSearchKey search, OZXCrossNode parent)
     {
         // This cancels the build through an exception when the flag is set. The check runs at
@@ -469,7 +469,7 @@ partial class zdmZ
     //============================================================================================
     // Col Tree Making
 	//
-    private bool colTreeMaking(zcnZ pColTree, int curDepth, int depth,
+    private bool colTreeMaking(ChatTree pColTree, int curDepth, int depth,
         OZCIntSearchKey search, OZXCrossNode parent)
     {
         if (xmjbQ.xKVbQ)
@@ -704,10 +704,10 @@ partial class zdmZ
     //============================================================================================
     // Make Value Cell
     //
-	private void makeValueCell(zcnZ pRowTree, zcnZ pColTree)
+	private void makeValueCell(ChatTree pRowTree, ChatTree pColTree)
     {
         xVLbQ
-            = new OZList<zenZ>(x2LbQ * x3LbQ * xsLbQ);
+            = new OZList<CrossTabLabel>(x2LbQ * x3LbQ * xsLbQ);
         // x4LbQ is the current row leaf and x5LbQ the current column leaf. Every phase-3 call
         // writes at the slot these two give, so the walk must visit leaves in the same order as
         // rowVTadd and colVTadd pushed them into xWLbQ and xXLbQ.
@@ -791,7 +791,7 @@ partial class zdmZ
     // Make Value Cell - Only For Data(Not a Summary Cell)
     // get Col Leaf Summary Info
     //
-    private void makeValueCellPhase2(zcnZ pColTree,
+    private void makeValueCellPhase2(ChatTree pColTree,
         OZCIntDataKey dataKey, OZCIntSearchKey searchKey,
         int rowTitleID)
     {
@@ -896,56 +896,56 @@ partial class zdmZ
                 pCellInfo
                     .setOwner(xncbQ);
 
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .rowCell = xWLbQ
                                 .GetAt(x4LbQ);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .colCell = xXLbQ
                                 .GetAt(x5LbQ);
 
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setDataKey(dataKey, xqLbQ);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setDataRowIndex(0);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setVKey(i);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setDataKeyLength(Xa2q());
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setCtData(xCLbQ);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setIsBlank(true);
-                if (((zenZ)(object)pCellInfo)
+                if (((CrossTabLabel)(object)pCellInfo)
                         .getBlankType()
                             == 6)
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("0");
                 }
 
-                else if (((zenZ)(object)pCellInfo)
+                else if (((CrossTabLabel)(object)pCellInfo)
                         .getBlankType()
                             == 7)
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("-");
                 }
 
                 else
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("");
                 }
 
                 // Prepared empty cell
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setIsNULL(true);
 
                 // to array
                 xVLbQ
                     .@set(x3LbQ * xsLbQ * x4LbQ
                             + xsLbQ * x5LbQ + i,
-                                (zenZ)(object)pCellInfo);
+                                (CrossTabLabel)(object)pCellInfo);
             }
 
             return;
@@ -961,19 +961,19 @@ partial class zdmZ
             pCellInfo
                 .setOwner(xncbQ);
 
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .rowCell = xWLbQ
                             .GetAt(x4LbQ);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .colCell = xXLbQ
                             .GetAt(x5LbQ);
 
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setDataKey(dataKey, xqLbQ);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setDataRowIndex(
                     (int)xCLbQ.get_double(xsLbQ));
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setCtData(xCLbQ);
 
             // Get a caption for each summary column
@@ -985,41 +985,41 @@ partial class zdmZ
                     strCaption,
                     "^%OZ_VIRTUAL_NULL$#"))
             {
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setVKey(i);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setDataKeyLength(Xa2q());
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setCtData(xCLbQ);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setIsNULL(true);
-                if (((zenZ)(object)pCellInfo)
+                if (((CrossTabLabel)(object)pCellInfo)
                         .Xfebq()
                             == 1)
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("null data");
                 }
 
-                else if (((zenZ)(object)pCellInfo)
+                else if (((CrossTabLabel)(object)pCellInfo)
                         .Xfebq()
                             == 6)
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("0");
                 }
 
-                else if (((zenZ)(object)pCellInfo)
+                else if (((CrossTabLabel)(object)pCellInfo)
                         .Xfebq()
                             == 7)
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("-");
                 }
 
                 else
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption2("");
                 }
             }
@@ -1049,10 +1049,10 @@ partial class zdmZ
                 if (brokenCaptionList
                         .GetCount() == 0)
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setCaption(strCaption);
                     strFinal
-                        += ((zenZ)(object)pCellInfo)
+                        += ((CrossTabLabel)(object)pCellInfo)
                             .getCaption();
                 }
 
@@ -1063,10 +1063,10 @@ partial class zdmZ
                     {
                         strHolder
                             = brokenCaptionList[j];
-                        ((zenZ)(object)pCellInfo)
+                        ((CrossTabLabel)(object)pCellInfo)
                             .setCaption(strHolder);
                         strFinal
-                            += ((zenZ)(object)pCellInfo)
+                            += ((CrossTabLabel)(object)pCellInfo)
                                 .getCaption();
                         if (j + 1 < brokenCaptionList.GetCount())
                         {
@@ -1075,13 +1075,13 @@ partial class zdmZ
                     }
                 }
 
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setVKey(i);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setDataKeyLength(Xa2q());
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setCtData(xCLbQ);
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setCaption3(strFinal,
                     brokenCaptionList.GetCount() == 1);
             }
@@ -1090,7 +1090,7 @@ partial class zdmZ
             xVLbQ
                 .@set(x3LbQ * xsLbQ * x4LbQ
                         + xsLbQ * x5LbQ + i,
-                            (zenZ)(object)pCellInfo);
+                            (CrossTabLabel)(object)pCellInfo);
         }
     }
     //============================================================================================
@@ -1098,7 +1098,7 @@ partial class zdmZ
     //============================================================================================
     // Row Cell Making
     //
-    private void rowCellMaking(zcnZ pRowTree, zcnZ pColTree,
+    private void rowCellMaking(ChatTree pRowTree, ChatTree pColTree,
         int curDepth, OZCIntDataKey dataKey,
         OZCIntSearchKey searchKey, OZXCrossNode parent)
     {
@@ -1162,7 +1162,7 @@ partial class zdmZ
     //============================================================================================
     // Col Cell Making
     //
-    private void colCellMaking(zcnZ pColTree,
+    private void colCellMaking(ChatTree pColTree,
         int curDepth, OZCIntDataKey dataKey,
         OZCIntSearchKey searchKey, OZXCrossNode parent,
         int rowTitleID)
@@ -1224,7 +1224,7 @@ partial class zdmZ
     // Make Summary Cell
     // get Col Leaf Summary Info
     //
-    private void makeSummaryCell(zcnZ pColTree, 
+    private void makeSummaryCell(ChatTree pColTree, 
         OZCIntSearchKey searchKey, int rowTitleID,
         String rowSummaryType)
     {
@@ -1296,7 +1296,7 @@ partial class zdmZ
     // Make Summary Cell - Only For Summary
     // get Col Leaf Summary Info
     //
-    private void makeSummaryCellPhase2(zcnZ pColTree,
+    private void makeSummaryCellPhase2(ChatTree pColTree,
         int curDepth, OZCIntSearchKey searchKey,
         OZXCrossNode parent, int rowTitleID,
         String rowSummaryType)
@@ -1388,23 +1388,23 @@ partial class zdmZ
         for (int i = 0; i < xsLbQ; i++)
         {
             pCellInfo
-                = (zenZ)(object)xyLbQ
+                = (CrossTabLabel)(object)xyLbQ
                     .@get(rowTitleID)
                         .@get(colTitleID)
                             .@get(i).copyMe();
             pCellInfo
                 .setOwner(xncbQ);
 
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .rowCell = xWLbQ
                             .GetAt(x4LbQ);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .colCell = xXLbQ
                             .GetAt(x5LbQ);
 
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setSearchKey(searchKey, xqLbQ);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setCtData(xCLbQ);
             // This sentinel stays at int.MinValue when no aggregate is called, for example when
             // the type is unknown or the default case runs. Below, that counts as "no data row".
@@ -1414,11 +1414,11 @@ partial class zdmZ
             // An explicit function code on the cell (1 sum, 2 max, 3 min, 4 avg) overrides the
             // summary types of the row and column. Any other nonzero code leaves the caption
             // empty.
-            if (((zenZ)(object)pCellInfo)
+            if (((CrossTabLabel)(object)pCellInfo)
                     .getPivotSummaryType()
                 != 0)
             {
-                switch (((zenZ)(object)pCellInfo)
+                switch (((CrossTabLabel)(object)pCellInfo)
                             .getPivotSummaryType())
                 {
                 case 1 :
@@ -1454,7 +1454,7 @@ partial class zdmZ
                 }
             }
 
-            else if (((zenZ)(object)pCellInfo)
+            else if (((CrossTabLabel)(object)pCellInfo)
                     .getRowPriority())
             {
                 if (zyuZ
@@ -1630,10 +1630,10 @@ partial class zdmZ
                 if (zyuZ
                         .IsEmpty(strCaption))
                 {
-                    ((zenZ)(object)pCellInfo)
+                    ((CrossTabLabel)(object)pCellInfo)
                         .setIsBlank(true);
 
-                    if (((zenZ)(object)pCellInfo)
+                    if (((CrossTabLabel)(object)pCellInfo)
                             .getBlankType()
                         == 6)
                     {
@@ -1641,7 +1641,7 @@ partial class zdmZ
                             = "0";
                     }
 
-                    else if (((zenZ)(object)pCellInfo)
+                    else if (((CrossTabLabel)(object)pCellInfo)
                             .getBlankType()
                         == 7)
                     {
@@ -1654,10 +1654,10 @@ partial class zdmZ
             else if (JavaStringMethods
                 .length(strCaption) == 0)
             {
-                ((zenZ)(object)pCellInfo)
+                ((CrossTabLabel)(object)pCellInfo)
                     .setIsNULL(true);
 
-                if (((zenZ)(object)pCellInfo)
+                if (((CrossTabLabel)(object)pCellInfo)
                         .Xfebq()
                             == 1)
                 {
@@ -1665,7 +1665,7 @@ partial class zdmZ
                         = "null data";
                 }
 
-                else if (((zenZ)(object)pCellInfo)
+                else if (((CrossTabLabel)(object)pCellInfo)
                         .Xfebq()
                             == 6)
                 {
@@ -1673,7 +1673,7 @@ partial class zdmZ
                         = "0";
                 }
 
-                else if (((zenZ)(object)pCellInfo)
+                else if (((CrossTabLabel)(object)pCellInfo)
                         .Xfebq()
                             == 7)
                 {
@@ -1682,22 +1682,22 @@ partial class zdmZ
                 }
             }
 
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setDataRowIndex(nDisplayedRow);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setVKey(i);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setDataKeyLength(Xa2q());
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setCtData(xCLbQ);
-            ((zenZ)(object)pCellInfo)
+            ((CrossTabLabel)(object)pCellInfo)
                 .setCaption2(strCaption);
 
             // put cell to final array
             xVLbQ
                 .@set(x3LbQ * xsLbQ * x4LbQ
                         + xsLbQ * x5LbQ + i,
-                            (zenZ)(object)pCellInfo);
+                            (CrossTabLabel)(object)pCellInfo);
         }
     }
     //============================================================================================

@@ -29,14 +29,14 @@ internal class zdrZ	//class OZXLSXWorkbook
 	OZList<XlsxPicture>	pictures = new OZList<XlsxPicture>();	//图片集合
 	OZList<XlsxPicture>	backgroundPictures = new OZList<XlsxPicture>();	//背景图片集合
 	OZList<z8qZ>	shapes = new OZList<z8qZ>();	//图形集合
-	JavaMap<string, zarZ> sharedStrings = new JavaMap<string, zarZ>();		//常量字符串集合[key=字符串, value=位置]
+	JavaMap<string, StringEntry> sharedStrings = new JavaMap<string, StringEntry>();		//常量字符串集合[key=字符串, value=位置]
 
 	JavaMap<ExcelFont, ExcelFont> m_hashFonts = new JavaMap<ExcelFont, ExcelFont>();			//緩存字體信息, [key=字體信息, value=字體信息]
 	JavaMap<CellFormat, CellFormat> m_hashFormats = new JavaMap<CellFormat, CellFormat>();		//緩存格式信息, [key=格式信息, value=格式信息]
-	JavaMap<zZqZ, zZqZ> m_hashFills = new JavaMap<zZqZ, zZqZ>();		//緩存格式信息, [key=填充信息, value=填充信息]
+	JavaMap<ExcelFill, ExcelFill> m_hashFills = new JavaMap<ExcelFill, ExcelFill>();		//緩存格式信息, [key=填充信息, value=填充信息]
 	JavaMap<CellBorder, CellBorder> m_hashBorders = new JavaMap<CellBorder, CellBorder>();		//緩存格式信息, [key=邊框信息, value=邊框信息]
-	JavaMap<string, zarZ> pictureSheets = new JavaMap<string, zarZ>();	//图片名稱集合
-	JavaMap<string, zarZ> numberFormats = new JavaMap<string, zarZ>();	//數字格式集合
+	JavaMap<string, StringEntry> pictureSheets = new JavaMap<string, StringEntry>();	//图片名稱集合
+	JavaMap<string, StringEntry> numberFormats = new JavaMap<string, StringEntry>();	//數字格式集合
     public JavaMap<string, byte[]> x1CcQ = new JavaMap<string, byte[]>();			//pic file, [key=picPath, value=picData]
 
 
@@ -47,9 +47,9 @@ internal class zdrZ	//class OZXLSXWorkbook
     /// reused or added.
     /// </summary>
     static readonly CellFormat TEMP_OZXLSX_FORMAT = new CellFormat();
-    static zZqZ TEMP_OZXLSXFill = new zZqZ();
+    static ExcelFill TEMP_OZXLSXFill = new ExcelFill();
     static readonly CellBorder TEMP_OZXLSXBorder = new CellBorder();
-    static readonly zarZ TEMP_OZXLSXString = new zarZ();
+    static readonly StringEntry TEMP_OZXLSXString = new StringEntry();
 
 	// The workbook writer (XLSXBook) reads the workbook under these names.
 	public XlsxSheet getSheet() { return XYIbq(); }
@@ -59,9 +59,9 @@ internal class zdrZ	//class OZXLSXWorkbook
 	public z8qZ GetCurrentShape() { return XXIbq(); }
 	public JavaMap<CellFormat, CellFormat> getCellFormatIndexMap() { return X6Ibq(); }
 	public JavaMap<ExcelFont, ExcelFont> getCellFontIndexMap() { return X3Ibq(); }
-	public JavaMap<zZqZ, zZqZ> getCellFillIndexMap() { return XZIbq(); }
+	public JavaMap<ExcelFill, ExcelFill> getCellFillIndexMap() { return XZIbq(); }
 	public JavaMap<CellBorder, CellBorder> getCellBorderIndexMap() { return XTIbq(); }
-	public JavaMap<string, zarZ> getStrNumFmtMap() { return X7Ibq(); }
+	public JavaMap<string, StringEntry> getStrNumFmtMap() { return X7Ibq(); }
 	public int getSheetIndex() { return XbJbq(); }
 	public int getFormatIndex() { return X4Ibq(); }
 	public int getFontIndex() { return X1Ibq(); }
@@ -203,7 +203,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return m_nCurrentShapeIdx;
 	}
 
-	public JavaMap<string, zarZ> XeJbq()
+	public JavaMap<string, StringEntry> XeJbq()
 	{
 		return sharedStrings;
 	}
@@ -218,7 +218,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return m_hashFormats;
 	}
 
-    public JavaMap<zZqZ, zZqZ> XZIbq()
+    public JavaMap<ExcelFill, ExcelFill> XZIbq()
 	{
 		return m_hashFills;
 	}
@@ -228,12 +228,12 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return m_hashBorders;
 	}
 
-	public JavaMap<string, zarZ> X8Ibq()
+	public JavaMap<string, StringEntry> X8Ibq()
 	{
 		return pictureSheets;
 	}
 
-	public JavaMap<string, zarZ> X7Ibq()
+	public JavaMap<string, StringEntry> X7Ibq()
 	{
 		return numberFormats;
 	}
@@ -298,7 +298,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static zZqZ TryAdd_OZXLSXFill(JavaMap<zZqZ, zZqZ> map, zZqZ key)
+	private static ExcelFill TryAdd_OZXLSXFill(JavaMap<ExcelFill, ExcelFill> map, ExcelFill key)
 	{
 		if(map.containsKey(key))
 		{
@@ -306,7 +306,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 		else
 		{
-			zZqZ val = new zZqZ();
+			ExcelFill val = new ExcelFill();
 			map.put(key, val);
 			return val;
 		}
@@ -326,7 +326,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 	}
 
-	private static zarZ TryAdd_OZXLSXString(JavaMap<string, zarZ> map, string key)
+	private static StringEntry TryAdd_OZXLSXString(JavaMap<string, StringEntry> map, string key)
 	{
 		if(map.containsKey(key))
 		{
@@ -334,7 +334,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		}
 		else
 		{
-			zarZ val = new zarZ();
+			StringEntry val = new StringEntry();
 			map.put(key, val);
 			return val;
 		}
@@ -362,7 +362,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 
 	public int AddBackgroundPicture(string picPath, byte[] picData)	//背景图片
 	{
-		zarZ val = AddPicPath(picPath, picData, true);
+		StringEntry val = AddPicPath(picPath, picData, true);
 
 		XlsxPicture pic = XYIbq().AddBackgroundPicture(val.GetValue());
 		backgroundPictures.Add(pic);
@@ -372,7 +372,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 
 	public int AddPicture2(int col1, int row1, int col2, int row2, string picPath, byte[] picData)
 	{
-		zarZ val = AddPicPath(picPath, picData, false);
+		StringEntry val = AddPicPath(picPath, picData, false);
 
 		XlsxPicture pic = XYIbq().AddPicture(col1, row1, col2, row2, val.GetValue());
 		pictures.Add(pic);
@@ -516,9 +516,9 @@ internal class zdrZ	//class OZXLSXWorkbook
 		shapes.SetAt(m_nCurrentShapeIdx, shape);
 	}
 
-	public zarZ AddString(string key)
+	public StringEntry AddString(string key)
 	{
-		zarZ val = TryAdd_OZXLSXString(sharedStrings, key);
+		StringEntry val = TryAdd_OZXLSXString(sharedStrings, key);
         val.SetValue(key);
         // Counts the uses of each distinct string. The value is set on every call, even when the
         // entry already exists.
@@ -526,7 +526,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return val;
 	}
 
-	public zarZ AddPicPath(string path, byte[] picData, bool bBackgroundImage=false)
+	public StringEntry AddPicPath(string path, byte[] picData, bool bBackgroundImage=false)
 	{
 		string strFileExtName = "image{0}.jpeg";	//圖片後綴名稱
 		ViewerContext gCount = ViewerContext.XkSbq();
@@ -536,7 +536,7 @@ internal class zdrZ	//class OZXLSXWorkbook
         gCount.xNedQ = (picIndex = gCount.xNedQ) + 1;
         string strPicName = string.Format( strFileExtName, picIndex );
 
-		zarZ val = TryAdd_OZXLSXString(pictureSheets, path);
+		StringEntry val = TryAdd_OZXLSXString(pictureSheets, path);
 		// A path already registered keeps its first media name. The new name is thrown away.
 		if (!val.XIIbq())
 		{
@@ -550,9 +550,9 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return val;
 	}
 
-    public zZqZ GetFill(CellFormat format)
+    public ExcelFill GetFill(CellFormat format)
 	{
-		zZqZ fill = format.XQGbq();
+		ExcelFill fill = format.XQGbq();
 		if (fill != null)
 			return fill;
 
@@ -568,9 +568,9 @@ internal class zdrZ	//class OZXLSXWorkbook
 		return TryAdd_OZXLSXBorder(m_hashBorders, TEMP_OZXLSXBorder);
 	}
 
-	public zarZ GetNumFmt(CellFormat format)
+	public StringEntry GetNumFmt(CellFormat format)
 	{
-		zarZ numFmt = format.XRGbq();
+		StringEntry numFmt = format.XRGbq();
 		if (numFmt != null)
 			return numFmt;
 

@@ -2821,7 +2821,7 @@ internal class zduZ : zzhZ {
 						{
 							java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
 							BufferedImage imgTmp = g_LoadBMPImage(s_bin.XwCq());
-							zaBZ.CreateJPGFile(bos, imgTmp, 100);
+							OZCImageCreator.CreateJPGFile(bos, imgTmp, 100);
 							szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
 							bSaveOK = true;
 						} 
@@ -2843,7 +2843,7 @@ internal class zduZ : zzhZ {
 					try 
                     {
 						java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
-						zaBZ.CreateJPGFile(bos, image, 100);
+						OZCImageCreator.CreateJPGFile(bos, image, 100);
 						szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
 					}
                     catch (Exception) 
@@ -2870,7 +2870,7 @@ internal class zduZ : zzhZ {
 
                 BufferedImage imgTmp = g_LoadBMPImage(out1.toByteArray());
                 java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
-                zaBZ.CreateJPGFile(bos, imgTmp, 100);
+                OZCImageCreator.CreateJPGFile(bos, imgTmp, 100);
                 szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
             }
             catch (Exception)

@@ -14,7 +14,7 @@ internal class zfkZ : Shape3D
 	protected double xiQ;
 	protected OZChartLabel xGobQ;
 
-	public zfkZ(zYkZ contents, Box3D R, double H1, double H2, double data)
+	public zfkZ(ChartDataPoint contents, Box3D R, double H1, double H2, double data)
 		: base(contents, 8, R.xlmbQ)
 	{
 		// NaN is kept as given; getToolTip tests it with xiQ != xiQ, which is true only for NaN.

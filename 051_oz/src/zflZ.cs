@@ -8,7 +8,7 @@ class zflZ : z2kZ {
     private const int FILL_NULL = -268435456;
     private const int GRADIENT_STYLE = 5;
 
-    public zflZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos)
+    public zflZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos)
         : base(i, r, c, patternIndex, p, t, labelPos) {
 
     }

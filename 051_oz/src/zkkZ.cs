@@ -8,7 +8,7 @@ internal interface zkkZ
 
     bool checkToolTipInRect(zbjZ rect);
 
-    zYkZ getData();
+    ChartDataPoint getData();
 
     string getToolTip();
 }

@@ -4,7 +4,7 @@ class zolZ : zwkZ
     private ChartStraightLine linkLine;
     private OZChartLabel chartLabel;
 
-    public zolZ(int i, zbjZ r, int c, ChartProperty p, zYkZ t, int labelPos)
+    public zolZ(int i, zbjZ r, int c, ChartProperty p, ChartDataPoint t, int labelPos)
         : base(i, r, c, p, t, labelPos)
     {
         this.linkLine = null;

@@ -10,7 +10,7 @@ class zrkZ : zqkZ {
 
     #region[] constructor
 
-    public zrkZ(int i, zbjZ r, double thick, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos)
+    public zrkZ(int i, zbjZ r, double thick, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos)
         : base(i, r, thick, c, patternIndex, p, t, labelPos) {
         xdqbQ = 2;
     }

@@ -9,7 +9,7 @@ internal class zskZ: zukZ
 	protected double x7pbQ;		//TEr
 	protected double x8pbQ;		//BEr
 	
-	public zskZ(int i, zbjZ r, double tEr_pos, double bEr_pos, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos):base(i, r, c, patternIndex, p, t, labelPos)
+	public zskZ(int i, zbjZ r, double tEr_pos, double bEr_pos, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos):base(i, r, c, patternIndex, p, t, labelPos)
 	{
 		x7pbQ = tEr_pos;
 		x8pbQ = bEr_pos;

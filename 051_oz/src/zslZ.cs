@@ -3,7 +3,7 @@
 /// </summary>
 internal class zslZ : zrlZ {
 
-	public zslZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, zYkZ t, int labelPos) : base(i, r, thick, c, p, t1, t2, t, labelPos, false) {
+	public zslZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos) : base(i, r, thick, c, p, t1, t2, t, labelPos, false) {
 		// XAJq has to run after the base constructor has set the thickness and positions it reads.
 		xdqbQ = 2;
 		XAJq();

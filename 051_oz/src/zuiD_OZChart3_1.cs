@@ -6,7 +6,7 @@ class zalZ : zolZ
     private int arcSweep;
     private double arcThickness;
 
-    public zalZ(int index,zYkZ t, zbjZ r, int sa, int aa,
+    public zalZ(int index,ChartDataPoint t, zbjZ r, int sa, int aa,
         double circleThick, int c, ChartProperty p)
         : base(index, r, c, p, t, 0)
     {

@@ -848,7 +848,7 @@ internal class zvjZ : zujZ
                     // The tooltip hit area is a square of half-side XJPq centred on the point just
                     // added.
                     double unitTmp = xlmbQ.XJPq();
-                    xEmbQ.addToolTip(new zzkZ(new zYkZ(xNmbQ.getRowPivot(), xNmbQ.getColPivot(series)
+                    xEmbQ.addToolTip(new zzkZ(new ChartDataPoint(xNmbQ.getRowPivot(), xNmbQ.getColPivot(series)
                             , xlmbQ.truncDataStr(xVal), xNmbQ.getCaptionAt(series), xValue)
                             , new zbjZ(vArray.get(vArray.length() - 1).xCibQ - unitTmp, vArray.get(vArray.length() - 1).xEibQ - unitTmp
                             , vArray.get(vArray.length() - 1).xCibQ + unitTmp, vArray.get(vArray.length() - 1).xEibQ + unitTmp)));

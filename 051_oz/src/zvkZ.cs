@@ -6,7 +6,7 @@ using oz.client.util;
 /// </summary>
 internal class zvkZ: zukZ
 { 
-	public zvkZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos) : base(i, r, c, patternIndex, p, t, labelPos)
+	public zvkZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r, c, patternIndex, p, t, labelPos)
 	{
 		xdqbQ = 2;
 	}
@@ -39,7 +39,7 @@ internal class ztkZ: zvkZ
 	protected double x7pbQ;		//TEr
 	protected double x8pbQ;		//BEr
 	
-	public ztkZ(int i, zbjZ r, double tEr_pos, double bEr_pos, int c, int patternIndex, ChartProperty p, zYkZ t, int labelPos):base(i, r, c, patternIndex, p, t, labelPos)
+	public ztkZ(int i, zbjZ r, double tEr_pos, double bEr_pos, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos):base(i, r, c, patternIndex, p, t, labelPos)
 	{
 		x7pbQ = tEr_pos;
 		x8pbQ = bEr_pos;

@@ -352,7 +352,7 @@ internal class zxjZ : zKjZ
 			}
 			// The label point is moved half the depth so it sits in the middle of the 3D slab, not
 			// on its front face.
-			zYkZ dataLabel = setTooltipDataLabel(series, value);
+			ChartDataPoint dataLabel = setTooltipDataLabel(series, value);
 			if (xWnbQ)
 			{
 				item.xT3Q -= _thick3D / 2.0;
@@ -595,7 +595,7 @@ internal class zxjZ : zKjZ
 			{
 				segment = new zbjZ(tmpX + _thick3D / 2.0 + prevX, tmpY - _thick3D / 2.0 - prevHeight, tmpX + _thick3D / 2.0 + x, tmpY - _thick3D / 2.0 - height);
 			}
-			zYkZ dataLabel = setTooltipDataLabel(series, value);
+			ChartDataPoint dataLabel = setTooltipDataLabel(series, value);
 			zajZ p = new zajZ(segment.xDibQ, segment.xFibQ);
 			zxlZ marker = new zxlZ(series, p, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
 			marker.SetShow(false);

@@ -142,12 +142,12 @@ class zxkZ : zOlZ
         }
     }
 
-    public zYkZ getTooltipData(double x, double y)
+    public ChartDataPoint getTooltipData(double x, double y)
     {
         return getTooltipData(x, y, 0.0);
     }
 
-    public zYkZ getTooltipData(double x, double y, double X_offset)
+    public ChartDataPoint getTooltipData(double x, double y, double X_offset)
     {
         if (tooltipStore == null)
         {

@@ -481,7 +481,7 @@ internal class zyjZ : zKjZ {
                 break;
         }
 
-        zYkZ prevTooltipDataLabel = null;
+        ChartDataPoint prevTooltipDataLabel = null;
         var xPos = 0.0;
         // maxRight is the right edge of the plot area, used for the first step segment when the x
         // direction is reversed.
@@ -707,7 +707,7 @@ internal class zyjZ : zKjZ {
             }
 
             // print
-            zYkZ tooltipDataLabel;
+            ChartDataPoint tooltipDataLabel;
             switch(kind) {
                 case 0: case 2: case 5:
                 case 10: case 12: case 15:

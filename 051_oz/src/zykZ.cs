@@ -4,9 +4,9 @@
 /// </summary>
 internal abstract class zykZ : zkkZ
 {
-    protected zYkZ data;
+    protected ChartDataPoint data;
 
-    public zykZ(zYkZ c)
+    public zykZ(ChartDataPoint c)
     {
         data = c;
     }
@@ -15,7 +15,7 @@ internal abstract class zykZ : zkkZ
 
     public abstract bool checkToolTipInRect(zbjZ rect);
 
-    public zYkZ getData()
+    public ChartDataPoint getData()
     {
         return data;
     }

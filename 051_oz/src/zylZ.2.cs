@@ -4,7 +4,7 @@
 /// </summary>
 internal class zylZ : zxlZ
 {
-	public zylZ(int index, zajZ poi, double origin, int color, ChartProperty parent, zYkZ tooltip, int labelPos) : base(index, poi, origin, color, parent, tooltip, labelPos)
+	public zylZ(int index, zajZ poi, double origin, int color, ChartProperty parent, ChartDataPoint tooltip, int labelPos) : base(index, poi, origin, color, parent, tooltip, labelPos)
 	{
 	}
 

@@ -23,11 +23,11 @@ internal class zyxZ
     {
     }
 
-    public void setChartToolTipData(zYkZ data)
+    public void setChartToolTipData(ChartDataPoint data)
     {
     }
 
-    public void setChartToolTipDatas(OZList<zYkZ> data)
+    public void setChartToolTipDatas(OZList<ChartDataPoint> data)
     {
     }
 

@@ -389,7 +389,7 @@ class zzjZ : zKjZ {
                     break;
             }
 
-            zYkZ barLabelV2 = setTooltipDataLabel(series, value);
+            ChartDataPoint barLabelV2 = setTooltipDataLabel(series, value);
 
             zwkZ obj = null;
 
@@ -405,7 +405,7 @@ class zzjZ : zKjZ {
                     break;
                 case 272:
                 case 472:
-                    obj = new zZkZ(series, bounds, barDepth,
+                    obj = new CylinderShape(series, bounds, barDepth,
                             xlmbQ.getSeriesColor(checkColorRule(count) ? series : rowIndex), xlmbQ, barLabelV2, xlmbQ.getDataStringPos2(labelPos));
                     break;
                 case 274:
@@ -591,7 +591,7 @@ class zzjZ : zKjZ {
                 }
             }
 
-            zYkZ label = setTooltipDataLabel(series, value);
+            ChartDataPoint label = setTooltipDataLabel(series, value);
             // The label anchor is moved to the middle of the depth.
             if (xWnbQ) {
                 point.xT3Q -= _thick3D / 2;
@@ -892,7 +892,7 @@ class zzjZ : zKjZ {
                     bottomError = zyuZ.__min(bottomError, posY - _capW);
                 bottomError = tmpY - bottomError;
             }
-            zYkZ label = setTooltipDataLabel(series, value);
+            ChartDataPoint label = setTooltipDataLabel(series, value);
 
             zxlZ obj;
 

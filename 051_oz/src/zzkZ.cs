@@ -6,7 +6,7 @@
 		/// </summary>
 		protected znlZ toolTipRegion;
 
-		public zzkZ(zYkZ c, zbjZ r)
+		public zzkZ(ChartDataPoint c, zbjZ r)
 			: base(c)
 		{
 			toolTipRegion = new znlZ(r);

@@ -657,7 +657,7 @@ class zAkZ
 		}
 		return "";
 	}
-	public zYkZ getData(double X, double Y)
+	public ChartDataPoint getData(double X, double Y)
 	{
 		if (this.xEmbQ == null)
 		{

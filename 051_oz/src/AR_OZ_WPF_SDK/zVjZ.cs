@@ -8,7 +8,7 @@
 		public bool xHobQ;
 		public bool xIobQ;
 
-        public zVjZ(zYkZ contents, Box3D R, double H1, double H2, double data)
+        public zVjZ(ChartDataPoint contents, Box3D R, double H1, double H2, double data)
 			: base(contents, 10, R.xlmbQ)
 		{
 			xHobQ = true;

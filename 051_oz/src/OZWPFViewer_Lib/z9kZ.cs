@@ -45,7 +45,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Creates a pie slice.
         /// </summary>
-        public z9kZ(int index, zYkZ t,
+        public z9kZ(int index, ChartDataPoint t,
             zbjZ r, double thi, int sa, int aa, double circleThick,
             double sp, int c, ChartProperty p)
             : base(index, r, c, p, t, 0)

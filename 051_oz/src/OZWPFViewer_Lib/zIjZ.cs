@@ -402,7 +402,7 @@ using OZWPFViewer_Lib;
 						bottomErrorPos = tmpY - bottomErrorPos;
 					}
 				}
-				zYkZ label = setTooltipDataLabel(series, value);
+				ChartDataPoint label = setTooltipDataLabel(series, value);
 				zvlZ shape = new zvlZ(series, segment, topErrorPos, bottomErrorPos, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 				shape.SetShow(showShapes);
 				shape.initLabelPos();

@@ -32,7 +32,7 @@ namespace OZWPFViewer_Lib
 		double o, 
 		int c, 
 		ChartProperty p, 
-		zYkZ t, 
+		ChartDataPoint t, 
 		int labelPos) : base(i, null, o, c, p, t, labelPos)
 		{
 			// The segment is kept even when null; the hit box below is only built when a segment

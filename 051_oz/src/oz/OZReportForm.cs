@@ -66,7 +66,7 @@ using oz.client.util;
         /// </summary>
         bool summaryMainRow(zcmZ ct, IntArray count)
         {
-            zenZ tmp = null;
+            CrossTabLabel tmp = null;
             OZDataTable_String hCaption = ct.Xe1q();
             OZCDataKey hKey = new oz.client.util.OZCDataKey(4);
             OZCSearchKey vKeyList = new oz.client.util.OZCSearchKey(4);
@@ -92,7 +92,7 @@ using oz.client.util;
                 {
                     // vTitleCount / 3 selects template column 2, since vTitleCount is 6 and
                     // integer division gives 2.
-                    tmp = (zenZ)(ct.getVTitleShape(vTitleCount / 3, j).copyMe());
+                    tmp = (CrossTabLabel)(ct.getVTitleShape(vTitleCount / 3, j).copyMe());
                     tmp.setTop(xvUbQ.getTop());
                     tmp.setLeft(xvUbQ.getLeft());
                     setVerticalTitle(vTitleWidth, tmp, ct.XB1q());
@@ -133,7 +133,7 @@ using oz.client.util;
                         // group then moves right.
                         for (int row = 0; row < ct.Xt1q(); row++)
                         {
-                            tmp = (zenZ)(ct.getVShape(vTitleCount, row).copyMe());
+                            tmp = (CrossTabLabel)(ct.getVShape(vTitleCount, row).copyMe());
                             tmp.setTop(xvUbQ.getTop());
                             tmp.setLeft(xvUbQ.getLeft());
                             // The body aggregate type is read again for every cell. Any value
@@ -194,7 +194,7 @@ using oz.client.util;
                         }
                         for (int row = 0; row < ct.Xt1q(); row++)
                         {
-                            tmp = (zenZ)(ct.getVShape(vTitleCount + 1, row).copyMe());
+                            tmp = (CrossTabLabel)(ct.getVShape(vTitleCount + 1, row).copyMe());
                             tmp.setTop(xvUbQ.getTop());
                             tmp.setLeft(xvUbQ.getLeft());
                             switch (ct.hasSummary(SummaryPartSubColumn))
@@ -248,7 +248,7 @@ using oz.client.util;
                     vKeyList.add(hKey.getKey(3), 3);
                     for (int row = 0; row < ct.Xt1q(); row++)
                     {
-                        tmp = (zenZ)(ct.getVShape(vTitleCount + 1, row).copyMe());
+                        tmp = (CrossTabLabel)(ct.getVShape(vTitleCount + 1, row).copyMe());
                         tmp.setTop(xvUbQ.getTop());
                         tmp.setLeft(xvUbQ.getLeft());
                         switch (ct.hasSummary(SummaryPartBody))
@@ -297,7 +297,7 @@ using oz.client.util;
                 }
                 for (int row = 0; row < ct.Xt1q(); row++)
                 {
-                    tmp = (zenZ)(ct.getVShape(vTitleCount + 2, row).copyMe());
+                    tmp = (CrossTabLabel)(ct.getVShape(vTitleCount + 2, row).copyMe());
                     tmp.setTop(xvUbQ.getTop());
                     tmp.setLeft(xvUbQ.getLeft());
                     // The fixed column uses the body aggregate type, not a part of its own.

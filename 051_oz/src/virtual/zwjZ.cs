@@ -277,7 +277,7 @@
 					}
 					polygonPoints.push(new zajZ(point));
 				}
-				zYkZ label = setTooltipDataLabel(series, value);
+				ChartDataPoint label = setTooltipDataLabel(series, value);
 				zxlZ item = new zxlZ(series, point, tmpY, xlmbQ.
 					getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 				// One hidden label item is kept per row, even for missing values, so that item

@@ -690,7 +690,7 @@ namespace oz.client.charts
                     break;
             }
 
-            zYkZ pPrevTooltip = null;
+            ChartDataPoint pPrevTooltip = null;
             double dCategoryPos = 0.0d;
             double dEndX = this.xGmbQ.xEibQ + this.xQnbQ + this.getGapR();
             double dPrevValue = 0.0d;
@@ -735,7 +735,7 @@ namespace oz.client.charts
             double dSingleBarW = 0.0d;
             double dCalcWidth, dBarW, dGapW, dBarPos;
             double dTErr, dBErr;
-            zYkZ sct_tool;
+            ChartDataPoint sct_tool;
 
             // next() returns how many categories the current row spans. It returns 0 once the rows
             // run out.

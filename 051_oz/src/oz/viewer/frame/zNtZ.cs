@@ -248,7 +248,7 @@ internal class PptExporter : IDisposable
     private JavaMap<string, string> imageMap;
     private JavaMap<string, OZSize> imageSizes;
     private bool saveOneFile;
-    private zcuZ slideShowWriter;
+    private PptCustClass slideShowWriter;
     private object slideShow;
     private int pageCounter;
     private int slideCount;
@@ -272,7 +272,7 @@ internal class PptExporter : IDisposable
         reportManager = pManager;
         exportFile = strFile;
         fileList = pFileList;
-        slideShowWriter = (zcuZ) null;
+        slideShowWriter = (PptCustClass) null;
         slideShow = (object) null;
         pageCounter = 1;
         slideCount = 0;
@@ -316,7 +316,7 @@ internal class PptExporter : IDisposable
             return false;
         }
         int size = pages.GetSize();
-        this.slideShowWriter = zcuZ.Xg1bq();
+        this.slideShowWriter = PptCustClass.Xg1bq();
         zTxZ pageSize = new zTxZ();
         string splitName = "";
         JavaMap<string, int> fileNames = new JavaMap<string, int>();

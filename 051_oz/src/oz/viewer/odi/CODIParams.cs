@@ -8,7 +8,7 @@ namespace oz.viewer.odi
 		private int m_nFetchMode;
 		private int m_nClientBindMode;
 		private int m_nServerBindMode;
-		private zahZ m_pParameter;
+		private ParameterList m_pParameter;
 		private OZList<DataSetMaxRow> m_pMaxrow;
 		private string m_str_odi_name;
 		private OZList<string> m_str_set_names;
@@ -138,7 +138,7 @@ namespace oz.viewer.odi
 			return m_nServerBindMode;
 		} //GetServerBindMode
 
-		public void SetParameter(zahZ pParameter)
+		public void SetParameter(ParameterList pParameter)
 		{
 			if (m_pParameter != null)
 				m_pParameter = null;
@@ -147,7 +147,7 @@ namespace oz.viewer.odi
 			return;
 		} //SetParameter
 
-		public zahZ GetParameter()
+		public ParameterList GetParameter()
 		{
 			return m_pParameter;
 		} //GetParameter
@@ -374,7 +374,7 @@ namespace oz.viewer.odi
 			pODIParam.m_str_ozserver_user = m_str_ozserver_user;
 			pODIParam.m_str_ozserver_pass = m_str_ozserver_pass;
 
-			// The parameter object itself is passed on, so both instances refer to the same zahZ.
+			// The parameter object itself is passed on, so both instances refer to the same ParameterList.
 			if (m_pParameter != null)
 				pODIParam.SetParameter(m_pParameter);
 			else
@@ -449,7 +449,7 @@ namespace oz.viewer.odi
 			return;
 		} //SetParameter_NoName
 
-		public void ApplyParameter(zahZ p)
+		public void ApplyParameter(ParameterList p)
 		{
 			// Without unnamed values there is nothing to map, and the current parameter set is
 			// left untouched.
@@ -461,7 +461,7 @@ namespace oz.viewer.odi
 			if (m_pParameter != null)
 				m_pParameter.XErq();
 			else
-				m_pParameter = new zahZ();
+				m_pParameter = new ParameterList();
 
 			int n1 = p.XDrq();
 			int n2 = m_parameter_noname.GetSize();
@@ -483,7 +483,7 @@ namespace oz.viewer.odi
 			return;
 		} //ApplyParameter
 
-		public void RenameParameter(zahZ p)
+		public void RenameParameter(ParameterList p)
 		{
 			if (m_pParameter == null)
 				return;

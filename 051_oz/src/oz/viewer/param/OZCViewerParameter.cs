@@ -2070,7 +2070,7 @@ namespace oz.viewer.param
 					} 
 					else 
 					{
-						zahZ param = grabParameters("args", "connection.args", paramNo, false);
+						ParameterList param = grabParameters("args", "connection.args", paramNo, false);
 						pConn.SetParameter(param);
 					}
 				}
@@ -2161,7 +2161,7 @@ namespace oz.viewer.param
 				int paramNo = zyuZ._ttoi(tmp);
 				if (paramNo > 0) 
 				{
-					zahZ param = grabParameters("repository_agent.item_fetch_src.args", "", paramNo, false);
+					ParameterList param = grabParameters("repository_agent.item_fetch_src.args", "", paramNo, false);
 					pConn.SetRAParameter(param);
 				}
 			}
@@ -2203,7 +2203,7 @@ namespace oz.viewer.param
 				int paramNo = zyuZ._ttoi(tmp);
 				if (paramNo > 0) 
 				{
-					zahZ param = grabParameters("repository_agent.usl_param_args", "repository_agent.usl_param.args", paramNo, false);
+					ParameterList param = grabParameters("repository_agent.usl_param_args", "repository_agent.usl_param.args", paramNo, false);
 					pConn.SetRAUSLParameter(param);
 				}
 			}
@@ -4380,17 +4380,17 @@ namespace oz.viewer.param
 						} 
 						else 
 						{
-							zahZ paramArgs = grabParameters("odi." + key + ".args", "", nArgc, false);
+							ParameterList paramArgs = grabParameters("odi." + key + ".args", "", nArgc, false);
 							param.SetParameter(paramArgs);
 						}
 					}
 				} 
 				else if (m_pOptAll != null) 
 				{
-					zahZ paramArgs = m_pOptAll.GetOptConnection().GetParameter();
+					ParameterList paramArgs = m_pOptAll.GetOptConnection().GetParameter();
 					if (paramArgs != null) 
 					{
-						zahZ paramCopy = new zahZ(paramArgs);
+						ParameterList paramCopy = new ParameterList(paramArgs);
 						param.SetParameter(paramCopy);
 					}
 				}
@@ -4474,9 +4474,9 @@ namespace oz.viewer.param
 			return list;
 		}
 
-		public zahZ grabParameters(String str_old_args, String str_new_args, int nParameter, bool debug) 
+		public ParameterList grabParameters(String str_old_args, String str_new_args, int nParameter, bool debug) 
 		{
-			zahZ param = new zahZ();
+			ParameterList param = new ParameterList();
 			String value = "";
 			String info = "";
 			String key = "";

@@ -320,10 +320,10 @@ namespace oz.viewer.frame
 			}
 
 			OZList<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
-			zahZ parameter = null;
+			ParameterList parameter = null;
 
 			// OZ Global Parameter
-			zahZ _QParam = pDoc.GetTemplate().Xykbq();
+			ParameterList _QParam = pDoc.GetTemplate().Xykbq();
 
 			// 파라미터 이름 무시
 			if(opt.GetOptConnection().IsParamNameIgnoreCase())
@@ -332,7 +332,7 @@ namespace oz.viewer.frame
 			}
 
 			// 파라미터 적용
-			opt.GetOptConnection().ApplyParameter(new zahZ(_QParam));
+			opt.GetOptConnection().ApplyParameter(new ParameterList(_QParam));
 
 			// 양식 파라미터
 			parameter = opt.GetOptConnection().GetParameter();
@@ -386,7 +386,7 @@ namespace oz.viewer.frame
 							newodimap.put(fieldName, "");
 						}
 
-						zahZ odiparam = new zahZ(newodimap);
+						ParameterList odiparam = new ParameterList(newodimap);
 
 						// 파라미터 이름 무시
 						if(opt.GetOptConnection().IsParamNameIgnoreCase())
@@ -400,7 +400,7 @@ namespace oz.viewer.frame
 					}
 				}
 
-				zahZ odiparameter = params_Renamed.GetParameter();
+				ParameterList odiparameter = params_Renamed.GetParameter();
 				if(odiparameter != null)
 				{
 					int size = odiparameter.XDrq();
@@ -493,7 +493,7 @@ namespace oz.viewer.frame
 			for(int i2 = 0; i2 < vecOZParams.size(); i2++)
 			{
 				zfmZ _osp = vecOZParams.@get(i2);
-				zahZ parameter = null;
+				ParameterList parameter = null;
 
 				oz.viewer.odi.CODIParams _params = pDoc.GetOptAll().GetOptODI().GetODIParamByKey(_osp.getKey());
 				if(_params != null)
@@ -534,7 +534,7 @@ namespace oz.viewer.frame
 				}
 				else
 				{
-					zahZ _ndp = new zahZ();
+					ParameterList _ndp = new ParameterList();
 					System.Collections.Generic.IEnumerator<string> k = (System.Collections.Generic.IEnumerator<string>)changeValues.Keys.GetEnumerator();
 					while(((System.Collections.IEnumerator)k).MoveNext())
 					{
@@ -563,7 +563,7 @@ namespace oz.viewer.frame
 
 			// "OZFormParam" entries go to the connection parameters. If none exist yet, a fresh
 			// set holding only those entries replaces them.
-			zahZ _ndp2 = pDoc.GetOptAll().GetOptConnection().GetParameter();
+			ParameterList _ndp2 = pDoc.GetOptAll().GetOptConnection().GetParameter();
 			if(_ndp2 != null)
 			{
 				System.Collections.Generic.IEnumerator<string> l = (System.Collections.Generic.IEnumerator<string>)changeValues.Keys.GetEnumerator();
@@ -586,7 +586,7 @@ namespace oz.viewer.frame
 			}
 			else
 			{
-				zahZ _ndp = new zahZ();
+				ParameterList _ndp = new ParameterList();
 				System.Collections.Generic.IEnumerator<string> n = (System.Collections.Generic.IEnumerator<string>)changeValues.Keys.GetEnumerator();
                 while (((System.Collections.IEnumerator)n).MoveNext())
                 {

@@ -314,7 +314,7 @@ namespace oz.viewer.report {
                     case 402:   // OZCTTITLESHAPE
                         return new OZCrossTabShape(p);
                     case 403:   // OZCTVALUESHAPE
-                        return new zenZ(p);
+                        return new CrossTabLabel(p);
                     case 501:   // OZCHART
                         return new OZChartComponent(p);
                     case 514:   // OZTABLE
@@ -386,7 +386,7 @@ namespace oz.viewer.report {
                     case 423:   // OZCTVALUEPIVOT
                         return new zZmZ();
                     case 403:   // OZCTVALUESHAPE
-                        return new zenZ(ct);
+                        return new CrossTabLabel(ct);
                     case 404:   // OZCTVALUETITLESHAPE
                         return new OZCrossTabShape(ct);
                     case 405:   // OZCTMAINTITLESHAPE
@@ -398,7 +398,7 @@ namespace oz.viewer.report {
             private static bool AddToCrossTab(int code, zdmZ ct, OZCBaseComponent comp) {
                 switch (code) {
                     case 403:
-                        ct.addValueLabel((zenZ)comp);
+                        ct.addValueLabel((CrossTabLabel)comp);
                         return true;
                     case 404:
                         ct.addValueTitleLabel((OZCrossTabShape)comp);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using oz.cframework.cp.client;
 using valnolin.application.script.scriptobj;
-using zbgZ = DataModuleConverter;
 
 namespace oz.application.script.scriptobj
 {
@@ -480,7 +479,7 @@ namespace oz.application.script.scriptobj
                 if (m_bUseCacheFile == true)
                 {
                     __dataEngine = HCDataModuleFactory.GetInstance(3);
-                    zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
+                    DataModuleConverter pFilter = new DataModuleConverter(m_MadeIDM, __dataEngine);
                     pFilter.Convert();
                     ((zHgZ)__dataEngine).InitSDMStream((FileDataModule)m_MadeIDM);
                     __dataEngine.AppFetchEnd();
@@ -488,7 +487,7 @@ namespace oz.application.script.scriptobj
                 else
                 {
                     __dataEngine = HCDataModuleFactory.GetInstance(1);
-                    zbgZ pFilter = new zbgZ(m_MadeIDM, __dataEngine);
+                    DataModuleConverter pFilter = new DataModuleConverter(m_MadeIDM, __dataEngine);
                     pFilter.Convert();
                     __dataEngine.InitBatchReportStream(m_MadeIDM);
                     __dataEngine.AppFetchEnd();
@@ -546,7 +545,7 @@ namespace oz.application.script.scriptobj
                 if (m_bUseCacheFile == true)
                 {
                     __dataEngine = HCDataModuleFactory.GetInstance(3);
-                    zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
+                    DataModuleConverter pFilter = new DataModuleConverter(_dataserObject, __dataEngine);
                     pFilter.Convert();
                     ((zHgZ)__dataEngine).InitSDMStream((FileDataModule)_dataserObject);
                     __dataEngine.AppFetchEnd();
@@ -554,7 +553,7 @@ namespace oz.application.script.scriptobj
                 else
                 {
                     __dataEngine = HCDataModuleFactory.GetInstance(1);
-                    zbgZ pFilter = new zbgZ(_dataserObject, __dataEngine);
+                    DataModuleConverter pFilter = new DataModuleConverter(_dataserObject, __dataEngine);
                     pFilter.Convert();
                     __dataEngine.InitBatchReportStream(_dataserObject);
                     __dataEngine.AppFetchEnd();

@@ -9,7 +9,7 @@ namespace oz.cframework.cp.message
 	/// </summary>
 	internal class FrameworkResponseParameter : OZCPResponseAbstract
 	{
-		protected zahZ paramss;
+		protected ParameterList paramss;
 		protected int type;
 		public FrameworkResponseParameter()
 		{
@@ -26,12 +26,12 @@ namespace oz.cframework.cp.message
 			return type;
 		}//getType
 
-		public zahZ getParameters()
+		public ParameterList getParameters()
 		{
 		   return paramss;
 		}//getParameters
 
-		private void setParameters(zahZ ps)
+		private void setParameters(ParameterList ps)
 		{
 		   paramss = ps;
 		}//setParameters
@@ -53,7 +53,7 @@ namespace oz.cframework.cp.message
 						// leaves an empty map rather than null.
 						len = ins.readInt();
 						{
-							paramss = new zahZ();
+							paramss = new ParameterList();
 							for (i = 0;i < len;i++)
 							{
 							   key = ins.readString();

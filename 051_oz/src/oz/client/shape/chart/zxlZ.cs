@@ -13,7 +13,7 @@ namespace oz.client.shape.chart {
 		protected bool x9pbQ;
 
 
-		public zxlZ(int i, zajZ poi, double o, int c, ChartProperty p, zYkZ t, int labelPos)
+		public zxlZ(int i, zajZ poi, double o, int c, ChartProperty p, ChartDataPoint t, int labelPos)
 			: base(i, (zbjZ)null, c, p, t, labelPos) {
 			xHrbQ = o;
 

@@ -1635,7 +1635,7 @@ namespace oz.ozchart.widget.layout
 			int nextb = 1;
 			zbjZ drawingLine;
 			double sumValue;
-			zYkZ tooltip;
+			ChartDataPoint tooltip;
 			zvlZ theclass;
 			OZList<OZChartItem> Td;
 			zwkZ Xd;

@@ -40,7 +40,7 @@ namespace oz.viewer.ui.dlg
             m_pDoc = pDoc;
             m_names = new OZList<string>();
             m_fields = new OZList<JTextField>();
-            zahZ pParams = pDoc == null || pDoc.GetTemplate() == null ? null : pDoc.GetTemplate().GetFormParams();
+            ParameterList pParams = pDoc == null || pDoc.GetTemplate() == null ? null : pDoc.GetTemplate().GetFormParams();
             int nCount = pParams == null ? 0 : pParams.size();
             UIThread.InvokeUI(delegate ()
             {

@@ -2,7 +2,7 @@ using CommonUtil = zyuZ;
 namespace oz.viewer.ui.item {
 	using LabelItem = zQBZ;
 	using ParamToolBarDef = zWmZ;
-	using OptionList = zahZ;
+	using OptionList = ParameterList;
 	using UserInfoElement = zfmZ;
 	using ArrayUtil = zmBZ;
 

@@ -43,7 +43,7 @@ using java;
             private OZList<OZList<OZCBaseComponent>> xvLbQ;
             private OZList<OZCBaseComponent> xwLbQ;
             private OZList<OZList<OZCrossTabShape>> xxLbQ;
-            private OZList<OZList<OZList<zenZ>>> xyLbQ;
+            private OZList<OZList<OZList<CrossTabLabel>>> xyLbQ;
             private bool xzLbQ;
             private int xALbQ;
             private int xBLbQ;
@@ -70,7 +70,7 @@ using java;
             private bool xUrQ;
             private bool xTLbQ;
             private bool xULbQ;
-            private OZList<zenZ> xVLbQ;
+            private OZList<CrossTabLabel> xVLbQ;
             private OZList<OZXCrossNode> xWLbQ;
             private OZList<OZXCrossNode> xXLbQ;
             private IntArray xYLbQ;
@@ -143,7 +143,7 @@ using java;
                   xfMbQ = 0;
                   x9LbQ = 0;
                   xxLbQ = new OZList<OZList<OZCrossTabShape>>();
-                  xyLbQ = new OZList<OZList<OZList<zenZ>>>();
+                  xyLbQ = new OZList<OZList<OZList<CrossTabLabel>>>();
                   x1LbQ = new zWuZ();
                   xkjbQ = null;
                   xjMbQ = 0.0;
@@ -237,29 +237,29 @@ using java;
                               }
                         }
                   }
-                  xyLbQ = new OZList<OZList<OZList<zenZ>>>();
+                  xyLbQ = new OZList<OZList<OZList<CrossTabLabel>>>();
                   {
                         var t189 = comp.xyLbQ.size();
                         var t191 = 0;
-                        OZList<OZList<zenZ>> t192, t193;
+                        OZList<OZList<CrossTabLabel>> t192, t193;
                         for (; t191 < t189; t191++) {
-                              t192 = new OZList<OZList<zenZ>>();
+                              t192 = new OZList<OZList<CrossTabLabel>>();
                               xyLbQ.push(t192);
                               t193 = comp.xyLbQ.get(t191);
                               {
                                     var t176 = t193.size();
-                                    OZList<zenZ> t196, t197;
+                                    OZList<CrossTabLabel> t196, t197;
                                     int t198, t200;
                                     var t195 = 0;
                                     for (; t195 < t176; t195++) {
-                                          t196 = new OZList<zenZ>();
+                                          t196 = new OZList<CrossTabLabel>();
                                           t192.push(t196);
                                           t197 = t193.get(t195);
                                           t200 = t197.size();
                                           t198 = 0;
                                           for (; t198 < t200; t198++) {
                                                 if (t197.GetAt(t198) != null) {
-                                                      t196.Add((zenZ)t197.GetAt(t198).Clone(this));
+                                                      t196.Add((CrossTabLabel)t197.GetAt(t198).Clone(this));
                                                 } else {
                                                       t196.Add(t197.GetAt(t198));
                                                 }
@@ -564,7 +564,7 @@ using java;
                   int t376, t377;
                   zZmZ t373;
                   OZCrossTabShape t366;
-                  zenZ t371;
+                  CrossTabLabel t371;
                   LineShape t372;
                   {
                         var t378 = 0;
@@ -706,7 +706,7 @@ using java;
             /// middle index advances, and after xBLbQ of those the outer index advances. With xsLbQ
             /// = 2 and xBLbQ = 3, the seventh call lands at [1][0][0].
             /// </summary>
-            public void addValueLabel(zenZ shape) {
+            public void addValueLabel(CrossTabLabel shape) {
                   xyLbQ.get(xGLbQ).get(xHLbQ).set(xILbQ++, shape);
                   if (xILbQ == xsLbQ) {
                         xHLbQ++;
@@ -785,7 +785,7 @@ using java;
                               t302 = 0;
                               for (; t302 < xBLbQ; t302++) {
                                     for (t303 = 0; t303 < xsLbQ; t303++) {
-                                          zenZ t299 = xyLbQ.get(t304).get(t302).get(t303);
+                                          CrossTabLabel t299 = xyLbQ.get(t304).get(t302).get(t303);
                                           if (t299 != null) {
                                                 t299.setOwner(xncbQ);
                                           }
@@ -885,7 +885,7 @@ using java;
                         t230 = 0;
                         for (; t230 < xBLbQ; t230++) {
                               for (var t222 = 0; t222 < xsLbQ; t222++) {
-                                    zenZ t295 = xyLbQ.get(t299).get(t230).get(t222);
+                                    CrossTabLabel t295 = xyLbQ.get(t299).get(t230).get(t222);
                                     if (t295 != null && JavaStringMethods.equals(t295.getName(), name)) {
                                           ret = t295;
                                           return ret;
@@ -923,7 +923,7 @@ using java;
             /// Assigning null to the two parameters only clears the local copies. The caller's
             /// trees are not affected.
             /// </summary>
-            protected void clear(zcnZ pRowTree, zcnZ pColTree) {
+            protected void clear(ChatTree pRowTree, ChatTree pColTree) {
                   xWLbQ = null;
                   xXLbQ = null;
                   xYLbQ = null;
@@ -935,7 +935,7 @@ using java;
 
             public void makeCT(zImZ init, zImZ newOne, bool b) {
                   int a;
-                  zcnZ c, d;
+                  ChatTree c, d;
                   // makeCT runs in a fixed order: build the trees, convert the fixed counts, build
                   // the value cells, measure depth, auto-size, check fixed cells, then build the
                   // titles, common values and page set. Every step after makeTree reads the trees
@@ -949,8 +949,8 @@ using java;
                   xMLbQ = newOne;
                   xULbQ = b;
                   a = 0;
-                  c = new zcnZ();
-                  d = new zcnZ();
+                  c = new ChatTree();
+                  d = new ChatTree();
                   // When the trees cannot be built, the per-run lists are released and nothing
                   // else is produced. The previous page set in xtLbQ is left as it was.
                   if (makeTree(c, d) == false) {
@@ -1057,7 +1057,7 @@ using java;
                   // The trees and per-run lists are dropped only after makePageSet has used them.
                   // Moving this call earlier would leave the later steps reading null.
                   clear(c, d);
-                  zenZ t258;
+                  CrossTabLabel t258;
                   // The list in xVLbQ is shared by reference with every copy made through the copy
                   // constructor. Clearing the two links on each entry and emptying the list here
                   // also empties it for those copies.

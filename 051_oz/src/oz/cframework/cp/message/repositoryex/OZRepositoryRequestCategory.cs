@@ -57,7 +57,7 @@ namespace oz.cframework.cp.message.repositoryex
 		/// <summary>
 		/// 삭제 여부 배열
 		/// </summary>
-		private z_boolx m_pIsDestroys;
+		private BoolArrayList m_pIsDestroys;
 
 		/// <summary>
 		/// 재귀적 삭제(하위 카테고리까지 포함하여 삭제)의 여부
@@ -208,7 +208,7 @@ namespace oz.cframework.cp.message.repositoryex
 		/// 카테고리 삭제유무 배열을 설정
 		/// </summary>
 		/// <param name="_pIsDestroys"> 카테고리 삭제유무 배열</param>
-		public void setDestroys(z_boolx _pIsDestroys)
+		public void setDestroys(BoolArrayList _pIsDestroys)
 		{
 			m_pIsDestroys = _pIsDestroys;
 		}

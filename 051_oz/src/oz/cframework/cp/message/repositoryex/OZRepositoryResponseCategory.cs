@@ -39,7 +39,7 @@ namespace oz.cframework.cp.message.repositoryex
 		/// <summary>
 		/// 성공여부 리스트
 		/// </summary>
-		private z_boolx m_pIsSuccessables;
+		private BoolArrayList m_pIsSuccessables;
 
 		/// <summary>
 		/// 리스트에대한 카운드
@@ -109,7 +109,7 @@ namespace oz.cframework.cp.message.repositoryex
 		/// 반환할 성공 여부를 얻는다.
 		/// </summary>
 		/// <returns> 성공 여부 boolean값</returns>
-		public z_boolx getSuccessables()
+		public BoolArrayList getSuccessables()
 		{
 			return m_pIsSuccessables;
 		}
@@ -254,7 +254,7 @@ namespace oz.cframework.cp.message.repositoryex
 				case 16:
 				{
 					int nCategoryCount = _jdis.readInt();
-					m_pIsSuccessables = new z_boolx();
+					m_pIsSuccessables = new BoolArrayList();
 					m_pIsSuccessables.SetCount(nCategoryCount);
 					m_pErrorCodes = new IntArray();
 					m_pErrorCodes.SetCount(nCategoryCount);

@@ -1,4 +1,3 @@
-global using zahZ = ParameterList;
 global using OZCParamList = ParameterList;
 global using OZParamStack = ParameterList;
 using System.Collections.Generic;
