@@ -334,11 +334,11 @@ internal class ButtonComponent : zUmZ
             object o = jsengin.FindFunction(jsEventFunctionName);
             // If the name does not resolve to a function, the call is skipped silently; the
             // finally block still restores the state.
-            if (!(o is zhfZ))
+            if (!(o is ScriptFunction))
             {
                 return;
             }
-            zhfZ fd = (zhfZ)o;
+            ScriptFunction fd = (ScriptFunction)o;
             object[] paramater = new object[4];
             paramater[0] = strResponse;
             paramater[1] = nErrorCode;
@@ -349,7 +349,7 @@ internal class ButtonComponent : zUmZ
         catch (Exception e)
         {
             zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
             return;
         }
         finally

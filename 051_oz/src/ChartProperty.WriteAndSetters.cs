@@ -476,7 +476,7 @@ internal partial class ChartProperty
 		}
 		catch (Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			return "Pattern error!" + number;
 		}
 	}

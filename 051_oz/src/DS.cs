@@ -1254,7 +1254,7 @@ internal class DS : zPhZ
             {
                 // Init failures are reported but not thrown here. The flag stays false and the
                 // "CALFIELD ERROR" branch below throws.
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
 
                 zyuZ.SEND_ERROR(e.GetErrorMessageSuper());
 

@@ -269,8 +269,8 @@ internal class DataSetGroup
         }
     }
 
-    protected zgcZ xJLQ;
-    public void SetException(zgcZ v)
+    protected ViewerException xJLQ;
+    public void SetException(ViewerException v)
     {
         this.xJLQ = v;
         for (int i = 0; i < this.xeMQ.GetCount(); i++)

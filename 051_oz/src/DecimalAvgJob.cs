@@ -1,4 +1,3 @@
-global using zkxZ = DecimalAvgJob;
 using System;
 
 /// <summary>

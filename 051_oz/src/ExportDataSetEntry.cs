@@ -1,4 +1,3 @@
-global using zhuZ = ExportDataSetEntry;
 /// <summary>
 /// Holds the settings of one dataset for export. The source name, master name and detail flag are
 /// read once in the constructor and are not refreshed afterwards.

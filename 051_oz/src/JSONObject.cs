@@ -39,7 +39,7 @@ using System.Text;
         /// </summary>
         /// <param name="x"> z8AZ object containing the source string.
         /// </param>
-        /// <exception cref="zgcZ">
+        /// <exception cref="ViewerException">
         ///              If there is a syntax error in the source string or a
         ///              duplicated key.
         /// </exception>
@@ -51,7 +51,7 @@ using System.Text;
 
             if (x.Xbrcq() != '{')
             {
-                throw new zgcZ("A JSONObject text must begin with '{'");
+                throw new ViewerException("A JSONObject text must begin with '{'");
             }
             for (; ; )
             {
@@ -59,7 +59,7 @@ using System.Text;
                 switch (c)
                 {
                     case (char)0:
-                        throw new zgcZ("A JSONObject text must end with '}'");
+                        throw new ViewerException("A JSONObject text must end with '}'");
                     case '}':
                         return;
                     default:
@@ -77,7 +77,7 @@ using System.Text;
                 c = x.Xbrcq();
                 if (c != ':')
                 {
-                    throw new zgcZ("Expected a ':' after a key");
+                    throw new ViewerException("Expected a ':' after a key");
                 }
 
                 // putOnce makes a repeated key in the source text a parse error instead of an
@@ -102,7 +102,7 @@ using System.Text;
                     case '}':
                         return;
                     default:
-                        throw new zgcZ("Expected a ',' or '}'");
+                        throw new ViewerException("Expected a ',' or '}'");
                 }
             }
         }
@@ -114,7 +114,7 @@ using System.Text;
          * 
          * @param key
          * @param value
-         * @throws zgcZ
+         * @throws ViewerException
          *             if the key is a duplicate
          */
         public void putOnce(string key, z9AZ value)
@@ -125,7 +125,7 @@ using System.Text;
             {
                 if (this.opt(key) != null)
                 {
-                    throw new zgcZ("Duplicate key \"" + key + "\"");
+                    throw new ViewerException("Duplicate key \"" + key + "\"");
                 }
                 this.m_map.put(key, value);
                 this.m_keys.Add(key);
@@ -162,19 +162,19 @@ using System.Text;
          * @param key
          *            A key string.
          * @return The object associated with the key.
-         * @throws zgcZ
+         * @throws ViewerException
          *             if the key is not found.
          */
         public z9AZ get(string key)
         {
             if (key == null)
             {
-                throw new zgcZ("Null key.");
+                throw new ViewerException("Null key.");
             }
             z9AZ object1 = this.opt(key);
             if (object1 == null)
             {
-                throw new zgcZ("JSONObject[" + key + "] not found.");
+                throw new ViewerException("JSONObject[" + key + "] not found.");
             }
             return object1;
         }

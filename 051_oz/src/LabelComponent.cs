@@ -1705,7 +1705,7 @@ private OZSize autoSizeOffSet_Barcode(zzhZ pDC, int at){
             if(JavaStringMethods.length(xVqbQ)!=0) pBar.setData(xVqbQ);
         }catch(zVuZ){
         }catch(System.Exception e){
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
         }
     }
 
@@ -2476,7 +2476,7 @@ public virtual bool setBindCaption(){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                     setCaption_internal(" ");
                 }catch(System.Exception ex){
-                    zgcZ.printStackTrace_Debug(ex);
+                    ViewerException.printStackTrace_Debug(ex);
                     setCaption_internal("null data");
                 }
             }
@@ -2518,7 +2518,7 @@ public virtual bool setBindCaption(){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                     setCaption_internal(" ");
                 }catch(System.Exception ex){
-                    zgcZ.printStackTrace_Debug(ex);
+                    ViewerException.printStackTrace_Debug(ex);
                     setCaption_internal("null data");
                 }
             }
@@ -2701,7 +2701,7 @@ public long getDate()
       }
 
     }catch(System.Exception e){
-      zgcZ.printStackTrace_Debug(e);
+      ViewerException.printStackTrace_Debug(e);
     }
 
     return -1;
@@ -3315,7 +3315,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
 
                     }
                 }catch(System.Exception v0e){
-                    zgcZ.printStackTrace_Debug(v0e);
+                    ViewerException.printStackTrace_Debug(v0e);
                     result=false;
                 }
                 return result;

@@ -1,4 +1,3 @@
-global using zhBZ = LocaleInfoHelper;
 class LocaleInfoHelper
 {
     public const int LANG_NEUTRAL = 0x0;

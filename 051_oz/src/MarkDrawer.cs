@@ -1,4 +1,3 @@
-global using ziBZ = MarkDrawer;
 using System;
 
 class MarkDrawer

@@ -341,11 +341,11 @@ internal class NumberFormatUtil
     /// </summary>
     static NumberFormatUtil()
     {
-        String strThousand = zhBZ.GetLocaleInfo(zhBZ.xMudQ, 15);
+        String strThousand = LocaleInfoHelper.GetLocaleInfo(LocaleInfoHelper.xMudQ, 15);
 
         ThousandSeparator = strThousand;
 
-        String strInt = zhBZ.GetLocaleInfo(zhBZ.xMudQ, 14);
+        String strInt = LocaleInfoHelper.GetLocaleInfo(LocaleInfoHelper.xMudQ, 14);
 
         DecimalSeparator = strInt;
     }

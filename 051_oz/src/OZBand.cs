@@ -480,7 +480,7 @@ partial class OZBand : OZContainer
         }
         catch (zVuZ ex)
         {
-            zgcZ.printStackTrace_Debug(ex);
+            ViewerException.printStackTrace_Debug(ex);
             message = ": ";
             message = message + ex.GetErrorMessageSuper();
             zyuZ.SEND_DEBUG(message);
@@ -671,7 +671,7 @@ partial class OZBand : OZContainer
                 }
                 catch (System.Exception ex)
                 {
-                    zgcZ.printStackTrace_Debug(ex);
+                    ViewerException.printStackTrace_Debug(ex);
                 }
                 break;
         }

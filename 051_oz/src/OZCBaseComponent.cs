@@ -1475,7 +1475,7 @@ internal partial class OZCBaseComponent
             return true;
         }
         string funcName = OZReportTemplate.__ToSafeJSFunctionName("OZScript." + XCYq() + "." + XsYq() + ".Run");
-        if (!(ctx.FindFunction(funcName) is zhfZ))
+        if (!(ctx.FindFunction(funcName) is ScriptFunction))
         {
             string code = "with (Global){with (ReportTemplate){" + funcName + " = function(This,DataSource,Row){"
                 + "try{with (This){\n" + script + "\n}}catch(oze){Global._ERROR(\"<<Script Error reporting.>>" + funcName
@@ -1509,17 +1509,17 @@ internal partial class OZCBaseComponent
         try
         {
             object f = ctx.FindFunction(funcName);
-            if (!(f is zhfZ))
+            if (!(f is ScriptFunction))
             {
                 return null;
             }
             bool bException;
-            return ctx.x4ddQ.ExecuteFunction((zhfZ)f, ctx.XDgcq(), out bException, args);
+            return ctx.x4ddQ.ExecuteFunction((ScriptFunction)f, ctx.XDgcq(), out bException, args);
         }
         catch (Exception e)
         {
             zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
             return null;
         }
         finally

@@ -1,5 +1,4 @@
 // The data export (zfuZ) writes through this writer.
-global using zkuZ = OZCViewerXmlDataWriter;
 using System;
 using System.IO;
 using System.Linq;
@@ -28,7 +27,7 @@ class OZCViewerXmlDataWriter : IDisposable
             dotIx = strFile.Length;
         }
         m_fileName = JavaStringMethods.substring(strFile, JavaStringMethods.length(m_filePath), JavaStringMethods.length(m_filePath) + dotIx - strFile.LastIndexOf('/') - 1);
-        OZList<zfmZ> ods = m_template.XVkbq();
+        OZList<OZDataObject> ods = m_template.XVkbq();
         // Must run first, because it opens the OZDATA, DATASETINFOS and DATASETS elements that the
         // later appends close.
         writeXmlHeader();
@@ -37,13 +36,13 @@ class OZCViewerXmlDataWriter : IDisposable
         {
             OZList<string> exNodiSet = new OZList<string>();
             ods.@get(ix).GetNotExportablesets(exNodiSet);
-            zfmZ odi = ods.@get(ix);
+            OZDataObject odi = ods.@get(ix);
             createHashtable(ods.@get(ix).xCMbQ, exNodiSet, odi);
             // Clears the names so that the next source's sets are not listed again under the wrong
             // set list.
             m_setNames.RemoveAll();
         }
-        // The xVVbQ sets are handled after all the ods entries and get no zfmZ, so createHashtable
+        // The xVVbQ sets are handled after all the ods entries and get no OZDataObject, so createHashtable
         // uses the join data set lookup for them.
         if (m_template.xVVbQ != null)
         {
@@ -93,14 +92,14 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Wraps each set of one source, links every detail set under its master by name, marks the
     /// masters that have details, and then writes the XML for this source.
     /// </summary>
-    private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, zfmZ odi)
+    private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, OZDataObject odi)
     {
         foreach (string key in dsList.Keys)
         {
             m_setNames.Add(dsList.@get(key).getDataSourceName());
         }
-        OZList<zhuZ> alWrapper = new OZList<zhuZ>();
-        zhuZ pWrapper;
+        OZList<ExportDataSetEntry> alWrapper = new OZList<ExportDataSetEntry>();
+        ExportDataSetEntry pWrapper;
         OZGroupedDataSet pHcSet;
         oz.cframework.cp.client.OZDataInfo pOdi = null;
         // Type 2 sources keep their service data infos in xFMbQ and are searched per set below, so
@@ -178,11 +177,11 @@ class OZCViewerXmlDataWriter : IDisposable
                 }
             }
             pHcSet = dsList.@get(m_setNames.GetAt(ii));
-            pWrapper = new zhuZ(pHcSet, excludeSet, pOdiSet, pJoinDataSet);
+            pWrapper = new ExportDataSetEntry(pHcSet, excludeSet, pOdiSet, pJoinDataSet);
             alWrapper.Add(pWrapper);
             // Each set gets an empty child list so that the lookups by master name below find a
             // list.
-            m_childMap.put(m_setNames.GetAt(ii), new OZList<zhuZ>());
+            m_childMap.put(m_setNames.GetAt(ii), new OZList<ExportDataSetEntry>());
             m_allWrappers.Add(pWrapper);
         }
         int i = alWrapper.GetCount();
@@ -197,16 +196,16 @@ class OZCViewerXmlDataWriter : IDisposable
             {
                 // If a master name is not a set of this source, the lookup may return null and Add
                 // would then fail.
-                OZList<zhuZ> pChildList = m_childMap.@get(masterName);
+                OZList<ExportDataSetEntry> pChildList = m_childMap.@get(masterName);
                 pChildList.Add(alWrapper.ElementAt(il));
             }
         }
         int childSize = m_allWrappers.GetSize();
         for (int ix = 0; ix < childSize; ix++)
         {
-            zhuZ wp = m_allWrappers.ElementAt(ix);
+            ExportDataSetEntry wp = m_allWrappers.ElementAt(ix);
             string brancOn = wp.XJ2bq();
-            OZList<zhuZ> childList = m_childMap.@get(brancOn);
+            OZList<ExportDataSetEntry> childList = m_childMap.@get(brancOn);
             // Only masters with at least one child are marked as having details; writeDataSets
             // then nests records only for those.
             if (childList.GetSize() > 0)
@@ -225,7 +224,7 @@ class OZCViewerXmlDataWriter : IDisposable
         int rowcnt = m_rootWrappers.GetSize();
         for (int ix = 0; ix < rowcnt; ix++)
         {
-            zhuZ wp = m_rootWrappers.ElementAt(ix);
+            ExportDataSetEntry wp = m_rootWrappers.ElementAt(ix);
             // Root sets start at position 0, while child sets take their position from the
             // master's cumulative rows.
             wp.setGroupPosition(0, 0);
@@ -276,9 +275,9 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Writes the detail sets of one master row and goes down recursively; it must be called while
     /// the master's current row is set.
     /// </summary>
-    private void writeRecursiveXXX(zhuZ wrapper, string mastername)
+    private void writeRecursiveXXX(ExportDataSetEntry wrapper, string mastername)
     {
-        OZList<zhuZ> childList = m_childMap.@get(mastername);
+        OZList<ExportDataSetEntry> childList = m_childMap.@get(mastername);
         int size = childList.GetSize();
         if (size > 0)
         {
@@ -288,7 +287,7 @@ class OZCViewerXmlDataWriter : IDisposable
             int hcomval = wrapper.Xf1q().getHCCumulativeRows(0);
             for (int ix = 0; ix < size; ix++)
             {
-                zhuZ childWrap = childList.ElementAt(ix);
+                ExportDataSetEntry childWrap = childList.ElementAt(ix);
                 oz.cframework.cp.client.OZDataSet odiSet = childWrap.XK2bq();
                 zHmZ joinSet = childWrap.XI2bq();
                 if (!childWrap.XM2bq())
@@ -513,7 +512,7 @@ class OZCViewerXmlDataWriter : IDisposable
         int cntWp = m_allWrappers.GetSize();
         for (int ix = 0; ix < cntWp; ix++)
         {
-            zhuZ wp = m_allWrappers.ElementAt(ix);
+            ExportDataSetEntry wp = m_allWrappers.ElementAt(ix);
             if (wp != null)
             {
                 wp = null;
@@ -566,9 +565,9 @@ class OZCViewerXmlDataWriter : IDisposable
         }
     }
     private oz.viewer.opt.OZCViewerOptHdm m_pOpt;
-    private OZList<zhuZ> m_rootWrappers = new OZList<zhuZ>();
-    private OZList<zhuZ> m_allWrappers = new OZList<zhuZ>();
-    private JavaMap<string, OZList<zhuZ>> m_childMap = new JavaMap<string, OZList<zhuZ>>();
+    private OZList<ExportDataSetEntry> m_rootWrappers = new OZList<ExportDataSetEntry>();
+    private OZList<ExportDataSetEntry> m_allWrappers = new OZList<ExportDataSetEntry>();
+    private JavaMap<string, OZList<ExportDataSetEntry>> m_childMap = new JavaMap<string, OZList<ExportDataSetEntry>>();
     private bool m_hasRecords;
     private StringBuilder m_dataXml = new StringBuilder();
     private StringBuilder m_infoXml = new StringBuilder();

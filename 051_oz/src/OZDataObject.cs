@@ -1,4 +1,3 @@
-global using zfmZ = OZDataObject;
 using System;
 using oz.cframework.cp.client;
 
@@ -25,7 +24,7 @@ class OZDataObject
     private String m_strParamCharset = "";
 
     public JavaMap<string, OZGroupedDataSet> xCMbQ;
-    public JavaMap<string, zhmZ> xDMbQ;
+    public JavaMap<string, DataSetItem> xDMbQ;
     public OZList<OZServiceDataInfo> xFMbQ = new OZList<OZServiceDataInfo>();
     public ParameterList xEMbQ = new ParameterList();
     public OZList<OZDataSet> DataSets = new OZList<OZDataSet>();
@@ -64,7 +63,7 @@ class OZDataObject
         this.m_strCategory = category;
         this.m_strODIName = odiName;
         this.xCMbQ = new JavaMap<string, OZGroupedDataSet>();
-        this.xDMbQ = new JavaMap<string, zhmZ>();
+        this.xDMbQ = new JavaMap<string, DataSetItem>();
         m_pUnUseDataList = new OZList<string>();
     }
     
@@ -170,7 +169,7 @@ class OZDataObject
 
     public OZList<String> getUnUseDataList()
     {
-        zhmZ set = null;
+        DataSetItem set = null;
         if (xDMbQ != null)
         {
             // Appends each unused data set name to the stored list; calling this again adds the
@@ -196,7 +195,7 @@ class OZDataObject
     {
         if (xDMbQ != null)
         {
-            zhmZ set = null;
+            DataSetItem set = null;
             int iTmpMaxRows = 0; 
             DataSetMaxRow store = null;
             foreach (string key in xDMbQ.Keys)
@@ -222,7 +221,7 @@ class OZDataObject
     {
         if (xDMbQ != null)
         {
-            zhmZ set = null;
+            DataSetItem set = null;
             foreach (string key in xDMbQ.Keys)
             {
                 set = xDMbQ.get(key);

@@ -1427,7 +1427,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					{
 						// A zVuZ stops the loop and returns the partial count. That partial count
 						// is not cached, so the next call counts again.
-						zgcZ.printStackTrace_Debug(eyy_);
+						ViewerException.printStackTrace_Debug(eyy_);
 						String err_ = "[Exception: TotalSetAVG] Field must be number type: ";
 						err_ += eyy_.GetErrorMessageSuper();
 						zyuZ.SEND_ERROR(err_);
@@ -2862,7 +2862,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	public virtual bool isContainData(int gds)
 	{
 		if (gds <= 0)
-			throw new zgcZ("invalid gds");
+			throw new ViewerException("invalid gds");
 
 		ProcessingGDS(gds, 0);
 		IntArray setRowIndex_gds = gdsRowIndex_[gds];
@@ -2881,7 +2881,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	public override bool _EOF(int gds)
 	{
 		if (gds <= 0)
-			throw new zgcZ("invalid gds");
+			throw new ViewerException("invalid gds");
 
 		// Checks whether one more step from the current cursor is still inside the current group.
 		int checkedRow = gdsRowIndex[gds] + 1;
@@ -2905,7 +2905,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	public override bool _IsValidRowIndex(int gds, int idx)
 	{
 		if (gds <= 0)
-			throw new zgcZ("invalid gds");
+			throw new ViewerException("invalid gds");
 
 		ProcessingGDS(gds, idx - 1);
 
@@ -2931,7 +2931,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	public virtual int getRowCount(int gds)
 	{
 		if (gds <= 0)
-			throw new zgcZ("invalid gds");
+			throw new ViewerException("invalid gds");
 		ProcessingGDS(gds, -1);
 		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() > gdsGroupIndex[gds] + 1)
@@ -2948,7 +2948,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	public virtual int getCumulativeRows(int gds)
 	{
 		if (gds <= 0)
-			throw new zgcZ("invalid gds");
+			throw new ViewerException("invalid gds");
 		ProcessingGDS(gds, -1);
 		IntArray setRowIndex_gds = gdsRowIndex_[gds];
 		if (setRowIndex_gds.GetCount() <= gdsGroupIndex[gds])

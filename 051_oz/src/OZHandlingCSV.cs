@@ -1,5 +1,4 @@
 // The data export (zfuZ) writes through this writer.
-global using ziuZ = OZHandlingCSV;
 using System;
 using System.Linq;
 using System.Text;
@@ -27,9 +26,9 @@ class OZHandlingCSV : IDisposable
     private int m_nDepth;
     private string m_strSeparator;
 
-    private OZList<zhuZ> m_pRootList = new OZList<zhuZ>();
-    private OZList<zhuZ> m_pWrapperList = new OZList<zhuZ>();
-    private JavaMap<string, OZList<zhuZ>> m_pDetailMap = new JavaMap<string, OZList<zhuZ>>();
+    private OZList<ExportDataSetEntry> m_pRootList = new OZList<ExportDataSetEntry>();
+    private OZList<ExportDataSetEntry> m_pWrapperList = new OZList<ExportDataSetEntry>();
+    private JavaMap<string, OZList<ExportDataSetEntry>> m_pDetailMap = new JavaMap<string, OZList<ExportDataSetEntry>>();
     private OZList<string> m_pDataSetNames = new OZList<string>();
     private OZList<string> m_pFileList;
 
@@ -131,9 +130,9 @@ class OZHandlingCSV : IDisposable
             m_pDataSetNames.Add(dsList.get(key).getDataSourceName());
         }
 
-        OZList<zhuZ> pWrapperList = new OZList<zhuZ>();
+        OZList<ExportDataSetEntry> pWrapperList = new OZList<ExportDataSetEntry>();
 
-        zhuZ wrapper;
+        ExportDataSetEntry wrapper;
         OZGroupedDataSet hcSet;
         OZDataInfo datainfo = null;
         // Service objects (type 2) find their sets through ServiceDataInfos below, so the
@@ -200,7 +199,7 @@ class OZHandlingCSV : IDisposable
                         if (idx < m_pTemplate.xVVbQ.xbNbQ.GetCount())
                         {
                             string name = m_pTemplate.xVVbQ.xbNbQ.GetAt(idx);
-                            zhmZ dbc = m_pTemplate.xVVbQ.xDMbQ.get(name);
+                            DataSetItem dbc = m_pTemplate.xVVbQ.xDMbQ.get(name);
                             if (dbc != null && dbc is zHmZ)
                             {
                                 joinSet = (zHmZ)dbc;
@@ -210,11 +209,11 @@ class OZHandlingCSV : IDisposable
                 }
 
                 hcSet = dsList.get(m_pDataSetNames.GetAt(idx));
-                wrapper = new zhuZ(hcSet, isNotExportable, @set, joinSet);
+                wrapper = new ExportDataSetEntry(hcSet, isNotExportable, @set, joinSet);
                 pWrapperList.Add(wrapper);
                 // Every exportable name gets an empty detail list first, so later lookups by
                 // master name find a list even for sets without details.
-                m_pDetailMap.put(m_pDataSetNames.GetAt(idx), new OZList<zhuZ>());
+                m_pDetailMap.put(m_pDataSetNames.GetAt(idx), new OZList<ExportDataSetEntry>());
                 m_pWrapperList.Add(wrapper);
             }
         }
@@ -232,7 +231,7 @@ class OZHandlingCSV : IDisposable
             }
             else
             {
-                OZList<zhuZ> pList = m_pDetailMap.get(strMasterDataSetName);
+                OZList<ExportDataSetEntry> pList = m_pDetailMap.get(strMasterDataSetName);
                 pList.Add(pWrapperList.ElementAt(i));
             }
         }
@@ -242,9 +241,9 @@ class OZHandlingCSV : IDisposable
         int nSize = m_pWrapperList.GetSize();
         for (int i = 0; i < nSize; i++)
         {
-            zhuZ pWrapper = m_pWrapperList.ElementAt(i);
+            ExportDataSetEntry pWrapper = m_pWrapperList.ElementAt(i);
             string strDsName = pWrapper.XJ2bq();
-            OZList<zhuZ> pList = m_pDetailMap.get(strDsName);
+            OZList<ExportDataSetEntry> pList = m_pDetailMap.get(strDsName);
             int iSize = pList.GetSize();
             if (iSize > 0)
             {
@@ -260,7 +259,7 @@ class OZHandlingCSV : IDisposable
 
         for (int i = 0; i < nSize; i++)
         {
-            zhuZ wrapper = m_pRootList.ElementAt(i);
+            ExportDataSetEntry wrapper = m_pRootList.ElementAt(i);
             wrapper.setGroupPosition(0, 0);
             OZGroupedDataSet hcSet = wrapper.Xf1q();
             OZDataSet ds = wrapper.XK2bq();
@@ -294,12 +293,12 @@ class OZHandlingCSV : IDisposable
         releaseWrappers();
     }
 
-    private void writeRecursiveXXX(zhuZ wrapper, string mastername)
+    private void writeRecursiveXXX(ExportDataSetEntry wrapper, string mastername)
     {
         // Depth rises on entry and falls on exit, so indentation in writeHeader and writeFields
         // matches nesting; every path must reach the decrement.
         m_nDepth++;
-        OZList<zhuZ> pList = m_pDetailMap.get(mastername);
+        OZList<ExportDataSetEntry> pList = m_pDetailMap.get(mastername);
         int nSize = pList.GetSize();
         if (nSize > 0)
         {
@@ -309,7 +308,7 @@ class OZHandlingCSV : IDisposable
             int iHcMasterCurRow = wrapper.Xf1q().getHCCumulativeRows(0);
             for (int i = 0; i < nSize; i++)
             {
-                zhuZ pNWrapper = pList.ElementAt(i);
+                ExportDataSetEntry pNWrapper = pList.ElementAt(i);
                 OZDataSet ds = pNWrapper.XK2bq();
                 zHmZ pJoinSet2 = pNWrapper.XI2bq();
                 if (!pNWrapper.XM2bq())

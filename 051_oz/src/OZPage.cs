@@ -96,7 +96,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     ins.close();
                 }
                 catch (Exception ex) {
-                    zgcZ.printStackTrace_Debug(ex);
+                    ViewerException.printStackTrace_Debug(ex);
                 }
             }
             return;
@@ -147,7 +147,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             ins.close();
                         }
                         catch (Exception ex2) {
-                            zgcZ.printStackTrace_Debug(ex2);
+                            ViewerException.printStackTrace_Debug(ex2);
                         }
                     }
                     return;
@@ -323,7 +323,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     ins.close();
                 }
                 catch (Exception ex3) {
-                    zgcZ.printStackTrace_Debug(ex3);
+                    ViewerException.printStackTrace_Debug(ex3);
                 }
             }
         }
@@ -333,10 +333,10 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     ins.close();
                 }
                 catch (Exception ex5) {
-                    zgcZ.printStackTrace_Debug(ex5);
+                    ViewerException.printStackTrace_Debug(ex5);
                 }
             }
-            zgcZ.printStackTrace_Debug(ex4);
+            ViewerException.printStackTrace_Debug(ex4);
             zyuZ.Assert(false);
             string msg = this.pageFilePath;
             msg += " read error!!";
@@ -517,7 +517,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             }
         }
         catch (Exception ex) {
-            zgcZ.printStackTrace_Debug(ex);
+            ViewerException.printStackTrace_Debug(ex);
             string msg = this.pageFilePath;
             msg += " read error!!";
             zyuZ.SEND_ERROR(msg);
@@ -1178,7 +1178,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 os.close();
             }
             catch (IOException ioe) {
-                zgcZ.printStackTrace_Debug(ioe);
+                ViewerException.printStackTrace_Debug(ioe);
             }
             return;
         }
@@ -1227,7 +1227,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     os.close();
                 }
                 catch (Exception ex2) {
-                    zgcZ.printStackTrace_Debug(ex2);
+                    ViewerException.printStackTrace_Debug(ex2);
                 }
             }
         }
@@ -1239,7 +1239,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 catch (Exception ex2) {
                 }
             }
-            zgcZ.printStackTrace_Debug(ex);
+            ViewerException.printStackTrace_Debug(ex);
             zyuZ.Assert(false);
             string msg = this.pageFilePath;
             msg += " write error!!";
@@ -1356,7 +1356,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 buffer_Raw = zyuZ.ReadFile(strFilePath);
             }
             catch (IOException ioe) {
-                zgcZ.printStackTrace_Debug(ioe);
+                ViewerException.printStackTrace_Debug(ioe);
                 zyuZ.Assert(false);
                 string msg = this.pageFilePath;
                 msg += " read error!!";
@@ -1387,7 +1387,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             }
         }
         catch (Exception ex) {
-            zgcZ.printStackTrace_Debug(ex);
+            ViewerException.printStackTrace_Debug(ex);
             zyuZ.Assert(false);
             string msg = this.pageFilePath;
             msg += " read error!!";

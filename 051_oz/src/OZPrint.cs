@@ -506,7 +506,7 @@ internal class OZFormDecoder : OZFormCipher
             {
                 if (header == null)
                 {
-                    throw new zgcZ("internal error: public function Parse: version header is null!");
+                    throw new ViewerException("internal error: public function Parse: version header is null!");
                 }
                 version.major = header[1];
                 version.minor = header[2];
@@ -959,7 +959,7 @@ internal class OZSystemInfo
         }
         catch (Exception e)
         {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
             return "";
         }
     }
@@ -987,7 +987,7 @@ internal class OZSystemInfo
         }
         catch (Exception e)
         {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
             return "";
         }
     }

@@ -81,7 +81,7 @@ internal partial class OZReportTemplate
         }
         catch (Exception e)
         {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
             return;
         }
         for (int i = 0; i < m_formFonts.GetCount(); i++)

@@ -101,7 +101,7 @@ internal partial class OZReportTemplate
     /// <summary>
     /// The template's data sources (ODIs), in the order of its data modules.
     /// </summary>
-    public OZList<zfmZ> getComponentAll()
+    public OZList<OZDataObject> getComponentAll()
     {
         return XVkbq();
     }

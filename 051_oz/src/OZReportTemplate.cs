@@ -290,7 +290,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private OZGroupedDataSet m_systemDataSource;
     private OZGroupedDataSet m_formParamDataSource;
     private OZGroupedDataSet m_resourceDataSource;
-    private OZList<zfmZ> m_odiInfos;
+    private OZList<OZDataObject> m_odiInfos;
     public zmmZ xVVbQ;
     private OZList<zAmZ> m_radioGroups;
     private OZList<OZCBaseComponent> m_inputComps;
@@ -483,7 +483,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         m_ignoreNullData = true;
         m_scriptBCE = true;
         m_bundleSortByTop = true;
-        m_odiInfos = new OZList<zfmZ>();
+        m_odiInfos = new OZList<OZDataObject>();
         xVVbQ = new zmmZ();
         m_radioGroups = new OZList<zAmZ>();
         m_inputComps = new OZList<OZCBaseComponent>();
@@ -644,7 +644,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return m_docIndex;
     }
 
-    public OZList<zfmZ> XVkbq()
+    public OZList<OZDataObject> XVkbq()
     {
         return m_odiInfos;
     }
@@ -712,7 +712,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// </summary>
     private void ResetDataSources() {
         for (int i = 0; i < m_odiInfos.size(); i++) {
-            zfmZ odiInfo = (zfmZ) m_odiInfos.get(i);
+            OZDataObject odiInfo = (OZDataObject) m_odiInfos.get(i);
             foreach (OZGroupedDataSet zXhZVal in odiInfo.xCMbQ.Values)
                 zXhZVal.rewind();  // 다시 원 위치로
         }
@@ -812,7 +812,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// </summary>
     private void makeDataSource(JavaMap<String, OZList<GroupingInfo>> groupingInfosMap)
     {
-        zfmZ otuODIInfo;
+        OZDataObject otuODIInfo;
         OZGroupedDataSet setInfo;
         zBgZ reportXMLInfo;
         GroupingInfo groupingInfo;
@@ -821,7 +821,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         OZList<String> alMasterName = new OZList<String>();
         OZList<String> alMasterODIName = new OZList<String>();
         for (int i = 0; i < m_odiInfos.size(); i++) {
-            otuODIInfo = (zfmZ) m_odiInfos.get(i);
+            otuODIInfo = (OZDataObject) m_odiInfos.get(i);
             otuODIInfo.xCMbQ = new JavaMap<string, OZGroupedDataSet>();
 
             OZList<String> dsNames = new OZList<String>();
@@ -898,7 +898,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 // they are cleared explicitly.
                 if (otuODIInfo.xDMbQ.containsKey(keyStr))
                 {
-                    zhmZ calFieldInfo = (zhmZ) otuODIInfo.xDMbQ.get(keyStr);
+                    DataSetItem calFieldInfo = (DataSetItem) otuODIInfo.xDMbQ.get(keyStr);
                     setInfo.setCalFields(calFieldInfo.Xu3q());
                 } else
                     setInfo.setCalFields(null);
@@ -928,7 +928,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 if (getDataSourceByName("ExtendedData", dsName) != null)
                     continue;
 
-                zhmZ fmzEntry = (zhmZ) xVVbQ.xDMbQ.get(dsName);
+                DataSetItem fmzEntry = (DataSetItem) xVVbQ.xDMbQ.get(dsName);
                 if (fmzEntry is zHmZ) {
                     zHmZ fmzEntryPL = (zHmZ)fmzEntry;
                     OZGroupedDataSet fActiveDataSource = getDataSourceByName(fmzEntryPL.Xgabq(), fmzEntryPL.Xfabq());
@@ -1094,9 +1094,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             if (odiName.Equals("ExtendedData")) {
                 return (OZGroupedDataSet) xVVbQ.xCMbQ.get(dsName);
             }
-            zfmZ odiInfo = null;
+            OZDataObject odiInfo = null;
             for (int ot = 0; ot < m_odiInfos.size(); ot++) {
-                odiInfo = (zfmZ) m_odiInfos.get(ot);
+                odiInfo = (OZDataObject) m_odiInfos.get(ot);
                 if (odiInfo.getKey().Equals(odiName))
                     break;
                 odiInfo = null;
@@ -1119,7 +1119,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public OZList<zPhZ> getDataSourcesByName(String dsName)
     {
         OZList<zPhZ> result = new OZList<zPhZ>();
-        zfmZ otuODIInfo;
+        OZDataObject otuODIInfo;
         OZGroupedDataSet dInfo = (OZGroupedDataSet) xVVbQ.xCMbQ.get(dsName);
 
         if (dInfo != null) {
@@ -1127,7 +1127,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         }
 
         for (int ot = 0; ot < m_odiInfos.size(); ot++) {
-            otuODIInfo = (zfmZ) m_odiInfos.get(ot);
+            otuODIInfo = (OZDataObject) m_odiInfos.get(ot);
             dInfo = null;
             otuODIInfo.xCMbQ.TryGetValue(dsName, out dInfo);
             if (dInfo == null) {
@@ -1156,17 +1156,17 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     {
         if (odiName.Equals("ExtendedData"))
         {
-            zhmZ fmzEntry = (zhmZ) xVVbQ.xDMbQ.get(dsName);
+            DataSetItem fmzEntry = (DataSetItem) xVVbQ.xDMbQ.get(dsName);
             if (fmzEntry != null && fmzEntry is zHmZ) {
                 return getMasterSetName(((zHmZ)fmzEntry).Xgabq(), ((zHmZ)fmzEntry).Xfabq());
             }
             return "";
         } else {
-            zfmZ odiInfo;
+            OZDataObject odiInfo;
             zBgZ otuReportXMLInfo;
             for (int ot = 0; ot < m_odiInfos.size(); ot++)
             {
-                odiInfo = (zfmZ) m_odiInfos.get(ot);
+                odiInfo = (OZDataObject) m_odiInfos.get(ot);
                 if (odiInfo.getKey().Equals(odiName))
                 {
                     otuReportXMLInfo = (zBgZ) xJVbQ.get(ot);
@@ -1202,7 +1202,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             run.xP5Q = true;
             run.xO5Q.interpret(this);
 
-        } catch (zgcZ e) {
+        } catch (ViewerException e) {
             String sMsg = XCYq();
             sMsg = sMsg + e.GetErrorMessageSuper();
             zyuZ.SEND_ERROR(sMsg);
@@ -1234,7 +1234,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 }
             }
         } catch (System.Exception e) {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
         }
     }
 
@@ -1358,7 +1358,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 m_bindingJsContext.RunScript(strScript, GetIDispatchImplGlobal(true), GetIDispatchImpl(true));
             }
         } catch (System.Exception e) {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
         }
 
         RunEventLoop(x7HbQ);
@@ -2181,10 +2181,10 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// </summary>
     public void UpdateOZParam(JavaMap<string,string> pValues)
     {
-    	OZList<zfmZ> v = XVkbq();
+    	OZList<OZDataObject> v = XVkbq();
         for (int i = 0; i < v.size(); ++i)
         {
-            zfmZ entry = v.get(i);
+            OZDataObject entry = v.get(i);
             ParameterList mapping = entry.xEMbQ;
 
             for (int j = 0; j < mapping.XDrq(); ++j)
@@ -2395,7 +2395,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 m_bindingJsContext.RunScript(strScript, GetIDispatchImplGlobal(true), GetIDispatchImpl(true));
             }
         } catch (System.Exception e) {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
         }
 
         lock (x7VbQ) {
@@ -2738,11 +2738,11 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         PushJSEventExcuteStack(i);
         try {
             object temp = JScript_Eng.FindFunction(strFuncName);
-            if (!(temp is zhfZ)) {
+            if (!(temp is ScriptFunction)) {
                 isOK = false;
                 return null;
             }
-            zhfZ callback = (zhfZ)temp;
+            ScriptFunction callback = (ScriptFunction)temp;
 			object[] params1 = new object[1];
 			OZCCalFieldCmd ocCalField = new OZCCalFieldCmd();
 			ocCalField.Setting(this, pDs.getODIName(), pDs.getDataSourceName(), pField.getFieldName(), pField.getFieldType(), row_idx);
@@ -2802,7 +2802,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         }
         catch (System.Exception excepts)
         {
-            zgcZ.printStackTrace_Debug(excepts);
+            ViewerException.printStackTrace_Debug(excepts);
         }
         finally
         {
@@ -2854,7 +2854,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 int iGlobalID = localJSCtx.AddJScriptLine(virtualJsFuncName, vTestJs);
                 localJSCtx.RunScript(vTestJs, iGlobalID, null, null);
             } catch (System.Exception e) {
-            	zgcZ.printStackTrace_Debug(e);
+            	ViewerException.printStackTrace_Debug(e);
             	return "";
             }
 
@@ -2890,10 +2890,10 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
             try {
                 object temp = localJSCtx.FindFunction(strFunName);
-                if (!(temp is zhfZ))
+                if (!(temp is ScriptFunction))
                     return "";
 
-                zhfZ callback = (zhfZ)temp;
+                ScriptFunction callback = (ScriptFunction)temp;
 
                 object[] params1 = new object[5];
                 params1[0] = strArg4;
@@ -2908,7 +2908,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 	return result.ToString();
             } catch (System.Exception e) {
                 zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
             } finally {
             	XIlbq();
             	SetJSEventExcute(JSEventExcute);
@@ -2948,7 +2948,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         try {
             object tmp = localJSCtx.FindFunction(jsFuncName);
 
-            if (!(tmp is zhfZ))
+            if (!(tmp is ScriptFunction))
                 return "";
 
 
@@ -2958,7 +2958,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             address = new ZSOAddressObject(this);
             ((ZSOAddressObject)address).setProperty(pInfo);
 
-            zhfZ callback = (zhfZ)tmp;
+            ScriptFunction callback = (ScriptFunction)tmp;
 
             object[] params1 = new object[5];
             // The script gets null instead of an address object when the address is marked null.
@@ -2985,7 +2985,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         } catch (System.Exception e) {
             zyuZ.SEND_ERROR(JavaStringMethods.getMessage(e));
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
         } finally {
             XIlbq();
             SetJSEventExcute(JSEventExcute);
@@ -3344,7 +3344,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     	}
     }
 
-	public int RegCallBackJSFunc(zhfZ callback)
+	public int RegCallBackJSFunc(ScriptFunction callback)
 	{
 		if(callback == null)
 			return 0;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Media;
-using zgBZ = DashLineDrawer;
 
 internal partial class PdfSurface : zzhZ
 {
@@ -247,7 +246,7 @@ internal partial class PdfSurface : zzhZ
     {
         if (t <= 0)
             return;
-        zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, t, c);
+        DashLineDrawer.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, t, c);
     }
 
     public override void drawLine_insideframe(double sx, double sy, double ex, double ey, double thick, double dash, double gap, int c)
@@ -266,16 +265,16 @@ internal partial class PdfSurface : zzhZ
         {
             if (lineDashType == 0)
             {
-                zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
+                DashLineDrawer.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
             }
             else
             {
-                zgBZ.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, thick, c, lineDashType);
+                DashLineDrawer.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, thick, c, lineDashType);
             }
         }
         else
         {
-            zgBZ.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, thick, c, lineDashType);
+            DashLineDrawer.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, thick, c, lineDashType);
         }
     }
 
@@ -490,12 +489,12 @@ internal partial class PdfSurface : zzhZ
     {
         if (thick <= 0)
             return;
-        zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
+        DashLineDrawer.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
     }
 
     public override double drawReturnLine(double sx, double sy, double ex, double ey, double dash, double gap, double curLength)
     {
-        return zgBZ.DrawDashLine3(this, sx, sy, ex, ey, dash, gap, curLength);
+        return DashLineDrawer.DrawDashLine3(this, sx, sy, ex, ey, dash, gap, curLength);
     }
 
     public override OZCFont SelectFont(OZCFont f)

@@ -503,8 +503,8 @@ internal class ReportDataSet : zDgZ
         return this.xILQ;
     }
 
-    protected zgcZ xJLQ;
-    public void SetException(zgcZ v)
+    protected ViewerException xJLQ;
+    public void SetException(ViewerException v)
     {
         this.xJLQ = v;
     }

@@ -1,4 +1,3 @@
-global using zgkZ = Scene3D;
 class Scene3D {
   public OZList<Shape3D> models;
   public Point3D origin;

@@ -1,4 +1,3 @@
-global using zhfZ = ScriptFunction;
 using Jint;
 using Jint.Native;
 using Jint.Runtime;

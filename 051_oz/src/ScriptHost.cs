@@ -154,7 +154,7 @@ internal sealed class ScriptHost
 		}
 		catch (Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			return false;
 		}
 
@@ -289,7 +289,7 @@ internal sealed class ScriptHost
 		}
 		catch (Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			return false;
 		}
 
@@ -370,7 +370,7 @@ internal sealed class ScriptHost
 		catch (Exception ee)
 		{
 			zyuZ.SEND_ERROR(JavaStringMethods.getMessage(ee));
-			zgcZ.printStackTrace_Debug(ee);
+			ViewerException.printStackTrace_Debug(ee);
 		}
 		finally
 		{

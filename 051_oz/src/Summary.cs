@@ -1,5 +1,4 @@
 global using zmmZ = DataSetSummary;
-global using zhmZ = DataSetItem;
 using common.io;
 using System;
 

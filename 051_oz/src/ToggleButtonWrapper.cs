@@ -1,4 +1,3 @@
-global using zfCZ = ToggleButtonWrapper;
 using System;
 using System.Printing;
 using System.Windows.Controls;

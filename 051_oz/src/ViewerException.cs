@@ -1,5 +1,4 @@
 // ViewerException's base is the viewer's COZSystemError.
-global using zgcZ = ViewerException;
 using System;
 using ViewerExceptionBase = oz.viewer.common.COZSystemError;
 

@@ -116,7 +116,7 @@ internal class OZProperty {
         if (m_parent != null) {
             return m_parent.GetVar(k);
         }
-        throw new zgcZ("property not found : " + zyuZ._toString<int>(k));
+        throw new ViewerException("property not found : " + zyuZ._toString<int>(k));
     }
     private object GetVar_(int k) {
         if (xbfdQ != null && xbfdQ.containsKey(k)) {

@@ -1,5 +1,4 @@
 global using zlzZ = TableRow;
-global using zkzZ = TableCell;
 // HTML entity utility for OZWPFViewer
 internal class HtmlEntityUtil {
     /// <summary>

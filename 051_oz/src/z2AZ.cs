@@ -20,7 +20,7 @@ class z2AZ : z9AZ
     /// Construct a JSONArray from a JSONTokener.
     /// </summary>
     /// <param name="x">A JSONTokener</param>
-    /// <exception cref="zgcZ">If there is a syntax error.</exception>
+    /// <exception cref="ViewerException">If there is a syntax error.</exception>
     public z2AZ(z8AZ x)
         : base(2)
     {
@@ -28,7 +28,7 @@ class z2AZ : z9AZ
         // The first Xbrcq call here consumes the opening bracket; the second checks for an empty
         // array, and X9qcq steps back when it is not empty.
         if (x.Xbrcq() != '[')
-            throw new zgcZ("A JSONArray text must start with '['");
+            throw new ViewerException("A JSONArray text must start with '['");
 
         if (x.Xbrcq() != ']')
         {
@@ -61,7 +61,7 @@ class z2AZ : z9AZ
                     case ']':
                         return;
                     default:
-                        throw new zgcZ("Expected a ',' or ']'");
+                        throw new ViewerException("Expected a ',' or ']'");
                 }
             }
         }
@@ -72,13 +72,13 @@ class z2AZ : z9AZ
     /// </summary>
     /// <param name="index">The index must be between 0 and length() - 1.</param>
     /// <returns>An object value.</returns>
-    /// <exception cref="zgcZ">If there is no value for the index.</exception>
+    /// <exception cref="ViewerException">If there is no value for the index.</exception>
     public z9AZ get(int index)
     {
         z9AZ o = opt(index);
         if (o == null)
         {
-            throw new zgcZ("JSONArray[" + index + "] not found.");
+            throw new ViewerException("JSONArray[" + index + "] not found.");
         }
         return o;
     }

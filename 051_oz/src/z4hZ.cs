@@ -691,7 +691,7 @@ internal class z4hZ : OZGroupedDataSet {
 		try {
 			cnt = currentDataSet.getFetchedRowCount();
 		} catch (zVuZ ex) {
-			zgcZ.printStackTrace_Debug(ex);
+			ViewerException.printStackTrace_Debug(ex);
 			string buf = "[Exception: TotalAVG] Field must be number type: ";
 			buf += ex.GetErrorMessageSuper();
 			zyuZ.SEND_ERROR(buf);

@@ -616,7 +616,7 @@ class z6lZ:z7lZ
 				}
                 catch (OZScriptException ex)
                 {
-					zgcZ.printStackTrace_Debug(ex);
+					ViewerException.printStackTrace_Debug(ex);
 					string error = XCYq();
                     error = error + ex.GetErrorMessageSuper();
                     zyuZ.SEND_ERROR(error);
@@ -631,7 +631,7 @@ class z6lZ:z7lZ
 					}
                     catch (OZScriptException ex)
                     {
-						zgcZ.printStackTrace_Debug(ex);
+						ViewerException.printStackTrace_Debug(ex);
 						string error = XCYq();
                         error = error + ": Script has runtime error...";
                         zyuZ.SEND_ERROR(error);
@@ -712,7 +712,7 @@ class z6lZ:z7lZ
 				}
                 catch (OZScriptException ex)
                 {
-					zgcZ.printStackTrace_Debug(ex);
+					ViewerException.printStackTrace_Debug(ex);
 					string error = XCYq();
                     error = error + ex.GetErrorMessageSuper();
                     zyuZ.SEND_ERROR(error);

@@ -699,7 +699,7 @@ class z6pZ
 		}
 		if (workbook.XWBbq())
 		{
-			string CUT_STR = zhBZ.GetLocaleInfo(zhBZ.xLudQ, 5);
+			string CUT_STR = LocaleInfoHelper.GetLocaleInfo(LocaleInfoHelper.xLudQ, 5);
 			Cut.xctcQ = 1;
 			if (JavaStringMethods.length(CUT_STR) > 0)
 			{

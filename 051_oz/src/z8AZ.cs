@@ -62,7 +62,7 @@ internal class z8AZ
                 case (char)0:
                 case '\n':
                 case '\r':
-                    throw new zgcZ("Unterminated string");
+                    throw new ViewerException("Unterminated string");
                 case '\\':
                     c = next();
                     switch (c)
@@ -85,7 +85,7 @@ internal class z8AZ
                         case 'u':
                             if (index + 4 > source.Length)
                             {
-                                throw new zgcZ("Illegal escape.");
+                                throw new ViewerException("Illegal escape.");
                             }
                             sb.Append((char)System.Convert.ToInt32(source.Substring(index, 4), 16));
                             index += 4;
@@ -97,7 +97,7 @@ internal class z8AZ
                             sb.Append(c);
                             break;
                         default:
-                            throw new zgcZ("Illegal escape.");
+                            throw new ViewerException("Illegal escape.");
                     }
                     break;
                 default:
@@ -145,7 +145,7 @@ internal class z8AZ
         string s = sb.ToString().Trim();
         if (s.Length == 0)
         {
-            throw new zgcZ("Missing value");
+            throw new ViewerException("Missing value");
         }
         if (isKey)
         {

@@ -35,7 +35,7 @@ internal abstract class zBgZ
     public abstract void getDataSetNames(OZList<string> rtArray);
     public abstract DataSetGroup getSetList(string name);
     public abstract void SetThreadFault(bool v);
-    public abstract void SetException(zgcZ v);
+    public abstract void SetException(ViewerException v);
     public abstract void SetBindingState(bool v);
     public abstract bool GetBindingState();
     public abstract void WaitBindingComplete();

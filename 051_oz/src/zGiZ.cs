@@ -410,7 +410,7 @@ internal class zGiZ : zLiZ
 				}
 			}
 		}
-		catch (zgcZ ex)
+		catch (ViewerException ex)
 		{
 			if (oz.cframework.cp.io.Environment.s_beForm && postThis.xmKbQ.ContainKey(2229786) && !zyuZ.IsEmpty(postThis.xmKbQ.GetString(2229786)))
 			{
@@ -655,7 +655,7 @@ internal class zGiZ : zLiZ
 		}
 		catch (System.Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			return;
 		}
 		zajZ scrollLocation = (this.reportView.translatePoint(this.selection.getElementAt(0).X5Bq(), p));
@@ -981,7 +981,7 @@ internal class zGiZ : zLiZ
 		return onLink_global(this.reportView.GetDocument(), linkOpt, null);
 	}
 
-	public static bool onLink_global(oz.viewer.doc.OZCViewerReportDoc pMyDoc, OZLinkOption linkOpt, zhfZ callback)
+	public static bool onLink_global(oz.viewer.doc.OZCViewerReportDoc pMyDoc, OZLinkOption linkOpt, ScriptFunction callback)
 	{
 		oz.viewer.frame.OZCMainFrame m_piframe = pMyDoc.m_pFrame;
 		oz.viewer.util.OZCJson pObj = new oz.viewer.util.OZCJson();
@@ -2294,7 +2294,7 @@ internal class zGiZ : zLiZ
 				}
 				catch (System.Exception e)
 				{
-					zgcZ.printStackTrace_Debug(e);
+					ViewerException.printStackTrace_Debug(e);
 				}
 
 				string str_comp_stat = "(" + oz.viewer.res.CStringResource.GetStringResource("61046") + "=";
@@ -4150,7 +4150,7 @@ internal class zGiZ : zLiZ
 				}
 				catch (System.Exception e)
 				{
-					zgcZ.printStackTrace_Debug(e);
+					ViewerException.printStackTrace_Debug(e);
 				}
 				if (((zViZ)uicomp).XlCq() != null)
 				{
@@ -6008,7 +6008,7 @@ internal class zGiZ : zLiZ
 		}
 		catch (System.Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
 		}
 	}
@@ -6145,7 +6145,7 @@ internal class zGiZ : zLiZ
 		}
 		catch (System.Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
 		}
 	}
@@ -6231,7 +6231,7 @@ internal class zGiZ : zLiZ
 		}
 		catch (System.Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090003);
 		}
 	}

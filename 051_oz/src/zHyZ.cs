@@ -269,7 +269,7 @@ internal class zHyZ {
 	/// </summary>
 	public void read(OZStreamBase stream) {
 		if (!readMagic(stream)) {
-			throw new zgcZ("Invalid codepage map magic");
+			throw new ViewerException("Invalid codepage map magic");
 		}
 		readCodePages(stream);
 		readFontLinks(stream);

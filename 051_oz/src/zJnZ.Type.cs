@@ -9,7 +9,7 @@ internal static class zJnZ
     /// </summary>
     public static void XHpbq()
     {
-        throw new zgcZ("Bare Server is not available");
+        throw new ViewerException("Bare Server is not available");
     }
 
     /// <summary>

@@ -72,7 +72,7 @@
             }
             catch (Exception e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
                 return null;
             }
         }

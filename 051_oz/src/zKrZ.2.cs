@@ -86,7 +86,7 @@ internal class zKrZ : IDisposable
       }
       catch (z1xZ ex)
       {
-        zgcZ.printStackTrace_Debug(ex);
+        ViewerException.printStackTrace_Debug(ex);
       }
     }
     bool isFirst = false;
@@ -203,7 +203,7 @@ internal class zKrZ : IDisposable
       }
       catch (IOException ex)
       {
-        zgcZ.printStackTrace_Debug(ex);
+        ViewerException.printStackTrace_Debug(ex);
       }
     }
     this.ReleaseTables();
@@ -280,7 +280,7 @@ internal class zKrZ : IDisposable
       }
       catch (z1xZ ex)
       {
-        zgcZ.printStackTrace_Debug(ex);
+        ViewerException.printStackTrace_Debug(ex);
       }
     }
     if (firstPage)

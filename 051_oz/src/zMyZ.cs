@@ -44,13 +44,13 @@ internal class zMyZ
             language = stream.Xaqbq();
             if (format != 0)
             {
-                throw new zgcZ("TTF_INVALID_FOMAT: CMap format");
+                throw new ViewerException("TTF_INVALID_FOMAT: CMap format");
             }
             // A short read means the subtable is truncated. All 256 entries are needed because
             // GetGlyphid may index any low byte.
             if (stream.Read(buf, 0, 256) != 256)
             {
-                throw new zgcZ("TTF_INVALID_FOMAT: CMap format");
+                throw new ViewerException("TTF_INVALID_FOMAT: CMap format");
             }
             glyphIdArrayLength = 256;
             glyphIdArray.SetCount(256);
@@ -67,7 +67,7 @@ internal class zMyZ
             language = stream.Xaqbq();
             if (format != 4)
             {
-                throw new zgcZ("TTF_INVALID_FOMAT: CMap format");
+                throw new ViewerException("TTF_INVALID_FOMAT: CMap format");
             }
             segCountX2 = stream.Xaqbq();
             searchRange = stream.Xaqbq();
@@ -102,7 +102,7 @@ internal class zMyZ
             int startOfGlyphIdArray = stream.GetPosition() - offset;
             if (startOfGlyphIdArray < 0)
             {
-                throw new zgcZ("TTF_INVALID_FOMAT");
+                throw new ViewerException("TTF_INVALID_FOMAT");
             }
             // Whatever is left of the subtable after the four arrays is the glyph id array, in
             // 16-bit entries. For example, length 64 with 48 bytes consumed leaves 8 entries. A
@@ -139,7 +139,7 @@ internal class zMyZ
 
             if (segCountX2 == 0)
             {
-                throw new zgcZ("TTF_INVALID_CMAP");
+                throw new ViewerException("TTF_INVALID_CMAP");
             }
 
             // search for segment containing character code c

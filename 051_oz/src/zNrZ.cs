@@ -134,7 +134,7 @@ internal class zNrZ : IDisposable {
                 // disposed false, so a later Dispose will attempt the write again.
                 writeToFile(exportFile);
             } catch (IOException e) {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
             }
         }
 
@@ -949,7 +949,7 @@ internal class zNrZ : IDisposable {
                     }
                     writeToFile(outputFile);
                 } catch (IOException ex) {
-                    zgcZ.printStackTrace_Debug(ex);
+                    ViewerException.printStackTrace_Debug(ex);
                     throw;
                 }
             } else {

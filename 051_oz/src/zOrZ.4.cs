@@ -61,7 +61,7 @@ internal partial class zOrZ {
             }
         }
         catch(System.Exception ex) {
-            zgcZ.printStackTrace_Debug(ex);
+            ViewerException.printStackTrace_Debug(ex);
         }
     }
 

@@ -156,7 +156,7 @@ class zRmZ : LabelComponent
 		}
 		catch (Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 			return s;
 		}
 	}

@@ -223,7 +223,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 			{
 				OZMemoryStream stream = new OZMemoryStream();
 
-				zjrZ content = new zjrZ(stream);
+				DrawingWriter content = new DrawingWriter(stream);
 				content.WriteDocument(workbook.GetSheet(i));
 
 				string fileName = string.Format("xl/drawings/drawing{0}.xml", i+1);

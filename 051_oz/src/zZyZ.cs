@@ -367,7 +367,7 @@ internal class zZyZ {
 			}
 			tableElement.XWncq().Add(rowElement);
 			for (int j = 0; j < row.XUlcq(); j = j + 1) {
-				zkzZ cell = row.GetCell(j);
+				TableCell cell = row.GetCell(j);
 				TagElement cellElement = new TagElement("td");
 				if (cell.XRlcq()) {
 					cellElement.SetElementName("th");

@@ -1,6 +1,5 @@
 using System;
 using OZWPFViewer.viewer;
-using zgBZ = DashLineDrawer;
 
 /// <summary>
 /// Emits SVG markup for one page of one document through m_writer. Output is nested: an outer group
@@ -2756,7 +2755,7 @@ internal class zduZ : zzhZ {
     {
 		if (thick <= 0) 
 			return;
-		zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
+		DashLineDrawer.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, thick, c);
 	}
 
     public override void drawImage_(BufferedImage image, string imageURL, int x, int y, int cx, int cy, int src, int src2, int cxSrc, int cySrc) 
@@ -2967,16 +2966,16 @@ internal class zduZ : zzhZ {
         {
 			if (lineDashType == 0) 
             {
-				zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, t, c);
+				DashLineDrawer.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, t, c);
 			} 
             else 
             {
-				zgBZ.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, t, c, lineDashType);
+				DashLineDrawer.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, t, c, lineDashType);
 			}
 		}
         else
         {
-			zgBZ.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, t, c, lineDashType);
+			DashLineDrawer.DrawDashLine1_1(this, sx, sy, ex, ey, dash, gap, t, c, lineDashType);
 		}
 	}
 
@@ -3040,7 +3039,7 @@ internal class zduZ : zzhZ {
     public override double drawReturnLine(double sx, double sy, double ex, double ey, double dash, double gap,
 			double curLength)
     {
-        return zgBZ.DrawDashLine3(this, sx, sy, ex, ey, dash, gap, curLength);
+        return DashLineDrawer.DrawDashLine3(this, sx, sy, ex, ey, dash, gap, curLength);
     }
 
     public override void drawThinLine(double sx, double sy, double ex, double ey, double t, double dash, double gap,
@@ -3049,7 +3048,7 @@ internal class zduZ : zzhZ {
 		if (t <= 0)
 			return;
 
-		zgBZ.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, t, c);
+		DashLineDrawer.DrawDashLine2(this, sx, sy, ex, ey, dash, gap, t, c);
 	}
 
     public override void fillArc2(double x1, double y1, double x2, double y2, int s, int arcLength, double t, int c,

@@ -54,7 +54,7 @@ internal class zdxZ : ReportScriptNode
 		}
 		catch (System.Exception e)
 		{
-			zgcZ.printStackTrace_Debug(e);
+			ViewerException.printStackTrace_Debug(e);
 		 	throw new OZScriptException(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: Unknown Exception:"+JavaStringMethods.getMessage(e));
 		}
 

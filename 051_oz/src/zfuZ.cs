@@ -91,10 +91,10 @@ internal class zfuZ
 					if (zyuZ.CompareNoCase(strExt, "xml") == 0)
 					{
 
-						zkuZ forXML = null;
+						OZCViewerXmlDataWriter forXML = null;
 						try
 						{
-							forXML = new zkuZ(hdmOpt, fileName, dataModule, strExt, fileList);
+							forXML = new OZCViewerXmlDataWriter(hdmOpt, fileName, dataModule, strExt, fileList);
 							ret = forXML.XQ2bq();
 						}
 						finally
@@ -104,10 +104,10 @@ internal class zfuZ
 					}
 					else
 					{
-						ziuZ forTxt = null;
+						OZHandlingCSV forTxt = null;
 						try
 						{
-							forTxt = new ziuZ(hdmOpt, fileName, dataModule, strExt, fileList);
+							forTxt = new OZHandlingCSV(hdmOpt, fileName, dataModule, strExt, fileList);
 							ret = forTxt.XQ2bq();
 						}
 						finally

@@ -345,9 +345,9 @@ internal class zjpZ : IDisposable
                 flag = false;
             }
         }
-        catch (zgcZ ex)
+        catch (ViewerException ex)
         {
-            zgcZ
+            ViewerException
                 .printStackTrace_Debug(ex);
             OZCMessage
                 .Showerrmsg(1020090000, 1020090004,
@@ -356,7 +356,7 @@ internal class zjpZ : IDisposable
         }
         catch (Exception ex)
         {
-            zgcZ
+            ViewerException
                 .printStackTrace_Debug(ex);
             OZCMessage.Showerrmsg(1020090000, 1020090003);
             return false;
@@ -3854,7 +3854,7 @@ m_pOpt.GetModifyPasswordUserName());
                     }
                     catch (Exception ex)
                     {
-                        zgcZ.printStackTrace_Debug(ex);
+                        ViewerException.printStackTrace_Debug(ex);
                         file = "";
                     }
                     // Empty or failed loads are not cached and give false. The next check for the

@@ -30,9 +30,9 @@ class zjuZ : System.IDisposable {
 	private int sheetNumber;
 	private bool saveSucceeded;
 
-	private OZList<zhuZ> topLevelWrappers = new OZList<zhuZ>();
-	private OZList<zhuZ> allWrappers = new OZList<zhuZ>();
-	private JavaMap<string, OZList<zhuZ>> detailWrappers = new JavaMap<string, OZList<zhuZ>>();
+	private OZList<ExportDataSetEntry> topLevelWrappers = new OZList<ExportDataSetEntry>();
+	private OZList<ExportDataSetEntry> allWrappers = new OZList<ExportDataSetEntry>();
+	private JavaMap<string, OZList<ExportDataSetEntry>> detailWrappers = new JavaMap<string, OZList<ExportDataSetEntry>>();
 	private OZList<string> dataSetNames = new OZList<string>();
 
 	public zjuZ(OZCViewerOptHdm pTxt, string strFile, OZReportTemplate ozcreporttemplate, bool bXlsx) {
@@ -55,7 +55,7 @@ class zjuZ : System.IDisposable {
 			workbook = z8pZ.newInstance( xlsx );
 		}
 		catch ( System.Exception e ) {
-			throw new zgcZ( e );
+			throw new ViewerException( e );
 		}
 		sheetNumber = 1;
 
@@ -72,11 +72,11 @@ class zjuZ : System.IDisposable {
 			workbook.SetGridLines(true);
 		}
 
-		OZList<zfmZ> dsWrapperList = template.XVkbq();
+		OZList<OZDataObject> dsWrapperList = template.XVkbq();
 		for(int i = 0; i < dsWrapperList.size(); i++) {
 			OZList<string> notExportableSetsList = new OZList<string>();
 			dsWrapperList.@get( i ).GetNotExportablesets(notExportableSetsList);
-			zfmZ dsWrapper = dsWrapperList.@get(i);
+			OZDataObject dsWrapper = dsWrapperList.@get(i);
 			createHashtable(dsWrapperList.@get(i).xCMbQ, notExportableSetsList, dsWrapper);
 			dataSetNames.RemoveAll();
 		}
@@ -104,12 +104,12 @@ class zjuZ : System.IDisposable {
 		}
 	}
 
-	private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, zfmZ odi) {
+	private void createHashtable(JavaMap<string, OZGroupedDataSet> dsList, OZList<string> strArrNotExportableSets, OZDataObject odi) {
 		foreach(string strKey in dsList.Keys) {
 			dataSetNames.Add(dsList.@get(strKey).getDataSourceName());
 		}
 
-		OZList<zhuZ> wrappers = new OZList<zhuZ>(); //This is a temporary array list, for converting the hashmap to list, processing, then adding the filtered to the final list
+		OZList<ExportDataSetEntry> wrappers = new OZList<ExportDataSetEntry>(); //This is a temporary array list, for converting the hashmap to list, processing, then adding the filtered to the final list
 
 		{
 			oz.cframework.cp.client.OZDataInfo prepOzDataInfo = null;
@@ -124,7 +124,7 @@ class zjuZ : System.IDisposable {
 				}
 			}
 
-			zhuZ wrapper;
+			ExportDataSetEntry wrapper;
 			OZGroupedDataSet prepHcSet;
 			int size = dataSetNames.GetCount();
 			for(int i = 0; i < size; i++) {
@@ -163,17 +163,17 @@ class zjuZ : System.IDisposable {
 						dataSet = prepOzDataInfo.GetSet(dataSetNames.GetAt(i));
 					} else if(template.xVVbQ != null && i < template.xVVbQ.xbNbQ.GetCount()) {
 						String names = template.xVVbQ.xbNbQ.GetAt(i);
-						zhmZ hm = template.xVVbQ.xDMbQ.@get(names);
+						DataSetItem hm = template.xVVbQ.xDMbQ.@get(names);
 						if(hm != null && hm is zHmZ) {
 							pJoinDataSet = (zHmZ) hm;
 						}
 					}
 					prepHcSet = dsList.@get(dataSetNames.GetAt(i));
-					wrapper = new zhuZ(prepHcSet, notExportable, dataSet, pJoinDataSet);
+					wrapper = new ExportDataSetEntry(prepHcSet, notExportable, dataSet, pJoinDataSet);
 					wrappers.Add(wrapper);
 					// Every exported set gets an empty detail list up front, so the later lookups
 					// by master name and child key find a list.
-					detailWrappers.put(dataSetNames.GetAt(i), new OZList<zhuZ>());
+					detailWrappers.put(dataSetNames.GetAt(i), new OZList<ExportDataSetEntry>());
 					allWrappers.Add(wrapper);
 				}
 			}
@@ -185,7 +185,7 @@ class zjuZ : System.IDisposable {
 				if(JavaStringMethods.equals(masterName, "")) {
 					topLevelWrappers.Add(wrappers.ElementAt(i));
 				} else {
-					OZList<zhuZ> l = detailWrappers.@get(masterName);
+					OZList<ExportDataSetEntry> l = detailWrappers.@get(masterName);
 					l.Add(wrappers.ElementAt(i));
 				}
 			}
@@ -194,9 +194,9 @@ class zjuZ : System.IDisposable {
 			// Wrappers whose detail list is non-empty are flagged, so writeAllSets writes their
 			// rows one at a time with the details nested under each.
 			for(int j=0; j<snsSize; j++) {
-				zhuZ tmpW = allWrappers.ElementAt(j);
+				ExportDataSetEntry tmpW = allWrappers.ElementAt(j);
 				String childKey = tmpW.XJ2bq();
-				OZList<zhuZ> sns = detailWrappers.@get(childKey);
+				OZList<ExportDataSetEntry> sns = detailWrappers.@get(childKey);
 				if(sns.GetSize() > 0) {
 					tmpW.youhavedetails(true);
 				}
@@ -211,7 +211,7 @@ class zjuZ : System.IDisposable {
 	private void writeAllSets() {
 		int masterSize = topLevelWrappers.GetSize();
 		for(int masteri = 0; masteri < masterSize; masteri++) {
-			zhuZ master = topLevelWrappers.ElementAt(masteri);
+			ExportDataSetEntry master = topLevelWrappers.ElementAt(masteri);
 
 			master.setGroupPosition(0, 0);
 
@@ -245,17 +245,17 @@ class zjuZ : System.IDisposable {
 		}
 		clearWrappers();
 	}
-	private void writeRecursiveXXX(zhuZ wrapper, string mastername) {
+	private void writeRecursiveXXX(ExportDataSetEntry wrapper, string mastername) {
 		// depth tracks nesting for the indent and is decremented on exit, so every return restores
 		// the caller's level.
 		depth++;
-		OZList<zhuZ> children = detailWrappers.@get(mastername);
+		OZList<ExportDataSetEntry> children = detailWrappers.@get(mastername);
 		int childrenSize = children.GetSize();
 		if(childrenSize > 0) {
 			int parentRow = wrapper.Xf1q().getCumulativeRows(0);
 			int parentHCRow = wrapper.Xf1q().getHCCumulativeRows(0);
 			for(int childi = 0; childi < childrenSize; childi++) {
-				zhuZ child = children.ElementAt(childi);
+				ExportDataSetEntry child = children.ElementAt(childi);
 
 				if(!child.XM2bq()) {
 					// Children are positioned on the parent's current cumulative rows, so only the
@@ -473,7 +473,7 @@ class zjuZ : System.IDisposable {
 	private void clearWrappers() {
 		int thisSize = allWrappers.GetSize();
 		for(int i=0; i<thisSize; i++) {
-			zhuZ wrapper = allWrappers.ElementAt(i);
+			ExportDataSetEntry wrapper = allWrappers.ElementAt(i);
 			if(wrapper != null) {
 				wrapper = null;
 			}
@@ -485,7 +485,7 @@ class zjuZ : System.IDisposable {
 			if(JavaStringMethods.equals(dataSetNames.GetAt(i), "OZParam")) {
 				continue;
 			}
-			OZList<zhuZ> l = detailWrappers.@get(dataSetNames.GetAt(i));
+			OZList<ExportDataSetEntry> l = detailWrappers.@get(dataSetNames.GetAt(i));
 			detailWrappers.@remove(dataSetNames.GetAt(i));
 		}
 		detailWrappers.clear();

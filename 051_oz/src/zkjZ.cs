@@ -233,7 +233,7 @@ internal class zkjZ
 				catch (System.Exception ex)
 				{
 					string text2 = "Could not open url \"" + text + "\" : " + JavaStringMethods.getMessage(ex);
-					throw new zgcZ(ex, text2);
+					throw new ViewerException(ex, text2);
 				}
 				oZMonikerFile.read(byteArrayOutputStream);
 				AddItemURL(text, strRepositoryType, text, bODI_Instance: false, bSaveOZP);
@@ -242,7 +242,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex2)
 			{
-				throw new zgcZ(ex2);
+				throw new ViewerException(ex2);
 			}
 			finally
 			{
@@ -254,7 +254,7 @@ internal class zkjZ
 			ppBuffer = new ByteArrayStream(byteArrayOutputStream.toByteArray(), true);
 			return;
 		}
-		throw new zgcZ("Could not receive item from " + text);
+		throw new ViewerException("Could not receive item from " + text);
 	}
 
 	public void _GetLocalBinary(string strHttpUrl, string strRepositoryType, ref ByteArrayStream ppBuffer, bool bForceRefresh, ref string strCoreURL, bool bSaveOZP)
@@ -300,9 +300,9 @@ internal class zkjZ
 				}
 				catch (System.Exception ex)
 				{
-					zgcZ.printStackTrace_Debug(ex);
+					ViewerException.printStackTrace_Debug(ex);
 					string msg = "Could not open url \"" + text + "\" : " + JavaStringMethods.getMessage(ex);
-					throw new zgcZ(ex, msg);
+					throw new ViewerException(ex, msg);
 				}
 				oZMonikerFile.read(byteArrayOutputStream);
 				AddItemURL(text, strRepositoryType, text, bODI_Instance: false, bSaveOZP);
@@ -311,7 +311,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex2)
 			{
-				throw new zgcZ(ex2);
+				throw new ViewerException(ex2);
 			}
 			finally
 			{
@@ -323,7 +323,7 @@ internal class zkjZ
 			ppBuffer = new ByteArrayStream(byteArrayOutputStream.toByteArray(), true);
 			return;
 		}
-		throw new zgcZ("Could not receive item from " + text);
+		throw new ViewerException("Could not receive item from " + text);
 	}
 
 	public bool _GetCachedItem(string strKey, zmjZ pURLInfo, bool bODI_Instance, ref ByteArrayStream ppBuffer)
@@ -400,7 +400,7 @@ internal class zkjZ
 				}
 				catch (System.Exception ex)
 				{
-					throw new zgcZ(ex);
+					throw new ViewerException(ex);
 				}
 				finally
 				{
@@ -559,7 +559,7 @@ internal class zkjZ
 				}
 				catch (System.Exception ex)
 				{
-					throw new zgcZ(ex);
+					throw new ViewerException(ex);
 				}
 				pppBuffer.@set(serverIndexes.@get(k), buffer);
 				// Server results are cached under the server URL, with connection info rebuilt
@@ -761,7 +761,7 @@ internal class zkjZ
 			}
 			if (!zJnZ.XGpbq())
 			{
-				throw new zgcZ("Bare Server Create Error");
+				throw new ViewerException("Bare Server Create Error");
 			}
 			OZFrameWorkAPI oZFrameWorkAPI = new OZFrameWorkAPI();
 			oZFrameWorkAPI.SetViewerHandle(viewerHandle);
@@ -956,7 +956,7 @@ internal class zkjZ
 				}
 				catch (System.Exception ex)
 				{
-					throw new zgcZ(ex);
+					throw new ViewerException(ex);
 				}
 				break;
 			case 2:
@@ -969,7 +969,7 @@ internal class zkjZ
 				pItemStream = GetStreamFromOZP(xclbQ, strOZURL, pURLInfo, bODI_Instance);
 				break;
 			default:
-				throw new zgcZ("Error: unknwon source type : " + sourceType);
+				throw new ViewerException("Error: unknwon source type : " + sourceType);
 			}
 		}
 		else
@@ -1001,7 +1001,7 @@ internal class zkjZ
 			{
 				if (!JavaStringMethods.equals(sourceName, "FROM_WEBSERVER"))
 				{
-					throw new zgcZ("Error: unknwon source type: '" + sourceName + "'");
+					throw new ViewerException("Error: unknwon source type: '" + sourceName + "'");
 				}
 				pItemStream = GetItemStream_Web(pURLInfo, pURLInfo.xGlbQ, bODI_Instance, ref strCoreURL, bSaveOZP);
 			}
@@ -1144,7 +1144,7 @@ internal class zkjZ
 			// types reject them.
 			if (bODI_Instance)
 			{
-				throw new zgcZ("ODI Instance not support in FROM_HTTP_DIRECT");
+				throw new ViewerException("ODI Instance not support in FROM_HTTP_DIRECT");
 			}
 			{
 				string strCoreURL = null;
@@ -1168,7 +1168,7 @@ internal class zkjZ
 		case 5:
 			if (bODI_Instance)
 			{
-				throw new zgcZ("ODI Instance not support in FROM_FILE_DIRECT");
+				throw new ViewerException("ODI Instance not support in FROM_FILE_DIRECT");
 			}
 			{
 				string strCoreURL2 = null;
@@ -1195,7 +1195,7 @@ internal class zkjZ
 		// null.
 		if (pItemStream == null)
 		{
-			throw new zgcZ("Error: Null point exception occurred while getting a item - " + strOZURL);
+			throw new ViewerException("Error: Null point exception occurred while getting a item - " + strOZURL);
 		}
 		try
 		{
@@ -1205,7 +1205,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex)
 		{
-			throw new zgcZ(ex);
+			throw new ViewerException(ex);
 		}
 		if (ppBuffer != null)
 		{
@@ -1482,7 +1482,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex)
 		{
-			throw new zgcZ(ex);
+			throw new ViewerException(ex);
 		}
 		finally
 		{
@@ -1529,7 +1529,7 @@ internal class zkjZ
 		{
 			if (!JavaStringMethods.equals(ozURLInfo.xwlbQ, "FROM_WEBSERVER"))
 			{
-				throw new zgcZ("Invalid Connection Type [" + ozURLInfo.xwlbQ + "]");
+				throw new ViewerException("Invalid Connection Type [" + ozURLInfo.xwlbQ + "]");
 			}
 			odi_rc.setServerType("WEBSERVER");
 		}
@@ -1577,7 +1577,7 @@ internal class zkjZ
 					}
 					catch (System.Exception ex)
 					{
-						throw new zgcZ(ex);
+						throw new ViewerException(ex);
 					}
 				}
 				finally
@@ -1917,7 +1917,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex)
 			{
-				throw new zgcZ("Could not open url \"" + strURL + "\" : " + JavaStringMethods.getMessage(ex));
+				throw new ViewerException("Could not open url \"" + strURL + "\" : " + JavaStringMethods.getMessage(ex));
 			}
 			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 			oZMonikerFile.read(byteArrayOutputStream);
@@ -1925,7 +1925,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex2)
 		{
-			throw new zgcZ(ex2);
+			throw new ViewerException(ex2);
 		}
 		finally
 		{
@@ -1949,7 +1949,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex)
 			{
-				throw new zgcZ("Could not open url \"" + strFileName + "\" : " + JavaStringMethods.getMessage(ex));
+				throw new ViewerException("Could not open url \"" + strFileName + "\" : " + JavaStringMethods.getMessage(ex));
 			}
 			java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 			oZMonikerFile.read(byteArrayOutputStream);
@@ -1961,7 +1961,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex2)
 		{
-			throw new zgcZ(ex2);
+			throw new ViewerException(ex2);
 		}
 		finally
 		{
@@ -2103,7 +2103,7 @@ internal class zkjZ
 				strOZURL = strForcedOZURL;
 				return connectionInfo;
 			}
-			throw new zgcZ("Error: invalid forced OZURL '" + strForcedOZURL + "'.\n       OZURL must be one of following form.\n\n          ozp://category/itemname.xxx...\n          file://c:\\my_folder\\myfile.xxx\n          http://my_web_url\n\n");
+			throw new ViewerException("Error: invalid forced OZURL '" + strForcedOZURL + "'.\n       OZURL must be one of following form.\n\n          ozp://category/itemname.xxx...\n          file://c:\\my_folder\\myfile.xxx\n          http://my_web_url\n\n");
 		}
 		return connectionInfo;
 	}
@@ -2315,7 +2315,7 @@ internal class zkjZ
 					return sourceType;
 				}
 				default:
-					throw new zgcZ("Error: unknwon source type. '" + sourceType + "'");
+					throw new ViewerException("Error: unknwon source type. '" + sourceType + "'");
 				}
 			}
 			string text16 = zyuZ.substr(str, array[1] + num5, array[2] - array[1] - num5);
@@ -2419,7 +2419,7 @@ internal class zkjZ
 			{
 				if (!JavaStringMethods.equalsIgnoreCase(text16, "ozpwebserver"))
 				{
-					throw new zgcZ("Error: unknown OZURL repository source directive. '" + str + "' -> ')" + text16 + "'");
+					throw new ViewerException("Error: unknown OZURL repository source directive. '" + str + "' -> ')" + text16 + "'");
 				}
 				pURLInfo.xwlbQ = "FROM_WEBSERVER";
 				if (JavaStringMethods.length(text17) == 0)
@@ -2435,7 +2435,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex)
 		{
-			throw new zgcZ(ex);
+			throw new ViewerException(ex);
 		}
 	}
 
@@ -2556,7 +2556,7 @@ internal class zkjZ
 						}
 						oZFrameWorkAPI = null;
 					}
-					throw new zgcZ(ex);
+					throw new ViewerException(ex);
 				}
 			}
 			// Only the license-check setting triggers client-info collection before login; its
@@ -2583,7 +2583,7 @@ internal class zkjZ
 					}
 					oZFrameWorkAPI = null;
 				}
-				throw new zgcZ(ex2);
+				throw new ViewerException(ex2);
 			}
 			common.io.CJDataInputStream result = null;
 			try
@@ -2605,7 +2605,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex3)
 			{
-				throw new zgcZ(ex3);
+				throw new ViewerException(ex3);
 			}
 			// The USL server parameters are shared with the login cache, so they are merged only
 			// while holding that cache's lock; PingOZServer and CheckOZServer do the same.
@@ -2716,7 +2716,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex)
 		{
-			throw new zgcZ(ex);
+			throw new ViewerException(ex);
 		}
 		finally
 		{
@@ -2816,7 +2816,7 @@ internal class zkjZ
 							}
 							catch (System.Exception ex2)
 							{
-								throw new zgcZ(ex2, "Error : Can not write to cache \"" + strLoaclCacheKey + "\" file");
+								throw new ViewerException(ex2, "Error : Can not write to cache \"" + strLoaclCacheKey + "\" file");
 							}
 						}
 						else
@@ -2835,7 +2835,7 @@ internal class zkjZ
 				}
 				catch (System.Exception ex)
 				{
-					throw new zgcZ(ex);
+					throw new ViewerException(ex);
 				}
 				finally
 				{
@@ -2886,7 +2886,7 @@ internal class zkjZ
 				}
 				catch (System.Exception ex3)
 				{
-					throw new zgcZ(ex3);
+					throw new ViewerException(ex3);
 				}
 				finally
 				{
@@ -3042,7 +3042,7 @@ internal class zkjZ
 		}
 		catch (System.Exception ex)
 		{
-			throw new zgcZ(ex);
+			throw new ViewerException(ex);
 		}
 		finally
 		{
@@ -3268,7 +3268,7 @@ internal class zkjZ
 		}
 		catch (java.io.IOException pEx)
 		{
-			throw new zgcZ(pEx);
+			throw new ViewerException(pEx);
 		}
 	}
 
@@ -3287,7 +3287,7 @@ internal class zkjZ
 		}
 		catch (java.io.IOException pEx)
 		{
-			throw new zgcZ(pEx);
+			throw new ViewerException(pEx);
 		}
 	}
 
@@ -3357,7 +3357,7 @@ internal class zkjZ
 			}
 			catch (System.Exception ex)
 			{
-				throw new zgcZ(ex);
+				throw new ViewerException(ex);
 			}
 			JavaMap<string, LoginInfo> loginCache = LoginInfo.global_OZCPCache();
 			System.Threading.Monitor.Enter((object)loginCache);
@@ -3436,7 +3436,7 @@ internal class zkjZ
 				// Fetch failures return the input unchanged, so callers can always use the result.
 				return strValue;
 			}
-			catch (zgcZ)
+			catch (ViewerException)
 			{
 				return strValue;
 			}

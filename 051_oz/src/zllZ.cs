@@ -56,7 +56,7 @@
 					for (idx = 0; idx < points.length(); idx++)
 					{
 						rect = points.@get(idx);
-						ziBZ.drawMark(pDC, seriesMark, rect.xCibQ, rect.xEibQ, radius * 2, true, xZ3Q
+						MarkDrawer.drawMark(pDC, seriesMark, rect.xCibQ, rect.xEibQ, radius * 2, true, xZ3Q
 							, xZ3Q);
 					}
 				}

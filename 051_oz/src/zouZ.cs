@@ -100,7 +100,7 @@ class zouZ : System.IDisposable
     }
     /// <summary>
     /// Closes the current multipage writer. If it received no pages, the empty file is removed and
-    /// the failure is reported as zgcZ. Only finished files with at least one page are added to
+    /// the failure is reported as ViewerException. Only finished files with at least one page are added to
     /// fileList.
     /// </summary>
     private void encodeTiffImage(int m_nPageCount)
@@ -119,7 +119,7 @@ class zouZ : System.IDisposable
         }
         catch (System.Exception e)
         {
-            throw new zgcZ(e);
+            throw new ViewerException(e);
         }
     }
     /// <summary>
@@ -186,7 +186,7 @@ class zouZ : System.IDisposable
                             }
                             catch (System.Exception e)
                             {
-                                throw new zgcZ(e);
+                                throw new ViewerException(e);
                             }
                             this.tiffWriter.startMulti(this.filePath, this.mainFrame.GetMemExportFileMap());
                         }
@@ -259,7 +259,7 @@ class zouZ : System.IDisposable
                 }
                 catch (System.Exception e2)
                 {
-                    throw new zgcZ(e2);
+                    throw new ViewerException(e2);
                 }
                 // Receives one file-name suffix per valid page, used to tell apart pages that
                 // share the base file name.
@@ -305,7 +305,7 @@ class zouZ : System.IDisposable
         }
         catch (oz.viewer.error.OZCException ex)
         {
-            zgcZ.printStackTrace_Debug(ex);
+            ViewerException.printStackTrace_Debug(ex);
             string @string = oz.viewer.res.CStringResource.GetStringResource("61158");
             oz.viewer.error.OZCMessage.Showerrmsg(1020090000, 1020090012, @string);
         }
@@ -365,7 +365,7 @@ class zouZ : System.IDisposable
         }
         catch (System.Exception e)
         {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
             throw new oz.viewer.error.OZCException(e);
         }
         try

@@ -630,7 +630,7 @@ class zqrZ : IDisposable
         }
         catch (Exception e)
         {
-            throw new zgcZ(e);
+            throw new ViewerException(e);
         }
     }
 

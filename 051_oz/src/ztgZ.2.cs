@@ -143,7 +143,7 @@ internal abstract class ztgZ : zBgZ {
 			setList.SetThreadFault(v);
 		}
 	}
-	public override void SetException(zgcZ v) {
+	public override void SetException(ViewerException v) {
 		for (int i = 0; i < xoLQ.GetCount(); i++) {
 			DataSetGroup setList = xoLQ.GetAt(i);
 			setList.SetException(v);

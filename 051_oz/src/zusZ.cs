@@ -48,8 +48,8 @@ internal class zusZ
 	/// Both separators are read once, from the culture current when this type is first used. A
 	/// later culture change is not seen.
 	/// </summary>
-	public static readonly string xJccQ = zyuZ.valueOf(zhBZ.getGroupingSeparator(System.Globalization.CultureInfo.CurrentCulture));
-	public static readonly string xKccQ = zyuZ.valueOf(zhBZ.getDecimalSeparator(System.Globalization.CultureInfo.CurrentCulture));
+	public static readonly string xJccQ = zyuZ.valueOf(LocaleInfoHelper.getGroupingSeparator(System.Globalization.CultureInfo.CurrentCulture));
+	public static readonly string xKccQ = zyuZ.valueOf(LocaleInfoHelper.getDecimalSeparator(System.Globalization.CultureInfo.CurrentCulture));
 	
 	/// <summary>
 	/// Return codes: 0 not a number, 1 plain integer, 2 grouped, 3 negative, 4 negative grouped, 5

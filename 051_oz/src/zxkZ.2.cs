@@ -211,13 +211,13 @@ class zxkZ : zOlZ
             {
                 paintBasic(pDC, x, y, xExtend);
             }
-            catch (zgcZ ex)
+            catch (ViewerException ex)
             {
-                zgcZ.printStackTrace_Debug(ex);
+                ViewerException.printStackTrace_Debug(ex);
             }
             catch (Exception ex2)
             {
-                zgcZ.printStackTrace_Debug(ex2);
+                ViewerException.printStackTrace_Debug(ex2);
             }
         }
         // This is cleared even when painting threw or returned false. Drawing is not retried until

@@ -216,8 +216,8 @@ class ChartLayers
 	public OZList<OZChartItem> xwpbQ = new OZList<OZChartItem>();
 	public double xxpbQ;
 	public znkZ xypbQ;
-	public zgkZ xzpbQ;
-	public zgkZ xApbQ;
+	public Scene3D xzpbQ;
+	public Scene3D xApbQ;
 	public double xBpbQ;
 	public zbjZ xCpbQ = new zbjZ();
 	public zbjZ xDpbQ = new zbjZ();
@@ -237,8 +237,8 @@ class ChartLayers
 			// The starting view is rotated by -20 about Y and then by 10 about X.
 			this.xypbQ.yrot(-20);
 			this.xypbQ.xrot(10);
-			this.xzpbQ = new zgkZ();
-			this.xApbQ = new zgkZ();
+			this.xzpbQ = new Scene3D();
+			this.xApbQ = new Scene3D();
 		}
 		else
 		{

@@ -651,7 +651,7 @@ using System.Drawing.Printing;
             }
             catch (zZhZ e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
             }
             ct.Xl2q();
 

@@ -5,6 +5,6 @@ namespace OZWPFViewer_Lib;
 /// <summary>
 /// This is the exception type for dataset errors.
 /// </summary>
-internal class DataSetException : zgcZ
+internal class DataSetException : ViewerException
 {
 }

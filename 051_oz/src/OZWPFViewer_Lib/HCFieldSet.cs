@@ -291,6 +291,6 @@ internal class HCFieldSet
     {
       return 2;
     }
-    throw new zgcZ("unknown dataset protocol name: '" + name + "'");
+    throw new ViewerException("unknown dataset protocol name: '" + name + "'");
   }
 }

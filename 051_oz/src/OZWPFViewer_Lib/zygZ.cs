@@ -169,7 +169,7 @@ namespace OZWPFViewer_Lib
                 }
                 catch (System.Exception e)
                 {
-                    zgcZ.printStackTrace_Debug(e);
+                    ViewerException.printStackTrace_Debug(e);
                 }
             }//while (true)
 
@@ -211,7 +211,7 @@ namespace OZWPFViewer_Lib
                 }
                 catch (System.Exception e)
                 {
-                    zgcZ.printStackTrace_Debug(e);
+                    ViewerException.printStackTrace_Debug(e);
                 }
             }//while (true)
 
@@ -261,7 +261,7 @@ namespace OZWPFViewer_Lib
                 }
                 catch (System.Exception e)
                 {
-                    zgcZ.printStackTrace_Debug(e);
+                    ViewerException.printStackTrace_Debug(e);
                 }
             }//while (true)
 

@@ -652,7 +652,7 @@ namespace ozActiveX
                     break;
 
                 case (FUNC_AVERAGE):
-                    w = new zkxZ();
+                    w = new DecimalAvgJob();
                     result = calculator_decimal(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 

@@ -17,15 +17,15 @@ internal class OZMemoryStreamView : OZStreamBase
 		m_nPosition = 0;
 		if (m_pSource == null)
 		{
-			throw new zgcZ("OZMemoryStreamView: null stream!");
+			throw new ViewerException("OZMemoryStreamView: null stream!");
 		}
 		if (m_pSource.GetLength() < m_nOffset)
 		{
-			throw new zgcZ("OZMemoryStreamView: offset!");
+			throw new ViewerException("OZMemoryStreamView: offset!");
 		}
 		if (m_pSource.GetLength() < m_nOffset + m_nLength)
 		{
-			throw new zgcZ("OZMemoryStreamView: length!");
+			throw new ViewerException("OZMemoryStreamView: length!");
 		}
 	}
 	/// <summary>

@@ -328,7 +328,7 @@ namespace oz.main
             catch (System.Exception fnfe)
             {
                 zWBZ.showMessageDialog(null, "Can't create a OZViewer process [" + JavaStringMethods.getMessage(fnfe) + "]", "", 0);
-                zgcZ.printStackTrace_Debug(fnfe);
+                ViewerException.printStackTrace_Debug(fnfe);
                 return false;
             }
 

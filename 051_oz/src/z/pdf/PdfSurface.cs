@@ -506,7 +506,7 @@ internal partial class PdfSurface : zzhZ
             xkQ.ShowImageEx(bitmap, convertX(x), convertY(y), convertX(x + cx) - convertX(x), convertY(y + cy) - convertY(y), 0, xo3Q);
         }
         catch (System.Exception e) {
-            zgcZ.printStackTrace_Debug(e);
+            ViewerException.printStackTrace_Debug(e);
         }
 
         xkQ.GStateRestore();

@@ -142,7 +142,7 @@ namespace oz.client.util
             }
             catch (Exception e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
                 m_flowDocumentChanged = true;
                 return;
             }
@@ -204,7 +204,7 @@ namespace oz.client.util
             }
             catch (Exception e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
                 m_flowDocumentChanged = true;
                 return strData;
             }
@@ -257,7 +257,7 @@ namespace oz.client.util
             }
             catch (Exception e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
                 m_flowDocumentChanged = true;
                 return null;
             }

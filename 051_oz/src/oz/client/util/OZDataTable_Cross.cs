@@ -397,7 +397,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
-                                    zgcZ.printStackTrace_Debug(e);
+                                    ViewerException.printStackTrace_Debug(e);
                                     pos++;
                                     continue;
                                 }
@@ -468,7 +468,7 @@ namespace oz.client.util
                         }
                         catch (Exception e)
                         {
-                            zgcZ.printStackTrace_Debug(e);
+                            ViewerException.printStackTrace_Debug(e);
                             pos += blocksize;
                             continue;
                         }
@@ -485,7 +485,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
-                                    zgcZ.printStackTrace_Debug(e);
+                                    ViewerException.printStackTrace_Debug(e);
                                     pos++;
                                     continue;
                                 }
@@ -519,7 +519,7 @@ namespace oz.client.util
                         }
                         catch (Exception e)
                         {
-                            zgcZ.printStackTrace_Debug(e);
+                            ViewerException.printStackTrace_Debug(e);
                             pos += blocksize;
                             continue;
                         }
@@ -535,7 +535,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
-                                    zgcZ.printStackTrace_Debug(e);
+                                    ViewerException.printStackTrace_Debug(e);
                                     pos++;
                                     continue;
                                 }
@@ -1087,7 +1087,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
-                                    zgcZ.printStackTrace_Debug(e);
+                                    ViewerException.printStackTrace_Debug(e);
                                     pos++;
                                     continue;
                                 }
@@ -1156,7 +1156,7 @@ namespace oz.client.util
                         }
                         catch (Exception e)
                         {
-                            zgcZ.printStackTrace_Debug(e);
+                            ViewerException.printStackTrace_Debug(e);
                             pos += blocksize;
                             continue;
                         }
@@ -1171,7 +1171,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
-                                    zgcZ.printStackTrace_Debug(e);
+                                    ViewerException.printStackTrace_Debug(e);
                                     pos++;
                                     continue;
                                 }
@@ -1204,7 +1204,7 @@ namespace oz.client.util
                         }
                         catch (Exception e)
                         {
-                            zgcZ.printStackTrace_Debug(e);
+                            ViewerException.printStackTrace_Debug(e);
                             pos += blocksize;
                             continue;
                         }
@@ -1220,7 +1220,7 @@ namespace oz.client.util
                                 }
                                 catch (Exception e)
                                 {
-                                    zgcZ.printStackTrace_Debug(e);
+                                    ViewerException.printStackTrace_Debug(e);
                                     pos++;
                                     continue;
                                 }
@@ -1779,7 +1779,7 @@ namespace oz.client.util
                         }
                         catch (Exception e)
                         {
-                            zgcZ.printStackTrace_Debug(e);
+                            ViewerException.printStackTrace_Debug(e);
                             pos += blocksize;
                             continue;
                         }
@@ -1819,7 +1819,7 @@ namespace oz.client.util
                         }
                         catch (Exception e)
                         {
-                            zgcZ.printStackTrace_Debug(e);
+                            ViewerException.printStackTrace_Debug(e);
                             pos += blocksize;
                             continue;
                         }
@@ -2876,7 +2876,7 @@ namespace oz.client.util
             }
             catch (Exception e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
             }
             return null;
         }
@@ -2894,7 +2894,7 @@ namespace oz.client.util
             }
             catch (Exception e)
             {
-                zgcZ.printStackTrace_Debug(e);
+                ViewerException.printStackTrace_Debug(e);
             }
             return null;
         }

@@ -49,7 +49,7 @@ namespace oz.client.util
 			}
 			catch (System.Exception e)
 			{
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				return null;
 			}
 			lock (m_docs)

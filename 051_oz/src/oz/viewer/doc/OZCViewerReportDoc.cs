@@ -507,11 +507,11 @@ namespace oz.viewer.doc {
 				// hands its xEMbQ state to the new one. Only indexes present in both templates are
 				// copied.
 				if (!bReCreateData) {
-					OZList<zfmZ> comps = m_Template.XVkbq();
+					OZList<OZDataObject> comps = m_Template.XVkbq();
 					for (int i = 0; i < comps.size(); i++) {
-						zfmZ comp = comps.get(i);
+						OZDataObject comp = comps.get(i);
 						if (i < temp_Template.XVkbq().size()) {
-							zfmZ comp_orig = temp_Template.XVkbq().get(i);
+							OZDataObject comp_orig = temp_Template.XVkbq().get(i);
 							comp.xEMbQ.ReplaceAt(comp_orig.xEMbQ);
 						}
 					}
@@ -537,7 +537,7 @@ namespace oz.viewer.doc {
 					m_pRManager.BindPreview(m_pOptAll.GetOptApplet().IsPreview() && !m_pOptAll.GetOptApplet().IsMultiJob());
 				}
 			} catch (System.Exception e) {
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				OZCMessage.Showerrmsg(1020070000, 1020070003, OZCMessage.GetErrorMessage(e), m_pOptAll.GetOptApplet());
 				return false;
 			}
@@ -568,7 +568,7 @@ namespace oz.viewer.doc {
 			try {
 				m_pRManager.BindPrint(pWorker);
 			} catch (OZCException e) {
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				OZCMessage.Showerrmsg(1020070000, 1020070003, OZCMessage.GetErrorMessage(e), m_pOptAll.GetOptApplet());
 				return false;
 			}
@@ -591,7 +591,7 @@ namespace oz.viewer.doc {
 			try {
 				m_pRManager.BindExport(pWorker, bOnlyData);
 			} catch (OZCException e) {
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				OZCMessage.Showerrmsg(1020070000, 1020070003, OZCMessage.GetErrorMessage(e), m_pOptAll.GetOptApplet());
 				return false;
 			}
@@ -936,7 +936,7 @@ namespace oz.viewer.doc {
 					}
 				}
 			} catch (OZCException e) {
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				OZCMessage.Showerrmsg(1020070000, 1020070004, OZCMessage.GetErrorMessage(e), m_pOptAll.GetOptApplet());
 				m_bError = true;
 				return false;
@@ -2707,7 +2707,7 @@ namespace oz.viewer.doc {
 				if (default_dpi == 0)
 					default_dpi = zKcZ.Xcgq()[0] ;
 			} catch (System.Exception e) {
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				default_dpi = 96 ;
 			}
 			SetDisplayDPI(default_dpi);

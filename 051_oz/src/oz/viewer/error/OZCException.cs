@@ -2,7 +2,7 @@ using System;
 
 namespace oz.viewer.error
 {
-class OZCException : zgcZ
+class OZCException : ViewerException
 {
     public bool m_msgFlag;
     public OZCException(Exception ex) : base(ex)

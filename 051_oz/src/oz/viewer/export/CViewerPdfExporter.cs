@@ -107,7 +107,7 @@ namespace oz.viewer.export
 			}
 			catch (Exception e)
 			{
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 				OZCMessage.Showerrmsg(1020090000, 1020090012, CStringResource.GetStringResource("61158"));
 				return false;
 			}
@@ -177,7 +177,7 @@ namespace oz.viewer.export
 			}
 			catch (Exception e)
 			{
-				zgcZ.printStackTrace_Debug(e);
+				ViewerException.printStackTrace_Debug(e);
 			}
 		}
 	}

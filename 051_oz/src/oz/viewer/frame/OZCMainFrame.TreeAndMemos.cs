@@ -471,10 +471,10 @@ namespace oz.viewer.frame
             {
                 return array.GetString();
             }
-            OZList<zfmZ> odis = pDoc.GetTemplate().XVkbq();
+            OZList<OZDataObject> odis = pDoc.GetTemplate().XVkbq();
             for (int i = 0; odis != null && i < odis.GetSize(); i++)
             {
-                zfmZ odi = odis.GetAt(i);
+                OZDataObject odi = odis.GetAt(i);
                 if (odi == null || odi.xCMbQ == null)
                 {
                     continue;

@@ -42,7 +42,7 @@ namespace oz.viewer.thread
 			{
 				try
 				{
-					zgcZ.printStackTrace_Debug(err);
+					ViewerException.printStackTrace_Debug(err);
 					m_template.xKVbQ = false;
 					m_pManager.SetThreadRunning(false);
 					particial.finish();
@@ -55,7 +55,7 @@ namespace oz.viewer.thread
 			{
 				try
 				{
-					zgcZ.printStackTrace_Debug(err);
+					ViewerException.printStackTrace_Debug(err);
 					((z3fZ)(object)particial).SetBindError(true);
 					particial.finish();
 					OZCMessage.Showerrmsg(1020050000, 1020070003, OZCMessage.GetErrorMessage(err));
@@ -68,10 +68,10 @@ namespace oz.viewer.thread
 			{
 				try
 				{
-					zgcZ.printStackTrace_Debug(err);
+					ViewerException.printStackTrace_Debug(err);
 					((z3fZ)(object)particial).SetBindError(true);
 					particial.finish();
-					if (zgcZ.isOutOfMemoryError(err)) // 결과 Tree 문서가 너무 큰 경우 문제점 이동
+					if (ViewerException.isOutOfMemoryError(err)) // 결과 Tree 문서가 너무 큰 경우 문제점 이동
 					{
 						OZCMessage.Showerrmsg(1020050000, 1020070003, OZCMessage.GetErrorMessage(err));
 					}

@@ -24,7 +24,7 @@ namespace oz.viewer.thread
 			}
 			catch (java.io.IOException err)
 			{
-				zgcZ.printStackTrace_Debug(err);
+				ViewerException.printStackTrace_Debug(err);
 				throw new global::common.io.CJIOException((System.Exception)err);
 			}
 		}

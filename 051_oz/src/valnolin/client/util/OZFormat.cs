@@ -182,7 +182,7 @@ namespace oz.client.util {
                                 // passed here.
                                 df.applyPattern(spattern);
                             } catch (Exception e2) {
-                                zgcZ.printStackTrace_Debug(e2);
+                                ViewerException.printStackTrace_Debug(e2);
                                 isError = true;
                                 ex = null;
                                 return caption;
@@ -209,7 +209,7 @@ namespace oz.client.util {
                         try {
                             df.applyPattern(spattern, bFomatCompatibility);
                         } catch (Exception e2) {
-                            zgcZ.printStackTrace_Debug(e2);
+                            ViewerException.printStackTrace_Debug(e2);
                             isError = true;
                             ex = null;
                             return caption;
@@ -219,7 +219,7 @@ namespace oz.client.util {
                     }
                 }
             } catch (Exception e1) {
-                zgcZ.printStackTrace_Debug(e1);
+                ViewerException.printStackTrace_Debug(e1);
                 isError = true;
                 ex = e1;
                 return caption;

@@ -319,7 +319,7 @@ namespace oz.viewer.frame
 				}
 			}
 
-			OZList<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
+			OZList<OZDataObject> vecOZParams = pDoc.GetTemplate().XVkbq();
 			ParameterList parameter = null;
 
 			// OZ Global Parameter
@@ -348,7 +348,7 @@ namespace oz.viewer.frame
 
 					for(int i = 0; i < vecOZParams.size(); i++)
 					{
-						zfmZ _osp = vecOZParams.@get(i);
+						OZDataObject _osp = vecOZParams.@get(i);
 						strKey = string.Format("{0},{1}", _osp.getKey(), parameter.ElementAt(j).xqQ);
 						changeValues.put(strKey, parameter.ElementAt(j).xzhQ);
 					}
@@ -365,7 +365,7 @@ namespace oz.viewer.frame
 
 				for(int i = 0; i < vecOZParams.size(); i++)
 				{
-					zfmZ _osp = vecOZParams.@get(i);
+					OZDataObject _osp = vecOZParams.@get(i);
 					string str = _osp.getKey();
 					if(JavaStringMethods.equalsIgnoreCase(params_Renamed.GetODIName(), str))
 					{
@@ -489,10 +489,10 @@ namespace oz.viewer.frame
 				}
 			}
 
-			OZList<zfmZ> vecOZParams = pDoc.GetTemplate().XVkbq();
+			OZList<OZDataObject> vecOZParams = pDoc.GetTemplate().XVkbq();
 			for(int i2 = 0; i2 < vecOZParams.size(); i2++)
 			{
-				zfmZ _osp = vecOZParams.@get(i2);
+				OZDataObject _osp = vecOZParams.@get(i2);
 				ParameterList parameter = null;
 
 				oz.viewer.odi.CODIParams _params = pDoc.GetOptAll().GetOptODI().GetODIParamByKey(_osp.getKey());

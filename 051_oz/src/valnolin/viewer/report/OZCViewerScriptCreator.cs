@@ -160,16 +160,16 @@ namespace oz.viewer.report {
                 if (owner is OZContainer) {
                     return MakeComponent(code, (OZContainer)owner);
                 }
-                if (owner is zfmZ) {
+                if (owner is OZDataObject) {
                     return MakeInDataModule(code, owner);
                 }
                 if (owner is zmmZ) {
                     if (code == 224) {
                         return new zHmZ();
                     }
-                    return IsDataSet(code) ? new zhmZ() : null;
+                    return IsDataSet(code) ? new DataSetItem() : null;
                 }
-                if (owner is zhmZ) {
+                if (owner is DataSetItem) {
                     // CALCULATEFIELD
                     return code == 209 ? element : null;
                 }
@@ -208,7 +208,7 @@ namespace oz.viewer.report {
                     case 936:   // OZPDFDOCUMENT
                         return NewReport(new zXmZ(m_template));
                     case 211:   // OZDATAMODULE
-                        return new zfmZ();
+                        return new OZDataObject();
                     case 223:   // OZEXTENDEDDATA
                         return m_template.xVVbQ;
                     case 104:   // DEFAULTLABEL
@@ -430,7 +430,7 @@ namespace oz.viewer.report {
                     case 914:   // OZDATASERVICE
                         return owner;
                 }
-                return IsDataSet(code) ? new zhmZ() : null;
+                return IsDataSet(code) ? new DataSetItem() : null;
             }
 
             /// <summary>
@@ -460,10 +460,10 @@ namespace oz.viewer.report {
                     }
                 } else if (made is OZCBaseComponent) {
                     ((OZCBaseComponent)made).setAttr(name, value);
-                } else if (made is zfmZ) {
-                    ((zfmZ)made).setAttr(name, value);
-                } else if (made is zhmZ) {
-                    ((zhmZ)made).setAttr(name, value);
+                } else if (made is OZDataObject) {
+                    ((OZDataObject)made).setAttr(name, value);
+                } else if (made is DataSetItem) {
+                    ((DataSetItem)made).setAttr(name, value);
                 } else if (made is zimZ) {
                     ((zimZ)made).setAttr(name, value);
                 } else if (made is zZmZ) {
@@ -509,22 +509,22 @@ namespace oz.viewer.report {
                     } else {
                         ((zdmZ)owner).addValPivots((zZmZ)made);
                     }
-                } else if (made is zfmZ) {
-                    m_template.XVkbq().add((zfmZ)made);
-                } else if (made is zhmZ) {
-                    zhmZ set = (zhmZ)made;
-                    if (owner is zfmZ) {
-                        ((zfmZ)owner).xDMbQ.put(set.getName(), set);
+                } else if (made is OZDataObject) {
+                    m_template.XVkbq().add((OZDataObject)made);
+                } else if (made is DataSetItem) {
+                    DataSetItem set = (DataSetItem)made;
+                    if (owner is OZDataObject) {
+                        ((OZDataObject)owner).xDMbQ.put(set.getName(), set);
                     } else {
                         zmmZ extended = (zmmZ)owner;
                         extended.xDMbQ.put(set.getName(), set);
                         extended.xbNbQ.Add(set.getName());
                     }
                 } else if (made is OZServiceDataInfo) {
-                    ((zfmZ)owner).xFMbQ.add((OZServiceDataInfo)made);
+                    ((OZDataObject)owner).xFMbQ.add((OZServiceDataInfo)made);
                 } else if (made is OZDataSet) {
-                    if (owner is zfmZ) {
-                        ((zfmZ)owner).DataSets.add((OZDataSet)made);
+                    if (owner is OZDataObject) {
+                        ((OZDataObject)owner).DataSets.add((OZDataSet)made);
                     } else {
                         ((OZServiceDataInfo)owner).m_pSets.add((OZDataSet)made);
                     }
@@ -565,7 +565,7 @@ namespace oz.viewer.report {
                         m_template.Xkkbq().Add(CalculatedField(element));
                         break;
                     case 209:
-                        ((zhmZ)owner).Xu3q().Add(CalculatedField(element));
+                        ((DataSetItem)owner).Xu3q().Add(CalculatedField(element));
                         break;
                     case 901:
                         m_template.AddFormFont(element.GetAttr("FONTNAME"));

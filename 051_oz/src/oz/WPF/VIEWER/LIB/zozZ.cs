@@ -1100,7 +1100,7 @@
             }
         }
 
-        private static void process_cell(ztzZ e, zezZ table, zkzZ cell)
+        private static void process_cell(ztzZ e, zezZ table, TableCell cell)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             cell.SetContent(blk);
@@ -1272,7 +1272,7 @@
 
                 if (row != null)
                 {
-                    zkzZ cell = row.XDkcq();
+                    TableCell cell = row.XDkcq();
 
                     process_cell(e, tbl, cell);
                 }
@@ -1298,7 +1298,7 @@
                     e.X9mcq();
                     e.Xlubq().XXmcq().SetBold(true);
 
-                    zkzZ cell = row.XDkcq();
+                    TableCell cell = row.XDkcq();
                     cell.SetHeader(true);
 
                     process_cell(e, tbl, cell);

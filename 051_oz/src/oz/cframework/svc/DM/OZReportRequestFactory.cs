@@ -104,7 +104,7 @@ namespace oz.cframework.svc.DM
             }
             catch (Exception e)
             {
-                report.SetException(new zgcZ(e.Message));
+                report.SetException(new ViewerException(e.Message));
                 report.SetThreadFault(true);
             }
             finally
@@ -195,7 +195,7 @@ namespace oz.cframework.svc.DM
                             string message = input.readUTF2();
                             input.readInt();
                             input.readUTF2();
-                            throw new zgcZ(message, code);
+                            throw new ViewerException(message, code);
                         }
 
                     default:

@@ -103,7 +103,7 @@ namespace oz.client.shape.chart {
 					double size = xlmbQ.XfPq() + 1;
 					double scatter_4dim = xlmbQ.XmJq() - 1;
 
-					ziBZ.drawMark(pDC, type, aRect.xDibQ, aRect.xFibQ, size * 2, true,
+					MarkDrawer.drawMark(pDC, type, aRect.xDibQ, aRect.xFibQ, size * 2, true,
 						xZ3Q, xZ3Q, scatter_4dim);
 				}
 			} else {

@@ -291,10 +291,10 @@ namespace oz.client.shape.cmd
                 this.SetODIParams(odiParam_, ref params_);
             }
             dmapi.RequestTransactionFunc(odiUrl_, jsonData_, params_, ref error, ref errorCode, ref errorMessage);
-            zhfZ func_ = null;
-            if (pFunc is zhfZ)
+            ScriptFunction func_ = null;
+            if (pFunc is ScriptFunction)
             {
-                func_ = (zhfZ)pFunc;
+                func_ = (ScriptFunction)pFunc;
             }
             if (func_ != null)
             {

@@ -420,7 +420,7 @@ namespace oz.viewer.ui.item
                         frame.Focus();
                         frame.Hide();
                         visible = false;
-                    }, e => zgcZ.printStackTrace_Debug(e));
+                    }, e => ViewerException.printStackTrace_Debug(e));
                 }
             }
         }

@@ -3,7 +3,7 @@ namespace oz.viewer.ui.item {
 	using LabelItem = zQBZ;
 	using ParamToolBarDef = zWmZ;
 	using OptionList = ParameterList;
-	using UserInfoElement = zfmZ;
+	using UserInfoElement = OZDataObject;
 	using ArrayUtil = zmBZ;
 
     /// <summary>

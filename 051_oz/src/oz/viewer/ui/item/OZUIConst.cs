@@ -350,7 +350,7 @@ namespace oz.viewer.ui.item
         }
         /// <summary>
         /// The order of the checks decides the wrapper: CheckBox and RadioButton derive from
-        /// ToggleButton, so they get zfCZ and never reach their own checks.
+        /// ToggleButton, so they get ToggleButtonWrapper and never reach their own checks.
         /// </summary>
         internal static UIComponent getWrapperJComponent(Object o) {
             var uiel = (System.Windows.UIElement)o;
@@ -358,7 +358,7 @@ namespace oz.viewer.ui.item
                 return new zFBZ(uiel);
             }
             if (uiel is System.Windows.Controls.Primitives.ToggleButton) {
-                return new zfCZ(uiel);
+                return new ToggleButtonWrapper(uiel);
             }
             if (uiel is System.Windows.Controls.CheckBox) {
                 return new zHBZ(uiel);

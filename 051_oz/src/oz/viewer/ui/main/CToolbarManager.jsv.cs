@@ -402,7 +402,7 @@ namespace oz.viewer.ui.main
             {
                 if (handtoolButton == null)
                 {
-                    handtoolButton = new zfCZ();
+                    handtoolButton = new ToggleButtonWrapper();
                     this.setButton(handtoolButton, "handMode", "hand.mode.tooltip");
                 }
                 else
@@ -414,7 +414,7 @@ namespace oz.viewer.ui.main
             {
                 if (edittoolButton == null)
                 {
-                    edittoolButton = new zfCZ();
+                    edittoolButton = new ToggleButtonWrapper();
                     this.setButton(edittoolButton, "editMode", "edit.mode.tooltip");
                 }
                 else
@@ -426,7 +426,7 @@ namespace oz.viewer.ui.main
             {
                 if (textselecttoolButton == null)
                 {
-                    textselecttoolButton = new zfCZ();
+                    textselecttoolButton = new ToggleButtonWrapper();
                     this.setButton(textselecttoolButton, "textselectMode", "textselect.mode.tooltip");
                 }
                 else
@@ -441,7 +441,7 @@ namespace oz.viewer.ui.main
             {
                 if (commenttoolButton == null)
                 {
-                    commenttoolButton = new zfCZ();
+                    commenttoolButton = new ToggleButtonWrapper();
                     if (m_pFrame.mf.GetGlobalOptAll().GetOptComment().IsInputMode() == false)
                         this.setButton(commenttoolButton, "comment_mode", "input.mode.tooltip");
                     else
@@ -1096,7 +1096,7 @@ namespace oz.viewer.ui.main
                 {
                     if (pageButton == null)
                     {
-                        pageButton = new zfCZ();
+                        pageButton = new ToggleButtonWrapper();
                         this.setButton(pageButton, "page", "page.tooltip");
                     }
                     else
@@ -1282,7 +1282,7 @@ namespace oz.viewer.ui.main
             {
                 if (treeButton == null)
                 {
-                    treeButton = new zfCZ();
+                    treeButton = new ToggleButtonWrapper();
                     this.setButton(treeButton, "tree", "tree.tooltip");
                 }
                 else
@@ -1295,7 +1295,7 @@ namespace oz.viewer.ui.main
             {
                 if (thumbnailButton == null)
                 {
-                    thumbnailButton = new zfCZ();
+                    thumbnailButton = new ToggleButtonWrapper();
                     this.setButton(thumbnailButton, "thumbnail", "thumbnail.tooltip");
                 }
                 else
@@ -1333,7 +1333,7 @@ namespace oz.viewer.ui.main
             {
                 if (memoButton == null)
                 {
-                    memoButton = new zfCZ();
+                    memoButton = new ToggleButtonWrapper();
                     this.setButton(memoButton, "memo", "memo.tooltip");
                 }
                 else
@@ -1345,7 +1345,7 @@ namespace oz.viewer.ui.main
             {
                 if (lineButton == null)
                 {
-                    lineButton = new zfCZ();
+                    lineButton = new ToggleButtonWrapper();
                     this.setButton(lineButton, "line", "line.tooltip");
                 }
                 else
@@ -1357,7 +1357,7 @@ namespace oz.viewer.ui.main
             {
                 if (arrowButton == null)
                 {
-                    arrowButton = new zfCZ();
+                    arrowButton = new ToggleButtonWrapper();
                     this.setButton(arrowButton, "arrow", "arrow.tooltip");
                 }
                 else
@@ -1369,7 +1369,7 @@ namespace oz.viewer.ui.main
             {
                 if (rectButton == null)
                 {
-                    rectButton = new zfCZ();
+                    rectButton = new ToggleButtonWrapper();
                     this.setButton(rectButton, "rectangle", "rect.tooltip");
                 }
                 else
@@ -1381,7 +1381,7 @@ namespace oz.viewer.ui.main
             {
                 if (circleButton == null)
                 {
-                    circleButton = new zfCZ();
+                    circleButton = new ToggleButtonWrapper();
                     this.setButton(circleButton, "circle", "circle.tooltip");
                 }
                 else
@@ -1509,7 +1509,7 @@ namespace oz.viewer.ui.main
                 {
                     if (toPaperChangeButton == null)
                     {
-                        toPaperChangeButton = new zfCZ();
+                        toPaperChangeButton = new ToggleButtonWrapper();
                         this.setButton(toPaperChangeButton, "tovert", "tovert.tooltip");
                     }
                     else
@@ -1522,7 +1522,7 @@ namespace oz.viewer.ui.main
                 {
                     if (toPaperChangeButton == null)
                     {
-                        toPaperChangeButton = new zfCZ();
+                        toPaperChangeButton = new ToggleButtonWrapper();
                         this.setButton(toPaperChangeButton, "tohori", "tohori.tooltip");
                     }
                     else
@@ -1534,7 +1534,7 @@ namespace oz.viewer.ui.main
                 {
                     if (toPaperChangeButton == null)
                     {
-                        toPaperChangeButton = new zfCZ();
+                        toPaperChangeButton = new ToggleButtonWrapper();
                         this.setButton(toPaperChangeButton, "tohori", "tohori.tooltip");
                     }
                     else

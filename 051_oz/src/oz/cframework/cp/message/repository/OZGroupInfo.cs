@@ -83,7 +83,7 @@ namespace oz.cframework.cp.message.repository
 		public void read(CJDataInputStream _jdis)
 		{
 			CJOZAttributeList attrList = new CJOZAttributeList();
-			try { attrList.read(_jdis); } catch(Exception e) { throw new zgcZ(e); }
+			try { attrList.read(_jdis); } catch(Exception e) { throw new ViewerException(e); }
 
 			m_groupID = attrList.get(RP_ATTR_GROUP_ID);
 			m_strGroupName = attrList.get(RP_ATTR_NAME);
@@ -110,7 +110,7 @@ namespace oz.cframework.cp.message.repository
 		public void readEx(CJDataInputStream _jdis)
 		{
 			CJOZAttributeList attrList = new CJOZAttributeList();
-			try { attrList.read(_jdis); } catch(Exception e) { throw new zgcZ(e); }
+			try { attrList.read(_jdis); } catch(Exception e) { throw new ViewerException(e); }
 
 			m_groupID = attrList.get("gID");
 			m_strGroupName = attrList.get("gName");
@@ -163,7 +163,7 @@ namespace oz.cframework.cp.message.repository
 				cnt++;
 			}
 
-			try { attrList.write(_jdos); } catch(Exception e) { throw new zgcZ(e); }
+			try { attrList.write(_jdos); } catch(Exception e) { throw new ViewerException(e); }
 		}
 
 		public void _printOut()

@@ -83,7 +83,7 @@ namespace oz.cframework.cp.message.repository
 		public void read(CJDataInputStream _jdis)
 		{
 			CJOZAttributeList attrList = new CJOZAttributeList();
-			try{ attrList.read(_jdis); } catch(Exception e)	{ throw new zgcZ(e); }
+			try{ attrList.read(_jdis); } catch(Exception e)	{ throw new ViewerException(e); }
 
 			m_strUserName = attrList.get("n");
 			m_userID = attrList.get("u");
@@ -122,7 +122,7 @@ namespace oz.cframework.cp.message.repository
 		public void readEx(CJDataInputStream _jdis)
 		{
 			CJOZAttributeList attrList = new CJOZAttributeList();
-			try{ attrList.read(_jdis); } catch(Exception e)	{ throw new zgcZ(e); }
+			try{ attrList.read(_jdis); } catch(Exception e)	{ throw new ViewerException(e); }
 
 			m_strUserName = attrList.get("uName");
 			m_userID = attrList.get("uID");
@@ -179,7 +179,7 @@ namespace oz.cframework.cp.message.repository
 				cnt++;
 			}
 
-			try { attrList.write(_jdos); } catch(Exception e) { throw new zgcZ(e); }
+			try { attrList.write(_jdos); } catch(Exception e) { throw new ViewerException(e); }
 		}
 	}
 }
