@@ -1,4 +1,3 @@
-global using zqkZ = Bar3DShape;
 /// <summary>
 /// Bar drawn as a 3D box whose depth faces are shifted by thickness to the right and upward.
 /// </summary>

@@ -1,4 +1,3 @@
-global using ztmZ = ButtonComponent;
 using System;
 using common.io;
 

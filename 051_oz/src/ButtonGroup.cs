@@ -1,4 +1,3 @@
-global using zuBZ = ButtonGroup;
 
 using System.Windows;
 using oz.viewer.ui.item;

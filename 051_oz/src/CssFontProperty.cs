@@ -12,7 +12,7 @@ class CssFontProperty : zjzZ
     /// コンストラクタ
     /// </summary>
     /// <param name="font">font</param>
-    public CssFontProperty(zpzZ font)
+    public CssFontProperty(DrawingFont font)
         : base(font)
     {
     }

@@ -30,7 +30,7 @@ internal class DataModuleConverter
             for (int setIndex = 0; setIndex < group.XTtq(); setIndex++)
             {
                 InputDataSet dataSet = group.GetDataSet(setIndex);
-                zugZ hcDataSet = GetHCDataSet(dataSet, group.XStq());
+                ReportDataSet hcDataSet = GetHCDataSet(dataSet, group.XStq());
                 // Every data set in a group shares the group's copied field definitions.
                 hcDataSet.SetMetaSet(hcGroup.GetMetaSet());
                 hcGroup.@add(hcDataSet);
@@ -119,9 +119,9 @@ internal class DataModuleConverter
 
     }
 
-    private zugZ GetHCDataSet(InputDataSet iDataSet, string name)
+    private ReportDataSet GetHCDataSet(InputDataSet iDataSet, string name)
     {
-        zugZ hcDataSet = null;
+        ReportDataSet hcDataSet = null;
         // Without a target module the data set is created as type 1; otherwise it follows the
         // module's type.
         if (hcModule == null)

@@ -1,4 +1,3 @@
-global using zooZ = DataValidation;
 /// <summary>
 /// One data-validation rule: message titles and texts as raw byte strings, two formula expressions
 /// held as bytes with separate lengths, and the cell areas the rule covers.

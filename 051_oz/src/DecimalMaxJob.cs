@@ -1,4 +1,3 @@
-global using zrxZ = DecimalMaxJob;
 using System;
 
 /// <summary>

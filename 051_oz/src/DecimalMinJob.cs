@@ -1,4 +1,3 @@
-global using ztxZ = DecimalMinJob;
 using System;
 
 /// <summary>

@@ -1,4 +1,3 @@
-global using zpzZ = DrawingFont;
 using System;
 
 /// <summary>

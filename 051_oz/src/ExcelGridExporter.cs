@@ -1,5 +1,4 @@
 // The sheet writer of save mode 3.
-global using ztpZ = ExcelGridExporter;
 using oz.viewer.frame;
 using oz.viewer.opt;
 

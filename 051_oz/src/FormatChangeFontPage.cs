@@ -170,7 +170,7 @@ internal class FormatChangeFontPage : zkiZ
         jPanel1.setBounds(7, 110, 300, 105);
         this.add(jPanel1);
 
-        zuBZ jRadioGroup_Option1 = new zuBZ();
+        ButtonGroup jRadioGroup_Option1 = new ButtonGroup();
 
         basicEffectRadioButton = new z2BZ();
         basicEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));

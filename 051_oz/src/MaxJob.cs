@@ -1,4 +1,3 @@
-global using zqxZ = MaxJob;
 
 /// <summary>
 /// double.MinValue marks that no group has been seen yet.

@@ -1,4 +1,3 @@
-global using zsxZ = MinJob;
 
 /// <summary>
 /// double.MaxValue marks that no group has been seen yet.

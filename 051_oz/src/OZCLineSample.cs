@@ -4,7 +4,7 @@ using System.Windows.Controls;
 /// The line page's sample: the page's copy of the label painted over an icon, clicked on its sides
 /// to switch them.
 /// </summary>
-internal class OZCLineSample : zriZ
+internal class OZCLineSample : OZPreview
 {
     private zABZ m_icon;
 

@@ -1,6 +1,5 @@
 #region IncludeNamespaces
 
-global using zpiZ = OZCommonLinePage;
 
 using System;
 using System.Windows.Controls;

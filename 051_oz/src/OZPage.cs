@@ -218,7 +218,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 51: {
-                                comp = new ztmZ(this, ins, version);
+                                comp = new ButtonComponent(this, ins, version);
                             }
                             break;
                         case 52: {
@@ -420,7 +420,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 51: {
-                                comp = new ztmZ(this, ins, version, props);
+                                comp = new ButtonComponent(this, ins, version, props);
                             }
                             break;
                         case 52: {
@@ -3145,7 +3145,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             if (bIgnoreRevision) {
                 x = this.xmjbQ.Xwkbq().m_InputHistoryRevisions.GetCount() + 1;
             }
-            zuCZ parser = new zuCZ(data, x);
+            RLParser parser = new RLParser(data, x);
             parser.setUseAlphaColor(true);
             parser.parse(true);
             this.xJSbQ = parser.Xygq();
@@ -3456,7 +3456,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         LabelComponent cInput;
         switch (type) {
             case 51: {
-                    cInput = new ztmZ(this);
+                    cInput = new ButtonComponent(this);
                 }
                 break;
             case 52: {

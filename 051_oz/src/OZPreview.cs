@@ -1,4 +1,3 @@
-global using zriZ = OZPreview;
 
 using System.Windows;
 using System.Windows.Controls;

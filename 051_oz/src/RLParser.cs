@@ -1,4 +1,3 @@
-global using zuCZ = RLParser;
 using System;
 
 /// <summary>

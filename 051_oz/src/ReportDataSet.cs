@@ -1,4 +1,3 @@
-global using zugZ = ReportDataSet;
 internal class ReportDataSet : zDgZ
 {
     public System.String getName()

@@ -21,7 +21,7 @@ internal class TextPage : z9yZ {
 
 	public TextPage() : this( null ) {
 	}
-	public TextPage( zpzZ font )
+	public TextPage( DrawingFont font )
 		: base( font ) {
 		pageWidth = 0;
 		pageHeight = 0;

@@ -162,7 +162,7 @@ internal class ToggleButtonComponent : zUmZ
 			// Standard style (1) paints a button shape in place of the plain frame.
 			if (getFlatStyle() == 1)
 			{
-				ztmZ.paintButtonShape(this, pDC, x, y);
+				ButtonComponent.paintButtonShape(this, pDC, x, y);
 				drawFrame = false;
 			}
 		}

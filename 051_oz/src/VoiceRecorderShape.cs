@@ -200,7 +200,7 @@ internal class VoiceRecorderShape : zUmZ
 
             if (getFlatStyle() == 1)
             {//standard
-                ztmZ.paintButtonShape(this, pDC, x, y);
+                ButtonComponent.paintButtonShape(this, pDC, x, y);
                 buttonPainted = true;
             }
         }

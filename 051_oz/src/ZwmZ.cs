@@ -356,7 +356,7 @@ using OZWPFViewer.viewer;
                     // frame is suppressed.
                     if (Xc6q() == 1)
                     {
-                        ztmZ.paintButtonShape(this, pDC, x, y);
+                        ButtonComponent.paintButtonShape(this, pDC, x, y);
                         bNeedPaintFrame = false;
                     }
                 }

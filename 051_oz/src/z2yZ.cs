@@ -4,7 +4,7 @@
 /// </summary>
 internal class z2yZ
 {
-    private zpzZ font;
+    private DrawingFont font;
     private zbjZ padding;
     private z1yZ parent;
     /// <summary>
@@ -17,9 +17,9 @@ internal class z2yZ
     {
     }
 
-    public z2yZ(zpzZ font, bool inherited)
+    public z2yZ(DrawingFont font, bool inherited)
     {
-        this.font = font ?? new zpzZ();
+        this.font = font ?? new DrawingFont();
         parent = null;
         SetPadding(0, 0, 0, 0);
         this.inherited = inherited;
@@ -70,7 +70,7 @@ internal class z2yZ
     /// <summary>
     /// The font.
     /// </summary>
-    public zpzZ Xgkcq()
+    public DrawingFont Xgkcq()
     {
         return font;
     }
@@ -184,7 +184,7 @@ internal class z1yZ : z2yZ
     {
     }
 
-    public z1yZ(zpzZ font) : base(font, false)
+    public z1yZ(DrawingFont font) : base(font, false)
     {
         horizontalAlignment = -1;
         verticalAlignment = -1;
@@ -283,7 +283,7 @@ internal class z9yZ : z1yZ
     {
     }
 
-    public z9yZ(zpzZ font) : base(font)
+    public z9yZ(DrawingFont font) : base(font)
     {
     }
 

@@ -3,7 +3,7 @@
 /// group data set selected by xH4Q, and hcDataSet holds the whole collection.
 /// </summary>
 internal class z4hZ : OZGroupedDataSet {
-	private zugZ currentDataSet;
+	private ReportDataSet currentDataSet;
 	private DataSetGroup hcDataSet;
 	public JavaMap<long, double> x94Q;
 	public JavaMap<long, System.Nullable<decimal>> xa5Q;
@@ -640,14 +640,14 @@ internal class z4hZ : OZGroupedDataSet {
 	}
 
 	public override int ProcessCumulativeRows(int index) {
-		zugZ zskip = hcDataSet.GetDataSet(index);
+		ReportDataSet zskip = hcDataSet.GetDataSet(index);
 		// xALQ caches the cumulative row count up to and including this group data set; a negative
 		// value means not yet computed.
 		if (zskip.xALQ < 0) {
 			if (index == 0) {
 				zskip.xALQ = zskip.getRowCount();
 			} else {
-				zugZ ddf;
+				ReportDataSet ddf;
 				int target = index;
 				// step back
 				index--;
@@ -1037,7 +1037,7 @@ internal class z4hZ : OZGroupedDataSet {
 	}
 
 	public override object start_ProcessingGDS(int nGroupDSIndex) {
-		zugZ orgDS = currentDataSet;
+		ReportDataSet orgDS = currentDataSet;
 		int orgH = xH4Q;
 		// Switches to another group data set for processing; the returned list, holding the data
 		// set and xH4Q, must be passed to end_ProcessingGDS to restore them.
@@ -1055,7 +1055,7 @@ internal class z4hZ : OZGroupedDataSet {
 
 	public override void end_ProcessingGDS(object v) {
 		OZList<object> backupOrg = (OZList<object>)v;
-		zugZ newds = (zugZ)backupOrg.GetAt(0);
+		ReportDataSet newds = (ReportDataSet)backupOrg.GetAt(0);
 		if (newds != currentDataSet) {
 			lastMovedIndex = 0;
 		}

@@ -204,7 +204,7 @@ internal class z5yZ : z2yZ
     private zWuZ columnWidths = new zWuZ();
     private zWuZ rowHeights = new zWuZ();
     private IntArray rowModes = new IntArray();
-    public z5yZ(zpzZ font) : base(font, false)
+    public z5yZ(DrawingFont font) : base(font, false)
     {
         hasBackColor = false;
         borderWidth = 0;

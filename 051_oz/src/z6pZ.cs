@@ -1336,7 +1336,7 @@ class z6pZ
 		for (int i = 0; i < workbook.XQBbq().getItems(sheetIndex).XUxbq().getCount(); i++)
 		{
 			int DV, Bits;
-			zooZ TheObject = workbook.XQBbq().getItems(sheetIndex).XUxbq().getItems(i);
+			DataValidation TheObject = workbook.XQBbq().getItems(sheetIndex).XUxbq().getItems(i);
 			// Validations without any cell ranges are skipped entirely. Note that the count in the
 			// header record written by WriteDataValidations still includes them.
 			if (TheObject.XSFq().getCount() > 0)

@@ -31,7 +31,7 @@ internal class z8yZ : DrawingText
 
     public z8yZ(string data, bool isNumeric) : this(data, isNumeric, null) { }
 
-    public z8yZ(string data, bool isNumeric, zpzZ font) : base(data, font)
+    public z8yZ(string data, bool isNumeric, DrawingFont font) : base(data, font)
     {
         this.numeric = isNumeric;
     }

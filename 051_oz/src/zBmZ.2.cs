@@ -488,7 +488,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 			if(!bIgnoreCaption) {
 				if(!bForceWhiteBackground){
 					if(Xc6q() == 1) {
-						ztmZ.paintButtonShape(this, pDC, x, y);
+						ButtonComponent.paintButtonShape(this, pDC, x, y);
 						// When the button shape is drawn it already stands in for the frame, so
 						// the frame is skipped.
 						b = false;

@@ -5,7 +5,7 @@
 /// </summary>
 internal class zEgZ
 {
-    public static zugZ GetInstance(int type)
+    public static ReportDataSet GetInstance(int type)
     {
         return new OZWPFViewer_Lib.zygZ();
     }

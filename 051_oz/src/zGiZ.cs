@@ -226,7 +226,7 @@ internal class zGiZ : zLiZ
 	public void ICSubmit(object wParam)
 	{
 		zxnZ lParamThis = (zxnZ)wParam;
-		ztmZ postThis = lParamThis.xz2bQ;
+		ButtonComponent postThis = lParamThis.xz2bQ;
 		if (lParamThis.xt2bQ != (int) 1)
 		{
 			postThis.Xa6q();

@@ -31,7 +31,7 @@ internal class zHgZ : ztgZ
             DataSetGroup lPage = xoLQ.GetAt(i);
             for (int j = lPage.GetDataSetCount(), k = 0; k < j; ++k)
             {
-                zugZ lReport = lPage.GetDataSet(k);
+                ReportDataSet lReport = lPage.GetDataSet(k);
                 if (lReport != null)
                 {
                     lReport.SetInputStream(lDis);

@@ -86,7 +86,7 @@ internal class zKgZ : ztgZ
             DataSetGroup page = xoLQ.GetAt(i);
             for (int j = page.GetDataSetCount(), k = 0; k < j; ++k)
             {
-                zugZ report = page.GetDataSet(k);
+                ReportDataSet report = page.GetDataSet(k);
                 if (report != null)
                 {
                     report.SetInputStream(xtLQ);

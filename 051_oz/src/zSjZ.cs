@@ -789,7 +789,7 @@ class zSjZ : zKjZ
                 case 61:
                 case 71:
                 case 471:
-                    curr = new zqkZ(series, temp, fatW, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), checkColorRule(count) ? series : pos, xlmbQ, tipData, xlmbQ.getDataStringPos2(addIndex));
+                    curr = new Bar3DShape(series, temp, fatW, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), checkColorRule(count) ? series : pos, xlmbQ, tipData, xlmbQ.getDataStringPos2(addIndex));
                     break;
                 case 242:
                 case 252:

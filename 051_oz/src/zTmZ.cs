@@ -488,13 +488,13 @@ internal class zTmZ : zYlZ, ILabel
                 if (this is zBmZ) { ((zBmZ)this).setMultiLine(s_isTrue(v)); return true; }
                 break;
             case "BUTTONTYPE":
-                if (this is ztmZ) { ((ztmZ)this).setBtnType(zyuZ._ttoi(v)); return true; }
+                if (this is ButtonComponent) { ((ButtonComponent)this).setBtnType(zyuZ._ttoi(v)); return true; }
                 break;
             case "PROTOCOL":
-                if (this is ztmZ) { ((ztmZ)this).setProtocol(zyuZ._ttoi(v)); return true; }
+                if (this is ButtonComponent) { ((ButtonComponent)this).setProtocol(zyuZ._ttoi(v)); return true; }
                 break;
             case "URL":
-                if (this is ztmZ) { ((ztmZ)this).setURL(v); return true; }
+                if (this is ButtonComponent) { ((ButtonComponent)this).setURL(v); return true; }
                 break;
         }
         return false;
@@ -615,13 +615,13 @@ internal class zTmZ : zYlZ, ILabel
                 if (this is zBmZ) return ((zBmZ)this).XG8q();
                 break;
             case "BUTTONTYPE":
-                if (this is ztmZ) return new zwxZ(((ztmZ)this).Xb6q());
+                if (this is ButtonComponent) return new zwxZ(((ButtonComponent)this).Xb6q());
                 break;
             case "PROTOCOL":
-                if (this is ztmZ) return new zwxZ(((ztmZ)this).Xe6q());
+                if (this is ButtonComponent) return new zwxZ(((ButtonComponent)this).Xe6q());
                 break;
             case "URL":
-                if (this is ztmZ) return ((ztmZ)this).Xs3q();
+                if (this is ButtonComponent) return ((ButtonComponent)this).Xs3q();
                 break;
         }
         return zyuZ.xT5cQ;

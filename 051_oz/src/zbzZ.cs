@@ -464,7 +464,7 @@ internal class zbzZ
     private void AddText(Item it, int index, int start, int end, double spacing)
     {
         string text = it.text.Substring(start, end - start);
-        zpzZ font = it.block.Xgkcq();
+        DrawingFont font = it.block.Xgkcq();
         int count = line.GetCount();
         Piece last = linePieces.GetCount() > 0 ? linePieces.GetAt(linePieces.GetCount() - 1) : null;
         DrawingText run = count > 0 ? line.GetDrawing(count - 1) as DrawingText : null;

@@ -4,7 +4,7 @@
 /// </summary>
 internal class zczZ
 {
-    private zpzZ font;
+    private DrawingFont font;
     private zbjZ padding;
     private zjzZ parent;
     private string domElementName;
@@ -14,9 +14,9 @@ internal class zczZ
     {
     }
 
-    public zczZ(zpzZ font)
+    public zczZ(DrawingFont font)
     {
-        this.font = font ?? new zpzZ();
+        this.font = font ?? new DrawingFont();
         padding = new zbjZ(0, 0, 0, 0);
         parent = null;
         domElementName = "";
@@ -46,7 +46,7 @@ internal class zczZ
     /// <summary>
     /// The font.
     /// </summary>
-    public zpzZ Xgkcq()
+    public DrawingFont Xgkcq()
     {
         return font;
     }
@@ -142,7 +142,7 @@ internal class zjzZ : zczZ
     {
     }
 
-    public zjzZ(zpzZ font) : base(font)
+    public zjzZ(DrawingFont font) : base(font)
     {
         table = null;
         verticalAlignment = -1;
@@ -346,7 +346,7 @@ internal class zdzZ : zjzZ
     {
     }
 
-    public zdzZ(zpzZ font) : base(font)
+    public zdzZ(DrawingFont font) : base(font)
     {
     }
 
@@ -374,7 +374,7 @@ internal class zhzZ : zczZ
         generated = true;
     }
 
-    public zhzZ(zpzZ font, bool generated) : base(font)
+    public zhzZ(DrawingFont font, bool generated) : base(font)
     {
         height = double.NaN;
         this.generated = generated;
@@ -433,7 +433,7 @@ internal class znzZ : zczZ
 {
     private string data;
 
-    public znzZ(string data, zpzZ font) : base(font)
+    public znzZ(string data, DrawingFont font) : base(font)
     {
         this.data = data ?? "";
     }
@@ -501,7 +501,7 @@ internal class zfzZ : zczZ
     private string data;
     private bool numeric;
 
-    public zfzZ(string data, bool numeric, zpzZ font) : base(font)
+    public zfzZ(string data, bool numeric, DrawingFont font) : base(font)
     {
         this.data = data ?? "";
         this.numeric = numeric;
@@ -560,7 +560,7 @@ internal class zgzZ : zczZ
     {
     }
 
-    public zgzZ(zpzZ font) : base(font)
+    public zgzZ(DrawingFont font) : base(font)
     {
         data = "";
     }

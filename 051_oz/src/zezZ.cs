@@ -29,7 +29,7 @@ internal class zezZ : zczZ
         private int rules = 0;
         private int frame = 15790095;
         private OZList<zlzZ> rows = new OZList<zlzZ>();
-        public zezZ(zpzZ font) : base(font)
+        public zezZ(DrawingFont font) : base(font)
         {
         }
         /// <summary>

@@ -60,7 +60,7 @@ internal class zjpZ : IDisposable
     private OZList<string> m_sheetXml = new OZList<string>();
     private zspZ m_pExcelWriter1;
     private zqpZ m_pExcelWriter2;
-    private ztpZ m_pExcelWriter3;
+    private ExcelGridExporter m_pExcelWriter3;
     private zopZ m_pHtmlWriter1;
     private zmpZ m_pHtmlWriter2;
     private zppZ m_pHtmlWriter3;
@@ -2087,7 +2087,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                 {
                     if (m_bRemoveBlank == true)
                     {
-                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                     }
                     else
                     {
@@ -2101,7 +2101,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                 }
                 else if (m_nSaveMode == 3)
                 {
-                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                 }
                 int nExcelSheetRow = 0;
                 int nRowCount = 0;
@@ -2246,7 +2246,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         {
                                             if (m_bRemoveBlank == true)
                                             {
-                                                m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                                m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                             }
                                             else
                                             {
@@ -2260,7 +2260,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
-                                            m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                            m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                         }
                                     }
                                     nExcelSheetRow = 0;
@@ -2377,7 +2377,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     else
                                     {
@@ -2391,7 +2391,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                 }
                                 nSplitCount++;
                                 nExcelSheetRow = 0;
@@ -2492,7 +2492,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     else
                                     {
@@ -2507,7 +2507,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 else if (m_nSaveMode
                                   == 3)
                                 {
-                                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                 }
                                 nSplitCount++;
                                 sheetName = string.Format
@@ -2774,7 +2774,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         {
                                             if (m_bRemoveBlank == true)
                                             {
-                                                m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                                m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                             }
                                             else
                                             {
@@ -2789,7 +2789,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         else if (m_nSaveMode
                                           == 3)
                                         {
-                                            m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                            m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                         }
                                     }
                                 }
@@ -2858,7 +2858,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     else
                                     {
@@ -2876,7 +2876,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter3.makeExcel(component2
 , topmargin1, leftmargin1, flag);
                                 }
@@ -2943,7 +2943,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     else
                                     {
@@ -2961,7 +2961,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter3.makeExcel(component2
 , topmargin1, leftmargin1, flag);
                                 }
@@ -3165,7 +3165,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         {
                                             if (m_bRemoveBlank == true)
                                             {
-                                                m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                                m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                             }
                                             else
                                             {
@@ -3180,7 +3180,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         else if (m_nSaveMode
                                           == 3)
                                         {
-                                            m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                            m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                         }
                                     }
                                 }
@@ -3245,7 +3245,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     else
                                     {
@@ -3263,7 +3263,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter3.makeExcel(component2
 , topmargin2, leftmargin2, flag);
                                 }
@@ -3331,7 +3331,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pExcelWriter1 = new zrpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelContinuousExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     else
                                     {
@@ -3349,7 +3349,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pExcelWriter3 = new ztpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter3 = new ExcelGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter3.makeExcel(component2
 , topmargin2, leftmargin2, flag);
                                 }

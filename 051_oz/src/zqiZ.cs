@@ -130,7 +130,7 @@ internal class zqiZ : zkiZ
     panel.@add( ( UIComponent )label );
     // Each alignment row and the text-stretch buttons get their own group, so one choice per row
     // stays selected.
-    zuBZ buttonGroup = new zuBZ();
+    ButtonGroup buttonGroup = new ButtonGroup();
     this.hAlignLeftButton = new zliZ();
     hAlignLeftButton.addActionListener( new System.Windows.RoutedEventHandler( actionPerformed ) );
     hAlignLeftButton.setBounds( 72.0, 17.0, 20.0, 20.0 );
@@ -160,7 +160,7 @@ internal class zqiZ : zkiZ
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label3" ) );
     label.setBounds( 12.0, 42.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    buttonGroup = new zuBZ();
+    buttonGroup = new ButtonGroup();
     this.vAlignTopButton = new zliZ();
     vAlignTopButton.addActionListener( new System.Windows.RoutedEventHandler( actionPerformed ) );
     vAlignTopButton.setBounds( 72.0, 42.0, 20.0, 20.0 );
@@ -212,7 +212,7 @@ internal class zqiZ : zkiZ
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label5" ) ) );
     panel.setBounds( 7.0, 80.0, 190.0, 165.0 );
     @add( ( UIComponent )panel );
-    buttonGroup = new zuBZ();
+    buttonGroup = new ButtonGroup();
     this.textStretchHorizontalButton = new zliZ();
     textStretchHorizontalButton.addActionListener( new System.Windows.RoutedEventHandler( actionPerformed ) );
     textStretchHorizontalButton.setBounds( 10.0, 22.0, 135.0, 28.0 );

@@ -4,25 +4,25 @@
 /// </summary>
 internal class zqzZ
 {
-    private OZList<zpzZ> fonts = new OZList<zpzZ>();
+    private OZList<DrawingFont> fonts = new OZList<DrawingFont>();
 
-    public zqzZ(zpzZ defaultFont)
+    public zqzZ(DrawingFont defaultFont)
     {
         if (defaultFont == null)
         {
-            defaultFont = new zpzZ();
+            defaultFont = new DrawingFont();
         }
         fonts.setLength(0);
 
         fonts.push(defaultFont);
     }
 
-    public zpzZ XWmcq() { return fonts.get(fonts.length() - 1); }
-    public zpzZ Xy3bq() { return fonts.get(0); }
+    public DrawingFont XWmcq() { return fonts.get(fonts.length() - 1); }
+    public DrawingFont Xy3bq() { return fonts.get(0); }
     /// <summary>
     /// Push clones the top font, so changes inside an element don't alter the enclosing font.
     /// </summary>
     public void Push() { fonts.push(XWmcq().Clone()); }
     public void Pop() { fonts.pop(); }
-    public zpzZ XXmcq() { return XWmcq(); }
+    public DrawingFont XXmcq() { return XWmcq(); }
 }

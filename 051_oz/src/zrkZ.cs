@@ -3,7 +3,7 @@ using System.Windows.Controls;
 /// <summary>
 /// Bar with a depth of thickness x5pbQ.
 /// </summary>
-class zrkZ : zqkZ {
+class zrkZ : Bar3DShape {
     private const int LABEL_POS_RIGHT = 10;
 
     #region[0~9] OZChartItem's methods

@@ -579,9 +579,9 @@ class zrnZ : zXBZ, zpnZ
                                 // owner.
                                 if (nComp != null && nComp.getType() == 51) // Enterと一致したらボタン動作
                                 {
-                                    ((ztmZ)nComp).Xa6q();
+                                    ((ButtonComponent)nComp).Xa6q();
                                     ((zUmZ)nComp).OnClicked(nComp.xmjbQ.Xwlbq());
-                                    zxnZ icA = new zxnZ(((ztmZ)nComp), nComp.xmjbQ, ((ztmZ)nComp).Xb6q(), ((ztmZ)nComp).Xe6q(), ((ztmZ)nComp).Xs3q());
+                                    zxnZ icA = new zxnZ(((ButtonComponent)nComp), nComp.xmjbQ, ((ButtonComponent)nComp).Xb6q(), ((ButtonComponent)nComp).Xe6q(), ((ButtonComponent)nComp).Xs3q());
                                     nComp.xmjbQ.Xwkbq().GetReportView().OnICSubmit(icA, 0);
                                 }
                             }

@@ -11,14 +11,14 @@ internal class zsiZ : zNBZ
 	public oz.viewer.frame.OZCMainFrame xC8Q;
 	protected zaCZ tabPane = new zaCZ();
 
-	public zriZ xV7Q;
+	public OZPreview xV7Q;
 	public zqiZ xD8Q = new zqiZ();
 	private zNBZ.DialogDelegate okHandler;
 
 	public zoiZ xE8Q = new zoiZ();
 	public zniZ xF8Q = new zniZ();
 	private zFBZ okButton;
-	public zpiZ xG8Q = new zpiZ();
+	public OZCommonLinePage xG8Q = new OZCommonLinePage();
 	public zmiZ xH8Q = new zmiZ();
 	private zFBZ cancelButton;
 	public zxiZ xI8Q = new zxiZ();
@@ -258,7 +258,7 @@ internal class zsiZ : zNBZ
 	/// </summary>
 	private void CreatePreview()
 	{
-		xV7Q = new zriZ(this);
+		xV7Q = new OZPreview(this);
 		xV7Q.setBounds(0, 0, 370, 87);
 		xV7Q.setVisible(true);
 		ChartLabelComponent label = xV7Q.GetLabel();
@@ -280,7 +280,7 @@ internal class zsiZ : zNBZ
 
 	} // func: CreatePreview end
 
-	public zriZ XYzq()
+	public OZPreview XYzq()
 	{
 		return xV7Q;
 	}

@@ -1,4 +1,3 @@
-global using zrpZ = ExcelContinuousExporter;
 /// <summary>
 /// Sheet grid for save mode 1: every left, right, top and bottom edge of the placed items becomes a
 /// grid line, lines nearer than the allowed distance (xyccQ across, xzccQ down) fall together, and

@@ -73,7 +73,7 @@ internal abstract class ztgZ : zBgZ {
 			DataSetGroup setList = xoLQ.GetAt(i);
 			int dataSetCount = setList.GetDataSetCount();
 			for (int j = 0; j < dataSetCount; j++) {
-				zugZ dataSet = setList.GetDataSet(j);
+				ReportDataSet dataSet = setList.GetDataSet(j);
 				if (firstStream == null) {
 					firstStream = dataSet.GetInputStream();
 				} else {
@@ -107,7 +107,7 @@ internal abstract class ztgZ : zBgZ {
 		DataSetGroup setList = xoLQ.GetAt(0);
 		if (setList.GetDataSetCount() <= 0) {
 			return;
-		} zugZ dataSet = setList.GetDataSet(0);
+		} ReportDataSet dataSet = setList.GetDataSet(0);
 		zmhZ input = dataSet.GetInputStream();
 		// A copy is read when available so the original stream position is left untouched.
 		zmhZ copy = input.CopyInput();

@@ -13,7 +13,7 @@ internal class zxnZ
     public int xw2bQ;
     public int xx2bQ;
     public OZReportTemplate xy2bQ;
-    public ztmZ xz2bQ;
+    public ButtonComponent xz2bQ;
     /// <summary>Address the inputs go to.</summary>
     public string xqlbQ;
 
@@ -29,7 +29,7 @@ internal class zxnZ
         xy2bQ = template;
     }
 
-    public zxnZ(ztmZ button, OZReportTemplate template, int type, int method, string resource)
+    public zxnZ(ButtonComponent button, OZReportTemplate template, int type, int method, string resource)
     {
         xz2bQ = button;
         xy2bQ = template;

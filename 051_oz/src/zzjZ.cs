@@ -399,7 +399,7 @@ class zzjZ : zKjZ {
                 case 471:
                     // checkColorRule decides whether all bars of a series share one colour or each
                     // row gets its own colour.
-                    obj = new zqkZ(series, bounds, barDepth,
+                    obj = new Bar3DShape(series, bounds, barDepth,
                             xlmbQ.getSeriesColor(checkColorRule(count) ? series : rowIndex), checkColorRule(count) ? series : rowIndex,
                             xlmbQ, barLabelV2, xlmbQ.getDataStringPos2(labelPos));
                     break;

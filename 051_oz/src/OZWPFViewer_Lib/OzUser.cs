@@ -531,7 +531,7 @@ namespace OZWPFViewer_Lib
                         String retVal = (String)oRet;
                         if (zyuZ.IsEmpty(retVal) == false)
                         {
-                            zuCZ p = new zuCZ(retVal, 0);
+                            RLParser p = new RLParser(retVal, 0);
                             p.setUseAlphaColor(true);
                             p.parse(true);
                             m_vectorImage = p.Xygq();

@@ -12,7 +12,7 @@ namespace OZWPFViewer_Lib
         {
 
         }
-        private zooZ GetDataValidation(int Index)
+        private DataValidation GetDataValidation(int Index)
         {
             return null;
         }
@@ -24,6 +24,6 @@ namespace OZWPFViewer_Lib
         {
             return 0;
         }
-        public zooZ getItems(int Index) { return GetDataValidation(Index); }
+        public DataValidation getItems(int Index) { return GetDataValidation(Index); }
     }
 }

@@ -28,7 +28,7 @@ using OZWPFViewer_Lib;
             if (lDis == null)
                 throw new common.io.CJIOException("out of memory");
             DataSetGroup lPage = null;
-            zugZ lReport = null;
+            ReportDataSet lReport = null;
             for (int i = 0; i < xoLQ.GetCount(); ++i)
             {
                 lPage = xoLQ.GetAt(i);

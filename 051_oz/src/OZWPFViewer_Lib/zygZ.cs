@@ -5,7 +5,7 @@ namespace OZWPFViewer_Lib
     /// Data set whose rows are located through xFLQ and read from xtLQ; every wait loop ends when
     /// the rows are fetched, xPKQ is set, or Xdsq reports an error.
     /// </summary>
-    class zygZ : zugZ
+    class zygZ : ReportDataSet
     {
         public zygZ()
             : base()

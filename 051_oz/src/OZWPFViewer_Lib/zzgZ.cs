@@ -38,11 +38,11 @@ using OZWPFViewer_Lib;
         {
             return xeMQ;
         }
-        public zugZ GetDataSetWithoutCheck(int index)
+        public ReportDataSet GetDataSetWithoutCheck(int index)
         {
             return GetDataSet(index);
         }
-        public override zugZ GetDataSet(int index)
+        public override ReportDataSet GetDataSet(int index)
         {
             if (index < 0)
                 return null;
@@ -50,8 +50,8 @@ using OZWPFViewer_Lib;
             // An index past the end falls back to data set 0 instead of failing. This still fails
             // if the list is empty.
             return (index + 1 > xeMQ.GetCount())
-                        ? (zugZ)xeMQ.GetAt(0)
-                        : (zugZ)xeMQ.GetAt(index);
+                        ? (ReportDataSet)xeMQ.GetAt(0)
+                        : (ReportDataSet)xeMQ.GetAt(index);
         }
         public void init()
         {

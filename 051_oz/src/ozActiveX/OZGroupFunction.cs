@@ -570,12 +570,12 @@ namespace ozActiveX
                     break;
 
                 case (FUNC_MAXIMUM):
-                    w = new zqxZ();
+                    w = new MaxJob();
                     result = calculator(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 
                 case (FUNC_MINIMUM):
-                    w = new zsxZ();
+                    w = new MinJob();
                     result = calculator(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 
@@ -657,12 +657,12 @@ namespace ozActiveX
                     break;
 
                 case (FUNC_MAXIMUM):
-                    w = new zrxZ();
+                    w = new DecimalMaxJob();
                     result = calculator_decimal(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 
                 case (FUNC_MINIMUM):
-                    w = new ztxZ();
+                    w = new DecimalMinJob();
                     result = calculator_decimal(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 

@@ -82,7 +82,7 @@ namespace oz.client.util
                 return;
             }
 
-            zpzZ style = new zpzZ();
+            DrawingFont style = new DrawingFont();
             zozZ converter = new zozZ();
 
             OZCFont OZFont = pLabel.getOZFont();

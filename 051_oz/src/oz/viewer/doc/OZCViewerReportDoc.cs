@@ -2931,7 +2931,7 @@ namespace oz.viewer.doc {
 				if (comp.getType() == 51) {
 					// The first type-51 component on the page carrying key 2229772 decides
 					// validity. Without such a component the check passes.
-					if (pPage == null || ((ztmZ) comp).xFcbQ == pPage) {
+					if (pPage == null || ((ButtonComponent) comp).xFcbQ == pPage) {
 						if (comp.xmKbQ.ContainKey(2229772)) {
 							pButton = comp;
 							break;
@@ -2940,7 +2940,7 @@ namespace oz.viewer.doc {
 				}
 			}
 
-			if (pButton != null && !((ztmZ) pButton).Xd8q()) {
+			if (pButton != null && !((ButtonComponent) pButton).Xd8q()) {
 				return false;
 			}
 
@@ -2962,7 +2962,7 @@ namespace oz.viewer.doc {
 			for (int i=0; i<comps.size(); i++) {
 				OZCBaseComponent comp = comps.get(i);
 				if (comp.getType() == 51) {
-					if (pPage == null || ((ztmZ) comp).xFcbQ == pPage) {
+					if (pPage == null || ((ButtonComponent) comp).xFcbQ == pPage) {
 						// Same search as OnCheckValidity but keyed by 2229771. Returns false when
 						// no such component is on the page.
 						if (comp.xmKbQ.ContainKey(2229771)) {
@@ -2973,7 +2973,7 @@ namespace oz.viewer.doc {
 				}
 			}
 
-			return pButton != null && ((ztmZ) pButton).OnClicked(pButton.xmjbQ.Xwlbq());
+			return pButton != null && ((ButtonComponent) pButton).OnClicked(pButton.xmjbQ.Xwlbq());
 		}
 
 		public bool IsHidden() {

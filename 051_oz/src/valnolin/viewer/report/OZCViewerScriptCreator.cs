@@ -325,7 +325,7 @@ namespace oz.viewer.report {
                         return new oz.client.shape.cmd.run.zpmZ(p);
                     case 531:
                     case 561:   // button
-                        return new ztmZ(p);
+                        return new ButtonComponent(p);
                     case 532:
                     case 562:   // radio button
                         return new zzmZ(p);

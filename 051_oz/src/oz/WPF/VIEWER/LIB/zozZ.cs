@@ -194,7 +194,7 @@
         /// counters are fields that persist between calls. The root container is pushed and then
         /// popped as the result.
         /// </summary>
-        public zdzZ Generate(TagElement elem, zpzZ defaultFont)
+        public zdzZ Generate(TagElement elem, DrawingFont defaultFont)
         {
             _lastTagName = "__HTML_BEGIN__";
             _fontStack = new zqzZ(defaultFont);
@@ -537,7 +537,7 @@
             // so the line height does not follow the surrounding text size.
             if (e.X2mcq())
             {
-                zpzZ brFont = new zpzZ();
+                DrawingFont brFont = new DrawingFont();
                 e.X8mcq().XXmcq().Add(new zhzZ(brFont, false));
             }
             else
@@ -1351,7 +1351,7 @@
             {
                 if (e.X2mcq())
                 {
-                    zpzZ ulFont = new zpzZ();
+                    DrawingFont ulFont = new DrawingFont();
                     e.X8mcq().XXmcq().Add(new zhzZ(ulFont, true));
                 }
                 else
@@ -1378,7 +1378,7 @@
             {
                 if (e.X2mcq())
                 {
-                    zpzZ olFont = new zpzZ();
+                    DrawingFont olFont = new DrawingFont();
                     e.X8mcq().XXmcq().Add(new zhzZ(olFont, true));
                 }
                 else
@@ -1430,7 +1430,7 @@
             {
                 if (e.X2mcq())
                 {
-                    zpzZ f = new zpzZ();
+                    DrawingFont f = new DrawingFont();
                     e.X8mcq().XXmcq().Add(new zhzZ(f, true));
                 }
                 else
@@ -1441,7 +1441,7 @@
 
             if (e.X2mcq())
             {
-                zpzZ brFont = new zpzZ();
+                DrawingFont brFont = new DrawingFont();
                 e.X8mcq().XXmcq().Add(new zhzZ(brFont, true));
             }
             else
@@ -1506,7 +1506,7 @@
             {
                 if (e.X2mcq())
                 {
-                    zpzZ dlFont = new zpzZ();
+                    DrawingFont dlFont = new DrawingFont();
                     e.X8mcq().XXmcq().Add(new zhzZ(dlFont, true));
                 }
                 else

@@ -162,7 +162,7 @@ namespace oz.cframework.svc.DM
                             byte[] chunk = new byte[length];
                             input.readFully(chunk, 0, length);
                             report.WriteToOutputStream(chunk, 0, length);
-                            zugZ dataSet = DataSetOf(aliasID);
+                            ReportDataSet dataSet = DataSetOf(aliasID);
                             if (dataSet != null)
                             {
                                 dataSet.SetRecordInfo(length, bodySize);
@@ -208,7 +208,7 @@ namespace oz.cframework.svc.DM
         /// The data set the alias names; a concurrent stream's data set is made at its first block,
         /// with its list's fields, reading the report stream's rows as they are written.
         /// </summary>
-        private zugZ DataSetOf(int aliasID)
+        private ReportDataSet DataSetOf(int aliasID)
         {
             DataSetGroup list = report.GetSetListByAliasID(aliasID & SET_LIST_MASK);
             if (list == null)
@@ -218,7 +218,7 @@ namespace oz.cframework.svc.DM
             int setIndex = aliasID & ~SET_LIST_MASK;
             if (realTime && setIndex >= list.GetSetCount())
             {
-                zugZ fetched = new OZWPFViewer_Lib.zxgZ();
+                ReportDataSet fetched = new OZWPFViewer_Lib.zxgZ();
                 fetched.setName(list.X1sq());
                 fetched.SetMetaSet(list.GetMetaSet());
                 fetched.SetInputStream(report.GetInputStream());

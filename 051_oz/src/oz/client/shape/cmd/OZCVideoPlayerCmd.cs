@@ -24,12 +24,12 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return;
 			}
-			((ztmZ)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
+			((ButtonComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(768);
 			string style = str;
 			if (zyuZ.CompareNoCase(style, "Flat") == 0) {
-				((ztmZ)m_pComp).setFlatStyle(0);
+				((ButtonComponent)m_pComp).setFlatStyle(0);
 			} else if (zyuZ.CompareNoCase(style, "Standard") == 0) {
-				((ztmZ)m_pComp).setFlatStyle(1);
+				((ButtonComponent)m_pComp).setFlatStyle(1);
 			}
 			((MediaComponent)m_pComp).UpdatePage(true);
 		}
@@ -38,7 +38,7 @@ namespace oz.client.shape.cmd {
 			if (m_pComp == null) {
 				return "";
 			}
-			switch (((ztmZ)m_pComp).Xc6q()) {
+			switch (((ButtonComponent)m_pComp).Xc6q()) {
 				case 0:
 					return "Flat";
 				case 1:

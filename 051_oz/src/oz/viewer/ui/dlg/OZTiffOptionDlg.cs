@@ -41,7 +41,7 @@ namespace oz.viewer.ui.dlg
 			add(panel);
 			// Adding the three encoding buttons to one group makes them mutually exclusive, so
 			// OnApply can treat "neither G3 nor G4" as JPG.
-			zuBZ groupEncoding = new zuBZ();
+			ButtonGroup groupEncoding = new ButtonGroup();
 			m_ctrlG3 = new z2BZ();
 			m_ctrlG3.setText(OZUIConst.getResource("tiff.save.option.encoding.G3"));
 			m_ctrlG3.setBounds(30, 22, 50, 20);

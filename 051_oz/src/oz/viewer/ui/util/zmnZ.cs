@@ -158,9 +158,9 @@ namespace oz.viewer.ui.util
         {
             if (m_component.getType() == 51)
             {
-                ((ztmZ)(object)m_component).Xa6q();
+                ((ButtonComponent)(object)m_component).Xa6q();
                 m_component.OnClicked(m_component.xmjbQ.Xwlbq());
-                zxnZ a = new zxnZ((ztmZ)(object)m_component, m_component.xmjbQ, ((ztmZ)(object)m_component).Xb6q(),((ztmZ)(object)m_component).Xe6q() , ((ztmZ)(object)m_component).Xs3q());
+                zxnZ a = new zxnZ((ButtonComponent)(object)m_component, m_component.xmjbQ, ((ButtonComponent)(object)m_component).Xb6q(),((ButtonComponent)(object)m_component).Xe6q() , ((ButtonComponent)(object)m_component).Xs3q());
                 m_reportView.OnICSubmit(a, 0);
             }
             else if (m_component.getType() == 58)
@@ -272,7 +272,7 @@ namespace oz.viewer.ui.util
         {
             if ( m_component.getType() == 51)
             {
-                if ((((ztmZ)(object)m_component).Xc6q() == 0) && ((m_component.xmjbQ.xyWbQ & 512) != 0))
+                if ((((ButtonComponent)(object)m_component).Xc6q() == 0) && ((m_component.xmjbQ.xyWbQ & 512) != 0))
                     return false;
             }
             else if (m_component.getType() == 58)
