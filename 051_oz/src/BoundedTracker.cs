@@ -50,7 +50,7 @@ internal class BoundedTracker : zJiZ
     /// The checker is cleared before its boundary and start point are set, so that limits from an
     /// earlier drag do not carry over.
     /// </summary>
-    public void drawFrom(zzBZ g, zajZ startPoint, zbjZ oBound)
+    public void drawFrom(OZGraphics g, zajZ startPoint, zbjZ oBound)
     {
         m_boundChecker.XbAq();
 
@@ -62,7 +62,7 @@ internal class BoundedTracker : zJiZ
         drawFrom(g, startPoint);
     }
 
-    public override void drawTo(zzBZ g, zajZ endPoint)
+    public override void drawTo(OZGraphics g, zajZ endPoint)
     {
         endPoint = m_boundChecker.makeCheckedPoint(endPoint);
 
@@ -89,7 +89,7 @@ internal class BoundedTracker : zJiZ
     /// Starts a group move. The rectangle list passed in is adopted as is, not copied, so moveTo
     /// shifts the caller's rectangles in place.
     /// </summary>
-    public void moveFrom(zzBZ g, zajZ oriPoint, OZList<zbjZ> arrCompRect, zbjZ oBound)
+    public void moveFrom(OZGraphics g, zajZ oriPoint, OZList<zbjZ> arrCompRect, zbjZ oBound)
     {
         int i, c;
         if (isMoving())
@@ -155,7 +155,7 @@ internal class BoundedTracker : zJiZ
     /// Draws each outline twice into one path: once at the old position and once at the new one.
     /// This suggests the base tracker draws in an erasing mode, but that code is not shown here.
     /// </summary>
-    public override void moveTo(zzBZ g, zajZ desPoint)
+    public override void moveTo(OZGraphics g, zajZ desPoint)
     {
         desPoint = m_boundChecker.makeCheckedPoint(desPoint);
 
@@ -200,7 +200,7 @@ internal class BoundedTracker : zJiZ
         m_nLastY = (int) desPoint.xU3Q;
     }
 
-    public void resizeFrom(zzBZ g, zajZ spotPoint, zbjZ r, zbjZ oBound)
+    public void resizeFrom(OZGraphics g, zajZ spotPoint, zbjZ r, zbjZ oBound)
     {
         m_boundChecker.XbAq();
 
@@ -213,7 +213,7 @@ internal class BoundedTracker : zJiZ
         resizeFrom(g, spotPoint, r);
     }
 
-    public void resizeFrom(zzBZ g, int where, zajZ startPoint, zbjZ r, zbjZ oBound)
+    public void resizeFrom(OZGraphics g, int where, zajZ startPoint, zbjZ r, zbjZ oBound)
     {
         m_boundChecker.XbAq();
 
@@ -227,7 +227,7 @@ internal class BoundedTracker : zJiZ
         resizeFrom(g, where, r);
     }
 
-    public override void resizeTo(zzBZ g, zajZ desPoint)
+    public override void resizeTo(OZGraphics g, zajZ desPoint)
     {
         desPoint = m_boundChecker.makeCheckedPoint(desPoint);
 
@@ -300,7 +300,7 @@ internal class BoundedTracker : zJiZ
         }
     }
 
-    public override void remove(zzBZ g)
+    public override void remove(OZGraphics g)
     {
         if (m_nMode == 3)
         {

@@ -1,4 +1,3 @@
-global using zzcZ = COZModiManager;
 global using OZZFormInputs = COZModiManager;
 global using OZEFormInputsForwardMap = COZModiManager;
 global using OZCEFormInput = COZModiManager;

@@ -1,4 +1,3 @@
-global using zyrZ = ImageRegistry;
 /// <summary>
 /// Assigns image ids from one counter shared by monikers, repositories and Base64 images, so ids
 /// are unique across all three.

@@ -1,4 +1,3 @@
-global using zzuZ = OZBitmap;
 using System;
 using System.Windows;
 using System.Drawing;

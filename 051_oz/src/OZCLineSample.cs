@@ -18,7 +18,7 @@ internal class OZCLineSample : OZPreview
         m_icon = icon;
     }
 
-    public override void paint(zzBZ g)
+    public override void paint(OZGraphics g)
     {
         base.paint(g);
         Canvas canvas = getPanel() as Canvas;

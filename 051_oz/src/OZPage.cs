@@ -254,7 +254,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 60: {
-                                comp = new zymZ(this, ins, version);
+                                comp = new OZParamSpinEditController(this, ins, version);
                             }
                             break;
                         case 87: {
@@ -456,7 +456,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 60: {
-                                comp = new zymZ(this, ins, version, props);
+                                comp = new OZParamSpinEditController(this, ins, version, props);
                             }
                             break;
                         case 87: {
@@ -3492,7 +3492,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 60: {
-                    cInput = new zymZ(this);
+                    cInput = new OZParamSpinEditController(this);
                 }
                 break;
             case 87: {

@@ -1,4 +1,3 @@
-global using zymZ = OZParamSpinEditController;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,7 +1,6 @@
 global using zJBZ = OZColor;
 global using zKcZ = OZSystemInfo;
 global using AbstractButton = OZAbstractButton;
-global using zzBZ = OZGraphics;
 global using zHcZ = OZFormDecoder;
 global using zJcZ = OZFormEncoder;
 using System;

@@ -299,7 +299,7 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
             this.paint(getGraphics());
         }
 
-        public override void paint(zzBZ g)
+        public override void paint(OZGraphics g)
         {
             this.pView.paint(this);
         }
@@ -329,7 +329,7 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         canvas.Children.Clear();
         // Without canvas drawing the item is drawn on a transparent bitmap one pixel larger than
         // the control on each axis, shown at the panel's origin.
-        zzuZ surface = zzhZ.OZ_USE_CANVAS ? null : new zzuZ((int)getWidth() + 1, (int)getHeight() + 1);
+        OZBitmap surface = zzhZ.OZ_USE_CANVAS ? null : new OZBitmap((int)getWidth() + 1, (int)getHeight() + 1);
         zyhZ dc = surface == null
             ? new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1)
             : new zyhZ(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);

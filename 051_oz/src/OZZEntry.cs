@@ -19,7 +19,7 @@ class OZZEntry
     private bool uniCodeFormparam;
     private bool uniCodeODIparam;
     private bool uniCodeConf;
-    public zzcZ m_inputs = new zzcZ();
+    public COZModiManager m_inputs = new COZModiManager();
     public OZZEntry()
     {
         formCount = 0;

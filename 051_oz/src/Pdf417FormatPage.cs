@@ -1,4 +1,3 @@
-global using zyiZ = Pdf417FormatPage;
 
 using BarcodeComp = LabelComponent;
 using CompCollection = zPiZ;

@@ -1,4 +1,3 @@
-global using zzdZ = StringTokenizer;
 global using zvyZ = StringTokenizer;
 using System;
 using JavaString = JavaStringMethods;

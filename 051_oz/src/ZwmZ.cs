@@ -829,16 +829,16 @@ using OZWPFViewer.viewer;
                             break;
                     }
 
-                    zzuZ canvas;
+                    OZBitmap canvas;
                     // Mono and grey output start from a white canvas, so uncovered pixels convert
                     // to white.
                     if (picType == 1 || picType == 8)
                     {
-                        canvas = new zzuZ(nMaxWidth, nMaxHeight, zyuZ.RGB(255, 255, 255));
+                        canvas = new OZBitmap(nMaxWidth, nMaxHeight, zyuZ.RGB(255, 255, 255));
                     }
                     else
                     {
-                        canvas = new zzuZ(nMaxWidth, nMaxHeight);
+                        canvas = new OZBitmap(nMaxWidth, nMaxHeight);
                     }
                     Bitmap bmpCanvas = null;
                     try
@@ -867,14 +867,14 @@ using OZWPFViewer.viewer;
                         if (picType == 1)
                         {
                             imgType = "png";
-                            Bitmap bmp1bppMono = zzuZ.get1bppMono(bmpCanvas);
+                            Bitmap bmp1bppMono = OZBitmap.get1bppMono(bmpCanvas);
                             bmpCanvas.Dispose();
                             bmp1bppMono.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
                         }
                         else if (picType == 8)//灰度图像
                         {
                             imgType = "png";
-                            Bitmap bmp8bppGray = zzuZ.get8bppGray(bmpCanvas);
+                            Bitmap bmp8bppGray = OZBitmap.get8bppGray(bmpCanvas);
                             bmpCanvas.Dispose();
                             bmp8bppGray.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
                         }

@@ -318,7 +318,7 @@ class zAhZ : zyhZ
 
                 if (pwidth > 0 && pheight > 0)
                 {
-                    zzuZ sheet = new zzuZ(pwidth, pheight, zyuZ.RGB(255, 255, 255));
+                    OZBitmap sheet = new OZBitmap(pwidth, pheight, zyuZ.RGB(255, 255, 255));
 
                     Bitmap image = null;
                     try
@@ -435,7 +435,7 @@ class zAhZ : zyhZ
 
                 if (pwidth2 > 0 && pheight2 > 0)
                 {
-                    zzuZ sheet = new zzuZ(pwidth2, pheight2, zyuZ.RGB(255, 255, 255));
+                    OZBitmap sheet = new OZBitmap(pwidth2, pheight2, zyuZ.RGB(255, 255, 255));
                     Bitmap image = null;
                     try
                     {

@@ -812,18 +812,18 @@ public string getSignImage(bool bUseSignImageSize) {
 					imageWidth = (int)xQrQ;
 					imageHeight = (int)xRrQ;
 				}
-				zzuZ org;
+				OZBitmap org;
 				// Formats with bit 0x100 set start from a canvas with no fill colour. All others
 				// get a white fill, or the fill colour when the sign pad keeps its background.
 				if((flagSignimageFormat & 0x100) == 0) {
 					bool bKeepBackgroundColor = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().IsSignPadKeepBackgroundColor();
 					if(bKeepBackgroundColor) {
-						org = new zzuZ(imageWidth, imageHeight, getFillColor());
+						org = new OZBitmap(imageWidth, imageHeight, getFillColor());
 					} else {
-						org = new zzuZ(imageWidth, imageHeight, zyuZ.RGB(255,255,255));
+						org = new OZBitmap(imageWidth, imageHeight, zyuZ.RGB(255,255,255));
 					}
 				} else {
-					org = new zzuZ(imageWidth, imageHeight);
+					org = new OZBitmap(imageWidth, imageHeight);
 				}
 				System.Drawing.Bitmap myRetImage = null;
 				try {
@@ -901,25 +901,25 @@ public string getSignImage(bool bUseSignImageSize) {
 					switch(flagSignimageFormat) {
 						case xyPbQ :	// 1비트
 							mime_type = "bmp";
-							System.Drawing.Bitmap mimg1 = zzuZ.get1bppMono(myRetImage);
+							System.Drawing.Bitmap mimg1 = OZBitmap.get1bppMono(myRetImage);
 							((System.Drawing.Image)myRetImage).Dispose();
 							((System.Drawing.Image)mimg1).Save(bs, System.Drawing.Imaging.ImageFormat.Bmp);
 							break;
 						case xzPbQ :	// 8비트
 							mime_type = "bmp";
-							System.Drawing.Bitmap mimg = zzuZ.get8bppGray(myRetImage);
+							System.Drawing.Bitmap mimg = OZBitmap.get8bppGray(myRetImage);
 							((System.Drawing.Image)myRetImage).Dispose();
 							((System.Drawing.Image)mimg).Save(bs, System.Drawing.Imaging.ImageFormat.Bmp);
 							break;
 						case xwPbQ :
 							mime_type = "png";
-							System.Drawing.Bitmap mimg2 = zzuZ.get1bppMono(myRetImage);
+							System.Drawing.Bitmap mimg2 = OZBitmap.get1bppMono(myRetImage);
 							((System.Drawing.Image)myRetImage).Dispose();
 							((System.Drawing.Image)mimg2).Save(bs, System.Drawing.Imaging.ImageFormat.Png);
 							break;
 						case xxPbQ :
 							mime_type = "png";
-							System.Drawing.Bitmap mimg3 = zzuZ.get8bppGray(myRetImage);
+							System.Drawing.Bitmap mimg3 = OZBitmap.get8bppGray(myRetImage);
 							((System.Drawing.Image)myRetImage).Dispose();
 							((System.Drawing.Image)mimg3).Save(bs, System.Drawing.Imaging.ImageFormat.Png);
 							break;

@@ -441,7 +441,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint point, int nClickCount)
+	public void OnLButtonDown(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint point, int nClickCount)
 	{
 		this.currentComp = null;
 		this.selStartPage = -1;
@@ -1319,7 +1319,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	public void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p)
+	public void OnLButtonUp(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		oz.viewer.util.OZCJson pObj = new oz.viewer.util.OZCJson();
 
@@ -1607,7 +1607,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private void AddMemoAndShape(zzBZ g, IntPoint p, IntPoint curPoint, string strUserAction)
+	private void AddMemoAndShape(OZGraphics g, IntPoint p, IntPoint curPoint, string strUserAction)
 	{
 		zajZ point = new zajZ();
 		IntPoint _s = new IntPoint();
@@ -1885,7 +1885,7 @@ internal class zGiZ : zLiZ
 		this.execMode = 0;
 	}
 
-	public void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p)
+	public void OnMouseDrag(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		if( this.reportView.thisPanel.XAucq().GetType().Equals( this.currentCursor.GetType() ) == false ) 
 		{
@@ -2045,7 +2045,7 @@ internal class zGiZ : zLiZ
 		return (null);
 	}
 
-	public void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p)
+	public void OnMouseMove(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint p)
 	{
 		if (this.currentCursor != this.lastCursor)
 		{
@@ -2164,7 +2164,7 @@ internal class zGiZ : zLiZ
 		}
 	}
 
-	private bool startMove(zzBZ g)
+	private bool startMove(OZGraphics g)
 	{
 		OZPage compPage = null;
 		bool bCompIsMovable = false;
@@ -5660,7 +5660,7 @@ internal class zGiZ : zLiZ
 		int start_line_endIndex = -1;
 		int end_line_startIndex = -1;
 		int end_line_endIndex = -1;
-		zzuZ MeasureDC = new zzuZ(1, 1);
+		OZBitmap MeasureDC = new OZBitmap(1, 1);
 		try
 		{
 			for (int i = 0; i < nPageCount; i++)
@@ -5989,7 +5989,7 @@ internal class zGiZ : zLiZ
 			int width = System.Math.Max(1, (int)System.Math.Ceiling(comp.getWidth()));
 			int height = System.Math.Max(1, (int)System.Math.Ceiling(comp.getHeight()));
 			OZReportTemplate template = comp.xmjbQ;
-			zzuZ org = new zzuZ(width, height, zyuZ.RGB(255, 255, 255));
+			OZBitmap org = new OZBitmap(width, height, zyuZ.RGB(255, 255, 255));
 			System.Drawing.Bitmap bitmap = null;
 			try
 			{
@@ -6122,7 +6122,7 @@ internal class zGiZ : zLiZ
 		try
 		{
 			OZReportTemplate template = this.selectedComp.xmjbQ;
-			zzuZ org = new zzuZ(System.Math.Max(1, (int)System.Math.Ceiling(right - left)), System.Math.Max(1, (int)System.Math.Ceiling(bottom - top)), zyuZ.RGB(255, 255, 255));
+			OZBitmap org = new OZBitmap(System.Math.Max(1, (int)System.Math.Ceiling(right - left)), System.Math.Max(1, (int)System.Math.Ceiling(bottom - top)), zyuZ.RGB(255, 255, 255));
 			System.Drawing.Bitmap bitmap = null;
 			try
 			{

@@ -17,7 +17,7 @@ internal class zKrZ : IDisposable
   private JavaMap<string, int> fontMap;
   private JavaMap<string, int> charShapeMap;
   private OZList<zurZ> borderFillList;
-  private zyrZ headerInfo;
+  private ImageRegistry headerInfo;
   private OZCMainFrame mainFrame;
   private JavaMap<string, int> paraShapeMap;
   private OZList<ztrZ> binItemList;
@@ -60,7 +60,7 @@ internal class zKrZ : IDisposable
     this.fontMap = new JavaMap<string, int>();
     this.charShapeMap = new JavaMap<string, int>();
     this.borderFillList = new OZList<zurZ>();
-    this.headerInfo = new zyrZ();
+    this.headerInfo = new ImageRegistry();
     this.paraShapeMap = new JavaMap<string, int>();
     this.binItemList = new OZList<ztrZ>();
     this.styleMap = new JavaMap<string, int>();

@@ -53,15 +53,15 @@ internal interface zLiZ
 
     int getAddMemoMode();
 
-    void OnLButtonDown(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint point, int nClickCount);
+    void OnLButtonDown(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint point, int nClickCount);
 
-    void OnLButtonUp(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p);
+    void OnLButtonUp(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint p);
 
     void OnLButtonDblClk(System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnMouseDrag(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p);
+    void OnMouseDrag(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint p);
 
-    void OnMouseMove(zzBZ g, System.Windows.Input.ModifierKeys flag, IntPoint p);
+    void OnMouseMove(OZGraphics g, System.Windows.Input.ModifierKeys flag, IntPoint p);
 
     void OnRButtonDown(System.Windows.Input.ModifierKeys flag, IntPoint p);
 

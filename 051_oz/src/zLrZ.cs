@@ -44,7 +44,7 @@ internal class zLrZ
 	private JavaMap<string, int> fontMap;
 	private JavaMap<string, int> charMap;
 	private OZList<zurZ> charList;
-	private zyrZ imageList;
+	private ImageRegistry imageList;
 	private bool hasTable;
 	private JavaMap<string, int> borderMap;
 	private OZList<ztrZ> borderList;
@@ -54,7 +54,7 @@ internal class zLrZ
 
 	
 	public zLrZ(OZPage page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
-		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, zyrZ pImageList, OZList<zurZ> pCharList, 
+		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, ImageRegistry pImageList, OZList<zurZ> pCharList, 
 		HwpIndexSet p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
 		JavaMap<string, int> pParaMap, OZList<zSrZ> pParaList, bool firstPage)
 	{

@@ -49,7 +49,7 @@ internal class zNrZ : IDisposable {
     private JavaMap<string, int> idMap1;
     private JavaMap<string, int> idMap2;
     private OZList<zurZ> itemList1;
-    private zyrZ binData;
+    private ImageRegistry binData;
     private OZCMainFrame mainFrame;
     private JavaMap<string, int> idMap3;
     private OZList<ztrZ> itemList2;
@@ -108,7 +108,7 @@ internal class zNrZ : IDisposable {
         idMap1 = new JavaMap<string, int>();
         idMap2 = new JavaMap<string, int>();
         itemList1 = new OZList<zurZ>();
-        binData = new zyrZ();
+        binData = new ImageRegistry();
         idMap3 = new JavaMap<string, int>();
         itemList2 = new OZList<ztrZ>();
         idMap4 = new JavaMap<string, int>();

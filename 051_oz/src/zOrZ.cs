@@ -23,7 +23,7 @@ internal partial class zOrZ
     private JavaMap<string, int> x5IcQ;
     private JavaMap<string, int> x6IcQ;
 
-    private zyrZ x8IcQ;
+    private ImageRegistry x8IcQ;
     private OZList<zurZ> xrJcQ;
 
     private bool xsJcQ;
@@ -66,7 +66,7 @@ internal partial class zOrZ
 
             JavaMap<string, int> pFontMap,
             JavaMap<string, int> pCharMap,
-            zyrZ pImageList,
+            ImageRegistry pImageList,
             OZList<zurZ> pCharList,
 
             HwpIndexSet p,

@@ -25,7 +25,7 @@ internal class zPrZ
 
     public zPrZ(zRrZ hwpWriter, OZPage page, OZCViewerOptHwp pOpt, OZList<string> pFileList,
         JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap,
-        zyrZ pImageList, HwpIndexSet pHwpVal, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap,
+        ImageRegistry pImageList, HwpIndexSet pHwpVal, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap,
         JavaMap<string, int> pParaMap, OZCViewerReportInformation pInfo, bool bHeader, bool bFooter,
         bool firstPage, bool lastPage, int nPageNum)
     {

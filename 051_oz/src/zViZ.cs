@@ -62,7 +62,7 @@ internal class zViZ : CompSelectionTracker
                 control = new zonZ((zxmZ)m_comp, pParentWnd, rect);
                 break;
             case 60:
-                control = new zunZ((zymZ)m_comp, pParentWnd, rect);
+                control = new zunZ((OZParamSpinEditController)m_comp, pParentWnd, rect);
                 break;
             default:
                 return true;

@@ -258,13 +258,13 @@ internal class zXBZ : UIComponent
         return border;
     }
 
-    public virtual void paint(zzBZ g)
+    public virtual void paint(OZGraphics g)
     {
     }
 
-    public zzBZ getGraphics()
+    public OZGraphics getGraphics()
     {
-        return new zzBZ(this);
+        return new OZGraphics(this);
     }
 
     public override void repaint()

@@ -3,7 +3,7 @@ class zbuZ
 {
     private PptCustClass m_ppt;
     private oz.viewer.opt.OZCViewerOptPpt m_optPpt;
-    private zzBZ m_graphics;
+    private OZGraphics m_graphics;
     private long m_nCompIndex;
     private bool m_bState;
     private oz.viewer.frame.OZCMainFrame m_pFrame;
@@ -740,7 +740,7 @@ class zbuZ
                 int h = ozImage.XBDq();
 
                 BufferedImage bitmap = new BufferedImage(w, h, 1);
-                zzBZ gc = bitmap.XOscq();
+                OZGraphics gc = bitmap.XOscq();
                 gc.setColor(new zJBZ(255, 255, 255));
                 gc.fillRect(0, 0, w, h);
                 BufferedImage img = ozImage.Xygq();

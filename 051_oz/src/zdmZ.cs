@@ -1032,8 +1032,8 @@ partial class zdmZ
                 // Each line is passed through setCaption and read back with getCaption, so that
                 // every line gets the cell's own formatting. The lines are then joined with "\n"
                 // again.
-                zzdZ e
-                    = new zzdZ(strCaption, "\n");
+                StringTokenizer e
+                    = new StringTokenizer(strCaption, "\n");
                 while (e.XNnq())
                 {
                     String s

@@ -1620,7 +1620,7 @@ internal class zkjZ
 	{
 		int num = 0;
 		string text = strPath.Replace("\\", "/");
-		zzdZ tokenizer = new zzdZ(text, "/");
+		StringTokenizer tokenizer = new StringTokenizer(text, "/");
 		while (tokenizer.XNnq())
 		{
 			list.AddTail(tokenizer.XQnq());
@@ -3229,7 +3229,7 @@ internal class zkjZ
 		if (pOZP.GetFile(text, "ra_item_fetch.conf", ref confBuffer))
 		{
 			string text2 = zyuZ.WStringToString(confBuffer);
-			zzdZ tokenizer = new zzdZ(text2, "\n");
+			StringTokenizer tokenizer = new StringTokenizer(text2, "\n");
 			string pParam_In = "repository_agent.item_fetch_src.args.";
 			while (tokenizer.XNnq())
 			{

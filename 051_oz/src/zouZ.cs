@@ -520,7 +520,7 @@ class zouZ : System.IDisposable
         if (zzhZ.OZ_USE_CANVAS == false)
         {
             // The surface starts white so that areas the page does not paint are white.
-            zzuZ surface = new zzuZ(width, height, zyuZ.RGB(255, 255, 255));
+            OZBitmap surface = new OZBitmap(width, height, zyuZ.RGB(255, 255, 255));
             System.Drawing.Bitmap bitmap = null;
             try
             {

@@ -32,7 +32,7 @@ internal class zquZ : System.IDisposable
     JavaMap<string, int> footnoteFileInfo;
     JavaMap<string, int> endnoteFileInfo;
     OZList<zurZ> fieldInfo;
-    zyrZ drawCache;
+    ImageRegistry drawCache;
     oz.viewer.frame.OZCMainFrame mainFrame;
     JavaMap<string, int> bookMarkEndNoteFileInfo;
     OZList<ztrZ> noteItemList;
@@ -588,7 +588,7 @@ internal class zquZ : System.IDisposable
         footnoteFileInfo = new JavaMap<string, int>();
         endnoteFileInfo = new JavaMap<string, int>();
         fieldInfo = new OZList<zurZ>();
-        drawCache = new zyrZ();
+        drawCache = new ImageRegistry();
 
         absImageFileInfo = new JavaMap<string, string>();
         storedDataInfo = new JavaMap<string, OZSize>();

@@ -37,7 +37,7 @@ internal class zruZ
     private TextBuilder body;
     private TextBuilder header;
     private TextBuilder footer;
-    private zyrZ imageList;
+    private ImageRegistry imageList;
     // Image data already written into the body of this file, and the name it was written under.
     private JavaMap<string, string> imageNames;
     private IntRect margin;
@@ -54,7 +54,7 @@ internal class zruZ
 
     public zruZ(OZCViewerOptWord pOpt, OZPage page, TextBuilder bodyContents, OZCViewerReportManager pManager,
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
-        JavaMap<string, int> pCharMap, zyrZ pImageList, JavaMap<string, string> pImageNames,
+        JavaMap<string, int> pCharMap, ImageRegistry pImageList, JavaMap<string, string> pImageNames,
         JavaMap<string, OZSize> pImageSizes, OZList<zurZ> pCharList, HwpIndexSet pHwpVal, OZCMainFrame pFrame,
         JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
         OZList<zSrZ> pParaList, TextBuilder headerContents, TextBuilder footerContents, bool gatherHeaderFooter,

@@ -25,7 +25,7 @@ internal class zsiZ : zNBZ
 	private bool tableCell;
 	private zNBZ.DialogDelegate cancelHandler;
 	public zwiZ xJ8Q = new zwiZ();
-	public zyiZ xK8Q = new zyiZ();
+	public Pdf417FormatPage xK8Q = new Pdf417FormatPage();
 	public zAiZ xL8Q = new zAiZ();
 	public zziZ xM8Q = new zziZ();
 

@@ -13,11 +13,11 @@ using oz.viewer.view;
 /// </summary>
 internal class zunZ: z7BZ, zpnZ
 {
-    private zymZ component;
+    private OZParamSpinEditController component;
     private OZCViewerReportView reportView;
     public bool x91bQ = false;
 
-    public zunZ(zymZ aComp, OZCViewerReportView pWnd, IntRect rect)
+    public zunZ(OZParamSpinEditController aComp, OZCViewerReportView pWnd, IntRect rect)
     {
         component = aComp;
         reportView = pWnd;

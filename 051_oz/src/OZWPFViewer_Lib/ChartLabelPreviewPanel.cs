@@ -26,7 +26,7 @@ namespace OZWPFViewer_Lib
 		private void InitControls()
 		{
 		}
-		public override void paint( zzBZ g )
+		public override void paint( OZGraphics g )
 		{ 
 			XKgq();
 			int x = 0;
@@ -37,7 +37,7 @@ namespace OZWPFViewer_Lib
 			// as one element; the other path draws straight onto the canvas.
 			if ( !zzhZ.OZ_USE_CANVAS )
 			{
-                zzuZ image = new zzuZ((int)width, (int)height, zyuZ.RGB(0xFF, 0xFF, 0xFF));
+                OZBitmap image = new OZBitmap((int)width, (int)height, zyuZ.RGB(0xFF, 0xFF, 0xFF));
                 Image imgImage = null;
                 try
                 {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
-    /// The image list of the Hangul export (zyrZ): the bin data ids written in the document head.
+    /// The image list of the Hangul export (ImageRegistry): the bin data ids written in the document head.
     /// </summary>
     public class HwpImageListTests
     {

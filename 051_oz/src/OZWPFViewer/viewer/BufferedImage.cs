@@ -28,7 +28,7 @@ namespace OZWPFViewer.viewer
 
         private BitmapSource wpfRenderedBitmap;
 
-        private zzBZ _graphics;
+        private OZGraphics _graphics;
 
         private bool _rotate = false;
         private int _angle = 0;
@@ -337,7 +337,7 @@ namespace OZWPFViewer.viewer
             }
         }
 
-        public zzBZ getGraphics()
+        public OZGraphics getGraphics()
         {
             // Returns null until a writable bitmap exists. The panel has no layout manager and
             // takes the bitmap's pixel size.
@@ -347,13 +347,13 @@ namespace OZWPFViewer.viewer
                 nPanel.setLayout(null);
                 nPanel.setSize(wpfBitmap.PixelWidth, wpfBitmap.PixelHeight);
 
-                _graphics = new zzBZ(nPanel);
+                _graphics = new OZGraphics(nPanel);
             }
 
             return _graphics;
         }
 
-        public zzBZ XYuq()
+        public OZGraphics XYuq()
         {
             return getCanvasGraphics();
         }
@@ -361,7 +361,7 @@ namespace OZWPFViewer.viewer
         /// <summary>
         /// The graphics to draw into the bitmap with (createGraphics).
         /// </summary>
-        public zzBZ XOscq()
+        public OZGraphics XOscq()
         {
             return getGraphics();
         }
@@ -371,7 +371,7 @@ namespace OZWPFViewer.viewer
             return getWPFGraphics();
         }
 
-        public zzBZ getCanvasGraphics()
+        public OZGraphics getCanvasGraphics()
         {
             if (_graphics != null)
                 return _graphics;

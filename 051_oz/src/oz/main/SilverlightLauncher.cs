@@ -341,7 +341,7 @@ namespace oz.main
                 try
                 {
                     input = new CJDataInputStream(new BufferedInputStream(new OZFileInputStream(eformDataFile)));
-                    pFrame.m_pEFormInputs = new OZList<zzcZ>();
+                    pFrame.m_pEFormInputs = new OZList<COZModiManager>();
                     COZZManager.s_LoadEFormInputs(pFrame.m_pEFormInputs, input);
                     pFrame.SetEFormInputsIndexInit();
                 }

@@ -323,7 +323,7 @@ namespace @internal.model.worker
 		{
 			if (JavaStringMethods.length(strEnv) != 0) {
 				
-				zzdZ st = new zzdZ(strEnv, szDel);
+				StringTokenizer st = new StringTokenizer(strEnv, szDel);
 				while (st.XNnq()) {
 					var param = st.XQnq();
 					if (JavaStringMethods.length(param) != 0) {

@@ -646,7 +646,7 @@ namespace oz.viewer.doc {
 				if (!zyuZ.IsEmpty(strParameterError)) {
 					strParameterError = OZCMessage.getFrame().GetViewerResource().GetExceptionMsg(1020010020) + "\n\n" + strParameterError;
 					zVBZ.Show((UIComponent)null, strParameterError, "[WARN] ", System.Windows.MessageBoxButton.OK);
-					zzdZ st = new zzdZ(strParameterError, "\n");
+					StringTokenizer st = new StringTokenizer(strParameterError, "\n");
 					while (st.XNnq()) {
 						string v = st.XQnq();
 						if (!zyuZ.IsEmpty(v)) {
@@ -3011,7 +3011,7 @@ namespace oz.viewer.doc {
 		/// <summary>
 		/// Applies saved input data. The hidden flag is taken only when bSkipHidden is false.
 		/// </summary>
-		public void applyInput(zzcZ pInputs, bool bSkipHidden, bool bModiIgnoreRevision) {
+		public void applyInput(COZModiManager pInputs, bool bSkipHidden, bool bModiIgnoreRevision) {
 			if (!bSkipHidden) {
 				SetHidden(pInputs.XAfq());
 			}

@@ -244,7 +244,7 @@ internal class PptExporter : IDisposable
     private int reservedY;
     private OZCMainFrame mainFrame;
     private OZList<string> fileList;
-    private zyrZ renderContext;
+    private ImageRegistry renderContext;
     private JavaMap<string, string> imageMap;
     private JavaMap<string, OZSize> imageSizes;
     private bool saveOneFile;
@@ -291,7 +291,7 @@ internal class PptExporter : IDisposable
         if (num > 0)
           this.baseName = zyuZ.substr(path, num + 1);
         this.saveOneFile = this.mainFrame.GetDocument().GetOptAll().GetOptExport().IsSaveOneFile();
-        this.renderContext = new zyrZ();
+        this.renderContext = new ImageRegistry();
     }
 
     public bool Export()
@@ -428,7 +428,7 @@ internal class PptExporter : IDisposable
         }
       }
       if (this.renderContext != null)
-        this.renderContext = (zyrZ)null;
+        this.renderContext = (ImageRegistry)null;
       if (this.imageMap != null)
       {
           this.imageMap.clear();

@@ -384,7 +384,7 @@ internal partial class zOrZ
         {
             zyhZ canvasG = null;
             if(!zzhZ.OZ_USE_CANVAS){ 
-                zzuZ gdiCanvas = new zzuZ(wImg, hImg, zyuZ.RGB(255, 255, 255));
+                OZBitmap gdiCanvas = new OZBitmap(wImg, hImg, zyuZ.RGB(255, 255, 255));
                 System.Drawing.Bitmap resultBitmap = null;
                 try{
                     bool enlarge;
@@ -434,7 +434,7 @@ internal partial class zOrZ
 
             // 컨테이너 컨트롤 자신을 그릴 수 있는 캔버스 획득
             bitmap = new BufferedImage(wImg, hImg, 1);
-            zzBZ canvas = bitmap.XYuq();
+            OZGraphics canvas = bitmap.XYuq();
             canvas.setColor(zJBZ.xswdQ);
             canvas.fillRect(0, 0, wImg, hImg);
             if(!bBlankImg)
@@ -638,7 +638,7 @@ internal partial class zOrZ
 
         //xoz에서 가져온 InputControl의 높이값으로 그릴 수 있는 캔버스 획득
             if(!zzhZ.OZ_USE_CANVAS){
-                zzuZ gdiCanvas = new zzuZ(nWidth, nHeight, zyuZ.RGB(255, 255, 255));
+                OZBitmap gdiCanvas = new OZBitmap(nWidth, nHeight, zyuZ.RGB(255, 255, 255));
                 System.Drawing.Bitmap resultBitmap = null;
                 try{
                     zyhZ canvasG = new zyhZ(comp.xmjbQ.xQWbQ, true, comp.xmjbQ.Xplbq(),
@@ -746,7 +746,7 @@ internal partial class zOrZ
             }
 
             BufferedImage bitmapCanvas = new BufferedImage(nWidth, nHeight, 1);
-            zzBZ canvas = bitmapCanvas.XYuq();
+            OZGraphics canvas = bitmapCanvas.XYuq();
             zyhZ c1 = new zyhZ(canvas.xl3cQ, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1);
 
             // Container 배경 특수처리(접근자 문제로 Copy해 옴.)

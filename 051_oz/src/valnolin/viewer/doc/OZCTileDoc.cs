@@ -115,7 +115,7 @@ namespace oz.viewer.doc
             this.setPreferredSize(new Dimension2D(width, height));
         }
 
-        public override void paint(zzBZ g)
+        public override void paint(OZGraphics g)
         {
             this.XKgq();
             for (int i = 0; i < mbox.GetSize(); i++)

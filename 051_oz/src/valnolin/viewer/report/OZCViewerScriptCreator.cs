@@ -349,7 +349,7 @@ namespace oz.viewer.report {
                         return new zvmZ(p);
                     case 539:
                     case 569:   // numeric up-down
-                        return new zymZ(p);
+                        return new OZParamSpinEditController(p);
                     case 541:
                     case 571:   // image picker
                         return new zwmZ(p);

@@ -1200,12 +1200,12 @@ namespace oz.client.shape.cmd
 		{
 			if (!zzhZ.OZ_USE_CANVAS)
 			{
-				zzuZ image = null;
+				OZBitmap image = null;
 				System.Drawing.Bitmap _i = null;
 				zyhZ g2 = null;
 				try
 				{
-					image = new zzuZ(nImageWidth, nImageHeight, zyuZ.RGB(255, 255, 255));
+					image = new OZBitmap(nImageWidth, nImageHeight, zyuZ.RGB(255, 255, 255));
 					g2 = new zyhZ(page.xmjbQ.xQWbQ,true, page.xmjbQ.Xplbq(), image.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
 
 					// Correction of coordinates

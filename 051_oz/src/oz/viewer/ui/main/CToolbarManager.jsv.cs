@@ -1619,7 +1619,7 @@ namespace oz.viewer.ui.main
             // to m_nZoomMax are added, both ends included; with the default limits of 20 and
             // 100000, "10,50,abc" adds 50% only, drops 10 without a message and reports "abc" as
             // an error.
-            zzdZ strTokenList = new zzdZ(strZoomList, ",");
+            StringTokenizer strTokenList = new StringTokenizer(strZoomList, ",");
             while (strTokenList.XMnq())
             {
                 strZoomValue = (String)strTokenList.XPnq();

@@ -24,39 +24,39 @@ namespace valnolin.client.shape.cmd
         public double GetIncrement()
         {
             if (m_pComp == null) return 0;
-            return ((zymZ)m_pComp).getIncrement();
+            return ((OZParamSpinEditController)m_pComp).getIncrement();
         }
         public void SetIncrement(double d)
         {
             // Changing the increment refreshes the page with no flag argument, while the min and
             // max setters pass 65552.
             if (m_pComp == null) return;
-            ((zymZ)m_pComp).setIncrement(d);
+            ((OZParamSpinEditController)m_pComp).setIncrement(d);
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
         public double GetMaxVal()
         {
             if (m_pComp == null) return 0;
-            return ((zymZ)m_pComp).getMaxVal();
+            return ((OZParamSpinEditController)m_pComp).getMaxVal();
         }
         public void SetMaxVal(double d)
         {
             // The page is refreshed after the new bound is stored, so a redraw uses the updated
             // limit.
             if (m_pComp == null) return;
-            ((zymZ)m_pComp).setMaxVal(d);
+            ((OZParamSpinEditController)m_pComp).setMaxVal(d);
             ((OZCBaseComponent)m_pComp).UpdatePage(true, 65552);
         }
 
         public double GetMinVal()
         { if (m_pComp == null) return 0;
-            return ((zymZ)m_pComp).getMinVal();
+            return ((OZParamSpinEditController)m_pComp).getMinVal();
         }
         public void SetMinVal(double d)
         {
             if (m_pComp == null) return;
-            ((zymZ)m_pComp).setMinVal(d);
+            ((OZParamSpinEditController)m_pComp).setMinVal(d);
             ((OZCBaseComponent)m_pComp).UpdatePage(true, 65552);
         }
     }
