@@ -68,12 +68,12 @@ internal class ChartGridLineSet : ChartShape
 /// A set of thin solid chart lines in one color (the separators between label levels): each
 /// rectangle is one line from its left-top corner to its right-bottom corner.
 /// </summary>
-internal class z7kZ : ChartShape
+internal class ChartThinLineSet : ChartShape
 {
     private OZList<zbjZ> lines;
     private int color;
 
-    public z7kZ(OZList<zbjZ> r, int c, ChartProperty p) : base(p)
+    public ChartThinLineSet(OZList<zbjZ> r, int c, ChartProperty p) : base(p)
     {
         lines = r;
         color = c;

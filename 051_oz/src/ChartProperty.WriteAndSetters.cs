@@ -789,11 +789,11 @@ internal partial class ChartProperty
 			xdpbQ.xdpbQ = colorTable;
 		}
 	}
-	public zhkZ XINq()
+	public ChartColorArray XINq()
 	{
 		return xdpbQ;
 	}
-	public zhkZ XmOq()
+	public ChartColorArray XmOq()
 	{
 		return xQDbQ;
 	}

@@ -16,8 +16,8 @@ internal partial class ChartProperty {
     private string x6CbQ = "";
     private string x7CbQ = "";
     private string x8CbQ = "";
-    private zhkZ xdpbQ = new zhkZ();
-    private zhkZ xQDbQ = new zhkZ();
+    private ChartColorArray xdpbQ = new ChartColorArray();
+    private ChartColorArray xQDbQ = new ChartColorArray();
     private zpjZ xIlbQ = new zpjZ();
     private zmkZ xHpbQ = new zmkZ();
     private zlkZ xFpbQ = new zlkZ();
@@ -307,8 +307,8 @@ internal partial class ChartProperty {
         xPDbQ = new OZList<string>();
         // Replaces the instances made by the field initializers, so every new element ends up with
         // fresh sub-objects.
-        xdpbQ = new zhkZ();
-        xQDbQ = new zhkZ();
+        xdpbQ = new ChartColorArray();
+        xQDbQ = new ChartColorArray();
         xIlbQ = new zpjZ();
         xHpbQ = new zmkZ();
         xFpbQ = new zlkZ();
@@ -620,8 +620,8 @@ internal partial class ChartProperty {
             xTzbQ.Add(comp.xTzbQ.get(i).copyLabel(p, this));
         }
         // Each sub-object gets its own instance, built from the source's through its constructor.
-        xdpbQ = new zhkZ(comp.xdpbQ);
-        xQDbQ = new zhkZ(comp.xQDbQ);
+        xdpbQ = new ChartColorArray(comp.xdpbQ);
+        xQDbQ = new ChartColorArray(comp.xQDbQ);
         xIlbQ = new zpjZ(comp.xIlbQ);
         xHpbQ = new zmkZ(comp.xHpbQ);
         xFpbQ = new zlkZ(comp.xFpbQ);

@@ -1,4 +1,4 @@
-internal class zsCZ : PathConsumer
+internal class HiImageBuilder : PathConsumer
 {
 private zrCZ _image;
 private OZList<ShapeGroup> _groupStack;
@@ -7,8 +7,8 @@ private OZList<zBCZ> _shapes; // shape array
 private zKCZ _currentPath;
 private ShapeGroup _captureGroup;
 private zECZ _glyphRun;
-private zSCZ _pen; // shape pen
-private zCCZ _font; // shape font
+private PenCommand _pen; // shape pen
+private FontCommand _font; // shape font
 private float _boundsScale;
 private float _offsetX;
 private float _offsetY;
@@ -37,7 +37,7 @@ public float X2wcq()
   return _offsetY;
 }
 
-public zsCZ(zrCZ image)
+public HiImageBuilder(zrCZ image)
 {
   _penChanged = false;
   _fontChanged = false;
@@ -48,8 +48,8 @@ public zsCZ(zrCZ image)
   _scaleY = 1.0f;
   _boundsScale = 1.0f;
   _image = image;
-  _pen = (zSCZ) null;
-  _font = (zCCZ) null;
+  _pen = (PenCommand) null;
+  _font = (FontCommand) null;
   _currentGroup = (ShapeGroup) null;
   _captureGroup = (ShapeGroup) null;
   _currentPath = (zKCZ) null;
@@ -64,10 +64,10 @@ public zsCZ(zrCZ image)
   {
     image.setWorking(true);
     _penStyleId = -1;
-    _pen = new zSCZ();
+    _pen = new PenCommand();
     _fillColor = 16777215;
     _fontStyleId = -1;
-    _font = new zCCZ();
+    _font = new FontCommand();
     // -1 means the image has no main stream yet, so one is made and recorded. Later recorders then
     // write into that same stream.
     int mainStream = image.getMainStream();
@@ -245,40 +245,40 @@ private static int __GetARGB(bool useAlphaColor, int color)
 
 public void setFillColor(int argb)
 {
-  argb = zsCZ.__GetARGB(_useAlphaColor, argb);
+  argb = HiImageBuilder.__GetARGB(_useAlphaColor, argb);
   _fillColor = argb;
 }
 
 public void setFillColor(int argb, bool useAlpha)
 {
-  argb = zsCZ.__GetARGB(useAlpha, argb);
+  argb = HiImageBuilder.__GetARGB(useAlpha, argb);
   _fillColor = argb;
 }
 
 public void setStrokeColor(int argb)
 {
-  argb = zsCZ.__GetARGB(_useAlphaColor, argb);
+  argb = HiImageBuilder.__GetARGB(_useAlphaColor, argb);
   bool flag = _pen.setColor(argb);
   _penChanged = _penChanged ? true : flag;
 }
 
 public void setStrokeColor(int argb, bool useAlpha)
 {
-  argb = zsCZ.__GetARGB(useAlpha, argb);
+  argb = HiImageBuilder.__GetARGB(useAlpha, argb);
   bool flag = _pen.setColor(argb);
   _penChanged = _penChanged ? true : flag;
 }
 
 public void setTextColor(int argb)
 {
-  argb = zsCZ.__GetARGB(_useAlphaColor, argb);
+  argb = HiImageBuilder.__GetARGB(_useAlphaColor, argb);
   bool flag = _font.setColor(argb);
   _fontChanged = _fontChanged ? true : flag;
 }
 
 public void setTextColor(int argb, bool useAlpha)
 {
-  argb = zsCZ.__GetARGB(useAlpha, argb);
+  argb = HiImageBuilder.__GetARGB(useAlpha, argb);
   bool flag = _font.setColor(argb);
   _fontChanged = _fontChanged ? true : flag;
 }
@@ -576,8 +576,8 @@ public void XYwcq()
 
 public void gradient(float l, float t, float r, float b, int type, int color1, int color2)
 {
-  color1 = zsCZ.__GetARGB(_useAlphaColor, color1);
-  color2 = zsCZ.__GetARGB(_useAlphaColor, color2);
+  color1 = HiImageBuilder.__GetARGB(_useAlphaColor, color1);
+  color2 = HiImageBuilder.__GetARGB(_useAlphaColor, color2);
   zFCZ gradientShape = new zFCZ();
   gradientShape.set(nx(l), ny(t), nx(r), ny(b), type, color1, color2);
   add((ShapeElement) gradientShape);

@@ -25,7 +25,7 @@ class RLParser : zWCZ, zMzZ
 	/// </summary>
 	private  IntArray streamQueue = new IntArray();// 최초 오브젝트 등록 순서가 보장되어야 함
 	private  string rlCode; // RL Code
-	private  zsCZ builder;
+	private  HiImageBuilder builder;
 	private  zrCZ image;
 	private int parseState; // current state(e.g. drawing stream)
 	private int startStreamId; // startup stream_id
@@ -48,7 +48,7 @@ class RLParser : zWCZ, zMzZ
 		rlCode = code;
 		parseState = StateNone;
 		image = new zrCZ();
-		builder = new zsCZ(image);
+		builder = new HiImageBuilder(image);
 		textX = 0;
 		textOffsetX = 0;
 		textY = 0;

@@ -436,7 +436,7 @@ using Colors = System.Windows.Media.Colors;
             // All four objects are created first, then filled in this same order. The four strings
             // in the stream follow that order, so the creation order and the fill order must stay
             // matched.
-            xdpbQ = new zhkZ();
+            xdpbQ = new ChartColorArray();
  
             xIlbQ = new zpjZ();
  
@@ -472,7 +472,7 @@ using Colors = System.Windows.Media.Colors;
  
                xtAbQ = ins.readInt();
  
-               xQDbQ = new zhkZ();
+               xQDbQ = new ChartColorArray();
  
                xQDbQ.setList(ins.readUTF2());
  
@@ -498,7 +498,7 @@ using Colors = System.Windows.Media.Colors;
  
                xtAbQ = 0;
  
-               xQDbQ = new zhkZ();
+               xQDbQ = new ChartColorArray();
  
                xyAbQ = xPvbQ;
  

@@ -500,7 +500,7 @@ internal class zBCZ : ShapeElement
         x5zdQ = penIndex;
     }
 
-    public zSCZ getPen(OZList<zSCZ> res)
+    public PenCommand getPen(OZList<PenCommand> res)
     {
         // -1 means no pen. Any other value is used as an index into res without a range check.
         if (x5zdQ == -1)
@@ -570,7 +570,7 @@ internal class zECZ : ShapeElement
 /// <summary>
 /// 画笔
 /// </summary>
-internal class zSCZ : ResourceCommand
+internal class PenCommand : ResourceCommand
 {
     /// <summary>
     /// Join and cap styles are kept in the high bits and shifted down 8 into a byte. For example,
@@ -584,7 +584,7 @@ internal class zSCZ : ResourceCommand
     public int xwxdQ; //joinStyle;
     public int xvxdQ; //capStyle;
 
-    public zSCZ()
+    public PenCommand()
     {
         xZ3Q = unchecked((int)0xFF000000); //black
         xQrQ = 0;
@@ -641,9 +641,9 @@ internal class zSCZ : ResourceCommand
         return true;
     }
 
-    public zSCZ XLlcq()
+    public PenCommand XLlcq()
     {
-        return new zSCZ { xZ3Q = this.xZ3Q, xQrQ = this.xQrQ, xwxdQ = this.xwxdQ, xvxdQ = this.xvxdQ };
+        return new PenCommand { xZ3Q = this.xZ3Q, xQrQ = this.xQrQ, xwxdQ = this.xwxdQ, xvxdQ = this.xvxdQ };
     }
 
     public override int write(zrCZ source, ShapeStream stream)
@@ -660,7 +660,7 @@ internal class zSCZ : ResourceCommand
 /// <summary>
 /// 字体
 /// </summary>
-internal class zCCZ : ResourceCommand
+internal class FontCommand : ResourceCommand
 {
     public string xSjbQ; //name
     public int xZ3Q;  //color
@@ -669,7 +669,7 @@ internal class zCCZ : ResourceCommand
     public bool x7zdQ; //bold
     public float x8zdQ; //scaleX
 
-    public zCCZ()
+    public FontCommand()
     {
         xSjbQ = "";
         // x8zdQ is not set here, so it keeps the default of 0.
@@ -744,9 +744,9 @@ internal class zCCZ : ResourceCommand
         return true;
     }
 
-    public zCCZ XLlcq()
+    public FontCommand XLlcq()
     {
-        return new zCCZ { xSjbQ = this.xSjbQ, xhsQ = this.xhsQ, x6zdQ = this.x6zdQ, x7zdQ = this.x7zdQ, xZ3Q = this.xZ3Q, x8zdQ = this.x8zdQ };
+        return new FontCommand { xSjbQ = this.xSjbQ, xhsQ = this.xhsQ, x6zdQ = this.x6zdQ, x7zdQ = this.x7zdQ, xZ3Q = this.xZ3Q, x8zdQ = this.x8zdQ };
     }
 
     public override int write(zrCZ source, ShapeStream stream)

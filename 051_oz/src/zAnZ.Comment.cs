@@ -163,7 +163,7 @@ internal class zAnZ
         else
         {
             bool highlight = (pen == oz.viewer.opt.OZCViewerOptComment._HIGHLIGHT_PEN);
-            zsCZ recorder = new zsCZ(drawing());
+            HiImageBuilder recorder = new HiImageBuilder(drawing());
             recorder.setStrokeColor(highlight ? toArgb(options().GetHighlightPenColor(), highlightAlpha()) : toArgb(options().GetPenColor(), 255), true);
             recorder.setLineWidth(highlight ? options().GetHighlightPenThick() : options().GetPenThick());
             recorder.setLineCap(1);
@@ -197,7 +197,7 @@ internal class zAnZ
         float y1 = (float)comp.getTop();
         float x2 = (float)(comp.getLeft() + comp.getWidth());
         float y2 = (float)(comp.getTop() + comp.getHeight());
-        zsCZ recorder = new zsCZ(drawing());
+        HiImageBuilder recorder = new HiImageBuilder(drawing());
         if (pen == oz.viewer.opt.OZCViewerOptComment._SELECT_COMP_STROKE)
         {
             recorder.setStrokeColor(toArgb(options().GetPenColor(), 255), true);

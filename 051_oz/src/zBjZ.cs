@@ -324,7 +324,7 @@ internal class zBjZ : zRjZ
 
                 if (depth > 1)//两级及以上
                 {
-                    xrmbQ.xqpbQ.Add(new z7kZ(lines, zyuZ.RGB(192, 192, 192), xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartThinLineSet(lines, zyuZ.RGB(192, 192, 192), xlmbQ));
                 }
             }
             else
@@ -898,7 +898,7 @@ internal class zBjZ : zRjZ
                 teX += z3DW + xtnbQ;
                 ty -= z3DW + xtnbQ;
             }
-            xrmbQ.xqpbQ.Add(new z7kZ(lines, zyuZ.RGB(0, 0, 0), xlmbQ));
+            xrmbQ.xqpbQ.Add(new ChartThinLineSet(lines, zyuZ.RGB(0, 0, 0), xlmbQ));
         }
     }
 

@@ -689,7 +689,7 @@ class zEjZ : zBjZ {
                 case 243:
                 case 253:
                 case 263:
-                    newComp = new z1kZ(series, new_rect, pb,
+                    newComp = new CylinderBarShape(series, new_rect, pb,
                                        xlmbQ.getSeriesColor(checkColorRule(count) ? series : x),
                                        xlmbQ,
                                        tooTip,

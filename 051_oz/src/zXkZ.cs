@@ -100,7 +100,7 @@ internal class zXkZ : zwkZ {
 			topMax = new zajZ(((xcqbQ.xDibQ - endOffset) + endDepth / 
 							2.0), endTop - endHeight / 2.0 - endDepth / 2.0);
 		}
-		this.xRqbQ = z1kZ.MakeBody(xPqbQ, xQqbQ, 
+		this.xRqbQ = CylinderBarShape.MakeBody(xPqbQ, xQqbQ, 
                                     bottomMin, bottomMax, topMin, topMax);
 	}
 

@@ -4,7 +4,7 @@
 
 		protected zajZ lineDash;
 
-		protected z4DZ curve;
+		protected CardinalSpline curve;
 
 		public zilZ(int i, OZList<zbjZ> r, int c, ChartProperty p)
 			: base(i, c, p)
@@ -35,7 +35,7 @@
 					}
 					if (curvePoints.length() > 1)
 					{
-						curve = new z4DZ(curvePoints, curvePoints.length());
+						curve = new CardinalSpline(curvePoints, curvePoints.length());
 					}
 					else
 					{

@@ -2,7 +2,7 @@
 	{
 		protected zajZ lineDash;
 
-		protected z4DZ curve;
+		protected CardinalSpline curve;
 
 		public zmlZ(int i, OZList<zbjZ> r, bool w, int c, ChartProperty p)
 			: base(i, r, w, c, p)
@@ -35,7 +35,7 @@
 					// curved branch of paintShape draws nothing.
 					if (curvePoints.length() > 1)
 					{
-						curve = new z4DZ(curvePoints, curvePoints.length());
+						curve = new CardinalSpline(curvePoints, curvePoints.length());
 					}
 					else
 					{

@@ -623,7 +623,7 @@ internal class zklZ : ChartSeriesShape
 
 	protected OZList<zbjZ> xcqbQ;
 
-	protected OZList<z4DZ> xqrbQ;
+	protected OZList<CardinalSpline> xqrbQ;
 	protected bool xnnbQ;
 
 	protected double xrrbQ;
@@ -690,7 +690,7 @@ internal class zklZ : ChartSeriesShape
 			{
 				for (int i = 0; i < xqrbQ.length(); i++)
 				{
-					z4DZ r = xqrbQ.GetAt(i);
+					CardinalSpline r = xqrbQ.GetAt(i);
 					if (xlmbQ.XMRq())
 					{
 						r.drawDash(pDC, xZ3Q, xlmbQ.XmJq(), r_plotbounds.xT3Q, r_plotbounds.xU3Q);

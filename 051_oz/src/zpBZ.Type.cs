@@ -7,11 +7,11 @@ internal class zpBZ
     /// <summary>
     /// Each segment's end point (right, bottom) becomes a point of a curve. With split, a segment
     /// that does not start where the previous one ended starts a new curve; runs of fewer than two
-    /// points are dropped. bBezier makes z3xZ curves, else cardinal splines (z4DZ).
+    /// points are dropped. bBezier makes z3xZ curves, else cardinal splines (CardinalSpline).
     /// </summary>
-    public static OZList<z4DZ> newInstance(OZList<zbjZ> rect, bool split, bool bBezier)
+    public static OZList<CardinalSpline> newInstance(OZList<zbjZ> rect, bool split, bool bBezier)
     {
-        OZList<z4DZ> vecPolys = new OZList<z4DZ>();
+        OZList<CardinalSpline> vecPolys = new OZList<CardinalSpline>();
         OZList<zajZ> vecPoints = new OZList<zajZ>();
         if (rect.GetCount() < 1)
         {
@@ -69,11 +69,11 @@ internal class zpBZ
         return vecPolys;
     }
 
-    private static void addCurve(OZList<z4DZ> vecPolys, OZList<zajZ> vecPoints, bool bBezier)
+    private static void addCurve(OZList<CardinalSpline> vecPolys, OZList<zajZ> vecPoints, bool bBezier)
     {
         if (vecPoints.GetCount() > 1)
         {
-            vecPolys.Add(bBezier ? new z3xZ(vecPoints, vecPoints.GetCount()) : new z4DZ(vecPoints, vecPoints.GetCount()));
+            vecPolys.Add(bBezier ? new z3xZ(vecPoints, vecPoints.GetCount()) : new CardinalSpline(vecPoints, vecPoints.GetCount()));
         }
     }
 
@@ -83,7 +83,7 @@ internal class zpBZ
     /// </summary>
     public static OZShapePolygon makePolygon(OZList<zajZ> ControlPoints)
     {
-        z4DZ points = new z4DZ(ControlPoints, ControlPoints.GetCount(), 1.0);
+        CardinalSpline points = new CardinalSpline(ControlPoints, ControlPoints.GetCount(), 1.0);
         OZList<zajZ> PolygonPoints = new OZList<zajZ>();
         points.addPoint2(PolygonPoints);
         return new OZShapePolygon(PolygonPoints.ToArray(), PolygonPoints.GetCount());

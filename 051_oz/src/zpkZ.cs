@@ -36,10 +36,10 @@
 				{
 					innerPoints.Add(p1.XkJq()[idx]);
 				}
-				z4DZ curve;
+				CardinalSpline curve;
 				if (p.XMNq() == 2)
 				{
-					curve = new z4DZ(innerPoints, innerPoints.GetCount());
+					curve = new CardinalSpline(innerPoints, innerPoints.GetCount());
 				}
 				else
 				{

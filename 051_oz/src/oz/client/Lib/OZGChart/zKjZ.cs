@@ -240,7 +240,7 @@ namespace OZ.Client.Lib.OZGChart
                 {
                     // All separators of every level go out as one grey polyline item in
                     // xrmbQ.xrpbQ.
-                    xrmbQ.xrpbQ.Add(new z7kZ(pPts,  zyuZ.RGB(192, 192, 192) , xlmbQ));
+                    xrmbQ.xrpbQ.Add(new ChartThinLineSet(pPts,  zyuZ.RGB(192, 192, 192) , xlmbQ));
                 }
 
                 pLABEL = null;
@@ -448,7 +448,7 @@ namespace OZ.Client.Lib.OZGChart
 
                     if (nDepthCount > 1)
                     {
-                        xrmbQ.xrpbQ.Add(new z7kZ(pPts, zyuZ.RGB(192, 192, 192), xlmbQ));
+                        xrmbQ.xrpbQ.Add(new ChartThinLineSet(pPts, zyuZ.RGB(192, 192, 192), xlmbQ));
                     }
                     pLABEL = null;
                     return;
@@ -861,7 +861,7 @@ namespace OZ.Client.Lib.OZGChart
 
                     if (nDepthCount > 1)
                     {
-                        xrmbQ.xqpbQ.Add(new z7kZ(pPts, zyuZ.RGB(192, 192, 192), xlmbQ));
+                        xrmbQ.xqpbQ.Add(new ChartThinLineSet(pPts, zyuZ.RGB(192, 192, 192), xlmbQ));
                     }
                     pLABEL = null;
                     return;
@@ -1138,7 +1138,7 @@ namespace OZ.Client.Lib.OZGChart
                 if (nDepthCount > 1)
                 {
                     // Separators go to xqpbQ here, while the X-axis separators go to xrpbQ.
-                    xrmbQ.xqpbQ.Add(new z7kZ(pPts , zyuZ.RGB(192,192,192) , xlmbQ));
+                    xrmbQ.xqpbQ.Add(new ChartThinLineSet(pPts , zyuZ.RGB(192,192,192) , xlmbQ));
                 }
         
 

@@ -916,11 +916,11 @@ namespace oz.ozchart.widget.layout
 					}
 					if (isYTypeLog)
 					{
-						dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+						dataList.Add(new RadarAxisSpoke(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 					}
 					else
 					{
-						dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ));
+						dataList.Add(new RadarAxisSpoke(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ));
 					}
 					if ((!isXAxisShow))
 					{
@@ -1156,11 +1156,11 @@ namespace oz.ozchart.widget.layout
 						}
 						if (isYTypeLog)
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+							dataList.Add(new RadarAxisSpoke(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 						}
 						else
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ));
+							dataList.Add(new RadarAxisSpoke(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ));
 						}
 						if ((!isXAxisShow))
 						{
@@ -1328,11 +1328,11 @@ namespace oz.ozchart.widget.layout
 						}
 						if (isYTypeLog)
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
+							dataList.Add(new RadarAxisSpoke(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength, xlmbQ.XBQq(), xlmbQ, true, yUpperBound, yLowerBound, isXTypeLog));
 						}
 						else
 						{
-							dataList.Add(new ztlZ(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ));
+							dataList.Add(new RadarAxisSpoke(outerLine, new zbjZ(centerX, centerY, centerX, centerY), (int)(ConvertSupport._round(startAngle + offsetAngle)), yLineNumber, yGapLength / 2, xlmbQ.XBQq(), xlmbQ));
 						}
 						if ((!isXAxisShow))
 						{
@@ -1492,7 +1492,7 @@ namespace oz.ozchart.widget.layout
 							if ((tempLineNumber * j) >= yLowerBound)
 							{
 								accu = calV(yUpperBound, tempLineNumber * j, yLowerBound);
-								dataList.Add(new z3kZ(centerX, centerY, accu / 2, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+								dataList.Add(new ChartCircle(centerX, centerY, accu / 2, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 							}
 						}
 					}
@@ -1502,7 +1502,7 @@ namespace oz.ozchart.widget.layout
 						accu = calV(yUpperBound, tempLineNumber, yLowerBound);
 						if (xlmbQ.XvSq())
 						{
-							dataList.Add(new z3kZ(centerX, centerY, accu / 2, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+							dataList.Add(new ChartCircle(centerX, centerY, accu / 2, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 						}
 						if (xlmbQ.XwSq() && m < (logLineNumber + 1))
 						{
@@ -1510,7 +1510,7 @@ namespace oz.ozchart.widget.layout
 							for (int j = 2; j <= 9; j++)
 							{
 								accu = calV(yUpperBound, tempLineNumber * j, yLowerBound);
-								dataList.Add(new z3kZ(centerX, centerY, accu / 2, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+								dataList.Add(new ChartCircle(centerX, centerY, accu / 2, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 							}
 						}
 					}
@@ -1524,7 +1524,7 @@ namespace oz.ozchart.widget.layout
 								if ((tempLineNumber * j) <= yUpperBound)
 								{
 									accu = calV(yUpperBound, tempLineNumber * j, yLowerBound);
-									dataList.Add(new z3kZ(centerX, centerY, accu / 2, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+									dataList.Add(new ChartCircle(centerX, centerY, accu / 2, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 								}
 							}
 						}
@@ -1540,7 +1540,7 @@ namespace oz.ozchart.widget.layout
 						{
 							if (xlmbQ.XvSq())
 							{
-								dataList.Add(new z3kZ(centerX, centerY, yGapLength / 2 * j, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
+								dataList.Add(new ChartCircle(centerX, centerY, yGapLength / 2 * j, theColor, xlmbQ.XXQq(), xlmbQ.XYQq(), xlmbQ.XBPq(), xlmbQ));
 							}
 							instep += yLabelGap;
 							count = 0;
@@ -1550,7 +1550,7 @@ namespace oz.ozchart.widget.layout
 							count++;
 							if (xlmbQ.XwSq())
 							{
-								dataList.Add(new z3kZ(centerX, centerY, yGapLength / 2 * j, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
+								dataList.Add(new ChartCircle(centerX, centerY, yGapLength / 2 * j, theXColor, xlmbQ.XfRq(), xlmbQ.XgRq(), xlmbQ.XEPq(), xlmbQ));
 							}
 						}
 						else

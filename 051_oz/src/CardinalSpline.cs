@@ -5,7 +5,7 @@ using System;
 /// spline, each segment a cubic Bezier whose control points follow the neighbouring points, scaled
 /// by the tension (0.5 unless given). The curve is sampled into points to draw or to outline.
 /// </summary>
-internal class z4DZ
+internal class CardinalSpline
 {
     /// <summary>Points sampled on each segment.</summary>
     protected const int Steps = 16;
@@ -14,12 +14,12 @@ internal class z4DZ
     protected readonly int count;
     protected readonly double tension;
 
-    public z4DZ(OZList<zajZ> p, int count)
+    public CardinalSpline(OZList<zajZ> p, int count)
         : this(p, count, 0.5)
     {
     }
 
-    public z4DZ(OZList<zajZ> p, int count, double tension)
+    public CardinalSpline(OZList<zajZ> p, int count, double tension)
     {
         this.count = Math.Min(count, p.GetCount());
         points = new zajZ[this.count];
@@ -146,7 +146,7 @@ internal class z4DZ
 /// smoothing): the control points lie on the line through the neighbouring points, a third of the
 /// segment's length away, so short segments do not overshoot.
 /// </summary>
-internal class z3xZ : z4DZ
+internal class z3xZ : CardinalSpline
 {
     public z3xZ(OZList<zajZ> p, int count)
         : base(p, count)

@@ -1,20 +1,20 @@
 /// <summary>
 /// The value axis of a radar chart on one spoke: the spoke from the centre to the rim in the value
-/// axis colour. The rings of a circular grid are the radar painter's own z3kZ circles.
+/// axis colour. The rings of a circular grid are the radar painter's own ChartCircle circles.
 /// </summary>
-internal class ztlZ : ChartShape
+internal class RadarAxisSpoke : ChartShape
 {
 	private zbjZ spoke;
 	private int color;
 
-	public ztlZ(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, ChartProperty p)
+	public RadarAxisSpoke(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, ChartProperty p)
 		: base(p)
 	{
 		spoke = line;
 		this.color = color;
 	}
 
-	public ztlZ(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, ChartProperty p, bool log, double upper, double lower, bool reverse)
+	public RadarAxisSpoke(zbjZ line, zbjZ center, int angle, int lineNumber, double step, int color, ChartProperty p, bool log, double upper, double lower, bool reverse)
 		: this(line, center, angle, lineNumber, step, color, p)
 	{
 	}

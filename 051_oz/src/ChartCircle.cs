@@ -3,7 +3,7 @@ using oz.client.util;
 /// Circle outline centered at (x, y) with radius r; it is never filled because the brush is cleared
 /// while drawing.
 /// </summary>
-internal class z3kZ: ChartShape
+internal class ChartCircle: ChartShape
 {
 	private double x2qbQ;
 	private double x3qbQ;
@@ -13,7 +13,7 @@ internal class z3kZ: ChartShape
 	private double x6qbQ;
 	private double x5pbQ;
 	
-	public z3kZ(double x, double y, double r, int c,double da, double ga, double th, ChartProperty p):base(p) {
+	public ChartCircle(double x, double y, double r, int c,double da, double ga, double th, ChartProperty p):base(p) {
 		x2qbQ = x;
 		x3qbQ = y;
 		x4qbQ = r;

@@ -2,7 +2,7 @@
 /// Cylinder bar shape: an end ellipse at each horizontal edge of the bounds, joined by a body
 /// outline built from their extreme points.
 /// </summary>
-internal class z1kZ : zwkZ {
+internal class CylinderBarShape : zwkZ {
 
 	private const int EdgeDivisor = 10;
 
@@ -14,7 +14,7 @@ internal class z1kZ : zwkZ {
 
 	protected double x5pbQ;
 
-	public z1kZ(int i, zbjZ r, double thick, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r, c, p, t, labelPos) {
+	public CylinderBarShape(int i, zbjZ r, double thick, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r, c, p, t, labelPos) {
 		this.x5pbQ = thick;
 		OZList<zajZ> points = new OZList<zajZ>();
 		// Each end is a four-point outline inset by a tenth of the thickness at the sides and a

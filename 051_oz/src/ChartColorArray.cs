@@ -1,7 +1,7 @@
 using System;
 
 //  颜色数组类
-class zhkZ
+class ChartColorArray
 {
     //  字段
     public IntArray xdpbQ;   //  颜色表容器对象
@@ -9,10 +9,10 @@ class zhkZ
 
     //  构造函数
     //  无参数的构造函数
-    public zhkZ() { }
+    public ChartColorArray() { }
     //  带参数的构造函数
     //  参数说明：cp--源对象
-    public zhkZ(zhkZ cp)
+    public ChartColorArray(ChartColorArray cp)
     {
         // A null source list stays null here, so XLIq on the copy still falls back to the default
         // palette.
