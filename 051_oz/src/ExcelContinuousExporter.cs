@@ -34,7 +34,7 @@ internal class ExcelContinuousExporter : zspZ
 				{
 					continue;
 				}
-				zipZ cell = new zipZ(comp, page, i);
+				ExportSheetCell cell = new ExportSheetCell(comp, page, i);
 				// A cell starting left of zero is clipped: its width shrinks by the overhang and
 				// it starts at 0.
 				if (cell.xJbbQ < 0.0)
@@ -96,7 +96,7 @@ internal class ExcelContinuousExporter : zspZ
 				{
 					continue;
 				}
-				zipZ cell = new zipZ(comp, page, i);
+				ExportSheetCell cell = new ExportSheetCell(comp, page, i);
 				xlccQ.push(cell);
 				if (cell.xJbbQ < 0.0)
 				{
@@ -146,7 +146,7 @@ internal class ExcelContinuousExporter : zspZ
 		int index = 0;
 		while (index < xI3bQ)
 		{
-			zipZ cell = xlccQ.get(index);
+			ExportSheetCell cell = xlccQ.get(index);
 			rowMap.put(cell.xKbbQ, 0);
 			rowMap.put(cell.xKbbQ + cell.xMbbQ, 0);
 			colMap.put(cell.xJbbQ, 0);
@@ -202,7 +202,7 @@ internal class ExcelContinuousExporter : zspZ
 		xuccQ = xmccQ.size();
 		for (index = 0; index < xI3bQ; index++)
 		{
-			zipZ cell2 = xlccQ.get(index);
+			ExportSheetCell cell2 = xlccQ.get(index);
 			if (colMap.containsKey(cell2.xJbbQ))
 			{
 				cell2.xzbcQ = colMap.get(cell2.xJbbQ);

@@ -4795,8 +4795,8 @@ public override OZGroupedDataSet getJScriptDataSource(ref int gds){
     return gdv;
 }
 
-private znmZ BuildDefaultFrame(int order) {
-    return new znmZ() {
+private CellFrameSide BuildDefaultFrame(int order) {
+    return new CellFrameSide() {
         xCibQ = getBorderLeft(),
         xEibQ = getBorderTop(),
         xDibQ  = getBorderRight() ,
@@ -4813,12 +4813,12 @@ private znmZ BuildDefaultFrame(int order) {
 /// true.
 /// </summary>
 public void BuildFrame(OZList< LabelComponent> pMetrix ,
-int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int order) {
+int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< CellFrameSide> frames,int order) {
         if(cellFrameInfo == null) {
             return ;
         }
-        znmZ oh = null;
-        znmZ rt2;
+        CellFrameSide oh = null;
+        CellFrameSide rt2;
         LabelComponent o;
         LabelComponent o2 = null;
 
@@ -4841,7 +4841,7 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
                         if(oh == null) {
                             rt2 = BuildDefaultFrame(order);
                         } else {
-                            rt2 = new znmZ(oh);
+                            rt2 = new CellFrameSide(oh);
                         }
                         rt2.xcNbQ = 1;
                         rt2.xEibQ = OZBorderThick.XFCq();   // Center divided frame has none border
@@ -4867,7 +4867,7 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
             if(oh == null) {
                 oh = BuildDefaultFrame(order);
             } else {
-                oh = new znmZ(oh);
+                oh = new CellFrameSide(oh);
             }
             oh.xcNbQ = 1;
             if(oh.xCibQ.XGCq() > 0) {
@@ -4889,7 +4889,7 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
             if(oh == null) {
                 oh = BuildDefaultFrame(order);
             } else {
-                oh = new znmZ(oh);
+                oh = new CellFrameSide(oh);
             }
             oh.xcNbQ = 2;
             if(oh.xDibQ.XGCq() > 0) {
@@ -4916,7 +4916,7 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
                         if(oh == null) {
                             rt2 = BuildDefaultFrame(order);
                         } else {
-                            rt2 = new znmZ(oh);
+                            rt2 = new CellFrameSide(oh);
                         }
                         rt2.xcNbQ = 3;
 
@@ -4943,7 +4943,7 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
             if(oh == null) {
                 oh = BuildDefaultFrame(order);
             } else {
-                oh = new znmZ(oh);
+                oh = new CellFrameSide(oh);
             }
             oh.xcNbQ = 3;
             if(oh.xEibQ.XGCq() > 0) {
@@ -4966,7 +4966,7 @@ int nMinCol , int nMinRow , int nMaxCol , int nMaxRow , OZList< znmZ> frames,int
             if(oh == null) {
                 oh = BuildDefaultFrame(order);
             } else {
-                oh = new znmZ(oh);
+                oh = new CellFrameSide(oh);
             }
             oh.xcNbQ = 4;
             if(oh.xFibQ.XGCq() > 0) {

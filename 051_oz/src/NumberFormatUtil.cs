@@ -370,7 +370,7 @@ internal class NumberFormatUtil
     /// element is the pivot. Its slot acts as a hole that is filled alternately from the right and
     /// the left scans.
     /// </summary>
-    public static void QuickSort(OZList<zluZ> src, int left, int right)
+    public static void QuickSort(OZList<ExportSheetCell> src, int left, int right)
     {
         int nOriLeft = left;
         int nOriRight = right;
@@ -380,8 +380,8 @@ internal class NumberFormatUtil
             return;
         }
 
-        zluZ temp = src.GetAt(left);
-        zluZ pivot = temp;
+        ExportSheetCell temp = src.GetAt(left);
+        ExportSheetCell pivot = temp;
 
         while (left < right)
         {
@@ -427,7 +427,7 @@ internal class NumberFormatUtil
     /// <summary>
     /// Orders by xKbbQ first and xJbbQ second. Returns 0 only when both are equal.
     /// </summary>
-    private static int PositionCompare(zluZ src, zluZ dest)
+    private static int PositionCompare(ExportSheetCell src, ExportSheetCell dest)
     {
         if (src.xKbbQ > dest.xKbbQ)
         {

@@ -1941,7 +1941,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         if (right == double.MinValue) {
             right = 0;
         }
-        OZList<znmZ> fmap = new OZList<znmZ>();
+        OZList<CellFrameSide> fmap = new OZList<CellFrameSide>();
         {
             for (int i = 0; i < cnt; ++i) {
                 one = (LabelComponent)tbllist.get(i);
@@ -1949,11 +1949,11 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             }
         }
         dic = null;
-        znmZ.QuickSort(fmap, 0, fmap.length() - 1);
+        CellFrameSide.QuickSort(fmap, 0, fmap.length() - 1);
         cnt = fmap.GetCount();
         {
             for (int i = 0; i < cnt; ++i) {
-                znmZ tmp = fmap.GetAt(i);
+                CellFrameSide tmp = fmap.GetAt(i);
                 if (tmp.xfNbQ) {
                     continue;
                 }

@@ -44,7 +44,7 @@ internal partial class OZReportTemplate
         set { x1WbQ = value; }
     }
 
-    public zFyZ m_pFontSystem
+    public AlternativeFontManager m_pFontSystem
     {
         get { return xQWbQ; }
     }

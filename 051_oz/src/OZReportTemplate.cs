@@ -394,7 +394,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public int xPWbQ;
     public String xQibQ;
     
-    public zFyZ xQWbQ;
+    public AlternativeFontManager xQWbQ;
 
 
 
@@ -560,7 +560,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         m_resourceLocale = String.Empty;
 
 		xQibQ = strUserCompExtraParam;
-        xQWbQ = new zFyZ();
+        xQWbQ = new AlternativeFontManager();
 
         m_pagesBundled = false;
 

@@ -561,7 +561,7 @@ internal class OZXLSWriter : IExcelWriter
 
     // Fonts ------------------------------------------------------------------------------------
 
-    private zqoZ Font()
+    private XlsFont Font()
     {
         return book.getCurrentFontItem();
     }
@@ -571,7 +571,7 @@ internal class OZXLSWriter : IExcelWriter
     /// </summary>
     public int AddFont()
     {
-        zqoZ font = book.getFonts().Add();
+        XlsFont font = book.getFonts().Add();
         if (font.getIndex() > defaultFontIndex)
         {
             font.Assign(book.getFonts().getItems(defaultFontIndex));
@@ -634,7 +634,7 @@ internal class OZXLSWriter : IExcelWriter
             {
                 continue;
             }
-            zqoZ font = fonts.getItems(i);
+            XlsFont font = fonts.getItems(i);
             if (zyuZ.CompareNoCase(font.getName(), FontName) == 0 && font.getSize() == Size && font.XRBq() == color && (font.XiDq() & 7) == style)
             {
                 return i;

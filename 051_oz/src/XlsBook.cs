@@ -4,10 +4,10 @@ internal class XlsBook
 {
   // The engine's obfuscated files (the BIFF writer z6pZ, the print settings zEoZ) read the
   // workbook under these names.
-  public zKoZ XQBbq() { return getSheets(); }
+  public XlsSheetCollection XQBbq() { return getSheets(); }
   public int XQCq() { return getVersion(); }
   public zsoZ XABbq() { return getFonts(); }
-  public zhoZ XBBbq() { return getFormats(); }
+  public XlsFormatCollection XBBbq() { return getFormats(); }
   public zeoZ XmBbq() { return getAreaNames(); }
   public zzoZ XGBbq() { return getExternNames(); }
   public z4pZ XVBbq() { return getWorkbook(); }
@@ -40,8 +40,8 @@ internal class XlsBook
   public int XxCbq() { return GetTotalReferenceItemCount(); }
   private int version;
   public IntArray paletteColors = new IntArray();
-  private zhoZ formats;
-  private zKoZ sheets;
+  private XlsFormatCollection formats;
+  private XlsSheetCollection sheets;
   private int codepage;
   private bool bookProtected;
   private z4pZ workbook;
@@ -115,14 +115,14 @@ internal class XlsBook
     this.workbook.xDscQ = 7000;
     this.optionsDialog = new zMpZ();
     this.fonts = new zsoZ(this);
-    this.formats = new zhoZ(this, this.fonts);
+    this.formats = new XlsFormatCollection(this, this.fonts);
     // Adds one format entry at construction, so the format list is never empty until Clear runs.
     this.formats.Add();
     this.externNames = new zzoZ();
     this.areaNames = new zeoZ(this, null, this.formulaContext);
     this.bookRecords = new zZpZ();
     this.fileCharts = new zwoZ();
-    this.sheets = new zKoZ(this);
+    this.sheets = new XlsSheetCollection(this);
     this.extraObject = null;
     this.formulaContext = new zypZ();
     this.currentSheet = -1;
@@ -267,7 +267,7 @@ internal class XlsBook
     this.sheets.setMaxBufSize(this.maxBufSize);
     this.formulaContext.setExcelVersion(this.version);
   }
-  private void SetFont(zqoZ F)
+  private void SetFont(XlsFont F)
   {
     // Font 0 is the default font. Setting it copies F into the existing entry rather than
     // replacing the object.
@@ -278,7 +278,7 @@ internal class XlsBook
     }
     throw new zVuZ("No Fonts");
   }
-  private zqoZ GetDefaultFont()
+  private XlsFont GetDefaultFont()
   {
     if (this.fonts.getCount() > 0)
     {
@@ -627,7 +627,7 @@ internal class XlsBook
   {
     this.currentFont = value;
   }
-  public zqoZ getCurrentFontItem()
+  public XlsFont getCurrentFontItem()
   {
     // currentFont starts at -1, so it must be set first.
     return this.getFonts().getItems(this.getCurrentFont());
@@ -656,11 +656,11 @@ internal class XlsBook
   {
     this.SetVersion(value);
   }
-  public zhoZ getFormats()
+  public XlsFormatCollection getFormats()
   {
     return this.formats;
   }
-  public void setFormats(zhoZ value)
+  public void setFormats(XlsFormatCollection value)
   {
     this.formats = value;
   }
@@ -669,11 +669,11 @@ internal class XlsBook
     // Indexes the format list with currentCell, not with a separate format index.
     return this.getFormats().getItems(this.getCurrentCell());
   }
-  public zKoZ getSheets()
+  public XlsSheetCollection getSheets()
   {
     return this.sheets;
   }
-  public void setSheets(zKoZ value)
+  public void setSheets(XlsSheetCollection value)
   {
     this.sheets = value;
   }
@@ -693,11 +693,11 @@ internal class XlsBook
   {
     this.optionsDialog = value;
   }
-  public zqoZ getFont()
+  public XlsFont getFont()
   {
     return this.GetDefaultFont();
   }
-  public void setFont(zqoZ value)
+  public void setFont(XlsFont value)
   {
     this.SetFont(value);
   }

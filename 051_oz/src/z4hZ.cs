@@ -526,7 +526,7 @@ internal class z4hZ : OZGroupedDataSet {
 					xg4Q = oldIdx;
 				}
 
-			} catch (z8gZ ex) {
+			} catch (DataFetchException ex) {
 				xv4Q[gds] = oldRowIdx - 1;
 				zyuZ.SEND_ERROR(ex.X6tq());
 			}
@@ -569,7 +569,7 @@ internal class z4hZ : OZGroupedDataSet {
 			try {
 				// Beyond the rows fetched so far, it probes by trying to move to the row.
 				success = currentDataSet.trymove(idx, null);
-			} catch (z8gZ) {
+			} catch (DataFetchException) {
 				return false;
 			}
 			return success;

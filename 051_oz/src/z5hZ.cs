@@ -814,7 +814,7 @@ using System.Linq;
                     xg4Q = xg4Q_old;
                 }
             }
-            catch (z8gZ e)
+            catch (DataFetchException e)
             {
                 xv4Q[gds] = getRow - 1;
                 zyuZ.SEND_ERROR(e.GetErrorMessageSuper());

@@ -3,7 +3,7 @@ using System.Collections;
 
 class z6pZ
 {
-	public static readonly zNqZ[] DefaultStyles = new zNqZ[]{new zNqZ(0, 0, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new zNqZ(0, 0, 1, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 42, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 43, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 44, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 45, 65525, 32, 0, 0, 0, 0, 8384), new zNqZ(0, 9, 65525, 32, 0, 0, 0, 0, 8384)};
+	public static readonly XfRecord[] DefaultStyles = new XfRecord[]{new XfRecord(0, 0, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 1, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 42, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 43, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 44, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 45, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 9, 65525, 32, 0, 0, 0, 0, 8384)};
 
 	protected XlsBook workbook;
 
@@ -417,7 +417,7 @@ class z6pZ
 					DefaultStyles[i].write(writer);
 				}
 			}
-			zNqZ Style = new zNqZ();
+			XfRecord Style = new XfRecord();
 			for (i = 0; i < workbook.XBBbq().getCount(); i++)
 			{
 				workbook.XBBbq().getItems(i).ToXF8(Style);

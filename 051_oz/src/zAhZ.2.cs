@@ -43,7 +43,7 @@ class zAhZ : zyhZ
 
     int m_backgroundAlphaDpi;
 
-    public zAhZ(zFyZ pAlterManager, bool bAntialiasing, bool bFitToMinimumDpi, Graphics graphics, int n_dctype, int fontdpi = 72)
+    public zAhZ(AlternativeFontManager pAlterManager, bool bAntialiasing, bool bFitToMinimumDpi, Graphics graphics, int n_dctype, int fontdpi = 72)
         : base(pAlterManager, true, bAntialiasing, graphics, 3, 0, fontdpi, 72, 1, null, n_dctype)
     {
         m_reserved1     = false;

@@ -58,7 +58,7 @@ internal class zHoZ : zloZ
     private readonly zkoZ charts = new zkoZ();
     private readonly zkoZ controls = new zkoZ();
 
-    public zHoZ(zKoZ collection) : base(collection)
+    public zHoZ(XlsSheetCollection collection) : base(collection)
     {
         name = zyuZ.StringToMBString("Sheet" + (getIndex() + 1));
         pageSetup = new zEoZ(this);

@@ -60,7 +60,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	private int m_canvasPathState;
 
-	public zduZ(int nDocDocIndex, int pageIndex, zFyZ pAlternativeFontManager, TextBuilder writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
+	public zduZ(int nDocDocIndex, int pageIndex, AlternativeFontManager pAlternativeFontManager, TextBuilder writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
         : base(pAlternativeFontManager, n_dctype, nPlainFontSpacing, fontdpi) {
         
 		this.m_docIndex = nDocDocIndex;

@@ -68,7 +68,7 @@ using java.io;
 
         public void Xpsbq()
         {
-            ((zhoZ)Xptbq()).xL4bQ.RemoveFont(fontIndex);
+            ((XlsFormatCollection)Xptbq()).xL4bQ.RemoveFont(fontIndex);
         }
 
         private void SetIndent(int Value)
@@ -500,7 +500,7 @@ using java.io;
             }
             else
             {
-                A = ((zhoZ)Xptbq()).xM4bQ.get(formatIndex);
+                A = ((XlsFormatCollection)Xptbq()).xM4bQ.get(formatIndex);
                 if (A.Length > 0)
                 {
                     // The first byte marks the encoding: 0 for single-byte strings, else UTF-16.
@@ -591,7 +591,7 @@ using java.io;
             {
                 byte[] A = s_getFormat(Value);
 
-                zhoZ B = (zhoZ)Xptbq();
+                XlsFormatCollection B = (XlsFormatCollection)Xptbq();
                 formatIndex = -1;
                 // The loop runs to the end without breaking, so of several equal entries the last
                 // one wins.
@@ -626,10 +626,10 @@ using java.io;
             }
             else
             {
-                byte[] A = ((zhoZ)Xptbq()).xM4bQ.get(formatIndex);
+                byte[] A = ((XlsFormatCollection)Xptbq()).xM4bQ.get(formatIndex);
                 if (A.Length > 0)
                 {
-                    // Leading 0 marks single-byte text, as written by zhoZ.Xetbq; any other first
+                    // Leading 0 marks single-byte text, as written by XlsFormatCollection.Xetbq; any other first
                     // byte is skipped and the rest is decoded as UTF-16.
                     if (A[0] == 0)
                     {
@@ -679,7 +679,7 @@ using java.io;
                 int i;
 
 
-                zhoZ formats = (zhoZ)Xptbq();
+                XlsFormatCollection formats = (XlsFormatCollection)Xptbq();
                 byte[] FormatBytes = s_getFormat2(Value);
                 for (i = 0; i < formats.xM4bQ.size(); i++)
                 {
@@ -711,7 +711,7 @@ using java.io;
             return ((fontIndex == F.fontIndex) && (formatIndex == F.formatIndex) && (protection == F.protection) && (alignment == F.alignment) && (options == F.options) && (borderStyles == F.borderStyles) && (borderColors == F.borderColors) && (borderPattern == F.borderPattern) && (patternColors == F.patternColors));
         }
 
-        public void FromXF8(zNqZ P)
+        public void FromXF8(XfRecord P)
         {
             fontIndex = P.xhecQ;
             formatIndex = P.x3scQ;
@@ -727,7 +727,7 @@ using java.io;
             backColor = ((patternColors & 16256) >> 7) & 127;
         }
 
-        public void ToXF8(zNqZ P)
+        public void ToXF8(XfRecord P)
         {
             P.xhecQ = fontIndex;
             // "No format" is kept as -1 in memory but written as 0 to the record.
@@ -751,7 +751,7 @@ using java.io;
 
         public zsoZ X8rbq()
         {
-            return ((zhoZ)Xptbq()).xL4bQ;
+            return ((XlsFormatCollection)Xptbq()).xL4bQ;
         }
 
         public bool Xesbq()

@@ -7,7 +7,7 @@
         /// <summary>
         /// Never assigned by the constructor, so it stays null.
         /// </summary>
-        protected zKoZ xq4bQ;
+        protected XlsSheetCollection xq4bQ;
 
         /// <summary>
         /// All arguments are ignored; this list is always empty and Add returns null.
@@ -26,7 +26,7 @@
             return 0;
         }
 
-        protected zKoZ Xfyq()
+        protected XlsSheetCollection Xfyq()
         {
             return null;
         }

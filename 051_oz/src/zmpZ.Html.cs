@@ -45,7 +45,7 @@ internal class zmpZ : zqpZ
         double[] heights = new double[xmccQ.size()];
         for (int i = 0; i < xI3bQ; i++)
         {
-            zhpZ cell = xlccQ.get(i);
+            ExportSheetCell cell = xlccQ.get(i);
             if (cell.xT3Q >= 0 && cell.xT3Q < widths.Length)
             {
                 widths[cell.xT3Q] = System.Math.Max(widths[cell.xT3Q], cell.xLbbQ);
@@ -65,7 +65,7 @@ internal class zmpZ : zqpZ
     /// list (pSheetXml) with the sheet's position and a placeholder for its name. Every '=' is
     /// written as "=3D", as the part is sent quoted-printable.
     /// </summary>
-    internal static void writeSheet(oz.viewer.opt.OZCViewerOptExcel opt, OZList<zhpZ> items, int count,
+    internal static void writeSheet(oz.viewer.opt.OZCViewerOptExcel opt, OZList<ExportSheetCell> items, int count,
         oz.viewer.report.OZCViewerReportManager pManager, JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets,
         string folder, string sheetFileName, OZList<string> pSheetXml, string strTitleRows, string strTitleColumns, bool bPageOrder,
         double[] widths, double[] heights, int[] colSpans, int[] rowSpans)
@@ -83,7 +83,7 @@ internal class zmpZ : zqpZ
         }
         for (int i = 0; i < count; i++)
         {
-            zhpZ cell = items.get(i);
+            ExportSheetCell cell = items.get(i);
             if (cell.xT3Q < 0 || cell.xT3Q >= cols || cell.xU3Q < 0 || cell.xU3Q >= rows || covered[cell.xU3Q, cell.xT3Q])
             {
                 continue;

@@ -54,7 +54,7 @@ internal class zopZ : zspZ
         int[] rowSpans = new int[xI3bQ];
         for (int i = 0; i < xI3bQ; i++)
         {
-            zhpZ cell = xlccQ.get(i);
+            ExportSheetCell cell = xlccQ.get(i);
             cell.xT3Q = cell.xzbcQ;
             cell.xU3Q = cell.xBbcQ;
             colSpans[i] = spanOf(cell.xzbcQ, cell.xAbcQ);

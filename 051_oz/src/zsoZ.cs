@@ -18,9 +18,9 @@
             Add();
         }
 
-        private zqoZ GetFont(int Index)
+        private XlsFont GetFont(int Index)
         {
-            return (zqoZ)xN4bQ.get(Index);
+            return (XlsFont)xN4bQ.get(Index);
         }
 
         protected XlsBook Xfyq()
@@ -51,9 +51,9 @@
             base.Clear();
         }
 
-        public zqoZ Add()
+        public XlsFont Add()
         {
-            return new zqoZ(this);
+            return new XlsFont(this);
         }
 
         public int Xkubq()
@@ -66,7 +66,7 @@
         {
         }
 
-        public int GetIndex(zqoZ Font)
+        public int GetIndex(XlsFont Font)
         {
             for (int curFont = 0; curFont < getCount(); curFont++)
             {
@@ -80,7 +80,7 @@
                 }
             }
 
-            zqoZ fontReference = Add();
+            XlsFont fontReference = Add();
 
             fontReference.Assign(Font);
 
@@ -88,7 +88,7 @@
             return fontReference.XCJq();
         }
 
-        public zqoZ getItems(int Index)
+        public XlsFont getItems(int Index)
         {
             return GetFont(Index);
         }

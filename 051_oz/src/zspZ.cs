@@ -54,7 +54,7 @@ internal class zspZ : zqpZ
         zXuZ<int> colMap = new zXuZ<int>();
         for (int i = 0; i < xI3bQ; i++)
         {
-            zhpZ cell = xlccQ.get(i);
+            ExportSheetCell cell = xlccQ.get(i);
             rowMap.put(cell.xKbbQ, 0);
             rowMap.put(cell.xKbbQ + cell.xMbbQ, 0);
             colMap.put(cell.xJbbQ, 0);
@@ -104,7 +104,7 @@ internal class zspZ : zqpZ
         xuccQ = xmccQ.size();
         for (int i = 0; i < xI3bQ; i++)
         {
-            zhpZ cell = xlccQ.get(i);
+            ExportSheetCell cell = xlccQ.get(i);
             if (colMap.containsKey(cell.xJbbQ))
             {
                 cell.xzbcQ = colMap.get(cell.xJbbQ);
@@ -169,7 +169,7 @@ internal class zspZ : zqpZ
         makeXY(IExcel);
         for (int i = 0; i < xI3bQ; i++)
         {
-            zhpZ cell = xlccQ.get(i);
+            ExportSheetCell cell = xlccQ.get(i);
             cell.xT3Q = (cell.xzbcQ < 0) ? int.MaxValue : cell.xzbcQ;
             cell.xU3Q = cell.xBbcQ;
         }
@@ -189,7 +189,7 @@ internal class zspZ : zqpZ
         }
         for (int i = 0; i < xI3bQ; i++)
         {
-            zhpZ cell = xlccQ.get(i);
+            ExportSheetCell cell = xlccQ.get(i);
             if (cell.xzbcQ < 0 || cell.xBbcQ < 0)
             {
                 continue;

@@ -14,7 +14,7 @@ internal class zusZ
 	/// Y座標、X座標の順に位置を比較する。
 	/// </summary>
 	/// <returns>1:srcが後ろ -1:srcが前 0:同じ位置</returns>
-	public static int PositionCompare2(zluZ src, zluZ dest)
+	public static int PositionCompare2(ExportSheetCell src, ExportSheetCell dest)
 	{
 		// Orders by xKbbQ first and then by xJbbQ. A NaN on either side makes every test false, so
 		// the result is 0.

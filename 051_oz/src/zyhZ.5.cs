@@ -286,7 +286,7 @@ internal partial class zyhZ
     /// Takes the font settings of another report: its alternative font manager, plain font spacing,
     /// compatibility and font dpi (0 or less: 72), as the constructor does.
     /// </summary>
-    public void ResetFont(zFyZ pAlternativeFontManager, int nPlainFontSpacing, int nCompatibility, int fontdpi)
+    public void ResetFont(AlternativeFontManager pAlternativeFontManager, int nPlainFontSpacing, int nCompatibility, int fontdpi)
     {
         xL2Q = pAlternativeFontManager;
         xG2Q = nPlainFontSpacing;

@@ -198,7 +198,7 @@ internal abstract class zzhZ : IDisposable
     protected IntPtr xK2Q;
 
     /// <summary>The fonts that stand in for fonts the system lacks.</summary>
-    protected zFyZ xL2Q;
+    protected AlternativeFontManager xL2Q;
 
     /// <summary>The measuring font selected into xK2Q.</summary>
     protected IntPtr xM2Q;
@@ -221,7 +221,7 @@ internal abstract class zzhZ : IDisposable
     private zbjZ m_clip;
     private zOhZ m_textLineListener;
 
-    protected zzhZ(zFyZ pAlternativeFontManager, int n_dctype, int nPlainFontSpacing, int fontdpi)
+    protected zzhZ(AlternativeFontManager pAlternativeFontManager, int n_dctype, int nPlainFontSpacing, int fontdpi)
     {
         xL2Q = pAlternativeFontManager;
         xF2Q = n_dctype;

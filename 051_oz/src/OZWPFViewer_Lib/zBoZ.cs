@@ -18,7 +18,7 @@ namespace OZWPFViewer_Lib
         {
             return ((zAoZ)xN4bQ.get(Index));
         }
-        public zKoZ Xfyq()
+        public XlsSheetCollection Xfyq()
         {
             return null;
         }

@@ -85,7 +85,7 @@ using OZWPFViewer_Lib;
                 throw new zVuZ("ersInvalidValue");
             }
 
-            zKoZ collection = (zKoZ)sheet.Xptbq();
+            XlsSheetCollection collection = (XlsSheetCollection)sheet.Xptbq();
             XlsBook parent = collection.getOwner();
             parent.XGBbq().AddNAME_PrintColsRows(sheet.XCJq(), col1, col2, a, b);
             row1 = a;
@@ -99,7 +99,7 @@ using OZWPFViewer_Lib;
             {
                 throw new zVuZ("ersInvalidValue");
             }
-            zKoZ collection = (zKoZ)sheet.Xptbq();
+            XlsSheetCollection collection = (XlsSheetCollection)sheet.Xptbq();
             XlsBook parent = collection.getOwner();
             parent.XGBbq().AddNAME_PrintColsRows(sheet.XCJq(), a, b, row1, row2);
             col1 = a;

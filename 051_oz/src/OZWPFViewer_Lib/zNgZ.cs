@@ -71,7 +71,7 @@ namespace OZWPFViewer_Lib
                 string strMsg = string.Format(
                         "nIndex is negative or too large.: index = {0}",
                         nRealIndex);
-                throw new z8gZ(strMsg);
+                throw new DataFetchException(strMsg);
             }
             PGPosition lRecordPos = xFLQ.get(nRealIndex - 1);
             try
@@ -82,7 +82,7 @@ namespace OZWPFViewer_Lib
                 {
                     if (Xdsq())
                     {
-                        throw new z8gZ((System.Exception)xJLQ, xJLQ.GetErrorMessageSuper());
+                        throw new DataFetchException((System.Exception)xJLQ, xJLQ.GetErrorMessageSuper());
                     }
                     lReaderPosition = lRecordPos.X1tq();
                     lReaderLength = lRecordPos.GetLength();
@@ -120,7 +120,7 @@ namespace OZWPFViewer_Lib
             }
             catch (common.io.CJIOException e)
             {
-                throw new z8gZ(e.GetErrorMessageSuper());
+                throw new DataFetchException(e.GetErrorMessageSuper());
             }
         }
         public zNgZ()
@@ -208,7 +208,7 @@ namespace OZWPFViewer_Lib
             {
                 if (xILQ == true)
                 {
-                    throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                    throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                 }
 
                 try
@@ -250,7 +250,7 @@ namespace OZWPFViewer_Lib
                     break;
                 if (xILQ == true)
                 {
-                    throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                    throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                 }
                 try
                 {
@@ -285,7 +285,7 @@ namespace OZWPFViewer_Lib
                         if (isComplete)
                             return lRealRowIndex > xPKQ;
                         if (xILQ)
-                            throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                            throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                         try
                         {
                             System.Threading.Thread.Sleep(20);
@@ -326,7 +326,7 @@ namespace OZWPFViewer_Lib
                         if (isComplete)
                             return lRealRowIndex_second >= xPKQ;
                         if (xILQ)
-                            throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                            throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                         try
                         {
                             System.Threading.Thread.Sleep(20);
@@ -370,7 +370,7 @@ namespace OZWPFViewer_Lib
                         if (isComplete)
                             return nRealIndex <= xPKQ;
                         if (xILQ)
-                            throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                            throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                         try
                         {
                             System.Threading.Thread.Sleep(20);
@@ -390,7 +390,7 @@ namespace OZWPFViewer_Lib
             {
                 if (xILQ == true)
                 {
-                    throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                    throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                 }
                 try
                 {

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class znoZ : zkoZ
     {
-        protected zKoZ xq4bQ;
+        protected XlsSheetCollection xq4bQ;
         public znoZ()
         {
         }
@@ -15,7 +15,7 @@ namespace OZWPFViewer_Lib
         {
             return ((zmoZ)xN4bQ.get(Index));
         }
-        protected zKoZ Xfyq()
+        protected XlsSheetCollection Xfyq()
         {
             return xq4bQ;
         }

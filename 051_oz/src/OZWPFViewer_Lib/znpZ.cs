@@ -25,7 +25,7 @@ using OZWPFViewer_Lib;
             int cmax;
 
             vComp = page.X5Zq();
-            zlpZ odd_comp;
+            ExportSheetCell odd_comp;
             // Every item is shifted left by this fixed amount after clamping, so its horizontal
             // key can go negative.
             double offset = 20;
@@ -39,7 +39,7 @@ using OZWPFViewer_Lib;
                 if ((o_comp.getTop() + o_comp.getHeight() - t_margin) < 0) continue;
                 if (!zOrZ.chk_Type(o_comp, xFbcQ)) continue;
 
-                odd_comp = new zlpZ(o_comp, page, i);
+                odd_comp = new ExportSheetCell(o_comp, page, i);
 
                 // An item that starts left of zero is clipped: its extent shrinks by the overhang
                 // and its start moves to zero. For example, a start of -3 with extent 10 becomes
@@ -120,7 +120,7 @@ using OZWPFViewer_Lib;
                     if ((o_comp.getTop() + o_comp.getHeight() - t_margin) < 0) continue;
                     if (!zOrZ.chk_Type(o_comp, xFbcQ)) continue;
 
-                    zlpZ odd_comp = new zlpZ(o_comp, page, i);
+                    ExportSheetCell odd_comp = new ExportSheetCell(o_comp, page, i);
                     xlccQ.push(odd_comp);
 
                     if (odd_comp.xJbbQ < 0)
@@ -177,7 +177,7 @@ using OZWPFViewer_Lib;
             // grid line to another.
             for (i = 0; i < xI3bQ; i++)
             {
-                zlpZ odd_comp = xlccQ.get(i);
+                ExportSheetCell odd_comp = xlccQ.get(i);
                 vx.put(odd_comp.xKbbQ, 0);
                 vx.put(odd_comp.xKbbQ + odd_comp.xMbbQ, 0);
                 vy.put(odd_comp.xJbbQ, 0);
@@ -238,7 +238,7 @@ using OZWPFViewer_Lib;
 
             for (i = 0; i < xI3bQ; i++)
             {
-                zlpZ odd_comp = xlccQ.get(i);
+                ExportSheetCell odd_comp = xlccQ.get(i);
                 odd_comp.xzbcQ = vy.get(odd_comp.xJbbQ);
                 odd_comp.xAbcQ = vy.get(odd_comp.xJbbQ + odd_comp.xLbbQ);
                 odd_comp.xBbcQ = vx.get(odd_comp.xKbbQ);

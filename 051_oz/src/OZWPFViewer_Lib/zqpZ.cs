@@ -20,7 +20,7 @@ using OZWPFViewer_Lib;
         private int maxColumnCount;
 
         protected bool xkccQ = false;
-        protected OZList<zhpZ> xlccQ;
+        protected OZList<ExportSheetCell> xlccQ;
 
         protected oz.viewer.opt.OZCViewerOptExcel xFbcQ;
         protected oz.viewer.frame.OZCMainFrame xc3Q;
@@ -41,7 +41,7 @@ using OZWPFViewer_Lib;
             maxColumnCount = 0;
             xcccQ = bXlsx;
 
-            xlccQ = new OZList<zhpZ>();
+            xlccQ = new OZList<ExportSheetCell>();
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ using OZWPFViewer_Lib;
                     if ((o_comp.getTop() + o_comp.getHeight() - t_margin) < 0) continue;
                     if (!chk_Type(o_comp)) continue;
 
-                    zhpZ odd_comp = new zhpZ(o_comp, page, i);
+                    ExportSheetCell odd_comp = new ExportSheetCell(o_comp, page, i);
                     if (odd_comp.xJbbQ < 0)
                     {
                         odd_comp.xLbbQ += odd_comp.xJbbQ; 
@@ -128,7 +128,7 @@ using OZWPFViewer_Lib;
 
             vComp = page.X5Zq();
 
-            zhpZ odd_comp;
+            ExportSheetCell odd_comp;
             int cmax;
             for (i = 0, cmax = vComp.size(); i < cmax; i++)
             {
@@ -147,7 +147,7 @@ using OZWPFViewer_Lib;
                 if ((o_comp.getTop() + o_comp.getHeight() - t_margin) < 0) continue;
                 if (!chk_Type(o_comp)) continue;
 
-                odd_comp = new zhpZ(o_comp, page, i);
+                odd_comp = new ExportSheetCell(o_comp, page, i);
                 if (odd_comp.xJbbQ < 0)
                 {
                     odd_comp.xLbbQ += odd_comp.xJbbQ; 
@@ -498,7 +498,7 @@ using OZWPFViewer_Lib;
 
             for (i = 0; i < xI3bQ; i++)
             {
-                zhpZ odd_comp = xlccQ.get(i);
+                ExportSheetCell odd_comp = xlccQ.get(i);
 
                 // Items past column index 255 are skipped and do not affect column widths.
                 if (odd_comp.xT3Q > 255)

@@ -80,7 +80,7 @@ namespace OZWPFViewer_Lib
                 {
                     if (Xdsq())
                     {
-                        throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                        throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                     }
 
                     int lReaderPosition = lRecordRegion.X1tq();
@@ -134,7 +134,7 @@ namespace OZWPFViewer_Lib
             catch (common.io.CJIOException e)
             {
                 string strErr = e.GetErrorMessageSuper();
-                throw new z8gZ(strErr);
+                throw new DataFetchException(strErr);
             }
         }
 
@@ -160,7 +160,7 @@ namespace OZWPFViewer_Lib
 
                 if (Xdsq())
                 {
-                    throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                    throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                 }
 
                 try
@@ -203,7 +203,7 @@ namespace OZWPFViewer_Lib
 
                 if (Xdsq())
                 {
-                    throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                    throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                 }
                 try
                 {
@@ -252,7 +252,7 @@ namespace OZWPFViewer_Lib
 
                 if (Xdsq())
                 {
-                    throw new z8gZ(xJLQ.GetErrorMessageSuper());
+                    throw new DataFetchException(xJLQ.GetErrorMessageSuper());
                 }
 
                 try

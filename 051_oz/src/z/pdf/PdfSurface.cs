@@ -61,7 +61,7 @@ internal partial class PdfSurface : zzhZ
     [System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "GetGlyphIndicesW", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
     private static extern uint GetGlyphIndices(IntPtr hdc, String lpsz, int c, [System.Runtime.InteropServices.Out] ushort[] pgi, uint fl);
 
-    public PdfSurface(zFyZ pAlternativeFontManager, string fileName, int n_dctype, OZPdfWriter pp, OZCMainFrame pFrame, int nPlainFontSpacing, int nCompatibility,
+    public PdfSurface(AlternativeFontManager pAlternativeFontManager, string fileName, int n_dctype, OZPdfWriter pp, OZCMainFrame pFrame, int nPlainFontSpacing, int nCompatibility,
         int fontdpi, int minfontdpi, bool bFontEmbedd, int nJpgQuality)
         : base(pAlternativeFontManager, n_dctype, nPlainFontSpacing, fontdpi)
     {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// The alternative font map of a report: a face name the report asks for (compared without
 /// regard to case) and the face drawn in its place.
 /// </summary>
-internal class zFyZ
+internal class AlternativeFontManager
 {
     private readonly Dictionary<string, string> map = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 

@@ -1,7 +1,7 @@
     /// <summary>
     /// Format record: stores the format of a value as font index, number format index and data words.
     /// </summary>
-    internal class zNqZ
+    internal class XfRecord
     {
         public int xhecQ;
         public int x3scQ;
@@ -13,7 +13,7 @@
         public int xkucQ;
         public int xlucQ;
 
-        public zNqZ()
+        public XfRecord()
         {
             xhecQ = 0;
             x3scQ = 0;
@@ -26,7 +26,7 @@
             xlucQ = 0;
         }
 
-        public zNqZ(int FontIndex, int FormatIndex, int Data1, int Data2, int Data3, int Data4, int Data5, int Data6, int Data7)
+        public XfRecord(int FontIndex, int FormatIndex, int Data1, int Data2, int Data3, int Data4, int Data5, int Data6, int Data7)
         {
             xhecQ = FontIndex;
             x3scQ = FormatIndex;

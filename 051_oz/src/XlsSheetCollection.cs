@@ -3,13 +3,13 @@
     /// <summary>
     /// Sheet list that also owns the shared string table used by every sheet.
     /// </summary>
-    internal class zKoZ : zkoZ
+    internal class XlsSheetCollection : zkoZ
     {
         public zPpZ x56bQ;
         public zzpZ x66bQ;
         protected XlsBook xq4bQ;
 
-        public zKoZ(XlsBook AOwner)
+        public XlsSheetCollection(XlsBook AOwner)
         {
             xq4bQ = AOwner;
             x56bQ = new zPpZ();

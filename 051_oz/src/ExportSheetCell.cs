@@ -1,7 +1,4 @@
-// The sheet writers name their cell entry zhpZ, zlpZ, zipZ and zluZ: one class.
-global using zlpZ = zhpZ;
-global using zipZ = zhpZ;
-global using zluZ = zhpZ;
+// The sheet writers name their cell entry ExportSheetCell, ExportSheetCell, ExportSheetCell and ExportSheetCell: one class.
 
 /// <summary>
 /// One component of a page placed on an export sheet: the page and the component's index on it,
@@ -9,7 +6,7 @@ global using zluZ = zhpZ;
 /// grid cells it takes (column xT3Q, row xU3Q; first and last row xzbcQ/xAbcQ and first and last
 /// column xBbcQ/xCbcQ, -1 while unset).
 /// </summary>
-internal class zhpZ
+internal class ExportSheetCell
 {
     private readonly OZPage page;
     private readonly int index;
@@ -27,7 +24,7 @@ internal class zhpZ
     public int xBbcQ = -1;
     public int xCbcQ = -1;
 
-    public zhpZ(OZCBaseComponent comp, OZPage page, int index)
+    public ExportSheetCell(OZCBaseComponent comp, OZPage page, int index)
     {
         this.page = page;
         this.index = index;

@@ -5,12 +5,12 @@ using OZWPFViewer_Lib;
     /// Font entry. A new font is Arial, size 10, with color index 8, and starts with a usage count
     /// of 1.
     /// </summary>
-    class zqoZ : zloZ
+    class XlsFont : zloZ
     {
         private String name;
         private zroZ fontData;
         private int usageCount;
-        public zqoZ(zkoZ collection) : base(collection)
+        public XlsFont(zkoZ collection) : base(collection)
         {
             usageCount = 1;
             name = "Arial";
@@ -25,16 +25,16 @@ using OZWPFViewer_Lib;
         {
             // Copies the source's font data, so later setters change this font alone. The usage
             // count is not copied.
-            zroZ source = ((zqoZ)Source).fontData;
+            zroZ source = ((XlsFont)Source).fontData;
             fontData = new zroZ { xb5bQ = source.xb5bQ, xc5bQ = source.xc5bQ, x73bQ = source.x73bQ, xd5bQ = source.xd5bQ, xe5bQ = source.xe5bQ, xf5bQ = source.xf5bQ };
-            name = ((zqoZ)Source).name;
+            name = ((XlsFont)Source).name;
         }
 
         /// <summary>
         /// Two fonts are equal when their names match and all six font data fields match. The usage
         /// count is ignored.
         /// </summary>
-        public bool Equal(zqoZ Value)
+        public bool Equal(XlsFont Value)
         {
             return JavaStringMethods.equals(name, Value.getName()) && fontData.Equals(Value.fontData);
         }

@@ -3,13 +3,13 @@ using java.io;
     /// <summary>
     /// Excel workbook collection that stores the cell formats and the number format strings.
     /// </summary>
-    internal class zhoZ : zkoZ
+    internal class XlsFormatCollection : zkoZ
     {
         public XlsBook xq4bQ;
         public zsoZ xL4bQ;
         public OZList<byte[]> xM4bQ = new OZList<byte[]>();
 
-        public zhoZ(XlsBook AOwner, zsoZ FontManager)
+        public XlsFormatCollection(XlsBook AOwner, zsoZ FontManager)
         {
             xq4bQ = AOwner;
             xL4bQ = FontManager;

@@ -4,7 +4,7 @@
 /// top, 4 bottom), its line colour and dash, the cell's order in the table, and xfNbQ when the
 /// side has no line.
 /// </summary>
-internal class znmZ
+internal class CellFrameSide
 {
     public double xT3Q;
     public double xU3Q;
@@ -20,11 +20,11 @@ internal class znmZ
     public int xeNbQ;
     public bool xfNbQ;
 
-    public znmZ()
+    public CellFrameSide()
     {
     }
 
-    public znmZ(znmZ cp)
+    public CellFrameSide(CellFrameSide cp)
     {
         xT3Q = cp.xT3Q;
         xU3Q = cp.xU3Q;
@@ -61,7 +61,7 @@ internal class znmZ
     /// lines before dashed and patterned ones, then by the cell's order, top and left. An unknown
     /// side compares equal.
     /// </summary>
-    private static int compare(znmZ f1, znmZ f2)
+    private static int compare(CellFrameSide f1, CellFrameSide f2)
     {
         OZBorderThick y1 = f1.sideBorder();
         OZBorderThick y2 = f2.sideBorder();
@@ -108,14 +108,14 @@ internal class znmZ
     /// <summary>
     /// Sorts frames[left..right] into paint order.
     /// </summary>
-    public static void QuickSort(OZList<znmZ> frames, int left, int right)
+    public static void QuickSort(OZList<CellFrameSide> frames, int left, int right)
     {
         if (left >= right)
         {
             return;
         }
         int L = left, R = right;
-        znmZ pivot_item = frames.GetAt(left);
+        CellFrameSide pivot_item = frames.GetAt(left);
         do
         {
             while (compare(frames.GetAt(right), pivot_item) >= 0 && left < right)
