@@ -171,7 +171,7 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
             {
                 if (data.Value == toCurDateTimePicker)
                 {
-                    fromRelDateTimePicker = data.Key as JALDETRODateTimePicker;
+                    fromRelDateTimePicker = data.Key;
                     break;
                 }
             }
