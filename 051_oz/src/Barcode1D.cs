@@ -329,7 +329,7 @@ internal class Barcode1D : zIfZ
         }
 
         abyte0.setLength(0);
-        throw new zVuZ("NoData");
+        throw new OZReportException("NoData");
     }
 
     protected bool IsExtended()

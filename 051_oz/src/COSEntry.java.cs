@@ -1,7 +1,7 @@
 /// <summary>
 /// An entry into a PDFStream.
 /// </summary>
-internal class COSEntry : zVuZ
+internal class COSEntry : OZReportException
 {
 	/// <summary>
 	/// Constructor.

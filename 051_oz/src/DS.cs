@@ -1,10 +1,10 @@
 // The engine's data sets derive from this class; its bind, null-data, data and script errors
-// are the engine's zZhZ, zaiZ, zVuZ and OZScriptException.
+// are the engine's zZhZ, zaiZ, OZReportException and OZScriptException.
 using System;
 using System.Text;
 using OZDataBindException = zZhZ;
 using OZBindException = zaiZ;
-using OZDataException = zVuZ;
+using OZDataException = OZReportException;
 
 internal class DS : zPhZ
 {

@@ -130,7 +130,7 @@ internal class ExportGif {
 					CModPath.RGB(255,255,255));
 				System.Drawing.Bitmap destimage = null;
 				try {
-					zyhZ graphics = new zyhZ(page.xmjbQ.xQWbQ, true, false, _image.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, rate, null, 3);
+					OZCanvasDC graphics = new OZCanvasDC(page.xmjbQ.xQWbQ, true, false, _image.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, rate, null, 3);
 
 					page.print(graphics, page, 4);
 					graphics.Dispose();

@@ -20,7 +20,7 @@ internal class FileDummyDialog : zNBZ
 
         setDefaultCloseOperation(zNBZ.xAwdQ);
 		
-		zQBZ label = new zQBZ();
+		UILabel label = new UILabel();
 		label.setText(oz.viewer.ui.item.OZUIConst.getResource("OZFileDummyDlg.label"));
 		label.setBounds(20, 10, 150, 20);
 		add( label );

@@ -88,7 +88,7 @@ internal class FormatChangeFontPage : zkiZ
         percentUnit = " %";
         this.setLayout(null);
 
-        zQBZ jLabel1 = new zQBZ();
+        UILabel jLabel1 = new UILabel();
 
         jLabel1.setText(OZUIConst.getResource("chart.format.change.fontName.label"));
         jLabel1.setLabelFor(fontNameComboBox);
@@ -101,7 +101,7 @@ internal class FormatChangeFontPage : zkiZ
         fontNameComboBox.setBounds(10, 30, 200, 20);
         this.add(fontNameComboBox);
 
-        jLabel1 = new zQBZ();
+        jLabel1 = new UILabel();
         jLabel1.setText(OZUIConst.getResource("chart.format.change.fontStyle.label"));
         jLabel1.setLabelFor(fontStyleComboBox);
         jLabel1.setBounds(225, 10, 110, 20);
@@ -113,7 +113,7 @@ internal class FormatChangeFontPage : zkiZ
         fontStyleComboBox.setBounds(225, 30, 110, 20);
         this.add(fontStyleComboBox);
 
-        jLabel1 = new zQBZ();
+        jLabel1 = new UILabel();
         jLabel1.setText(OZUIConst.getResource("chart.format.change.fontSize.label"));
         jLabel1.setLabelFor(fontSizeComboBox);
         jLabel1.setBounds(350, 10, 110, 20);
@@ -127,7 +127,7 @@ internal class FormatChangeFontPage : zkiZ
         fontSizeComboBox.setBounds(350, 30, 110, 20);
         this.add(fontSizeComboBox);
 
-        jLabel1 = new zQBZ();
+        jLabel1 = new UILabel();
         jLabel1.setText(OZUIConst.getResource("chart.format.change.fontColor.label"));
         jLabel1.setLabelFor(fontColorButton);
         jLabel1.setBounds(10, 60, 200, 20);
@@ -139,7 +139,7 @@ internal class FormatChangeFontPage : zkiZ
         fontColorButton.setBounds(10, 80, 200, 20);
         this.add(fontColorButton);
 
-        jLabel1 = new zQBZ();
+        jLabel1 = new UILabel();
         jLabel1.setText(OZUIConst.getResource("chart.format.change.fontWidth.label"));
         jLabel1.setLabelFor(spacingSpinner);
         jLabel1.setBounds(225, 60, 110, 20);
@@ -151,7 +151,7 @@ internal class FormatChangeFontPage : zkiZ
         spacingSpinner.setBounds(225, 80, 110, 20);
         this.add(spacingSpinner);
 
-        jLabel1 = new zQBZ();
+        jLabel1 = new UILabel();
         jLabel1.setText(OZUIConst.getResource("chart.format.change.fontStretch.label"));
         jLabel1.setLabelFor(fontStretchSpinner);
         jLabel1.setBounds(345, 60, 110, 20);

@@ -871,14 +871,14 @@ internal class FormatDigitsNumber {
 	/// <summary>
 	/// Writes the integer and fraction digits from digitList. xjhdQ is read as the decimal point
 	/// position and xkhdQ as the digit count. Separators left empty by the pattern are filled on
-	/// first use from zamZ and then kept.
+	/// first use from OZXmlUtil and then kept.
 	/// </summary>
 	public void appendNativeDigits(TextBuilder stringbuffer, zzyZ fieldposition) {
 		if (zyuZ.IsEmpty(strGroupingSeparator)) {
-			strGroupingSeparator = zamZ.XWZq();
+			strGroupingSeparator = OZXmlUtil.XWZq();
 		}
 		if (zyuZ.IsEmpty(strDecimalSeparator)) {
-			strDecimalSeparator = zamZ.XUZq();
+			strDecimalSeparator = OZXmlUtil.XUZq();
 		}
 		int digitEnd = digitList.xjhdQ;
 		if (fieldposition.xwsQ == 0) {
@@ -897,7 +897,7 @@ internal class FormatDigitsNumber {
 				stringbuffer.writeChar((char)(digitList.xlhdQ[digitEnd - pos] + zeroOffset));
 			}
 			if (bGroupingUsed && nGroupingSize == 0) {
-				throw new zVuZ("divide by zero !");
+				throw new OZReportException("divide by zero !");
 			}
 			// A separator goes after each digit whose remaining position is a multiple of the
 			// group size, but never after the last one: 1234567 with size 3 gives 1,234,567.
@@ -995,10 +995,10 @@ internal class FormatDigitsNumber {
 // If match, return the double equivalent.
 	public double parse(String s, ref bool bParsed) {
 		if (zyuZ.IsEmpty(strGroupingSeparator)) {
-			strGroupingSeparator = zamZ.XWZq();
+			strGroupingSeparator = OZXmlUtil.XWZq();
 		}
 		if (zyuZ.IsEmpty(strDecimalSeparator)) {
-			strDecimalSeparator = zamZ.XUZq();
+			strDecimalSeparator = OZXmlUtil.XUZq();
 		}
 		int nPos = 0;
 		if (zyuZ.regionMatche(s, nPos, strNaN)) {

@@ -112,7 +112,7 @@ internal class NumberFilterShape : InputFilterShape
             // Digits, the locale decimal character and '-' are dropped from the affixes. Left in,
             // they would be read as part of the number when the text is filtered again. For
             // example, a prefix of "No.1-" becomes "No" when the decimal character is '.'.
-            char c = JavaStringMethods.charAt(zamZ.XUZq(), 0);
+            char c = JavaStringMethods.charAt(OZXmlUtil.XUZq(), 0);
             char cv;
             string pfx = getPrefix();
             string psf = getSuffix();
@@ -161,8 +161,8 @@ internal class NumberFilterShape : InputFilterShape
         }
 
         //----------------------------------------------- 환경 변수 리셋
-        char thousand = JavaStringMethods.charAt(zamZ.XWZq(), 0);
-        char @decimal = JavaStringMethods.charAt(zamZ.XUZq(), 0);
+        char thousand = JavaStringMethods.charAt(OZXmlUtil.XWZq(), 0);
+        char @decimal = JavaStringMethods.charAt(OZXmlUtil.XUZq(), 0);
         bool thousandSep = this.isUseThousandsSeparator();
         bool minus = this.isUseNegativeSign();
         int minpr = this.getMinPrecision();
@@ -387,8 +387,8 @@ internal class NumberFilterShape : InputFilterShape
     private string toNumberString(string text)
     {
         //----------------------------------------------- 환경 변수 리셋
-        char thousand = JavaStringMethods.charAt(zamZ.XWZq(), 0);
-        char @decimal = JavaStringMethods.charAt(zamZ.XUZq(), 0);
+        char thousand = JavaStringMethods.charAt(OZXmlUtil.XWZq(), 0);
+        char @decimal = JavaStringMethods.charAt(OZXmlUtil.XUZq(), 0);
         bool minus = this.isUseNegativeSign();
         int minpr = this.getMinPrecision();
         int maxpr = this.getMaxPrecision();
@@ -549,8 +549,8 @@ internal class NumberFilterShape : InputFilterShape
             else text = JavaStringMethods.substring(text, 0, JavaStringMethods.length(text) - JavaStringMethods.length(numberSuffix));
         }
 
-        char thousand = JavaStringMethods.charAt(zamZ.XWZq(), 0);
-        char @decimal = JavaStringMethods.charAt(zamZ.XUZq(), 0);
+        char thousand = JavaStringMethods.charAt(OZXmlUtil.XWZq(), 0);
+        char @decimal = JavaStringMethods.charAt(OZXmlUtil.XUZq(), 0);
         bool thousandSep = this.isUseThousandsSeparator();
         bool minus = this.isUseNegativeSign();
         int minpr = this.getMinPrecision();

@@ -5,7 +5,7 @@
 internal partial class LabelComponent
 {
     /// <summary>The label's place in its table (XVbbq), under the name the cross-tab reads it by.</summary>
-    public z2lZ GetCellIDData() { return XVbbq(); }
+    public OZTableCellInfo GetCellIDData() { return XVbbq(); }
 
     private bool m_autoSplit;
     private bool m_grouping;

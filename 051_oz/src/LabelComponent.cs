@@ -63,7 +63,7 @@ public int x6ubQ;
 /// Null unless the cell belongs to a cell grid. SetCellIndex stores column (xJubQ), row (xKubQ),
 /// column span (xLubQ), row span (xMubQ) and an id (xNubQ).
 /// </summary>
-private z2lZ cellFrameInfo;
+private OZTableCellInfo cellFrameInfo;
 
 private static string s_lockName = "";
 
@@ -343,7 +343,7 @@ public LabelComponent(LabelComponent comp,OZContainer p):base(comp,p){
     xVqbQ=comp.xVqbQ;
 
     if(comp.cellFrameInfo!=null){
-        cellFrameInfo=new z2lZ();
+        cellFrameInfo=new OZTableCellInfo();
         cellFrameInfo.xJubQ=comp.cellFrameInfo.xJubQ;
         cellFrameInfo.xKubQ=comp.cellFrameInfo.xKubQ;
         cellFrameInfo.xLubQ=comp.cellFrameInfo.xLubQ;
@@ -618,7 +618,7 @@ public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version 
 
         if(version >= 3006){
             if(ins.readBoolean()){
-                cellFrameInfo=new z2lZ(ins,version);
+                cellFrameInfo=new OZTableCellInfo(ins,version);
             }else{
                 cellFrameInfo=null;
             }
@@ -890,7 +890,7 @@ public LabelComponent(OZContainer p,common.io.CJDataInputStream ins,int version 
         // follows. writeMeEx applies the same parity rule, so the two must change together.
         if((version%2)==1){
             if(ins.readBoolean()){
-                cellFrameInfo=new z2lZ(ins,version);
+                cellFrameInfo=new OZTableCellInfo(ins,version);
             }else{
                 cellFrameInfo=null;
             }
@@ -1507,11 +1507,11 @@ protected void  paintImage(zzhZ pDC, double x,double y){
     pDC.drawOZImage(image,x,y,getWidth(),getHeight(),Xfcbq());
     }
 
-    // On zyhZ devices the image is released only when both the document and the device allow it;
+    // On OZCanvasDC devices the image is released only when both the document and the device allow it;
     // other devices need only the document.
-    if(pDC is zyhZ) //when device is reportview.
+    if(pDC is OZCanvasDC) //when device is reportview.
     {
-        if(xmjbQ.IsImageDisposable() && ((zyhZ)pDC).IsImageDisposable()) {
+        if(xmjbQ.IsImageDisposable() && ((OZCanvasDC)pDC).IsImageDisposable()) {
             xmjbQ.x8VbQ.RemoveOZImage(xVqbQ);
         }
 
@@ -1703,7 +1703,7 @@ private OZSize autoSizeOffSet_Barcode(zzhZ pDC, int at){
         try{
             pBar.setRatio(getBarRatio());
             if(JavaStringMethods.length(xVqbQ)!=0) pBar.setData(xVqbQ);
-        }catch(zVuZ){
+        }catch(OZReportException){
         }catch(System.Exception e){
             ViewerException.printStackTrace_Debug(e);
         }
@@ -3255,7 +3255,7 @@ public static int XFcbq(){
 }
 
 public void SetCellIndex(int nID,int nX, int nY, int nW, int nH){
-    if(cellFrameInfo==null) cellFrameInfo=new z2lZ();
+    if(cellFrameInfo==null) cellFrameInfo=new OZTableCellInfo();
     cellFrameInfo.xJubQ=nX;
     cellFrameInfo.xKubQ=nY;
     cellFrameInfo.xLubQ=nW;
@@ -3263,12 +3263,12 @@ public void SetCellIndex(int nID,int nX, int nY, int nW, int nH){
     cellFrameInfo.xNubQ=nID;
 }
 
-public z2lZ XVbbq(){ // has null value
+public OZTableCellInfo XVbbq(){ // has null value
     return cellFrameInfo;
 }
 
 
-public void SetCellInfo(z2lZ i){
+public void SetCellInfo(OZTableCellInfo i){
     cellFrameInfo=i;
 }
 
@@ -3940,17 +3940,17 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
 }
 
 /// <summary>
-/// For HTML, a temporary zyhZ is created when no device is passed and released with XSuq. With word
+/// For HTML, a temporary OZCanvasDC is created when no device is passed and released with XSuq. With word
 /// wrap on, the text is read from a fresh unwrapped layout, and the cached layout is put back
 /// afterwards.
 /// </summary>
 public string getTocString(zzhZ pDC){
     if(Xtcbq()==8){
         if(JavaStringMethods.length(xVqbQ)==0) return "";
-        zyhZ ap31=null;
+        OZCanvasDC ap31=null;
         if( pDC==null  )
         {
-            ap31=new zyhZ((System.Windows.Controls.Canvas)null
+            ap31=new OZCanvasDC((System.Windows.Controls.Canvas)null
                 ,xmjbQ.xQWbQ,false
                 ,xmjbQ.X5kbq(),xmjbQ.xxWbQ,xmjbQ.Xxkbq()
                 );
@@ -5186,7 +5186,7 @@ public override void paint(zzhZ pDC) {
 
         /// <summary>
         /// Alternative text wins. Otherwise label and barcode cells use the caption, and HTML cells
-        /// use the laid-out lines from a throwaway zyhZ.
+        /// use the laid-out lines from a throwaway OZCanvasDC.
         /// </summary>
         public override string getAccessibleText()  {
             string text;
@@ -5203,7 +5203,7 @@ public override void paint(zzhZ pDC) {
                         text=getCaption();
                         break;
                     case 8:
-                        zyhZ p21n=new zyhZ((System.Windows.Controls.Canvas)null
+                        OZCanvasDC p21n=new OZCanvasDC((System.Windows.Controls.Canvas)null
                             ,xmjbQ.xQWbQ,false
                             ,xmjbQ.X5kbq(),xmjbQ.xxWbQ,xmjbQ.Xxkbq()
                             );
@@ -5425,9 +5425,9 @@ public override void paint(zzhZ pDC) {
                     string jgq=O.getMasterName();
                     bool found=false;
                     if (JavaStringMethods.length(jgq)!=0) {
-                        if (O is zemZ ) {
-                            if(((zemZ)O).XPCq()!=null){
-                            OZBand band= ((zemZ)O).XPCq().getDataBandByName(jgq);
+                        if (O is OZDataBand ) {
+                            if(((OZDataBand)O).XPCq()!=null){
+                            OZBand band= ((OZDataBand)O).XPCq().getDataBandByName(jgq);
                             if(band!=null){
                                 O=band.XBYq();
                                 found=true;

@@ -352,7 +352,7 @@ internal class NumberFormatUtil
 
     public static String convertREF(String s)
     {
-        s = zamZ.convertREF(s);
+        s = OZXmlUtil.convertREF(s);
         // This runs after the other conversion, so any '=' it produces is escaped as "=3D" as
         // well.
         s = zyuZ.Replace(s, "=", "=3D");

@@ -478,7 +478,7 @@ partial class OZBand : OZContainer
                 comp.setOwner(this);
             }
         }
-        catch (zVuZ ex)
+        catch (OZReportException ex)
         {
             ViewerException.printStackTrace_Debug(ex);
             message = ": ";
@@ -642,8 +642,8 @@ partial class OZBand : OZContainer
         {
             case 4:
             case 75:
-                dataSource = ((zemZ)this).getDataSource();
-                gds = ((zemZ)this).getGDSIndex();
+                dataSource = ((OZDataBand)this).getDataSource();
+                gds = ((OZDataBand)this).getGDSIndex();
                 break;
             case 21:
                 try
@@ -658,7 +658,7 @@ partial class OZBand : OZContainer
                         dataSource = band.getJScriptDataSource(ref gds);
                     }
                 }
-                catch (zVuZ)
+                catch (OZReportException)
                 {
                 }
                 break;

@@ -29,7 +29,7 @@ using System.IO;
             // code and this Graphics share the same device context.
             m_graphics = Graphics.FromHdc(m_HandleBitmap);
 
-            SolidBrush brush = new SolidBrush(zyhZ.MakeARGB(color));
+            SolidBrush brush = new SolidBrush(OZCanvasDC.MakeARGB(color));
             m_graphics.FillRectangle(brush, 0, 0, width, height);
         }
         public OZBitmap(int width, int height) 

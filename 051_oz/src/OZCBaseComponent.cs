@@ -1631,7 +1631,7 @@ internal partial class OZCBaseComponent
         }
         else if (comp is OZBand)
         {
-            name = comp is zemZ ? "oz.client.shape.cmd.OZCDataBandCmd"
+            name = comp is OZDataBand ? "oz.client.shape.cmd.OZCDataBandCmd"
                 : comp is z9mZ ? "oz.client.shape.cmd.OZCSubReportBandCmd"
                 : comp is zjmZ ? "oz.client.shape.cmd.OZCDataExpanderBandCmd"
                 : comp is z7mZ ? "valnolin.client.shape.cmd.OZCSideBandCmd"

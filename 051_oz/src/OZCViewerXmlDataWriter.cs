@@ -244,8 +244,8 @@ class OZCViewerXmlDataWriter : IDisposable
                     }
                     int cnt = hcSet.getRowCount(0);
                     string str = string.Format("<DATASET NAME=\"{0}.{1}\">"
-                        , zamZ.convertREF(hcSet.getODIName())
-                        , zamZ.convertREF(hcSet.getDataSourceName()));
+                        , OZXmlUtil.convertREF(hcSet.getODIName())
+                        , OZXmlUtil.convertREF(hcSet.getDataSourceName()));
                     m_dataXml.Append(str);
                     for (int j = 0; j < cnt; j++)
                     {
@@ -264,8 +264,8 @@ class OZCViewerXmlDataWriter : IDisposable
             {
                 writeHeader(hcSet, odiSet, joinSet);
                 string str = string.Format("<DATASET NAME=\"{0}.{1}\"></DATASET>"
-                    , zamZ.convertREF(hcSet.getODIName())
-                    , zamZ.convertREF(hcSet.getDataSourceName()));
+                    , OZXmlUtil.convertREF(hcSet.getODIName())
+                    , OZXmlUtil.convertREF(hcSet.getDataSourceName()));
                 m_dataXml.Append(str);
             }
         }
@@ -300,8 +300,8 @@ class OZCViewerXmlDataWriter : IDisposable
                         {
                             int cnt = hcSet.getRowCount(0);
                             string str = string.Format("<DATASET NAME=\"{0}.{1}\">"
-                                , zamZ.convertREF(hcSet.getODIName())
-                                , zamZ.convertREF(hcSet.getDataSourceName()));
+                                , OZXmlUtil.convertREF(hcSet.getODIName())
+                                , OZXmlUtil.convertREF(hcSet.getDataSourceName()));
                             m_dataXml.Append(str);
                             for (int j = 0; j < cnt; j++)
                             {
@@ -322,8 +322,8 @@ class OZCViewerXmlDataWriter : IDisposable
                     {
                         writeHeader(hcSet, odiSet, joinSet);
                         string str = string.Format("<DATASET NAME=\"{0}.{1}\"></DATASET>"
-                            , zamZ.convertREF(hcSet.getODIName())
-                            , zamZ.convertREF(hcSet.getDataSourceName()));
+                            , OZXmlUtil.convertREF(hcSet.getODIName())
+                            , OZXmlUtil.convertREF(hcSet.getDataSourceName()));
                         m_dataXml.Append(str);
                     }
                 }
@@ -360,7 +360,7 @@ class OZCViewerXmlDataWriter : IDisposable
                 }
                 else
                 {
-                    val = zamZ.convertREF(val);
+                    val = OZXmlUtil.convertREF(val);
                 }
                 val = "<COL>" + val + "</COL>";
             }
@@ -402,9 +402,9 @@ class OZCViewerXmlDataWriter : IDisposable
             strbrcnt = strmstr1 + "." + strmstr2;
         }
         string strHeader = string.Format("<DATASETINFO NAME=\"{0}.{1}\" MASTERSET=\"{2}\"><FIELDINFO>"
-            , zamZ.convertREF(hcSet.getODIName())
-            , zamZ.convertREF(hcSet.getDataSourceName())
-            , zamZ.convertREF(strbrcnt));
+            , OZXmlUtil.convertREF(hcSet.getODIName())
+            , OZXmlUtil.convertREF(hcSet.getDataSourceName())
+            , OZXmlUtil.convertREF(strbrcnt));
         // This search over the whole info text runs for every record, so the cost grows with the
         // size of the output.
         if (JavaStringMethods.toString(m_infoXml).IndexOf(strHeader) != -1)
@@ -481,7 +481,7 @@ class OZCViewerXmlDataWriter : IDisposable
                     }
                 }
             }
-            strTmpStr = zamZ.convertREF(strTmpStr);
+            strTmpStr = OZXmlUtil.convertREF(strTmpStr);
             strTmpStr = "<FIELD NAME=\"" + strTmpStr + "\" />";
             m_infoXml.Append(strTmpStr);
         }
@@ -492,8 +492,8 @@ class OZCViewerXmlDataWriter : IDisposable
         writeHeader(hcSet, ozDataSet, pJoinDataSet);
         int cnt = hcSet.getRowCount(0);
         string str = string.Format("<DATASET NAME=\"{0}.{1}\">"
-            , zamZ.convertREF(hcSet.getODIName())
-            , zamZ.convertREF(hcSet.getDataSourceName()));
+            , OZXmlUtil.convertREF(hcSet.getODIName())
+            , OZXmlUtil.convertREF(hcSet.getDataSourceName()));
         m_dataXml.Append(str);
         for (int i = 0; i < cnt; i++)
         {

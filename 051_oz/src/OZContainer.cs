@@ -305,7 +305,7 @@ class OZContainer : OZCBaseComponent
         zInZ gridSize = default(zInZ);
         int tableKey;
         LabelComponent cellComp;
-        z2lZ cell;
+        OZTableCellInfo cell;
         int colIndex, rowIndex, compIndex;
         for (compIndex = 0; compIndex < comps.length(); compIndex++)
         {
@@ -700,8 +700,8 @@ class OZContainer : OZCBaseComponent
     {
         public int compare(OZCBaseComponent nValue1, int nIndex1, OZCBaseComponent nValue2, int nIndex2)
         {
-            z2lZ cell1 = ((LabelComponent)nValue1).XVbbq();
-            z2lZ cell2 = ((LabelComponent)nValue2).XVbbq();
+            OZTableCellInfo cell1 = ((LabelComponent)nValue1).XVbbq();
+            OZTableCellInfo cell2 = ((LabelComponent)nValue2).XVbbq();
             if (cell1.xKubQ < cell2.xKubQ)
             {
                 return -1;

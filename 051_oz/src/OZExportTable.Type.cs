@@ -42,7 +42,7 @@ internal class OZExportTable : OZContainer
     public EdgeMap x5MbQ = new EdgeMap();
     public EdgeMap x6MbQ = new EdgeMap();
     /// <summary>Each cell's span in the grid.</summary>
-    public JavaMap<LabelComponent, z2lZ> x7MbQ = new JavaMap<LabelComponent, z2lZ>();
+    public JavaMap<LabelComponent, OZTableCellInfo> x7MbQ = new JavaMap<LabelComponent, OZTableCellInfo>();
     /// <summary>The page index of each component, in component order.</summary>
     public OZList<int> x8MbQ = new OZList<int>();
     /// <summary>Set once the table has been merged into a group.</summary>

@@ -563,7 +563,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				throw;
 			}
-			catch (zVuZ)
+			catch (OZReportException)
 			{
 				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
@@ -646,7 +646,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				throw;
 			}
-			catch (zVuZ)
+			catch (OZReportException)
 			{
 				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
@@ -890,10 +890,10 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				object v = processCalculatedField(gds, index, fld);
 				// A calculated value that is not zfBZ throws InvalidCastException. That exception
-				// is not a zVuZ, so it is not wrapped.
+				// is not a OZReportException, so it is not wrapped.
 				return ((zfBZ)v).getTime();
 			}
-			catch (zVuZ)
+			catch (OZReportException)
 			{
 				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
@@ -973,7 +973,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				throw;
 			}
-			catch (zVuZ)
+			catch (OZReportException)
 			{
 				throw new zaiZ(dataSourceName, getFieldName(index));
 			}
@@ -1423,9 +1423,9 @@ internal abstract partial class OZGroupedDataSet : DS
 					{
 						throw wgyn_;
 					}
-					catch (zVuZ eyy_)
+					catch (OZReportException eyy_)
 					{
-						// A zVuZ stops the loop and returns the partial count. That partial count
+						// A OZReportException stops the loop and returns the partial count. That partial count
 						// is not cached, so the next call counts again.
 						ViewerException.printStackTrace_Debug(eyy_);
 						String err_ = "[Exception: TotalSetAVG] Field must be number type: ";

@@ -222,7 +222,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 52: {
-                                comp = new zzmZ(this, ins, version);
+                                comp = new OZInputRadioButton(this, ins, version);
                             }
                             break;
                         case 53: {
@@ -424,7 +424,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 52: {
-                                comp = new zzmZ(this, ins, version, props);
+                                comp = new OZInputRadioButton(this, ins, version, props);
                             }
                             break;
                         case 53: {
@@ -1736,14 +1736,14 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     }
     /// <summary>
     /// Modes pick the visibility test in isNoPrint_. paint() uses 5, and print defaults to 0. A PDF
-    /// page set by SetPDFPage is painted first on a zyhZ context, and the components are painted
+    /// page set by SetPDFPage is painted first on a OZCanvasDC context, and the components are painted
     /// over it.
     /// </summary>
     public void print(zzhZ pDC, IPaintDelegate del, int mode, zbjZ pCheckBound) {
-        if (this.XQfbq() >= 0 && pDC is zyhZ) {
+        if (this.XQfbq() >= 0 && pDC is OZCanvasDC) {
             oz.viewer.report.OZCViewerReportInformation reportInfo = this.GetReportInformation();
             zXmZ orp = (zXmZ)this.xmjbQ.X5Zq().get(reportInfo.GetReportIndex());
-            orp.paintPDFPage(this, (zyhZ)pDC);
+            orp.paintPDFPage(this, (OZCanvasDC)pDC);
         }
         {
             int cnt = this.xvKbQ.length();
@@ -1800,7 +1800,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     // ids with a bit in the high byte count as tables.
                     if (tmp.getType() == 44 || z6mZ.isOneICType(tmp.getType())) {
                         LabelComponent one = (LabelComponent)tmp;
-                        z2lZ cellinfo = one.XVbbq();
+                        OZTableCellInfo cellinfo = one.XVbbq();
                         if (cellinfo != null) {
                             if ((cellinfo.xNubQ & 0xFF000000) != 0) {
                                 OZExportTable find;
@@ -1908,7 +1908,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         int cnt = tbllist.size();
         OZList<LabelComponent> dic = new OZList<LabelComponent>((pTable.xTMbQ - pTable.xVMbQ) * (pTable.xSMbQ - pTable.xUMbQ));
         LabelComponent one;
-        z2lZ info;
+        OZTableCellInfo info;
         double bottom = double.MinValue;
         double right = double.MinValue;
         {
@@ -2638,7 +2638,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         OZCBaseComponent tmp;
         IntMap<OZExportTable> tables = new IntMap<OZExportTable>();
         LabelComponent one;
-        z2lZ cellinfo;
+        OZTableCellInfo cellinfo;
         // Groups table cells by table id, using the same high-byte test as print. It records each
         // table's far extents: xYMbQ from xKubQ + xMubQ, and x2MbQ from xJubQ + xLubQ.
         for (int i = 0; i < cnt; ++i) {
@@ -2815,8 +2815,8 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// label was removed.
     /// </summary>
     bool TryMerge(int nIndex2, bool bVert, LabelComponent one, LabelComponent findOne, IntMap<OZExportTable> fixedtables) {
-        z2lZ cur_cell = one.XVbbq();
-        z2lZ dst_cell = findOne.XVbbq();
+        OZTableCellInfo cur_cell = one.XVbbq();
+        OZTableCellInfo dst_cell = findOne.XVbbq();
         if (cur_cell != null && cur_cell.xNubQ != 0) {
             if (dst_cell != null && dst_cell.xNubQ != 0) {
                 if (cur_cell.xNubQ == dst_cell.xNubQ) {
@@ -2879,7 +2879,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             if (tmp != one) {
                 dst_list.add(tmp);
 
-                z2lZ info = ((LabelComponent)tmp).XVbbq();
+                OZTableCellInfo info = ((LabelComponent)tmp).XVbbq();
                 info.xNubQ = dst_table.xSMQ;
                 if (bVert) {
                     info.xKubQ += dst_table.xYMbQ;
@@ -3021,8 +3021,8 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// index 2 with span 1 merges only with a cell starting at 3, and the result spans 2.
     /// </summary>
     bool TryMergeInSameTable(int nIndex, bool bVert, LabelComponent one, LabelComponent findOne, OZExportTable table) {
-        z2lZ cinfo = one.XVbbq();
-        z2lZ info = findOne.XVbbq();
+        OZTableCellInfo cinfo = one.XVbbq();
+        OZTableCellInfo info = findOne.XVbbq();
         if (bVert) {
             if (info.xKubQ + info.xMubQ != cinfo.xKubQ) {
                 return false;
@@ -3260,10 +3260,10 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             this.xKSbQ = new OZList<zUmZ>();
         }
         if (pAddComp.getType() == 52) {
-            OZList<zzmZ> SArray = ((zzmZ)pAddComp).XK7q();
+            OZList<OZInputRadioButton> SArray = ((OZInputRadioButton)pAddComp).XK7q();
             int cnt = SArray.GetCount();
             for (int i = 0; i < cnt; ++i) {
-                zzmZ pChild = SArray.GetAt(i);
+                OZInputRadioButton pChild = SArray.GetAt(i);
                 if (this.xKSbQ != null && pChild.xFcbQ == this) {
                     int idx = this.xKSbQ.indexOf(pChild);
                     if (idx < 0) {
@@ -3413,7 +3413,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         if (fromPtr == null) {
             return null;
         }
-        z2lZ cinfo = fromPtr.XVbbq();
+        OZTableCellInfo cinfo = fromPtr.XVbbq();
         if (cinfo != null) {
             fromPtr.SetCellInfo(null);
         }
@@ -3460,7 +3460,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 52: {
-                    cInput = new zzmZ(this);
+                    cInput = new OZInputRadioButton(this);
                 }
                 break;
             case 53: {

@@ -75,7 +75,7 @@ internal class OZPreview : OZBean
             try
             {
                 OZReportTemplate t = label.xmjbQ;
-                OZGraphicsBase memGraphics = new zyhZ(t.xQWbQ, true, false, imageCreater.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null);
+                OZGraphicsBase memGraphics = new OZCanvasDC(t.xQWbQ, true, false, imageCreater.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null);
                 label.paint(memGraphics);
                 memGraphics.Dispose();
                 image = imageCreater.GetImage(0, 0);
@@ -93,7 +93,7 @@ internal class OZPreview : OZBean
         if (OZGraphicsBase.OZ_USE_CANVAS)
         {
             OZReportTemplate t = label.xmjbQ;
-            OZGraphicsBase g1 = new zyhZ(getPanel() as Canvas, t.xQWbQ, false, t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null, 1);
+            OZGraphicsBase g1 = new OZCanvasDC(getPanel() as Canvas, t.xQWbQ, false, t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, 1, null, 1);
             OZRect r = new OZRect(x, y, x + width, y + height);
             // Clip to the panel bounds so the label cannot draw outside it, then clear the clip
             // afterwards.

@@ -11,10 +11,10 @@ using oz.viewer.doc;
 using oz.viewer.view;
 
 using Environment = oz.cframework.cp.io.Environment;
-using OZINSRadioBox_1 = zzmZ;
+using OZINSRadioBox_1 = OZInputRadioButton;
 using OZINSRadioBox_1_MouseAdapter = ztnZ;
-using OZINSRadioNoHe = zzmZ;
-using OZRadioBox = zAmZ;
+using OZINSRadioNoHe = OZInputRadioButton;
+using OZRadioBox = OZRadioGroup;
 using OZRadioButtonBase = oz.util.ui.plaf.RadioButton;
 using OZRadioButtonUiPara = zxnZ;
 using OZRect2 = IntRect;
@@ -330,9 +330,9 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         // Without canvas drawing the item is drawn on a transparent bitmap one pixel larger than
         // the control on each axis, shown at the panel's origin.
         OZBitmap surface = zzhZ.OZ_USE_CANVAS ? null : new OZBitmap((int)getWidth() + 1, (int)getHeight() + 1);
-        zyhZ dc = surface == null
-            ? new zyhZ(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1)
-            : new zyhZ(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);
+        OZCanvasDC dc = surface == null
+            ? new OZCanvasDC(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1)
+            : new OZCanvasDC(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);
         try
         {
             if (!t.Xulbq())

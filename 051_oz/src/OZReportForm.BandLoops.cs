@@ -250,7 +250,7 @@ internal partial class OZReportForm : OZContainer
 			{
 				if (band.getType() == 75)
 				{
-					zemZ subreportMD = (zemZ)band;
+					OZDataBand subreportMD = (OZDataBand)band;
 					OZGroupedDataSet childOZDS = subreportMD.getDataSource();
 					if (childOZDS != null && !zyuZ.IsEmpty(strParentDataSetName) && JavaStringMethods.equals(childOZDS.getODIName(), strParentODIName) && JavaStringMethods.equals(childOZDS.getDataSourceName(), strParentDataSetName))
 					{
@@ -516,12 +516,12 @@ internal partial class OZReportForm : OZContainer
 		return h;
 	}
 
-	private void paintSubBand(OZList<OZBand> list, OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
+	private void paintSubBand(OZList<OZBand> list, OZGroupedDataSet ozds, int gds, OZDataBand dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paintSubBand(list, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
-	private void paintSubBand(OZList<OZBand> list, OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+	private void paintSubBand(OZList<OZBand> list, OZGroupedDataSet ozds, int gds, OZDataBand dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		int len = list.size();
 		OZBand band;
@@ -534,14 +534,14 @@ internal partial class OZReportForm : OZContainer
 
 
 	private void paint_SubANDGFooterBand(OZBand band, 
-			OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
+			OZGroupedDataSet ozds, int gds, OZDataBand dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail)
 	{
 		bool footerClear = false;
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
 
 	private void paint_SubANDGFooterBand(OZBand band, 
-			OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
+			OZGroupedDataSet ozds, int gds, OZDataBand dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear)
 	{
 		paint_SubANDGFooterBand(band, ozds, gds, dataBand, parents, myHBand, myFBand, hasNoDetail, ref footerClear, false);
 	}
@@ -552,7 +552,7 @@ internal partial class OZReportForm : OZContainer
 	/// because re-printing masters moves the row.
 	/// </summary>
 	private void paint_SubANDGFooterBand(OZBand band, 
-			OZGroupedDataSet ozds, int gds, zemZ dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
+			OZGroupedDataSet ozds, int gds, OZDataBand dataBand, OZList<OZBand> parents, OZBand myHBand, OZBand myFBand, bool hasNoDetail, ref bool footerClear, bool bForceFixedMaster)
 	{
 		bool newpageChecker = false;
 		double paintedHeight;

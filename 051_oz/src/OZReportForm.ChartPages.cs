@@ -385,7 +385,7 @@ internal partial class OZReportForm : OZContainer
                                     textBase.Xvbbq();
                                     if (textBase.Xoebq())
                                     {
-                                        textBase.setCaption_internal(zamZ.replace(textBase.getCaption(),
+                                        textBase.setCaption_internal(OZXmlUtil.replace(textBase.getCaption(),
                                             "\r\n", "\n"));
                                     }
                                     if (textBase.isAutoSize())

@@ -11,7 +11,7 @@ internal partial class OZReportForm : OZContainer
     private bool paintADataBand(OZBand band_rc, OZList<OZBand> parents, int dsIndex, int hcIndex, bool p_GLnewpagedForDetail, bool bValidMaterRow, ref bool pIsHorzPageMasterFixed)
     {
         double nHeight;
-        zemZ b = (zemZ)band_rc;
+        OZDataBand b = (OZDataBand)band_rc;
 
         OZGroupedDataSet ds = b.getDataSource();
         if (null == ds)
@@ -278,11 +278,11 @@ internal partial class OZReportForm : OZContainer
                     }
                     else
                     {
-                        ((zemZ)dBand).detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
+                        ((OZDataBand)dBand).detailGPSet_subband(ds.getODIName(), ds.getDataSourceName(), dsIndex,
                                 hcIndex, cumulativeRows, dCentry, b.getName());
 
                         /*给带取值的数据项取值（非子项）*/
-                        ((zemZ)dBand).detailGPSet(cumulativeRows, dCentry);
+                        ((OZDataBand)dBand).detailGPSet(cumulativeRows, dCentry);
                     }
                 }
 
@@ -460,7 +460,7 @@ internal partial class OZReportForm : OZContainer
                     /* 输出数据行,  存放数据项的层次列表 */
                     zSubBands = new OZList<OZBand>();
                     getSubBandListByName(dhBand.X3Kq(), zSubBands);
-                    paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
+                    paintSubBand(zSubBands, ds, gdsIndex, (OZDataBand)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
 
 
                     //在数据头输出后，数据头将代表整组数据的总合，数据项的类型加数据头
@@ -481,7 +481,7 @@ internal partial class OZReportForm : OZContainer
                             subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
-                                if (((zemZ)subBand).Xc3q())
+                                if (((OZDataBand)subBand).Xc3q())
                                 {
                                     // dataHeadB is pushed so nested bands can reprint it as a
                                     // master header on page breaks. It is removed by identity
@@ -505,7 +505,7 @@ internal partial class OZReportForm : OZContainer
                             subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
-                                if (((zemZ)subBand).Xc3q())
+                                if (((OZDataBand)subBand).Xc3q())
                                 {
                                     IsTotal = true;
 
@@ -579,10 +579,10 @@ internal partial class OZReportForm : OZContainer
                     //分组底
                     if (groupFooterB != null)
                     {
-                        paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (zemZ)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
+                        paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (OZDataBand)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
                         OZList<OZBand> vl = new OZList<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), vl);
-                        paintSubBand(vl, ds, gdsIndex, (zemZ)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
+                        paintSubBand(vl, ds, gdsIndex, (OZDataBand)dhBand, parents, null, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext, IsTotal);
                     }
 
                     if (b.Xb3q() && dataHeadB != null)
@@ -593,7 +593,7 @@ internal partial class OZReportForm : OZContainer
                             subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
-                                if (((zemZ)subBand).Xc3q())
+                                if (((OZDataBand)subBand).Xc3q())
                                 {
                                     // Only the first matching entry is removed, which mirrors the
                                     // single push made before the child bands were painted.
@@ -633,7 +633,7 @@ internal partial class OZReportForm : OZContainer
                             subBand = (OZBand)pSubBandList.get(idx);
                             if (subBand.getType() != 77)
                             {
-                                if (((zemZ)subBand).Xc3q())
+                                if (((OZDataBand)subBand).Xc3q())
                                 {
                                     for (int il = 0; il < parents.size(); il++)
                                     {
@@ -671,14 +671,14 @@ internal partial class OZReportForm : OZContainer
                 {
                     zSubBands = new OZList<OZBand>();
                     getSubBandListByName(dhBand.X3Kq(), zSubBands);
-                    paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
+                    paintSubBand(zSubBands, ds, gdsIndex, (OZDataBand)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 1), ref isNoValueInNext);
 
                     if (groupFooterB != null)
                     {
-                        paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
+                        paint_SubANDGFooterBand(groupFooterB, ds, gdsIndex, (OZDataBand)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
                         zSubBands = new OZList<OZBand>();
                         getSubBandListByName(groupFooterB.X3Kq(), zSubBands);
-                        paintSubBand(zSubBands, ds, gdsIndex, (zemZ)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
+                        paintSubBand(zSubBands, ds, gdsIndex, (OZDataBand)dhBand, parents, dataHeadB, dataFootB, (pSubBandList.size() < 2), ref isNoValueInNext);
                     }
 
                 }

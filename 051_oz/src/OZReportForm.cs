@@ -623,8 +623,8 @@ partial class OZReportForm : OZContainer {
             band.makeReportRef();
         }
     }
-    private void MakeUMD(zemZ pDataBand, GroupingInfo groupInfo,
-        JavaMap<String, OZList<GroupingInfo>> groupingInfosMap, zemZ pMasterBand)
+    private void MakeUMD(OZDataBand pDataBand, GroupingInfo groupInfo,
+        JavaMap<String, OZList<GroupingInfo>> groupingInfosMap, OZDataBand pMasterBand)
     {
         z8hZ umdInfo = new z8hZ();
         // The UMD record is attached to the group before it is filled, so the group always refers
@@ -774,9 +774,9 @@ partial class OZReportForm : OZContainer {
             if (type == 4)
             {
 
-                OZList<String> sortCols = ((zemZ)(object)band).X92q();
+                OZList<String> sortCols = ((OZDataBand)(object)band).X92q();
 
-                pNextBand = getDataBandByName(((zemZ)(object)band).getMasterName());
+                pNextBand = getDataBandByName(((OZDataBand)(object)band).getMasterName());
 
                 bool bFound = false;
                 // master已经丢失
@@ -800,15 +800,15 @@ partial class OZReportForm : OZContainer {
                              ((OZCBaseComponent)(object)pTmp).XFYq(), band.XFYq()))
                         {
                             if (JavaStringMethods.equals(
-                                pTmp.getODIName(), ((zemZ)(object)band).getODIName()) &&
+                                pTmp.getODIName(), ((OZDataBand)(object)band).getODIName()) &&
                                 JavaStringMethods.equals(
-                                pTmp.getDataSourceName(), ((zemZ)(object)band).getDataSourceName()))
+                                pTmp.getDataSourceName(), ((OZDataBand)(object)band).getDataSourceName()))
                             {
                                 pNextBand = (OZBand)(object)pTmp;
                                 bFound = true;
                             }
                         }
-                        else if (JavaStringMethods.equals(pTmp.getName(), ((zemZ)(object)band).getMasterName()))
+                        else if (JavaStringMethods.equals(pTmp.getName(), ((OZDataBand)(object)band).getMasterName()))
                         {
                             pNextBand = (OZBand)(object)pTmp;
                         }
@@ -823,19 +823,19 @@ partial class OZReportForm : OZContainer {
                 if (iLastDetailType > 0
                     && pLastDetail != null
                     && JavaStringMethods.equals(strLastGroupName, band.getName())
-                    && groupingInfosMap.containsKey(((zemZ)(object)band).getODIName() + "/"
-                    + ((zemZ)(object)band).getDataSourceName()))
+                    && groupingInfosMap.containsKey(((OZDataBand)(object)band).getODIName() + "/"
+                    + ((OZDataBand)(object)band).getDataSourceName()))
                 {
-                    infoList = groupingInfosMap.get(((zemZ)(object)band).getODIName() + "/"
-                        + ((zemZ)(object)band).getDataSourceName());
+                    infoList = groupingInfosMap.get(((OZDataBand)(object)band).getODIName() + "/"
+                        + ((OZDataBand)(object)band).getDataSourceName());
                     if (infoList.size() > 0)
                     {
                         pLastGroupInfo = infoList
                             .get(infoList.size() - 1);
-                        ((zemZ)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
+                        ((OZDataBand)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
                             + pLastGroupInfo.xY4Q.GetCount());
                         pLastDetail.addDataBandName(band.getName());
-                        ((zemZ)(object)band).setMasterName(
+                        ((OZDataBand)(object)band).setMasterName(
                             pLastDetail.getName());
 
                         iLastDetailType = 0;
@@ -849,8 +849,8 @@ partial class OZReportForm : OZContainer {
                         }
 
                         // 加入UMD信息
-                        MakeUMD(((zemZ)(object)band), pLastGroupInfo,
-                            groupingInfosMap, ((zemZ)(object)pNextBand));
+                        MakeUMD(((OZDataBand)(object)band), pLastGroupInfo,
+                            groupingInfosMap, ((OZDataBand)(object)pNextBand));
                         continue;
                     }
                 }
@@ -864,50 +864,50 @@ partial class OZReportForm : OZContainer {
                 {
                     if (sortCols != null && sortCols.GetCount() > 0)
                     {
-                        pLastGroupInfo = _AddGroupingInfo(((zemZ)(object)band).getODIName() + "/"
-                            + ((zemZ)(object)band).getDataSourceName(),
+                        pLastGroupInfo = _AddGroupingInfo(((OZDataBand)(object)band).getODIName() + "/"
+                            + ((OZDataBand)(object)band).getDataSourceName(),
                             groupingInfosMap);
 
-                        ((zemZ)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
+                        ((OZDataBand)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
                             + pLastGroupInfo.xY4Q.GetCount());
 
-                        MakeUMD(((zemZ)(object)band), pLastGroupInfo,
-                            groupingInfosMap, ((zemZ)(object)pNextBand));
+                        MakeUMD(((OZDataBand)(object)band), pLastGroupInfo,
+                            groupingInfosMap, ((OZDataBand)(object)pNextBand));
                     }
                     else if (bFound
                         && pRegionParentDataBand != null)
                     {
-                        pLastGroupInfo = _AddGroupingInfo(((zemZ)(object)band).getODIName() + "/"
-                            + ((zemZ)(object)band).getDataSourceName(),
+                        pLastGroupInfo = _AddGroupingInfo(((OZDataBand)(object)band).getODIName() + "/"
+                            + ((OZDataBand)(object)band).getDataSourceName(),
                             groupingInfosMap);
 
                         // The key was just added by _AddGroupingInfo, so this lookup always
                         // succeeds here.
-                        if (groupingInfosMap.containsKey(((zemZ)(object)band).getODIName() + "/"
-                           + ((zemZ)(object)band).getDataSourceName()))
+                        if (groupingInfosMap.containsKey(((OZDataBand)(object)band).getODIName() + "/"
+                           + ((OZDataBand)(object)band).getDataSourceName()))
                         {
-                            infoList = groupingInfosMap.get(((zemZ)(object)band).getODIName()
-                                + "/" + ((zemZ)(object)band).getDataSourceName());
+                            infoList = groupingInfosMap.get(((OZDataBand)(object)band).getODIName()
+                                + "/" + ((OZDataBand)(object)band).getDataSourceName());
                             _CopyGroupInfo(band, pRegionParentDataBand, infoList,
                                 pLastGroupInfo);
                         }
 
-                        ((zemZ)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
+                        ((OZDataBand)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
                             + pLastGroupInfo.xY4Q.GetCount());
                     }
-                    else if (((zemZ)(object)pNextBand).getGDSIndex() > 0)
+                    else if (((OZDataBand)(object)pNextBand).getGDSIndex() > 0)
                     {
-                        pLastGroupInfo = _AddGroupingInfo(((zemZ)(object)band).getODIName()
-                            + "/" + ((zemZ)(object)band).getDataSourceName(),
+                        pLastGroupInfo = _AddGroupingInfo(((OZDataBand)(object)band).getODIName()
+                            + "/" + ((OZDataBand)(object)band).getDataSourceName(),
                             groupingInfosMap);
 
-                        ((zemZ)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
+                        ((OZDataBand)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
                             + pLastGroupInfo.xY4Q.GetCount());
                     }
                 }
                 else if (pRegionParentDataBand != null)
                 {
-                    if (JavaStringMethods.equals(((zemZ)(object)band).getODIName(),
+                    if (JavaStringMethods.equals(((OZDataBand)(object)band).getODIName(),
                         pRegionParentDataBand.getODIName()))
                     {
                         // A band in the same container that reads the same data set as the parent
@@ -915,18 +915,18 @@ partial class OZReportForm : OZContainer {
                         if (object.ReferenceEquals(
                             ((OZCBaseComponent)(object)pRegionParentDataBand).XFYq() ,
                             band.XFYq())
-                            && JavaStringMethods.equals(((zemZ)(object)band).getDataSourceName(),
+                            && JavaStringMethods.equals(((OZDataBand)(object)band).getDataSourceName(),
                             pRegionParentDataBand.getDataSourceName()))
                         {
-                            ((zemZ)(object)band).setGDSIndex(
+                            ((OZDataBand)(object)band).setGDSIndex(
                                 pRegionParentDataBand.getGDSIndex());
                         }
                         else
                         {
                             pLastGroupInfo = null;
                             String masterSetName = xmjbQ
-                                .getMasterSetName(((zemZ)(object)band).getODIName(),
-                                     ((zemZ)(object)band).getDataSourceName());
+                                .getMasterSetName(((OZDataBand)(object)band).getODIName(),
+                                     ((OZDataBand)(object)band).getDataSourceName());
 
                             if (JavaStringMethods.length(masterSetName) > 0)
                             {
@@ -940,15 +940,15 @@ partial class OZReportForm : OZContainer {
                                         pRegionParentDataBand.getODIName() + "/"
                                         + pRegionParentDataBand.getDataSourceName()))
                                     {
-                                        pLastGroupInfo = _AddGroupingInfo(((zemZ)(object)band).getODIName() + "/"
-                                            + ((zemZ)(object)band).getDataSourceName(),
+                                        pLastGroupInfo = _AddGroupingInfo(((OZDataBand)(object)band).getODIName() + "/"
+                                            + ((OZDataBand)(object)band).getDataSourceName(),
                                             groupingInfosMap);
-                                        ((zemZ)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
+                                        ((OZDataBand)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
                                             + pLastGroupInfo.xY4Q.GetCount());
                                         break;
                                     }
                                     masterSetName = xmjbQ
-                                        .getMasterSetName(((zemZ)(object)band).getODIName(),
+                                        .getMasterSetName(((OZDataBand)(object)band).getODIName(),
                                              masterSetName);
                                 }
                             }
@@ -958,21 +958,21 @@ partial class OZReportForm : OZContainer {
                             // band's XPCq instead.
                             if (pLastGroupInfo == null)
                             {
-                                String masterBand = ((zemZ)(object)band).getMasterName();
+                                String masterBand = ((OZDataBand)(object)band).getMasterName();
                                 pNextBand = ((OZCBaseComponent)(object)pRegionParentDataBand).XPCq()
                                     .getDataBandByName(masterBand);
 
                                 if (pNextBand != null)
                                 {
-                                    pLastGroupInfo = _AddGroupingInfo(((zemZ)(object)band).getODIName() + "/"
-                                        + ((zemZ)(object)band).getDataSourceName(),
+                                    pLastGroupInfo = _AddGroupingInfo(((OZDataBand)(object)band).getODIName() + "/"
+                                        + ((OZDataBand)(object)band).getDataSourceName(),
                                         groupingInfosMap);
-                                    ((zemZ)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
+                                    ((OZDataBand)(object)band).setGDSIndex(pLastGroupInfo.xW4Q
                                         + pLastGroupInfo.xY4Q.GetCount());
 
                                     // 加入UMD信息
-                                    MakeUMD(((zemZ)(object)band), pLastGroupInfo,
-                                        groupingInfosMap, ((zemZ)(object)pNextBand));
+                                    MakeUMD(((OZDataBand)(object)band), pLastGroupInfo,
+                                        groupingInfosMap, ((OZDataBand)(object)pNextBand));
                                 }
                             }
                         }
@@ -990,7 +990,7 @@ partial class OZReportForm : OZContainer {
 
                 if (pNextBand != null)
                 {
-                    zemZ nextDataBand = (zemZ)(object)pNextBand;
+                    OZDataBand nextDataBand = (OZDataBand)(object)pNextBand;
                     String curODIName = nextDataBand.getODIName();
                     String curDSName = nextDataBand.getDataSourceName();
 
@@ -1234,7 +1234,7 @@ partial class OZReportForm : OZContainer {
                         }
                         else if (pNextBand != null)
                         {
-                            OZList<String> bandList = ((zemZ)(object)pNextBand).X62q();
+                            OZList<String> bandList = ((OZDataBand)(object)pNextBand).X62q();
                             if (bandList != null)
                             {
                                 for (pos = 0; pos < bandList.GetCount(); pos++)

@@ -292,7 +292,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private OZGroupedDataSet m_resourceDataSource;
     private OZList<OZDataObject> m_odiInfos;
     public zmmZ xVVbQ;
-    private OZList<zAmZ> m_radioGroups;
+    private OZList<OZRadioGroup> m_radioGroups;
     private OZList<OZCBaseComponent> m_inputComps;
     private ParameterList m_formParams = new ParameterList();
     private ParameterList m_extraFormParams = new ParameterList();
@@ -485,7 +485,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         m_bundleSortByTop = true;
         m_odiInfos = new OZList<OZDataObject>();
         xVVbQ = new zmmZ();
-        m_radioGroups = new OZList<zAmZ>();
+        m_radioGroups = new OZList<OZRadioGroup>();
         m_inputComps = new OZList<OZCBaseComponent>();
 
         xUzbQ = oz.client.util.TimeZoneUtil.getDefault();
@@ -751,7 +751,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         RunEventLoop(x6HbQ);
 
         for (int a = 0; a < m_radioGroups.size(); a++) {
-        	zAmZ radioGroup = m_radioGroups.get(a);
+        	OZRadioGroup radioGroup = m_radioGroups.get(a);
         	radioGroup._OnEvent(x6HbQ);
         }
 
@@ -880,7 +880,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                     {
                         messageStr = OZCMessage.getFrame().GetViewerResource().GetExceptionMsg(1020030012);
                     }
-                    throw new zVuZ((String)dsNames.GetAt(idx) + " : " + messageStr);
+                    throw new OZReportException((String)dsNames.GetAt(idx) + " : " + messageStr);
                 }
 
                 String masterName = info.X4sq();
@@ -1364,7 +1364,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         RunEventLoop(x7HbQ);
 
         for (int a = 0; a < m_radioGroups.size(); a++) {
-        	zAmZ radioGroup = m_radioGroups.get(a);
+        	OZRadioGroup radioGroup = m_radioGroups.get(a);
         	radioGroup._OnEvent(x7HbQ);
         }
 
@@ -1482,12 +1482,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 }
 
                 xHVbQ.nDataBandHeight = band.getHeight();
-                xHVbQ.dataset = ((zemZ)band).getDataSource();
-                xHVbQ.nGDS = ((zemZ)band).getGDSIndex();
+                xHVbQ.dataset = ((OZDataBand)band).getDataSource();
+                xHVbQ.nGDS = ((OZDataBand)band).getGDSIndex();
 
                 if (xHVbQ.dataset != null)
                 {
-                    bool beHavingSpace = ((zemZ)band).Xb3q();
+                    bool beHavingSpace = ((OZDataBand)band).Xb3q();
                     double space = 0;
 
                     double sbHeight = 0;
@@ -2294,7 +2294,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 			if (aZ2l != null) {
 				double spaceheight = 0d;
 				if (aZ2l.getType() == 4 || aZ2l.getType() == 75) {
-					if (((zemZ)aZ2l).Xb3q()) {
+					if (((OZDataBand)aZ2l).Xb3q()) {
 						OZBand spaceBand = null;
 						OZList<OZBand> spaceBands = report.Xsibq();
 						if( spaceBands != null ) {
@@ -2409,7 +2409,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                                           * (currentIndex - 1), true);
                 OZReportForm firstPageReport = (OZReportForm) xvKbQ.get(0);
 
-                zyhZ pPDC = new zyhZ((System.Windows.Controls.Canvas)null, xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+                OZCanvasDC pPDC = new OZCanvasDC((System.Windows.Controls.Canvas)null, xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
                 OZCBindMaker_APage pBindInfo = new OZCBindMaker_APage();
                 pBindInfo.m_pOZCReportTemplate = this;
@@ -2674,7 +2674,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             if ((temp&0xff00) == 0)
                 sample.writeChar(temp);
             else
-                sample.write(zamZ._itoh(temp, 4));
+                sample.write(OZXmlUtil._itoh(temp, 4));
         }
         result = sample.XJnq();
         return result;
@@ -3084,7 +3084,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     	m_resourceLocale = strLocale;
     }
 
-    public OZList<zAmZ> X7kbq() {
+    public OZList<OZRadioGroup> X7kbq() {
         return m_radioGroups;
     }
 
@@ -3098,12 +3098,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         m_inputCompMapDirty = true;
     }
 
-    public zAmZ FindRadioGroupByParamName(String strName) {
+    public OZRadioGroup FindRadioGroupByParamName(String strName) {
     	if (zyuZ.IsEmpty(strName))
     		return null;
-		zAmZ btn;
+		OZRadioGroup btn;
 		for (int i = 0; i < m_radioGroups.size(); i++) {
-			btn = (zAmZ)m_radioGroups.get(i);
+			btn = (OZRadioGroup)m_radioGroups.get(i);
 			if (btn.getParamName().Equals(strName))
 				return btn;
 		}
@@ -3129,7 +3129,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(strName)) {
 					return inputComp.getParamNumValue();
 				}
-				zAmZ btn = ((zzmZ)inputComp).XE7q();
+				OZRadioGroup btn = ((OZInputRadioButton)inputComp).XE7q();
 				if (btn != null) {
 					if (btn.Xa8q())
 						return Double.NaN;
@@ -3139,14 +3139,14 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 						return Double.NaN;
 					}
 				} else {
-					String grpName = ((zzmZ)inputComp).XC7q();
-					int grpKey = ((zzmZ)inputComp).XD7q();
+					String grpName = ((OZInputRadioButton)inputComp).XC7q();
+					int grpKey = ((OZInputRadioButton)inputComp).XD7q();
 					OZList<OZCBaseComponent> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
 						OZCBaseComponent inputCalComp = (OZCBaseComponent)compList.get(i);
 						if (inputCalComp.getType() == 52) {
-				            zzmZ inputButton = (zzmZ)inputCalComp;
+				            OZInputRadioButton inputButton = (OZInputRadioButton)inputCalComp;
 				            if (inputButton.IsCorrectGroup(grpName, grpKey)) {
 				            	if (inputButton.Xx6q())
 				            		return inputButton.getParamNumValue();
@@ -3187,18 +3187,18 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 				if (!zyuZ.IsEmpty(inputCalValue) && inputCalValue.Equals(strName)) {
 					return inputComp.getParamValue();
 				}
-				zAmZ btn = ((zzmZ)inputComp).XE7q();
+				OZRadioGroup btn = ((OZInputRadioButton)inputComp).XE7q();
 				if (btn != null) {
 					return btn.buildMultiValue(false);
 				} else {
-					String grpName = ((zzmZ)inputComp).XC7q();
-					int grpKey = ((zzmZ)inputComp).XD7q();
+					String grpName = ((OZInputRadioButton)inputComp).XC7q();
+					int grpKey = ((OZInputRadioButton)inputComp).XD7q();
 					OZList<OZCBaseComponent> compList = XFkbq();
 					int n = compList.size();
 					for (int i = 0; i < n; i++) {
 						OZCBaseComponent inputCalComp = (OZCBaseComponent)compList.get(i);
 						if (inputCalComp.getType() == 52) {
-				            zzmZ inputButton = (zzmZ)inputCalComp;
+				            OZInputRadioButton inputButton = (OZInputRadioButton)inputCalComp;
 				            if (inputButton.IsCorrectGroup(grpName, grpKey)) {
 				            	if (inputButton.Xx6q())
 				            		return inputButton.getParamValue();
@@ -3277,9 +3277,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 					}
 					return false;
 				}
-				zzmZ inputCalComp = (zzmZ)destComp;
+				OZInputRadioButton inputCalComp = (OZInputRadioButton)destComp;
 				String grpName = inputCalComp.XC7q();
-				zAmZ btn = inputCalComp.XE7q();
+				OZRadioGroup btn = inputCalComp.XE7q();
 				// Setting a group name assigns the parsed values to every member of that group.
 				// The result is true if any member changed.
 				if ((btn == null && grpName.Equals(strName)) || (btn != null && btn.getParamName().Equals(strName))) {
@@ -3296,8 +3296,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 						OZCBaseComponent inputCalComp2 = (OZCBaseComponent)compList.get(i);
 						if (inputCalComp2.getType() == 52) {
 				            destComp = (zUmZ)inputCalComp2;
-				            if (((zzmZ)destComp).IsCorrectGroup(grpName, grpKey)) {
-				            	if (((zzmZ)destComp).setParamValues(values)) {
+				            if (((OZInputRadioButton)destComp).IsCorrectGroup(grpName, grpKey)) {
+				            	if (((OZInputRadioButton)destComp).setParamValues(values)) {
 									bResult = true;
 									if (destComp.xFcbQ != null)
 										destComp.xFcbQ.setNeedWritePage(true);
@@ -3512,9 +3512,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 							m_inputCompMap.put(inputCalValue2, inputComp2);
 						}
 
-			            zzmZ inputCalComp = (zzmZ)inputComp2;
+			            OZInputRadioButton inputCalComp = (OZInputRadioButton)inputComp2;
 			            String grpName = inputCalComp.XC7q();
-			            zAmZ btn = inputCalComp.XE7q();
+			            OZRadioGroup btn = inputCalComp.XE7q();
 			            if (btn == null) {
 				            // A radio component is also cached under its group name, or under its
 				            // group object's parameter name, but never replaces an existing key.
@@ -3606,9 +3606,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 						return inputComp2;
 					}
 
-		            zzmZ inputCalComp = (zzmZ)inputComp2;
+		            OZInputRadioButton inputCalComp = (OZInputRadioButton)inputComp2;
 		            String grpName = inputCalComp.XC7q();
-		            zAmZ btn = inputCalComp.XE7q();
+		            OZRadioGroup btn = inputCalComp.XE7q();
 		            if (btn == null) {
 			            if (!zyuZ.IsEmpty(grpName) && grpName.Equals(name)) {
 			            	return inputComp2;
@@ -3779,9 +3779,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         int totalBtnThis = m_radioGroups.GetCount();
         for (int i = totalBtnOtherRt - 1; i >= 0; i--)
         {
-            zAmZ srcBtn = otherRT.m_radioGroups.GetAt(i);
+            OZRadioGroup srcBtn = otherRT.m_radioGroups.GetAt(i);
             String btnName = srcBtn.getName();
-            zAmZ destBtn;
+            OZRadioGroup destBtn;
             bool bFound = false;
             for (int j = 0; j < totalBtnThis; j++)
             {

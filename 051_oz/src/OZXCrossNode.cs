@@ -200,7 +200,7 @@ class OZXCrossNode
         }
         parentNode.setHeight(parentNode.getHeight() + h);
 
-        z2lZ cellIndex = parentNode.label.XVbbq();
+        OZTableCellInfo cellIndex = parentNode.label.XVbbq();
         if (cellIndex != null)
         {
             cellIndex.xMubQ += nCellHeight;
@@ -228,7 +228,7 @@ class OZXCrossNode
         }
         parentNode.setWidth(parentNode.getWidth() + h);
 
-        z2lZ cellIndex = parentNode.label.XVbbq();
+        OZTableCellInfo cellIndex = parentNode.label.XVbbq();
         if (cellIndex != null)
         {
             cellIndex.xLubQ += nCellWidth;
@@ -381,7 +381,7 @@ class OZXCrossNode
             }
             // The row start is shifted by fixed top-level rows times value pivots. Example: 2
             // fixed rows with 3 pivots adds 6.
-            z2lZ cellIndex = parentNode.XTabq().XVbbq();
+            OZTableCellInfo cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
             if (mergeCell)
             {
@@ -465,7 +465,7 @@ class OZXCrossNode
             {
                 ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
-            z2lZ cellIndex = parentNode.XTabq().XVbbq();
+            OZTableCellInfo cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, parentNode.X1abq(), cellIndex.xKubQ + nFixedTopLevelRowCount * nValPivotNum, 1, cellIndex.xMubQ);
             if (mergeCell)
             {
@@ -554,7 +554,7 @@ class OZXCrossNode
             {
                 ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
-            z2lZ cellIndex = parentNode.XTabq().XVbbq();
+            OZTableCellInfo cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
             if (mergeCell)
             {
@@ -636,7 +636,7 @@ class OZXCrossNode
             {
                 ((OZCrossTabShape)title).setCaption2(parentNode.XSabq());
             }
-            z2lZ cellIndex = parentNode.XTabq().XVbbq();
+            OZTableCellInfo cellIndex = parentNode.XTabq().XVbbq();
             ((LabelComponent)title).SetCellIndex(0, cellIndex.xJubQ + nFixedTopLevelColumnCount * nPivotNum, parentNode.X1abq(), cellIndex.xLubQ, 1);
             if (mergeCell)
             {

@@ -290,7 +290,7 @@ internal class OZXLSWriter : IExcelWriter
             PageSetup().setRowsOnEachPage(strRange);
             return true;
         }
-        catch (zVuZ)
+        catch (OZReportException)
         {
             return false;
         }
@@ -307,7 +307,7 @@ internal class OZXLSWriter : IExcelWriter
             PageSetup().setColsOnEachPage(strRange);
             return true;
         }
-        catch (zVuZ)
+        catch (OZReportException)
         {
             return false;
         }

@@ -3,7 +3,6 @@ using System.Text;
 using OZXCircle = ComponentOval;
 using OZXContainer = OZContainer;
 using OZXPage = OZPage;
-using OZXmlUtil = zamZ;
 using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;
 

@@ -2,7 +2,6 @@ using System.Text;
 using OZXRectangle = ComponentRect;
 using OZXContainer = OZContainer;
 using OZXPage = OZPage;
-using OZXmlUtil = zamZ;
 using OZString = JavaStringMethods;
 using OZStringUtil = zyuZ;
 

@@ -6,7 +6,6 @@ using FormatPage = zkiZ;
 using FormatSheet = zsiZ;
 using IntegerValue = OZWPFViewer_Lib.OZInteger;
 using ObjectUtil = JavaStringMethods;
-using UILabel = zQBZ;
 using UITextField = zdCZ;
 
 /// <summary>

@@ -238,7 +238,7 @@ class ReportBand : OZContainer {
         c.setOwner(this);
       } //ends for(..)
     } //ends try
-    catch (zVuZ kze) {
+    catch (OZReportException kze) {
       String s = ": ";
       s += kze.GetErrorMessageSuper();
       zyuZ.SEND_DEBUG(s);
@@ -333,10 +333,10 @@ class ReportBand : OZContainer {
       case 13:
       case 15:
         try {
-          // A zVuZ thrown during the lookup is swallowed and the result stays null. A null
+          // A OZReportException thrown during the lookup is swallowed and the result stays null. A null
           // expander is not covered by this catch.
           dummy = expander.getExpanderByName(getParentName()).getJScriptDataSource(ref gds);
-        } catch (zVuZ) {
+        } catch (OZReportException) {
         }
         break;
       default: break;

@@ -75,7 +75,7 @@ internal class ShapeProp : zNBZ
 		m_btnTxtColor.addActionListener(actionPerformed);
 		add(m_btnTxtColor);
 
-		zQBZ l = new zQBZ();
+		UILabel l = new UILabel();
 		l.setText(OZUIConst.getResource("shape.foreground.color.text"));
 		l.setLabelFor(m_btnTxtColor);
 		l.setBounds(10, 10, 100, 20);
@@ -87,7 +87,7 @@ internal class ShapeProp : zNBZ
 		m_btnFillColor.addActionListener(actionPerformed);
 		add(m_btnFillColor);
 
-		l = new zQBZ();
+		l = new UILabel();
 		l.setText(OZUIConst.getResource("shape.background.color.text"));
 		l.setLabelFor(m_btnFillColor);
 		l.setBounds(10, 35, 100, 20);
@@ -98,7 +98,7 @@ internal class ShapeProp : zNBZ
 		m_boxLineWidth.setBounds(115, 60, 120, 20);
 		add(m_boxLineWidth);
 
-		l = new zQBZ();
+		l = new UILabel();
 		l.setText(OZUIConst.getResource("shape.thickness.color.text"));
 		l.setLabelFor(m_boxLineWidth);
 		l.setBounds(10, 60, 100, 20);
@@ -109,7 +109,7 @@ internal class ShapeProp : zNBZ
 		m_colorOpaqueBox.setBounds(115, 85, 120, 20);
 		add(m_colorOpaqueBox);
 
-		l = new zQBZ();
+		l = new UILabel();
 		l.setText(OZUIConst.getResource("shape.opaque.color.text"));
 		l.setLabelFor(m_colorOpaqueBox);
 		l.setBounds(10, 85, 100, 20);
@@ -120,7 +120,7 @@ internal class ShapeProp : zNBZ
 		m_colorLineTypeBox.setBounds(115, 110, 120, 20);
 		add(m_colorLineTypeBox);
 
-		l = new zQBZ();
+		l = new UILabel();
 		l.setText(OZUIConst.getResource("shape.line.type.color.text"));
 		l.setLabelFor(m_colorLineTypeBox);
 		l.setBounds(10, 110, 100, 20);
@@ -133,7 +133,7 @@ internal class ShapeProp : zNBZ
 		m_btnTooltipText.setBounds(115, 135, 120, 20);
 		add(m_btnTooltipText);
 
-		l = new zQBZ();
+		l = new UILabel();
 		l.setText(CStringResource.GetStringResource("1160")); // tooltip text
 		l.setLabelFor(m_btnTooltipText);
 		l.setBounds(10, 135, 100, 20);

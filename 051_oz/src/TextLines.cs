@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using TextLine = zKhZ;
-using Device = zyhZ;
+using Device = OZCanvasDC;
 using Point = oz.@internal.OZPoint;
 using Rect = oz.@internal.OZRect;
 using JsonText = oz.viewer.util.OZCJson;

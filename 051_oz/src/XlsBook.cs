@@ -276,7 +276,7 @@ internal class XlsBook
       this.fonts.getItems(0).Assign(F);
       return;
     }
-    throw new zVuZ("No Fonts");
+    throw new OZReportException("No Fonts");
   }
   private XlsFont GetDefaultFont()
   {
@@ -284,7 +284,7 @@ internal class XlsBook
     {
       return this.fonts.getItems(0);
     }
-    throw new zVuZ("No Fonts");
+    throw new OZReportException("No Fonts");
   }
   private void SetCodepage(int Value)
   {
@@ -356,12 +356,12 @@ internal class XlsBook
     // less is refused after that.
     if ((this.version & 2) != 0 || (this.version & 4) != 0)
     {
-      throw new zVuZ("Can not write Excel 2.1/3.0 files");
+      throw new OZReportException("Can not write Excel 2.1/3.0 files");
     }
     z6pZ z6pZ = new z6pZ(this);
     if (this.version <= 8)
     {
-      throw new zVuZ("Not support");
+      throw new OZReportException("Not support");
     }
     // Any sheet reference items force one EXTERNSHEET entry, pointing at a SUPBOOK keyed by
     // z1pZ.xulcQ, to be added before writing (once: the extern list returns the one it holds).
@@ -496,14 +496,14 @@ internal class XlsBook
     {
       if (this.externNames.getExternSheets(Index).X8Abq() >= 61440)
       {
-        throw new zVuZ(zOpZ.x4jcQ);
+        throw new OZReportException(zOpZ.x4jcQ);
       }
       int num = this.externNames.getExternSheets(Index).X8Abq();
       result = this.sheets.getItems(num).getAsFloat(Col, Row);
     }
     else
     {
-      throw new zVuZ(zOpZ.x5jcQ);
+      throw new OZReportException(zOpZ.x5jcQ);
     }
     return result;
   }

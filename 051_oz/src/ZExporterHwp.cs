@@ -236,7 +236,7 @@ internal partial class zOrZ
 
                             // Escaping must run before the tab replacement. Otherwise the angle
                             // brackets of the inserted <TAB/> element would be escaped too.
-                            szText = zamZ.convertREF(szText);     // < > & " ' 문자 치환
+                            szText = OZXmlUtil.convertREF(szText);     // < > & " ' 문자 치환
                             szText = szText.Replace("\t", "<TAB/>");
 
                             bool bToc = SettingToc(pOneComp, page);
@@ -519,18 +519,18 @@ internal partial class zOrZ
         {
             // The legend follows the same rule as the chart, using XL7q for the side and XH7q for
             // the item width.
-            if (((zzmZ)pOneComp).Xu6q() != 2)
+            if (((OZInputRadioButton)pOneComp).Xu6q() != 2)
             {
-                if (((zzmZ)pOneComp).XL7q() == 0)
+                if (((OZInputRadioButton)pOneComp).XL7q() == 0)
                 {
                     // 범례항목을 왼쪽에 배치한 경우
                     // 범례항목 폭:X6, 여분:2
-                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + ((zzmZ)pOneComp).XH7q() + 2.0) * xJJcQ * xKJcQ);
-                } else if (((zzmZ)pOneComp).XL7q() == 2)
+                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + ((OZInputRadioButton)pOneComp).XH7q() + 2.0) * xJJcQ * xKJcQ);
+                } else if (((OZInputRadioButton)pOneComp).XL7q() == 2)
                 {
                     // 범례항목을 오른쪽 배치한 경우
                     // 범례항목 폭:X6, 여분:2
-                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + ((zzmZ)pOneComp).XH7q() + 2.0) * xJJcQ * xKJcQ);
+                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + ((OZInputRadioButton)pOneComp).XH7q() + 2.0) * xJJcQ * xKJcQ);
                 }
             }
         } else if (nType == 55)

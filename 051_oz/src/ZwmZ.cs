@@ -844,7 +844,7 @@ using OZWPFViewer.viewer;
                     try
                     {
                         zzhZ g = null;
-                        g = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), canvas.X65bq(), xmjbQ.X5kbq(),
+                        g = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), canvas.X65bq(), xmjbQ.X5kbq(),
                             xmjbQ.xxWbQ, xmjbQ.Xxkbq(), 72, 1.0, null, 3);
                         // Draws the full source rectangle into the target size, which performs the
                         // resampling.

@@ -26,7 +26,7 @@ internal class z2hZ : z4hZ
 				string name = reader.ElementAt(i).xqQ;
 				if (!types.containsKey(name))
 				{
-					throw new zVuZ(strDataSourceName + " '" + name + "' has no field_type");
+					throw new OZReportException(strDataSourceName + " '" + name + "' has no field_type");
 				}
 				cols.Add(new zVhZ(name, types.get(name)));
 				rowDataList.Add(reader.ElementAt(i).xzhQ);
@@ -58,7 +58,7 @@ internal class z2hZ : z4hZ
 
 	public override void setDataSourceName(string name)
 	{
-		throw new zVuZ("SystemSource can not set name");
+		throw new OZReportException("SystemSource can not set name");
 	}
 
 	private bool IsCalculated(int index)

@@ -53,7 +53,7 @@ internal class z3fZ : zZfZ
     {
         if (m_pDC == null && m_template != null)
         {
-            m_pDC = new zyhZ((System.Windows.Controls.Canvas)null, m_template.xQWbQ, false, m_template.X5kbq(), m_template.xxWbQ, m_template.Xxkbq());
+            m_pDC = new OZCanvasDC((System.Windows.Controls.Canvas)null, m_template.xQWbQ, false, m_template.X5kbq(), m_template.xxWbQ, m_template.Xxkbq());
         }
         return m_pDC;
     }

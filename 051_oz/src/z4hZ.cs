@@ -295,7 +295,7 @@ internal class z4hZ : OZGroupedDataSet {
 					}
 					xc4Q = false;
 				}
-			} catch (zVuZ) {
+			} catch (OZReportException) {
 				for (a = 0; a < xw4Q; a++) {
 					xv4Q[a] = (-1);
 				}
@@ -441,7 +441,7 @@ internal class z4hZ : OZGroupedDataSet {
 				xc4Q = false;
 			}
 			return success;
-		} catch (zVuZ) {
+		} catch (OZReportException) {
 			xv4Q[gds]--;
 			return false;
 		}
@@ -480,7 +480,7 @@ internal class z4hZ : OZGroupedDataSet {
 			xv4Q[gds]++;
 			xg4Q = oldIdx;
 			return false;
-		} catch (zVuZ) {
+		} catch (OZReportException) {
 			xv4Q[gds]++;
 			return false;
 		}
@@ -558,7 +558,7 @@ internal class z4hZ : OZGroupedDataSet {
 				if (idx <= n) {
 					return true;
 				}
-			} catch (zVuZ) {
+			} catch (OZReportException) {
 				return false;
 			}
 
@@ -690,7 +690,7 @@ internal class z4hZ : OZGroupedDataSet {
 		int cnt = 0;
 		try {
 			cnt = currentDataSet.getFetchedRowCount();
-		} catch (zVuZ ex) {
+		} catch (OZReportException ex) {
 			ViewerException.printStackTrace_Debug(ex);
 			string buf = "[Exception: TotalAVG] Field must be number type: ";
 			buf += ex.GetErrorMessageSuper();

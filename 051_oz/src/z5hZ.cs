@@ -688,7 +688,7 @@ using System.Linq;
                     xc4Q = false;
                 return result;
             }
-            catch (zVuZ)
+            catch (OZReportException)
             {
                 --xv4Q[gds];
                 return false;
@@ -741,7 +741,7 @@ using System.Linq;
                     return false;
                 }
             }
-            catch (zVuZ)
+            catch (OZReportException)
             {
                 ++xv4Q[gds];
                 return false;

@@ -1123,7 +1123,7 @@ class z6pZ
 		{
 			// The older layouts are not supported here and throw. This also affects
 			// WriteToStream40, which calls this method unconditionally.
-			throw new zVuZ("NOT_SUPPORT");
+			throw new OZReportException("NOT_SUPPORT");
 		}
 	}
 
@@ -1213,7 +1213,7 @@ class z6pZ
 		zHoZ Sheet = workbook.XQBbq().getItems(sheetIndex);
 		if (workbook.XQCq() < 32)
 		{
-			throw new zVuZ("NOT_SUPPORT");
+			throw new OZReportException("NOT_SUPPORT");
 		}
 		zMqZ SETUP = new zMqZ();
 		SETUP.xZ9bQ = 1184;

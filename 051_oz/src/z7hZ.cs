@@ -98,7 +98,7 @@ internal class z7hZ : z4hZ
 	}
 	public override void setDataSourceName(string name)
 	{
-		throw new zVuZ("SystemSource can not set name");
+		throw new OZReportException("SystemSource can not set name");
 	}
 	/// <summary>
 	/// Only the current date and time fields (0 to 2) and the created ones (6 to 8) have a date

@@ -250,11 +250,11 @@ internal class z9hZ
             string name = currentParent.getMasterName();
             if (JavaStringMethods.length(name) != 0)
             {
-                if (currentParent is zemZ)
+                if (currentParent is OZDataBand)
                 {
-                    if (((zemZ)currentParent).XPCq() != null)
+                    if (((OZDataBand)currentParent).XPCq() != null)
                     {
-                        OZBand dbLoc = ((zemZ)currentParent).XPCq().getDataBandByName(name);
+                        OZBand dbLoc = ((OZDataBand)currentParent).XPCq().getDataBandByName(name);
                         if (dbLoc != null)
                         {
                             currentParent = dbLoc.XBYq();

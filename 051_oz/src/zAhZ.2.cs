@@ -7,7 +7,7 @@ using System.Printing;
 /// Maps report coordinates in points (1/72 inch) to device pixels of a printer or canvas, and draws
 /// alpha-blended fills and gradients as tiles over what already lies beneath.
 /// </summary>
-class zAhZ : zyhZ
+class zAhZ : OZCanvasDC
 {
     /// <summary>
     /// GDI GetDeviceCaps indices: LOGPIXELSX/Y give device dots per inch, PHYSICALOFFSETX/Y give
@@ -325,7 +325,7 @@ class zAhZ : zyhZ
                     {
                         // The tile renderer uses the same dpi scale as this device, so one tile
                         // pixel equals one device pixel.
-                        zyhZ chart = new zyhZ(xL2Q, true, xJZQ, sheet.X65bq(), xG2Q, xI2Q, xJ2Q ? 0 : (int)xH2Q, 72, m_dpiScale * m_scale, null, 1);
+                        OZCanvasDC chart = new OZCanvasDC(xL2Q, true, xJZQ, sheet.X65bq(), xG2Q, xI2Q, xJ2Q ? 0 : (int)xH2Q, 72, m_dpiScale * m_scale, null, 1);
 
                         // Shifts the tile origin so the tile shows its own part of the shape; the
                         // matching reverse shift follows before dispose.
@@ -439,7 +439,7 @@ class zAhZ : zyhZ
                     Bitmap image = null;
                     try
                     {
-                        zyhZ chart = new zyhZ(xL2Q, true, xJZQ, sheet.X65bq(), xG2Q, xI2Q, xJ2Q ? 0 : (int)xH2Q, 72, (double)(m_dpiScale * m_scale * (float)backgroundDpiLevel / (float)m_dpiX), null, 1);
+                        OZCanvasDC chart = new OZCanvasDC(xL2Q, true, xJZQ, sheet.X65bq(), xG2Q, xI2Q, xJ2Q ? 0 : (int)xH2Q, 72, (double)(m_dpiScale * m_scale * (float)backgroundDpiLevel / (float)m_dpiX), null, 1);
 
                         chart.OffsetWindowOrg_Core(chart.stoz(x + x_pos / (m_dpiScale * m_scale)), chart.stoz(y + y_pos / (m_dpiScale * m_scale)));
                         zbjZ inRect = new zbjZ(x + (x_pos + 1) / (m_dpiScale * m_scale), y + (y_pos + 1) / (m_dpiScale * m_scale), x + (x_pos + pwidth - 1) / (m_dpiScale * m_scale), y + (y_pos + pheight - 1) / (m_dpiScale * m_scale));

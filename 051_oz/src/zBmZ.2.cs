@@ -828,9 +828,9 @@ public string getSignImage(bool bUseSignImageSize) {
 				System.Drawing.Bitmap myRetImage = null;
 				try {
 
-					zyhZ signDC = null;
+					OZCanvasDC signDC = null;
 					if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozvp;")) {
-						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
+						signDC = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, 1, null, 3);
 						OzPdfPath gp_mat = new OzPdfPath(signDC, 0, 0, 1, 1);
@@ -842,7 +842,7 @@ public string getSignImage(bool bUseSignImageSize) {
 						p.endPath();
 					}
 					else if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozpt;")) {
-						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
+						signDC = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, fOrg_w, null, 3);
 						/////여기서 처음 그릴 위치를 잡이준다.
@@ -862,7 +862,7 @@ public string getSignImage(bool bUseSignImageSize) {
 						}
 						setCaption(bak_caption);
 					} else if(JavaStringMethods.length(m_strValue) > 17 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 17), "data:image/ozdpi,")) {
-						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
+						signDC = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 								xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 								72, 1, null, 3);
 						int ptDash = m_strValue.IndexOf(';');
@@ -878,7 +878,7 @@ public string getSignImage(bool bUseSignImageSize) {
 								dw,
 								dh, 17);
 					} else {
-						signDC = new zyhZ(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
+						signDC = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 										xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 										72, 1, null, 3);
 						z8iZ s_image = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);

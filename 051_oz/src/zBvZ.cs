@@ -197,7 +197,7 @@ internal class zBvZ : ReportScriptNode {
       case 's':
         // Data source is read from a different table key per component kind. Other kinds give an
         // empty string, not an error.
-        if (comp is zemZ) return ((zemZ) comp).getAttr("DATASOURCENAME");
+        if (comp is OZDataBand) return ((OZDataBand) comp).getAttr("DATASOURCENAME");
         if (comp is zjmZ) return ((zjmZ) comp).getAttr("DATASET");
         return "";
       case 'r':

@@ -20,7 +20,7 @@ internal class zEiZ : zNBZ
     private CChartResSubKeys m_subKeys;
     private JComboBox m_classBox;
     private JComboBox m_typeBox;
-    private zQBZ m_explanation;
+    private UILabel m_explanation;
     private zFBZ m_btnOK;
     private zFBZ m_btnCancel;
     private DialogDelegate mOk;
@@ -46,7 +46,7 @@ internal class zEiZ : zNBZ
         m_typeBox.addActionListener(typeChanged);
         add(m_typeBox);
 
-        m_explanation = new zQBZ();
+        m_explanation = new UILabel();
         m_explanation.setBounds(10, 60, 275, 40);
         add(m_explanation);
 

@@ -124,12 +124,12 @@ internal class zGiZ : zLiZ
 			if (temp.getType() == 52)
 			{
 				zUmZ comp = (zUmZ)temp;
-				zzmZ comp_fin = (zzmZ)comp;
+				OZInputRadioButton comp_fin = (OZInputRadioButton)comp;
 				if (comp_fin.IsCorrectGroup(name, page))
 				{
 					if (stat == 0)
 					{
-						zAmZ data = comp_fin.XE7q();
+						OZRadioGroup data = comp_fin.XE7q();
 						if (data != null)
 						{
 							if (data.Xa8q())
@@ -148,7 +148,7 @@ internal class zGiZ : zLiZ
 					}
 					if (comp.XsYq() == index)
 					{
-						zzmZ comp_temp = (zzmZ)comp;
+						OZInputRadioButton comp_temp = (OZInputRadioButton)comp;
 						if (stat < 0)
 						{
 							i++;
@@ -158,7 +158,7 @@ internal class zGiZ : zLiZ
 								if (comp_final.getType() == 52)
 								{
 									comp = (zUmZ)comp_final;
-									comp_fin = (zzmZ)comp;
+									comp_fin = (OZInputRadioButton)comp;
 									if (comp_fin.IsCorrectGroup(name, page) && comp.XsYq() != index && comp_fin.Xx6q())
 									{
 										if (comp.xFcbQ != null)
@@ -208,9 +208,9 @@ internal class zGiZ : zLiZ
 					if (type == 52)
 					{
 						zUmZ uicomp = (zUmZ)comp;
-						if (((zViZ)wcomp).XlCq() != null && ((zzmZ)uicomp).IsCorrectGroup(name, page))
+						if (((zViZ)wcomp).XlCq() != null && ((OZInputRadioButton)uicomp).IsCorrectGroup(name, page))
 						{
-							((zvnZ)((zViZ)wcomp).XlCq()).setSelected(((zzmZ)uicomp).Xx6q());
+							((zvnZ)((zViZ)wcomp).XlCq()).setSelected(((OZInputRadioButton)uicomp).Xx6q());
 							((zvnZ)((zViZ)wcomp).XlCq()).repaint();
 						}
 					}
@@ -2727,7 +2727,7 @@ internal class zGiZ : zLiZ
 				}
 				if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
 				{
-					z2lZ tbl = ((LabelComponent)component.X4Bq()).XVbbq();
+					OZTableCellInfo tbl = ((LabelComponent)component.X4Bq()).XVbbq();
 					if (tbl != null)
 					{
 						this.contextMenu.AppendMenu(10);
@@ -2742,7 +2742,7 @@ internal class zGiZ : zLiZ
 									compType = this.selection.getElementAt(i).X4Bq().getType();
 									if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
 									{
-										z2lZ t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
+										OZTableCellInfo t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
 										if (t == null || t.xNubQ != tbl.xNubQ)
 										{
 											enableSaveTableAsPNG = false;
@@ -2771,7 +2771,7 @@ internal class zGiZ : zLiZ
 									compType = this.selection.getElementAt(i).X4Bq().getType();
 									if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
 									{
-										z2lZ t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
+										OZTableCellInfo t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
 										if (t == null || t.xNubQ != tbl.xNubQ)
 										{
 											enableSaveTableAsHTML = false;
@@ -3950,7 +3950,7 @@ internal class zGiZ : zLiZ
 			this.xbbbQ.CreateControl(this.reportView.getScale(this.currentComp.X5Bq()));
 			this.xbbbQ.SetFocus();
 
-			this.xbbbQ.SetText(zamZ.replace(pOne.getCaption(), "\n", "\r\n"));
+			this.xbbbQ.SetText(OZXmlUtil.replace(pOne.getCaption(), "\n", "\r\n"));
 		}
 
 		return;
@@ -4382,7 +4382,7 @@ internal class zGiZ : zLiZ
 				{
 					if (start == pageIndex)
 					{
-						pMyPgCompVector.xpcbQ.paintTextLines((zyhZ)pDC, this.selStartLine, this.selStartChar, this.selEndLine, this.selEndChar);
+						pMyPgCompVector.xpcbQ.paintTextLines((OZCanvasDC)pDC, this.selStartLine, this.selStartChar, this.selEndLine, this.selEndChar);
 					}
 				}
 				else
@@ -4391,29 +4391,29 @@ internal class zGiZ : zLiZ
 					{
 						if (bForward)
 						{
-							pMyPgCompVector.xpcbQ.paintTextLines((zyhZ)pDC, this.selStartLine, this.selStartChar, -1, -1);
+							pMyPgCompVector.xpcbQ.paintTextLines((OZCanvasDC)pDC, this.selStartLine, this.selStartChar, -1, -1);
 						}
 						else
 						{
-							pMyPgCompVector.xpcbQ.paintTextLines((zyhZ)pDC, this.selEndLine, this.selEndChar, -1, -1);
+							pMyPgCompVector.xpcbQ.paintTextLines((OZCanvasDC)pDC, this.selEndLine, this.selEndChar, -1, -1);
 						}
 					}
 					else if (end == pageIndex)
 					{
 						if (bForward)
 						{
-							pMyPgCompVector.xpcbQ.paintTextLines((zyhZ)pDC, -1, -1, this.selEndLine, this.selEndChar);
+							pMyPgCompVector.xpcbQ.paintTextLines((OZCanvasDC)pDC, -1, -1, this.selEndLine, this.selEndChar);
 						}
 						else
 						{
-							pMyPgCompVector.xpcbQ.paintTextLines((zyhZ)pDC, -1, -1, this.selStartLine, this.selStartChar);
+							pMyPgCompVector.xpcbQ.paintTextLines((OZCanvasDC)pDC, -1, -1, this.selStartLine, this.selStartChar);
 						}
 					}
 					else
 					{
 						if (end > pageIndex && start < pageIndex)
 						{
-							pMyPgCompVector.xpcbQ.paintTextLines((zyhZ)pDC, -1, -1, -1, -1);
+							pMyPgCompVector.xpcbQ.paintTextLines((OZCanvasDC)pDC, -1, -1, -1, -1);
 						}
 					}
 				}
@@ -5742,7 +5742,7 @@ internal class zGiZ : zLiZ
 							tmpPage = tmpMgr.GetPageComponent(sequenceTable.GetAt(i).xT3Q, sequenceTable.GetAt(i).xU3Q, true);
 							TextLines DisplayInterface = new TextLines();
 							double tmpZoom = this.reportView.GetDocument().GetZoomScale();
-							zyhZ pDC = (new zyhZ( tmpPage.xmjbQ.xQWbQ, true, tmpPage.xmjbQ.Xplbq(), MeasureDC.X65bq(), tmpPage.xmjbQ.X5kbq(), tmpPage.xmjbQ.xxWbQ, tmpPage.xmjbQ.Xxkbq(), this.reportView.GetDocument().GetDisplayDPI(), (float)tmpZoom / 100.0f * tmpPage.GetReportInformation().GetRatio(), (z9iZ)null, 1));
+							OZCanvasDC pDC = (new OZCanvasDC( tmpPage.xmjbQ.xQWbQ, true, tmpPage.xmjbQ.Xplbq(), MeasureDC.X65bq(), tmpPage.xmjbQ.X5kbq(), tmpPage.xmjbQ.xxWbQ, tmpPage.xmjbQ.Xxkbq(), this.reportView.GetDocument().GetDisplayDPI(), (float)tmpZoom / 100.0f * tmpPage.GetReportInformation().GetRatio(), (z9iZ)null, 1));
 							pDC.xqZQ = DisplayInterface;
 							tmpPage.print((zzhZ)pDC, tmpPage, 5, (zbjZ)null);
 
@@ -5993,7 +5993,7 @@ internal class zGiZ : zLiZ
 			System.Drawing.Bitmap bitmap = null;
 			try
 			{
-				zyhZ dc = new zyhZ(template.xQWbQ, true, template.Xplbq(), org.X65bq(),
+				OZCanvasDC dc = new OZCanvasDC(template.xQWbQ, true, template.Xplbq(), org.X65bq(),
 						template.X5kbq(), template.xxWbQ, template.Xxkbq(), 72, 1, null, 3);
 				comp.paintMySelf(dc, 0, 0);
 				dc.Dispose();
@@ -6126,7 +6126,7 @@ internal class zGiZ : zLiZ
 			System.Drawing.Bitmap bitmap = null;
 			try
 			{
-				zyhZ dc = new zyhZ(template.xQWbQ, true, template.Xplbq(), org.X65bq(),
+				OZCanvasDC dc = new OZCanvasDC(template.xQWbQ, true, template.Xplbq(), org.X65bq(),
 						template.X5kbq(), template.xxWbQ, template.Xxkbq(), 72, 1, null, 3);
 				for (int i = 0; i < cells.size(); i++)
 				{
@@ -6169,7 +6169,7 @@ internal class zGiZ : zLiZ
 		int rows = 0, cols = 0;
 		for (int i = 0; i < cells.size(); i++)
 		{
-			z2lZ info = cells.get(i).XVbbq();
+			OZTableCellInfo info = cells.get(i).XVbbq();
 			rows = System.Math.Max(rows, info.xKubQ + info.xMubQ);
 			cols = System.Math.Max(cols, info.xJubQ + info.xLubQ);
 		}
@@ -6178,7 +6178,7 @@ internal class zGiZ : zLiZ
 		for (int i = 0; i < cells.size(); i++)
 		{
 			LabelComponent cell = cells.get(i);
-			z2lZ info = cell.XVbbq();
+			OZTableCellInfo info = cell.XVbbq();
 			if (info.xKubQ < 0 || info.xJubQ < 0 || covered[info.xKubQ, info.xJubQ])
 			{
 				continue;
@@ -6203,7 +6203,7 @@ internal class zGiZ : zLiZ
 				LabelComponent cell = starts[r, c];
 				if (cell != null)
 				{
-					z2lZ info = cell.XVbbq();
+					OZTableCellInfo info = cell.XVbbq();
 					html.Append("<td");
 					if (info.xMubQ > 1)
 					{

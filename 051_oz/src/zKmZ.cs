@@ -41,7 +41,7 @@ internal class zKmZ : zXlZ {
         sb.Append(name);
         sb.Append("=");
         sb.Append("\"");
-        sb.Append(zamZ.convertREF(getAttr(name).toString()));
+        sb.Append(OZXmlUtil.convertREF(getAttr(name).toString()));
         sb.Append("\"");
     }
 

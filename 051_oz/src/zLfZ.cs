@@ -5,7 +5,7 @@
 internal class zLfZ : zKfZ {
     /// <summary>
     /// The full code, flags included, goes to the handler's constructor. Any unlisted code,
-    /// including zero or a negative value, throws zVuZ, so null is never returned.
+    /// including zero or a negative value, throws OZReportException, so null is never returned.
     /// </summary>
     public static zIfZ newInstance( int i ) {
         zIfZ instance = null;
@@ -55,19 +55,19 @@ internal class zLfZ : zKfZ {
             case 2097158: instance = new zYfZ( i ); break;
             // 2097159 to 2097161 are 0x200000 + 7, 8 and 9. The base codes 7 to 9 have no case
             // either, so these throw like the default does.
-            case 2097159: throw new zVuZ( "Type  unknown" );
-            case 2097160: throw new zVuZ( "Type  unknown" );
-            case 2097161: throw new zVuZ( "Type  unknown" );
+            case 2097159: throw new OZReportException( "Type  unknown" );
+            case 2097160: throw new OZReportException( "Type  unknown" );
+            case 2097161: throw new OZReportException( "Type  unknown" );
             case 2097162: instance = new zYfZ( i ); break;
             case 2097163: instance = new zYfZ( i ); break;
             case 4194309: instance = new zYfZ( i ); break;
             case 4194310: instance = new zYfZ( i ); break;
-            case 4194311: throw new zVuZ( "Type  unknown" );
-            case 4194312: throw new zVuZ( "Type  unknown" );
-            case 4194313: throw new zVuZ( "Type  unknown" );
+            case 4194311: throw new OZReportException( "Type  unknown" );
+            case 4194312: throw new OZReportException( "Type  unknown" );
+            case 4194313: throw new OZReportException( "Type  unknown" );
             case 4194314: instance = new zYfZ( i ); break;
             case 4194315: instance = new zYfZ( i ); break;
-            default: throw new zVuZ( "Type  unknown" );
+            default: throw new OZReportException( "Type  unknown" );
         }
         return instance;
     }

@@ -95,7 +95,7 @@ internal class zLrZ
 	/// oSortedComp is the z-order of the output.
 	/// </summary>
 	public void writeHwpml( OZPage page ) {
-		zyhZ oDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
+		OZCanvasDC oDC = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
 		LabelComponent pOneComp = null;
 		int nCompType = -1;
 		OZList<OZCBaseComponent> oCArray;
@@ -126,12 +126,12 @@ internal class zLrZ
 					oSortedComp.add(pComp);
 					continue;
 				}
-				z2lZ pTable = pOneComp.XVbbq();
+				OZTableCellInfo pTable = pOneComp.XVbbq();
 				// When saving as a table is off, or the component has no table link, it is emitted
 				// on its own.
 				if( pTable != null && this.optHwp97.GetSaveAsTable() )
 				{
-					z2lZ curTable = new z2lZ(pTable);
+					OZTableCellInfo curTable = new OZTableCellInfo(pTable);
 					zOrZ.setTableInit(pTableArray, oSortedComp, page, curTable, (LabelComponent) pComp);
 					// Components that chk_TableCell accepts are written later inside their table,
 					// so they are not added again here.
@@ -235,8 +235,8 @@ internal class zLrZ
 							makeCircle(pOneComp, nCompType);
 						}
 					}
-					else if( nCompType == 52 && ((zzmZ) pOneComp).Xu6q() == 2 ) {
-						zzmZ oCheck = (zzmZ) pOneComp;
+					else if( nCompType == 52 && ((OZInputRadioButton) pOneComp).Xu6q() == 2 ) {
+						OZInputRadioButton oCheck = (OZInputRadioButton) pOneComp;
 						if( oCheck.Xx6q() ) {
 							makeCircle(pOneComp, nCompType);
 						}
@@ -485,7 +485,7 @@ internal class zLrZ
 		catch (System.Exception ) {
 		}
 
-		strText = zamZ.convertREF( strText );
+		strText = OZXmlUtil.convertREF( strText );
 
 		this.writer.Append("<CTRLCODE ID=IMAGE>\n");
 		
@@ -1796,7 +1796,7 @@ internal class zLrZ
 		}
 		else if ( nCompType == 52 ) {
 			borderLineWidth = 1.5;
-			uColor = ((zzmZ) pOneCircle).XM7q();
+			uColor = ((OZInputRadioButton) pOneCircle).XM7q();
 			color = convertColor(uColor);
 		}
 		else {
@@ -2525,15 +2525,15 @@ internal class zLrZ
 		  				this.writer.Append("</CELL>\n");
 		  			}
 		  			else {
-		  				z2lZ pLink = null;
+		  				OZTableCellInfo pLink = null;
 		  				if( pTable.x7MbQ.containsKey(pOneComp) ) {
 		  					pLink = pTable.x7MbQ.get(pOneComp);
 		  				}
 		  				else {
-		  					pLink = new z2lZ();
+		  					pLink = new OZTableCellInfo();
 		  				}
 		  				
-		  				// Components without a link get a fresh z2lZ. The check still has to hold
+		  				// Components without a link get a fresh OZTableCellInfo. The check still has to hold
 		  				// for them to be written.
 		  				if( pLink.xJubQ >= col && pLink.xKubQ >= row ) {
 		  					int borderKey = addBoderList( pOneComp );
@@ -2627,7 +2627,7 @@ internal class zLrZ
 		  								&& pOneComp.getHorzAlign() == 4) {
 		  								strText2 = zyuZ.Replace(strText2, "\n", "");
 		  							}
-		  							strText2 = zamZ.convertREF(strText2);
+		  							strText2 = OZXmlUtil.convertREF(strText2);
 		  						}
 		  						makeText(pOneComp, page, strText2, true);
 		  					}
@@ -2736,12 +2736,12 @@ internal class zLrZ
   			}
   		}
   		else if ( type == 52 ) {
-  			if( ((zzmZ) pOne).Xu6q() != 2 ) {
-  				if( ((zzmZ) pOne).XL7q() == 0 ) {
-  					lPadding += (int)((zzmZ) pOne).XH7q() + 2;
+  			if( ((OZInputRadioButton) pOne).Xu6q() != 2 ) {
+  				if( ((OZInputRadioButton) pOne).XL7q() == 0 ) {
+  					lPadding += (int)((OZInputRadioButton) pOne).XH7q() + 2;
   				}
-  				else if( ((zzmZ) pOne).XL7q() == 2 ) {
-					rPadding += (int)((zzmZ) pOne).XH7q() + 2;
+  				else if( ((OZInputRadioButton) pOne).XL7q() == 2 ) {
+					rPadding += (int)((OZInputRadioButton) pOne).XH7q() + 2;
   				}
   			}
   		}
@@ -2968,7 +2968,7 @@ internal class zLrZ
 	{
   		string strAppend;
 
-		zyhZ oDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
+		OZCanvasDC oDC = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false,page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
 		TextPage pFlat = pOne.getHTMLFixedPageToFlat(oDC);
 		int oDrawingCnt = pFlat!=null ? pFlat.GetCount() : 0;
 		

@@ -54,7 +54,7 @@ internal abstract class zMfZ : zIfZ
     }
 
     /// <summary>
-    /// Takes the data: every character must be in the pattern set, else zVuZ is thrown and the
+    /// Takes the data: every character must be in the pattern set, else OZReportException is thrown and the
     /// barcode stays empty. Then the check characters are appended and the symbols indexed.
     /// </summary>
     public virtual void setData(string str)
@@ -66,7 +66,7 @@ internal abstract class zMfZ : zIfZ
         {
             if (set.IndexOf(JavaStringMethods.charAt(str, i)) < 0)
             {
-                throw new zVuZ("Invalid character: " + JavaStringMethods.charAt(str, i));
+                throw new OZReportException("Invalid character: " + JavaStringMethods.charAt(str, i));
             }
         }
         xtJQ = str;

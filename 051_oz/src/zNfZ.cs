@@ -33,7 +33,7 @@ internal class zNfZ : zMfZ
         {
             if ("ABCD".IndexOf(s[i]) >= 0)
             {
-                throw new zVuZ("Invalid character: " + s[i]);
+                throw new OZReportException("Invalid character: " + s[i]);
             }
         }
         base.setData(s);

@@ -25,7 +25,7 @@ internal class zOnZ : OZStreamBase
 
 	/// <summary>
 	/// nOpenFlags bits: xm3bQ (1) creates the file first, and xo3bQ (256) adds "w" so the mode
-	/// becomes "rw". Flag 16 is not tested here. An IOException while opening is rethrown as zVuZ
+	/// becomes "rw". Flag 16 is not tested here. An IOException while opening is rethrown as OZReportException
 	/// carrying the file name.
 	/// </summary>
 	public zOnZ(string lpszFileName, int nOpenFlags)
@@ -47,7 +47,7 @@ internal class zOnZ : OZStreamBase
 		}
 		catch (java.io.IOException)
 		{
-			throw new zVuZ("Can not open file : " + lpszFileName);
+			throw new OZReportException("Can not open file : " + lpszFileName);
 		}
 	}
 

@@ -8,7 +8,7 @@ internal partial class zOrZ
     /// so every cell with the same xNubQ lands in the same OZExportTable. This method only widens the
     /// table's bounds and spans and never shrinks them.
     /// </summary>
-    public static void setTableInit(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, OZContainer pPage, z2lZ cellInfo, LabelComponent rcComp)
+    public static void setTableInit(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, OZContainer pPage, OZTableCellInfo cellInfo, LabelComponent rcComp)
     {
         OZExportTable pOrgTable = null;
         // The first cell seen for an id creates the table and puts it in exportList exactly once.
@@ -626,10 +626,10 @@ internal partial class zOrZ
                 {
                     baseTable.addComponent(comp);
                 }
-                z2lZ cell = table.x7MbQ.get((LabelComponent)comp);
+                OZTableCellInfo cell = table.x7MbQ.get((LabelComponent)comp);
                 // A copy is made so the cell info held by the absorbed table is not changed. A
-                // component with no cell info gets a new z2lZ.
-                cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+                // component with no cell info gets a new OZTableCellInfo.
+                cell = ((cell != null) ? new OZTableCellInfo(cell) : new OZTableCellInfo());
                 cell.xNubQ = baseTable.xSMQ;
                 cell.xKubQ = nRow;
                 cell.xMubQ = nRowSpan;
@@ -784,8 +784,8 @@ internal partial class zOrZ
                 {
                     OZCBaseComponent comp = listTmpComps.get(i);
                     pTable.addComponent(comp);
-                    z2lZ cell = pTmp.x7MbQ.get((LabelComponent)comp);
-                    cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+                    OZTableCellInfo cell = pTmp.x7MbQ.get((LabelComponent)comp);
+                    cell = ((cell != null) ? new OZTableCellInfo(cell) : new OZTableCellInfo());
                     cell.xNubQ = pTable.xSMQ;
                     // Rows of the lower table are shifted by the upper table's row count, xYMbQ.
                     // For example, with 3 upper rows, lower row 0 becomes row 3.
@@ -886,7 +886,7 @@ internal partial class zOrZ
         }
         // New column positions for both tables are computed in full before pTable is changed. If
         // any component cannot be placed, false is returned with pTable still as it was.
-        JavaMap<LabelComponent, z2lZ> tableCell = new JavaMap<LabelComponent, z2lZ>();
+        JavaMap<LabelComponent, OZTableCellInfo> tableCell = new JavaMap<LabelComponent, OZTableCellInfo>();
         listComps = pTable.X5Zq();
         nCount = listComps.size();
         for (int l = 0; l < nCount; l++)
@@ -909,13 +909,13 @@ internal partial class zOrZ
             {
                 return false;
             }
-            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
-            cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+            OZTableCellInfo cell = pTable.x7MbQ.get((LabelComponent)comp);
+            cell = ((cell != null) ? new OZTableCellInfo(cell) : new OZTableCellInfo());
             cell.xJubQ = nCol;
             cell.xLubQ = nColSpan;
             tableCell.put((LabelComponent)comp, cell);
         }
-        JavaMap<LabelComponent, z2lZ> tmpCell = new JavaMap<LabelComponent, z2lZ>();
+        JavaMap<LabelComponent, OZTableCellInfo> tmpCell = new JavaMap<LabelComponent, OZTableCellInfo>();
         listComps = pTmp.X5Zq();
         nCount = listComps.size();
         for (int m = 0; m < nCount; m++)
@@ -938,8 +938,8 @@ internal partial class zOrZ
             {
                 return false;
             }
-            z2lZ cell = pTmp.x7MbQ.get((LabelComponent)comp);
-            cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+            OZTableCellInfo cell = pTmp.x7MbQ.get((LabelComponent)comp);
+            cell = ((cell != null) ? new OZTableCellInfo(cell) : new OZTableCellInfo());
             cell.xJubQ = nCol;
             cell.xLubQ = nColSpan;
             tmpCell.put((LabelComponent)comp, cell);
@@ -954,7 +954,7 @@ internal partial class zOrZ
         foreach (LabelComponent key in tableCell.Keys)
         {
             LabelComponent comp = key;
-            z2lZ cell = tableCell.get(comp);
+            OZTableCellInfo cell = tableCell.get(comp);
             pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
             pTable.xSMbQ = zyuZ.__max(pTable.xSMbQ, cell.xKubQ + cell.xMubQ);
             pTable.x2MbQ = zyuZ.__max(pTable.x2MbQ, cell.xJubQ + cell.xLubQ);
@@ -967,7 +967,7 @@ internal partial class zOrZ
         for (int n = 0; n < nCount; n++)
         {
             OZCBaseComponent comp = listComps.get(n);
-            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
+            OZTableCellInfo cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
@@ -980,10 +980,10 @@ internal partial class zOrZ
         foreach (LabelComponent key in tmpCell.Keys)
         {
             LabelComponent comp = key;
-            z2lZ cell = tmpCell.get(comp);
+            OZTableCellInfo cell = tmpCell.get(comp);
             if (cell == null)
             {
-                cell = new z2lZ();
+                cell = new OZTableCellInfo();
             }
             cell.xNubQ = pTable.xSMQ;
             cell.xKubQ += nRowOffset;
@@ -1001,7 +1001,7 @@ internal partial class zOrZ
         {
             OZCBaseComponent comp = listComps.get(idx);
             pTable.addComponent(comp);
-            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
+            OZTableCellInfo cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
@@ -1050,8 +1050,8 @@ internal partial class zOrZ
                 {
                     OZCBaseComponent comp = listTmpComps.get(i);
                     pTable.addComponent(comp);
-                    z2lZ cell = pTmp.x7MbQ.get((LabelComponent)comp);
-                    cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+                    OZTableCellInfo cell = pTmp.x7MbQ.get((LabelComponent)comp);
+                    cell = ((cell != null) ? new OZTableCellInfo(cell) : new OZTableCellInfo());
                     cell.xNubQ = pTable.xSMQ;
                     // Columns of the right table are shifted by the left table's column count,
                     // x2MbQ. For example, with 3 left columns, right column 0 becomes column 3.
@@ -1148,12 +1148,12 @@ internal partial class zOrZ
         }
         // New row positions for both tables are computed in full before pTable is changed. If any
         // component cannot be placed, false is returned with pTable still as it was.
-        JavaMap<LabelComponent, z2lZ> tableCell = new JavaMap<LabelComponent, z2lZ>();
+        JavaMap<LabelComponent, OZTableCellInfo> tableCell = new JavaMap<LabelComponent, OZTableCellInfo>();
         if (!PlaceRows(pTable, mapRows, tableCell))
         {
             return false;
         }
-        JavaMap<LabelComponent, z2lZ> tmpCell = new JavaMap<LabelComponent, z2lZ>();
+        JavaMap<LabelComponent, OZTableCellInfo> tmpCell = new JavaMap<LabelComponent, OZTableCellInfo>();
         if (!PlaceRows(pTmp, mapRows, tmpCell))
         {
             return false;
@@ -1167,7 +1167,7 @@ internal partial class zOrZ
         pTable.x7MbQ.clear();
         foreach (LabelComponent key in tableCell.Keys)
         {
-            z2lZ cell = tableCell.get(key);
+            OZTableCellInfo cell = tableCell.get(key);
             pTable.xTMbQ = zyuZ.__max(pTable.xTMbQ, cell.xJubQ + cell.xLubQ);
             pTable.xSMbQ = zyuZ.__max(pTable.xSMbQ, cell.xKubQ + cell.xMubQ);
             pTable.x2MbQ = zyuZ.__max(pTable.x2MbQ, cell.xJubQ + cell.xLubQ);
@@ -1180,7 +1180,7 @@ internal partial class zOrZ
         for (int n = 0; n < nCount; n++)
         {
             OZCBaseComponent comp = listComps.get(n);
-            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
+            OZTableCellInfo cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x5MbQ.put(cell.xKubQ, (int)zyuZ.unit_round(comp.getTop()));
@@ -1192,10 +1192,10 @@ internal partial class zOrZ
         int nColOffset = pTable.x2MbQ;
         foreach (LabelComponent key in tmpCell.Keys)
         {
-            z2lZ cell = tmpCell.get(key);
+            OZTableCellInfo cell = tmpCell.get(key);
             if (cell == null)
             {
-                cell = new z2lZ();
+                cell = new OZTableCellInfo();
             }
             cell.xNubQ = pTable.xSMQ;
             cell.xJubQ += nColOffset;
@@ -1213,7 +1213,7 @@ internal partial class zOrZ
         {
             OZCBaseComponent comp = listComps.get(idx);
             pTable.addComponent(comp);
-            z2lZ cell = pTable.x7MbQ.get((LabelComponent)comp);
+            OZTableCellInfo cell = pTable.x7MbQ.get((LabelComponent)comp);
             if (cell != null)
             {
                 pTable.x6MbQ.put(cell.xJubQ, (int)zyuZ.unit_round(comp.getLeft()));
@@ -1235,7 +1235,7 @@ internal partial class zOrZ
     /// Gives each cell of the table its row and row span on the shared row lines; false when a cell
     /// falls on no line or would span no row.
     /// </summary>
-    private static bool PlaceRows(OZExportTable table, z6uZ<int> mapRows, JavaMap<LabelComponent, z2lZ> cells)
+    private static bool PlaceRows(OZExportTable table, z6uZ<int> mapRows, JavaMap<LabelComponent, OZTableCellInfo> cells)
     {
         OZList<OZCBaseComponent> listComps = table.X5Zq();
         int nCount = listComps.size();
@@ -1258,8 +1258,8 @@ internal partial class zOrZ
             {
                 return false;
             }
-            z2lZ cell = table.x7MbQ.get((LabelComponent)comp);
-            cell = ((cell != null) ? new z2lZ(cell) : new z2lZ());
+            OZTableCellInfo cell = table.x7MbQ.get((LabelComponent)comp);
+            cell = ((cell != null) ? new OZTableCellInfo(cell) : new OZTableCellInfo());
             cell.xKubQ = nRow;
             cell.xMubQ = nRowSpan;
             cells.put((LabelComponent)comp, cell);

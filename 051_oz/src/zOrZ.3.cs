@@ -192,7 +192,7 @@ internal partial class zOrZ
             clr = convertColor(((zumZ)pOneCircle).Xt6q());
         }else if (nCompType == 52) {
             wd = 150.0705;
-            clr = convertColor(((zzmZ)pOneCircle).XM7q());
+            clr = convertColor(((OZInputRadioButton)pOneCircle).XM7q());
         } else {
             wd = ((ComponentOval)pOneCircle).Xrmbq()*xJJcQ*xKJcQ;
             clr = convertColor(((ComponentOval)pOneCircle).Xqmbq());

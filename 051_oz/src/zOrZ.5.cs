@@ -92,12 +92,12 @@ partial class zOrZ
 				}
 				else
 				{
-					z2lZ od_range = null;
+					OZTableCellInfo od_range = null;
 					if (pTable.x7MbQ.containsKey(od)) {
 						od_range = pTable.x7MbQ.get(od);
 					}
 					else {
-						od_range = new z2lZ();
+						od_range = new OZTableCellInfo();
 					}
 
 					// The cell is written only at the top-left corner of its span; the slots a
@@ -324,7 +324,7 @@ partial class zOrZ
                                                 //   1) 한컴워드 TOC 필드 태그 출력
                                                 bool bBookMark = SettingToc(od, page);
 
-												String sText2 = zamZ.convertREF(sText);
+												String sText2 = OZXmlUtil.convertREF(sText);
 
 												// String.Replace returns a new string and the result
 												// is not assigned here, so tabs stay in sText2 as
@@ -426,9 +426,9 @@ partial class zOrZ
                 if (((zumZ)od).Xx6q() == true)
                     makeCircle((OZCBaseComponent)od, od_type);
             }
-            else if (52 == od_type && ((zzmZ)od).Xu6q() == 2)
+            else if (52 == od_type && ((OZInputRadioButton)od).Xu6q() == 2)
             {
-                if (((zzmZ)od).Xx6q() == true)
+                if (((OZInputRadioButton)od).Xx6q() == true)
                     makeCircle((OZCBaseComponent)od, od_type);
             }
             else
@@ -791,7 +791,7 @@ partial class zOrZ
                             // value.
                             url = url.Replace("?", "\\?");
                             url = url.Replace(";", "\\;");
-                            url = zamZ.convertREF(url);
+                            url = OZXmlUtil.convertREF(url);
                             sHyper = sHyper + url + ";1;0;0;\"/></TEXT>\n";
                             xqJcQ.write(sHyper);
                         }

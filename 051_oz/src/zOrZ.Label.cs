@@ -49,7 +49,7 @@ internal partial class zOrZ
         for (int x = 0; x < numComps; x++)
         {
             LabelComponent pComp = (LabelComponent)value.get(x);
-            z2lZ item = pTable.x7MbQ.containsKey(pComp) ? pTable.x7MbQ.get(pComp) : new z2lZ();
+            OZTableCellInfo item = pTable.x7MbQ.containsKey(pComp) ? pTable.x7MbQ.get(pComp) : new OZTableCellInfo();
 
             // When the row key is absent, offset keeps the value of the previous cell.
             if (rowPos.containsKey(item.xKubQ))
@@ -111,7 +111,7 @@ internal partial class zOrZ
         for (int x = 0; x < numComps; x++)
         {
             LabelComponent pComp = (LabelComponent)value.get(x);
-            z2lZ item = pTable.x7MbQ.containsKey(pComp) ? pTable.x7MbQ.get(pComp) : new z2lZ();
+            OZTableCellInfo item = pTable.x7MbQ.containsKey(pComp) ? pTable.x7MbQ.get(pComp) : new OZTableCellInfo();
 
             // Slots beyond the packed size are skipped.
             for (int i = item.xMubQ - 1; i >= 0; i--)
@@ -149,7 +149,7 @@ internal partial class zOrZ
                 LabelComponent pComp = metrics.get(i).GetAt(j);
                 if (pComp == null)
                     continue;
-                z2lZ tableItem = pTable.x7MbQ.get(pComp);
+                OZTableCellInfo tableItem = pTable.x7MbQ.get(pComp);
                 if (tableItem == null)
                     continue;
                 columnTreeMap.put(tableItem.xJubQ, pComp.getLeft());
@@ -352,7 +352,7 @@ internal partial class zOrZ
         if (-1 == fontId)
             fontId = 1;
         string sData = "<TEXT CharShape=\"" + Convertor.IntToString(fontId) + "\">";
-        paragraphString = zamZ.convertREF(paragraphString);
+        paragraphString = OZXmlUtil.convertREF(paragraphString);
         paragraphString = zyuZ.Replace(paragraphString, "\t", "<TAB/>");
 
         if (isSystemLabel)
@@ -418,7 +418,7 @@ internal partial class zOrZ
                         textIndent = 0;
                     }
                 }
-                paragraphString = zamZ.convertREF(paragraphString);
+                paragraphString = OZXmlUtil.convertREF(paragraphString);
                 paragraphString = zyuZ.Replace(paragraphString, "\t", "<TAB/>");
             }
 

@@ -139,7 +139,7 @@ internal partial class zOrZ
     /// </summary>
     public void writeHwpml(OZPage page, bool isChangePaperSize)
     {
-        zyhZ tableDrawer = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+        OZCanvasDC tableDrawer = new OZCanvasDC((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
         LabelComponent mark = null;
         int type = -1;
@@ -210,7 +210,7 @@ internal partial class zOrZ
                         list2.add(o);
                         continue;
                     }
-                    z2lZ ob2 = mark.XVbbq();
+                    OZTableCellInfo ob2 = mark.XVbbq();
 
                     if (ob2 != null)
                     {
@@ -219,7 +219,7 @@ internal partial class zOrZ
                         // must not be read before that call.
                         if (xzJcQ.GetSaveAsTable() == true)
                         {
-                            z2lZ ob3 = new z2lZ(ob2);
+                            OZTableCellInfo ob3 = new OZTableCellInfo(ob2);
 
                             setTableInit(tableObjectMarkMap, list2, page, ob3, (LabelComponent) o);
                         }
@@ -489,9 +489,9 @@ internal partial class zOrZ
                             makeCircle(o, type);
                         }
                     }
-                    else if (52 == type && ((zzmZ)tmp_mark).Xu6q() == 2)
+                    else if (52 == type && ((OZInputRadioButton)tmp_mark).Xu6q() == 2)
                     {
-                        if (((zzmZ)tmp_mark).Xx6q() == true)
+                        if (((OZInputRadioButton)tmp_mark).Xx6q() == true)
                         {
                             makeCircle(o, type);
                         }

@@ -41,7 +41,7 @@ internal class zPfZ : zMfZ
     }
 
     /// <summary>
-    /// Encodes the data into symbol values; a character the code set cannot hold throws zVuZ and
+    /// Encodes the data into symbol values; a character the code set cannot hold throws OZReportException and
     /// leaves the barcode empty.
     /// </summary>
     public override void setData(string str)
@@ -67,7 +67,7 @@ internal class zPfZ : zMfZ
             case SetC:
                 if ((str.Length & 1) != 0 || digitRun(str, 0) != str.Length)
                 {
-                    throw new zVuZ("Code set C takes an even number of digits");
+                    throw new OZReportException("Code set C takes an even number of digits");
                 }
                 sb.Append((char)(StartA + 2));
                 for (int i = 0; i < str.Length; i += 2)
@@ -180,7 +180,7 @@ internal class zPfZ : zMfZ
         {
             return c - 32;
         }
-        throw new zVuZ("Invalid character: " + c);
+        throw new OZReportException("Invalid character: " + c);
     }
 
     public override string getFormat()

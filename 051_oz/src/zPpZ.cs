@@ -148,7 +148,7 @@ internal class zPpZ : IDisposable
 	{
 		if (Index < 0 || Index >= x3kcQ.size())
 		{
-			throw new zVuZ("SST index out of range");
+			throw new OZReportException("SST index out of range");
 		}
 		return ((x3kcQ.get(Index).xZ9bQ & 8) == 8);
 	}
@@ -162,7 +162,7 @@ internal class zPpZ : IDisposable
 	{
 		if (Index < 0 || Index >= x3kcQ.size())
 		{
-			throw new zVuZ("SST index out of range");
+			throw new OZReportException("SST index out of range");
 		}
 		if (((x3kcQ.get(Index).xZ9bQ & 8) == 8))
 		{
@@ -175,7 +175,7 @@ internal class zPpZ : IDisposable
 	{
 		if (Index < 0 || Index >= x3kcQ.size())
 		{
-			throw new zVuZ("SST index out of range");
+			throw new OZReportException("SST index out of range");
 		}
 		zxpZ s = x3kcQ.get(Index);
 		// Only the eight listed type values are accepted. Any other value throws an exception
@@ -199,7 +199,7 @@ internal class zPpZ : IDisposable
 			case 13:
 				return ((zUpZ)(s)).xPGQ;
 			default:
-				throw new zVuZ("STT: Unhandled string type.");
+				throw new OZReportException("STT: Unhandled string type.");
 		}
 	}
 
@@ -398,7 +398,7 @@ internal class zPpZ : IDisposable
 	{
 		if (Index < 0 || Index >= x3kcQ.size())
 		{
-			throw new zVuZ("SST index out of range");
+			throw new OZReportException("SST index out of range");
 		}
 		zxpZ s = x3kcQ.get(Index);
 		s.xaacQ--;
@@ -518,7 +518,7 @@ internal class zPpZ : IDisposable
 							break;
 						}
 					default:
-						throw new zVuZ("STT: Unhandled string type in Write (" + x3kcQ.get(i).xZ9bQ + ") # " + i);
+						throw new OZReportException("STT: Unhandled string type in Write (" + x3kcQ.get(i).xZ9bQ + ") # " + i);
 				}
 			}
 			// This patches the length of the last record that was opened, then moves back to the
@@ -542,7 +542,7 @@ internal class zPpZ : IDisposable
 	{
 		if (Index < 0 || Index >= x3kcQ.size())
 		{
-			throw new zVuZ("SST index out of range");
+			throw new OZReportException("SST index out of range");
 		}
 		x3kcQ.get(Index).xaacQ++;
 	}

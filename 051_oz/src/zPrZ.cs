@@ -40,7 +40,7 @@ internal class zPrZ
 
     private void writePage(OZPage page, bool firstPage)
     {
-        zyhZ pDC = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+        OZCanvasDC pDC = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
         writer.beginParagraph("");
         if (!firstPage)

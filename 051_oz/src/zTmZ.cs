@@ -478,10 +478,10 @@ internal class zTmZ : zYlZ, ILabel
                 break;
             case "CHECKED":
                 if (this is zumZ) { ((zumZ)this).setChecked(s_isTrue(v)); return true; }
-                if (this is zzmZ) { ((zzmZ)this).setChecked(s_isTrue(v)); return true; }
+                if (this is OZInputRadioButton) { ((OZInputRadioButton)this).setChecked(s_isTrue(v)); return true; }
                 break;
             case "GROUPNAME":
-                if (this is zzmZ) { ((zzmZ)this).SetGroupName(v); return true; }
+                if (this is OZInputRadioButton) { ((OZInputRadioButton)this).SetGroupName(v); return true; }
                 break;
             case "MULTILINE":
                 if (this is OZTextBoxComponent) { ((OZTextBoxComponent)this).setMultiLine(s_isTrue(v)); return true; }
@@ -605,10 +605,10 @@ internal class zTmZ : zYlZ, ILabel
                 break;
             case "CHECKED":
                 if (this is zumZ) return ((zumZ)this).isChecked();
-                if (this is zzmZ) return ((zzmZ)this).Xx6q();
+                if (this is OZInputRadioButton) return ((OZInputRadioButton)this).Xx6q();
                 break;
             case "GROUPNAME":
-                if (this is zzmZ) return ((zzmZ)this).XC7q();
+                if (this is OZInputRadioButton) return ((OZInputRadioButton)this).XC7q();
                 break;
             case "MULTILINE":
                 if (this is OZTextBoxComponent) return ((OZTextBoxComponent)this).isMultiLine();

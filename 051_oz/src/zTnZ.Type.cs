@@ -15,12 +15,12 @@ internal class zTnZ
             OZCBaseComponent component = page.getComponent(i);
             writer.write(string.Format(CultureInfo.InvariantCulture,
                 "<COMPONENT INDEX=\"{0}\" TYPE=\"{1}\" NAME=\"{2}\" X=\"{3}\" Y=\"{4}\" WIDTH=\"{5}\" HEIGHT=\"{6}\"",
-                i, component.getType(), zamZ.convertREF(component.getName()),
+                i, component.getType(), OZXmlUtil.convertREF(component.getName()),
                 component.getLeft(), component.getTop(), component.getWidth(), component.getHeight()));
             zTmZ label = component as zTmZ;
             if (label != null)
             {
-                writer.write(">" + zamZ.convertREF(label.getCaption()) + "</COMPONENT>\n");
+                writer.write(">" + OZXmlUtil.convertREF(label.getCaption()) + "</COMPONENT>\n");
             }
             else
             {

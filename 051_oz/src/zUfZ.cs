@@ -34,7 +34,7 @@ internal class zUfZ : zMfZ
     }
 
     /// <summary>
-    /// Writes each character as its full-ASCII pair; a character above 127 throws zVuZ.
+    /// Writes each character as its full-ASCII pair; a character above 127 throws OZReportException.
     /// </summary>
     internal static string toFullAscii(string str)
     {
@@ -44,7 +44,7 @@ internal class zUfZ : zMfZ
             char c = JavaStringMethods.charAt(str, i);
             if (c > 127)
             {
-                throw new zVuZ("Invalid character: " + c);
+                throw new OZReportException("Invalid character: " + c);
             }
             sb.Append(FullAscii[c]);
         }

@@ -53,7 +53,7 @@ internal class zViZ : CompSelectionTracker
                 control = new oz.viewer.ui.util.zmnZ((zUmZ)m_comp, pParentWnd, rect);
                 break;
             case 52:
-                control = new zvnZ((zzmZ)m_comp, pParentWnd, rect);
+                control = new zvnZ((OZInputRadioButton)m_comp, pParentWnd, rect);
                 break;
             case 54:
                 control = new zrnZ((OZTextBoxComponent)m_comp, pParentWnd, rect);
@@ -150,7 +150,7 @@ internal class zViZ : CompSelectionTracker
         }
         if (control is zvnZ)
         {
-            ((zvnZ)control).setSelected(((zzmZ)m_comp).Xx6q());
+            ((zvnZ)control).setSelected(((OZInputRadioButton)m_comp).Xx6q());
         }
         else if (control is zrnZ)
         {

@@ -326,7 +326,7 @@ class zXmZ : OZReportForm, zZfZ, System.IDisposable
         return pdfDoc;
     }
 
-    public void paintPDFPage(OZPage curPage, zyhZ pDC)
+    public void paintPDFPage(OZPage curPage, OZCanvasDC pDC)
     {
         object pdf_doc = Xuhbq();
         if (pdf_doc != null)

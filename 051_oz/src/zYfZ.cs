@@ -49,13 +49,13 @@ internal class zYfZ : zMfZ
         {
             if (c < '0' || c > '9')
             {
-                throw new zVuZ("Invalid character: " + c);
+                throw new OZReportException("Invalid character: " + c);
             }
         }
         int addOn = (options & AddOn2) != 0 ? 2 : (options & AddOn5) != 0 ? 5 : 0;
         if (str.Length <= addOn)
         {
-            throw new zVuZ("NoData");
+            throw new OZReportException("NoData");
         }
         string main = str.Substring(0, str.Length - addOn);
         string extra = str.Substring(str.Length - addOn);
@@ -83,7 +83,7 @@ internal class zYfZ : zMfZ
                 encodeUpcE(main);
                 break;
             default:
-                throw new zVuZ("Type  unknown");
+                throw new OZReportException("Type  unknown");
         }
         if (addOn > 0)
         {
@@ -108,7 +108,7 @@ internal class zYfZ : zMfZ
         }
         if (digits.Length != 7 || (digits[0] != '0' && digits[0] != '1'))
         {
-            throw new zVuZ("UPC-E takes 6 digits after the number system 0 or 1");
+            throw new OZReportException("UPC-E takes 6 digits after the number system 0 or 1");
         }
         string d = digits.Substring(1);
         string upcA;
@@ -179,7 +179,7 @@ internal class zYfZ : zMfZ
     {
         if (digits.Length != length && digits.Length != length + 1)
         {
-            throw new zVuZ("The data needs " + length + " digits");
+            throw new OZReportException("The data needs " + length + " digits");
         }
         digits = digits.Substring(0, length);
         int sum = 0;

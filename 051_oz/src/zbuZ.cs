@@ -22,7 +22,7 @@ class zbuZ
     private void writePPT(OZPage page, object slide, object ppt, JavaMap<string, byte[]> imgPathMap)
     {
         // find page comp list 
-        zyhZ oz_cdc = new zyhZ(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+        OZCanvasDC oz_cdc = new OZCanvasDC(null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
         // sortList receives the components in draw order. When tables are saved as native tables,
         // cells absorbed into a table are left out and replaced by the merged table.
         OZList<OZCBaseComponent> compList;
@@ -57,7 +57,7 @@ class zbuZ
                 continue;
             }
 
-            z2lZ pColSpan = uiphtml_chk.XVbbq();
+            OZTableCellInfo pColSpan = uiphtml_chk.XVbbq();
             // Column-span info registers the cell with TableManager. A cell is still drawn on its
             // own unless chk_TableCell2 claims it for the table.
             if (pColSpan != null && m_optPpt.GetSaveAsTable())
@@ -227,9 +227,9 @@ class zbuZ
                             makeCircle(oneComp, slide, ntype);
                         }
                     }
-                    else if (52 == ntype && ((zzmZ)pHTML).Xu6q() == 2)
+                    else if (52 == ntype && ((OZInputRadioButton)pHTML).Xu6q() == 2)
                     {//radio
-                        if (((zzmZ)pHTML).Xx6q() == true)
+                        if (((OZInputRadioButton)pHTML).Xx6q() == true)
                         {
                             makeCircle(oneComp, slide, ntype);
                         }
@@ -1223,15 +1223,15 @@ class zbuZ
                 m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq() + ((zumZ)oneComp).Xp6q() + 2));
             }
         }
-        else if (52 == pType && ((zzmZ)oneComp).Xu6q() != 2)
+        else if (52 == pType && ((OZInputRadioButton)oneComp).Xu6q() != 2)
         {
-            if (((zzmZ)oneComp).XL7q() == 0)
+            if (((OZInputRadioButton)oneComp).XL7q() == 0)
             {
-                m_ppt.TextBox_setMarginLeft(shape, zyuZ.UNIT_ROUND(oneComp.Xcebq() + ((zzmZ)oneComp).XH7q() + 2));
+                m_ppt.TextBox_setMarginLeft(shape, zyuZ.UNIT_ROUND(oneComp.Xcebq() + ((OZInputRadioButton)oneComp).XH7q() + 2));
             }
-            else if (((zzmZ)oneComp).XL7q() == 2)
+            else if (((OZInputRadioButton)oneComp).XL7q() == 2)
             {
-                m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq() + ((zzmZ)oneComp).XH7q() + 2));
+                m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq() + ((OZInputRadioButton)oneComp).XH7q() + 2));
             }
         }
         else if (55 == pType && !((zUmZ)oneComp).X4ebq())
@@ -1487,7 +1487,7 @@ class zbuZ
             m_ppt.TextBox_setUnderlined(textBox, oneComp.Xtebq());
         }
     }
-    private void MakeHTML(LabelComponent oneComp, object textBox, zyhZ ozCDC)
+    private void MakeHTML(LabelComponent oneComp, object textBox, OZCanvasDC ozCDC)
     {
         m_ppt.TextBox_setAlignment(textBox, 0);
 
@@ -1651,7 +1651,7 @@ class zbuZ
     /// component-list order. Grid positions with no cell get placeholder cells after that. Borders
     /// are added separately, because each cell border is decided per edge.
     /// </summary>
-    private void makeTable(zyhZ ozCDC, OZExportTable pTable, object slide, object ppt)
+    private void makeTable(OZCanvasDC ozCDC, OZExportTable pTable, object slide, object ppt)
     {
         OZList<OZCBaseComponent> cellList = pTable.X5Zq();
         zbjZ tableRect = new zbjZ();
@@ -1823,16 +1823,16 @@ class zbuZ
                 }
                 else
                 {
-                    z2lZ pSpan = pTable.x7MbQ.get(pCell);
+                    OZTableCellInfo pSpan = pTable.x7MbQ.get(pCell);
                     if (pSpan == null)
                     {
-                        pSpan = new z2lZ();
+                        pSpan = new OZTableCellInfo();
                     }
 
                     double dLineWidth = 0;
                     int nLineColor;
                     LabelComponent pPrev;
-                    z2lZ pPrevSpan;
+                    OZTableCellInfo pPrevSpan;
 
                     if (row == 0)
                     {
@@ -2127,9 +2127,9 @@ class zbuZ
                     makeCircle(pInput, slide, nType);
                 }
             }
-            else if (52 == nType && ((zzmZ)pInput).Xu6q() == 2)
+            else if (52 == nType && ((OZInputRadioButton)pInput).Xu6q() == 2)
             {//radio
-                if (((zzmZ)pInput).Xx6q())
+                if (((OZInputRadioButton)pInput).Xx6q())
                 {
                     makeCircle(pInput, slide, nType);
                 }
@@ -2201,7 +2201,7 @@ class zbuZ
         else if (nCompType == 52)
         {
             fLine = 1.5f;
-            nColor = ((zzmZ)comp).XM7q();
+            nColor = ((OZInputRadioButton)comp).XM7q();
         }
         else
         {

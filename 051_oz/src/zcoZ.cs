@@ -17,7 +17,7 @@ internal class zcoZ : zloZ
         zcoZ a = (zcoZ)Source;
         if (a == null)
         {
-            throw new zVuZ("Can only assign a validation area");
+            throw new OZReportException("Can only assign a validation area");
         }
         col1 = a.col1;
         row1 = a.row1;

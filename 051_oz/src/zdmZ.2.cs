@@ -39,7 +39,7 @@ internal partial class zdmZ : OZContainer {
                             m.setWidth(xMLbQ.getWidth());
                         }
                         zyuZ.SEND_ERROR("CrossTab Error: Cell size is bigger than page size!! - autosize is not supported.");
-                        throw new zVuZ("CrossTab Error: Cell size is bigger than page size!! - autosize is not supported.");
+                        throw new OZReportException("CrossTab Error: Cell size is bigger than page size!! - autosize is not supported.");
                     }
                 }
             }

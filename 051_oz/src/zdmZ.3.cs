@@ -449,7 +449,7 @@ partial class zdmZ : OZContainer
     private void resetAllParentHeight( OZXCrossNode parent )
     {
         OZXCrossNode child;
-        z2lZ label;
+        OZTableCellInfo label;
         OZList<OZXCrossNode> coordinates = parent.XOabq();
         for( int i = 0; i < coordinates.size(); i++ )
         {
@@ -471,7 +471,7 @@ partial class zdmZ : OZContainer
     private void resetAllParentWidth( OZXCrossNode parent )
     {
         OZXCrossNode child;
-        z2lZ label;
+        OZTableCellInfo label;
         OZList<OZXCrossNode> coordinates = parent.XOabq();
         for( int i = 0; i < coordinates.size(); i++ )
         {

@@ -158,7 +158,7 @@ internal partial class zdmZ : OZContainer {
 				// bottom border.
 				if (xeMbQ != 0 && m > 0) {
 					cell = rowLabels.get(m - 1);
-					z2lZ r2 = ((LabelComponent)cell).XVbbq();
+					OZTableCellInfo r2 = ((LabelComponent)cell).XVbbq();
 					xhMbQ = r2.xKubQ + r2.xMubQ;
 					maximum_depth_ctr = r2.xKubQ;
 				}
@@ -166,7 +166,7 @@ internal partial class zdmZ : OZContainer {
 					cell = rowLabels.get(i);
 					OZCBaseComponent cl = cell.copyMe();
 					cl.setOwner(xncbQ);
-					z2lZ r = ((LabelComponent)cell).XVbbq();
+					OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 					if (r != null) {
 						((LabelComponent)cl).SetCellIndex(
 							sheetIdx,
@@ -247,14 +247,14 @@ internal partial class zdmZ : OZContainer {
 				int colMinusSize = colLabels.size();
 				if (xeMbQ != 0 && colMinusSize > 0) {
 					cell = colLabels.get(colMinusSize - 1);
-					z2lZ r2 = ((LabelComponent)cell).XVbbq();
+					OZTableCellInfo r2 = ((LabelComponent)cell).XVbbq();
 					xgMbQ = r2.xJubQ + r2.xLubQ;
 				}
 				for (i = 0; i < colMinusSize; i++) {
 					cell = colLabels.get(i);
 					OZCBaseComponent cl = cell.copyMe();
 					cl.setOwner(xncbQ);
-					z2lZ r = ((LabelComponent)cell).XVbbq();
+					OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 					if (r != null) {
 						((LabelComponent)cl).SetCellIndex(
 							sheetIdx,
@@ -335,7 +335,7 @@ internal partial class zdmZ : OZContainer {
 						cell = rowLabelsMinusLast.get(i);
 						OZCBaseComponent cl = cell.copyMe();
 						cl.setOwner(xncbQ);
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							((LabelComponent)cl).SetCellIndex(
 								sheetIdx,
@@ -439,7 +439,7 @@ internal partial class zdmZ : OZContainer {
 						cell = colLabelsMinusLast.get(i);
 						OZCBaseComponent cl = cell.copyMe();
 						cl.setOwner(xncbQ);
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							((LabelComponent)cl).SetCellIndex(
 								sheetIdx,
@@ -516,7 +516,7 @@ internal partial class zdmZ : OZContainer {
 						cell = xwLbQ.get(i);
 						OZCBaseComponent cl = cell.copyMe();
 						cl.setOwner(xncbQ);
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							((LabelComponent)cl).SetCellIndex(
 								sheetIdx,
@@ -540,7 +540,7 @@ internal partial class zdmZ : OZContainer {
 					m = rowLabels.size();
 					if (xeMbQ != 0 && m > 0) {
 						cell = rowLabels.get(m - 1);
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						xhMbQ = r.xKubQ + r.xMubQ;
 						if (rIdx != 0) {
 							// The edge is shifted by the same depth as the cell indices below, so
@@ -552,7 +552,7 @@ internal partial class zdmZ : OZContainer {
 						cell = rowLabels.get(i);
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							r.xNubQ = sheetIdx;
 							if (rIdx != 0) {
@@ -620,7 +620,7 @@ internal partial class zdmZ : OZContainer {
 					m = colLabels.size();
 					if (xeMbQ != 0 && m > 0) {
 						cell = colLabels.get(m - 1);
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						xgMbQ = r.xJubQ + r.xLubQ;
 						if (cIdx != 0) {
 							xgMbQ -= totalDepthW;
@@ -630,7 +630,7 @@ internal partial class zdmZ : OZContainer {
 						cell = colLabels.get(i);
 						cell.setTop(bounds.getTop() + cell.getTop());
 						cell.setLeft(bounds.getLeft() + cell.getLeft());
-						z2lZ r = ((LabelComponent)cell).XVbbq();
+						OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 						if (r != null) {
 							r.xNubQ = sheetIdx;
 							if (cIdx != 0) {
@@ -736,7 +736,7 @@ internal partial class zdmZ : OZContainer {
 								1,
 								1
 							);
-							z2lZ r = ((LabelComponent)cell).XVbbq();
+							OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 							if (xeMbQ != 0) {
 								c = (LabelComponent)cell;
 								if (xeMbQ == 1) {
@@ -858,7 +858,7 @@ internal partial class zdmZ : OZContainer {
 								1,
 								1
 							);
-							z2lZ r = ((LabelComponent)cell).XVbbq();
+							OZTableCellInfo r = ((LabelComponent)cell).XVbbq();
 							if (xeMbQ != 0) {
 								c = (LabelComponent)cell;
 								if (xeMbQ == 1) {
@@ -982,7 +982,7 @@ internal partial class zdmZ : OZContainer {
 				// at most the number of recorded edges.
 				for (i = 0; i < listNowCt; i++) {
 					c = (LabelComponent)listNow.get(i);
-					z2lZ r = c.XVbbq();
+					OZTableCellInfo r = c.XVbbq();
 					c.setLeft(pColSpan.get(r.xJubQ));
 					c.setWidth(pColSpan.get(r.xJubQ + r.xLubQ) - pColSpan.get(r.xJubQ));
 				}

@@ -946,7 +946,7 @@ internal class zduZ : zzhZ {
 		sb.write("\" y=\"");
 		sb.writeFloat(y);
 		sb.write("\">");
-		sb.write(zamZ.convertREF(sb2.XJnq()));
+		sb.write(OZXmlUtil.convertREF(sb2.XJnq()));
 		sb.write("</tspan>\n");
 
 		return new zajZ(x, y);
@@ -1035,7 +1035,7 @@ internal class zduZ : zzhZ {
 				}
                 
 				sb.write("\">");
-				sb.write(zamZ.convertREF(sb2.XJnq()));
+				sb.write(OZXmlUtil.convertREF(sb2.XJnq()));
 				sb.write("</tspan>\n");
 				return new zajZ(x, y);
 			}            
@@ -1081,7 +1081,7 @@ internal class zduZ : zzhZ {
 		}
         
 		sb.write("\">");
-		sb.write(zamZ.convertREF(sb2.XJnq()));
+		sb.write(OZXmlUtil.convertREF(sb2.XJnq()));
 		sb.write("</tspan>\n");
 		return new zajZ(x, y);
 	}
@@ -1752,7 +1752,7 @@ internal class zduZ : zzhZ {
 		sb.write("\" y=\"");
 		sb.write(sbY.XJnq());
 		sb.write("\">");
-		sb.write(zamZ.convertREF(sb2.XJnq()));
+		sb.write(OZXmlUtil.convertREF(sb2.XJnq()));
 		sb.write("</tspan>\n");
 
 		// Returns the adjusted anchor, not the start passed in. The caller's text transform
@@ -2907,7 +2907,7 @@ internal class zduZ : zzhZ {
         else
         {            
             m_writer.write("<image preserveAspectRatio=\"none\" xlink:href=\"");
-            m_writer.write(zamZ.convertREF(szUrl));
+            m_writer.write(OZXmlUtil.convertREF(szUrl));
         }        
 		m_writer.write("\" x=\"");
 		m_writer.write(zyuZ._toString<int>(x));
@@ -6412,7 +6412,7 @@ internal class zduZ : zzhZ {
 		CloseText();
 		CloseStyleGroup();
 		m_writer.write("<a xlink:href=\"");
-		m_writer.write(zamZ.convertREF(strURL));
+		m_writer.write(OZXmlUtil.convertREF(strURL));
 		m_writer.write("\" target=\"");
 		m_writer.write(strTarget);
 		m_writer.write("\">");
@@ -6434,7 +6434,7 @@ internal class zduZ : zzhZ {
 		CloseText();
 		CloseOuterGroup();
 		m_writer.write("<g><desc>");
-		m_writer.write(zamZ.convertREF(strAlternativeText));
+		m_writer.write(OZXmlUtil.convertREF(strAlternativeText));
 		m_writer.write("</desc>\n");
 		OpenOuterGroup();
 	}

@@ -483,7 +483,7 @@ internal class zfnZ : zoxZ
 			}
 			else
 			{
-				throw new zVuZ(sval);
+				throw new OZReportException(sval);
 			}
 			return retVal;
 		}
@@ -508,7 +508,7 @@ internal class zfnZ : zoxZ
 			}
 			else
 			{
-				throw new zVuZ(sval);
+				throw new OZReportException(sval);
 			}
 			return retVal;
 		}

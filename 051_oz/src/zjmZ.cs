@@ -307,7 +307,7 @@ using System.Xml.Serialization;
 			if(base.setAttr(name, v))
 				return true;
 			
-			// This class reads the dataset name from DATASET, while zemZ uses DATASOURCENAME.
+			// This class reads the dataset name from DATASET, while OZDataBand uses DATASOURCENAME.
 			if(JavaStringMethods.equals(name, "DATASET"))
 			{
 				this.setDataSourceName(v);
@@ -470,7 +470,7 @@ using System.Xml.Serialization;
 		//_@E[]
 		public void detailGPSet(int index, int hcIndex) {
 		
-			// No null check here, unlike zemZ.detailGPSet, so the dataset must already be resolved
+			// No null check here, unlike OZDataBand.detailGPSet, so the dataset must already be resolved
 			// by makeCrossRef2 before this runs.
 			OZGroupedDataSet ds = this.getDataSource();
 

@@ -57,7 +57,7 @@ internal class zjnZ:PathConsumer
 		if(m_drawState != 0) {
 			bool old = true;
 			if(m_drawState < 0 && m_dc != null) {
-				zyhZ dc=m_dc as zyhZ;
+				OZCanvasDC dc=m_dc as OZCanvasDC;
 				if(dc != null) {
 					old=dc.xKZQ;
 					dc.xKZQ=false;
@@ -67,7 +67,7 @@ internal class zjnZ:PathConsumer
 				m_path.endPath();
 			}
 			if(m_drawState < 0 && m_dc != null) {
-				zyhZ dc=m_dc as zyhZ;
+				OZCanvasDC dc=m_dc as OZCanvasDC;
 				if(dc != null) {
 					dc.xKZQ=old;
 				}
@@ -304,8 +304,8 @@ internal class zjnZ:PathConsumer
 					}
 					zZuZ p = new zZuZ();
 					--pt;
-					if(m_dc != null && m_dc is zyhZ) {
-						testPath2((float) ((zyhZ)m_dc).get_dc_scale(),pt,m_px,m_py,m_cx,m_cy,thick_,p);
+					if(m_dc != null && m_dc is OZCanvasDC) {
+						testPath2((float) ((OZCanvasDC)m_dc).get_dc_scale(),pt,m_px,m_py,m_cx,m_cy,thick_,p);
 						// p starts with 16 floats of start cap and ends with 16 of end cap. Each
 						// sample in between takes 4 floats: left x,y then right x,y. For example,
 						// 100 floats give cnt = (100-32)/4 = 17 samples.
@@ -424,7 +424,7 @@ internal class zjnZ:PathConsumer
 		if(m_drawState < 0) {
 			bool old = true;
 			if(m_drawState < 0 && m_dc != null) {
-				zyhZ dc=m_dc as zyhZ;
+				OZCanvasDC dc=m_dc as OZCanvasDC;
 				if(dc != null) {
 					old=dc.xKZQ;
 					dc.xKZQ=false;
@@ -434,7 +434,7 @@ internal class zjnZ:PathConsumer
 				m_path.endPath();
 			}
 			if(m_drawState < 0 && m_dc != null) {
-				zyhZ dc=m_dc as zyhZ;
+				OZCanvasDC dc=m_dc as OZCanvasDC;
 				if(dc != null) {
 					dc.xKZQ=old;
 				}

@@ -2046,7 +2046,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                 m_pExcel = z8pZ.newInstance(isXlsx);
             }
         }
-        catch (zVuZ)
+        catch (OZReportException)
         {
             // A failed creation leaves m_pExcel null, and the calls that follow rely on it being
             // set.

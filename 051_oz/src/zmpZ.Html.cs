@@ -221,7 +221,7 @@ internal class zmpZ : zqpZ
         string caption;
         if (comp.Xtcbq() == 8)
         {
-            zyhZ measure = new zyhZ((System.Windows.Controls.Canvas)null, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq());
+            OZCanvasDC measure = new OZCanvasDC((System.Windows.Controls.Canvas)null, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq());
             caption = comp.getLinesToString(measure);
         }
         else

@@ -57,7 +57,7 @@ internal class znuZ
     private static List<Cell> readCells(OZPage page, bool bCSV)
     {
         List<Cell> cells = new List<Cell>();
-        zyhZ lineContext = null;
+        OZCanvasDC lineContext = null;
         OZList<OZCBaseComponent> v = page.X5Zq();
         for (int i = 0, n = v.size(); i < n; i++)
         {
@@ -75,7 +75,7 @@ internal class znuZ
             {
                 if (lineContext == null)
                 {
-                    lineContext = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+                    lineContext = new OZCanvasDC((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
                 }
                 cell.text = label.getLinesToString(lineContext);
             }

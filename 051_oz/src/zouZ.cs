@@ -524,7 +524,7 @@ class zouZ : System.IDisposable
             System.Drawing.Bitmap bitmap = null;
             try
             {
-                zyhZ painter = new zyhZ(page.xmjbQ.xQWbQ, true, false, surface.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, scale, null, 3);
+                OZCanvasDC painter = new OZCanvasDC(page.xmjbQ.xQWbQ, true, false, surface.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, scale, null, 3);
                 painter.SetBlackThinFrame(this.options.GetBlackAtThinFrame());
                 painter.SetOffSetX(offsetX);
                 painter.SetOffSetY(offsetY);
@@ -627,12 +627,12 @@ class zouZ : System.IDisposable
         {
             image = new BufferedImage(width, height, 1);
             
-            zyhZ background = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+            OZCanvasDC background = new OZCanvasDC(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
             // The canvas is filled with white first, so unpainted areas are not left at the
             // default.
             background.FillSolidRect(0, 0, width, height, zyuZ.RGB(255, 255, 255));
 
-            zyhZ painter = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, scale, null, 3);
+            OZCanvasDC painter = new OZCanvasDC(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, scale, null, 3);
             painter.SetBlackThinFrame(this.options.GetBlackAtThinFrame());
             painter.SetOffSetX(offsetX);
             painter.SetOffSetY(offsetY);

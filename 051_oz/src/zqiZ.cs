@@ -124,7 +124,7 @@ internal class zqiZ : zkiZ
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label1" ) ) );
     panel.setBounds( 7.0, 5.0, 190.0, 70.0 );
     @add( ( UIComponent )panel );
-    zQBZ label = new zQBZ();
+    UILabel label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label2" ) );
     label.setBounds( 12.0, 17.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -156,7 +156,7 @@ internal class zqiZ : zkiZ
     hAlignJustifyButton.setBounds( 160.0, 17.0, 20.0, 20.0 );
     buttonGroup.@add( ( ToggleButtonWrapper )hAlignJustifyButton );
     panel.@add( ( UIComponent )this.hAlignJustifyButton );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label3" ) );
     label.setBounds( 12.0, 42.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -191,7 +191,7 @@ internal class zqiZ : zkiZ
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), "" ) );
     panel.setBounds( 202.0, 5.0, 260.0, 70.0 );
     @add( ( UIComponent )panel );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label4" ) );
     label.setBounds( 12.0, 17.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -199,7 +199,7 @@ internal class zqiZ : zkiZ
     lineSpaceSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     lineSpaceSpinner.setBounds( 100.0, 17.0, 93.0, 20.0 );
     panel.@add( ( UIComponent )this.lineSpaceSpinner );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label11" ) );
     label.setBounds( 12.0, 42.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -266,9 +266,9 @@ internal class zqiZ : zkiZ
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label6" ) ) );
     panel.setBounds( 202.0, 80.0, 260.0, 165.0 );
     @add( ( UIComponent )panel );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label7" ) );
-    label.setHorizontalAlignment( zQBZ.xvIQ );
+    label.setHorizontalAlignment( UILabel.xvIQ );
     label.setLabelFor( topMarginSpinner );
     label.setBounds( 90.0, 17.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -276,9 +276,9 @@ internal class zqiZ : zkiZ
     topMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     topMarginSpinner.setBounds( 90.0, 37.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.topMarginSpinner );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label8" ) );
-    label.setHorizontalAlignment( zQBZ.xvIQ );
+    label.setHorizontalAlignment( UILabel.xvIQ );
     label.setLabelFor( leftMarginSpinner );
     label.setBounds( 10.0, 62.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -286,9 +286,9 @@ internal class zqiZ : zkiZ
     leftMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     leftMarginSpinner.setBounds( 10.0, 82.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.leftMarginSpinner );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label9" ) );
-    label.setHorizontalAlignment( zQBZ.xvIQ );
+    label.setHorizontalAlignment( UILabel.xvIQ );
     label.setLabelFor( rightMarginSpinner );
     label.setBounds( 172.0, 62.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
@@ -296,9 +296,9 @@ internal class zqiZ : zkiZ
     rightMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     rightMarginSpinner.setBounds( 172.0, 82.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.rightMarginSpinner );
-    label = new zQBZ();
+    label = new UILabel();
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label10" ) );
-    label.setHorizontalAlignment( zQBZ.xvIQ );
+    label.setHorizontalAlignment( UILabel.xvIQ );
     label.setLabelFor( bottomMarginSpinner );
     label.setBounds( 90.0, 107.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );

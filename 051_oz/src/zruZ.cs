@@ -218,7 +218,7 @@ internal class zruZ
                 continue;
             LabelComponent cell = o as LabelComponent;
             if (asTable && cell != null && cell.XVbbq() != null)
-                zOrZ.setTableInit(tables, list, page, new z2lZ(cell.XVbbq()), cell);
+                zOrZ.setTableInit(tables, list, page, new OZTableCellInfo(cell.XVbbq()), cell);
             else
                 list.add(o);
         }
@@ -367,7 +367,7 @@ internal class zruZ
     private zzhZ getDrawer()
     {
         if (drawer == null)
-            drawer = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+            drawer = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
         return drawer;
     }
 
@@ -446,7 +446,7 @@ internal class zruZ
                     if (j > 0)
                         w.write("<w:tab/>");
                     if (parts[j].Length > 0)
-                        w.write("<w:t>" + zamZ.convertREF(parts[j]) + "</w:t>");
+                        w.write("<w:t>" + OZXmlUtil.convertREF(parts[j]) + "</w:t>");
                 }
                 w.write("</w:r>");
                 if (url != null)
@@ -563,7 +563,7 @@ internal class zruZ
                     w.write("<w:tc><w:tcPr><w:tcW w:w=\"" + twips(sizeAt(widths, c)) + "\" w:type=\"dxa\"/></w:tcPr><w:p/></w:tc>\n");
                     continue;
                 }
-                z2lZ span = table.x7MbQ.containsKey(cell) ? table.x7MbQ.get(cell) : new z2lZ();
+                OZTableCellInfo span = table.x7MbQ.containsKey(cell) ? table.x7MbQ.get(cell) : new OZTableCellInfo();
                 // The slots right of a cell's first column are in its span.
                 if (span.xJubQ != c)
                     continue;
@@ -587,7 +587,7 @@ internal class zruZ
 
     // One cell: its width and span, its borders, fill, vertical alignment and margins, then its
     // text (or its drawing). A slot that continues a cell from above is empty.
-    private void writeCell(TextBuilder w, LabelComponent cell, double width, z2lZ span, bool continued)
+    private void writeCell(TextBuilder w, LabelComponent cell, double width, OZTableCellInfo span, bool continued)
     {
         w.write("<w:tc><w:tcPr><w:tcW w:w=\"" + twips(width) + "\" w:type=\"dxa\"/>");
         if (span.xLubQ > 1)
@@ -750,6 +750,6 @@ internal class zruZ
 
     private static string attribute(string value)
     {
-        return zamZ.convertREF(value == null ? "" : value).Replace("\"", "&quot;");
+        return OZXmlUtil.convertREF(value == null ? "" : value).Replace("\"", "&quot;");
     }
 }

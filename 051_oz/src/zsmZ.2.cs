@@ -1,4 +1,4 @@
-class zsmZ : zemZ
+class zsmZ : OZDataBand
 {
 	protected OZList<string> xMObQ;	//グループ化フィールド名リスト
 	protected OZList<string> xNObQ;	//グループ化フィールドの昇順降順状態

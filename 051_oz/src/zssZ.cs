@@ -233,7 +233,7 @@ internal class zssZ : IDisposable
         mime.write("Content-Transfer-Encoding: quoted-printable\n");
         mime.write("Content-Type: text/html; charset=\"utf-8\"\n");
         mime.write("\n");
-        content = zamZ.replace(content, "=", "=3D");
+        content = OZXmlUtil.replace(content, "=", "=3D");
         mime.write(content);
       }
       foreach (string key in imageMap.Keys)

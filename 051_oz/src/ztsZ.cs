@@ -566,7 +566,7 @@ class ztsZ : IDisposable {
 		}
 	}
 	private string writeExcel(JavaMap<string, zvsZ> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string> mapImageList) {
-		zyhZ xo = new zyhZ((System.Windows.Controls.Canvas)null,reportTemplate.xQWbQ,false,reportTemplate.X5kbq(),reportTemplate.xxWbQ,reportTemplate.Xxkbq());
+		OZCanvasDC xo = new OZCanvasDC((System.Windows.Controls.Canvas)null,reportTemplate.xQWbQ,false,reportTemplate.X5kbq(),reportTemplate.xxWbQ,reportTemplate.Xxkbq());
 		OZCBaseComponent comp;
 		int c = 0;
 		int x_move;
@@ -1150,7 +1150,7 @@ class ztsZ : IDisposable {
 											strRtn = zrrZ.reverseString(style, 4);
 										}
 										style = strRtn + style;
-										style = "<nobr/>" + zamZ.convertREF(style);
+										style = "<nobr/>" + OZXmlUtil.convertREF(style);
 										style = style.Replace("\n", "<BR>");
 										style = style.Replace(" ", "&nbsp;");
 										strFooter = style;

@@ -207,7 +207,7 @@ internal class zusZ
 	/// </summary>
 	public static string convertREF(string s)
 	{
-		return zamZ.convertREF(s);
+		return OZXmlUtil.convertREF(s);
 	}
 
 	public static string imgEncCopy(string orgUrl)

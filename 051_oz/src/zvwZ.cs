@@ -710,7 +710,7 @@ internal class zvwZ:ReportScriptNode {
 						// When the component's style value has any bit set in its top byte and the
 						// value is true, all four borders are replaced by the OZBorderThick.XFCq() border
 						// instead of setting the no-frame flag.
-						z2lZ tmpAttr= ((LabelComponent)(comp)).XVbbq();
+						OZTableCellInfo tmpAttr= ((LabelComponent)(comp)).XVbbq();
 						if( (tmpAttr!=null) && (( tmpAttr.xNubQ & 0xFF000000L)!=0) && bflag!=false){
 							((LabelComponent)(comp)).setBorderLeft(OZBorderThick.XFCq());
 							((LabelComponent)(comp)).setBorderRight(OZBorderThick.XFCq());
@@ -2236,15 +2236,15 @@ internal class zvwZ:ReportScriptNode {
 				case 'c':
 					// Checking a radio button clears every other type 52 component in the same
 					// group. CHECKED is stored for any value, not only "true".
-					if(  comp is zzmZ && zyuZ.equalsIgnoreCase(value,"true") ){
-						OZContainer  webViewArea= ((zzmZ)comp).XDYq();
+					if(  comp is OZInputRadioButton && zyuZ.equalsIgnoreCase(value,"true") ){
+						OZContainer  webViewArea= ((OZInputRadioButton)comp).XDYq();
 						OZList<zUmZ>	wVList=new OZList<zUmZ>();
 						webViewArea.getComponentsByType<zUmZ>( 52,wVList);
 						for(n=0;n<wVList.size();n=1+n){
 							zUmZ	o=wVList.@get(n);
-							if(((zzmZ)comp).IsCorrectGroup(((zzmZ)o).XC7q(),((zzmZ)o).XD7q())	
+							if(((OZInputRadioButton)comp).IsCorrectGroup(((OZInputRadioButton)o).XC7q(),((OZInputRadioButton)o).XD7q())	
 							&& (object)o!=(object)comp){
-								((zzmZ)o).setChecked(false);
+								((OZInputRadioButton)o).setChecked(false);
 							}
 						}
 						wVList=null;

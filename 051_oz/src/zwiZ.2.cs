@@ -143,7 +143,7 @@ internal class zwiZ : zkiZ {
         // Absolute layout: each row is 25 units below the previous one, with a label at x=15 and
         // its control at x=215, and each is 200 by 20.
         setLayout(null);
-        zQBZ label = new zQBZ();
+        UILabel label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.type.label"));
         label.setLabelFor(typeCombo);
         label.setBounds(15d, 15d, 200d, 20d);
@@ -151,7 +151,7 @@ internal class zwiZ : zkiZ {
         typeCombo = new JComboBox();
         typeCombo.setBounds(215d, 15d, 200d, 20d);
         add(typeCombo);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.gap.label"));
         label.setLabelFor(dataGapField);
         label.setBounds(15d, 40d, 200d, 20d);
@@ -159,7 +159,7 @@ internal class zwiZ : zkiZ {
         dataGapField = new zdCZ();
         dataGapField.setBounds(215d, 40d, 200d, 20d);
         add(dataGapField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.pos.label"));
         label.setLabelFor(dataPositionCombo);
         label.setBounds(15d, 65d, 200d, 20d);
@@ -167,7 +167,7 @@ internal class zwiZ : zkiZ {
         dataPositionCombo = new JComboBox();
         dataPositionCombo.setBounds(215d, 65d, 200d, 20d);
         add(dataPositionCombo);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.margin.label"));
         label.setLabelFor(marginField);
         label.setBounds(15d, 90d, 200d, 20d);
@@ -175,7 +175,7 @@ internal class zwiZ : zkiZ {
         marginField = new zdCZ();
         marginField.setBounds(215d, 90d, 200d, 20d);
         add(marginField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.align.label"));
         label.setLabelFor(alignCombo);
         label.setBounds(15d, 115d, 200d, 20d);
@@ -183,7 +183,7 @@ internal class zwiZ : zkiZ {
         alignCombo = new JComboBox();
         alignCombo.setBounds(215d, 115d, 200d, 20d);
         add(alignCombo);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.ratio.label"));
         label.setLabelFor(ratioField);
         label.setBounds(15d, 140d, 200d, 20d);
@@ -191,7 +191,7 @@ internal class zwiZ : zkiZ {
         ratioField = new zdCZ();
         ratioField.setBounds(215d, 140d, 200d, 20d);
         add(ratioField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.size.label"));
         label.setLabelFor(scaleField);
         label.setBounds(15d, 165d, 200d, 20d);
@@ -199,7 +199,7 @@ internal class zwiZ : zkiZ {
         scaleField = new zdCZ();
         scaleField.setBounds(215d, 165d, 200d, 20d);
         add(scaleField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.print.label"));
         label.setLabelFor(printScaleField);
         label.setBounds(15d, 190d, 200d, 20d);
@@ -207,7 +207,7 @@ internal class zwiZ : zkiZ {
         printScaleField = new zdCZ();
         printScaleField.setBounds(215d, 190d, 200d, 20d);
         add(printScaleField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.rotate.label"));
         label.setLabelFor(rotationCombo);
         label.setBounds(15d, 215d, 200d, 20d);
@@ -215,7 +215,7 @@ internal class zwiZ : zkiZ {
         rotationCombo = new JComboBox();
         rotationCombo.setBounds(215d, 215d, 200d, 20d);
         add(rotationCombo);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.title.label"));
         label.setLabelFor(titleField);
         label.setBounds(15d, 240d, 200d, 20d);
@@ -223,7 +223,7 @@ internal class zwiZ : zkiZ {
         titleField = new zdCZ();
         titleField.setBounds(215d, 240d, 200d, 20d);
         add(titleField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.title.gap.label"));
         label.setLabelFor(textGapField);
         label.setBounds(15d, 265d, 200d, 20d);
@@ -231,7 +231,7 @@ internal class zwiZ : zkiZ {
         textGapField = new zdCZ();
         textGapField.setBounds(215d, 265d, 200d, 20d);
         add(textGapField);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.title.pos.label"));
         label.setLabelFor(textPositionCombo);
         label.setBounds(15d, 290d, 200d, 20d);
@@ -239,7 +239,7 @@ internal class zwiZ : zkiZ {
         textPositionCombo = new JComboBox();
         textPositionCombo.setBounds(215d, 290d, 200d, 20d);
         add(textPositionCombo);
-        label = new zQBZ();
+        label = new UILabel();
         label.setText(OZUIConst.getResource("chart.format.change.bar.error.option.label"));
         label.setLabelFor(errorOptionButton);
         label.setBounds(15d, 315d, 200d, 20d);

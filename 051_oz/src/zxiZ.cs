@@ -8,7 +8,7 @@ internal class zxiZ : zkiZ
 	{
 		setLayout(null);
 		imageStyleCombo = new oz.util.ui.JComboBox();
-		zQBZ label = new zQBZ();
+		UILabel label = new UILabel();
 		label.setText(oz.viewer.res.CStringResource.GetStringResource("chart.format.change.image.style.label"));
 		label.setBounds(15d, 15d, 200d, 20d);
 		label.setLabelFor(imageStyleCombo);

@@ -24,7 +24,7 @@ internal class zziZ : zkiZ
 	{
 		setLayout(null);
 
-		var label = new zQBZ();
+		var label = new UILabel();
 		label.setText(OZUIConst.getResource("chart.format.change.qr.encoding.label"));
 		label.setBounds(15, 15, 200, 20);
 		add(label);
@@ -34,7 +34,7 @@ internal class zziZ : zkiZ
 		add(encodingCombo);
 		label.setLabelFor(encodingCombo);
 
-		label = new zQBZ();
+		label = new UILabel();
 		label.setText(OZUIConst.getResource("chart.format.change.qr.margion"));
 		label.setBounds(15, 40, 200, 20);
 		add(label);

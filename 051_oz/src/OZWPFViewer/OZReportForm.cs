@@ -903,7 +903,7 @@ using System.Drawing.Printing;
             {
                 throw e1;
             }
-            catch (zVuZ)
+            catch (OZReportException)
             {
                 return false;
             }

@@ -43,7 +43,7 @@ namespace OZWPFViewer_Lib
                 {
                     // The graphics object is disposed before GetImage, and the source image is
                     // freed in finally even if painting throws.
-                    var og = new zyhZ(labelItem.xmjbQ.xQWbQ, true, false, image.X65bq(),
+                    var og = new OZCanvasDC(labelItem.xmjbQ.xQWbQ, true, false, image.X65bq(),
                         labelItem.xmjbQ.X5kbq(), labelItem.xmjbQ.xxWbQ, labelItem.xmjbQ.Xxkbq());
                     labelItem.paint(og);
                     og.Dispose();
@@ -60,7 +60,7 @@ namespace OZWPFViewer_Lib
             }
 			if ( zzhZ.OZ_USE_CANVAS )
 			{
-				zzhZ imgg = new zyhZ( getOriginal() as Canvas, labelItem.xmjbQ.xQWbQ, false,
+				zzhZ imgg = new OZCanvasDC( getOriginal() as Canvas, labelItem.xmjbQ.xQWbQ, false,
 					labelItem.xmjbQ.X5kbq(), labelItem.xmjbQ.xxWbQ, labelItem.xmjbQ.Xxkbq() );
 				zbjZ rect = new zbjZ( x, y, x + width, y + height );
 				// Drawing is clipped to the panel's own bounds, then the clip is cleared so later

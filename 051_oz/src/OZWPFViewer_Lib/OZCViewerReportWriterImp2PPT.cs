@@ -13,12 +13,10 @@ using OZCMemWriter = TextBuilder;
 using OZTextBox = LabelComponent;
 using OZComponent = OZCBaseComponent;
 using OZCDC = zzhZ;
-using OZCanvasDC = zyhZ;
 using OZImageList = ImageRegistry;
 using BitmapSize = OZSize;
 using OZCommonPrinter = zOrZ;
 using OZComponentType = z6mZ;
-using OZTableCellInfo = z2lZ;
 using BorderExtentStruct = oz.@internal.OZRect;
 using OZValueComponent = valnolin.client.data.forminput.InputComponent;
 using OZTable = OZExportTable;
@@ -1178,7 +1176,7 @@ namespace OZWPFViewer_Lib
             }
             else if (nType == 52)
             {
-                zzmZ checkBox = (zzmZ)pOneComp;
+                OZInputRadioButton checkBox = (OZInputRadioButton)pOneComp;
                 // Check and radio boxes reserve 1.1 times the button width on the side where the
                 // button sits, plus 2pt for buttons narrower than 10. For example, a width of 8
                 // gives 8.8 + 2 = 10.8pt.

@@ -105,7 +105,7 @@ internal class OZDate
         calendar.set(14, value);
         return;
       default:
-        throw new zVuZ("OZDate.set: Unknonw field index");
+        throw new OZReportException("OZDate.set: Unknonw field index");
     }
   }
 
@@ -134,7 +134,7 @@ internal class OZDate
       case 8:
         return calendar.get(14);
       default:
-        throw new zVuZ("OZDate:get: Unknonw field index");
+        throw new OZReportException("OZDate:get: Unknonw field index");
     }
   }
 

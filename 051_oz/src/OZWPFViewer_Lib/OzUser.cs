@@ -337,11 +337,11 @@ namespace OZWPFViewer_Lib
             {
                 return;
             }
-            if ((pDC is zyhZ) == false)
+            if ((pDC is OZCanvasDC) == false)
             {
                 return;
             }
-            zyhZ userDC = (zyhZ)pDC;
+            OZCanvasDC userDC = (OZCanvasDC)pDC;
             if (checkUserVectorImage(pLabel) == true)
             {
                 // The vector drawing is rendered at origin, so the window origin is shifted by (x,
@@ -405,11 +405,11 @@ namespace OZWPFViewer_Lib
             {
                 return new OZSize(rw, rh);
             }
-            if ((pDC is zyhZ) == false)
+            if ((pDC is OZCanvasDC) == false)
             {
                 return new OZSize(rw, rh);
             }
-            zyhZ userDC = (zyhZ)pDC;
+            OZCanvasDC userDC = (OZCanvasDC)pDC;
             try
             {
                 MethodInfo methoditem = m_userInterface.xU2bQ;
@@ -461,11 +461,11 @@ namespace OZWPFViewer_Lib
             {
                 return;
             }
-            if ((pDC is zyhZ) == false)
+            if ((pDC is OZCanvasDC) == false)
             {
                 return;
             }
-            zyhZ userDC = (zyhZ)pDC;
+            OZCanvasDC userDC = (OZCanvasDC)pDC;
             try
             {
                 MethodInfo methoditem = m_userInterface.xW2bQ;

@@ -27,7 +27,7 @@ namespace OZWPFViewer_Lib
 		{
 			setLayout( null );
 
-			zQBZ comboLabel = new zQBZ();
+			UILabel comboLabel = new UILabel();
 			comboLabel.setText( OZUIConst.getResource( "chart.format.change.qr.encoding.label" ) );
 			comboLabel.setBounds( 15, 15, 200, 20 );
 			comboLabel.setLabelFor( encodingCombo );
@@ -37,7 +37,7 @@ namespace OZWPFViewer_Lib
 			encodingCombo.setBounds( 215, 15, 200, 20 );
 			@add( encodingCombo );
 
-			comboLabel = new zQBZ();
+			comboLabel = new UILabel();
 			comboLabel.setText( OZUIConst.getResource( "chart.format.change.rq.ecc.label" ) );
 			comboLabel.setBounds( 15, 40, 200, 20 );
 			comboLabel.setLabelFor( eccCombo );
@@ -47,7 +47,7 @@ namespace OZWPFViewer_Lib
 			eccCombo.setBounds( 215, 40, 200, 20 );
 			@add( eccCombo );
 
-			comboLabel = new zQBZ();
+			comboLabel = new UILabel();
 			comboLabel.setText( OZUIConst.getResource( "chart.format.change.qr.margin" ) );
 			comboLabel.setBounds( 15, 65, 200, 20 );
 			comboLabel.setLabelFor( eccCombo );

@@ -61,7 +61,7 @@ using OZWPFViewer_Lib;
             // the limit sooner.
             if (Value.Length > 255)
             {
-                throw new zVuZ("Header is limited to max 255 characthers");
+                throw new OZReportException("Header is limited to max 255 characthers");
             }
             header = Value;
         }
@@ -69,7 +69,7 @@ using OZWPFViewer_Lib;
         {
             if (Value.Length > 255)
             {
-                throw new zVuZ("Footer is limited to max 255 characthers");
+                throw new OZReportException("Footer is limited to max 255 characthers");
             }
             footer = Value;
         }
@@ -82,7 +82,7 @@ using OZWPFViewer_Lib;
             int b = row2;
             if (!StrToRange(Value, ref a, ref b))
             {
-                throw new zVuZ("ersInvalidValue");
+                throw new OZReportException("ersInvalidValue");
             }
 
             XlsSheetCollection collection = (XlsSheetCollection)sheet.Xptbq();
@@ -97,7 +97,7 @@ using OZWPFViewer_Lib;
             int b = col2;
             if (!StrToRange(Value, ref a, ref b))
             {
-                throw new zVuZ("ersInvalidValue");
+                throw new OZReportException("ersInvalidValue");
             }
             XlsSheetCollection collection = (XlsSheetCollection)sheet.Xptbq();
             XlsBook parent = collection.getOwner();

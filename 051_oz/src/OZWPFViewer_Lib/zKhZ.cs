@@ -21,7 +21,7 @@ using OZWPFViewer_Lib;
 		/// <summary>
 		/// start and end are character indices in text.
 		/// </summary>
-		public abstract void paint(zyhZ pDC, Int32 start, Int32 end);
+		public abstract void paint(OZCanvasDC pDC, Int32 start, Int32 end);
 		
 		public abstract Double getRad();
 

@@ -39,7 +39,7 @@ using OZWPFViewer_Lib;
             zmoZ a = (zmoZ)Source;
             if (a == null)
             {
-                throw new zVuZ("Can only assign TColumnFormat");
+                throw new OZReportException("Can only assign TColumnFormat");
             }
             col1 = a.col1;
             col2 = a.col2;
@@ -56,7 +56,7 @@ using OZWPFViewer_Lib;
             // out-of-range value is still stored.
             if (Value < 0 || Value > 65535)
             {
-                new zVuZ("ersInvalidValue");
+                new OZReportException("ersInvalidValue");
             }
             col1 = Value;
         }
@@ -64,7 +64,7 @@ using OZWPFViewer_Lib;
         {
             if (Value < 0 || Value > 65535)
             {
-                new zVuZ("ersInvalidValue");
+                new OZReportException("ersInvalidValue");
             }
             col2 = Value;
         }
@@ -72,7 +72,7 @@ using OZWPFViewer_Lib;
         {
             if (Value < 0 || Value > 65535)
             {
-                new zVuZ("ersInvalidValue");
+                new OZReportException("ersInvalidValue");
             }
             width = Value;
         }
@@ -80,7 +80,7 @@ using OZWPFViewer_Lib;
         {
             if (Value < 0 || Value > 65535)
             {
-                new zVuZ("ersInvalidValue");
+                new OZReportException("ersInvalidValue");
             }
             formatIndex = Value;
         }
@@ -90,7 +90,7 @@ using OZWPFViewer_Lib;
             // thrown and the value is stored anyway.
             if (Value < 0 || Value > 16)
             {
-                new zVuZ("ersInvalidValue");
+                new OZReportException("ersInvalidValue");
             }
             outlineLevel = Value;
         }

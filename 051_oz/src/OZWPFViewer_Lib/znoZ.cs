@@ -38,7 +38,7 @@ namespace OZWPFViewer_Lib
             // creates no item.
             if (Col1 < 0 || Col1 > 65535 || Col2 < 0 || Col2 > 65535 || FormatIndex < 0 || FormatIndex > 65535)
             {
-                throw new zVuZ("ersInvalidValue");
+                throw new OZReportException("ersInvalidValue");
             }
             zmoZ a = new zmoZ(this);
             a.setCol1(Col1);

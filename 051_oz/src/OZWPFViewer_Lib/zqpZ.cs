@@ -476,7 +476,7 @@ using OZWPFViewer_Lib;
         protected void writeExcel(IExcelWriter iExcel, int default_CellFormat, OZPage page, oz.viewer.report.OZCViewerReportManager pManager)
         {
             int col;
-            zyhZ FontMeasure = new zyhZ((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(),page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
+            OZCanvasDC FontMeasure = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(),page.xmjbQ.xxWbQ,page.xmjbQ.Xxkbq());
 
             int i;
             int xnum = getXNum();

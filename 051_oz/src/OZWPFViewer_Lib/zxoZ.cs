@@ -57,7 +57,7 @@ namespace OZWPFViewer_Lib
             zxoZ a = (zxoZ)Source;
             if (a == null)
             {
-                throw new zVuZ("Can only assign OZXLSMergedCell");
+                throw new OZReportException("Can only assign OZXLSMergedCell");
             }
             col1 = a.col1;
             row1 = a.row1;

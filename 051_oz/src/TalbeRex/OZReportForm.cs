@@ -263,7 +263,7 @@ using System.Windows.Media.Effects;
                                                 label.Xvbbq();
                                                 if (label.Xoebq())
                                                 {
-                                                    label.setCaption_internal(zamZ.replace(label.getCaption(), "\r\n", "\n"));
+                                                    label.setCaption_internal(OZXmlUtil.replace(label.getCaption(), "\r\n", "\n"));
                                                 }
                                                 if (label.isAutoSize())
                                                 {
@@ -326,7 +326,7 @@ using System.Windows.Media.Effects;
                                             if (groupInfo.xR1bQ && zyuZ.unit_round_comp(groupInfo.xP1bQ.getLeft() + groupInfo.xP1bQ.getWidth(), label.getLeft()) && zyuZ.unit_round_comp(groupInfo.xP1bQ.getTop(), label.getTop()) && zyuZ.unit_round_comp(groupInfo.xP1bQ.getHeight(), label.getHeight()))
                                             {
                                                 LabelComponent prevLabel = (LabelComponent)groupInfo.xP1bQ;
-                                                z2lZ prevCell = prevLabel.XVbbq();
+                                                OZTableCellInfo prevCell = prevLabel.XVbbq();
                                                 // The earlier cell absorbs this cell's xLubQ span
                                                 // and its width, and this label is not added, so the
                                                 // two show as one cell.
@@ -408,7 +408,7 @@ using System.Windows.Media.Effects;
                     if (comp.getType() == 44)
                     {
                         LabelComponent cellLabel = (LabelComponent)comp;
-                        z2lZ cell = cellLabel.XVbbq();
+                        OZTableCellInfo cell = cellLabel.XVbbq();
                         if (cell != null)
                         {
                             int key = (int)(cell.xNubQ & 4278190080L);
@@ -669,18 +669,18 @@ using System.Windows.Media.Effects;
                 double totalHeight = 0.0;
                 if (parents != null)
                 {
-                    zemZ lastDataBand = null;
+                    OZDataBand lastDataBand = null;
                     for (int i = 0; i < parents.size(); i++)
                     {
                         OZBand parent = parents.get(i);
                         OZBand headBand = parent.XWKq();
-                        zemZ dataBand;
+                        OZDataBand dataBand;
                         // Types 4 and 75 are data bands and give the data source for their own
                         // header. Type 21 uses the most recent one, and any other type uses the
                         // next entry, so parents must keep that order.
                         if (parent.getType() == 4 || parent.getType() == 75)
                         {
-                            dataBand = (zemZ)parent;
+                            dataBand = (OZDataBand)parent;
                             lastDataBand = dataBand;
                         }
                         else if (parent.getType() == 21)
@@ -693,7 +693,7 @@ using System.Windows.Media.Effects;
                         }
                         else
                         {
-                            dataBand = (zemZ)parents.get(i + 1);
+                            dataBand = (OZDataBand)parents.get(i + 1);
                             if (parent.getType() == 5)
                             {
                                 OZList<OZBand> headerDummies = new OZList<OZBand>();
@@ -787,15 +787,15 @@ using System.Windows.Media.Effects;
             if (parents != null)
             {
                 double left = this.xvUbQ.getLeft();
-                zemZ lastDataBand = null;
+                OZDataBand lastDataBand = null;
                 for (int j = 0; j < parents.size(); j++)
                 {
                     OZBand parent = parents.get(j);
                     OZBand headBand = parent.XWKq();
-                    zemZ dataBand;
+                    OZDataBand dataBand;
                     if (parent.getType() == 4 || parent.getType() == 75)
                     {
-                        dataBand = (zemZ)parent;
+                        dataBand = (OZDataBand)parent;
                         lastDataBand = dataBand;
                     }
                     else if (parent.getType() == 21)
@@ -808,7 +808,7 @@ using System.Windows.Media.Effects;
                     }
                     else
                     {
-                        dataBand = (zemZ)parents.get(j + 1);
+                        dataBand = (OZDataBand)parents.get(j + 1);
                         if (parent.getType() == 5)
                         {
                             OZList<OZBand> headerDummies = new OZList<OZBand>();

@@ -684,7 +684,7 @@ using oz.client.util;
                     case BandHSubband:
                     case BandMatrixHSubband:
                         {
-                            zemZ tmp = (zemZ)item;
+                            OZDataBand tmp = (OZDataBand)item;
                             tmp.detailGPSet_subband(odi_key, dset_name, master_index, master_hcIndex, index,
                             hcIndex, strParentBandName);
 
@@ -749,7 +749,7 @@ using oz.client.util;
                     case BandHSubband:
                     case BandMatrixHSubband:
                         {
-                            zemZ tmp = (zemZ)item;
+                            OZDataBand tmp = (OZDataBand)item;
                             OZGroupedDataSet ds = tmp.getDataSource();
                             if (ds != null)
                             {

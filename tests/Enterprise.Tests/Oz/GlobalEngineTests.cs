@@ -216,7 +216,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AStyleCodeWithNoBarcodeIsRefused()
         {
-            Assert.Throws<OzEngine::zVuZ>(() => OzEngine::zLfZ.newInstance(2097159));
+            Assert.Throws<OzEngine::OZReportException>(() => OzEngine::zLfZ.newInstance(2097159));
         }
 
         // A culture name with no region part, as the invariant culture's, gives an empty region.

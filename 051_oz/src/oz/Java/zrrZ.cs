@@ -201,7 +201,7 @@ namespace OZ.Java
 	*/
     private void makeHtml(OZPage page, int startX, int startY, int width, int height, bool bFirstHPage, bool bLastHPage, bool bFirstVPage) {
 		// A pseudo DC is used for whole calculation here.
-		zyhZ pDC = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+		OZCanvasDC pDC = new OZCanvasDC((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 
 		OZCBaseComponent hcComp;
 		LabelComponent hcGroupItem = null;
@@ -312,7 +312,7 @@ namespace OZ.Java
 					htmlValues.xODcQ++;
 
 					// 밑줄 형태가 아닌 컨트롤은 컨트롤 이미지를 그린다.
-					if ((iType != 52 || ((zzmZ) hcGroupItem).Xu6q() != 2)
+					if ((iType != 52 || ((OZInputRadioButton) hcGroupItem).Xu6q() != 2)
 							&& (iType != 53 || ((zumZ) hcGroupItem).Xu6q() != 2)) {
 						paintInputControl(hcComp, page);
 					}
@@ -1239,11 +1239,11 @@ namespace OZ.Java
 				descentBlank = PtToPx(one.Xdebq() + ((zumZ) one).Xp6q() + 2);
 			}
 		}
-		else if (arrangeType == 52 && ((zzmZ) one).Xu6q() != 2) {
-			if (((zzmZ) one).XL7q() == 0) {
-				ascentBlank = PtToPx(one.Xcebq() + ((zzmZ) one).XH7q());
-			} else if (((zzmZ) one).XL7q() == 2) {
-				descentBlank = PtToPx(one.Xdebq() + ((zzmZ) one).XH7q() + 2);
+		else if (arrangeType == 52 && ((OZInputRadioButton) one).Xu6q() != 2) {
+			if (((OZInputRadioButton) one).XL7q() == 0) {
+				ascentBlank = PtToPx(one.Xcebq() + ((OZInputRadioButton) one).XH7q());
+			} else if (((OZInputRadioButton) one).XL7q() == 2) {
+				descentBlank = PtToPx(one.Xdebq() + ((OZInputRadioButton) one).XH7q() + 2);
 			}
 		}
 		else if (arrangeType == 55 && ((zUmZ) one).X4ebq() == false) {
@@ -1544,7 +1544,7 @@ namespace OZ.Java
 			}
 
 			// 특수문자 표시
-			prefix = "<nobr/>" + zamZ.convertREF(prefix);
+			prefix = "<nobr/>" + OZXmlUtil.convertREF(prefix);
 
 			// wrap a new line character
 			prefix = prefix.Replace("\n", "<BR>");
@@ -1599,7 +1599,7 @@ namespace OZ.Java
 
 					string strLine = string.Format("<div style=\"text-indent:{0}pt;padding-left:{1}pt;background-color:{2}\">", indent, tmpIndent, convertColor(one.getFillColor()));
 
-					line = zamZ.convertREF(line);
+					line = OZXmlUtil.convertREF(line);
 
 					// 공란문자를 표시하기 위해 &nbsp; 로 치환한다.
 					line = line.Replace(" ", "&nbsp;");

@@ -29,7 +29,7 @@ namespace oz.@internal
 		/// </param>
 		/// <param name="end">
 		/// </param>
-		public override void paint(zyhZ pDC, int start, int end)
+		public override void paint(OZCanvasDC pDC, int start, int end)
 		{
 			// A negative end paints to the last character; any other range outside the text paints
 			// nothing.

@@ -31,7 +31,7 @@ namespace oz.@internal
 		/// </param>
 		/// <param name="end">
 		/// </param>
-		public override void paint(zyhZ pDC, int start, int end)
+		public override void paint(OZCanvasDC pDC, int start, int end)
 		{
 			int length = JavaStringMethods.length(text);
 			if (length < 1)

@@ -20,7 +20,7 @@ namespace oz.viewer
         jjtGetChild(0).interpret();
 
         object a = parser.stack.pop();
-        // The outer catch rewraps every failure as zVuZ carrying only the original message text.
+        // The outer catch rewraps every failure as OZReportException carrying only the original message text.
         // This includes the script errors thrown below.
         try {
           if( a is bool ) {
@@ -46,7 +46,7 @@ namespace oz.viewer
                                parser.TAG + ":illegal type conversion 'unknown' to DOUBLE");
           } 
         } catch (System.Exception e) {
-          throw new zVuZ(e.Message);
+          throw new OZReportException(e.Message);
         }
         /* Please don't remove or modify the lines above. 
          * The 'begin_interpret' and 'end_interpret' tags may be used again when finding code regions to update*/

@@ -28,24 +28,24 @@ namespace oz.viewer
         
         if(a is zwxZ) {
           if(b is zwxZ) {
-            // Zero divisors are rejected before dividing and raised as zVuZ, which carries no line
+            // Zero divisors are rejected before dividing and raised as OZReportException, which carries no line
             // or column. This applies to both integer and double division.
             if(((zwxZ)b).intValue() == 0) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             // Integer division truncates toward zero, so 7 / 2 gives 3 and -7 / 2 gives -3.
             parser.stack.push(new zwxZ(((zwxZ)a).intValue() / ((zwxZ)b).intValue()));
             return;
           } else if(b is zvxZ) {
             if(((zvxZ)b).@doubleValue() == 0) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zvxZ((double)((zwxZ)a).intValue() / ((zvxZ)b).@doubleValue()));
             return;
           } else if(b is bool) {
              // A true divisor divides by 1, and false is treated as zero.
              if(! ((bool) b)) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zwxZ(((zwxZ)a).intValue() / (((bool) b) ? 1 : 0)));
             return;
@@ -57,19 +57,19 @@ namespace oz.viewer
         } else if(a is zvxZ) {
           if (b is zwxZ) {
             if(((zwxZ)b).intValue() == 0) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zvxZ(((zvxZ)a).@doubleValue() / ((zwxZ)b).intValue()));
             return;
           } else if(b is zvxZ) {
             if(((zvxZ)b).@doubleValue() == 0) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zvxZ(((zvxZ)a).@doubleValue() / ((zvxZ)b).@doubleValue()));
             return;
           } else if(b is bool) {
             if(! ((bool) b)) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zvxZ(((zvxZ)a).@doubleValue() / (((bool) b) ? 1.0 : 0.0)));
             return;
@@ -82,13 +82,13 @@ namespace oz.viewer
           // A bool dividend contributes 1 or 0, so in integer division true / 2 gives 0.
           if(b is zwxZ) {
             if(((zwxZ)b).intValue() == 0) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zwxZ((((bool) a) ? 1 : 0) / ((zwxZ)b).intValue()));
             return;
           } else if(b is zvxZ) {
             if(((zvxZ)b).@doubleValue() == 0) {
-              throw new zVuZ("divide by zero !");
+              throw new OZReportException("divide by zero !");
             }
             parser.stack.push(new zvxZ((((bool) a) ? 1.0 : 0.0) / ((zvxZ)b).@doubleValue()));
             return;

@@ -184,7 +184,7 @@ namespace NPOI.HSSF.Record
 					{
 					}
 
-					throw new zVuZ("Unknown picture file type '" + text + "'");
+					throw new OZReportException("Unknown picture file type '" + text + "'");
 				}
 			}
 

@@ -484,7 +484,7 @@ namespace NPOI.HSSF.Record
                 }
                 return;
             }
-            throw new zVuZ("OleStream is null!");
+            throw new OZReportException("OleStream is null!");
         }
 
         public int getSize()

@@ -27,11 +27,11 @@ namespace oz.client.util
             int svalueColor;
             int scaleColor;
             bool isHtmlPreviewChecked;
-            // Type 52 reads its settings through zzmZ, and every other type through zumZ. Disabled
+            // Type 52 reads its settings through OZInputRadioButton, and every other type through zumZ. Disabled
             // controls use a fixed light fill and grey mark.
             if (pComp.getType() == 52)
             {
-                zzmZ checkComp = (zzmZ)pComp;
+                OZInputRadioButton checkComp = (OZInputRadioButton)pComp;
                 outerShape = checkComp.XI7q();
                 drawType = checkComp.XL7q();
                 componentWidth = (double)checkComp.XH7q();
@@ -181,7 +181,7 @@ namespace oz.client.util
             }
             else
             {
-                zzmZ radioComp = (zzmZ)pComp;
+                OZInputRadioButton radioComp = (OZInputRadioButton)pComp;
                 outerShape = radioComp.XI7q();
                 drawType = radioComp.XL7q();
                 componentWidth = (double)radioComp.XH7q();

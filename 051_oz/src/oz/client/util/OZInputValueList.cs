@@ -4,7 +4,7 @@ using oz.viewer.ozz;
 using oz.viewer.util;
 using System;
 using OZConvert = zyuZ;
-using OZRadioComponent = zzmZ;
+using OZRadioComponent = OZInputRadioButton;
 
 namespace oz.client.util
 {

@@ -2777,9 +2777,9 @@ namespace oz.viewer.doc {
 				}
 			}
 
-			OZList<zAmZ> compConds = GetTemplate().X7kbq() ;
+			OZList<OZRadioGroup> compConds = GetTemplate().X7kbq() ;
 			for (int i=0; i<compConds.size(); i++) {
-				zAmZ compCond = compConds.get(i);
+				OZRadioGroup compCond = compConds.get(i);
 				// Each condition is saved separately and failures are ignored, so one bad
 				// condition does not stop the rest.
 				try {
@@ -2826,7 +2826,7 @@ namespace oz.viewer.doc {
 						continue;
 					}
 
-					zAmZ pParameterSetting_ofComp = ((zzmZ) w).XE7q();
+					OZRadioGroup pParameterSetting_ofComp = ((OZInputRadioButton) w).XE7q();
 					if (pParameterSetting_ofComp != null) {
 						if (!pParameterSetting_ofComp.isSendable()) {
 							continue;
@@ -3122,7 +3122,7 @@ namespace oz.viewer.doc {
 						continue;
 					}
 
-					zAmZ pParameterSetting_ofComp = ((zzmZ) w).XE7q();
+					OZRadioGroup pParameterSetting_ofComp = ((OZInputRadioButton) w).XE7q();
 					if (pParameterSetting_ofComp == null) {
 						continue;
 					}

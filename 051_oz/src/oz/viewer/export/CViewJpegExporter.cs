@@ -122,7 +122,7 @@ namespace oz.viewer.export
 					System.Drawing.Bitmap bitmap = null;
 					try
 					{
-						zyhZ painter = new zyhZ(page.xmjbQ.xQWbQ, true, false, surface.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
+						OZCanvasDC painter = new OZCanvasDC(page.xmjbQ.xQWbQ, true, false, surface.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
 						page.print(painter, page, 4);
 						painter.Dispose();
 						bitmap = surface.X55bq();
@@ -140,9 +140,9 @@ namespace oz.viewer.export
 				else
 				{
 					BufferedImage image = new BufferedImage(w, h, 1);
-					zyhZ background = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+					OZCanvasDC background = new OZCanvasDC(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
 					background.FillSolidRect(0, 0, w, h, zyuZ.RGB(255, 255, 255));
-					zyhZ painter = new zyhZ(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
+					OZCanvasDC painter = new OZCanvasDC(image.XYuq().xl3cQ, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
 					page.print(painter, page, 4);
 					System.Windows.Media.Imaging.JpegBitmapEncoder encoder = new System.Windows.Media.Imaging.JpegBitmapEncoder();
 					encoder.QualityLevel = Math.Max(1, Math.Min(100, m_pOpt.GetQuality()));

@@ -15,7 +15,7 @@ using oz.viewer.view;
 using CommonUtil = zyuZ;
 using CharBuffer = TextBuilder;
 using TokenUtil = StringUtil;
-using XmlUtil = zamZ;
+using XmlUtil = OZXmlUtil;
 using JsonTokenTree = JSONObject;
 
 namespace oz.viewer.frame

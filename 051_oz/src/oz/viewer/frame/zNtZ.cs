@@ -77,7 +77,7 @@ internal class LabelFileName
     /// </summary>
     private string FindLabel(OZPage page, string name)
     {
-      zyhZ lineContext = new zyhZ((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
+      OZCanvasDC lineContext = new OZCanvasDC((System.Windows.Controls.Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());
       OZList<OZCBaseComponent> components = page.X5Zq();
       for (int index = 0; index < components.size(); ++index)
       {

@@ -61,7 +61,7 @@ class HwpAuraItem : OZContainer
     public double MaxValue;
     public z6uZ<int> FirstList;
     public z6uZ<int> SecondList;
-    public JavaMap<OZCBaseComponent, z2lZ> ItemMap;
+    public JavaMap<OZCBaseComponent, OZTableCellInfo> ItemMap;
     public bool IsDone;
     public IntArray Extra = new IntArray();
     public HwpAuraItem(OZContainer p)
@@ -90,6 +90,6 @@ class HwpAuraItem : OZContainer
         // The lists and map are created here, so they are empty but never null after construction.
         FirstList = new z6uZ<int>();
         SecondList = new z6uZ<int>();
-        ItemMap = new JavaMap<OZCBaseComponent, z2lZ>();
+        ItemMap = new JavaMap<OZCBaseComponent, OZTableCellInfo>();
     }
 }

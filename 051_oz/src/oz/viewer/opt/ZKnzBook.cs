@@ -8,7 +8,7 @@ using System.Windows.Controls;
 using ZVmzPage = OZPage;
 using ZInzText = zinZ;
 using ZKuzString = TextBuilder;
-using ZYhzPartialDraw = zyhZ;
+using ZYhzPartialDraw = OZCanvasDC;
 using ZL9zComponent = OZCBaseComponent;
 
 namespace oz.viewer.opt

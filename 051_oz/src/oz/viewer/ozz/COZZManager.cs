@@ -1967,8 +1967,8 @@ namespace oz.viewer.ozz
                                 ds.writeBoolean(false);
                                 break;
                             case 52:
-                                zzmZ checkDef = (zzmZ)item;
-                                zAmZ boundParam = checkDef.XE7q();
+                                OZInputRadioButton checkDef = (OZInputRadioButton)item;
+                                OZRadioGroup boundParam = checkDef.XE7q();
                                 JavaString labelParam = boundParam != null ? boundParam.getParamName() : "";
 
                                 JavaString formCompParam = checkDef.getParamName();

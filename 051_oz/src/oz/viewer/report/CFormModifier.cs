@@ -77,7 +77,7 @@ namespace oz.viewer.report
 						if (isRevisionPage == false) OpenPage(m_strarr, j, k);
 						
 						m_strarr.Add("<OZCOMMENT>");
-						m_strarr.Add(zamZ.convertREF(comment));
+						m_strarr.Add(OZXmlUtil.convertREF(comment));
 						m_strarr.Add("</OZCOMMENT>\n");
 					}
 
@@ -180,7 +180,7 @@ namespace oz.viewer.report
 					if(((LabelComponent)component).XQcbq()) {
 						LabelComponent label = (LabelComponent)component;
 						String caption = label.getCaption();
-						String str = string.Format("<OZEDITEDLABEL INDEX=\"{0}\">{1}</OZEDITEDLABEL>", i, zamZ.convertREF(caption));
+						String str = string.Format("<OZEDITEDLABEL INDEX=\"{0}\">{1}</OZEDITEDLABEL>", i, OZXmlUtil.convertREF(caption));
 						strxml.Add(str);
 					}
 				}

@@ -349,7 +349,7 @@ namespace oz.viewer.report
 				m_Template.xKVbQ = false;
 				pTarget.finish();
 			}
-			catch (zVuZ ex)
+			catch (OZReportException ex)
 			{
 				((BookTarget)pTarget).SetBindError(true);
 				pTarget.finish();

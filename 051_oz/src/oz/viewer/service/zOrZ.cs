@@ -382,7 +382,7 @@ internal partial class zOrZ
 
         ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
         {
-            zyhZ canvasG = null;
+            OZCanvasDC canvasG = null;
             if(!zzhZ.OZ_USE_CANVAS){ 
                 OZBitmap gdiCanvas = new OZBitmap(wImg, hImg, zyuZ.RGB(255, 255, 255));
                 System.Drawing.Bitmap resultBitmap = null;
@@ -395,7 +395,7 @@ internal partial class zOrZ
                         enlarge = false;
                     }
 
-                    canvasG = new zyhZ(comp.xmjbQ.xQWbQ, true, enlarge,
+                    canvasG = new OZCanvasDC(comp.xmjbQ.xQWbQ, true, enlarge,
                     gdiCanvas.X65bq(),
                     comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1, null, 3);
                     // Disposing canvasG before X55bq() is read makes sure all drawing is in the
@@ -439,7 +439,7 @@ internal partial class zOrZ
             canvas.fillRect(0, 0, wImg, hImg);
             if(!bBlankImg)
             {
-                canvasG = new zyhZ(canvas.xl3cQ, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1);
+                canvasG = new OZCanvasDC(canvas.xl3cQ, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1);
 
                 //프레임 제외처리
                 if(bNoFrame)
@@ -568,7 +568,7 @@ internal partial class zOrZ
             args.nWidthIC = (int)(((zumZ)comp).Xp6q() + 1);
             args.nHeightIC = args.nWidthIC;
         }else if(nShapeType == 52){//radio button
-            args.nWidthIC = (int)(((zzmZ)comp).XH7q() + 1);
+            args.nWidthIC = (int)(((OZInputRadioButton)comp).XH7q() + 1);
             args.nHeightIC = args.nWidthIC;
         }
 
@@ -641,7 +641,7 @@ internal partial class zOrZ
                 OZBitmap gdiCanvas = new OZBitmap(nWidth, nHeight, zyuZ.RGB(255, 255, 255));
                 System.Drawing.Bitmap resultBitmap = null;
                 try{
-                    zyhZ canvasG = new zyhZ(comp.xmjbQ.xQWbQ, true, comp.xmjbQ.Xplbq(),
+                    OZCanvasDC canvasG = new OZCanvasDC(comp.xmjbQ.xQWbQ, true, comp.xmjbQ.Xplbq(),
                     gdiCanvas.X65bq(),
                     comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1, null, 3);
 
@@ -680,21 +680,21 @@ internal partial class zOrZ
                             break;
                         }
                     }else if(nShapeType == 52){
-                        if(((zzmZ)comp).Xu6q() == 0){//radio
+                        if(((OZInputRadioButton)comp).Xu6q() == 0){//radio
                             args.yPos = InputControlDraw.DrawRadioButton((zUmZ)comp, canvasG, 0, 0, def_comp_height, true, true);
                         }else{
                             args.yPos = InputControlDraw.DrawCheckBox((zUmZ)comp, canvasG, 0, 0, def_comp_height, true, true);
                         }
                         args.yPos += def_comp_y;
-                        switch(((zzmZ)comp).XL7q()){
+                        switch(((OZInputRadioButton)comp).XL7q()){
                         case 0://left
                             args.xPos = def_comp_x + 1.5f;
                             break;
                         case 1://center
-                            args.xPos = def_comp_x + (def_comp_width-((zzmZ)comp).XH7q())/2f;
+                            args.xPos = def_comp_x + (def_comp_width-((OZInputRadioButton)comp).XH7q())/2f;
                             break;
                         case 2://right
-                            args.xPos = def_comp_x + (def_comp_width-((zzmZ)comp).XH7q()) - 1.5f;
+                            args.xPos = def_comp_x + (def_comp_width-((OZInputRadioButton)comp).XH7q()) - 1.5f;
                             break;
                         }
                     }else if(nShapeType==55 || nShapeType==59){
@@ -747,7 +747,7 @@ internal partial class zOrZ
 
             BufferedImage bitmapCanvas = new BufferedImage(nWidth, nHeight, 1);
             OZGraphics canvas = bitmapCanvas.XYuq();
-            zyhZ c1 = new zyhZ(canvas.xl3cQ, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1);
+            OZCanvasDC c1 = new OZCanvasDC(canvas.xl3cQ, comp.xmjbQ.xQWbQ, false, comp.xmjbQ.X5kbq(), comp.xmjbQ.xxWbQ, comp.xmjbQ.Xxkbq(), nImg_dpi, 1);
 
             // Container 배경 특수처리(접근자 문제로 Copy해 옴.)
             {
@@ -778,21 +778,21 @@ internal partial class zOrZ
                 }
             }else if(nShapeType == 52){
 
-                if(((zzmZ)comp).Xu6q() == 0){//radio
+                if(((OZInputRadioButton)comp).Xu6q() == 0){//radio
                     args.yPos = InputControlDraw.DrawRadioButton((zUmZ)comp, c1, 0, 0, def_comp_height, true, true);
                 }else{
                     args.yPos = InputControlDraw.DrawCheckBox((zUmZ)comp, c1, 0, 0, def_comp_height, true, true);
                 }
                 args.yPos += def_comp_y;
-                switch(((zzmZ)comp).XL7q()){
+                switch(((OZInputRadioButton)comp).XL7q()){
                 case 0://left
                     args.xPos = def_comp_x + 1.5f;
                     break;
                 case 1://center
-                    args.xPos = def_comp_x + (def_comp_width-((zzmZ)comp).XH7q())/2f;
+                    args.xPos = def_comp_x + (def_comp_width-((OZInputRadioButton)comp).XH7q())/2f;
                     break;
                 case 2://right
-                    args.xPos = def_comp_x + (def_comp_width-((zzmZ)comp).XH7q()) - 1.5f;
+                    args.xPos = def_comp_x + (def_comp_width-((OZInputRadioButton)comp).XH7q()) - 1.5f;
                     break;
                 }
             }else if(nShapeType==55 || nShapeType==59){

@@ -51,7 +51,7 @@ namespace oz.viewer.thread
 				{
 				}
 			}
-			catch (zVuZ err)
+			catch (OZReportException err)
 			{
 				try
 				{

@@ -46,7 +46,7 @@ namespace oz.viewer.thread
 				{
 					m_template.makeBook(particial);
 				}
-				catch (zVuZ err)
+				catch (OZReportException err)
 				{
 					particial.finish();
 					OZCMessage.Showerrmsg(1020060000, 1020070003, OZCMessage.GetErrorMessage(err));

@@ -32,7 +32,7 @@ namespace oz.viewer.thread
 			{
 				m_template.makeBook(particial);
 			}
-			catch (zVuZ err)
+			catch (OZReportException err)
 			{
 				particial.finish();
 				OZCMessage.Showerrmsg(1020240000, 1020070003, OZCMessage.GetErrorMessage(err));

@@ -10,7 +10,7 @@ using oz.cframework.cp.io;
 namespace oz.viewer.view
 {
     using OZCViewerInputComp = global::valnolin.client.data.forminput.InputComponent;
-    using OZCViewerRadioInputComp = global::zzmZ;
+    using OZCViewerRadioInputComp = global::OZInputRadioButton;
     using OZCViewerSignComp = global::zBmZ;
     using OZCViewerComponent = global::OZCBaseComponent;
     using OZConstLib = global::z6mZ;

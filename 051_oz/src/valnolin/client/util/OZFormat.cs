@@ -356,7 +356,7 @@ namespace oz.client.util {
                 }
 
                 return ret;
-            } catch (zVuZ e1) {
+            } catch (OZReportException e1) {
                 isError = true;
                 ex = e1;
                 return f.getCaption();

@@ -214,7 +214,7 @@ namespace oz.viewer.report {
                     case 104:   // DEFAULTLABEL
                         return new zimZ();
                     case 540:   // OZICRADIOBUTTONGROUP
-                        return new zAmZ(m_template);
+                        return new OZRadioGroup(m_template);
                     case 552:
                         return new NumberFilterShape(m_template);
                     case 553:
@@ -256,7 +256,7 @@ namespace oz.viewer.report {
                     case 935:   // OZGROUPFOOTERBAND
                         return new OZBand(report);
                     case 4:     // OZDATABAND
-                        return new zemZ(report);
+                        return new OZDataBand(report);
                     case 5:     // OZSIDEBAND
                         return new z7mZ(report);
                     case 35:    // OZSUBREPORTBAND
@@ -328,7 +328,7 @@ namespace oz.viewer.report {
                         return new ButtonComponent(p);
                     case 532:
                     case 562:   // radio button
-                        return new zzmZ(p);
+                        return new OZInputRadioButton(p);
                     case 533:
                     case 563:   // check box
                         return new zumZ(p);
@@ -489,8 +489,8 @@ namespace oz.viewer.report {
                     AttachValue(element, owner);
                 } else if (made is OZReportForm && !(made is T_Component)) {
                     m_template.addComponent((OZReportForm)made);
-                } else if (made is zAmZ && KeptByTemplate(owner)) {
-                    m_template.X7kbq().Add((zAmZ)made);
+                } else if (made is OZRadioGroup && KeptByTemplate(owner)) {
+                    m_template.X7kbq().Add((OZRadioGroup)made);
                 } else if (made is zHlZ && KeptByTemplate(owner)) {
                     m_template.AddInputFilter((zHlZ)made);
                 } else if (made is OZCBaseComponent && !(owner is OZChartComponent) && !(made is OZReportTemplate)) {

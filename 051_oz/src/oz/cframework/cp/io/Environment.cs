@@ -39,11 +39,11 @@ namespace oz.cframework.cp.io
         }
 
         /// <summary>
-        /// Escapes text for an XML attribute or element, as zamZ.convertREF does.
+        /// Escapes text for an XML attribute or element, as OZXmlUtil.convertREF does.
         /// </summary>
         public static string convertREF(string s)
         {
-            return zamZ.convertREF(s);
+            return OZXmlUtil.convertREF(s);
         }
 
         private int cpYourVersion = OZCPMessageAbstract.OZ30_CP_VERSION_AFTER_CURRENT;

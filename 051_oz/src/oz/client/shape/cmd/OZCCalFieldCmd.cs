@@ -271,7 +271,7 @@ namespace oz.client.shape.cmd
                 v = null;
                 return v;
             }
-            catch (zVuZ e)
+            catch (OZReportException e)
             {
                 v = null;
                 return v;
@@ -407,7 +407,7 @@ namespace oz.client.shape.cmd
             {
                 zyuZ.AfxThrowOleDispatchException(1003, "IsDataSetValueNull: " + e.GetErrorMessageSuper());
             }
-            catch (zVuZ e)
+            catch (OZReportException e)
             {
                 zyuZ.AfxThrowOleDispatchException(1003, "IsDataSetValueNull: " + e.GetErrorMessageSuper());
             }

@@ -16,7 +16,7 @@ using OZCalculationUtil = ozActiveX.OZGroupFunction;
 using OZJavaScriptComponent = z9hZ;
 using OZDataException = zZhZ;
 using OZParseException = OZScriptException;
-using OZNoDataException = zVuZ;
+using OZNoDataException = OZReportException;
 namespace oz.client.shape.cmd
 {
     internal class OZCCompCmd : OZCmd
@@ -1557,7 +1557,7 @@ namespace oz.client.shape.cmd
                     OZUtil.AfxThrowOleDispatchException(1003,
                             "GetDataSetRowIndex: " + e.GetErrorMessageSuper());
                 }
-                catch(zVuZ e)
+                catch(OZReportException e)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
                     "GetDataSetRowIndex: " + e.GetErrorMessageSuper());
@@ -1954,7 +1954,7 @@ namespace oz.client.shape.cmd
                     OZUtil.AfxThrowOleDispatchException(1003,
                             "IsDataSetLastRow: " + e.GetErrorMessageSuper());
                 }
-                catch (zVuZ e)
+                catch (OZReportException e)
                 {
                     OZUtil.AfxThrowOleDispatchException(1003,
                             "IsDataSetLastRow: " + e.GetErrorMessageSuper());

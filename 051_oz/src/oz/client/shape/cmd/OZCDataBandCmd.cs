@@ -1,9 +1,7 @@
 using System;
 using OZCmdMgr = zyuZ;
 using OZBandDataInfo = zgmZ;
-using OZDataBand = zemZ;
 using OZGroupBand = zsmZ;
-using OZReportException = zVuZ;
 using OZStringSplitter = StringUtil;
 using OZStrUtil = JavaStringMethods;
 

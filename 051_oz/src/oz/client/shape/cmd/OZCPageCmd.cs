@@ -1202,11 +1202,11 @@ namespace oz.client.shape.cmd
 			{
 				OZBitmap image = null;
 				System.Drawing.Bitmap _i = null;
-				zyhZ g2 = null;
+				OZCanvasDC g2 = null;
 				try
 				{
 					image = new OZBitmap(nImageWidth, nImageHeight, zyuZ.RGB(255, 255, 255));
-					g2 = new zyhZ(page.xmjbQ.xQWbQ,true, page.xmjbQ.Xplbq(), image.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
+					g2 = new OZCanvasDC(page.xmjbQ.xQWbQ,true, page.xmjbQ.Xplbq(), image.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, zoom, null, 3);
 
 					// Correction of coordinates
 					g2.OffsetWindowOrg(crop_x, crop_y);
@@ -1597,13 +1597,13 @@ namespace oz.client.shape.cmd
 						// Remember the parameter of an excluded part so that it can still be listed
 						if (type == 52)
 						{
-							zAmZ param = ((zzmZ)comp).XE7q();
+							OZRadioGroup param = ((OZInputRadioButton)comp).XE7q();
 							if (param != null)
 							{
 								property = 0x40004;
 								if (dwStatus != 0 && (dwStatus & property) != 0)
 								{
-									is_multiview = ((zzmZ)comp).IsMultiScreenEnable(comp.xmjbQ.Xwlbq());
+									is_multiview = ((OZInputRadioButton)comp).IsMultiScreenEnable(comp.xmjbQ.Xwlbq());
 									label_heap.put(param.getParamName(), (is_multiview ? 1 : -1));
 								}
 								else
@@ -1675,7 +1675,7 @@ namespace oz.client.shape.cmd
 										// pass.
 										if (type == 52)
 										{
-											zAmZ param = ((zzmZ)comp).XE7q();
+											OZRadioGroup param = ((OZInputRadioButton)comp).XE7q();
 											if (param != null)
 											{
 												label_heap.put(param.getParamName(), (is_multiview ? 1 : -1));
@@ -1764,10 +1764,10 @@ namespace oz.client.shape.cmd
 			// a part of this page are never listed.
 			if ((dwTypes & 1024u) != 0)
 			{
-				OZList<zAmZ> parameters = ((OZCBaseComponent)m_pComp).xmjbQ.X7kbq();
+				OZList<OZRadioGroup> parameters = ((OZCBaseComponent)m_pComp).xmjbQ.X7kbq();
 				for (int i = 0; i < parameters.size(); i++)
 				{
-					zAmZ param = parameters.get(i);
+					OZRadioGroup param = parameters.get(i);
 					string name = param.getParamName();
 					if (label_heap.containsKey(name))
 					{

@@ -2,11 +2,11 @@ using oz.cframework.cp.io;
 
 using oz.client.shape;
 using zString = zyuZ;
-using ZOZRadio = zzmZ;
+using ZOZRadio = OZInputRadioButton;
 using ZUnit = zzhZ;
 using OZCFormBase = valnolin.client.data.forminput.InputComponent;
 using ZOZBase = OZCBaseComponent;
-using ZOZFormBase = zAmZ;
+using ZOZFormBase = OZRadioGroup;
 using ZPluginPackageFile = OZContainer;
 
 namespace oz.client.shape.cmd

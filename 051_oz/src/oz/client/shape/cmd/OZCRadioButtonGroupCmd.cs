@@ -15,8 +15,8 @@ using OZStringUtil = JSONObject;
 namespace oz.client.shape.cmd {
     using OZAbstractShape = OZCBaseComponent;
     using OZShape = OZCBaseComponent;
-    using OZRadioButtonGroup = zAmZ;
-    using OZRadioButton = zzmZ;
+    using OZRadioButtonGroup = OZRadioGroup;
+    using OZRadioButton = OZInputRadioButton;
     using OZCStringBuffer = TextBuilder;
     using OZCRect = zbjZ;
 

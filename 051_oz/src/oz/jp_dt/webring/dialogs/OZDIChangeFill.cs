@@ -23,7 +23,7 @@ namespace oz.jp_dt.webring.dialogs
     using OZCUIFunc = z6mZ;
     using OZDIPropPropty = zkiZ;
     using OZGroupBox = zXBZ;
-    using OZLabel = zQBZ;
+    using OZLabel = UILabel;
     using OZRadioButton = z2BZ;
     using OZRect = IntRect;
     using OZSpinner = z7BZ;

@@ -562,7 +562,7 @@ namespace oz.viewer.report.exporter
 
                     try
                     {
-                        zyhZ pCanvas = new zyhZ(page.xmjbQ.xQWbQ, true, false, pBitmapCanvas.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, fZoom, null, 3);
+                        OZCanvasDC pCanvas = new OZCanvasDC(page.xmjbQ.xQWbQ, true, false, pBitmapCanvas.X65bq(), page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq(), dpi, fZoom, null, 3);
 
                         page.print(pCanvas, page, 4);
 

@@ -13,7 +13,7 @@ namespace oz.viewer.ui.dlg
 	using OZPassword = OZ.WPF.PasswordFieldComponent;
 	using OZPanel = zXBZ;
 	using CBorderFactory = zrBZ;
-	using OZLabel = zQBZ;
+	using OZLabel = UILabel;
 	using OZButtonGroup = ButtonGroup;
 	using OZRadioButton = z2BZ;
 	using zString = zyuZ;

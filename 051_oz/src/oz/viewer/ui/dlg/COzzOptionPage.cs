@@ -52,7 +52,7 @@ namespace oz.viewer.ui.dlg
             IDC_EDT_OZZ_OPTION_PASS1.setBounds(125, 20, 200, 20);
             add(IDC_EDT_OZZ_OPTION_PASS1);
 
-            zQBZ label = new zQBZ();
+            UILabel label = new UILabel();
             label.setText(OZUIConst.getResource("password.label.text1"));
             label.setBounds(20, 20, 100, 20);
             label.setLabelFor(IDC_EDT_OZZ_OPTION_PASS1);
@@ -62,7 +62,7 @@ namespace oz.viewer.ui.dlg
             IDC_EDT_OZZ_OPTION_PASS2.setBounds(125, 45, 200, 20);
             add(IDC_EDT_OZZ_OPTION_PASS2);
 
-            label = new zQBZ();
+            label = new UILabel();
             label.setText(OZUIConst.getResource("password.confirm.label1"));
             label.setBounds(20, 45, 100, 20);
             label.setLabelFor(IDC_EDT_OZZ_OPTION_PASS2);

@@ -9,7 +9,7 @@ using OZComponentListener = System.Windows.RoutedEventHandler;
 
 namespace oz.viewer.ui.dlg
 {
-	using Label = zQBZ;
+	using Label = UILabel;
 	using TextArea = oz.viewer.ui.item.TextAreaItem;
 	using Button = oz.viewer.ui.item.ButtonItem;
 	using ScrollPane = oz.viewer.ui.item.ScrollPaneItem;

@@ -1,5 +1,5 @@
 namespace oz.viewer.ui.dlg {
-	using LabelItem = zQBZ;
+	using LabelItem = UILabel;
 	using ButtonItem = oz.viewer.ui.item.ButtonItem;
 	using DialogWindow = oz.viewer.ui.item.DialogWindow;
 	using TemplateDef = OZReportTemplate;

@@ -1239,12 +1239,12 @@ namespace oz.viewer.ui.dlg
 			panelBorder0.setBounds(7, 7, 288, 145);
 			this.add(panelBorder0);
 
-			zQBZ lbl;
+			UILabel lbl;
 			m_spinTop = new z7BZ();
 			m_spinTop.setBounds(104, 33, 80, 20);
 			panelBorder0.add(m_spinTop);
-			lbl = new zQBZ();
-			lbl.setHorizontalAlignment(zQBZ.xvIQ);
+			lbl = new UILabel();
+			lbl.setHorizontalAlignment(UILabel.xvIQ);
 			lbl.setText(OZUIConst.getResource("top.direction.text"));
 			lbl.setLabelFor(m_spinTop);
 			lbl.setBounds(104, 15, 80, 20);
@@ -1254,8 +1254,8 @@ namespace oz.viewer.ui.dlg
 			m_spinLeft.setBounds(25, 69, 80, 20);
 			panelBorder0.add(m_spinLeft);
 
-			lbl = new zQBZ();
-			lbl.setHorizontalAlignment(zQBZ.xvIQ);
+			lbl = new UILabel();
+			lbl.setHorizontalAlignment(UILabel.xvIQ);
 			lbl.setText(OZUIConst.getResource("left.direction.text"));
 			lbl.setLabelFor(m_spinLeft);
 			lbl.setBounds(25, 51, 80, 20);
@@ -1265,8 +1265,8 @@ namespace oz.viewer.ui.dlg
 			m_spinRight.setBounds(184, 69, 80, 20);
 			panelBorder0.add(m_spinRight);
 
-			lbl = new zQBZ();
-			lbl.setHorizontalAlignment(zQBZ.xvIQ);
+			lbl = new UILabel();
+			lbl.setHorizontalAlignment(UILabel.xvIQ);
 			lbl.setText(OZUIConst.getResource("right.direction.text"));
 			lbl.setLabelFor(m_spinRight);
 			lbl.setBounds(184, 51, 80, 20);
@@ -1277,8 +1277,8 @@ namespace oz.viewer.ui.dlg
 			m_spinBottom.setBounds(104, 105, 80, 20);
 			panelBorder0.add(m_spinBottom);
 
-			lbl = new zQBZ();
-			lbl.setHorizontalAlignment(zQBZ.xvIQ);
+			lbl = new UILabel();
+			lbl.setHorizontalAlignment(UILabel.xvIQ);
 			lbl.setText(OZUIConst.getResource("bottom.direction.text"));
 			lbl.setLabelFor(m_spinBottom);
 			lbl.setBounds(104, 87, 80, 20);
@@ -1296,7 +1296,7 @@ namespace oz.viewer.ui.dlg
 			m_comboUnits.setBounds(160, 25, 120, 20);
 			panelBorder0.add(m_comboUnits);
 
-			lbl = new zQBZ();
+			lbl = new UILabel();
 			lbl.setText(OZUIConst.getResource("unit.text"));
 			lbl.setLabelFor(m_comboUnits);
 			lbl.setBounds(20, 25, 100, 20);

@@ -8,7 +8,7 @@ namespace oz.viewer.ui.dlg
 	using OZCTemplate = OZReportTemplate;
 	using OZErrorUtil = JavaStringMethods;
 	using TextField = zdCZ;
-	using Label = zQBZ;
+	using Label = UILabel;
 	using Button = oz.viewer.ui.item.ButtonItem;
 	using OZSystem = zyuZ;
 	using Panel = zXBZ;

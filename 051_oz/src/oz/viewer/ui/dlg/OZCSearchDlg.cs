@@ -4,7 +4,7 @@ using System.Windows.Input;
 using oz.viewer.ui.item;
 
 namespace oz.viewer.ui.dlg {
-	using LabelItem = zQBZ;
+	using LabelItem = UILabel;
 	using PanelItem = zXBZ;
     using OZUIConst = oz.viewer.ui.item.OZUIConst;
     using CStringResource = oz.viewer.res.CStringResource;

@@ -35,7 +35,7 @@ class OZEmailDlg : zNBZ
 	private zdCZ IDC_BCC_EDIT;
 	private zdCZ IDC_SUBJECT_EDIT;
 	private zdCZ IDC_ATTACHMENT_EDIT;
-	private zQBZ IDC_STATIC_CONTENT;
+	private UILabel IDC_STATIC_CONTENT;
 	private zcCZ IDC_CONTENTS_EDIT;
 	private z6BZ IDC_CONTENTS_EDIT_sp;
 	private zFBZ IDC_EMAIL_OPTION;
@@ -67,7 +67,7 @@ class OZEmailDlg : zNBZ
 		IDC_SENDTO_EDIT.setBounds (10, 35, 475, 25);
 		add (IDC_SENDTO_EDIT);
 
-		zQBZ static1 = new zQBZ ();
+		UILabel static1 = new UILabel ();
 		static1.setText (OZUIConst.getResource ("mail.recieve.person.text"));
 		static1.setLabelFor (IDC_SENDTO_EDIT);
 		static1.setBounds (10, 10, 150, 20);
@@ -77,7 +77,7 @@ class OZEmailDlg : zNBZ
 		IDC_CC_EDIT.setBounds (10, 90, 475, 25);
 		add (IDC_CC_EDIT);
 
-		static1 = new zQBZ ();
+		static1 = new UILabel ();
 		static1.setText (OZUIConst.getResource ("mail.recieve.cc.text"));
 		static1.setLabelFor (IDC_CC_EDIT);
 		static1.setBounds (10, 65, 150, 20);
@@ -87,7 +87,7 @@ class OZEmailDlg : zNBZ
 		IDC_BCC_EDIT.setBounds (10, 145, 475, 25);
 		add (IDC_BCC_EDIT);
 
-		static1 = new zQBZ ();
+		static1 = new UILabel ();
 		static1.setText (OZUIConst.getResource ("mail.recieve.bcc.text"));
 		static1.setLabelFor (IDC_BCC_EDIT);
 		static1.setBounds (10, 120, 150, 20);
@@ -97,7 +97,7 @@ class OZEmailDlg : zNBZ
 		IDC_SUBJECT_EDIT.setBounds (10, 200, 475, 25);
 		add (IDC_SUBJECT_EDIT);
 
-		static1 = new zQBZ ();
+		static1 = new UILabel ();
 		static1.setText (OZUIConst.getResource ("mail.title.text"));
 		static1.setLabelFor (IDC_SUBJECT_EDIT);
 		static1.setBounds (10, 175, 150, 20);
@@ -108,7 +108,7 @@ class OZEmailDlg : zNBZ
 		IDC_ATTACHMENT_EDIT.setEditable (false);
 		add (IDC_ATTACHMENT_EDIT);
 
-		static1 = new zQBZ ();
+		static1 = new UILabel ();
 		static1.setText (OZUIConst.getResource ("mail.attatch.text"));
 		static1.setLabelFor (IDC_ATTACHMENT_EDIT);
 		static1.setBounds (10, 230, 150, 20);
@@ -123,7 +123,7 @@ class OZEmailDlg : zNBZ
 		IDC_CONTENTS_EDIT_sp.setHorizontalScrollBarPolicy (System.Windows.Controls.ScrollBarVisibility.Disabled);
 		add (IDC_CONTENTS_EDIT_sp);
 
-		IDC_STATIC_CONTENT = new zQBZ ();
+		IDC_STATIC_CONTENT = new UILabel ();
 		IDC_STATIC_CONTENT.setText (OZUIConst.getResource ("mail.contents.text"));
 		IDC_STATIC_CONTENT.setLabelFor (IDC_CONTENTS_EDIT);
 		IDC_STATIC_CONTENT.setBounds (10, 285, 150, 20);

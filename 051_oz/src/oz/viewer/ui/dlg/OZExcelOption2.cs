@@ -16,7 +16,7 @@ namespace oz.viewer.ui.dlg
 {
 	using CCheckBox = OZCheckBox;
 	using TextField = zdCZ;
-	using QLabel = zQBZ;
+	using QLabel = UILabel;
 	using CNumberBox = z7BZ;
 	using SpinnerModel = zmCZ;
 	using SpinnerNumberModel = zmCZ;

@@ -36,7 +36,7 @@ class OZExportConfirm : zNBZ
 		m_ctlEditPath.setEditable (false);
 		add (m_ctlEditPath);
 
-		zQBZ static1 = new zQBZ ();
+		UILabel static1 = new UILabel ();
 		static1.setText (OZUIConst.getResource ("save.path.confirm.detail.text"));
 		static1.setLabelFor (m_ctlEditPath);
 		static1.setBounds (10, 10, 300, 20);

@@ -31,7 +31,7 @@ namespace oz.viewer.ui.dlg
         private zFBZ overwriete_b = new zFBZ();
         private zFBZ cancel_b = new zFBZ();
         private zFBZ rename_b = new zFBZ();
-        private zQBZ content_l = new zQBZ();
+        private UILabel content_l = new UILabel();
 
         public OZExportFileExists(OZCMainFrame m_piframe)
             : base(m_piframe.getTopComponent())

@@ -47,8 +47,8 @@ namespace oz.viewer.ui.dlg {
 			if (frame != null) OZUIConst.CenterWindow(frame, this);
 
 			//
-			zQBZ label;
-			label = new zQBZ();
+			UILabel label;
+			label = new UILabel();
 			label.setText(OZUIConst.getResource("security.dlg.user.id.label"));
 			label.setLabelFor(IDC_ID);
 			label.setBounds(15, 15, 100, 20);
@@ -57,7 +57,7 @@ namespace oz.viewer.ui.dlg {
 			IDC_ID.setBounds(115, 15, 100, 20);
 			add(IDC_ID);
 
-			label = new zQBZ();
+			label = new UILabel();
 			label.setText(OZUIConst.getResource("security.dlg.user.pwd.label"));
 			label.setLabelFor(IDC_PASSWORD);
 			label.setBounds(15, 40, 100, 20);

@@ -11,7 +11,7 @@ using CStringUtil = zyuZ;
 using JStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
-	using ZTF_LABEL = zQBZ;
+	using ZTF_LABEL = UILabel;
 	using ZTF_EDIT = zdCZ;
 	using MyJPanel = zXBZ;
 	using ZTF_PASSWD = OZ.WPF.PasswordFieldComponent;

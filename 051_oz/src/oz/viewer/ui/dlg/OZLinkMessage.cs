@@ -10,7 +10,7 @@ namespace oz.viewer.ui.dlg
 {
     using zWindowCore = zNBZ;
     using zButton = zFBZ;
-    using zLabel = zQBZ;
+    using zLabel = UILabel;
 
     /// <summary>
     /// Modal dialog asking whether a linked file should be saved or run; DoModal returns 0 for save

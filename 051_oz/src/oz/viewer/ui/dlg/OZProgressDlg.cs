@@ -24,8 +24,8 @@ class OZProgressDlg : zNBZ, IDisposable
 
 	public z1BZ m_progress = new z1BZ();
 	private zFBZ m_btnUsePrintStop = new zFBZ();
-	private zQBZ dialogTitle = new zQBZ();
-	private zQBZ dialogText = new zQBZ();
+	private UILabel dialogTitle = new UILabel();
+	private UILabel dialogText = new UILabel();
 
 	protected OZCMainFrameController controller;
 

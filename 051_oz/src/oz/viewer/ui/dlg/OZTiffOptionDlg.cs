@@ -91,13 +91,13 @@ namespace oz.viewer.ui.dlg
 			m_editPrintRatio.setBounds(150, 12, 120, 20);
 			panel.add(m_editPrintRatio);
 			
-			zQBZ label = new zQBZ();
+			UILabel label = new UILabel();
 			label.setText(OZUIConst.getResource("jpg.option.dlg.ratio.label"));
 			label.setLabelFor(m_editPrintRatio);
 			label.setBounds(30, 12, 120, 20);
 			panel.add(label);
 			
-			label = new zQBZ();
+			label = new UILabel();
 			label.setText(OZUIConst.getResource("%"));
 			label.setBounds(275, 12, 50, 20);
 			panel.add(label);
@@ -122,7 +122,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlSizeWidth.setBounds(67, 12, 100, 20);
 			panel.add(m_ctrlSizeWidth);
 			
-			label = new zQBZ();
+			label = new UILabel();
 			label.setText(OZUIConst.getResource("excel.option.dlg.label23-1"));
 			label.setLabelFor(m_ctrlSizeWidth);
 			label.setBounds(17, 12, 50, 20);
@@ -133,7 +133,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlSizeHeight.setBounds(237, 12, 100, 20);
 			panel.add(m_ctrlSizeHeight);
 			
-			label = new zQBZ();
+			label = new UILabel();
 			label.setText(OZUIConst.getResource("excel.option.dlg.label24-1"));
 			label.setLabelFor(m_ctrlSizeHeight);
 			label.setBounds(187, 12, 50, 20);
@@ -157,7 +157,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlDpi.setBounds(67, 12, 100, 20);
 			panel.add(m_ctrlDpi);
 			
-			label = new zQBZ();
+			label = new UILabel();
 			label.setText(OZUIConst.getResource("tiff.save.option.save.resolution"));
 			label.setLabelFor(m_ctrlDpi);
 			label.setBounds(17, 12, 50, 20);

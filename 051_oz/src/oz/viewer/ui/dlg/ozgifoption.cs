@@ -42,7 +42,7 @@ namespace oz.viewer.ui.dlg
             tmpPanel1.setBounds(7, 5, 365 + revision_width, 55);
             add(tmpPanel1);
 			
-			zQBZ tmpLabel3 = new zQBZ();
+			UILabel tmpLabel3 = new UILabel();
             tmpLabel3.setText(OZUIConst.getResource("jpg.option.dlg.ratio.label"));
 			// m_editPrintRatio is still null at this point, because it is created three lines
 			// below.
@@ -53,7 +53,7 @@ namespace oz.viewer.ui.dlg
 			m_editPrintRatio.setBounds(142, 22, 120, 20);
 			tmpPanel1.add(m_editPrintRatio);
 
-            tmpLabel3 = new zQBZ();
+            tmpLabel3 = new UILabel();
             tmpLabel3.setText(OZUIConst.getResource("%"));
 			tmpLabel3.setBounds(265, 22, 50, 20);
 			tmpPanel1.add(tmpLabel3);

@@ -8,7 +8,7 @@ using JStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
 	using ZTF_SPINNERNUMBER = z7BZ;
-	using ZTF_LABEL = zQBZ;
+	using ZTF_LABEL = UILabel;
 	using MyJPanel = zXBZ;
 	using ACUINumberModel = zmCZ;
     /// <summary>

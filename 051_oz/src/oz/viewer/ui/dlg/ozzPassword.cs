@@ -50,7 +50,7 @@ namespace oz.viewer.ui.dlg
 			m_password.setBounds(110, 5, 200, 25);
 			m_password.requestFocusInWindow();
 			controlPanel.add(m_password);
-			zQBZ passwordLabel = new zQBZ();
+			UILabel passwordLabel = new UILabel();
 			passwordLabel.setText(OZUIConst.getResource("password.label"));
 			passwordLabel.setBounds(5, 5, 100, 25);
 			passwordLabel.setLabelFor(m_password);

@@ -1,6 +1,6 @@
 using CommonUtil = zyuZ;
 namespace oz.viewer.ui.item {
-	using LabelItem = zQBZ;
+	using LabelItem = UILabel;
 	using ParamToolBarDef = zWmZ;
 	using OptionList = ParameterList;
 	using UserInfoElement = OZDataObject;

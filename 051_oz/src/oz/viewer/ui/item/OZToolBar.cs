@@ -7,7 +7,7 @@ namespace oz.viewer.ui.item {
 	using ToggleButtonItem = ToggleButtonWrapper;
 	using AbstractButtonItem = ButtonBaseWrapper;
 	using ImageIconItem = zABZ;
-	using LabelItem = zQBZ;
+	using LabelItem = UILabel;
 	using ColorValue = OZColor;
     /// <summary>
     /// Main viewer toolbar; buttons are public fields filled by the code that lays out the toolbar.

@@ -7,7 +7,7 @@ namespace oz.viewer.ui.main {
 	using JColor = OZColor;
 	using IntSize = zInZ;
 	using DoubleSize = Dimension2D;
-	using JSeparator = zQBZ;
+	using JSeparator = UILabel;
  	/// <summary>
  	/// Comment toolbar that rebuilds its pen, highlighter, eraser, clear, size and color buttons
  	/// from an OZCViewerOptComment. Call SetToolbarOption or InitToolbars before DockingToolBar,

@@ -578,7 +578,7 @@ namespace oz.viewer.ui.main
         /**
          * 툴바에 seperator를 넣는 함수.
          */
-        private zQBZ createSeperator()
+        private UILabel createSeperator()
         {
             OZToolBarSeperator toolbarSeperator = new OZToolBarSeperator();
             // A separator is 8 pixels wide and as tall as a button, so it must be created after
@@ -1224,7 +1224,7 @@ namespace oz.viewer.ui.main
                 {
                     if (m_wndStaticPages == null)
                     {
-                        m_wndStaticPages = new zQBZ();
+                        m_wndStaticPages = new UILabel();
                         m_wndStaticPages.setVerticalAlignment(VerticalAlignment.Center);
                         m_wndStaticPages.setHorizontalAlignment(HorizontalAlignment.Left);
                         m_wndStaticPages.setMargin(0);

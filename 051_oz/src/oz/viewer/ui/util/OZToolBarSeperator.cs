@@ -8,7 +8,7 @@ using System.Windows.Interop;
 
 namespace oz.viewer.ui.util
 {
-    using OZIconButton = zQBZ;
+    using OZIconButton = UILabel;
 
     class OZToolBarSeperator : OZIconButton
     {

@@ -659,7 +659,7 @@ namespace valnolin.client.data.forminput
             // If there is no group, the flags stay 0, which means every screen is allowed.
             if (type == CheckBoxGroupType)
             {
-                var frmGroup = ((zzmZ)this).XE7q();
+                var frmGroup = ((OZInputRadioButton)this).XE7q();
                 if (frmGroup != null)
                     screenFlags = frmGroup.XzYq();
             }
@@ -689,7 +689,7 @@ namespace valnolin.client.data.forminput
             int type = getType();
             if (type == CheckBoxGroupType)
             {
-                var frmGroup = ((zzmZ)this).XE7q();
+                var frmGroup = ((OZInputRadioButton)this).XE7q();
                 if (frmGroup != null)
                     screenFlags = frmGroup.XzYq();
             }

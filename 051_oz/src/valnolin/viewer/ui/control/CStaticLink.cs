@@ -7,7 +7,7 @@ using OZStringUtil = zyuZ;
 
 namespace oz.viewer.ui.control
 {
-	using OZStaticText = zQBZ;
+	using OZStaticText = UILabel;
 
 	/// <summary>
 	/// Static text showing a URL with a link cursor; underlining is applied via HTML markup.

@@ -79,7 +79,7 @@ namespace oz.viewer.ui.dlg
             pPanel.add(m_ctlComboSeparator);
 
 
-            zQBZ pLabel = new zQBZ();
+            UILabel pLabel = new UILabel();
             pLabel.setText(OZUIConst.getResource("seperator.label"));
             pLabel.setLabelFor(m_ctlComboSeparator);
             pLabel.setBounds(17, 20, 100, 20);
@@ -91,7 +91,7 @@ namespace oz.viewer.ui.dlg
             m_ctlEditOther.setBounds(147, 40, 100, 20);
             pPanel.add(m_ctlEditOther);
 
-            pLabel = new zQBZ();
+            pLabel = new UILabel();
             pLabel.setText(OZUIConst.getResource("userdefined.label"));
             pLabel.setLabelFor(m_ctlComboSeparator);
             pLabel.setBounds(147, 20, 100, 20);
@@ -120,7 +120,7 @@ namespace oz.viewer.ui.dlg
             pPanel.add(m_ctrlPath);
 
 
-            pLabel = new zQBZ();
+            pLabel = new UILabel();
             pLabel.setText(OZUIConst.getResource("save.path.label"));
             pLabel.setLabelFor(m_ctlComboSeparator);
             pLabel.setBounds(17, 20, 100, 20);
@@ -148,7 +148,7 @@ namespace oz.viewer.ui.dlg
             pPanel.add(m_ctlComboPageEncoding);
 
 
-            pLabel = new zQBZ();
+            pLabel = new UILabel();
             pLabel.setText(OZUIConst.getResource("encoding.label.text"));
             pLabel.setLabelFor(m_ctlComboPageEncoding);
             pLabel.setBounds(17, 20, 100, 20);

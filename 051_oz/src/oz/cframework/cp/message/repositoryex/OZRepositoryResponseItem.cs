@@ -248,7 +248,7 @@ namespace oz.cframework.cp.message.repositoryex
 							// are filled.
 							if (this.nOKCount_GET_DIRECT_ITEMS == 0)
 							{
-								throw new zVuZ(ex);
+								throw new OZReportException(ex);
 							}
 							return;
 						}
@@ -277,7 +277,7 @@ namespace oz.cframework.cp.message.repositoryex
 					{
 						if (this.nOKCount_GET_DIRECT_ITEMS == 0)
 						{
-							throw new zVuZ(ex);
+							throw new OZReportException(ex);
 						}
 						return;
 					}

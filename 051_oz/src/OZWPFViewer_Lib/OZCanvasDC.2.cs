@@ -11,7 +11,7 @@ using System.Drawing.Drawing2D;
 using Microsoft.Win32.SafeHandles;
 
 
-	internal partial class zyhZ:zzhZ {
+	internal partial class OZCanvasDC:zzhZ {
 	
 		/// <summary>
 		/// Outside canvas mode only the object in xTZQ is disposed and cleared; in canvas mode only

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class zemZ : OZBand, zgmZ
+	internal class OZDataBand : OZBand, zgmZ
 	{		
 		/// <summary>
 		/// Separator that joins band and field names into one attribute string; setDataBandName,
@@ -50,7 +50,7 @@ using System.Xml.Serialization;
 		/// <summary>
 		///The constructor method of base class.
 
-		public zemZ(OZContainer p) : base(p)
+		public OZDataBand(OZContainer p) : base(p)
 		{
 		}
 
@@ -58,7 +58,7 @@ using System.Xml.Serialization;
 		/// Copy constructor used by Clone. The name lists and the dataset are shared with the
 		/// source band, so changing a list in place also changes it in the clone.
 		/// </summary>
-		public zemZ(zemZ comp, OZContainer p) : base(comp, p)
+		public OZDataBand(OZDataBand comp, OZContainer p) : base(comp, p)
 		{	
 			this.gdsIndex = comp.gdsIndex;
 			this.fixedHeader = comp.fixedHeader;
@@ -83,7 +83,7 @@ using System.Xml.Serialization;
 
 		public override OZCBaseComponent Clone(OZContainer p)
 		{
-			zemZ newZdz = new zemZ(this, p);
+			OZDataBand newZdz = new OZDataBand(this, p);
 			return newZdz;
 		}
 
@@ -667,11 +667,11 @@ using System.Xml.Serialization;
 									hcIndex, detail_cum_rows,
 									detail_hc_cum_rows);
 						}else{
-							((zemZ) elm2).detailGPSet_subband(ds.getODIName(),
+							((OZDataBand) elm2).detailGPSet_subband(ds.getODIName(),
 									ds.getDataSourceName(), index,
 									hcIndex, detail_cum_rows,
 									detail_hc_cum_rows, this.getName());
-							((zemZ)elm2).detailGPSet(detail_cum_rows,
+							((OZDataBand)elm2).detailGPSet(detail_cum_rows,
 									detail_hc_cum_rows);
 						}
 					}

@@ -1,9 +1,9 @@
-global using JLabel = zQBZ;
+global using JLabel = UILabel;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 
-// class: zQBZ
-internal class zQBZ : UIComponent
+// class: UILabel
+internal class UILabel : UIComponent
 {
 	public static readonly System.Windows.HorizontalAlignment xvIQ = System.Windows.HorizontalAlignment.Center;
 	public static readonly System.Windows.VerticalAlignment xxIQ = System.Windows.VerticalAlignment.Top;
@@ -41,11 +41,11 @@ internal class zQBZ : UIComponent
 		}
 	}
 	
-	public zQBZ()
+	public UILabel()
 	{
 
 	}
-	public zQBZ(string text):this()
+	public UILabel(string text):this()
 	{
 		initialText = text;
 	}
@@ -254,4 +254,4 @@ internal class zQBZ : UIComponent
 		getOriginal().Margin = new System.Windows.Thickness(1, 1, 1, 1);
 	}
 
-} // class: zQBZ end
+} // class: UILabel end

@@ -7,7 +7,7 @@ using oz.cframework.cp.client.api;
 /// all checked buttons as one comma separated list, or the uncheck value when none is checked.
 /// It caches which buttons are checked and keeps the CSS state bit 1 (empty) in step with it.
 /// </summary>
-internal class zAmZ : zUmZ
+internal class OZRadioGroup : zUmZ
 {
     private const int TYPE_RADIOBUTTON = 52;
     private const int CSSSTATE_EMPTY = 1;
@@ -21,7 +21,7 @@ internal class zAmZ : zUmZ
     private bool unCheckable;
     private string unCheckValue = "";
 
-    public zAmZ(OZContainer p)
+    public OZRadioGroup(OZContainer p)
         : base(p)
     {
         setFormID("");
@@ -35,7 +35,7 @@ internal class zAmZ : zUmZ
     /// The cache is reset rather than copied, because the clone's radio buttons are different
     /// objects from the source's.
     /// </summary>
-    public zAmZ(zAmZ comp, OZContainer p)
+    public OZRadioGroup(OZRadioGroup comp, OZContainer p)
         : base(comp, p)
     {
         multiSelectable = comp.multiSelectable;
@@ -46,7 +46,7 @@ internal class zAmZ : zUmZ
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        return new zAmZ(this, p);
+        return new OZRadioGroup(this, p);
     }
 
     /// <summary>
@@ -102,9 +102,9 @@ internal class zAmZ : zUmZ
     /// <summary>
     /// The first button of the group, in report order, that is enabled on the given screen.
     /// </summary>
-    public zzmZ GetFirstValidButton(bool bIsMain)
+    public OZInputRadioButton GetFirstValidButton(bool bIsMain)
     {
-        OZList<zzmZ> buttons = GetButtons();
+        OZList<OZInputRadioButton> buttons = GetButtons();
         for (int i = 0; i < buttons.size(); i++)
         {
             if (buttons.@get(i).IsMultiScreenEnable(bIsMain))
@@ -121,17 +121,17 @@ internal class zAmZ : zUmZ
     /// </summary>
     public zbjZ GetValidRadioButtonsRect(bool bIsMain)
     {
-        zzmZ first = GetFirstValidButton(bIsMain);
+        OZInputRadioButton first = GetFirstValidButton(bIsMain);
         if (first == null)
         {
             return null;
         }
         OZPage page = first.getPage();
         zbjZ rect = null;
-        OZList<zzmZ> buttons = GetButtons();
+        OZList<OZInputRadioButton> buttons = GetButtons();
         for (int i = 0; i < buttons.size(); i++)
         {
-            zzmZ rb = buttons.@get(i);
+            OZInputRadioButton rb = buttons.@get(i);
             if (!rb.IsMultiScreenEnable(bIsMain) || rb.getPage() != page)
             {
                 continue;
@@ -161,16 +161,16 @@ internal class zAmZ : zUmZ
     /// <summary>
     /// The buttons of this group in report order.
     /// </summary>
-    private OZList<zzmZ> GetButtons()
+    private OZList<OZInputRadioButton> GetButtons()
     {
-        OZList<zzmZ> buttons = new OZList<zzmZ>();
+        OZList<OZInputRadioButton> buttons = new OZList<OZInputRadioButton>();
         OZList<OZCBaseComponent> components = xmjbQ.XFkbq();
         for (int i = 0; i < components.size(); i++)
         {
             OZCBaseComponent comp = components.@get(i);
-            if (comp.getType() == TYPE_RADIOBUTTON && ((zzmZ)comp).XE7q() == this)
+            if (comp.getType() == TYPE_RADIOBUTTON && ((OZInputRadioButton)comp).XE7q() == this)
             {
-                buttons.Add((zzmZ)comp);
+                buttons.Add((OZInputRadioButton)comp);
             }
         }
         return buttons;
@@ -186,7 +186,7 @@ internal class zAmZ : zUmZ
         if (JavaStringMethods.equals(valueIndex, "-2"))
         {
             bool bCheck = false;
-            OZList<zzmZ> buttons = GetButtons();
+            OZList<OZInputRadioButton> buttons = GetButtons();
             if (multiSelectable)
             {
                 valueIndex = "";
@@ -264,13 +264,13 @@ internal class zAmZ : zUmZ
     /// </summary>
     public string buildMultiValue(bool bVisibleOnly)
     {
-        OZList<zzmZ> buttons = GetButtons();
+        OZList<OZInputRadioButton> buttons = GetButtons();
         if (multiSelectable)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             for (int i = 0; i < buttons.size(); i++)
             {
-                zzmZ rb = buttons.@get(i);
+                OZInputRadioButton rb = buttons.@get(i);
                 if ((bVisibleOnly && !rb.IsVisible()) || !rb.Xx6q())
                 {
                     continue;
@@ -306,7 +306,7 @@ internal class zAmZ : zUmZ
         {
             for (int i = 0; i < buttons.size(); i++)
             {
-                zzmZ rb = buttons.@get(i);
+                OZInputRadioButton rb = buttons.@get(i);
                 if ((!bVisibleOnly || rb.IsVisible()) && rb.Xx6q())
                 {
                     return rb.getParamValue();

@@ -1,7 +1,7 @@
 using System;
 using zwhZ = oz.viewer.wpf.awt.ShapePath;
 
-internal partial class zyhZ
+internal partial class OZCanvasDC
 {
     /// <summary>The GDI+ target; the same as _MyDC.</summary>
     internal System.Drawing.Graphics xiZQ

@@ -12,7 +12,7 @@ using System.Windows.Shapes;
 using System.Drawing.Drawing2D;
 using System.Printing;
 
-internal partial class zyhZ:zzhZ
+internal partial class OZCanvasDC:zzhZ
 	{
 		private const int STOCK_SYSTEM_FIXED_FONT = 16;
 		private const byte CLEARTYPE_QUALITY = 5;
@@ -61,12 +61,12 @@ internal partial class zyhZ:zzhZ
 
 #region Constructor,Destructor
 
-		public zyhZ(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,72,1, null,1)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,72,1, null,1)
 		{
 			
 		}    // public OZBasicDC(...)
 
-		public zyhZ(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,z9iZ imgListener, int n_dctype):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,72,1, imgListener,n_dctype)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,z9iZ imgListener, int n_dctype):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,72,1, imgListener,n_dctype)
 
 		
 
@@ -76,16 +76,16 @@ internal partial class zyhZ:zzhZ
 
 			
 
-		public zyhZ(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,1, null,1)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,1, null,1)
 		{
 			
 		}    // public OZBasicDC(...)
 
-		public zyhZ(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,nZoom, null,1)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,nZoom, null,1)
 		{
 		}    // public OZBasicDC(...)
 
-		public zyhZ(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, z9iZ imgListener):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,nZoom,imgListener,1)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, z9iZ imgListener):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,nZoom,imgListener,1)
 		{
 		}    // public OZBasicDC(...)
 		
@@ -99,7 +99,7 @@ internal partial class zyhZ:zzhZ
 		private IntPtr hBufferFont2 = IntPtr.Zero;
 		private IntPtr hBufferFont3 = IntPtr.Zero;
 
-		public zyhZ(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, z9iZ imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, z9iZ imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
 		{
 			m_xMove	=0; m_yMove	= 0; 	
 			xI2Q = nCompatibility;
@@ -209,19 +209,19 @@ internal partial class zyhZ:zzhZ
 
 
 
-		public zyhZ(AlternativeFontManager pAlternativeFontManager,
+		public OZCanvasDC(AlternativeFontManager pAlternativeFontManager,
 			bool forDrawing, bool bAntialiasing, System.Drawing.Graphics graphics, int nPlainFontSpacing, int nCompatibility, int fontdpi):this(pAlternativeFontManager,forDrawing,bAntialiasing,graphics,nPlainFontSpacing, nCompatibility, fontdpi,72,1, null,1)
 		
 		{
 		}    // public OZBasicDC(...)    
-		public zyhZ(AlternativeFontManager pAlternativeFontManager,
+		public OZCanvasDC(AlternativeFontManager pAlternativeFontManager,
 			bool forDrawing, bool bAntialiasing, System.Drawing.Graphics graphics, int nPlainFontSpacing, int nCompatibility, int fontdpi, int dpi, double nZoom, z9iZ imgListener)
 			: this(pAlternativeFontManager, forDrawing, bAntialiasing, graphics, nPlainFontSpacing, nCompatibility, fontdpi, dpi, nZoom, imgListener, 1)
 		{
 		}
 
 
-		public zyhZ(AlternativeFontManager pAlternativeFontManager,
+		public OZCanvasDC(AlternativeFontManager pAlternativeFontManager,
 			bool forDrawing, bool bAntialiasing, System.Drawing.Graphics graphics, int nPlainFontSpacing, int nCompatibility, int fontdpi,
 			int dpi, double nZoom, z9iZ imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
 		{
@@ -1038,4 +1038,4 @@ internal partial class zyhZ:zzhZ
 		}  // drawStringH
 
 #endregion CanvasSpecific
-    }    // End of Public Class zyhZ 
+    }    // End of Public Class OZCanvasDC 

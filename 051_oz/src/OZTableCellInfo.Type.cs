@@ -4,7 +4,7 @@ using common.io;
 /// Where a component sits in a table: column xJubQ and row xKubQ, spanning xLubQ columns and
 /// xMubQ rows; xNubQ identifies the table (its top 8 bits).
 /// </summary>
-internal class z2lZ
+internal class OZTableCellInfo
 {
     public int xJubQ;
     public int xKubQ;
@@ -12,11 +12,11 @@ internal class z2lZ
     public int xMubQ = 1;
     public int xNubQ;
 
-    public z2lZ()
+    public OZTableCellInfo()
     {
     }
 
-    public z2lZ(z2lZ c)
+    public OZTableCellInfo(OZTableCellInfo c)
     {
         xJubQ = c.xJubQ;
         xKubQ = c.xKubQ;
@@ -26,7 +26,7 @@ internal class z2lZ
     }
 
     /// <summary>Reads what writeMe writes.</summary>
-    public z2lZ(CJDataInputStream ins, int version)
+    public OZTableCellInfo(CJDataInputStream ins, int version)
     {
         xJubQ = ins.readInt();
         xKubQ = ins.readInt();

@@ -9,7 +9,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Resources;
 using System.Windows.Media.Effects;
 
-    partial class zyhZ : zzhZ
+    partial class OZCanvasDC : zzhZ
     {
         /// <summary>
         /// Draws one run of text and its decoration. Rotation wins over type: any non-zero

@@ -2,7 +2,7 @@ using System;
 using OZWPFViewer.viewer;
 using zwhZ = oz.viewer.wpf.awt.ShapePath;
 
-internal partial class zyhZ : zzhZ
+internal partial class OZCanvasDC : zzhZ
 {
 	/// <summary>
 	/// Draws an elliptical arc band inside the box (x1,y1)-(x2,y2); s and arcLength are in degrees.

@@ -1,4 +1,4 @@
-class zamZ
+class OZXmlUtil
 {
 	public const string xpKbQ = "STRING";
 
@@ -12,11 +12,11 @@ class zamZ
 
 	private static bool isCjkLanguage;
 
-	private zamZ()
+	private OZXmlUtil()
 	{
 	}
 
-	static zamZ()
+	static OZXmlUtil()
 	{
 		systemLocale = "";
 		groupSeparator = ",";

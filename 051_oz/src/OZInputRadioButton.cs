@@ -1,4 +1,4 @@
-internal class zzmZ : zUmZ {
+internal class OZInputRadioButton : zUmZ {
     // Fields
     public const int xmPbQ = 0;
     public const int xnPbQ = 1;
@@ -9,10 +9,10 @@ internal class zzmZ : zUmZ {
     public const int xrPbQ = 2;
 
     private bool m_groupResolved;
-    private zAmZ m_group;
+    private OZRadioGroup m_group;
 
     // Constructors
-    public zzmZ(OZContainer p) : base(p) {
+    public OZInputRadioButton(OZContainer p) : base(p) {
         m_groupResolved = false;
         this.setType(52);
         this.SetGroupName("Group1");
@@ -29,12 +29,12 @@ internal class zzmZ : zUmZ {
         this.setCheckStyle(0);
     }
 
-    public zzmZ(zzmZ comp, OZContainer p) : base(comp, p) {
+    public OZInputRadioButton(OZInputRadioButton comp, OZContainer p) : base(comp, p) {
         this.m_groupResolved = comp.m_groupResolved;
         this.m_group = comp.m_group;
     }
 
-    public zzmZ(OZContainer p, common.io.CJDataInputStream ins, int version)
+    public OZInputRadioButton(OZContainer p, common.io.CJDataInputStream ins, int version)
         : this(p, ins, version, null) {
     }
 
@@ -43,7 +43,7 @@ internal class zzmZ : zUmZ {
     /// order gated by format version; otherwise only keys missing from props get their defaults, so
     /// stored values win.
     /// </summary>
-    public zzmZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
+    public OZInputRadioButton(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
         this.m_groupResolved = false;
         if (props == null) {
             this.SetGroupName(ins.readString());
@@ -134,7 +134,7 @@ internal class zzmZ : zUmZ {
     // Methods
     public override OZCBaseComponent Clone(OZContainer p) {
         this.XMbbq();
-        zzmZ clone = new zzmZ(this, p);
+        OZInputRadioButton clone = new OZInputRadioButton(this, p);
         return clone;
     }
 
@@ -170,7 +170,7 @@ internal class zzmZ : zUmZ {
         if (!this.Xx6q()) {
             return "";
         }
-        zAmZ group = this.XE7q();
+        OZRadioGroup group = this.XE7q();
         if (group == null) {
             return this.XC7q();
         }
@@ -193,7 +193,7 @@ internal class zzmZ : zUmZ {
         if (!this.Xx6q()) {
             return false;
         }
-        zAmZ group = this.XE7q();
+        OZRadioGroup group = this.XE7q();
         if (group == null) {
             return true;
         }
@@ -379,7 +379,7 @@ internal class zzmZ : zUmZ {
             if (this.xFcbQ != null) {
                 this.xFcbQ.setNeedWritePage(true);
             }
-            zAmZ pGroup = this.XE7q();
+            OZRadioGroup pGroup = this.XE7q();
             if (pGroup != null) {
                 pGroup.Xk8q();
             }
@@ -470,7 +470,7 @@ internal class zzmZ : zUmZ {
             this.setChecked(JavaStringMethods.equals(this.getTocString(null), v));
         }
         if (bbefore != this.Xx6q()) {
-            zAmZ pGroup = this.XE7q();
+            OZRadioGroup pGroup = this.XE7q();
             if (pGroup != null) {
                 pGroup.Xk8q();
             }
@@ -503,7 +503,7 @@ internal class zzmZ : zUmZ {
         }
         this.setChecked(bcheck);
         if (bbefore != this.Xx6q()) {
-            zAmZ pGroup = this.XE7q();
+            OZRadioGroup pGroup = this.XE7q();
             if (pGroup != null) {
                 pGroup.Xk8q();
             }
@@ -579,7 +579,7 @@ internal class zzmZ : zUmZ {
     public override string getTooltip(double x, double y) {
         string tooltip = this.XIYq();
         if (zyuZ.IsEmpty(tooltip)) {
-            zAmZ pGroup = this.XE7q();
+            OZRadioGroup pGroup = this.XE7q();
             if (pGroup != null) {
                 return pGroup.XIYq();
             }
@@ -598,7 +598,7 @@ internal class zzmZ : zUmZ {
             return;
         }
         string strGroup_Name = this.XC7q();
-        zAmZ pIC = this.FindRadioGroup(strGroup_Name, 0);
+        OZRadioGroup pIC = this.FindRadioGroup(strGroup_Name, 0);
         if (pIC == null) {
             return;
         }
@@ -616,12 +616,12 @@ internal class zzmZ : zUmZ {
         if (JavaStringMethods.equals(boundId, formId)) {
             return;
         }
-        OZList<zAmZ> inputs = this.xmjbQ.X7kbq();
+        OZList<OZRadioGroup> inputs = this.xmjbQ.X7kbq();
         // Counts only inputs with this group name, so the index agrees with FindRadioGroup's
         // numbering.
         findIndex = 0;
         for (int j = 0; j < inputs.size(); j++) {
-            zAmZ component = inputs.@get(j);
+            OZRadioGroup component = inputs.@get(j);
             if (JavaStringMethods.equals(component.getName(), strGroup_Name)) {
                 if (JavaStringMethods.equals(component.X57q(), boundId)) {
                     this.SetGroupNameIndex(findIndex);
@@ -634,7 +634,7 @@ internal class zzmZ : zUmZ {
         }
         // After the loop findIndex equals the number of same-named groups, which is the position
         // the appended copy will get.
-        zAmZ clonedComponent = (zAmZ)pIC.copyMe();
+        OZRadioGroup clonedComponent = (OZRadioGroup)pIC.copyMe();
         clonedComponent.setFormID(boundId);
         clonedComponent.setDataSetNotCUDIndex(this.X27q());
         this.xmjbQ.X7kbq().Add(clonedComponent);
@@ -647,7 +647,7 @@ internal class zzmZ : zUmZ {
     /// The lookup runs once and the result is cached, including null, until name or index changes
     /// or BindInputID sets it.
     /// </summary>
-    public zAmZ XE7q() {
+    public OZRadioGroup XE7q() {
         if (this.m_groupResolved) {
             return this.m_group;
         }
@@ -660,14 +660,14 @@ internal class zzmZ : zUmZ {
     /// Returns the nIndex-th input with this name, counting from 0, or null when the name is empty
     /// or there are too few matches.
     /// </summary>
-    private zAmZ FindRadioGroup(string strName, int inedx) {
+    private OZRadioGroup FindRadioGroup(string strName, int inedx) {
         if (zyuZ.IsEmpty(strName)) {
             return null;
         }
         int count = 0;
-        OZList<zAmZ> inputs = this.xmjbQ.X7kbq();
+        OZList<OZRadioGroup> inputs = this.xmjbQ.X7kbq();
         for (int i = 0; i < inputs.size(); i++) {
-            zAmZ component = inputs.@get(i);
+            OZRadioGroup component = inputs.@get(i);
             if (JavaStringMethods.equals(component.getName(), strName)) {
                 if (count == inedx) {
                     return component;
@@ -682,8 +682,8 @@ internal class zzmZ : zUmZ {
     /// Gathers every type-52 component that has the same name and index. With an empty name the
     /// list holds only this button.
     /// </summary>
-    public OZList<zzmZ> XK7q() {
-        OZList<zzmZ> groups = new OZList<zzmZ>();
+    public OZList<OZInputRadioButton> XK7q() {
+        OZList<OZInputRadioButton> groups = new OZList<OZInputRadioButton>();
         string strName = this.XC7q();
         if (zyuZ.IsEmpty(strName)) {
             groups.Add(this);
@@ -693,8 +693,8 @@ internal class zzmZ : zUmZ {
         OZList<OZCBaseComponent> components = this.xmjbQ.XFkbq();
         for (int i = 0; i < components.size(); i++) {
             OZCBaseComponent component = components.@get(i);
-            if ((component.getType() == 52) && ((zzmZ)component).IsCorrectGroup(strName, index)) {
-                groups.Add((zzmZ)component);
+            if ((component.getType() == 52) && ((OZInputRadioButton)component).IsCorrectGroup(strName, index)) {
+                groups.Add((OZInputRadioButton)component);
             }
         }
         return groups;
@@ -704,14 +704,14 @@ internal class zzmZ : zUmZ {
     /// A negative index returns the first visible checked button; an index past the end gives null,
     /// as does a missing group.
     /// </summary>
-    public zzmZ GetSelectedRadioButton(int index) {
-        zAmZ group = this.XE7q();
-        zzmZ selected = null;
+    public OZInputRadioButton GetSelectedRadioButton(int index) {
+        OZRadioGroup group = this.XE7q();
+        OZInputRadioButton selected = null;
         if (group != null) {
-            OZList<zzmZ> radios = this.XK7q();
+            OZList<OZInputRadioButton> radios = this.XK7q();
             if (index < 0) {
                 for (int i = 0; i < radios.GetCount(); i++) {
-                    zzmZ button = radios.GetAt(i);
+                    OZInputRadioButton button = radios.GetAt(i);
                     if (((button != null) && button.IsVisible()) && button.Xx6q()) {
                         selected = button;
                         break;
@@ -727,7 +727,7 @@ internal class zzmZ : zUmZ {
     }
 
     public override int getCSSState() {
-        zAmZ group = this.XE7q();
+        OZRadioGroup group = this.XE7q();
         if (group == null) {
             return 0;
         }
@@ -742,7 +742,7 @@ internal class zzmZ : zUmZ {
     public override void BindInputValue() {
         oz.viewer.doc.OZCViewerReportDoc doc = this.xmjbQ.Xwkbq();
         if (this.xmjbQ.xZWbQ != null) {
-            zAmZ group = this.XE7q();
+            OZRadioGroup group = this.XE7q();
             string paramName = "";
             if (group == null) {
                 paramName = this.XC7q();

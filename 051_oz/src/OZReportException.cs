@@ -3,13 +3,13 @@ using System;
 /// <summary>
 /// A run-time error of the engine with a message, or wrapping the exception that caused it.
 /// </summary>
-internal class zVuZ : Exception
+internal class OZReportException : Exception
 {
-    public zVuZ(string message) : base(message)
+    public OZReportException(string message) : base(message)
     {
     }
 
-    public zVuZ(Exception cause) : base(cause == null ? "" : cause.Message, cause)
+    public OZReportException(Exception cause) : base(cause == null ? "" : cause.Message, cause)
     {
     }
 
