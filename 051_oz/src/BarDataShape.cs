@@ -4,7 +4,7 @@ global using zwkZ = BarDataShape;
 /// label position 10 only, a leader line. Subclasses supply the geometry for hit testing and
 /// painting.
 /// </summary>
-internal class BarDataShape : zzlZ, zkkZ
+internal class BarDataShape : zzlZ, IChartToolTip
 {
     protected const int VerticalDirection = 1;
 

@@ -801,7 +801,7 @@ internal partial class ChartProperty
 	{
 		return xIlbQ;
 	}
-	public zmkZ XJOq()
+	public ChartMarkTable XJOq()
 	{
 		return xHpbQ;
 	}
@@ -809,7 +809,7 @@ internal partial class ChartProperty
 	{
 		return xFpbQ;
 	}
-	public ztjZ XtNq()
+	public ChartBaseValueTable XtNq()
 	{
 		return xBmbQ;
 	}

@@ -19,9 +19,9 @@ internal partial class ChartProperty {
     private ChartColorArray xdpbQ = new ChartColorArray();
     private ChartColorArray xQDbQ = new ChartColorArray();
     private zpjZ xIlbQ = new zpjZ();
-    private zmkZ xHpbQ = new zmkZ();
+    private ChartMarkTable xHpbQ = new ChartMarkTable();
     private zlkZ xFpbQ = new zlkZ();
-    private ztjZ xBmbQ = new ztjZ();
+    private ChartBaseValueTable xBmbQ = new ChartBaseValueTable();
     /// <summary>
     /// Defaults for a new element. template is stored in xmjbQ and tz in xUzbQ.
     /// </summary>
@@ -310,9 +310,9 @@ internal partial class ChartProperty {
         xdpbQ = new ChartColorArray();
         xQDbQ = new ChartColorArray();
         xIlbQ = new zpjZ();
-        xHpbQ = new zmkZ();
+        xHpbQ = new ChartMarkTable();
         xFpbQ = new zlkZ();
-        xBmbQ = new ztjZ();
+        xBmbQ = new ChartBaseValueTable();
         // Labels start empty for a new element. They are only filled through the copy constructor
         // in this class.
         xTzbQ = new OZList<OZChartLabel>();
@@ -623,9 +623,9 @@ internal partial class ChartProperty {
         xdpbQ = new ChartColorArray(comp.xdpbQ);
         xQDbQ = new ChartColorArray(comp.xQDbQ);
         xIlbQ = new zpjZ(comp.xIlbQ);
-        xHpbQ = new zmkZ(comp.xHpbQ);
+        xHpbQ = new ChartMarkTable(comp.xHpbQ);
         xFpbQ = new zlkZ(comp.xFpbQ);
-        xBmbQ = new ztjZ(comp.xBmbQ);
+        xBmbQ = new ChartBaseValueTable(comp.xBmbQ);
         x9DbQ = comp.x9DbQ;
         xaEbQ = comp.xaEbQ;
         x8CbQ = comp.x8CbQ;

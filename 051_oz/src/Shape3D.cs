@@ -1,4 +1,4 @@
-class Shape3D : ChartShape, zkkZ {
+class Shape3D : ChartShape, IChartToolTip {
   protected double[] vertices;
   protected double[] projected;
   protected int capacity, projectedSize, vertexCount;

@@ -440,7 +440,7 @@ using Colors = System.Windows.Media.Colors;
  
             xIlbQ = new zpjZ();
  
-            xHpbQ = new zmkZ();
+            xHpbQ = new ChartMarkTable();
  
             xFpbQ = new zlkZ();
  
@@ -1294,7 +1294,7 @@ using Colors = System.Windows.Media.Colors;
  
                // The list is created in both branches, so xBmbQ is never null after construction.
                // Only the old-version branch assigns x8CbQ.
-               xBmbQ = new ztjZ();
+               xBmbQ = new ChartBaseValueTable();
  
                xBmbQ.setList(ins.readUTF());
  
@@ -1306,7 +1306,7 @@ using Colors = System.Windows.Media.Colors;
  
                x8CbQ = "";
  
-               xBmbQ = new ztjZ();
+               xBmbQ = new ChartBaseValueTable();
  
             }
  

@@ -266,7 +266,7 @@ class z6lZ:z7lZ
 		{
 			return null;
 		}
-		OZList<zkkZ> TT = new OZList<zkkZ>();
+		OZList<IChartToolTip> TT = new OZList<IChartToolTip>();
         zbjZ rt = new zbjZ(rect);
         // The rectangle is shifted by the element origin into chart-local coordinates before the
         // hit test.
@@ -650,7 +650,7 @@ class z6lZ:z7lZ
 		{
 			return null;
 		}
-		OZList<zkkZ> TT = new OZList<zkkZ>();
+		OZList<IChartToolTip> TT = new OZList<IChartToolTip>();
 		zbjZ rt = new zbjZ(rect);
         rt.xCibQ -= xCibQ;
         rt.xDibQ -= xCibQ;

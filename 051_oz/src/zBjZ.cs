@@ -2004,7 +2004,7 @@ internal class zBjZ : zRjZ
         // Everything here, areas included, depends on XoSq.
         if (xlmbQ.XoSq())
         {
-            OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
+            OZList<ChartBaseValue> c = xlmbQ.XtNq().xBmbQ;
             if (c == null)
             {
                 return;
@@ -2012,7 +2012,7 @@ internal class zBjZ : zRjZ
 
             for (int i = 0; i < c.GetCount(); i++)
             {
-                zsjZ ba = c.GetAt(i);
+                ChartBaseValue ba = c.GetAt(i);
 
                 if ("X".Equals(ba.xumbQ))
                 {
@@ -2088,12 +2088,12 @@ internal class zBjZ : zRjZ
     {
         // A null list draws nothing; entries whose type differs from nType, or whose axis differs
         // from strAxis, are skipped.
-        OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
+        OZList<ChartBaseValue> c = xlmbQ.XtNq().xBmbQ;
         if (c != null)
         {
             for (int i = 0; i < c.GetCount(); i++)
             {
-                zsjZ ba = c.GetAt(i);
+                ChartBaseValue ba = c.GetAt(i);
 
                 if (ba.xtmbQ == nType && nType == 1) //1表示线
                 {
@@ -2177,7 +2177,7 @@ internal class zBjZ : zRjZ
     /// <param name="d"></param>
     protected void drawBaseValues(OZSize d, double X1, double X2, double Y1, double Y2)
     {
-        OZList<zsjZ> c = xlmbQ.XtNq().xBmbQ;
+        OZList<ChartBaseValue> c = xlmbQ.XtNq().xBmbQ;
         // A null list means there are no base values to draw.
         if (c == null)
         {
@@ -2186,7 +2186,7 @@ internal class zBjZ : zRjZ
 
         for (int i = 0; i < c.GetCount(); i++)
         {
-            zsjZ ba = c.GetAt(i);
+            ChartBaseValue ba = c.GetAt(i);
 
             // Type 1 is a line; any other type is drawn as an area.
             if (ba.xtmbQ == 1) //1表示线

@@ -105,10 +105,10 @@ internal class zCjZ : zBjZ
 			index = xrmbQ.xopbQ.xsmbQ.GetCount() - 1;
 			for (; index > -1; index--)
 			{
-				zpkZ area = (zpkZ)xrmbQ.xopbQ.xsmbQ.@get(index);
+				ChartAreaShape area = (ChartAreaShape)xrmbQ.xopbQ.xsmbQ.@get(index);
 				if (index > 0)
 				{
-					area.SetPrev((zpkZ)xrmbQ.xopbQ.xsmbQ.@get(index - 1));
+					area.SetPrev((ChartAreaShape)xrmbQ.xopbQ.xsmbQ.@get(index - 1));
 				}
 			}
 			for (index = 0; index < xrmbQ.xopbQ.xsmbQ.GetCount(); index++)
@@ -303,6 +303,6 @@ internal class zCjZ : zBjZ
 			// Closes the polygon by dropping to the baseline under the last point.
 			points.push(new zajZ(tmpY + baseOffset, points.@get(pointCount - 1).xU3Q));
 		}
-		return new zpkZ(series, new OZShapePolygon(points, points.length()), xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
+		return new ChartAreaShape(series, new OZShapePolygon(points, points.length()), xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using oz.client.util;
 //
-//collection of zBkZ (can be zDkZ or zEkZ)
+//collection of ILabelLayoutNode (can be zDkZ or zEkZ)
 //   ex) 
 //      15   1       3                5    ... : can be zDkZ
 //      ------       -------------- 
@@ -11,14 +11,14 @@ using oz.client.util;
 //      --------------------------------------
 //
 
-internal class zCkZ: zBkZ
+internal class zCkZ: ILabelLayoutNode
 {
 	protected double xnqbQ;
 	protected double xoqbQ;
 	protected double xpqbQ;
 	protected bool xqqbQ;
 	//collection of zDkZ or zCkZ
-	protected OZList<zBkZ> xmqbQ = new OZList<zBkZ>();
+	protected OZList<ILabelLayoutNode> xmqbQ = new OZList<ILabelLayoutNode>();
 	
 	public zCkZ() {
 		xqqbQ = true;
@@ -40,7 +40,7 @@ internal class zCkZ: zBkZ
 		return xpqbQ - xoqbQ;
 	}
 			
-	public void initWithItems(zBkZ a, zBkZ b) {
+	public void initWithItems(ILabelLayoutNode a, ILabelLayoutNode b) {
 		//[init] TryAddHead or TryAddTail
 		xmqbQ.Add(a);
 		xmqbQ.Add(b);
@@ -57,7 +57,7 @@ internal class zCkZ: zBkZ
 	/// Always accepts the item and always returns true, so callers never fall through to making a
 	/// new group.
 	/// </summary>
-	public bool TryAddHead(zBkZ item) {
+	public bool TryAddHead(ILabelLayoutNode item) {
 		int total_count = getLeafCount();
 		// Uses the leaf count before insertion; counting after the insert would weight the item
 		// twice.
@@ -71,7 +71,7 @@ internal class zCkZ: zBkZ
 		return true;
 	}
 	
-	public bool TryAddTail(zBkZ item) {
+	public bool TryAddTail(ILabelLayoutNode item) {
 		int total_count = getLeafCount();
 		xnqbQ = (item.getCenter()* item.getLeafCount() + xnqbQ * total_count) / (total_count + item.getLeafCount());
 		xoqbQ = zyuZ.__min(item.getMin(), xoqbQ);
@@ -87,7 +87,7 @@ internal class zCkZ: zBkZ
 	/// </summary>
 	public void offset(double d) {
 		int count = xmqbQ.GetCount();
-		zBkZ item;
+		ILabelLayoutNode item;
 		for(int i=0; i<count; i++) {
 			item = xmqbQ.GetAt(i);
 			item.offset(d);
@@ -100,7 +100,7 @@ internal class zCkZ: zBkZ
 
 	public int getLeafCount() {
 		int total_count = 0;
-		zBkZ item;
+		ILabelLayoutNode item;
 		for(int i=0, ie=xmqbQ.GetCount(); i<ie; i++){
 			item = xmqbQ.GetAt(i);
 			total_count += item.getLeafCount();
@@ -118,7 +118,7 @@ internal class zCkZ: zBkZ
 		
 		if(xqqbQ) {
 			int i;
-			zBkZ t;
+			ILabelLayoutNode t;
 			
 			bool bswap = false;
 			while(!bswap) {
@@ -149,7 +149,7 @@ internal class zCkZ: zBkZ
 		OZChartLabel prevLabel = null;
 		zWuZ dup_sizeA = new zWuZ();
 		for(i=0; i<count; i++) {
-			zBkZ item = xmqbQ.GetAt(i);
+			ILabelLayoutNode item = xmqbQ.GetAt(i);
 			double dup_size = 0;
 
 			if(prevLabel != null) {
@@ -175,7 +175,7 @@ internal class zCkZ: zBkZ
 		double prev_pos = xoqbQ;
 
 		for(i=0; i<count; i++) {
-			zBkZ item = xmqbQ.GetAt(i);
+			ILabelLayoutNode item = xmqbQ.GetAt(i);
 
 			double dup_size = dup_sizeA.GetAt(i);
 			// Step back by the duplicate's size so it sits on top of the previous label.

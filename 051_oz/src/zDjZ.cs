@@ -93,10 +93,10 @@ internal class zDjZ : zBjZ
 		secondaryTotals = null;
 		for (index = xrmbQ.xopbQ.xsmbQ.length() - 1; index > -1; index--)
 		{
-			zokZ area = (zokZ)xrmbQ.xopbQ.xsmbQ.@get(index);
+			ChartArea3DShape area = (ChartArea3DShape)xrmbQ.xopbQ.xsmbQ.@get(index);
 			if (index > 0)
 			{
-				area.SetPrev((zokZ)xrmbQ.xopbQ.xsmbQ.@get(index - 1));
+				area.SetPrev((ChartArea3DShape)xrmbQ.xopbQ.xsmbQ.@get(index - 1));
 			}
 		}
 		for (index = 0; index < xrmbQ.xopbQ.xsmbQ.GetCount(); index++)
@@ -370,7 +370,7 @@ internal class zDjZ : zBjZ
 				endFace[1] = new zajZ(edge.xT3Q, edge.xU3Q + _thick3D);
 				endFace[2] = new zajZ(edgeX, edge.xU3Q + _thick3D);
 				endFace[3] = new zajZ(edgeX, edge.xU3Q);
-				result = new zokZ(series, new OZShapePolygon(points, points.length()), new OZShapePolygon(startFace, 4), new OZShapePolygon(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
+				result = new ChartArea3DShape(series, new OZShapePolygon(points, points.length()), new OZShapePolygon(startFace, 4), new OZShapePolygon(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
 			}
 			else
 			{
@@ -388,7 +388,7 @@ internal class zDjZ : zBjZ
 				endFace[1] = new zajZ(edge.xT3Q + _thick3D, edge.xU3Q - _thick3D);
 				endFace[2] = new zajZ(edgeX + _thick3D, edge.xU3Q - _thick3D);
 				endFace[3] = new zajZ(edgeX, edge.xU3Q);
-				result = new zokZ(series, new OZShapePolygon(points, points.length()), new OZShapePolygon(startFace, 4), new OZShapePolygon(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
+				result = new ChartArea3DShape(series, new OZShapePolygon(points, points.length()), new OZShapePolygon(startFace, 4), new OZShapePolygon(endFace, 4), topFaces, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series), true);
 			}
 		}
 		points = null;

@@ -4,7 +4,7 @@ using oz.client.util;
 /// Single label seen along x: position is its left edge and size its width; it never absorbs other
 /// nodes.
 /// </summary>
-internal class zDkZ: zBkZ
+internal class zDkZ: ILabelLayoutNode
 {
 	//for V Range Axis : 
 	//10 1    3             5 ...
@@ -35,11 +35,11 @@ internal class zDkZ: zBkZ
 		return xz8Q.getWidth();
 	}
 	
-	public bool TryAddHead(zBkZ item) {
+	public bool TryAddHead(ILabelLayoutNode item) {
 		return false;
 	}
 	
-	public bool TryAddTail(zBkZ item) {
+	public bool TryAddTail(ILabelLayoutNode item) {
 		return false;
 	}
 	

@@ -4,7 +4,7 @@ using oz.client.util;
 /// Single label seen along y: position is its top and size its height; it never absorbs other
 /// nodes.
 /// </summary>
-internal class zEkZ: zBkZ
+internal class zEkZ: ILabelLayoutNode
 {
 	//for H Range Axis 
 	//     15
@@ -38,11 +38,11 @@ internal class zEkZ: zBkZ
 		return xz8Q.getHeight();
 	}
 
-	public bool TryAddHead(zBkZ item) {
+	public bool TryAddHead(ILabelLayoutNode item) {
 		return false;
 	}
 	
-	public bool TryAddTail(zBkZ item) {
+	public bool TryAddTail(ILabelLayoutNode item) {
 		return false;
 	}
 	

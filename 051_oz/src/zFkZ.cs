@@ -17,7 +17,7 @@ internal class zFkZ: zCkZ
 	}
 	
 	public void Add(OZChartLabel label) {
-		zBkZ t;
+		ILabelLayoutNode t;
 		if(xrqbQ) t = new zEkZ(label); //Vertical
 		else t = new zDkZ(label);	//Horizontal
 		
@@ -33,11 +33,11 @@ internal class zFkZ: zCkZ
 	private bool X5Iq() {
 		if(xmqbQ.GetCount() < 2) return false;
 		
-		zBkZ a = xmqbQ.GetAt(0);
+		ILabelLayoutNode a = xmqbQ.GetAt(0);
 		bool b = false;
 		
 		for(int i=1; i<xmqbQ.GetCount(); i++) {
-			zBkZ c = xmqbQ.GetAt(i);
+			ILabelLayoutNode c = xmqbQ.GetAt(i);
 
 			if(a.getMax() > c.getMin()) {
 				//TryAddTail> TryAddHead > new
@@ -80,14 +80,14 @@ internal class zFkZ: zCkZ
 			
 			int count = xmqbQ.GetCount();
 			for(int i=0; i<count; i++) {
-				zBkZ t = xmqbQ.GetAt(i);
+				ILabelLayoutNode t = xmqbQ.GetAt(i);
 				t.offSetItems(xrqbQ);
 			}
 		}
 		
 		//check boundary
 		for(int i=0; i<xmqbQ.GetCount(); i++) {
-			zBkZ cur = xmqbQ.GetAt(i);
+			ILabelLayoutNode cur = xmqbQ.GetAt(i);
 			if(cur.getMin() < xoqbQ) {
 				double t = cur.getSize(); 
 				cur.offset(xoqbQ + t / 2 - cur.getCenter());
@@ -98,7 +98,7 @@ internal class zFkZ: zCkZ
 		}
 		
 		for(int i=xmqbQ.GetCount() - 1; i>=0; i--) {
-			zBkZ item = xmqbQ.GetAt(i);
+			ILabelLayoutNode item = xmqbQ.GetAt(i);
 			if(item.getMax() > xpqbQ) {
 				double t = item.getSize();
 				item.offset(xpqbQ - t / 2 - item.getCenter());

@@ -236,7 +236,7 @@ internal class zJjZ : zKjZ {
 
             ChartDataPoint tmp_context = this.setTooltipDataLabel(series, dValue);
             zajZ lablePoint = new zajZ(p.x2, p.y2);
-            zxlZ seriesValue = new zxlZ(series, lablePoint, tmpY, this.chart.getSeriesColor(series), this.chart, tmp_context, this.chart.getDataStringPos2(1));
+            ChartPointMarker seriesValue = new ChartPointMarker(series, lablePoint, tmpY, this.chart.getSeriesColor(series), this.chart, tmp_context, this.chart.getDataStringPos2(1));
             seriesValue.SetShow(false);
             seriesValue.initLabelPos();
 

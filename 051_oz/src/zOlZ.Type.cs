@@ -17,7 +17,7 @@ internal interface zOlZ
     bool IsR3D();
     oz.client.util.OZDefaultChartModel getModel();
     ChartDataPoint getTooltipData(double x, double y);
-    void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr);
+    void getTooltipDataInRect(zbjZ rect, OZList<IChartToolTip> arr);
     void mouseClicked(IntPoint p, int clickCount, bool isShiftDown);
     void mousePressed(IntPoint p);
     void mouseDragged(IntPoint p);

@@ -46,15 +46,15 @@ internal class zpjZ
 /// The chart's mark table: one mark shape per series (the MarkDrawer codes), in the same text
 /// form. With no table the series take the marks from circle to plus in turn.
 /// </summary>
-internal class zmkZ
+internal class ChartMarkTable
 {
     public IntArray xHpbQ;
 
-    public zmkZ()
+    public ChartMarkTable()
     {
     }
 
-    public zmkZ(zmkZ cp)
+    public ChartMarkTable(ChartMarkTable cp)
     {
         if (cp.xHpbQ != null)
         {
@@ -208,7 +208,7 @@ internal class zlkZ
 /// xwmbQ to xxmbQ, on the axis xumbQ ("X", "Y1", "Y2"), in color xvmbQ with line width xymbQ and
 /// dash pattern (xzmbQ, xAmbQ).
 /// </summary>
-internal class zsjZ
+internal class ChartBaseValue
 {
     public int xtmbQ;
     public string xumbQ = "";
@@ -224,25 +224,25 @@ internal class zsjZ
 /// The chart's base values, in the text form of entries "type,axis,value1,value2,color,width,
 /// dash,gap" separated by "#%$oz*&amp;^".
 /// </summary>
-internal class ztjZ
+internal class ChartBaseValueTable
 {
     private const string Separator = "#%$oz*&^";
 
-    public OZList<zsjZ> xBmbQ;
+    public OZList<ChartBaseValue> xBmbQ;
 
-    public ztjZ()
+    public ChartBaseValueTable()
     {
     }
 
-    public ztjZ(ztjZ cp)
+    public ChartBaseValueTable(ChartBaseValueTable cp)
     {
         if (cp.xBmbQ != null)
         {
-            xBmbQ = new OZList<zsjZ>();
+            xBmbQ = new OZList<ChartBaseValue>();
             for (int i = 0; i < cp.xBmbQ.length(); i++)
             {
-                zsjZ b = cp.xBmbQ.get(i);
-                zsjZ c = new zsjZ();
+                ChartBaseValue b = cp.xBmbQ.get(i);
+                ChartBaseValue c = new ChartBaseValue();
                 c.xtmbQ = b.xtmbQ;
                 c.xumbQ = b.xumbQ;
                 c.xvmbQ = b.xvmbQ;
@@ -263,7 +263,7 @@ internal class ztjZ
         {
             return;
         }
-        xBmbQ = new OZList<zsjZ>();
+        xBmbQ = new OZList<ChartBaseValue>();
         string[] arr = zmBZ.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
@@ -272,7 +272,7 @@ internal class ztjZ
             {
                 continue;
             }
-            zsjZ b = new zsjZ();
+            ChartBaseValue b = new ChartBaseValue();
             b.xtmbQ = zyuZ._ttoi(zyuZ.Trim(f[0]));
             b.xumbQ = zyuZ.Trim(f[1]);
             b.xwmbQ = zyuZ._ttof(zyuZ.Trim(f[2]));
@@ -294,7 +294,7 @@ internal class ztjZ
         OZList<string> arr = new OZList<string>();
         for (int i = 0; i < xBmbQ.length(); i++)
         {
-            zsjZ b = xBmbQ.get(i);
+            ChartBaseValue b = xBmbQ.get(i);
             arr.Add(b.xtmbQ + "," + b.xumbQ + "," + zyuZ._toString(b.xwmbQ) + "," + zyuZ._toString(b.xxmbQ) + "," + b.xvmbQ
                 + "," + zyuZ._toString(b.xymbQ) + "," + zyuZ._toString(b.xzmbQ) + "," + zyuZ._toString(b.xAmbQ));
         }

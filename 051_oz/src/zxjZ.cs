@@ -92,10 +92,10 @@ internal class zxjZ : zKjZ
 			// Index 0 has no predecessor, and SetPrev is never called on it.
 			for (i = xrmbQ.xopbQ.xsmbQ.length() - 1; i > -1; i--)
 			{
-				zokZ areaGraph = (zokZ)xrmbQ.xopbQ.xsmbQ.get(i);
+				ChartArea3DShape areaGraph = (ChartArea3DShape)xrmbQ.xopbQ.xsmbQ.get(i);
 				if (i > 0)
 				{
-					areaGraph.SetPrev((zokZ)xrmbQ.xopbQ.xsmbQ.get(i - 1));
+					areaGraph.SetPrev((ChartArea3DShape)xrmbQ.xopbQ.xsmbQ.get(i - 1));
 				}
 			}
 			for (i = 0; i < xrmbQ.xopbQ.xsmbQ.GetCount(); i++)
@@ -362,7 +362,7 @@ internal class zxjZ : zKjZ
 				item.xT3Q += _thick3D / 2.0;
 				item.xU3Q -= _thick3D / 2.0;
 			}
-			zxlZ marker = new zxlZ(series, item, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
+			ChartPointMarker marker = new ChartPointMarker(series, item, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
 			marker.SetShow(false);
 			marker.initLabelPos();
 			// In this mode markers are collected first and added in reverse afterwards, so labels
@@ -452,7 +452,7 @@ internal class zxjZ : zKjZ
 				backPoint[1] = new zajZ(edgePoint.xT3Q - _thick3D, edgePoint.xU3Q);
 				backPoint[2] = new zajZ(edgePoint.xT3Q - _thick3D, edgeY);
 				backPoint[3] = new zajZ(edgePoint.xT3Q, edgeY);
-				result = new zokZ(series, new OZShapePolygon(points.toArray(), points.length()), new OZShapePolygon(topPoint, 4), new OZShapePolygon(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
+				result = new ChartArea3DShape(series, new OZShapePolygon(points.toArray(), points.length()), new OZShapePolygon(topPoint, 4), new OZShapePolygon(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
 			}
 			else
 			{
@@ -482,7 +482,7 @@ internal class zxjZ : zKjZ
 				backPoint[1] = new zajZ(edgePoint.xT3Q + _thick3D, edgePoint.xU3Q - _thick3D);
 				backPoint[2] = new zajZ(edgePoint.xT3Q + _thick3D, edgeY - _thick3D);
 				backPoint[3] = new zajZ(edgePoint.xT3Q, edgeY);
-				result = new zokZ(series, new OZShapePolygon(points.toArray(), points.length()), new OZShapePolygon(topPoint, 4), new OZShapePolygon(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
+				result = new ChartArea3DShape(series, new OZShapePolygon(points.toArray(), points.length()), new OZShapePolygon(topPoint, 4), new OZShapePolygon(backPoint, 4), topPolygons, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
 			}
 		}
 		return result;
@@ -597,7 +597,7 @@ internal class zxjZ : zKjZ
 			}
 			ChartDataPoint dataLabel = setTooltipDataLabel(series, value);
 			zajZ p = new zajZ(segment.xDibQ, segment.xFibQ);
-			zxlZ marker = new zxlZ(series, p, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
+			ChartPointMarker marker = new ChartPointMarker(series, p, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, dataLabel, xlmbQ.getDataStringPos2(1));
 			marker.SetShow(false);
 			marker.initLabelPos();
 			if (xWnbQ && !xpnbQ)

@@ -119,7 +119,7 @@ class zxkZ : zOlZ
         deleteProp = true;
     }
 
-    public void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr)
+    public void getTooltipDataInRect(zbjZ rect, OZList<IChartToolTip> arr)
     {
         if (tooltipStore != null)
         {

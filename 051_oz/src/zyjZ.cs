@@ -220,7 +220,7 @@ internal class zyjZ : zKjZ {
         xrmbQ.xopbQ.xsmbQ.SetCount(count);
 
         if(xlmbQ.XARq() || xlmbQ.X4Rq()) {
-            var bBarChartStyle_TwoValueTogether = new OZList<OZList<zkkZ>>();
+            var bBarChartStyle_TwoValueTogether = new OZList<OZList<IChartToolTip>>();
 
             // specialCheck lists each series' custom style in index order. The percent sum reads
             // it to decide which series to include.
@@ -250,7 +250,7 @@ internal class zyjZ : zKjZ {
 
             // draw first
             for(var i = 0 ; i < count ; i++) {
-                var bBarChartStyle_1ValueTogether = new OZList<zkkZ>();
+                var bBarChartStyle_1ValueTogether = new OZList<IChartToolTip>();
                 bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
                 zzlZ graph;
                 if(bLPlot == true) {// R:true L:false
@@ -298,7 +298,7 @@ internal class zyjZ : zKjZ {
 
             // One tooltip list is shared by all series here. The tooltips are added only once, at
             // the end.
-            var bBarChartStyle_1ValueTogether = new OZList<zkkZ>();
+            var bBarChartStyle_1ValueTogether = new OZList<IChartToolTip>();
 
             for(var i = 0 ; i < count ; i++) {
                 var kind = xlmbQ.getCustomStyle_ToInt(i);
@@ -416,7 +416,7 @@ internal class zyjZ : zKjZ {
     /// lastDataArr2 hold separate positive and negative totals. It returns null for styles that
     /// have no graph type.
     /// </summary>
-    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<zkkZ> tooltips, IntArray specialCheck) {
+    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<IChartToolTip> tooltips, IntArray specialCheck) {
         var binCnt = xlmbQ.getCustomBarCnt(count);
         var binCnt_area = xlmbQ.getCustomAreaCnt(count);
         var binCnt_step = xlmbQ.getCustomStepCnt(count);
@@ -960,7 +960,7 @@ internal class zyjZ : zKjZ {
 
                     tooltipDataLabel = setTooltipDataLabel(series, tValue);
 
-                    var areaPoint = new zxlZ(series, areaNode, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(1));
+                    var areaPoint = new ChartPointMarker(series, areaNode, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(1));
                     areaPoint.SetShow(false);
                     areaPoint.initLabelPos();
                     dataPoint.Add(areaPoint);
@@ -1245,13 +1245,13 @@ internal class zyjZ : zKjZ {
     /// Builds a polygon from the area or step points. When close is set, a point at the last x and
     /// the first point's height goes back to the baseline start.
     /// </summary>
-    private zpkZ PLINE(int series, OZList<zajZ> graphArea, OZChartItemList dataPoint, bool close) {
+    private ChartAreaShape PLINE(int series, OZList<zajZ> graphArea, OZChartItemList dataPoint, bool close) {
         if(close && graphArea.length() > 0) {
             graphArea.@add(new zajZ(graphArea.@get(graphArea.length() - 1).xT3Q, graphArea.@get(0).xU3Q));
         }
         var len = graphArea.length();
         var polygon = new OZShapePolygon(graphArea, len);
-        return new zpkZ(series, polygon, xlmbQ.getSeriesColor(series), xlmbQ, dataPoint, xNmbQ.getColPivot(series));
+        return new ChartAreaShape(series, polygon, xlmbQ.getSeriesColor(series), xlmbQ, dataPoint, xNmbQ.getColPivot(series));
     }
 
     /// <summary>

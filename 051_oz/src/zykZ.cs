@@ -2,7 +2,7 @@
 /// A tooltip-only chart piece: it carries a data point and its tooltip text; subclasses say where
 /// it is hit.
 /// </summary>
-internal abstract class zykZ : zkkZ
+internal abstract class zykZ : IChartToolTip
 {
     protected ChartDataPoint data;
 

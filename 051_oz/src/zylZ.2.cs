@@ -2,7 +2,7 @@
 /// Data point label for area charts. Its label is anchored like a bar label at the point's
 /// coordinates.
 /// </summary>
-internal class zylZ : zxlZ
+internal class zylZ : ChartPointMarker
 {
 	public zylZ(int index, zajZ poi, double origin, int color, ChartProperty parent, ChartDataPoint tooltip, int labelPos) : base(index, poi, origin, color, parent, tooltip, labelPos)
 	{

@@ -452,7 +452,7 @@ class zzjZ : zKjZ {
             for (int j = StackObject.XeGq().length() - 1; j > -1; j--) {
                 xrmbQ.xopbQ.Add(StackObject.XeGq().GetAt(j));
                 if (showToolTip && StackObject.XeGq().GetAt(j).IsVisible())
-                    xEmbQ.addToolTip((zkkZ)StackObject.XeGq().GetAt(j));
+                    xEmbQ.addToolTip((IChartToolTip)StackObject.XeGq().GetAt(j));
             }
         }
         switch (style) {
@@ -600,7 +600,7 @@ class zzjZ : zKjZ {
                 point.xU3Q -= _thick3D / 2;
             }
 
-            zxlZ obj = new zxlZ(series, point, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
+            ChartPointMarker obj = new ChartPointMarker(series, point, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
             // Area labels are created hidden.
             obj.SetShow(false);
             obj.initLabelPos();
@@ -625,7 +625,7 @@ class zzjZ : zKjZ {
             for (int j = labels.xsmbQ.length() - 1; j > -1; j--) {
                 labels.Add(labels.xsmbQ.GetAt(j));
                 if (showToolTip && labels.xsmbQ.GetAt(j).IsVisible())
-                    xEmbQ.addToolTip((zkkZ)labels.xsmbQ.GetAt(j));
+                    xEmbQ.addToolTip((IChartToolTip)labels.xsmbQ.GetAt(j));
             }
         }
 
@@ -666,7 +666,7 @@ class zzjZ : zKjZ {
                 x2[1] = new zajZ(z.xT3Q - _thick3D, z.xU3Q);
                 x2[2] = new zajZ(z.xT3Q - _thick3D, edgeY);
                 x2[3] = new zajZ(z.xT3Q, edgeY);
-                ans = new zokZ(series,
+                ans = new ChartArea3DShape(series,
                     new OZShapePolygon(points.toArray(), points.length()),
                     new OZShapePolygon(x1, 4),
                     new OZShapePolygon(x2, 4),
@@ -690,7 +690,7 @@ class zzjZ : zKjZ {
                 x2[1] = new zajZ(z.xT3Q + _thick3D, z.xU3Q - _thick3D);
                 x2[2] = new zajZ(z.xT3Q + _thick3D, edgeY - _thick3D);
                 x2[3] = new zajZ(z.xT3Q, edgeY);
-                ans = new zokZ(series,
+                ans = new ChartArea3DShape(series,
                     new OZShapePolygon(points.toArray(), points.length()),
                     new OZShapePolygon(x1, 4),
                     new OZShapePolygon(x2, 4),
@@ -894,13 +894,13 @@ class zzjZ : zKjZ {
             }
             ChartDataPoint label = setTooltipDataLabel(series, value);
 
-            zxlZ obj;
+            ChartPointMarker obj;
 
             // Styles 40 and 440 use a point object at the segment start instead of a segment with
             // error bars.
             if (style == 40 || style == 440) {
                 zajZ tmpP = new zajZ(segment.xDibQ, segment.xFibQ);
-                obj = new zxlZ(series, tmpP, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
+                obj = new ChartPointMarker(series, tmpP, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
                 segment = null;
             }
             else
@@ -933,7 +933,7 @@ class zzjZ : zKjZ {
             for (int j = labels.xsmbQ.GetCount() - 1; j > -1; j--) {
                 labels.Add(labels.xsmbQ.GetAt(j));
                 if (showToolTip && labels.xsmbQ.GetAt(j).IsVisible())
-                    xEmbQ.addToolTip((zkkZ)labels.xsmbQ.GetAt(j));
+                    xEmbQ.addToolTip((IChartToolTip)labels.xsmbQ.GetAt(j));
             }
         }
 

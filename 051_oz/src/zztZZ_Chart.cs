@@ -615,23 +615,23 @@ class ChartLayers
 }
 class zAkZ
 {
-	private OZList<zkkZ> xEmbQ;
+	private OZList<IChartToolTip> xEmbQ;
 	public zAkZ()
 	{
 	}
-	public void insertToolTip(int nIndex, zkkZ tooltip)
+	public void insertToolTip(int nIndex, IChartToolTip tooltip)
 	{
 		if (this.xEmbQ == null)
 		{
-			this.xEmbQ = new OZList<zkkZ>();
+			this.xEmbQ = new OZList<IChartToolTip>();
 		}
 		this.xEmbQ.InsertAt(nIndex, tooltip);
 	}
-	public void addToolTip(zkkZ tooltip)
+	public void addToolTip(IChartToolTip tooltip)
 	{
 		if (this.xEmbQ == null)
 		{
-			this.xEmbQ = new OZList<zkkZ>();
+			this.xEmbQ = new OZList<IChartToolTip>();
 		}
 		this.xEmbQ.Add(tooltip);
 	}
@@ -649,7 +649,7 @@ class zAkZ
 		// overlap. The empty string means that no tooltip covers the point.
 		for (int i = this.xEmbQ.length() - 1; i > -1; i--)
 		{
-			zkkZ tooltip = this.xEmbQ.get(i);
+			IChartToolTip tooltip = this.xEmbQ.get(i);
 			if (tooltip.containsToolTip(X, Y))
 			{
 				return tooltip.getToolTip();
@@ -665,7 +665,7 @@ class zAkZ
 		}
 		for (int i = this.xEmbQ.length() - 1; i > -1; i--)
 		{
-			zkkZ tooltip = this.xEmbQ.get(i);
+			IChartToolTip tooltip = this.xEmbQ.get(i);
 			if (tooltip.containsToolTip(X, Y))
 			{
 				return tooltip.getData();
@@ -673,7 +673,7 @@ class zAkZ
 		}
 		return null;
 	}
-	public void getTooltipDataInRect(zbjZ rect, OZList<zkkZ> arr)
+	public void getTooltipDataInRect(zbjZ rect, OZList<IChartToolTip> arr)
 	{
 		if (this.xEmbQ == null)
 		{
@@ -682,7 +682,7 @@ class zAkZ
 		// Matches are appended to arr in reverse order of storage, and arr is not cleared first.
 		for (int i = this.xEmbQ.length() - 1; i > -1; i--)
 		{
-			zkkZ tooltip = this.xEmbQ.get(i);
+			IChartToolTip tooltip = this.xEmbQ.get(i);
 			if (tooltip.checkToolTipInRect(rect))
 			{
 				arr.Add(tooltip);
@@ -699,11 +699,11 @@ class zAkZ
 		// cast throws.
 		this.insertSort(0, this.xEmbQ.length() - 1, this.xEmbQ);
 	}
-	private void insertSort(int left, int right, OZList<zkkZ> tooltips)
+	private void insertSort(int left, int right, OZList<IChartToolTip> tooltips)
 	{
 		for (int i = left + 1; i <= right; i++)
 		{
-			zkkZ value = tooltips.GetAt(i);
+			IChartToolTip value = tooltips.GetAt(i);
 			double avg = ((Shape3D)value).getAVG();
 			int j;
 			// The comparison >= shifts equal keys as well, so the sort is not stable: a tie moves

@@ -103,10 +103,10 @@
 			{
 				for (int series = xrmbQ.xopbQ.xsmbQ.GetCount() - 1; series > -1; series--)
 				{
-					zpkZ area = (zpkZ)xrmbQ.xopbQ.xsmbQ.@get(series);
+					ChartAreaShape area = (ChartAreaShape)xrmbQ.xopbQ.xsmbQ.@get(series);
 					if (series > 0)
 					{
-						area.SetPrev((zpkZ)xrmbQ.xopbQ.xsmbQ.@get(series - 1));
+						area.SetPrev((ChartAreaShape)xrmbQ.xopbQ.xsmbQ.@get(series - 1));
 					}
 				}
 				for (int series = 0; series < xrmbQ.xopbQ.xsmbQ.GetCount(); series++)
@@ -278,7 +278,7 @@
 					polygonPoints.push(new zajZ(point));
 				}
 				ChartDataPoint label = setTooltipDataLabel(series, value);
-				zxlZ item = new zxlZ(series, point, tmpY, xlmbQ.
+				ChartPointMarker item = new ChartPointMarker(series, point, tmpY, xlmbQ.
 					getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 				// One hidden label item is kept per row, even for missing values, so that item
 				// indexes match rows.
@@ -302,7 +302,7 @@
 			{
 				polygonPoints.push(new zajZ(polygonPoints.@get(pointCount - 1).xT3Q, tmpY - baseY));
 			}
-			return new zpkZ(series, new OZShapePolygon(polygonPoints.toArray(), polygonPoints.length
+			return new ChartAreaShape(series, new OZShapePolygon(polygonPoints.toArray(), polygonPoints.length
 				()), xlmbQ.getSeriesColor(series), xlmbQ, children, xNmbQ.getColPivot(series));
 		}
 	}

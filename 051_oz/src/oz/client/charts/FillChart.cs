@@ -1397,7 +1397,7 @@ namespace oz.client.charts
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        zxlZ tmpPointChart = new zxlZ(series, pt, tmpY, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(1));
+                        ChartPointMarker tmpPointChart = new ChartPointMarker(series, pt, tmpY, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(1));
                         tmpPointChart.SetShow(false);
                         tmpPointChart.initLabelPos();
                         sct.Add(tmpPointChart);
@@ -1803,11 +1803,11 @@ namespace oz.client.charts
                     }
 
                     tmpSize = fpg.length();
-                    return new zpkZ(series, new OZShapePolygon(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
+                    return new ChartAreaShape(series, new OZShapePolygon(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
 
                 case 8:
                     tmpSize = fpg.length();
-                    return new zpkZ(series, new OZShapePolygon(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
+                    return new ChartAreaShape(series, new OZShapePolygon(fpg, tmpSize), this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series), true);
 
                 case 2:
                 case 12:

@@ -2600,13 +2600,13 @@ namespace OZ.Client.Lib.OZGChart
                 // XStart is the front corner of the depth axis. Points move from it along the
                 // diagonal by their scaled value.
                 double XStart = XX2 - xVnbQ;
-                OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+                OZList<ChartBaseValue> pBaseValues = xlmbQ.XtNq().xBmbQ;
                 if (pBaseValues == null)
                     return;
 
                 for (int i = 0; i < pBaseValues.GetCount(); i++)
                 {
-                    zsjZ pBase = pBaseValues.GetAt(i);
+                    ChartBaseValue pBase = pBaseValues.GetAt(i);
                     if (!JavaStringMethods.equals(pBase.xumbQ, "X"))
                         continue;
 
@@ -2673,13 +2673,13 @@ namespace OZ.Client.Lib.OZGChart
         {
             if (xlmbQ.XoSq())
             {
-                OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+                OZList<ChartBaseValue> pBaseValues = xlmbQ.XtNq().xBmbQ;
                 if (pBaseValues == null)
                     return;
 
                 for (int i = 0; i < pBaseValues.GetCount(); i++)
                 {
-                    zsjZ pBase = pBaseValues.GetAt(i);
+                    ChartBaseValue pBase = pBaseValues.GetAt(i);
                     if (!JavaStringMethods.equals(pBase.xumbQ, "X"))
                         continue;
 
@@ -2737,7 +2737,7 @@ namespace OZ.Client.Lib.OZGChart
         /// </summary>
         protected void drawY3DBaseValues(OZSize d, double X1, double X2, double Y1, string strAxis, int nType)
         {
-            OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+            OZList<ChartBaseValue> pBaseValues = xlmbQ.XtNq().xBmbQ;
             if (pBaseValues == null)
                 return;
 
@@ -2747,7 +2747,7 @@ namespace OZ.Client.Lib.OZGChart
 
             for (int i = 0; i < pBaseValues.GetCount(); i++)
             {
-                zsjZ pBase = pBaseValues.GetAt(i);
+                ChartBaseValue pBase = pBaseValues.GetAt(i);
                 if (pBase.xtmbQ == nType && nType == 1)
                 {
                     if (pBase.xumbQ == strAxis)
@@ -2804,13 +2804,13 @@ namespace OZ.Client.Lib.OZGChart
         /// </summary>
         protected void drawBaseValues(OZSize d, double X1, double X2, double Y1)
         {
-            OZList<zsjZ> pBaseValues = xlmbQ.XtNq().xBmbQ;
+            OZList<ChartBaseValue> pBaseValues = xlmbQ.XtNq().xBmbQ;
             if (pBaseValues == null)
                 return;
 
             for (int i = 0; i < pBaseValues.GetCount(); i++)
             {
-                zsjZ pBase = pBaseValues.GetAt(i);
+                ChartBaseValue pBase = pBaseValues.GetAt(i);
                 if (pBase.xtmbQ == 1)
                 {
                     double XX1 = X1;

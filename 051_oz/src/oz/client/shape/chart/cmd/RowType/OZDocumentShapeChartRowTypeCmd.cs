@@ -1,5 +1,5 @@
 using OZBarPiece = BarDataShape;
-using OZPointPiece = oz.client.shape.chart.zxlZ;
+using OZPointPiece = oz.client.shape.chart.ChartPointMarker;
 
 namespace oz.client.shape.chart.cmd.RowType
 {

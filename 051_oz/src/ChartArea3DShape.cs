@@ -1,4 +1,4 @@
-internal class zokZ : ChartSeriesShape
+internal class ChartArea3DShape : ChartSeriesShape
 {
 
 	protected const int xVpbQ = 1;
@@ -14,11 +14,11 @@ internal class zokZ : ChartSeriesShape
 	protected zajZ x3pbQ = new zajZ();
 	protected int x4pbQ;
 
-	public zokZ(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
+	public ChartArea3DShape(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
 	{
 	}
 
-	public zokZ(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
+	public ChartArea3DShape(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
 	{
 		if (bHorizontal)
 		{
@@ -51,7 +51,7 @@ internal class zokZ : ChartSeriesShape
 
 	}
 
-	public void SetPrev(zokZ pPrev)
+	public void SetPrev(ChartArea3DShape pPrev)
 	{
 
 		zajZ[] temp1 = xXpbQ.XkJq();
@@ -355,12 +355,12 @@ internal class zokZ : ChartSeriesShape
 
 	public override int getChartType()
 	{
-		return zokZ.xNlbQ;
+		return ChartArea3DShape.xNlbQ;
 	}
 
 }
 
-internal class zvlZ : zxlZ
+internal class zvlZ : ChartPointMarker
 {
 
 	private double x7pbQ;

@@ -1,4 +1,4 @@
-	internal class zpkZ : ChartSeriesShape
+	internal class ChartAreaShape : ChartSeriesShape
 	{
 		protected const int VERTICAL = 1;
 
@@ -8,13 +8,13 @@
 
 		protected int direction;
 
-		public zpkZ(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
+		public ChartAreaShape(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
 			 pChild, zGkZ colP)
 			: this(i, p1, c, p, pChild, colP, false)
 		{
 		}
 
-		public zpkZ(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
+		public ChartAreaShape(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
 			 pChild, zGkZ colP, bool bHorizontal)
 			: base(i, c, p, pChild, colP)
 		{
@@ -83,7 +83,7 @@
 			}
 		}
 
-		public void SetPrev(zpkZ pPrev)
+		public void SetPrev(ChartAreaShape pPrev)
 		{
 			zajZ[] ownPoints = polygon.XkJq();
 			int ownSize = polygon.getSize();

@@ -1,10 +1,10 @@
-global using zxlZ = oz.client.shape.chart.zxlZ;
+global using ChartPointMarker = oz.client.shape.chart.ChartPointMarker;
 
 namespace oz.client.shape.chart {
 	/// <summary>
 	/// 스캐터형 차트 타원( 추가 요소 item 정보를 가짐 )
 	/// </summary>
-	internal class zxlZ : zwkZ {
+	internal class ChartPointMarker : zwkZ {
 		protected double xHrbQ;
 		public znlZ xlqbQ = null;
 		
@@ -13,7 +13,7 @@ namespace oz.client.shape.chart {
 		protected bool x9pbQ;
 
 
-		public zxlZ(int i, zajZ poi, double o, int c, ChartProperty p, ChartDataPoint t, int labelPos)
+		public ChartPointMarker(int i, zajZ poi, double o, int c, ChartProperty p, ChartDataPoint t, int labelPos)
 			: base(i, (zbjZ)null, c, p, t, labelPos) {
 			xHrbQ = o;
 

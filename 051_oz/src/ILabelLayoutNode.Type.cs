@@ -3,15 +3,15 @@ using System;
 /// A node of the chart's label layout along one axis: a single label (zDkZ, zEkZ) or a group of
 /// nodes (zCkZ) that is moved and spread as one.
 /// </summary>
-internal interface zBkZ
+internal interface ILabelLayoutNode
 {
 	void offset(double d);
 	double getCenter();
 	double getMin();
 	double getMax();
 	double getSize();
-	bool TryAddHead(zBkZ item);
-	bool TryAddTail(zBkZ item);
+	bool TryAddHead(ILabelLayoutNode item);
+	bool TryAddTail(ILabelLayoutNode item);
 	void sortItems();
 	void offSetItems(bool bVertical);
 	int getLeafCount();
