@@ -1,4 +1,4 @@
-internal class SectionDefineCtrl : zZrZ
+internal class SectionDefineCtrl : CtrlHeader
 {
     private int properties;
     private short multiColumnSpacing;

@@ -15,8 +15,8 @@ internal class SectionParagraph : zxrZ
     private int index = 0;
     private bool isSectionParagraph = false;
 
-    private OZList<zZrZ> headerFooterCtrls = new OZList<zZrZ>();
-    private OZList<zZrZ> ctrls = new OZList<zZrZ>();
+    private OZList<CtrlHeader> headerFooterCtrls = new OZList<CtrlHeader>();
+    private OZList<CtrlHeader> ctrls = new OZList<CtrlHeader>();
 
     public SectionParagraph(zfsZ parent)
     {
@@ -83,7 +83,7 @@ internal class SectionParagraph : zxrZ
             // other id get no block here.
             for (i = 0; i < headerFooterCtrls.GetCount(); i++)
             {
-                zZrZ ctrl = headerFooterCtrls.GetAt(i);
+                CtrlHeader ctrl = headerFooterCtrls.GetAt(i);
                 if (ctrl.XZPbq() == 0x68656164) // "head"
                 {
                     paraText.addDefinedData(bhae, 0, bhae.Length);
@@ -140,7 +140,7 @@ internal class SectionParagraph : zxrZ
         this.paraLineSeg.setLinePosition(value);
     }
 
-    public void addTableCtrl(z5rZ ctrl)
+    public void addTableCtrl(GenShapeObjectCtrl ctrl)
     {
         ctrl.setControlId(0x74626C20); // "tbl "
         this.ctrls.add(ctrl);
@@ -154,7 +154,7 @@ internal class SectionParagraph : zxrZ
         this.paraText.addData(bctrl, 0, bctrl.Length);
     }
 
-    public void addGSOCtrl(z5rZ ctrl)
+    public void addGSOCtrl(GenShapeObjectCtrl ctrl)
     {
         ctrl.setControlId(0x67736F20); // "gso "
         this.ctrls.add(ctrl);
@@ -167,7 +167,7 @@ internal class SectionParagraph : zxrZ
         this.paraText.addData(bctrl, 0, bctrl.Length);
     }
 
-    public void addAutoNoCtrl(zTrZ ctrl)
+    public void addAutoNoCtrl(AutoNumberCtrl ctrl)
     {
         ctrl.setControlId(0x61746E6F); // "atno"
         this.ctrls.add(ctrl);
@@ -184,7 +184,7 @@ internal class SectionParagraph : zxrZ
     /// Writes the field start as code 3, the four-byte field id, eight zero bytes and code 3 again,
     /// eight 16-bit units in all.
     /// </summary>
-    public void addBeginFieldCtrl(zVrZ ctrl, int fieldId)
+    public void addBeginFieldCtrl(FieldStartCtrl ctrl, int fieldId)
     {
         byte[] b = new byte[2] { 0x03, 0x00 };
         byte[] adder = new byte[8] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
@@ -203,7 +203,7 @@ internal class SectionParagraph : zxrZ
     /// Unlike begin, the end control is not added to ctrls, so nothing extra is written for it;
     /// only the text marker and mask bit change.
     /// </summary>
-    public void addEndFieldCtrl(zVrZ ctrl, int fieldId)
+    public void addEndFieldCtrl(FieldStartCtrl ctrl, int fieldId)
     {
         byte[] b = new byte[2] { 0x04, 0x00 };
         byte[] adder = new byte[8] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
@@ -268,7 +268,7 @@ internal class SectionParagraph : zxrZ
     /// <summary>
     /// Throws or fails when no control has been added, as the index is then -1.
     /// </summary>
-    public zZrZ getLastCtrl()
+    public CtrlHeader getLastCtrl()
     {
         return this.ctrls.GetAt(this.ctrls.GetCount() - 1);
     }

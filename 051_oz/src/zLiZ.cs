@@ -1,7 +1,6 @@
 global using IOZCEventHandler = zLiZ;
 global using OZDesignEventHandler = zLiZ;
-global using OZViewerDesignEventHandler = zGiZ;
-global using OZCEventIO = zGiZ;
+global using OZCEventIO = OZViewerDesignEventHandler;
 
 /// <summary>
 /// The report view's event handler as the view and the frame call it: selection and text

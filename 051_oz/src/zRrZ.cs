@@ -20,7 +20,7 @@ public class zRrZ
     private zUrZ binData;
     private zWrZ borderFill;
     private z2rZ faceName;
-    private zXrZ charShape;
+    private HwpCharShape charShape;
     private zdsZ paraShape;
     private int sectionCount;
     private int binDataId;
@@ -111,20 +111,20 @@ public class zRrZ
     /// <summary>
     /// Shape setters run while a shape element and its inner control data are stacked above the
     /// general shape object. The object is therefore looked for one entry down first and then two
-    /// entries down. If neither entry is a z5rZ the cast throws.
+    /// entries down. If neither entry is a GenShapeObjectCtrl the cast throws.
     /// </summary>
-    private z5rZ getGeneralShapeObject()
+    private GenShapeObjectCtrl getGeneralShapeObject()
     {
         object a = getCurrentObject(-1);
-        z5rZ r = null;
-        if (a is z5rZ)
+        GenShapeObjectCtrl r = null;
+        if (a is GenShapeObjectCtrl)
         {
-            r = (z5rZ)a;
+            r = (GenShapeObjectCtrl)a;
         }
 
         if (r == null)
         {
-            r = (z5rZ)getCurrentObject(-2);
+            r = (GenShapeObjectCtrl)getCurrentObject(-2);
         }
 
         return r;
@@ -154,7 +154,7 @@ public class zRrZ
     private void beginGeneralShapeObject()
     {
         SectionParagraph paraInst = (SectionParagraph)getTopObject();
-        z5rZ gso = new z5rZ(paraInst.XGvbq());
+        GenShapeObjectCtrl gso = new GenShapeObjectCtrl(paraInst.XGvbq());
         objectStack.add(gso);
     }
 
@@ -165,7 +165,7 @@ public class zRrZ
 
     private void beginShapeElement()
     {
-        z5rZ g = (z5rZ)getTopObject();
+        GenShapeObjectCtrl g = (GenShapeObjectCtrl)getTopObject();
         zhsZ t = new zhsZ(g);
         objectStack.add(t);
     }
@@ -361,7 +361,7 @@ public class zRrZ
     public void putParaPageNo(int noType, int noShapeType)
     {
         SectionParagraph paraInst = (SectionParagraph)getTopObject();
-        zTrZ autoNoCtrlData = new zTrZ(paraInst.XGvbq());
+        AutoNumberCtrl autoNoCtrlData = new AutoNumberCtrl(paraInst.XGvbq());
         autoNoCtrlData.setAutoNoType(noType);
         autoNoCtrlData.setAutoNoShapeType(noShapeType);
         paraInst.addAutoNoCtrl(autoNoCtrlData);
@@ -374,8 +374,8 @@ public class zRrZ
     public void putParaBlockBookmark(string name, string text)
     {
         SectionParagraph paraInst = (SectionParagraph)getTopObject();
-        zVrZ beginFieldCtrlData = new zVrZ(paraInst.XGvbq());
-        zVrZ endFieldCtrlData = new zVrZ(paraInst.XGvbq());
+        FieldStartCtrl beginFieldCtrlData = new FieldStartCtrl(paraInst.XGvbq());
+        FieldStartCtrl endFieldCtrlData = new FieldStartCtrl(paraInst.XGvbq());
 
         zYrZ bookmarkInfo = new zYrZ(beginFieldCtrlData);
         zErZ bookmarkData = bookmarkInfo.XXPbq();
@@ -396,25 +396,25 @@ public class zRrZ
 
     public void setObjectMargin(int direction, double margin)
     {
-        z5rZ gso = getGeneralShapeObject();
+        GenShapeObjectCtrl gso = getGeneralShapeObject();
         gso.setObjectMargin(direction, (short)(margin * 100));
     }
 
     public void setObjectHorzRelTo(int horzRelToType)
     {
-        z5rZ gso = getGeneralShapeObject();
+        GenShapeObjectCtrl gso = getGeneralShapeObject();
         gso.setHorzRelTo(horzRelToType);
     }
 
     public void setObjectVertRelTo(int vertRelToType)
     {
-        z5rZ gso = getGeneralShapeObject();
+        GenShapeObjectCtrl gso = getGeneralShapeObject();
         gso.setVertRelTo(vertRelToType);
     }
 
     public void XFObq()
     {
-        z5rZ gso = getGeneralShapeObject();
+        GenShapeObjectCtrl gso = getGeneralShapeObject();
         gso.setSizeProtection(true);
     }
 
@@ -508,7 +508,7 @@ public class zRrZ
 
         beginGeneralShapeObject();
 
-        z5rZ g = (z5rZ)getTopObject();
+        GenShapeObjectCtrl g = (GenShapeObjectCtrl)getTopObject();
         SectionParagraph t = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
@@ -563,7 +563,7 @@ public class zRrZ
     {
         beginGeneralShapeObject();
 
-        z5rZ gso = (z5rZ)getTopObject();
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)getTopObject();
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
@@ -618,13 +618,13 @@ public class zRrZ
     {
         beginGeneralShapeObject();
 
-        z5rZ gso = (z5rZ)getTopObject();
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)getTopObject();
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         zmsZ table = new zmsZ(gso);
         objectStack.add(table);
 
-        zIrZ info = table.X3Rbq();
+        HwpTableInfo info = table.X3Rbq();
         info.setRowCount((short)rowSize);
         info.setColCount((short)colSize);
         gso.addCtrlData(table);
@@ -649,14 +649,14 @@ public class zRrZ
     {
         zmsZ table = (zmsZ)getTopObject();
 
-        zIrZ info = table.X3Rbq();
+        HwpTableInfo info = table.X3Rbq();
         info.setCellSpacing((short)(size * 100));
     }
 
     public void setTableInnerMargin(int direction, double margin)
     {
         zmsZ table = (zmsZ)getTopObject();
-        zIrZ info = table.X3Rbq();
+        HwpTableInfo info = table.X3Rbq();
         info.setInnerMargin(direction, (short)(margin * 100));
     }
 
@@ -672,9 +672,9 @@ public class zRrZ
     public void beginTableCell(int row, int col)
     {
         zmsZ table = (zmsZ)getTopObject();
-        zIrZ info = table.X3Rbq();
-        z5rZ gso = (z5rZ)(table.XDYq());
-        znsZ cell = new znsZ(gso);
+        HwpTableInfo info = table.X3Rbq();
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(table.XDYq());
+        HwpTableCell cell = new HwpTableCell(gso);
         zHrZ cellInfo = cell.Xpxbq();
         cellInfo.setColAddress((short)col);
         cellInfo.setRowAddress((short)row);
@@ -688,7 +688,7 @@ public class zRrZ
     /// </summary>
     public void setTableCellSize(int rowSize, int colSize)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         zHrZ cellInfo = cell.Xpxbq();
         cellInfo.setWidth(rowSize * 100);
         cellInfo.setHeight(colSize * 100);
@@ -696,40 +696,40 @@ public class zRrZ
 
     public void setTableCellRowMergeCount(int rowMergeCount)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         zHrZ cellInfo = cell.Xpxbq();
         cellInfo.setRowMergeCount((short)rowMergeCount);
     }
 
     public void setTableCellColMergeCount(int colMergeCount)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         zHrZ cellInfo = cell.Xpxbq();
         cellInfo.setColMergeCount((short)colMergeCount);
     }
 
     public void setTableCellBorderFillId(int borderFillId)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         zHrZ cellInfo = cell.Xpxbq();
         cellInfo.setBorderFillID((short)borderFillId);
     }
 
     public void setTableCellTextDirection(int direction)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         cell.setTextDirection(direction);
     }
 
     public void setTableCellTextVAlign(int vAlign)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         cell.setTextVAlign(vAlign);
     }
 
     public void setTableCellInnerMargin(int direction, double margin)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
         zHrZ cellInfo = cell.Xpxbq();
         cell.setUseCellInnerMargin(true);
         cellInfo.setMargin(direction, (short)(margin * 100));
@@ -741,8 +741,8 @@ public class zRrZ
     /// </summary>
     public void X2Nbq()
     {
-        znsZ cell = (znsZ)getTopObject();
-        z5rZ gso = (z5rZ)(cell.XDYq());
+        HwpTableCell cell = (HwpTableCell)getTopObject();
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(cell.XDYq());
 
         gso.addCtrlData(cell);
         if (cell.XXQbq() <= 0)
@@ -762,7 +762,7 @@ public class zRrZ
 
     public void beginTableCellParagraph(string text)
     {
-        znsZ cell = (znsZ)getTopObject();
+        HwpTableCell cell = (HwpTableCell)getTopObject();
 
         SectionParagraph paraInst = cell.XWQbq();
         paraInst.XFLbq().addText(text);
@@ -784,7 +784,7 @@ public class zRrZ
     {
         beginGeneralShapeObject();
 
-        z5rZ gso = (z5rZ)getTopObject();
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)getTopObject();
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
@@ -845,7 +845,7 @@ public class zRrZ
     {
         z3rZ rect = (z3rZ)getTopObject();
         zhsZ e = (zhsZ)(rect.XDYq());
-        z5rZ gso = (z5rZ)(e.XDYq());
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
 
         gso.addCtrlData(e);
         if (rect.XXQbq() > 0)
@@ -874,7 +874,7 @@ public class zRrZ
     {
         z3rZ rect = (z3rZ)getTopObject();
         zhsZ e = (zhsZ)(rect.XDYq());
-        z5rZ gso = (z5rZ)(e.XDYq());
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
 
         SectionParagraph para = rect.XWQbq();
         para.XFLbq().addText(text);
@@ -894,7 +894,7 @@ public class zRrZ
     {
         beginGeneralShapeObject();
 
-        z5rZ gso = (z5rZ)getTopObject();
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)getTopObject();
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
@@ -961,7 +961,7 @@ public class zRrZ
     {
         zksZ picCtrlData = (zksZ)getTopObject();
         zhsZ e = (zhsZ)(picCtrlData.XDYq());
-        z5rZ gso = (z5rZ)(e.XDYq());
+        GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
         gso.addCtrlData(e);
         gso.addCtrlData(picCtrlData);
         objectStack.RemoveTail();
@@ -1049,7 +1049,7 @@ public class zRrZ
 
     public void XlNbq()
     {
-        charShape = new zXrZ(null);
+        charShape = new HwpCharShape(null);
     }
 
     public void setCharShapeFace(int faceId)

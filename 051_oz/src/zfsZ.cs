@@ -76,12 +76,12 @@ internal class zfsZ : zxrZ
 /// A control header record: the four-character control id, then the control's own data; the
 /// records added with addCtrlData follow the control in the stream.
 /// </summary>
-internal class zZrZ : zfsZ
+internal class CtrlHeader : zfsZ
 {
     private int controlId;
     private OZList<zxrZ> ctrlData = new OZList<zxrZ>();
 
-    public zZrZ(zfsZ parent) : base(parent)
+    public CtrlHeader(zfsZ parent) : base(parent)
     {
         setTag(71);
     }
@@ -122,7 +122,7 @@ internal class zZrZ : zfsZ
 /// A page header or footer control; its data says on which pages it applies (0 both, 1 even, 2
 /// odd).
 /// </summary>
-internal class z7rZ : zZrZ
+internal class z7rZ : CtrlHeader
 {
     private int applyPageType;
 
@@ -147,12 +147,12 @@ internal class z7rZ : zZrZ
 /// 0-3 and its shape in bits 4-11 of the properties, then the number (0, taken from the position)
 /// and empty user symbol, prefix and suffix characters.
 /// </summary>
-internal class zTrZ : zZrZ
+internal class AutoNumberCtrl : CtrlHeader
 {
     private int autoNoType;
     private int autoNoShapeType;
 
-    public zTrZ(zfsZ parent) : base(parent)
+    public AutoNumberCtrl(zfsZ parent) : base(parent)
     {
     }
 
@@ -181,9 +181,9 @@ internal class zTrZ : zZrZ
 /// A field start control (a bookmark, for example): properties, extra properties, an empty command
 /// and the field id; the field's parameters follow as control data.
 /// </summary>
-internal class zVrZ : zZrZ
+internal class FieldStartCtrl : CtrlHeader
 {
-    public zVrZ(zfsZ parent) : base(parent)
+    public FieldStartCtrl(zfsZ parent) : base(parent)
     {
     }
 
@@ -204,7 +204,7 @@ internal class zVrZ : zZrZ
 /// margins (left, right, top, bottom), the instance id, page-break prevention and a description.
 /// Lengths are in HWP units (1/7200 inch).
 /// </summary>
-internal class z5rZ : zZrZ
+internal class GenShapeObjectCtrl : CtrlHeader
 {
     private int properties;
     private int vertOffset;
@@ -217,7 +217,7 @@ internal class z5rZ : zZrZ
     private int preventPageBreak;
     private string description = "";
 
-    public z5rZ(zfsZ parent) : base(parent)
+    public GenShapeObjectCtrl(zfsZ parent) : base(parent)
     {
     }
 

@@ -1,17 +1,17 @@
 /// <summary>
 /// A table record: the table's properties, row and column counts, cell spacing, inner margins, the
-/// number of cells in each row and the border fill id, all held in zIrZ.
+/// number of cells in each row and the border fill id, all held in HwpTableInfo.
 /// </summary>
 internal class zmsZ : zfsZ
 {
-    private zIrZ info = new zIrZ();
+    private HwpTableInfo info = new HwpTableInfo();
 
     public zmsZ(zfsZ parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_TABLE);
     }
 
-    public zIrZ X3Rbq()
+    public HwpTableInfo X3Rbq()
     {
         return info;
     }
@@ -25,7 +25,7 @@ internal class zmsZ : zfsZ
 /// <summary>
 /// The data of a table record. Lengths are in HWP units.
 /// </summary>
-internal class zIrZ : zxrZ
+internal class HwpTableInfo : zxrZ
 {
     private int properties;
     private short rowCount;
@@ -153,7 +153,7 @@ internal class zHrZ : zxrZ
 
     public void setMargin(int direction, short value)
     {
-        zIrZ.setSide(margins, direction, value);
+        HwpTableInfo.setSide(margins, direction, value);
     }
 
     public void setBorderFillID(short value)

@@ -41,7 +41,7 @@ internal class zosZ : zxrZ
     private OZList<zUrZ> binDataList = new OZList<zUrZ>();
     private OZList<z2rZ> faceNames = new OZList<z2rZ>();
     private OZList<zWrZ> borderFills = new OZList<zWrZ>();
-    private OZList<zXrZ> charShapes = new OZList<zXrZ>();
+    private OZList<HwpCharShape> charShapes = new OZList<HwpCharShape>();
     private OZList<zdsZ> paraShapes = new OZList<zdsZ>();
 
     public zosZ()
@@ -73,7 +73,7 @@ internal class zosZ : zxrZ
         return faceNames.GetCount() - 1;
     }
 
-    public int addCharShape(zXrZ shape)
+    public int addCharShape(HwpCharShape shape)
     {
         shape.setParent(idMappings);
         charShapes.Add(shape);

@@ -123,11 +123,11 @@ internal class z8rZ : zfsZ
 /// A table cell: the list header followed by the cell's address, span, size, inner margins and
 /// border fill id (zHrZ).
 /// </summary>
-internal class znsZ : z8rZ
+internal class HwpTableCell : z8rZ
 {
     private zHrZ cellInfo = new zHrZ();
 
-    public znsZ(zfsZ parent) : base(parent)
+    public HwpTableCell(zfsZ parent) : base(parent)
     {
     }
 
@@ -175,7 +175,7 @@ internal class z3rZ : z8rZ
     /// </summary>
     public void setTextMargin(int direction, short value)
     {
-        zIrZ.setSide(margins, direction, value);
+        HwpTableInfo.setSide(margins, direction, value);
     }
 
     protected override void flush()

@@ -1003,11 +1003,11 @@ namespace oz.viewer.frame
         /// <summary>
         /// A memo, line, arrow, rectangle or circle is drawn on the page next.
         /// </summary>
-        public void OnOptLabel() { SetAddComponent(zGiZ.xEabQ); }
-        public void OnOptAddLine() { SetAddComponent(zGiZ.xHabQ); }
-        public void OnOptAddArrow() { SetAddComponent(zGiZ.xIabQ); }
-        public void OnOptAddRectangle() { SetAddComponent(zGiZ.xFabQ); }
-        public void OnOptAddCircle() { SetAddComponent(zGiZ.xGabQ); }
+        public void OnOptLabel() { SetAddComponent(OZViewerDesignEventHandler.xEabQ); }
+        public void OnOptAddLine() { SetAddComponent(OZViewerDesignEventHandler.xHabQ); }
+        public void OnOptAddArrow() { SetAddComponent(OZViewerDesignEventHandler.xIabQ); }
+        public void OnOptAddRectangle() { SetAddComponent(OZViewerDesignEventHandler.xFabQ); }
+        public void OnOptAddCircle() { SetAddComponent(OZViewerDesignEventHandler.xGabQ); }
 
         private void SetAddComponent(int nType)
         {
@@ -1016,7 +1016,7 @@ namespace oz.viewer.frame
             {
                 return;
             }
-            zGiZ handler = pView.eventHandler as zGiZ;
+            OZViewerDesignEventHandler handler = pView.eventHandler as OZViewerDesignEventHandler;
             if (handler != null)
             {
                 mf.addMemoMode = true;

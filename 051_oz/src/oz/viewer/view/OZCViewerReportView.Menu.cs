@@ -7,21 +7,21 @@ namespace oz.viewer.view
     /// </summary>
     internal partial class OZCViewerReportView
     {
-        private zGiZ MenuHandler()
+        private OZViewerDesignEventHandler MenuHandler()
         {
-            return eventHandler as zGiZ;
+            return eventHandler as OZViewerDesignEventHandler;
         }
 
         public void OnMenuEdit()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuEdit();
         }
 
         private void ChangePaintType(int nPType)
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuChangePType(nPType);
         }
@@ -63,42 +63,42 @@ namespace oz.viewer.view
 
         public void OnMenuDonotprint()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuDonotprint();
         }
 
         public void OnMenuChartEdit()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuChartEdit();
         }
 
         public void OnMenuSaveAsImage()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuSaveAsImage();
         }
 
         public void OnMenuInitilizeInputData()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuInitilizeInputData();
         }
 
         public void OnMenuSaveTableAsPNG()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuSaveTableAsPNG();
         }
 
         public void OnMenuSaveTableAsHTML()
         {
-            zGiZ handler = MenuHandler();
+            OZViewerDesignEventHandler handler = MenuHandler();
             if (handler != null)
                 handler.OnMenuSaveTableAsHTML();
         }

@@ -1,4 +1,4 @@
-internal class zGiZ : zLiZ
+internal class OZViewerDesignEventHandler : zLiZ
 {
 	public const int xtabQ = 0;
 	public const int xuabQ = 1;
@@ -55,7 +55,7 @@ internal class zGiZ : zLiZ
 	private int selEndChar;
 	private double selLineAngle;
 
-	public zGiZ(oz.viewer.view.OZCViewerReportView pgComp, oz.viewer.frame.OZCMainFrame piframe) : base()
+	public OZViewerDesignEventHandler(oz.viewer.view.OZCViewerReportView pgComp, oz.viewer.frame.OZCMainFrame piframe) : base()
 	{
 		ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() => {
 			this.contextMenu = new oz.viewer.ui.item.OZContextMenu();
@@ -3355,7 +3355,7 @@ internal class zGiZ : zLiZ
 					for (int j = 0; j < docCnt; j++)
 					{
 						oz.viewer.doc.OZCViewerReportDoc tDoc = this.mainFrame.m_wndContainer.GetAt(j).GetDocument();
-						zGiZ tEventHandler = (zGiZ)tDoc.GetReportView().eventHandler;
+						OZViewerDesignEventHandler tEventHandler = (OZViewerDesignEventHandler)tDoc.GetReportView().eventHandler;
 						PageCompVector svPg = tEventHandler.FindWrappingCompVector(pTmpSel);
 						if (svPg != null && svPg.removeOZCComp(comp.X4Bq()))
 						{

@@ -28,7 +28,7 @@ internal class z2rZ : zfsZ
 /// underline type, 4-7 underline shape, 13 emboss, 15 superscript, 16 subscript, 18-20 strikeout),
 /// the shadow gap, and the text, underline, shade, shadow and strikeout colours.
 /// </summary>
-internal class zXrZ : zfsZ
+internal class HwpCharShape : zfsZ
 {
     private short face;
     private byte width = 100;
@@ -41,7 +41,7 @@ internal class zXrZ : zfsZ
     private int shadowColor = 0xB2B2B2;
     private int strikeoutColor;
 
-    public zXrZ(zfsZ parent) : base(parent)
+    public HwpCharShape(zfsZ parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_CHAR_SHAPE);
     }
