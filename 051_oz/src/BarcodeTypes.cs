@@ -1,5 +1,4 @@
 // The barcode factory zLfZ extends these constants.
-global using zKfZ = BarcodeTypes;
 /// <summary>
 /// Barcode type numbers; each extended value is the base type plus a multiple of 65536, e.g. 65537
 /// = 1 + 65536 and 2097157 = 5 + 32 x 65536.

@@ -1,4 +1,3 @@
-global using zIiZ = BoundedTracker;
 #region
 
 using oz.viewer.ui.item;

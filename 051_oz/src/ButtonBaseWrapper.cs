@@ -19,7 +19,7 @@ abstract class ButtonBaseWrapper : OZAbstractButton
         ((ButtonBase)getOriginal()).HorizontalContentAlignment = h;
     }
 
-    public void setBackground(zJBZ c)
+    public void setBackground(OZColor c)
     {
         ((ButtonBase)getOriginal()).Background = c.XBtcq();
     }
@@ -29,7 +29,7 @@ abstract class ButtonBaseWrapper : OZAbstractButton
         ((ButtonBase)getOriginal()).Padding = new Thickness(left, top, right, bottom);
     }
 
-    internal zJBZ getBackground()
+    internal OZColor getBackground()
     {
         SolidColorBrush result = ((ButtonBase)getOriginal()).Background as SolidColorBrush;
 
@@ -37,11 +37,11 @@ abstract class ButtonBaseWrapper : OZAbstractButton
         {
             // Gradient, image or null backgrounds have no single colour, so a fixed fallback is
             // returned.
-            return zJBZ.xtwdQ;
+            return OZColor.xtwdQ;
         }
         else
         {
-            return new zJBZ(result.Color);
+            return new OZColor(result.Color);
         }
     }
 

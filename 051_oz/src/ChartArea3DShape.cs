@@ -14,11 +14,11 @@ internal class ChartArea3DShape : ChartSeriesShape
 	protected zajZ x3pbQ = new zajZ();
 	protected int x4pbQ;
 
-	public ChartArea3DShape(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
+	public ChartArea3DShape(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : this(i, p1, p_L, p_R, p3, c, p, pChild, colP, false)
 	{
 	}
 
-	public ChartArea3DShape(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bHorizontal) : base(i, c, p, pChild, colP)
+	public ChartArea3DShape(int i, OZShapePolygon p1, OZShapePolygon p_L, OZShapePolygon p_R, OZList<OZShapePolygon> p3, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bHorizontal) : base(i, c, p, pChild, colP)
 	{
 		if (bHorizontal)
 		{
@@ -422,7 +422,7 @@ internal class zjlZ : ChartSeriesShape
 
 	protected double x5pbQ;
 
-	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, OZChartItemList pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, c, p, pChild, colP)
 	{
 		xcqbQ = r;
 
@@ -628,7 +628,7 @@ internal class zklZ : ChartSeriesShape
 
 	protected double xrrbQ;
 
-	public zklZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : base(i, c, p, pChild, colP)
+	public zklZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, c, p, pChild, colP)
 	{
 
 		xcqbQ = r;
@@ -770,11 +770,11 @@ internal class zklZ : ChartSeriesShape
 internal class zVkZ : ChartSeriesShape
 {
 
-	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : this(i, c, p, pChild, colP, true)
 	{
 	}
 
-	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+	public zVkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
 	{
 	}
 

@@ -9,13 +9,13 @@
 		protected int direction;
 
 		public ChartAreaShape(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
-			 pChild, zGkZ colP)
+			 pChild, ChartPosition colP)
 			: this(i, p1, c, p, pChild, colP, false)
 		{
 		}
 
 		public ChartAreaShape(int i, OZShapePolygon p1, int c, ChartProperty p, OZChartItemList
-			 pChild, zGkZ colP, bool bHorizontal)
+			 pChild, ChartPosition colP, bool bHorizontal)
 			: base(i, c, p, pChild, colP)
 		{
 			if (bHorizontal)

@@ -9,12 +9,12 @@ internal class ChartSeriesShape: zzlZ
 	public bool xKqbQ;
 	public OZChartItemList xLqbQ;
 	
-	public zGkZ xMqbQ;
-	public ChartSeriesShape(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP):this(i, c, p, pChild, colP, true) {
+	public ChartPosition xMqbQ;
+	public ChartSeriesShape(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP):this(i, c, p, pChild, colP, true) {
 		
 	}
 	
-	public ChartSeriesShape(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild):base(i, c, p)
+	public ChartSeriesShape(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild):base(i, c, p)
 	{
 		xLqbQ = pChild;
 		xMqbQ = colP;

@@ -24,10 +24,10 @@ class CompSelectionTracker {
 	private bool m_bEditColor;
 	protected OZPage m_page;
 	/// <summary>
-	/// Passing zJBZ.xtwdQ.XF6bq() as the color leaves the default blue in place, since the
+	/// Passing OZColor.xtwdQ.XF6bq() as the color leaves the default blue in place, since the
 	/// constructor only overrides the color when it differs from that value.
 	/// </summary>
-	public CompSelectionTracker(OZPage pPage, OZCBaseComponent comp): this(pPage, comp, zJBZ.xtwdQ.XF6bq(), false) {}
+	public CompSelectionTracker(OZPage pPage, OZCBaseComponent comp): this(pPage, comp, OZColor.xtwdQ.XF6bq(), false) {}
 	public CompSelectionTracker(OZPage pPage, OZCBaseComponent comp_, int c, bool b) {
 		m_page = pPage;
 		m_color = zyuZ.RGB(0, 0, 255);
@@ -39,7 +39,7 @@ class CompSelectionTracker {
 		// The handle list is sized to exactly eight so slots 0..7 can be filled by index below.
 		m_handles.SetSize(8);
 		m_color = zyuZ.RGB(0, 0, 255);
-		if(zJBZ.xtwdQ.XF6bq() != c) {
+		if(OZColor.xtwdQ.XF6bq() != c) {
 			m_color = c;
 		}
 		// Each handle receives its own index as the side it stands for, which resize and
@@ -171,21 +171,21 @@ class CompSelectionTracker {
 			var width = m_comp.getWidth();
 			var height = m_comp.getHeight();
 			// If a brush cannot be created, painting stops and the rest of the outline is skipped.
-			var brush = pDC.CreateSolidBrush(new zJBZ(0,255,255).XF6bq());
+			var brush = pDC.CreateSolidBrush(new OZColor(0,255,255).XF6bq());
 			if(brush == null) {
 				return;
 			}
 			var oldBrush = pDC.SelectBrush(brush);
 			pDC.Rectangle(left, top, left + width, top + height);
 			pDC.SelectBrush(oldBrush);
-			brush = pDC.CreateSolidBrush(new zJBZ(180,180,180).XF6bq());
+			brush = pDC.CreateSolidBrush(new OZColor(180,180,180).XF6bq());
 			if(brush == null) {
 				return;
 			}
 			oldBrush = pDC.SelectBrush(brush);
 			pDC.Rectangle(left - 1, top - 1, left + width + 1, top + height + 1);
 			pDC.SelectBrush(oldBrush);
-			brush = pDC.CreateSolidBrush(new zJBZ(99,99,99).XF6bq());
+			brush = pDC.CreateSolidBrush(new OZColor(99,99,99).XF6bq());
 			if(brush == null) {
 				return;
 			}
@@ -204,21 +204,21 @@ class CompSelectionTracker {
 			var top = m_comp.getTop();
 			var width = m_comp.getWidth();
 			var height = m_comp.getHeight();
-			var brush = pDC.CreateSolidBrush(new zJBZ(0,255,0).XF6bq());
+			var brush = pDC.CreateSolidBrush(new OZColor(0,255,0).XF6bq());
 			if(brush == null) {
 				return;
 			}
 			var oldBrush = pDC.SelectBrush(brush);
 			pDC.Rectangle(left, top, left + width, top + height);
 			pDC.SelectBrush(oldBrush);
-			brush = pDC.CreateSolidBrush(new zJBZ(180,180,180).XF6bq());
+			brush = pDC.CreateSolidBrush(new OZColor(180,180,180).XF6bq());
 			if(brush == null) {
 				return;
 			}
 			oldBrush = pDC.SelectBrush(brush);
 			pDC.Rectangle(left - 1, top - 1, left + width + 1, top + height + 1);
 			pDC.SelectBrush(oldBrush);
-			brush = pDC.CreateSolidBrush(new zJBZ(99,99,99).XF6bq());
+			brush = pDC.CreateSolidBrush(new OZColor(99,99,99).XF6bq());
 			if(brush == null) {
 				return;
 			}

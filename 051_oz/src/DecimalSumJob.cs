@@ -1,4 +1,3 @@
-global using zIxZ = DecimalSumJob;
 using System;
 
 /// <summary>

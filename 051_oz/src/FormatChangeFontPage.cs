@@ -514,7 +514,7 @@ internal class FormatChangeFontPage : zkiZ
         }
         if (applyTextColor) {
 
-            fontColorButton.setBackground(new zJBZ(baseLabel.getTextColor()));
+            fontColorButton.setBackground(new OZColor(baseLabel.getTextColor()));
         }
 
         if (bthebastEffect) {
@@ -999,7 +999,7 @@ internal class FormatChangeFontPage : zkiZ
     {
         // A picked colour sets applyTextColor so a shared colour is written even when the items
         // started with different colours.
-        zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), fontColorButton.Xvtcq(), new zKBZ.DialogDelegate((zJBZ tmpColor) => {
+        zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), fontColorButton.Xvtcq(), new zKBZ.DialogDelegate((OZColor tmpColor) => {
             fontColorButton.setBackground(tmpColor);
             applyTextColor = true;
         }), null, new EventHandler((xsender, xe) => apply()));

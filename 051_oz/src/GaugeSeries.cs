@@ -3,11 +3,11 @@
 /// </summary>
 internal class GaugeSeries : ChartSeriesShape
 {
-    public GaugeSeries(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+    public GaugeSeries(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : this(i, c, p, pChild, colP, true)
     {
     }
 
-    public GaugeSeries(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
+    public GaugeSeries(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }
 

@@ -482,7 +482,7 @@ internal partial class OZCanvasDC : zzhZ
 		}
 		else
 		{
-			zJBZ color = new zJBZ(zyuZ.GetRValue(c), zyuZ.GetGValue(c), zyuZ.GetBValue(c), (int)(((uint)c & 0xFF000000u) >> 24));
+			OZColor color = new OZColor(zyuZ.GetRValue(c), zyuZ.GetGValue(c), zyuZ.GetBValue(c), (int)(((uint)c & 0xFF000000u) >> 24));
 			_fillRect(stoz_x(x), stoz_y(y), (int)((double)stoz_x(x + w) - (double)stoz_x(x)), (int)((double)stoz_y(y + h) - (double)stoz_y(y)), color.color);
 		}
 	}

@@ -211,7 +211,7 @@ internal partial class OZCanvasDC
             rect.Margin = new System.Windows.Thickness(r.xCibQ, r.xEibQ, 0, 0);
             rect.Width = System.Math.Max(0, r.XaEq());
             rect.Height = System.Math.Max(0, r.XWDq());
-            rect.Fill = new zJBZ(color).XBtcq();
+            rect.Fill = new OZColor(color).XBtcq();
             CLIP.Children.Add(rect);
             return;
         }

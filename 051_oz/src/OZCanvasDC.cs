@@ -115,13 +115,13 @@ internal partial class OZCanvasDC:zzhZ
 			}
 			m_ImgListener = imgListener;
 			DPI		= dpi;
-			// A DPI of 0 means "not given". With a canvas it is taken from zKcZ.Xcgq()[0],
+			// A DPI of 0 means "not given". With a canvas it is taken from OZSystemInfo.Xcgq()[0],
 			// otherwise it falls back to 72, which makes m_DrawingZoom equal to zoom_.
 			if (DPI == 0)
 			{
 				if (canvas != null)
 				{
-					DPI		= zKcZ.Xcgq()[0];
+					DPI		= OZSystemInfo.Xcgq()[0];
 				}
 				else
 				{
@@ -246,7 +246,7 @@ internal partial class OZCanvasDC:zzhZ
 			{
 				if (_MyDC != null)
 				{
-					DPI = zKcZ.Xcgq()[0];
+					DPI = OZSystemInfo.Xcgq()[0];
 				}
 				else
 				{
@@ -652,7 +652,7 @@ internal partial class OZCanvasDC:zzhZ
 			tb.FontSize = mtb.xUjbQ;
 			tb.FontStyle = mtb.xTjbQ;
 			tb.FontWeight = mtb.x5vdQ;
-			tb.Foreground = new zJBZ(xD2Q).XBtcq();
+			tb.Foreground = new OZColor(xD2Q).XBtcq();
 			tb.FontIndices = psw;
 			tb.bCheckRtoL = bCheckRtoL;
 			tb.Text = str;
@@ -664,7 +664,7 @@ internal partial class OZCanvasDC:zzhZ
 			tb.FontSize = mtb.xUjbQ ;
 			tb.FontStyle = mtb.xTjbQ;
 			tb.FontWeight = mtb.x5vdQ;
-			tb.Foreground = new zJBZ(xD2Q).XBtcq();
+			tb.Foreground = new OZColor(xD2Q).XBtcq();
 
 			tb.Text = str;
 		}

@@ -1,6 +1,5 @@
 global using CheckBoxItem = OZCheckBox;
 global using JCheckBox = OZCheckBox;
-global using zHBZ = OZCheckBox;
 using System;
 using System.Windows;
 using System.Windows.Controls;
@@ -131,7 +130,7 @@ internal class OZCheckBox : OZAbstractButton
 	/// 文字色を設定する
 	/// </summary>
 	/// <param name="c">設定する文字色</param>
-	public void setForeground(zJBZ c)
+	public void setForeground(OZColor c)
 	{
 		this.checkBox.Foreground = c.XBtcq();
 	}
@@ -139,7 +138,7 @@ internal class OZCheckBox : OZAbstractButton
 	/// 背景色を設定する
 	/// </summary>
 	/// <param name="c">設定する背景色</param>
-	public void setBackground(zJBZ c)
+	public void setBackground(OZColor c)
 	{
 		this.checkBox.Background = c.XBtcq();
 	}

@@ -210,7 +210,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 84: {
-                                comp = new zLmZ(this, ins, version);
+                                comp = new OZXMemoCircle(this, ins, version);
                             }
                             break;
                         case 62: {
@@ -412,7 +412,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 84: {
-                                comp = new zLmZ(this, ins, version, props);
+                                comp = new OZXMemoCircle(this, ins, version, props);
                             }
                             break;
                         case 62: {

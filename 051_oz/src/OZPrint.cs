@@ -1,5 +1,3 @@
-global using zJBZ = OZColor;
-global using zKcZ = OZSystemInfo;
 global using AbstractButton = OZAbstractButton;
 global using zHcZ = OZFormDecoder;
 global using zJcZ = OZFormEncoder;

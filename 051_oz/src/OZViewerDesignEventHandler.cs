@@ -21,7 +21,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 	private oz.viewer.view.OZCViewerReportView reportView;
 	private OZList<PageCompVector> pageCompVectors;
 	private zPiZ selection;
-	private zJBZ editModeColor;
+	private OZColor editModeColor;
 	private System.Windows.Input.Cursor currentCursor;
 	private System.Windows.Input.Cursor lastCursor;
 	private IntPoint pressPoint;
@@ -39,7 +39,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 	private zbjZ linkRect;
 	private CompSelectionTracker currentComp;
 	private OZCBaseComponent selectedComp;
-	private zIiZ tracker;
+	private BoundedTracker tracker;
 	private zHiZ aligner;
 	private bool pressOutsidePage;
 	private oz.viewer.res.OZCChartResource chartResource;
@@ -66,7 +66,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		this.pageCompVectors = new OZList<PageCompVector>();
 		this.currentCursor = oz.viewer.ui.item.OZUIConst.defaultCursor;
 		this.lastCursor = oz.viewer.ui.item.OZUIConst.defaultCursor;
-		this.tracker = new zIiZ();
+		this.tracker = new BoundedTracker();
 		this.aligner = new zHiZ();
 		this.resizeSide = -1;
 		this.rButtonPressed = this.ignoreDrag = false;
@@ -793,7 +793,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		{
 			return (false);
 		}
-		if (!zKcZ.Xjgq())
+		if (!OZSystemInfo.Xjgq())
 		{
 			if (rt.Length > 0 && JavaStringMethods.charAt(rt, 0) != '/')
 			{
@@ -822,7 +822,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 					url = url + "?" + strPostData;
 				}
 
-				zKcZ.openURLProcessQuotation(url);
+				OZSystemInfo.openURLProcessQuotation(url);
 			}
 			else
 			{
@@ -882,7 +882,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 				output.write(pData.XW6bq(), 0, pData.X46bq());
 				output.close();
 				output = null;
-				zKcZ.runFileProcess(tmpFile);
+				OZSystemInfo.runFileProcess(tmpFile);
 			}
 			catch (System.Exception)
 			{
@@ -1068,7 +1068,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		{
 			try
 			{
-				zKcZ.runProgramProcess(linkOpt.XRnbq(), linkOpt.XSnbq());
+				OZSystemInfo.runProgramProcess(linkOpt.XRnbq(), linkOpt.XSnbq());
 			}
 			catch (System.Exception)
 			{
@@ -1691,9 +1691,9 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 		else if (strUserAction == "AddCircle")
 		{
-			comp = (new zLmZ(curPage));
+			comp = (new OZXMemoCircle(curPage));
 			oz.viewer.opt.OZCViewerOptCircle pOpt = this.reportView.GetDocument().GetOptAll().GetOptCircle();
-			this.ChangeCircleProperties((zLmZ)comp, pOpt);
+			this.ChangeCircleProperties((OZXMemoCircle)comp, pOpt);
 		}
 
 		comp.setLeft(ps.xT3Q < pe.xT3Q ? ps.xT3Q : pe.xT3Q);
@@ -4443,7 +4443,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 	public void setEditModeColor(int c)
 	{
-		this.editModeColor = new zJBZ(c);
+		this.editModeColor = new OZColor(c);
 	}
 
 	public void setMemoAllowed(bool b)
@@ -4810,7 +4810,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		{
 			pLabel.setTextColor(pOptLabel.GetFontColor());
 		}
-		if (pOptLabel.GetFillColor() != new zJBZ(255, 255, 255).XF6bq())
+		if (pOptLabel.GetFillColor() != new OZColor(255, 255, 255).XF6bq())
 		{
 			pLabel.setFillColor(pOptLabel.GetFillColor());
 		}
@@ -5300,7 +5300,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 	}
 
-	private void ChangeCircleProperties(zLmZ pCircle, oz.viewer.opt.OZCViewerOptCircle pOpt)
+	private void ChangeCircleProperties(OZXMemoCircle pCircle, oz.viewer.opt.OZCViewerOptCircle pOpt)
 	{
 		pCircle.setFillColor(pOpt.GetFillColor());
 		pCircle.setTransparent(pOpt.GetTransparent());

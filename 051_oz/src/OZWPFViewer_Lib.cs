@@ -4,7 +4,7 @@ private zrCZ _image;
 private OZList<ShapeGroup> _groupStack;
 private ShapeGroup _currentGroup;
 private OZList<zBCZ> _shapes; // shape array
-private zKCZ _currentPath;
+private PathRecord _currentPath;
 private ShapeGroup _captureGroup;
 private zECZ _glyphRun;
 private PenCommand _pen; // shape pen
@@ -52,7 +52,7 @@ public HiImageBuilder(zrCZ image)
   _font = (FontCommand) null;
   _currentGroup = (ShapeGroup) null;
   _captureGroup = (ShapeGroup) null;
-  _currentPath = (zKCZ) null;
+  _currentPath = (PathRecord) null;
   _shapes = new OZList<zBCZ>();
   _groupStack = new OZList<ShapeGroup>();
   _useAlphaColor = false;
@@ -443,7 +443,7 @@ public override void beginPath(bool bEvenOdd)
 {
   // Any open path is ended first, so it moves into the pending shapes before a new one starts.
   endPath();
-  _currentPath = new zKCZ(bEvenOdd);
+  _currentPath = new PathRecord(bEvenOdd);
 }
 
 public override void setPointExtBytesLength(int length)
@@ -458,7 +458,7 @@ public override void endPath()
   if (_currentPath == null)
     return;
   _shapes.Add((zBCZ) _currentPath);
-  _currentPath = (zKCZ) null;
+  _currentPath = (PathRecord) null;
 }
 
 public override void closePath()

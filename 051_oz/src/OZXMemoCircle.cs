@@ -1,4 +1,3 @@
-global using zLmZ = OZXMemoCircle;
 using System.Text;
 using OZXCircle = ComponentOval;
 using OZXContainer = OZContainer;

@@ -1,4 +1,3 @@
-global using zLjZ = PieChartPainter;
 using System;
 using oz.client.util;
 
@@ -1291,8 +1290,8 @@ internal class PieChartPainter : zujZ {
 			} else {
 				string str = "";
 				string s = "";
-				zGkZ colObj = pieModel.getColPivot (series);
-				zGkZ rowObj = pieModel.getRowPivot ();
+				ChartPosition colObj = pieModel.getColPivot (series);
+				ChartPosition rowObj = pieModel.getRowPivot ();
 				int pos = xlmbQ.X4Nq ();
 				if ((pos & 1) != 0) {
 					int deep = colObj.getSize () -1;

@@ -145,7 +145,7 @@ internal class PptCustClass
     public void SimpleShape_setLineColor(Object param1, int r, int g, int b)
     {
         
-        ((SimpleShape)param1).setLineColor(new zJBZ(r,g,b));
+        ((SimpleShape)param1).setLineColor(new OZColor(r,g,b));
     }
 
     public int SimpleShape_getLineDashing(Object param1)
@@ -174,7 +174,7 @@ internal class PptCustClass
     }
     public void SimpleShape_setFillColor(Object param1, int param2)
     {
-        ((SimpleShape)param1).setFillColor(new zJBZ(param2));
+        ((SimpleShape)param1).setFillColor(new OZColor(param2));
     }
 
     public void SimpleShape_setProperty(Object param1, int option, long value)
@@ -248,12 +248,12 @@ internal class PptCustClass
     public void TextBox_setFontColor(Object param1, int param2)
     {
         RichTextRun[] run = ((TextBox)param1).getTextRun().getRichTextRuns();
-        run[run.Length - 1].setFontColor(new zJBZ(param2));
+        run[run.Length - 1].setFontColor(new OZColor(param2));
     }
 
     public void TextBox_setFillColor(Object param1, int param2)
     {
-        ((TextBox)param1).setFillColor(new zJBZ(param2));
+        ((TextBox)param1).setFillColor(new OZColor(param2));
     }
 
     public void TextBox_setAlignment(Object param1, int param2)
@@ -310,7 +310,7 @@ internal class PptCustClass
     }
     public void AutoShape_setFillColor(Object param1, int r, int g, int b)
     {
-        ((AutoShape)param1).setFillColor(new zJBZ(r,g,b));
+        ((AutoShape)param1).setFillColor(new OZColor(r,g,b));
     }
 
     // Picture

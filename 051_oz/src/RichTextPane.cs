@@ -61,15 +61,15 @@ internal class RichTextPane : UIComponent
         var val = m_textBox.Selection.GetPropertyValue(global::System.Windows.Documents.TextElement.FontFamilyProperty);
         return val.ToString();
 	}
-    internal zJBZ getForeground()
+    internal OZColor getForeground()
     {
         // The value is not a SolidColorBrush when the selection mixes colours or uses another
-        // brush type, so the method falls back to zJBZ.xtwdQ.
+        // brush type, so the method falls back to OZColor.xtwdQ.
         if (m_textBox.Selection.GetPropertyValue(global::System.Windows.Documents.TextElement.ForegroundProperty) is global::System.Windows.Media.SolidColorBrush)
         {
-            return new zJBZ((m_textBox.Selection.GetPropertyValue(global::System.Windows.Documents.TextElement.ForegroundProperty) as global::System.Windows.Media.SolidColorBrush).Color);
+            return new OZColor((m_textBox.Selection.GetPropertyValue(global::System.Windows.Documents.TextElement.ForegroundProperty) as global::System.Windows.Media.SolidColorBrush).Color);
         }
-        return zJBZ.xtwdQ;
+        return OZColor.xtwdQ;
 	}
     internal int getFontSize()
     {
@@ -156,7 +156,7 @@ internal class RichTextPane : UIComponent
     internal void setFontSize(int i)
     {
 	}
-    internal void setForeground(zJBZ color)
+    internal void setForeground(OZColor color)
     {
 	}
     internal void setCenter()

@@ -280,7 +280,7 @@ internal class ShapeProp : zNBZ
 
 		if (m_bSameColor == true)
 		{
-			m_btnTxtColor.setBackground(new zJBZ(m_iComp));
+			m_btnTxtColor.setBackground(new OZColor(m_iComp));
 		}
 
 		if (m_bSameLineWidth == true)
@@ -316,7 +316,7 @@ internal class ShapeProp : zNBZ
 				}
 				if (m_bSameFillColor == true)
 				{
-					m_btnFillColor.setBackground(new zJBZ(m_iFillColor));
+					m_btnFillColor.setBackground(new OZColor(m_iFillColor));
 				}
 				break;
 		}
@@ -533,8 +533,8 @@ internal class ShapeProp : zNBZ
 	/// </summary>
 	private void SelFillColor()
 	{
-		zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), new zJBZ(m_iFillColor),
-			delegate(zJBZ tmpColor) //OkButtonClicked
+		zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), new OZColor(m_iFillColor),
+			delegate(OZColor tmpColor) //OkButtonClicked
 			{
 				m_iFillColor = tmpColor.XF6bq();
 				m_btnFillColor.setBackground(tmpColor);
@@ -545,8 +545,8 @@ internal class ShapeProp : zNBZ
 
 	private void SelTextColor()
 	{
-		zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), new zJBZ(m_iComp),
-		delegate(zJBZ tmpColor) //OkButtonClicked
+		zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), new OZColor(m_iComp),
+		delegate(OZColor tmpColor) //OkButtonClicked
 		{
 			m_iComp = tmpColor.XF6bq();
 			m_btnTxtColor.setBackground(tmpColor);

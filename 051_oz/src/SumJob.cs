@@ -1,4 +1,3 @@
-global using zHxZ = SumJob;
 
 /// <summary>
 /// Sums a field. doJobSummary replaces the sum and doJobTotal adds each group's sum, so each new

@@ -202,7 +202,7 @@ internal class UILabel : UIComponent
 		CheckInit();
 	}
 
-	internal void setBackground(zJBZ c)
+	internal void setBackground(OZColor c)
 	{
 		CheckInit();
 		xpwdQ.Background = c.XBtcq();
@@ -214,7 +214,7 @@ internal class UILabel : UIComponent
 		xpwdQ.Background = solidColorBrush;
 	}
 
-	internal void setForeground(zJBZ jColor)
+	internal void setForeground(OZColor jColor)
 	{
 		CheckInit();
 		xpwdQ.Foreground = jColor.XBtcq();

@@ -1,4 +1,3 @@
-global using zGkZ = ChartPosition;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.IO;

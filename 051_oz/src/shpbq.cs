@@ -1,8 +1,6 @@
 // The engine's vector image: the renderer base ImageRenderer is zvCZ and the image HiImage zrCZ.
 global using zvCZ = oz.viewer.util.ImageRenderer;
 global using zrCZ = oz.viewer.doc.HiImage;
-global using zKCZ = PathRecord;
-global using zLCZ = PathRenderInfo;
 global using zoCZ = ShapeIntersection;
 using System;
 using System.IO;

@@ -69,12 +69,12 @@ internal class z2BZ : OZAbstractButton
         ViewerContext.InvokeUI(() => radioButton.IsChecked = selected);
     }
 
-    public void setForeground(zJBZ c)
+    public void setForeground(OZColor c)
     {
         ViewerContext.InvokeUI(() => radioButton.Foreground = c.XBtcq());
     }
 
-    public void setBackground(zJBZ c)
+    public void setBackground(OZColor c)
     {
         ViewerContext.InvokeUI(() => radioButton.Background = c.XBtcq());
     }

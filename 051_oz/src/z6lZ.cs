@@ -449,8 +449,8 @@ class z6lZ:z7lZ
 			bool isR3D = ((j < 100 || j > 300) && j % 10 == 3);
 			
 			ChartDataPoint tooltipData = null;
-			zGkZ headers = null;
-			zGkZ series = null;
+			ChartPosition headers = null;
+			ChartPosition series = null;
 			
 			switch (l_component.getChartType())
 			{
@@ -464,8 +464,8 @@ class z6lZ:z7lZ
                     int i;
                     if (isR3D)
 					{
-						headers = new zGkZ(0);
-						series = new zGkZ(strArr.Length);
+						headers = new ChartPosition(0);
+						series = new ChartPosition(strArr.Length);
 						for (i = 0;i < strArr.Length;i++)
 						{
 							series.add(strArr[i], i);
@@ -474,8 +474,8 @@ class z6lZ:z7lZ
 					}
 					else
 					{
-						headers = new zGkZ(strArr.Length);
-						series = new zGkZ(0);
+						headers = new ChartPosition(strArr.Length);
+						series = new ChartPosition(0);
 						for (i = 0;i < strArr.Length;i++)
 						{
 							headers.add(strArr[i], i);
@@ -490,8 +490,8 @@ class z6lZ:z7lZ
 					string[] xss = zmBZ.split("#%$oz*&^", xString);
 					if (isR3D)
 					{
-						headers = new zGkZ(xss.Length);
-						series = new zGkZ(0);
+						headers = new ChartPosition(xss.Length);
+						series = new ChartPosition(0);
 						for (i = 0;i < xss.Length;i++)
 						{
 							headers.add(xss[i], i);
@@ -500,8 +500,8 @@ class z6lZ:z7lZ
 					}
 					else
 					{
-						headers = new zGkZ(0);
-						series = new zGkZ(xss.Length);
+						headers = new ChartPosition(0);
+						series = new ChartPosition(xss.Length);
 						for (i = 0;i < xss.Length;i++)
 						{
 							series.add(xss[i], i);
@@ -521,7 +521,7 @@ class z6lZ:z7lZ
 						string[] headerss = zmBZ.split("#%$oz*&^", strOld[0]);
 						if (isR3D)
 						{
-							series = new zGkZ(headerss.Length);
+							series = new ChartPosition(headerss.Length);
 							for (i = 0;i < headerss.Length;i++)
 							{
 								series.add(headerss[i], i);
@@ -529,7 +529,7 @@ class z6lZ:z7lZ
 						}
 						else
 						{
-							headers = new zGkZ(headerss.Length);
+							headers = new ChartPosition(headerss.Length);
 							for (i = 0;i < headerss.Length;i++)
 							{
 								headers.add(headerss[i], i);
@@ -538,7 +538,7 @@ class z6lZ:z7lZ
 						string[] serieses = zmBZ.split("#%$oz*&^", strOld[1]);
 						if (isR3D)
 						{
-							headers = new zGkZ(serieses.Length);
+							headers = new ChartPosition(serieses.Length);
 							for (i = 0;i < serieses.Length;i++)
 							{
 								headers.add(serieses[i], i);
@@ -546,7 +546,7 @@ class z6lZ:z7lZ
 						}
 						else
 						{
-							series = new zGkZ(serieses.Length);
+							series = new ChartPosition(serieses.Length);
 							for (i = 0;i < serieses.Length;i++)
 							{
 								series.add(serieses[i], i);

@@ -293,7 +293,7 @@ class zAhZ : OZCanvasDC
         }
 
 
-        Dimension2D cvs = zKcZ.Xdgq();
+        Dimension2D cvs = OZSystemInfo.Xdgq();
         // Tiles are at least 100 pixels on each side, bounding the size of each temporary bitmap.
         int xdefault = (int)zyuZ.__max(100, cvs.getWidth());
         int ydefault = (int)zyuZ.__max(100, cvs.getHeight());
@@ -391,7 +391,7 @@ class zAhZ : OZCanvasDC
             return false;
         }
 
-        Dimension2D cvs = zKcZ.Xdgq();
+        Dimension2D cvs = OZSystemInfo.Xdgq();
         int xdefault = (int)zyuZ.__max(100, cvs.getWidth());
         int ydefault = (int)zyuZ.__max(100, cvs.getHeight());
 

@@ -448,10 +448,10 @@ public override void paintContents(zzhZ pDC, double x, double y) {
 	}
 }
 
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, zKCZ __path, bool bIgnoreCaption) {
+public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption) {
 	paintMySelf_(pDC, bEnable, x, y, pImg, bTryImageDownload, __path, bIgnoreCaption, false);
 }
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, zKCZ __path, bool bIgnoreCaption, bool bForceWhiteBackground) {
+public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground) {
 	paintMySelf_(pDC, bEnable, x, y, pImg, bTryImageDownload, __path, bIgnoreCaption, false, false);
 }
 /// <summary>
@@ -459,7 +459,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 /// drawing. A path passed in from user input counts as content even while m_strValue is still
 /// empty.
 /// </summary>
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, zKCZ __path, bool bIgnoreCaption, bool bForceWhiteBackground, bool bForceEmpty) {
+public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground, bool bForceEmpty) {
 	bool b = true;	// frame을 그릴것인가.
 	bool bTextEmpty = zyuZ.IsEmpty(m_strValue);
 	bool b_keep_background_color = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().IsSignPadKeepBackgroundColor();
@@ -540,7 +540,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 		else if(JavaStringMethods.length(m_strValue) > 16 && JavaStringMethods.equals(JavaStringMethods.substring(m_strValue, 0, 16), "data:image/ozvp;")) {
 			if(!bIgnoreCaption)	{
 				string pathinfo = "";
-				zKCZ _path = GetSignPath(m_strValue, ref pathinfo);
+				PathRecord _path = GetSignPath(m_strValue, ref pathinfo);
 				if(_path != null) {
 					// A zero-sized component would divide the path scale by zero, so drawing is
 					// skipped.
@@ -773,7 +773,7 @@ public string getSignImage(bool bUseSignImageSize) {
 		return m_strValue;
 	}
 	string pathinfo = "";
-	zKCZ _path = GetSignPath(m_strValue, ref pathinfo);
+	PathRecord _path = GetSignPath(m_strValue, ref pathinfo);
 	if(_path != null) {
 		if(xQrQ != 0 && xRrQ != 0) {
 			if(XP8q() != 0 && XO8q() != 0) {
@@ -1168,7 +1168,7 @@ public OZList<zBmZ> XL8q() {
 	return result;
 }
 
-public static zKCZ GetSignPath(string strValue, ref string pathData) {
+public static PathRecord GetSignPath(string strValue, ref string pathData) {
 	return GetSignPath(strValue, ref pathData, null);
 }
 /// <summary>
@@ -1178,7 +1178,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData) {
 /// the value is shorter than the prefix, has no ':' before the path, has a malformed settings
 /// header, or its path data fails to parse.
 /// </summary>
-public static zKCZ GetSignPath(string strValue, ref string pathData, float[] ratio) {
+public static PathRecord GetSignPath(string strValue, ref string pathData, float[] ratio) {
 	string sign_value = "data:image/ozvp;";
 	if(JavaStringMethods.length(strValue) < JavaStringMethods.length(sign_value))
 		return null;
@@ -1220,7 +1220,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 		ratio[0] = fRatio;
 	}
 	pathData = str.Substring(pt + 1);
-	zKCZ _zBoxGPath = new zKCZ(false);
+	PathRecord _zBoxGPath = new PathRecord(false);
 	PathConsumer path_consumer = new zOCZ(_zBoxGPath);
 	zMCZ svgparser = new zMCZ(pathData);
 	svgparser.setTarget(path_consumer);
@@ -1232,7 +1232,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 				z8AZ pattern = new z8AZ(str_setting);
 				z9AZ vjsonv = pattern.Xdrcq();
 				if(vjsonv.getType() == 1) {	// if object
-					zLCZ ipath = _zBoxGPath.X8xcq();
+					PathRenderInfo ipath = _zBoxGPath.X8xcq();
 					JSONObject in_json = (JSONObject)vjsonv;
 					z9AZ vrendetyp = in_json.opt("rendertype");
 					if(vrendetyp != null && vrendetyp.getType() == 4) { // if value string
@@ -1266,7 +1266,7 @@ public static zKCZ GetSignPath(string strValue, ref string pathData, float[] rat
 	return null;
 }
 
-public static string GetSignPathString(zKCZ _path, float ratio) {
+public static string GetSignPathString(PathRecord _path, float ratio) {
 	return GetSignPathString(_path, ratio, false, "", 0);
 }
 
@@ -1275,11 +1275,11 @@ public static string GetSignPathString(zKCZ _path, float ratio) {
 /// carries render info. The JSON length is written before ':' so the reader can skip exactly that
 /// many characters.
 /// </summary>
-public static string GetSignPathString(zKCZ _path, float ratio, bool isKeepRatio, string frameinfo, float penThick) {
+public static string GetSignPathString(PathRecord _path, float ratio, bool isKeepRatio, string frameinfo, float penThick) {
 	string str_ratio = string.Format("{0}", ratio);
 	TextBuilder result = new TextBuilder();
 	result.write("data:image/ozvp;");
-	zLCZ path_gpath = _path.X6xcq();
+	PathRenderInfo path_gpath = _path.X6xcq();
 	if(path_gpath != null) {
 		result.write("#100:");
 		JSONObject outobj = new JSONObject();
@@ -1310,8 +1310,8 @@ public static string GetSignPathString(zKCZ _path, float ratio, bool isKeepRatio
 /// Fits a fixed-ratio path into an sx by sy box and centres it. For example, ratio 2 in a 300x100
 /// box gives 300 &gt; 200, so sw = 200 and dx = 50. Paths with ratio 0 come back unchanged.
 /// </summary>
-public static zKCZ CheckSignPathRatio(zKCZ _path, float sx, float sy) {
-	zLCZ ipath = _path.X6xcq();
+public static PathRecord CheckSignPathRatio(PathRecord _path, float sx, float sy) {
+	PathRenderInfo ipath = _path.X6xcq();
 	if(ipath != null) {
 		if(ipath.Xcycq() != 0) {
 			float fratio = ipath.Xcycq();
@@ -1326,7 +1326,7 @@ public static zKCZ CheckSignPathRatio(zKCZ _path, float sx, float sy) {
 				dy = (sy - sx / fratio) / 2;
 				sh = sx / fratio;
 			}
-			zKCZ _orgGPath = new zKCZ(false);
+			PathRecord _orgGPath = new PathRecord(false);
 			zQCZ auto_resizer = new zQCZ(_path.X6xcq(), _orgGPath, -dx, -dy, sw, sh, sx, sy);
 			auto_resizer.beginPath(false);
 			zvCZ.doPath(_path.xk3bQ, auto_resizer);

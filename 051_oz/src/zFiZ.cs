@@ -6,15 +6,15 @@ using oz.viewer.ui.item;
 /// </summary>
 internal class zFiZ : ButtonItem
 {
-    private zJBZ m_color = zJBZ.Black;
+    private OZColor m_color = OZColor.Black;
 
-    public new void setBackground(zJBZ color)
+    public new void setBackground(OZColor color)
     {
         m_color = color;
         base.setBackground(color);
     }
 
-    public zJBZ Xvtcq()
+    public OZColor Xvtcq()
     {
         return m_color;
     }

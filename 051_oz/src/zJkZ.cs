@@ -6,12 +6,12 @@ internal class zJkZ : ChartSeriesShape
 /// <summary>
 /// Passes bDeleteChild as true.
 /// </summary>
-public zJkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
+public zJkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP)
 	: this(i, c, p, pChild, colP, true)
 {
 }
 
-public zJkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild )
+public zJkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild )
 	: base(i, c, p, pChild, colP, bDeleteChild)
 {
 }

@@ -8,9 +8,9 @@ using System.Windows.Interop;
 /// </summary>
 internal class zKBZ
 {
-    public delegate void DialogDelegate(zJBZ color);
+    public delegate void DialogDelegate(OZColor color);
 
-    public static void showDialog(UIComponent parent, string title, zJBZ color, DialogDelegate ok, DialogDelegate cancel, EventHandler closed)
+    public static void showDialog(UIComponent parent, string title, OZColor color, DialogDelegate ok, DialogDelegate cancel, EventHandler closed)
     {
         ViewerContext.InvokeUI(() =>
         {
@@ -44,7 +44,7 @@ internal class zKBZ
                 {
                     if (ok != null)
                     {
-                        ok(new zJBZ(dialog.Color.R, dialog.Color.G, dialog.Color.B));
+                        ok(new OZColor(dialog.Color.R, dialog.Color.G, dialog.Color.B));
                     }
                 }
                 else if (cancel != null)

@@ -2,7 +2,7 @@
 /// Each code is a base code in the low 16 bits plus optional flag bits above them. Only the listed
 /// combinations are accepted; nothing masks the flags, so a new combination needs its own case.
 /// </summary>
-internal class zLfZ : zKfZ {
+internal class zLfZ : BarcodeTypes {
     /// <summary>
     /// The full code, flags included, goes to the handler's constructor. Any unlisted code,
     /// including zero or a negative value, throws OZReportException, so null is never returned.

@@ -54,12 +54,12 @@ public void setValue(DateTime date)
     m_picker.Value = new Nullable<DateTime>(date);
 }
 
-public void setForeground(zJBZ c)
+public void setForeground(OZColor c)
 {
     m_picker.Foreground = c.XBtcq();
 }
 
-public void setBackground(zJBZ c)
+public void setBackground(OZColor c)
 {
     m_picker.Background = c.XBtcq();
 }

@@ -6,12 +6,12 @@ internal class zMkZ : ChartSeriesShape
 /// <summary>
 /// Passes bDeleteChild as true.
 /// </summary>
-public zMkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
+public zMkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP)
 	: this(i, c, p, pChild, colP, true)
 {
 }
 
-public zMkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild)
+public zMkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild)
 	: base(i, c, p, pChild, colP, bDeleteChild)
 {
 }

@@ -3,9 +3,9 @@
 /// </summary>
 internal class zOCZ : PathConsumer
 {
-    private readonly zKCZ target;
+    private readonly PathRecord target;
 
-    public zOCZ(zKCZ target)
+    public zOCZ(PathRecord target)
     {
         this.target = target;
     }

@@ -3,10 +3,10 @@
 /// </summary>
 internal class zOkZ : ChartSeriesShape {
 
-	public zOkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true) {
+	public zOkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : this(i, c, p, pChild, colP, true) {
 	}
 
-	public zOkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild) : 
+	public zOkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild) : 
             base(i, c, p, pChild, colP, bDeleteChild) {
 	}
 

@@ -5,7 +5,7 @@
 /// </summary>
 internal class zQCZ : PathConsumer
 {
-    private readonly zKCZ target;
+    private readonly PathRecord target;
     private readonly float ox;
     private readonly float oy;
     private readonly float w;
@@ -13,7 +13,7 @@ internal class zQCZ : PathConsumer
     private readonly float boxWidth;
     private readonly float boxHeight;
 
-    public zQCZ(zLCZ info, zKCZ target, float ox, float oy, float w, float h, float boxWidth, float boxHeight)
+    public zQCZ(PathRenderInfo info, PathRecord target, float ox, float oy, float w, float h, float boxWidth, float boxHeight)
     {
         this.target = target;
         this.ox = ox;

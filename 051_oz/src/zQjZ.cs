@@ -1052,8 +1052,8 @@ internal class zQjZ : zujZ
       if (this.xNmbQ.isUseCaption())
         return new ChartDataPoint(this.xNmbQ.getRowPivot(), this.xNmbQ.getColPivot(series), this.xlmbQ.truncDataStr(data), this.xNmbQ.getCaptionAt(series), valueAt, this.xlmbQ.XBSq());
       string str = "";
-      zGkZ colPivot = this.xNmbQ.getColPivot(series);
-      zGkZ rowPivot = this.xNmbQ.getRowPivot();
+      ChartPosition colPivot = this.xNmbQ.getColPivot(series);
+      ChartPosition rowPivot = this.xNmbQ.getRowPivot();
       int tooltipNameUsingFlag = this.xlmbQ.X4Nq();
       if ((tooltipNameUsingFlag & 1) != 0)
       {

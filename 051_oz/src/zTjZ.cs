@@ -1478,8 +1478,8 @@ internal class zTjZ {
         if(hasCaptions)
             captions = new OZList<OZList<string>>();
         OZList<string> pointCaptions;
-        zGkZ xKeys = new zGkZ(xFields.length());
-        zGkZ yKeys = new zGkZ(yFields.length());
+        ChartPosition xKeys = new ChartPosition(xFields.length());
+        ChartPosition yKeys = new ChartPosition(yFields.length());
         for(var i = 0; i < xFields.length() - 1; i++)
             xKeys.@add(currentKey.getKey(yFields.length() + i), i);
         for(var i = 0; i < yFields.length() - 1; i++)
@@ -1646,8 +1646,8 @@ internal class zTjZ {
                 topErrors = new OZList<zWuZ>();
             if(hasBottomError)
                 bottomErrors = new OZList<zWuZ>();
-            zGkZ xKeys = new zGkZ(xFields.length());
-            zGkZ yKeys = new zGkZ(yFields.length());
+            ChartPosition xKeys = new ChartPosition(xFields.length());
+            ChartPosition yKeys = new ChartPosition(yFields.length());
             for(var i = 0; i < xFields.length() - 1; i++)
                 xKeys.@add(currentKey.getKey(yFields.length() + i), i);
             // The Y levels inside the tree are excluded from yKeys, because they differ per
@@ -1902,8 +1902,8 @@ internal class zTjZ {
                     topErrors = new OZList<zWuZ>();
                 if(hasBottomError)
                     bottomErrors = new OZList<zWuZ>();
-                zGkZ xKeys = new zGkZ(xFields.length());
-                zGkZ yKeys = new zGkZ(yFields.length());
+                ChartPosition xKeys = new ChartPosition(xFields.length());
+                ChartPosition yKeys = new ChartPosition(yFields.length());
                 // The X levels inside the tree are excluded from xKeys, because they vary by row.
                 for(var i = 0; i < xFields.length() - xTreeDepth; i++)
                     xKeys.@add(currentKey.getKey(yFields.length() + i), i);
@@ -2120,10 +2120,10 @@ internal class zTjZ {
                 topErrors = new OZList<zWuZ>();
             if(hasBottomError)
                 bottomErrors = new OZList<zWuZ>();
-            zGkZ xKeys = new zGkZ(xFields.length());
+            ChartPosition xKeys = new ChartPosition(xFields.length());
             // yKeys has room for the full Y path plus one, because here the values stand in for
             // the last series level.
-            zGkZ yKeys = new zGkZ(yFields.length() + 1);
+            ChartPosition yKeys = new ChartPosition(yFields.length() + 1);
             for(var i = 0; i < xFields.length() - 1; i++)
                 xKeys.@add(currentKey.getKey(yFields.length() + i), i);
             for(var i = 0; i < yFields.length(); i++)
@@ -2306,8 +2306,8 @@ internal class zTjZ {
                 topErrors = new OZList<zWuZ>();
             if(hasBottomError)
                 bottomErrors = new OZList<zWuZ>();
-            zGkZ xKeys = new zGkZ(1);
-            zGkZ yKeys = new zGkZ(yFields.GetCount());
+            ChartPosition xKeys = new ChartPosition(1);
+            ChartPosition yKeys = new ChartPosition(yFields.GetCount());
             for(var i = 0; i < yFields.GetCount() - yTreeDepth; i++)
                 yKeys.@add(currentKey.getKey(i), i);
             for(int col = chartProperty.XNOq() * row; col < chartProperty.XNOq() * (row + 1); col++)
@@ -2436,8 +2436,8 @@ internal class zTjZ {
                     topErrors = new OZList<zWuZ>();
                 if(hasBottomError)
                     bottomErrors = new OZList<zWuZ>();
-                zGkZ xKeys = new zGkZ(xFields.length());
-                zGkZ yKeys = new zGkZ(yFields.length() + 1);
+                ChartPosition xKeys = new ChartPosition(xFields.length());
+                ChartPosition yKeys = new ChartPosition(yFields.length() + 1);
                 for(var i = 0; i < xFields.length() - xTreeDepth; i++)
                     xKeys.@add(currentKey.getKey(yFields.length() + i), i);
                 for(var i = 0; i < yFields.length(); i++)
@@ -2679,8 +2679,8 @@ internal class zTjZ {
                 topErrors = new OZList<zWuZ>();
             if(hasBottomError)
                 bottomErrors = new OZList<zWuZ>();
-            zGkZ xKeys = new zGkZ(xFields.length());
-            zGkZ yKeys = new zGkZ(yFields.length() + 1);
+            ChartPosition xKeys = new ChartPosition(xFields.length());
+            ChartPosition yKeys = new ChartPosition(yFields.length() + 1);
             for(var i = 0; i < xFields.length() - 1; i++)
                 xKeys.@add(currentKey.getKey(yFields.length() + i), i);
             for(var i = 0; i < yFields.length() - yTreeDepth + 1; i++)
@@ -2880,8 +2880,8 @@ internal class zTjZ {
                             topErrors = new OZList<zWuZ>();
                         if(hasBottomError)
                             bottomErrors = new OZList<zWuZ>();
-                        zGkZ xKeys = new zGkZ(xFields.length());
-                        zGkZ yKeys = new zGkZ(yFields.length() + 1);
+                        ChartPosition xKeys = new ChartPosition(xFields.length());
+                        ChartPosition yKeys = new ChartPosition(yFields.length() + 1);
                         for(var i = 0; i < xFields.length() - xTreeDepth; i++)
                             xKeys.@add(currentKey.getKey(yFields.length() + i), i);
                         for(var i = 0; i < yFields.length() - yTreeDepth + 1; i++)
@@ -3102,8 +3102,8 @@ internal class zTjZ {
     /// chart built later from the same property inherits these settings.
     /// </summary>
     private OZCBaseComponent CreateEmptyShape() {
-        zGkZ xKeys = new zGkZ(1);
-        zGkZ yKeys = new zGkZ(1);
+        ChartPosition xKeys = new ChartPosition(1);
+        ChartPosition yKeys = new ChartPosition(1);
         OZList<string> seriesNames = new OZList<string>();
         seriesNames.push("");
         OZList<string> rowNames = new OZList<string>();

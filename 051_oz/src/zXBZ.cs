@@ -210,7 +210,7 @@ internal class zXBZ : UIComponent
         m_panel.Background = brush;
     }
 
-    public void setBackground(zJBZ color)
+    public void setBackground(OZColor color)
     {
         setBackground(color.XBtcq());
     }

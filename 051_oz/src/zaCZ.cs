@@ -153,7 +153,7 @@ internal class zaCZ : UIComponent
 		}
 	 }
 
-	 internal void setBackground(zJBZ c) {
+	 internal void setBackground(OZColor c) {
         _tabbedPane.Background = c.XBtcq();
 	 }
 }

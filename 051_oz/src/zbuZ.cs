@@ -741,7 +741,7 @@ class zbuZ
 
                 BufferedImage bitmap = new BufferedImage(w, h, 1);
                 OZGraphics gc = bitmap.XOscq();
-                gc.setColor(new zJBZ(255, 255, 255));
+                gc.setColor(new OZColor(255, 255, 255));
                 gc.fillRect(0, 0, w, h);
                 BufferedImage img = ozImage.Xygq();
                 gc.drawImage(img, 0, 0, null);

@@ -137,7 +137,7 @@ internal class zdCZ : UIComponent
 		}
 	}
 
-	internal void setForeground(zJBZ c)
+	internal void setForeground(OZColor c)
 	{
 		textBox.Foreground = c.XBtcq();
 	}

@@ -2,7 +2,7 @@ using System;
 
 internal class zjnZ:PathConsumer
 {
-	public zjnZ(zLCZ meta,OzPdfPath path,float _tx,float _ty,float _sx,float _sy,float nWidth,int crColor)
+	public zjnZ(PathRenderInfo meta,OzPdfPath path,float _tx,float _ty,float _sx,float _sy,float nWidth,int crColor)
 	{
 		// A null meta gives mode 0, the plain round-pen stroke. Negative modes pass geometry
 		// straight to m_path, 1 to 15 build a filled outline from a thickness list, above 16 build

@@ -280,9 +280,9 @@ internal class zkjZ
 			text = strHttpUrl.ToLower();
 		}
 		text = strHttpUrl;
-		// When zKcZ.Xjgq() is false, a relative path gets a leading '/'. GetConnectionInfo does
+		// When OZSystemInfo.Xjgq() is false, a relative path gets a leading '/'. GetConnectionInfo does
 		// the same at 2078 and 2129, so the cache keys match.
-		if (!zKcZ.Xjgq() && text.Length > 0 && JavaStringMethods.charAt(text, 0) != '/')
+		if (!OZSystemInfo.Xjgq() && text.Length > 0 && JavaStringMethods.charAt(text, 0) != '/')
 		{
 			text = "/" + text;
 		}
@@ -1691,7 +1691,7 @@ internal class zkjZ
 		{
 			// A relative folder is resolved against the module path, and the bare repository root
 			// follows it when that server is available.
-			workingFolder = GetParsedPath(strFolder, zKcZ.GetModulePath(false));
+			workingFolder = GetParsedPath(strFolder, OZSystemInfo.GetModulePath(false));
 			attributes.put(xvkbQ, workingFolder);
 			if (zJnZ.XGpbq())
 			{
@@ -2175,7 +2175,7 @@ internal class zkjZ
 				pURLInfo.xBlbQ = "file://" + str;
 				pURLInfo.xwlbQ = "FROM_FILE";
 				string text3 = (pURLInfo.xHlbQ = str.Replace("\\", "/"));
-				if (!zKcZ.Xjgq() && pURLInfo.xHlbQ.Length > 0 && JavaStringMethods.charAt(pURLInfo.xHlbQ, 0) != '/')
+				if (!OZSystemInfo.Xjgq() && pURLInfo.xHlbQ.Length > 0 && JavaStringMethods.charAt(pURLInfo.xHlbQ, 0) != '/')
 				{
 					pURLInfo.xHlbQ = "/" + pURLInfo.xHlbQ;
 				}
@@ -2228,7 +2228,7 @@ internal class zkjZ
 						string text9 = zyuZ.substr(str, array[0] + num5, JavaStringMethods.length(str) - array[0] - num5);
 						text9 = text9.Replace("\\", "/");
 						pURLInfo.xHlbQ = text9;
-						if (!zKcZ.Xjgq() && pURLInfo.xHlbQ.Length > 0 && JavaStringMethods.charAt(pURLInfo.xHlbQ, 0) != '/')
+						if (!OZSystemInfo.Xjgq() && pURLInfo.xHlbQ.Length > 0 && JavaStringMethods.charAt(pURLInfo.xHlbQ, 0) != '/')
 						{
 							pURLInfo.xHlbQ = "/" + pURLInfo.xHlbQ;
 						}
@@ -2408,7 +2408,7 @@ internal class zkjZ
 				else
 				{
 					pURLInfo.xFlbQ = text17;
-					pURLInfo.xFlbQ = GetParsedPath(pURLInfo.xFlbQ, zKcZ.GetModulePath(false));
+					pURLInfo.xFlbQ = GetParsedPath(pURLInfo.xFlbQ, OZSystemInfo.GetModulePath(false));
 				}
 				string text24 = pURLInfo.xFlbQ + pURLInfo.XNFq();
 				text24 = text24.Replace("/", "\\");

@@ -1,6 +1,4 @@
 global using zmjZ = OZURLInfo;
-using zIlZ = NFCScanFilterShape;
-using zJlZ = NumberFilterShape;
 using System;
 using System.Text;
 using oz.client.util;
@@ -309,7 +307,7 @@ internal class OZTextBoxComponent : zUmZ
 
     private InputFilterShape m_textFilter;
 
-    private zIlZ m_nfcFilter;
+    private NFCScanFilterShape m_nfcFilter;
 
     private BarcodeScanFilterComp m_barcodeFilter;
 
@@ -626,7 +624,7 @@ internal class OZTextBoxComponent : zUmZ
 		InputFilterShape filter = getTextFilter();
 		if (filter != null && filter.getType() == 301)
 		{
-			return ((zJlZ)filter).toNumber(getParamValue());
+			return ((NumberFilterShape)filter).toNumber(getParamValue());
 		}
 		return base.getParamNumValue();
 	}
@@ -985,7 +983,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 	}
 
-    public zIlZ getNFCFilter()
+    public NFCScanFilterShape getNFCFilter()
 	{
 		string nfcFilterName = getNFCFilterName();
 		if (m_nfcFilter != null && m_nfcFilter.getName().Equals(nfcFilterName))
@@ -1000,7 +998,7 @@ internal class OZTextBoxComponent : zUmZ
 		switch (inputFilter.getType())
 		{
 		case 307:
-			m_nfcFilter = (zIlZ)inputFilter;
+			m_nfcFilter = (NFCScanFilterShape)inputFilter;
 			return m_nfcFilter;
 		default:
 			return null;

@@ -54,8 +54,8 @@ class zonZ :  JComboBox, zpnZ
             }
         };
 
-        this.setBackground(new zJBZ(component.getFillColor()));
-        this.setForeground(new zJBZ(component.getTextColor()));
+        this.setBackground(new OZColor(component.getFillColor()));
+        this.setForeground(new OZColor(component.getTextColor()));
         base.setAutoscrolls(true);
 
         // Items are loaded before the initial selection is set; notifySelection is true again by
@@ -213,7 +213,7 @@ class zonZ :  JComboBox, zpnZ
             }
             else
             {
-                this.setBackground(new zJBZ(component.getFillColor()));
+                this.setBackground(new OZColor(component.getFillColor()));
             }
         }
     }

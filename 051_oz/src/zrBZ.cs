@@ -84,7 +84,7 @@ internal class zrBZ
 	/// <summary>
 	/// The thickness i is applied to all four sides, and the brush comes from the given colour.
 	/// </summary>
-	internal static Border createLineBorder(zJBZ color, int i)
+	internal static Border createLineBorder(OZColor color, int i)
 	{
 		
 		var border = new Border(){

@@ -31,8 +31,8 @@ class zrnZ : zXBZ, zpnZ
             this.x51bQ = new zYBZ();
             ((zYBZ)this.x51bQ).addTextChangListener(new RoutedEventHandler(PasswordChangedHandler));
             ((zYBZ)this.x51bQ).addFocusListener(new RoutedEventHandler(OnSetFocus), new RoutedEventHandler(OnKillFocus));
-            ((zYBZ)this.x51bQ).setBackground(new zJBZ(component.getFillColor()));
-            ((zYBZ)this.x51bQ).setForeground(new zJBZ(component.getTextColor()));
+            ((zYBZ)this.x51bQ).setBackground(new OZColor(component.getFillColor()));
+            ((zYBZ)this.x51bQ).setForeground(new OZColor(component.getTextColor()));
             ((zYBZ)this.x51bQ).addKeyListener(new KeyEventHandler(keyPressed));
             // The mask character comes from the document's form options, not from the component,
             // so every password field in a document shares it.
@@ -45,8 +45,8 @@ class zrnZ : zXBZ, zpnZ
             this.x51bQ = new zcCZ();
             ((zcCZ)this.x51bQ).addTextChangListener(new System.Windows.Controls.TextChangedEventHandler(OnTextChanged));
             ((zcCZ)this.x51bQ).addFocusListener(new RoutedEventHandler(OnSetFocus), new RoutedEventHandler(OnKillFocus));
-            ((zcCZ)this.x51bQ).setBackground(new zJBZ(component.getFillColor()));
-            ((zcCZ)this.x51bQ).setForeground(new zJBZ(component.getTextColor()));
+            ((zcCZ)this.x51bQ).setBackground(new OZColor(component.getFillColor()));
+            ((zcCZ)this.x51bQ).setForeground(new OZColor(component.getTextColor()));
             ((zcCZ)this.x51bQ).addKeyListener(new KeyEventHandler(keyPressed));
             ((zcCZ)this.x51bQ).setAutoscrolls(true);
         }
@@ -279,11 +279,11 @@ class zrnZ : zXBZ, zpnZ
         {
             if (this.x51bQ is zcCZ)
             {
-                ((zcCZ)x51bQ).setBackground(new zJBZ(component.getFillColor()));
+                ((zcCZ)x51bQ).setBackground(new OZColor(component.getFillColor()));
             }
             else
             {
-                ((zYBZ)x51bQ).setBackground(new zJBZ(component.getFillColor()));
+                ((zYBZ)x51bQ).setBackground(new OZColor(component.getFillColor()));
             }
         }
     }

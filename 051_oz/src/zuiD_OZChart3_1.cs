@@ -231,10 +231,10 @@ class zalZ : zolZ
 }
 class zTkZ : ChartSeriesShape
 {
-    public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : this(i, c, p, pChild, colP, true)
+    public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : this(i, c, p, pChild, colP, true)
     {
     }
-    public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP,
+    public zTkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP,
         bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }
@@ -245,11 +245,11 @@ class zTkZ : ChartSeriesShape
 }
 class zSkZ : ChartSeriesShape
 {
-    public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
+    public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP)
         : this(i, c, p, pChild, colP, true)
     {
     }
-    public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP,
+    public zSkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP,
         bool bDeleteChild) : base(i, c, p, pChild, colP, bDeleteChild)
     {
     }

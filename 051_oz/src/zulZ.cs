@@ -5,7 +5,7 @@
 /// </summary>
 internal class zulZ : zklZ
 {
-	public zulZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP) : base(i, r, c, p, pChild, colP)
+	public zulZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, r, c, p, pChild, colP)
 	{
 	}
 

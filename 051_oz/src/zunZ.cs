@@ -40,8 +40,8 @@ internal class zunZ: z7BZ, zpnZ
             
         };
 
-        setBackground(new zJBZ(component.getFillColor()));
-        setForeground(new zJBZ(component.getTextColor()));
+        setBackground(new OZColor(component.getFillColor()));
+        setForeground(new OZColor(component.getTextColor()));
 
         setBounds(new z4BZ(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
 
@@ -163,7 +163,7 @@ internal class zunZ: z7BZ, zpnZ
         }
         else
         {
-            setBackground(new zJBZ(component.getFillColor()));
+            setBackground(new OZColor(component.getFillColor()));
         }
     }
 

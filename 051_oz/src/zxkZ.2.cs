@@ -416,7 +416,7 @@ class zxkZ : zOlZ
             }
             else if ((chartType < 100 || chartType > 300) && chartType % 10 == 3)
             {
-                painter = new zLjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+                painter = new PieChartPainter(pDC, model, chartProperty, xrmbQ, tooltipStore);
             }
             else if (chartType < 100 && (chartType % 10 == 6 || chartType % 10 == 7))
             {

@@ -560,7 +560,7 @@ namespace ozActiveX
             switch (func_id)
             {
                 case (FUNC_SUM):
-                    w = new zHxZ();
+                    w = new SumJob();
                     result = calculator(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 
@@ -647,7 +647,7 @@ namespace ozActiveX
             switch (func_id)
             {
                 case (FUNC_SUM):
-                    w = new zIxZ();
+                    w = new DecimalSumJob();
                     result = calculator_decimal(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 

@@ -175,7 +175,7 @@ namespace OZWPFViewer.viewer
         {
         }
 
-        public void fillRect(int x, int y, int width, int height, zJBZ color)
+        public void fillRect(int x, int y, int width, int height, OZColor color)
         {
             // Writes go to the pixel buffer only. They reach the bitmap after Flush.
             PixelBuffer px = this.Pixels;

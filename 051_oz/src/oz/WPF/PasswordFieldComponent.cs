@@ -74,12 +74,12 @@ namespace OZ.WPF
                 this.passwordBox.LostFocus += (RoutedEventHandler)lost;
             }
         }
-        internal void setForeground(zJBZ c)
+        internal void setForeground(OZColor c)
         {
             this.passwordBox.Foreground=c.XBtcq();
         }
 
-        internal void setBackground(zJBZ c)
+        internal void setBackground(OZColor c)
         {
             this.passwordBox.Background = c.XBtcq();
         }

@@ -148,9 +148,9 @@ namespace NPOI.HSLF.Model
 
         public void setLineWidth(double width) => setProperty(EscherProperties.LINESTYLE__LINEWIDTH, (int)(width * EmuPerPoint));
 
-        public zJBZ getLineColor() => new zJBZ(getProperty(EscherProperties.LINESTYLE__COLOR));
+        public OZColor getLineColor() => new OZColor(getProperty(EscherProperties.LINESTYLE__COLOR));
 
-        public void setLineColor(zJBZ color) => setProperty(EscherProperties.LINESTYLE__COLOR, color.getRGB());
+        public void setLineColor(OZColor color) => setProperty(EscherProperties.LINESTYLE__COLOR, color.getRGB());
 
         public int getLineDashing() => getProperty(EscherProperties.LINESTYLE__LINEDASHING);
 
@@ -160,9 +160,9 @@ namespace NPOI.HSLF.Model
 
         public void setLineStyle(int style) => setProperty(EscherProperties.LINESTYLE__LINESTYLE, style);
 
-        public zJBZ getFillColor() => new zJBZ(getProperty(EscherProperties.FILL__FILLCOLOR));
+        public OZColor getFillColor() => new OZColor(getProperty(EscherProperties.FILL__FILLCOLOR));
 
-        public void setFillColor(zJBZ color) => setProperty(EscherProperties.FILL__FILLCOLOR, color.getRGB());
+        public void setFillColor(OZColor color) => setProperty(EscherProperties.FILL__FILLCOLOR, color.getRGB());
     }
 
     /// <summary>

@@ -81,7 +81,7 @@ namespace NPOI.HSLF.UserModel
 
         public void setUnderlined(bool underlined) => props["underline"] = underlined;
 
-        public void setFontColor(zJBZ color) => props["font.color"] = color.getRGB();
+        public void setFontColor(OZColor color) => props["font.color"] = color.getRGB();
 
         public void setAlignment(int align) => props["alignment"] = align;
 

@@ -3,7 +3,7 @@ using common.io;
 
 namespace oz.client.util
 {
-    using PivotList = zGkZ;
+    using PivotList = ChartPosition;
     using DoubleVector = zWuZ;
     using IntVector = IntArray;
     using StringVector = OZList<string>;

@@ -21,7 +21,7 @@ namespace oz.client.util
 
         public OZChartModel2(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI,
             OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
-            zGkZ rowP, zGkZ colP, bool deleteArray)
+            ChartPosition rowP, ChartPosition colP, bool deleteArray)
             : base(dataV, columnI, null, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {
             this.XInsets = null;
@@ -63,9 +63,9 @@ namespace oz.client.util
             this.rowTree.writeMe(os, version);
         }
 
-        public override zGkZ getRowPivot()
+        public override ChartPosition getRowPivot()
         {
-            zGkZ v = new zGkZ(this.rowPivot);
+            ChartPosition v = new ChartPosition(this.rowPivot);
             // Uses the cursor row rather than a parameter; with no valid cursor only the base row
             // pivot is returned.
             if ((this.currentDepthX == null) || (index < 0) || (this.currentDepthX.length() <= index))

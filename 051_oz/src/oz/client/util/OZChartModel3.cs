@@ -9,9 +9,9 @@ namespace oz.client.util
 		/// </summary>
 		public string strRowDateTypePattern = string.Empty;
 
-		protected zGkZ rowPivot;
+		protected ChartPosition rowPivot;
 
-		protected zGkZ colPivot;
+		protected ChartPosition colPivot;
 
 		protected int index;
 
@@ -29,7 +29,7 @@ namespace oz.client.util
 
 		public OZChartModel3(OZList<OZList<zWuZ>> dataV, OZList
 			<string> columnI, OZList<string> rowI, OZList<OZList<string
-			>> captionV, zGkZ rowP, zGkZ colP)
+			>> captionV, ChartPosition rowP, ChartPosition colP)
 		{
 			valueCnt = 0;
 			allCnt = 0;
@@ -53,8 +53,8 @@ namespace oz.client.util
 			: base(ins, version)
 		{
 			index = -1;
-			rowPivot = new zGkZ(ins, version);
-			colPivot = new zGkZ(ins, version);
+			rowPivot = new ChartPosition(ins, version);
+			colPivot = new ChartPosition(ins, version);
 			valueCnt = ins.readInt();
 			allCnt = ins.readInt();
 			columnIdentifiers = zejZ.readStringArray(ins);
@@ -88,7 +88,7 @@ namespace oz.client.util
 			strRowDateTypePattern = cp.strRowDateTypePattern;
 			if (cp.rowPivot != null)
 			{
-				rowPivot = new zGkZ(cp.rowPivot);
+				rowPivot = new ChartPosition(cp.rowPivot);
 			}
 			else
 			{
@@ -96,7 +96,7 @@ namespace oz.client.util
 			}
 			if (cp.colPivot != null)
 			{
-				colPivot = new zGkZ(cp.colPivot);
+				colPivot = new ChartPosition(cp.colPivot);
 			}
 			else
 			{
@@ -218,9 +218,9 @@ namespace oz.client.util
 			}
 		}
 
-		public zGkZ getRowPivot()
+		public ChartPosition getRowPivot()
 		{
-			zGkZ pivot = new zGkZ(rowPivot);
+			ChartPosition pivot = new ChartPosition(rowPivot);
 			if (JavaStringMethods.length(strRowDateTypePattern) != 0)
 			{
 				// 날자 Row 자릿수변경 바인딩시에만 동작
@@ -248,9 +248,9 @@ namespace oz.client.util
 			return pivot;
 		}
 
-		public zGkZ getColPivot(int column)
+		public ChartPosition getColPivot(int column)
 		{
-			zGkZ pivot = new zGkZ(colPivot);
+			ChartPosition pivot = new ChartPosition(colPivot);
 			pivot.@add(getColumnName(column), pivot.getSize() - 1);
 			return pivot;
 		}

@@ -21,7 +21,7 @@ namespace oz.client.util
 
         public OZChartModel4(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZList<string> rowI,
             OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
-            zGkZ rowP, zGkZ colP, bool deleteArray)
+            ChartPosition rowP, ChartPosition colP, bool deleteArray)
             : base(dataV, null, rowI, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {
             this.YInsets = null;
@@ -67,11 +67,11 @@ namespace oz.client.util
             this.colTree.writeMe(os, version);
         }
 
-        public override zGkZ getColPivot(int column)
+        public override ChartPosition getColPivot(int column)
         {
             // Builds the pivot key for a column: the base column pivot plus the labels of the node
             // and its ancestors, one per depth level.
-            zGkZ v = new zGkZ(this.colPivot);
+            ChartPosition v = new ChartPosition(this.colPivot);
             if ((this.currentDepthY == null) || (column < 0) || (this.currentDepthY.GetCount() <= column))
                 return v;
             OZChartTreeNode tmp = this.currentDepthY.get(column);

@@ -32,7 +32,7 @@ namespace oz.client.util
 		/// The base gets a null column tree; the series tree is set up only through initColTree,
 		/// which also resets depth and label insets.
 		/// </summary>
-		public OZChartModel5(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI, OZList<OZList<String>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV, zGkZ rowP, zGkZ colP, bool deleteArray) : base(dataV,null,rowI,captionV,tErrorV,bErrorV,rowP,colP,deleteArray)
+		public OZChartModel5(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI, OZList<OZList<String>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV, ChartPosition rowP, ChartPosition colP, bool deleteArray) : base(dataV,null,rowI,captionV,tErrorV,bErrorV,rowP,colP,deleteArray)
 		{
             YInsets = null;
  			currentDepthY = null;
@@ -70,12 +70,12 @@ namespace oz.client.util
 			colTree.writeMe(os, version);
 		}
 
-		public override zGkZ getColPivot(int column)
+		public override ChartPosition getColPivot(int column)
 		{
-			zGkZ myColPivot;
+			ChartPosition myColPivot;
 
 			// The base pivot is copied, so appending the path below never changes colPivot.
-			myColPivot = new zGkZ(colPivot);
+			myColPivot = new ChartPosition(colPivot);
 
 			if (currentDepthY == null || column < 0 || currentDepthY.GetCount() <= column)
 			{

@@ -5,11 +5,11 @@ namespace oz.client.util
     internal class OZChartModel_DoubleBind : OZChartModel2
     {
         public OZChartModel_DoubleBind(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI)
-            : this(dataV, columnI, rowI, (OZList<OZList<string>>)null, (OZList<zWuZ>)null, (OZList<zWuZ>)null, (zGkZ)null, (zGkZ)null, false)
+            : this(dataV, columnI, rowI, (OZList<OZList<string>>)null, (OZList<zWuZ>)null, (OZList<zWuZ>)null, (ChartPosition)null, (ChartPosition)null, false)
         {
         }
 
-        public OZChartModel_DoubleBind(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI, OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV, zGkZ rowP, zGkZ colP, bool deleteArray)
+        public OZChartModel_DoubleBind(OZList<zWuZ> dataV, OZList<string> columnI, OZChartTreeNode rowI, OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV, ChartPosition rowP, ChartPosition colP, bool deleteArray)
             : base(dataV, columnI, rowI, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {
         }

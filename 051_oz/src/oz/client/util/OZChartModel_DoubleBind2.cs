@@ -17,14 +17,14 @@ namespace oz.client.util
         public OZChartModel_DoubleBind2(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI,
             OZList<OZList<string>> captionV,
             OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
-            zGkZ rowP, zGkZ colP)
+            ChartPosition rowP, ChartPosition colP)
             : this(dataV, columnI, rowI, captionV, tErrorV, bErrorV, rowP, colP, false)
         {
         }
 
         public OZChartModel_DoubleBind2(OZList<zWuZ> dataV, OZChartTreeNode columnI, OZChartTreeNode rowI,
             OZList<OZList<string>> captionV, OZList<zWuZ> tErrorV, OZList<zWuZ> bErrorV,
-            zGkZ rowP, zGkZ colP, bool deleteArray)
+            ChartPosition rowP, ChartPosition colP, bool deleteArray)
             : base(dataV, null, rowI, captionV, tErrorV, bErrorV, rowP, colP, deleteArray)
         {
             this.YInsets = null;
@@ -61,9 +61,9 @@ namespace oz.client.util
             this.colTree.writeMe(os, version);
         }
 
-        public override zGkZ getColPivot(int column)
+        public override ChartPosition getColPivot(int column)
         {
-            zGkZ v = new zGkZ(this.colPivot);
+            ChartPosition v = new ChartPosition(this.colPivot);
             if ((this.currentDepthY == null) || (column < 0) || (this.currentDepthY.GetCount() <= column))
                 return v;
             OZChartTreeNode tmp = this.currentDepthY.get(column);

@@ -2701,11 +2701,11 @@ namespace oz.viewer.doc {
 			}
 
 			int default_dpi = pTemplate.Xvkbq();
-			// A template display DPI of 0 falls back to the value from zKcZ.Xcgq(), and to 96 if
+			// A template display DPI of 0 falls back to the value from OZSystemInfo.Xcgq(), and to 96 if
 			// that call throws.
 			try{
 				if (default_dpi == 0)
-					default_dpi = zKcZ.Xcgq()[0] ;
+					default_dpi = OZSystemInfo.Xcgq()[0] ;
 			} catch (System.Exception e) {
 				ViewerException.printStackTrace_Debug(e);
 				default_dpi = 96 ;

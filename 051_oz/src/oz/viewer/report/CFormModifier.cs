@@ -165,7 +165,7 @@ namespace oz.viewer.report
 				}
 				else if (component.getType() == TYPE_GROUPBAND)
 				{
-					zLmZ groupBand = (zLmZ)component;
+					OZXMemoCircle groupBand = (OZXMemoCircle)component;
 					strxml.Add(groupBand.GetXmlString(page));
 				}
 				else if( 

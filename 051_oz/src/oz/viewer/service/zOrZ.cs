@@ -435,7 +435,7 @@ internal partial class zOrZ
             // 컨테이너 컨트롤 자신을 그릴 수 있는 캔버스 획득
             bitmap = new BufferedImage(wImg, hImg, 1);
             OZGraphics canvas = bitmap.XYuq();
-            canvas.setColor(zJBZ.xswdQ);
+            canvas.setColor(OZColor.xswdQ);
             canvas.fillRect(0, 0, wImg, hImg);
             if(!bBlankImg)
             {

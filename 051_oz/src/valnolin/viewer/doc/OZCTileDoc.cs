@@ -57,7 +57,7 @@ namespace oz.viewer.doc
             m_pManager = null;
             m_pNavigator = navigator;
             mDocSize = new zInZ();
-            dragRect = new OZDragRect(OZUIConst.dash_line, zJBZ.xtwdQ, zJBZ.xswdQ);
+            dragRect = new OZDragRect(OZUIConst.dash_line, OZColor.xtwdQ, OZColor.xswdQ);
             this.setLayout(null);
 
             addMouseMotionListener(mouseDragged);
@@ -67,7 +67,7 @@ namespace oz.viewer.doc
 
             addKeyListener(keyPressed);
 
-            setBackground(zJBZ.xswdQ);
+            setBackground(OZColor.xswdQ);
             this.setVisible(true);
         }
 

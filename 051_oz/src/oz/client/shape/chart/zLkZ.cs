@@ -5,11 +5,11 @@ namespace oz.client.shape.chart {
 	/// 평면차트 중 Rectangle Item 정보를 가짐
 	/// </summary>
 	internal class zLkZ : ChartSeriesShape {		
-		public zLkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
+		public zLkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP)
 			: this(i, c, p, pChild, colP, true) {
 		}
 
-		public zLkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild)
+		public zLkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild)
 			: base(i, c, p, pChild, colP, bDeleteChild) {
 
 		}	

@@ -5,11 +5,11 @@ namespace oz.client.shape.chart {
 	/// 회전형 도넛차트( 3D추가 요소,  char item 정보를 가짐 )
 	/// </summary>
 	internal class zPkZ : ChartSeriesShape {
-		public zPkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP)
+		public zPkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP)
 			: this(i, c, p, pChild, colP, true) {
 		}
 
-		public zPkZ(int i, int c, ChartProperty p, OZChartItemList pChild, zGkZ colP, bool bDeleteChild)
+		public zPkZ(int i, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP, bool bDeleteChild)
 			: base(i, c, p, pChild, colP, bDeleteChild) {
 		}
 

@@ -11,7 +11,7 @@ namespace oz.ozchart.widget.layout
 	/// category range that sets the angle when categories are numeric, drawAxis draws rings, spokes
 	/// and labels, and basicSeries builds one polygon per series.
 	/// </summary>
-	internal class RadiantImpl : zLjZ
+	internal class RadiantImpl : PieChartPainter
 	{
 		/// <summary>
 		/// Category value covered by one angular step. In non-circular mode the full 360 degrees

@@ -68,17 +68,17 @@ namespace oz.viewer.ui.dlg
             label.setLabelFor(IDC_EDT_OZZ_OPTION_PASS2);
             add(label);
 
-            IDC_CHK_OZZ_OPTION_MEMO = new zHBZ();
+            IDC_CHK_OZZ_OPTION_MEMO = new OZCheckBox();
             IDC_CHK_OZZ_OPTION_MEMO.setText(OZUIConst.getResource("memo.add.possible.text"));
             IDC_CHK_OZZ_OPTION_MEMO.setBounds(20, 85, 200, 20);
             add(IDC_CHK_OZZ_OPTION_MEMO);
 
-            IDC_CHK_OZZ_OPTION_SAVEL_ALL = new zHBZ();
+            IDC_CHK_OZZ_OPTION_SAVEL_ALL = new OZCheckBox();
             IDC_CHK_OZZ_OPTION_SAVEL_ALL.setText(OZUIConst.getResource("1187"));
             IDC_CHK_OZZ_OPTION_SAVEL_ALL.setBounds(20, 110, 200, 20);
             add(IDC_CHK_OZZ_OPTION_SAVEL_ALL);
 
-            IDC_CHK_OZZ_OPTION_SAVE_IMAGE = new zHBZ();
+            IDC_CHK_OZZ_OPTION_SAVE_IMAGE = new OZCheckBox();
             IDC_CHK_OZZ_OPTION_SAVE_IMAGE.setText(OZUIConst.getResource("1188"));
             IDC_CHK_OZZ_OPTION_SAVE_IMAGE.setBounds(20, 135, 200, 20);
             add(IDC_CHK_OZZ_OPTION_SAVE_IMAGE);
@@ -183,9 +183,9 @@ namespace oz.viewer.ui.dlg
 
         zYBZ IDC_EDT_OZZ_OPTION_PASS1;
         zYBZ IDC_EDT_OZZ_OPTION_PASS2;
-        zHBZ IDC_CHK_OZZ_OPTION_MEMO;
-        zHBZ IDC_CHK_OZZ_OPTION_SAVEL_ALL;
-        zHBZ IDC_CHK_OZZ_OPTION_KEEP_PAGES;
-        zHBZ IDC_CHK_OZZ_OPTION_SAVE_IMAGE;
+        OZCheckBox IDC_CHK_OZZ_OPTION_MEMO;
+        OZCheckBox IDC_CHK_OZZ_OPTION_SAVEL_ALL;
+        OZCheckBox IDC_CHK_OZZ_OPTION_KEEP_PAGES;
+        OZCheckBox IDC_CHK_OZZ_OPTION_SAVE_IMAGE;
 	}
 }

@@ -42,8 +42,8 @@ namespace oz.viewer.ui.dlg
 		protected z7BZ m_spinRight;
 		protected z7BZ m_spinBottom;
 		protected JComboBox m_comboUnits;
-		protected zHBZ m_checkUseDefault;
-		protected zHBZ m_checkAutoAdjust;
+		protected OZCheckBox m_checkUseDefault;
+		protected OZCheckBox m_checkAutoAdjust;
 		protected zFBZ IDOK;
 		protected zFBZ IDCancel;
 		private DialogDelegate _ok_handler;
@@ -1311,13 +1311,13 @@ namespace oz.viewer.ui.dlg
 			panelBorder0.setBounds(7, 226, 288, 50);
 			this.add(panelBorder0);
 
-			m_checkUseDefault = new zHBZ();
+			m_checkUseDefault = new OZCheckBox();
 			m_checkUseDefault.addActionListener(new RoutedEventHandler(actionPerformed));
 			m_checkUseDefault.setText(OZUIConst.getResource("1239__"));
 			m_checkUseDefault.setBounds(16, 20, 140, 20);
 			panelBorder0.add(m_checkUseDefault);
 
-			m_checkAutoAdjust = new zHBZ();
+			m_checkAutoAdjust = new OZCheckBox();
 			m_checkAutoAdjust.addActionListener(new RoutedEventHandler(actionPerformed));
 			m_checkAutoAdjust.setText(OZUIConst.getResource("1240_"));
 			m_checkAutoAdjust.setBounds(146, 20, 130, 20);

@@ -19,7 +19,7 @@ namespace oz.viewer.ui.dlg {
             this.m_pNavigator = pNavigator;
             setLayout(new System.Windows.Controls.DockPanel { LastChildFill = true });
             setVisible(false);
-            setBackground(zJBZ.White);
+            setBackground(OZColor.White);
         }
 
         public void init() {

@@ -16,7 +16,7 @@ namespace oz.viewer.ui.dlg
         
 	    private OZCViewerOptPpt m_pOptPPT;
 
-	    private zHBZ m_ctrlSaveAsTable;
+	    private OZCheckBox m_ctrlSaveAsTable;
 	    private int revision_width;
 
 	    public OZPPTOption(OZCViewerOptPpt pPPT)
@@ -41,7 +41,7 @@ namespace oz.viewer.ui.dlg
             grouping_Option.setBounds(7, 5, 365 + revision_width, 55);
             add(grouping_Option);
 
-            m_ctrlSaveAsTable = new zHBZ();
+            m_ctrlSaveAsTable = new OZCheckBox();
             m_ctrlSaveAsTable.setBounds(15, 22, 300, 20);
             m_ctrlSaveAsTable.setText(OZUIConst.getResource("1288"));
             grouping_Option.add(m_ctrlSaveAsTable);	        

@@ -11,7 +11,7 @@ namespace oz.viewer.ui.dlg
 		private const long serialVersionUID = 5019719740758116483L;
 		private oz.viewer.opt.OZCViewerOptSvg m_pOptSvg;
 		
-		public zHBZ m_ctrlSaveMultiPage;
+		public OZCheckBox m_ctrlSaveMultiPage;
 
         private int revision_width;
 	
@@ -38,7 +38,7 @@ namespace oz.viewer.ui.dlg
             panel1.setBounds(7, 5, 360 + revision_width, 50);
 		    add(panel1);
 
-            m_ctrlSaveMultiPage = new zHBZ();
+            m_ctrlSaveMultiPage = new OZCheckBox();
             m_ctrlSaveMultiPage.setText(oz.viewer.ui.item.OZUIConst.getResource("tiff.save.option.save.one.file"));
             m_ctrlSaveMultiPage.setBounds(30, 22, 200, 20);
 			panel1.add(m_ctrlSaveMultiPage);

@@ -67,13 +67,13 @@ namespace oz.viewer.ui.dlg
 			panel.setBounds(7, 65, 360 + revision_width, 50);
 			add(panel);
 			
-			m_ctrlSaveMultiPage = new zHBZ();
+			m_ctrlSaveMultiPage = new OZCheckBox();
 			m_ctrlSaveMultiPage.setText(OZUIConst.getResource("tiff.save.option.save.one.file"));
 			m_ctrlSaveMultiPage.setBounds(30, 22, 200, 20);
 			panel.add(m_ctrlSaveMultiPage);
 			
 			// 大きさ(倍率)
-			m_ctrlSizeZoom = new zHBZ();
+			m_ctrlSizeZoom = new OZCheckBox();
             // All three size-mode toggles share actionPerformed, which tells them apart by
             // comparing the sender with each wrapped control.
             m_ctrlSizeZoom.addActionListener(new RoutedEventHandler(actionPerformed));
@@ -103,7 +103,7 @@ namespace oz.viewer.ui.dlg
 			panel.add(label);
 			
 			// 大きさ(サイズ)
-			m_ctrlSizePixel = new zHBZ();
+			m_ctrlSizePixel = new OZCheckBox();
             m_ctrlSizePixel.addActionListener(new RoutedEventHandler(actionPerformed));
 			m_ctrlSizePixel.setText(OZUIConst.getResource("chart.format.change.bar.size.label-1"));
 			m_ctrlSizePixel.setBounds(10, 200, 100, 20);
@@ -140,7 +140,7 @@ namespace oz.viewer.ui.dlg
 			panel.add(label);
 			
 			// 大きさ(解像度)
-			m_ctrlSizeDpi = new zHBZ();
+			m_ctrlSizeDpi = new OZCheckBox();
             m_ctrlSizeDpi.addActionListener(new RoutedEventHandler(actionPerformed));
 			m_ctrlSizeDpi.setText(CStringResource.GetStringResource("1307"));
 			m_ctrlSizeDpi.setBounds(10, 275, 160, 20);
@@ -463,22 +463,22 @@ namespace oz.viewer.ui.dlg
 		private z2BZ m_ctrlJPG;
 		
 		// 複数ページ
-		public zHBZ m_ctrlSaveMultiPage;
+		public OZCheckBox m_ctrlSaveMultiPage;
 		
 		// 倍率
 		private z7BZ m_editPrintRatio;
 		
 		// サイズ(倍率)
-		private zHBZ m_ctrlSizeZoom;
+		private OZCheckBox m_ctrlSizeZoom;
 		
 		// サイズ(Size)
-		private zHBZ m_ctrlSizePixel;
+		private OZCheckBox m_ctrlSizePixel;
 		private zdCZ m_ctrlSizeWidth;
 		private zdCZ m_ctrlSizeHeight;
 		
 		// サイズ(Dpi)
 		private zdCZ m_ctrlDpi;
-		private zHBZ m_ctrlSizeDpi;
+		private OZCheckBox m_ctrlSizeDpi;
 		
 		private int m_nSizeWidth;
 		private int m_nSizeHeight;

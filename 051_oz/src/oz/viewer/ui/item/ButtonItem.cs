@@ -40,7 +40,7 @@ namespace oz.viewer.ui.item
         {
         }
 
-        internal void setForeground(zJBZ c)
+        internal void setForeground(OZColor c)
         {
             button.Foreground = c.XBtcq();
         }

@@ -74,13 +74,13 @@ namespace oz.viewer.ui.item
             return zrBZ.createEtchedBorder(0);
         }
         public static System.Windows.Controls.Border blackBorder() {
-            return zrBZ.createLineBorder(new zJBZ(0, 0, 0), 1);
+            return zrBZ.createLineBorder(new OZColor(0, 0, 0), 1);
         }
         public static System.Windows.Controls.Border blueBorder() {
-            return zrBZ.createLineBorder(new zJBZ(0, 0, 255), 1);
+            return zrBZ.createLineBorder(new OZColor(0, 0, 255), 1);
         }
         public static System.Windows.Controls.Border yellowBorder() {
-            return zrBZ.createLineBorder(new zJBZ(255, 255, 0), 1);
+            return zrBZ.createLineBorder(new OZColor(255, 255, 0), 1);
         }
         public static string getResource(string key) {
             return oz.viewer.res.CResourceLoader.bundle.getString(key);
@@ -361,7 +361,7 @@ namespace oz.viewer.ui.item
                 return new ToggleButtonWrapper(uiel);
             }
             if (uiel is System.Windows.Controls.CheckBox) {
-                return new zHBZ(uiel);
+                return new OZCheckBox(uiel);
             }
             if (uiel is System.Windows.Controls.RadioButton) {
                 return new z2BZ(uiel);
@@ -405,7 +405,7 @@ namespace oz.viewer.ui.item
         public static readonly z9BZ dash_line = new z9BZ(1, System.Windows.Media.PenLineCap.Flat, System.Windows.Media.PenLineJoin.Miter, 0, new double[] { 2 }, 0);
         public static readonly z9BZ basic_line = new z9BZ(1);
         public static readonly z9BZ thick_line = new z9BZ(2);
-        public static readonly zJBZ blue_blur = new zJBZ(0, 0, 255, 100);
+        public static readonly OZColor blue_blur = new OZColor(0, 0, 255, 100);
         public static readonly System.Windows.Input.Cursor moveCursor = System.Windows.Input.Cursors.SizeAll;
         public static readonly System.Windows.Input.Cursor linkCursor = System.Windows.Input.Cursors.Hand;
         public static readonly System.Windows.Input.Cursor crossCurosr = System.Windows.Input.Cursors.Cross;

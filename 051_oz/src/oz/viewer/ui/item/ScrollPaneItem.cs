@@ -155,7 +155,7 @@ namespace oz.viewer.ui.item
             return false;
         }
 
-        internal void setBackground(zJBZ c)
+        internal void setBackground(OZColor c)
         {
             scrollViewer.Background = c.XBtcq();
         }

@@ -81,12 +81,12 @@ namespace oz.viewer.ui.item
             }
         }
 
-        internal void setForeground(zJBZ c)
+        internal void setForeground(OZColor c)
         {
             textBox.Foreground = c.XBtcq();
         }
 
-        internal void setBackground(zJBZ c)
+        internal void setBackground(OZColor c)
         {
             textBox.Background = c.XBtcq();
         }

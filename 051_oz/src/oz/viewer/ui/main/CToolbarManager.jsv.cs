@@ -231,7 +231,7 @@ namespace oz.viewer.ui.main
             // null so a colour from an earlier call does not stay.
             if (m_bgColor != -1)
             {
-                toolbarColor = new zJBZ(m_bgColor);
+                toolbarColor = new OZColor(m_bgColor);
                 this.setBackground(toolbarColor);
             }
             else

@@ -6,7 +6,7 @@ namespace oz.viewer.ui.util
 	/// Check box with a mixed state. The user can only switch between checked and unchecked, while
 	/// code can set the mixed state through setState.
 	/// </summary>
-	internal class OZTriCheckBox : zHBZ
+	internal class OZTriCheckBox : OZCheckBox
 	{
 		public const int NOT_SELECTED = 1;
 		public const int PARTIAL_SELECTED = 2;

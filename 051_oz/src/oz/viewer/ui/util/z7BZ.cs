@@ -231,11 +231,11 @@ using System.Windows.Input;
             }
         }
 
-        internal void setForeground(zJBZ c){
+        internal void setForeground(OZColor c){
             m_spinner.Foreground = c.XBtcq();
         }
 
-        internal void setBackground(zJBZ c)
+        internal void setBackground(OZColor c)
         {
             m_spinner.Background = c.XBtcq();
         }

@@ -104,7 +104,7 @@ namespace oz.viewer.ui.util
             setBounds(new z4BZ(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
             setVerticalAlignment(toVerticalAlignment());
             setHorizontalAlignment(toHorizontalAlignment());
-            setForeground(new zJBZ(m_component.getTextColor()));
+            setForeground(new OZColor(m_component.getTextColor()));
             setVisible(true);
             XBobq();
             setCursor(Cursors.Arrow);

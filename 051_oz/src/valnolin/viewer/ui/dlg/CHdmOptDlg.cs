@@ -41,7 +41,7 @@ namespace oz.viewer.ui.dlg
 
         private String m_strFile;
 
-        private zHBZ m_ctrlIdent;
+        private OZCheckBox m_ctrlIdent;
 
         private zFBZ m_ctrlBrowse;
         private zdCZ m_ctlEditOther;
@@ -99,7 +99,7 @@ namespace oz.viewer.ui.dlg
 
 
 
-            m_ctrlIdent = new zHBZ();
+            m_ctrlIdent = new OZCheckBox();
             m_ctrlIdent.setText(OZUIConst.getResource("1211"));
             m_ctrlIdent.setBounds(14, 63, 200, 20);
             pPanel.add(m_ctrlIdent);

@@ -258,7 +258,7 @@ class OZChartRootCmd {
 		public string GetSeriesName() {
 			// These accessors need the shape to be a ChartSeriesShape and do not check for null.
 			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
-			zGkZ param = shape.xMqbQ;
+			ChartPosition param = shape.xMqbQ;
 			String str = "";
 			param.toString(ref str);
 			return str;
