@@ -1,4 +1,3 @@
-global using zlCZ = CharSpacingText;
 using System;
 using System.Globalization;
 using System.Windows;

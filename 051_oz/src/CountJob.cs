@@ -1,4 +1,3 @@
-global using zlxZ = CountJob;
 
 /// <summary>
 /// Counts rows. doJobSummary replaces the count and doJobTotal adds each group's count, so each new

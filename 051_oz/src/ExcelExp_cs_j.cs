@@ -1,4 +1,3 @@
-global using znrZ = StyleSheetWriter;
 using System;
 using System.Linq;
 

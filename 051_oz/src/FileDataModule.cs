@@ -163,7 +163,7 @@ internal class FileDataModule : zVgZ
 
     }
 
-    public override void SetOutputStream(znhZ stream)
+    public override void SetOutputStream(IDataOutput stream)
     {
         xsMQ = stream;
     }

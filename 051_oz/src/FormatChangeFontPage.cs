@@ -1,4 +1,3 @@
-global using zoiZ = FormatChangeFontPage;
 
 using oz.util.ui;
 using oz.viewer.frame;

@@ -1,4 +1,3 @@
-global using znxZ = FrequencyJob;
 using System;
 using oz.viewer.util;
 

@@ -1,4 +1,3 @@
-global using znhZ = IDataOutput;
 using common.io;
 
 /// <summary>

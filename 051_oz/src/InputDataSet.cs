@@ -19,7 +19,7 @@ internal class InputDataSet
     protected int xPKQ;
     protected OZList<PGPosition> xzMQ;
     protected int rawDataSize;
-    protected znhZ xsLQ;
+    protected IDataOutput xsLQ;
     protected int xyMQ;
     protected int xBMQ;
     private int recordIndex;
@@ -177,7 +177,7 @@ internal class InputDataSet
     /// Copies each row's bytes out of the given buffer in row order, using the stored position and
     /// length.
     /// </summary>
-    public void WriteData(common.io.CJDataOutputStream dos, znhZ dmos)
+    public void WriteData(common.io.CJDataOutputStream dos, IDataOutput dmos)
     {
         byte[] bytes = null;
         for (int row = 0; row < xPKQ; row++)
@@ -198,7 +198,7 @@ internal class InputDataSet
         return rawDataSize;
     }
 
-    public znhZ XLtq()
+    public IDataOutput XLtq()
     {
         if (xsLQ != null)
         {
@@ -208,7 +208,7 @@ internal class InputDataSet
         return xsLQ;
     }
 
-    public void SetOutputStream(znhZ oStream)
+    public void SetOutputStream(IDataOutput oStream)
     {
         xsLQ = oStream;
     }

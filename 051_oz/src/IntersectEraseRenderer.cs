@@ -42,7 +42,7 @@ class IntersectEraseRenderer : zvCZ
         /// </summary>
         protected void doEraseShape(z2CZ shape)
         {
-            if (zoCZ.isIntersectShape(this.m_x1, this.m_y1, this.m_x2, this.m_y2, shape))
+            if (ShapeIntersection.isIntersectShape(this.m_x1, this.m_y1, this.m_x2, this.m_y2, shape))
             {
                 // When the revision check fails and comments are protected, the shape is left
                 // untouched and not counted.

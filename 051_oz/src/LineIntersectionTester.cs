@@ -54,7 +54,7 @@ class LineIntersectionTester : PathConsumer
     public override void lineTo(float x, float y, byte[] extBytes)
     {
         // The first lineTo with no moveTo before it starts from (0,0).
-        if (zoCZ.isIntersectLine(lineX1, lineY1, lineX2, lineY2, lastX, lastY, x, y))
+        if (ShapeIntersection.isIntersectLine(lineX1, lineY1, lineX2, lineY2, lastX, lastY, x, y))
         {
             intersects = true;
             // Clearing canContinue makes canNext return false, so the path walk can stop once a

@@ -470,7 +470,7 @@ internal partial class OZCanvasDC:zzhZ
 		{
 			if (zzhZ.OZ_USE_CANVAS)
 			{
-				zlCZ tb = new zlCZ();
+				CharSpacingText tb = new CharSpacingText();
 				readyFont(tb, text, psw, bCheckRtoL);
 				tb.Margin = new Thickness(x, y + tb.FontFamily.Baseline - tb.FontSize, 0, 0);
 				CLIP.Children.Add(tb);
@@ -646,7 +646,7 @@ internal partial class OZCanvasDC:zzhZ
 			   mtb.setSize (stoz (xC2Q.getSize()) );
 		}
 
-		private void readyFont(zlCZ tb, String str, int[] psw, bool bCheckRtoL)
+		private void readyFont(CharSpacingText tb, String str, int[] psw, bool bCheckRtoL)
 		{
 			tb.FontFamily = mtb.x3vdQ;
 			tb.FontSize = mtb.xUjbQ;

@@ -1,4 +1,3 @@
-global using znkZ = ChartMatrix3D;
 using System;
 using oz.client.util;
 #pragma warning disable 108

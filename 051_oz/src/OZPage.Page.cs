@@ -186,7 +186,7 @@ internal partial class OZPage
     /// <summary>
     /// The report tree's contents entry of the page (setTocTreeHandle).
     /// </summary>
-    public znCZ GetTreeIndex()
+    public clTreeNode GetTreeIndex()
     {
         return XWfbq();
     }

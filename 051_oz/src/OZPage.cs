@@ -33,7 +33,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     int pendingChartStyle;
     oz.viewer.report.OZCViewerReportInformation reportInfo;
     int markedCompCount;
-    znCZ tocTreeItem;
+    clTreeNode tocTreeItem;
     int curPageIndex;
     int basePageIndex;
     int hTotal;
@@ -1631,12 +1631,12 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// <summary>
     /// The first handle wins. Later calls are ignored.
     /// </summary>
-    public void setTocTreeHandle(znCZ hTocTreeItem) {
+    public void setTocTreeHandle(clTreeNode hTocTreeItem) {
         if (this.tocTreeItem == null) {
             this.tocTreeItem = hTocTreeItem;
         }
     }
-    public znCZ XWfbq() {
+    public clTreeNode XWfbq() {
         return this.tocTreeItem;
     }
     /// <summary>

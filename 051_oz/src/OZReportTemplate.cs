@@ -291,7 +291,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private OZGroupedDataSet m_formParamDataSource;
     private OZGroupedDataSet m_resourceDataSource;
     private OZList<OZDataObject> m_odiInfos;
-    public zmmZ xVVbQ;
+    public DataSetSummary xVVbQ;
     private OZList<OZRadioGroup> m_radioGroups;
     private OZList<OZCBaseComponent> m_inputComps;
     private ParameterList m_formParams = new ParameterList();
@@ -484,7 +484,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         m_scriptBCE = true;
         m_bundleSortByTop = true;
         m_odiInfos = new OZList<OZDataObject>();
-        xVVbQ = new zmmZ();
+        xVVbQ = new DataSetSummary();
         m_radioGroups = new OZList<OZRadioGroup>();
         m_inputComps = new OZList<OZCBaseComponent>();
 

@@ -1033,7 +1033,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			zkjZ pRepository = pMyDocThis.GetRepositoryAgent();
 
 			string mode = linkOpt.XYnbq();
-			zmjZ pRepositoryInfo = new zmjZ();
+			OZURLInfo pRepositoryInfo = new OZURLInfo();
 			string repositoryUrl = linkOpt.XXnbq();
 			pRepository.ProcessOZURL(ref repositoryUrl, pRepositoryInfo);
 			linkOpt.setLinkURL(repositoryUrl);

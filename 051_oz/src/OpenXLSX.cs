@@ -1,7 +1,5 @@
 // The sheet's cells, shared strings, merges, shapes, anchors and part writers are the engine's
 // export types.
-global using zlrZ = SharedStringsWriter;
-global using zmrZ = SheetWriter;
 using XlsxCell = CellData;
 using SharedString = StringEntry;
 using MergeTable = z5qZ;

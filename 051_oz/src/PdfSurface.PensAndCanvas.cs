@@ -668,7 +668,7 @@ internal partial class PdfSurface : zzhZ
         if (repAgent != null)
         {
             //1. get the image file path
-            zmjZ imageInfo = new zmjZ();
+            OZURLInfo imageInfo = new OZURLInfo();
             int mode = repAgent.ProcessOZURL(ref imageStr, imageInfo);
             string image_path = imageInfo.xElbQ;
 

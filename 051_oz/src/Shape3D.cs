@@ -8,7 +8,7 @@ class Shape3D : ChartShape, IChartToolTip {
   protected int labelPos;
   protected bool reversePos;
   private bool isTransformed;
-  private znkZ matrix;
+  private ChartMatrix3D matrix;
   protected ChartDataPoint data;
   // The names the chart piece classes (zWjZ, zdkZ, zfkZ, zVjZ) use for the same state.
   protected double[] xtobQ => vertices;
@@ -31,7 +31,7 @@ class Shape3D : ChartShape, IChartToolTip {
     shapeColor = zyuZ.RGB(0, 0, 0);
     visible = true;
     isTransformed = false;
-    matrix = new znkZ();
+    matrix = new ChartMatrix3D();
     labelPos = 1;
     reversePos = false;
     // Four reusable polygon corners are filled by paintRect_super on each paint, so painting
@@ -110,7 +110,7 @@ class Shape3D : ChartShape, IChartToolTip {
     shapeColor = c;
   }
 
-  public void reShape(znkZ amat, Point3D center, 
+  public void reShape(ChartMatrix3D amat, Point3D center, 
                       double scale) {
     // The matrix is rebuilt from scratch each call, so scale and translation do not pile up across
     // repaints.

@@ -1,4 +1,3 @@
-global using zmmZ = DataSetSummary;
 using common.io;
 using System;
 

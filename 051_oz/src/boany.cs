@@ -1,4 +1,3 @@
-global using zlzZ = TableRow;
 // HTML entity utility for OZWPFViewer
 internal class HtmlEntityUtil {
     /// <summary>

@@ -1,5 +1,4 @@
 global using OZTreeItem = clTreeNode;
-global using znCZ = clTreeNode;
 
 /// <summary>
 /// The tree node as the report tree view names its calls.

@@ -1,7 +1,6 @@
 // The engine's vector image: the renderer base ImageRenderer is zvCZ and the image HiImage zrCZ.
 global using zvCZ = oz.viewer.util.ImageRenderer;
 global using zrCZ = oz.viewer.doc.HiImage;
-global using zoCZ = ShapeIntersection;
 using System;
 using System.IO;
 using System.Text;

@@ -88,7 +88,7 @@ internal class z3gZ : zVgZ
         }
     }
 
-    public override void SetOutputStream(znhZ stream)
+    public override void SetOutputStream(IDataOutput stream)
     {
         xsMQ = stream;
     }

@@ -1911,7 +1911,7 @@ internal class zLrZ
 		    if( !zyuZ.IsEmpty(strFileName) ) {
 				zkjZ pStorage = pOneComp.xmjbQ.X9kbq();
 				if( pStorage != null ) {
-					zmjZ oOZUrlItem = new zmjZ();
+					OZURLInfo oOZUrlItem = new OZURLInfo();
 					string oURL = strFileName;
 					int moniker = pStorage.ProcessOZURL(ref oURL, oOZUrlItem);
 					strFileName = oURL;

@@ -236,7 +236,7 @@ internal partial class zOrZ
             zkjZ repository = this.xc3Q.GetDocument().GetRepositoryAgent();
             if (repository != null)
             {
-              zmjZ targetInfo = new zmjZ();
+              OZURLInfo targetInfo = new OZURLInfo();
               string filePath = pPath;
               int num = repository.ProcessOZURL(ref filePath, targetInfo);
               pPath = filePath;
@@ -752,7 +752,7 @@ internal partial class zOrZ
           zkjZ repository = this.xc3Q.GetDocument().GetRepositoryAgent();
           if (repository != null)
           {
-            zmjZ targetInfo = new zmjZ();
+            OZURLInfo targetInfo = new OZURLInfo();
             string filePath = name;
             int num = repository.ProcessOZURL(ref filePath, targetInfo);
             name = filePath;

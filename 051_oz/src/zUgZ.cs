@@ -25,7 +25,7 @@ internal class zUgZ : InputDataSet
         return this.xCMQ;
     }
 
-    public void setOutputStream(znhZ s)
+    public void setOutputStream(IDataOutput s)
     {
         this.xsLQ = s;
     }
@@ -302,16 +302,16 @@ internal class zUgZ : InputDataSet
     }
     
     // 정적함수로 교체함 : 구조 개선차원 성능유지.
-    public static void fillDataToDMStream(znhZ oStream, int type, String value)
+    public static void fillDataToDMStream(IDataOutput oStream, int type, String value)
     {
         zUgZ.fillDataToDMStream(oStream, type, value, false);
     }
 
     /// <summary>
-    /// Same layout per type code as fillDataToStream, but written to a znhZ stream; the two must be
+    /// Same layout per type code as fillDataToStream, but written to a IDataOutput stream; the two must be
     /// changed together.
     /// </summary>
-    public static void fillDataToDMStream(znhZ oStream, int type, String value, bool bForceBase64)
+    public static void fillDataToDMStream(IDataOutput oStream, int type, String value, bool bForceBase64)
     {
         long l;
         DateFormatter dtf;
@@ -593,7 +593,7 @@ internal class zUgZ : InputDataSet
     }
 
     // 정적함수로 교체함 : 구조 개선차원 성능유지.
-    public static void fillNullDataToDMStream(znhZ oStream, int type)
+    public static void fillNullDataToDMStream(IDataOutput oStream, int type)
     {
         switch (type)
         {

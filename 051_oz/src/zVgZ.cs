@@ -8,13 +8,13 @@ internal abstract class zVgZ
 
     public abstract void Close();
 
-    public abstract void SetOutputStream(znhZ stream);
+    public abstract void SetOutputStream(IDataOutput stream);
 
     public   const    int   xpMQ         = 16;
     public   const    int   xqMQ                   = 17;
     public   const    int   xrMQ = 19;
 
-    protected znhZ xsMQ;
+    protected IDataOutput xsMQ;
     protected OZList<zZgZ> xtMQ = new OZList<zZgZ>();
     protected z9fZ xnLQ = new z9fZ();
     protected z2gZ xuMQ = new z2gZ();
@@ -45,8 +45,8 @@ internal abstract class zVgZ
     /// </summary>
     protected void XFtq()
     {
-        OZList<znhZ> streams = new OZList<znhZ>();
-        znhZ stream = null;
+        OZList<IDataOutput> streams = new OZList<IDataOutput>();
+        IDataOutput stream = null;
         for (int i = 0; i < this.XJtq(); i++)
         {
             zZgZ dsg = this.GetDataSetGrp(i);
@@ -239,7 +239,7 @@ internal abstract class zVgZ
     {
         return this.xuMQ;
     }
-    public znhZ XLtq()
+    public IDataOutput XLtq()
     {
         return this.xsMQ;
     }

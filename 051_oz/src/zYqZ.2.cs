@@ -98,7 +98,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
-		zlrZ content = new zlrZ(stream);
+		SharedStringsWriter content = new SharedStringsWriter(stream);
 		content.WriteDocument(workbook.XeJbq());
 
 		writeStream.PutNextEntry(new zEDZ("xl/sharedStrings.xml"));
@@ -165,7 +165,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		{
 			OZMemoryStream stream = new OZMemoryStream();
 
-			zmrZ content = new zmrZ(stream);
+			SheetWriter content = new SheetWriter(stream);
 			content.WriteDocument(workbook.GetSheet(i));
 
 			string fileName = string.Format("xl/worksheets/sheet{0}.xml", i+1);
@@ -267,7 +267,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
-		znrZ content = new znrZ(stream);
+		StyleSheetWriter content = new StyleSheetWriter(stream);
 		content.WriteDocument(workbook);
 
 		writeStream.PutNextEntry(new zEDZ("xl/styles.xml"));

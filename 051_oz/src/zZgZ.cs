@@ -204,7 +204,7 @@ internal class zZgZ
     /// <summary>
     /// The range argument is used as a data set index and is not range checked here.
     /// </summary>
-    public void WriteData(common.io.CJDataOutputStream dos, znhZ dmos, int range)
+    public void WriteData(common.io.CJDataOutputStream dos, IDataOutput dmos, int range)
     {
         InputDataSet ids = this.GetDataSet(range);
         ids.WriteData(dos, dmos);

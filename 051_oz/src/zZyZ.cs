@@ -354,7 +354,7 @@ internal class zZyZ {
 		}
 		parent.XWncq().Add(tableElement);
 		for (int i = 0; i < flowTable.XMkcq(); i = i + 1) {
-			zlzZ row = flowTable.GetRow(i);
+			TableRow row = flowTable.GetRow(i);
 			TagElement rowElement = new TagElement("tr");
 			if (JavaStringMethods.length(row.GetStyleSheet()) > 0) {
 				rowElement.XVncq().put("style", row.GetStyleSheet());

@@ -606,7 +606,7 @@ class zbuZ
             return;
         }
 
-        zmjZ pyUrlMgrArg = new zmjZ();
+        OZURLInfo pyUrlMgrArg = new OZURLInfo();
         // ProcessOZURL may rewrite src. Its return code picks how bytes are loaded: 2 and 5 read a
         // local path from xHlbQ, and anything else goes through GetItemBinary.
         int nret = pIDocEvent.ProcessOZURL(ref src, pyUrlMgrArg);

@@ -2768,7 +2768,7 @@ internal class zduZ : zzhZ {
 		zkjZ pRA = m_resourceAccessor;
 		if (pRA != null)
         {
-            zmjZ ourl = new zmjZ();
+            OZURLInfo ourl = new OZURLInfo();
             int ret = pRA.ProcessOZURL(ref szUrl, ourl);
 			// An item loaded from a package is always fetched as binary and embedded. The OZURL
 			// result is ignored in that case.

@@ -28,7 +28,7 @@ internal class zezZ : zczZ
         /// </summary>
         private int rules = 0;
         private int frame = 15790095;
-        private OZList<zlzZ> rows = new OZList<zlzZ>();
+        private OZList<TableRow> rows = new OZList<TableRow>();
         public zezZ(DrawingFont font) : base(font)
         {
         }
@@ -64,20 +64,20 @@ internal class zezZ : zczZ
         /// <summary>
         /// Appends a new empty row and returns it for the caller to fill.
         /// </summary>
-        public zlzZ AddRow()
+        public TableRow AddRow()
         {
-            zlzZ tr = new zlzZ();
+            TableRow tr = new TableRow();
             AppendRow(tr);
             return tr;
         }
-        public void AppendRow(zlzZ row)
+        public void AppendRow(TableRow row)
         {
             rows.push(row);
         }
         /// <summary>
         /// Returns the last row, or null while the table has no rows.
         /// </summary>
-        public zlzZ Xzlcq()
+        public TableRow Xzlcq()
         {
             if (rows.isEmpty())
             {
@@ -93,7 +93,7 @@ internal class zezZ : zczZ
         /// <summary>
         /// An index at or past the row count gives null.
         /// </summary>
-        public zlzZ GetRow(int index)
+        public TableRow GetRow(int index)
         {
             if (rows.length() <= index)
             {

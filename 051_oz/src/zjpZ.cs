@@ -3812,7 +3812,7 @@ m_pOpt.GetModifyPasswordUserName());
         zkjZ mngr = m_pFrame.GetDocument().GetRepositoryAgent();
         if (mngr != null)
         {
-            zmjZ urlInfo = new zmjZ();
+            OZURLInfo urlInfo = new OZURLInfo();
             // The path may be rewritten to its resolved form. Cache entries use the rewritten
             // path.
             int protocolType = mngr.ProcessOZURL(ref strImgPath, urlInfo

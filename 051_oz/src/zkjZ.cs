@@ -326,7 +326,7 @@ internal class zkjZ
 		throw new ViewerException("Could not receive item from " + text);
 	}
 
-	public bool _GetCachedItem(string strKey, zmjZ pURLInfo, bool bODI_Instance, ref ByteArrayStream ppBuffer)
+	public bool _GetCachedItem(string strKey, OZURLInfo pURLInfo, bool bODI_Instance, ref ByteArrayStream ppBuffer)
 	{
 		if (memoryCache == null)
 		{
@@ -348,7 +348,7 @@ internal class zkjZ
 		return false;
 	}
 
-	public void _RegisterCache(string strKey, zmjZ pURLInfo, ByteArrayStream pBuffer, bool bODI_Instance, bool bSaveOZP)
+	public void _RegisterCache(string strKey, OZURLInfo pURLInfo, ByteArrayStream pBuffer, bool bODI_Instance, bool bSaveOZP)
 	{
 		// Empty or null buffers are never cached, so a later lookup fetches them again.
 		if (memoryCache != null && pBuffer != null && pBuffer.X46bq() >= 1)
@@ -382,7 +382,7 @@ internal class zkjZ
 		strItemName = zyuZ.right(strItemPath, num2 - num - 1);
 	}
 
-	public void GetItemBinary(ref string strOZURL, zmjZ pURLInfo, ref ByteArrayStream ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
+	public void GetItemBinary(ref string strOZURL, OZURLInfo pURLInfo, ref ByteArrayStream ppBuffer, ref string strCoreURL, bool bForceRefresh, bool bSaveOZP)
 	{
 		// The cache has already been checked at this point, so the stream call forces a refresh to
 		// avoid checking it a second time.
@@ -457,9 +457,9 @@ internal class zkjZ
 		}
 		for (int j = 0; j < count; j++)
 		{
-			text = zmjZ.ConvertToOZURLPath(item_categorys.@get(j), item_names.@get(j));
+			text = OZURLInfo.ConvertToOZURLPath(item_categorys.@get(j), item_names.@get(j));
 			int fileType = GetFileType(item_names.@get(j));
-			zmjZ urlInfo = new zmjZ();
+			OZURLInfo urlInfo = new OZURLInfo();
 			ProcessOZURL(ref text, urlInfo);
 			ByteArrayStream ppBuffer = null;
 			if (_GetCachedItem(text, urlInfo, bODI_Instance, ref ppBuffer))
@@ -564,7 +564,7 @@ internal class zkjZ
 				pppBuffer.@set(serverIndexes.@get(k), buffer);
 				// Server results are cached under the server URL, with connection info rebuilt
 				// from that URL rather than taken from the first loop.
-				zmjZ connectionInfo = new zmjZ();
+				OZURLInfo connectionInfo = new OZURLInfo();
 				GetConnectionInfo(serverUrls.@get(k), connectionInfo);
 				_RegisterCache(serverUrls.@get(k), connectionInfo, pppBuffer.@get(serverIndexes.@get(k)), bODI_Instance, bSaveOZP);
 				nLens.@set(serverIndexes.@get(k), buffer.X46bq());
@@ -654,7 +654,7 @@ internal class zkjZ
 				if (text.Length > 0 && num7 > 0 && xmlbQ != null && xmlbQ.containsKey(text))
 				{
 					ppBuffer = new ByteArrayStream(xmlbQ.@get(text), true);
-					zmjZ embeddedInfo = new zmjZ();
+					OZURLInfo embeddedInfo = new OZURLInfo();
 					ProcessOZURL(ref strOZURL, embeddedInfo);
 					_RegisterCache(strOZURL, embeddedInfo, ppBuffer, bODI_Instance: false, bSaveOZP);
 					return;
@@ -703,7 +703,7 @@ internal class zkjZ
 				return;
 			}
 		}
-		zmjZ urlInfo = new zmjZ();
+		OZURLInfo urlInfo = new OZURLInfo();
 		int connectionType = ProcessOZURL(ref strOZURL, urlInfo);
 		if (!bForceRefresh && _GetCachedItem(strOZURL, urlInfo, bODI_Instance: false, ref ppBuffer))
 		{
@@ -748,7 +748,7 @@ internal class zkjZ
 	/// item of that name. The category is created when looking it up throws. The instance is then
 	/// read back with time 0.
 	/// </summary>
-	public common.io.CJDataInputStream GetODIStreamInBareServer(zmjZ ozURLInfo, common.io.CJDataInputStream pODI_XML_Stream)
+	public common.io.CJDataInputStream GetODIStreamInBareServer(OZURLInfo ozURLInfo, common.io.CJDataInputStream pODI_XML_Stream)
 	{
 		if (pODI_XML_Stream != null)
 		{
@@ -788,7 +788,7 @@ internal class zkjZ
 		return null;
 	}
 
-	public common.io.CJDataInputStream GetItemStream_Local(zmjZ pURLInfo, string strRoot, bool bODI_Instance, ref string strCoreURL, bool bSaveOZP)
+	public common.io.CJDataInputStream GetItemStream_Local(OZURLInfo pURLInfo, string strRoot, bool bODI_Instance, ref string strCoreURL, bool bSaveOZP)
 	{
 		common.io.CJDataInputStream result = null;
 		string text = strRoot + pURLInfo.XNFq();
@@ -863,7 +863,7 @@ internal class zkjZ
 		return result;
 	}
 
-	public common.io.CJDataInputStream GetItemStream_Web(zmjZ pURLInfo, string strRoot, bool bODI_Instance, ref string strCoreURL, bool bSaveOZP)
+	public common.io.CJDataInputStream GetItemStream_Web(OZURLInfo pURLInfo, string strRoot, bool bODI_Instance, ref string strCoreURL, bool bSaveOZP)
 	{
 		common.io.CJDataInputStream result = null;
 		string text = strRoot + pURLInfo.XNFq();
@@ -926,17 +926,17 @@ internal class zkjZ
 		return result;
 	}
 
-	public void GetItemStream(string strOZURL, zmjZ pURLInfo, common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh, bool bCompressed)
+	public void GetItemStream(string strOZURL, OZURLInfo pURLInfo, common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh, bool bCompressed)
 	{
 		GetItemStream(ref strOZURL, pURLInfo, ref pItemStream, ref strCoreURL, bODI_Instance, bForceRefresh, bCompressed, bSaveOZP: true);
 	}
 
-	public void GetItemStream(string strOZURL, zmjZ pURLInfo, common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh)
+	public void GetItemStream(string strOZURL, OZURLInfo pURLInfo, common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh)
 	{
 		GetItemStream(strOZURL, pURLInfo, pItemStream, ref strCoreURL, bODI_Instance, bForceRefresh, bCompressed: true);
 	}
 
-	public void GetItemStream(ref string strOZURL, zmjZ pURLInfo, ref common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh, bool bCompressed, bool bSaveOZP)
+	public void GetItemStream(ref string strOZURL, OZURLInfo pURLInfo, ref common.io.CJDataInputStream pItemStream, ref string strCoreURL, bool bODI_Instance, bool bForceRefresh, bool bCompressed, bool bSaveOZP)
 	{
 		int fileType = GetFileType(pURLInfo.xElbQ);
 		if (JavaStringMethods.length(pURLInfo.xwlbQ) == 0)
@@ -1064,7 +1064,7 @@ internal class zkjZ
 				if (text.Length > 0 && num7 > 0 && xmlbQ != null && xmlbQ.containsKey(text))
 				{
 					pItemStream = new common.io.CJDataInputStream(new java.io.ByteArrayInputStream(xmlbQ.@get(text)));
-					zmjZ embeddedInfo = new zmjZ();
+					OZURLInfo embeddedInfo = new OZURLInfo();
 					ProcessOZURL(ref strOZURL, embeddedInfo);
 					_RegisterCache(strOZURL, embeddedInfo, new ByteArrayStream(xmlbQ.@get(text)), bODI_Instance: false, bSaveOZP);
 					return;
@@ -1111,7 +1111,7 @@ internal class zkjZ
 			}
 		}
 		ByteArrayStream ppBuffer = null;
-		zmjZ urlInfo = new zmjZ();
+		OZURLInfo urlInfo = new OZURLInfo();
 		int connectionType = ProcessOZURL(ref strOZURL, urlInfo);
 		if (!bForceRefresh && _GetCachedItem(strOZURL, urlInfo, bODI_Instance, ref ppBuffer))
 		{
@@ -1213,7 +1213,7 @@ internal class zkjZ
 		}
 	}
 
-	public common.io.CJDataInputStream GetStreamFromOZP(string strOZPPath, string strOZURL, zmjZ pURLInfo, bool bODI_Instance)
+	public common.io.CJDataInputStream GetStreamFromOZP(string strOZPPath, string strOZURL, OZURLInfo pURLInfo, bool bODI_Instance)
 	{
 		if (JavaStringMethods.length(strOZPPath) == 0)
 		{
@@ -1240,7 +1240,7 @@ internal class zkjZ
 	/// <summary>
 	/// Any exception counts as "not found". Web items count as present when they can be opened.
 	/// </summary>
-	public bool IsItemExist(zmjZ pInfo)
+	public bool IsItemExist(OZURLInfo pInfo)
 	{
 		try
 		{
@@ -1424,7 +1424,7 @@ internal class zkjZ
 	{
 		try
 		{
-			zmjZ pInfo = new zmjZ();
+			OZURLInfo pInfo = new OZURLInfo();
 			if (ProcessOZURL(ref strOZURL, pInfo) == -1)
 			{
 				return false;
@@ -1447,7 +1447,7 @@ internal class zkjZ
 		common.io.CJDataInputStream cJDataInputStream = null;
 		try
 		{
-			zmjZ urlInfo = new zmjZ();
+			OZURLInfo urlInfo = new OZURLInfo();
 			ProcessOZURL(ref strOZURL, urlInfo);
 			ByteArrayStream ozpBuffer = new ByteArrayStream();
 			if (applyOzp)
@@ -1497,7 +1497,7 @@ internal class zkjZ
 		}
 	}
 
-	public void InitOZDataInfoInstance(OZDataInfo odi_rc, zmjZ ozURLInfo)
+	public void InitOZDataInfoInstance(OZDataInfo odi_rc, OZURLInfo ozURLInfo)
 	{
 		odi_rc.setUserPass(ozURLInfo.xxlbQ, ozURLInfo.xylbQ);
 		odi_rc.setName(ozURLInfo.xElbQ);
@@ -1570,8 +1570,8 @@ internal class zkjZ
 					{
 						oZDataInfo = new OZDataInfo();
 						oZDataInfo.initFromInstanceStream(pInstanceStream);
-						string text = zmjZ.ConvertToOZURLPath(item_categorys.@get(i), item_names.@get(i));
-						zmjZ urlInfo = new zmjZ();
+						string text = OZURLInfo.ConvertToOZURLPath(item_categorys.@get(i), item_names.@get(i));
+						OZURLInfo urlInfo = new OZURLInfo();
 						ProcessOZURL(ref text, urlInfo);
 						InitOZDataInfoInstance(oZDataInfo, urlInfo);
 					}
@@ -1601,7 +1601,7 @@ internal class zkjZ
 		return dataInfos;
 	}
 
-	public int MakeURLInfoObject(string strURL, zmjZ pInfo)
+	public int MakeURLInfoObject(string strURL, OZURLInfo pInfo)
 	{
 		return GetConnectionInfo(strURL, pInfo);
 	}
@@ -2042,7 +2042,7 @@ internal class zkjZ
 		}
 	}
 
-	public void InitOZURLClientInfo(zmjZ info)
+	public void InitOZURLClientInfo(OZURLInfo info)
 	{
 		info.xwlbQ = "";
 		info.xxlbQ = "";
@@ -2069,7 +2069,7 @@ internal class zkjZ
 		return true;
 	}
 
-	public int ProcessOZURL(ref string strOZURL, zmjZ pURLInfo)
+	public int ProcessOZURL(ref string strOZURL, OZURLInfo pURLInfo)
 	{
 		int connectionInfo = GetConnectionInfo(strOZURL, pURLInfo);
 		switch (connectionInfo)
@@ -2108,7 +2108,7 @@ internal class zkjZ
 		return connectionInfo;
 	}
 
-	public int GetConnectionInfo(string str, zmjZ pURLInfo)
+	public int GetConnectionInfo(string str, OZURLInfo pURLInfo)
 	{
 		pURLInfo.xFlbQ = workingFolder;
 		if (JavaStringMethods.equals(zyuZ.substr(str, 0, 1), "#") || JavaStringMethods.equals(zyuZ.substr(str, 0, 1), "@"))
@@ -2960,7 +2960,7 @@ internal class zkjZ
 	/// </summary>
 	public bool IsReadOnly(string strOZURL)
 	{
-		zmjZ pURLInfo = new zmjZ();
+		OZURLInfo pURLInfo = new OZURLInfo();
 		MakeURLInfoObject(strOZURL, pURLInfo);
 		java.io.File file = new common.io.file.OZFile(pURLInfo.xHlbQ);
 		if (file.exists())
@@ -3295,7 +3295,7 @@ internal class zkjZ
 	{
 		if (applyOzp)
 		{
-			zmjZ urlInfo = new zmjZ();
+			OZURLInfo urlInfo = new OZURLInfo();
 			string pURL = strOZURL;
 			ProcessOZURL(ref pURL, urlInfo);
 			zByZ ozpInfo = GetOzpInfo(xclbQ);
@@ -3406,7 +3406,7 @@ internal class zkjZ
 				{
 					if (!zyuZ.IsEmpty(strType))
 					{
-						zmjZ pInfo = new zmjZ();
+						OZURLInfo pInfo = new OZURLInfo();
 						ProcessOZURL(ref strValue, pInfo);
 						string text = pInfo.xElbQ;
 						int num = text.LastIndexOf('.');

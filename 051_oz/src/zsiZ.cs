@@ -15,7 +15,7 @@ internal class zsiZ : zNBZ
 	public zqiZ xD8Q = new zqiZ();
 	private zNBZ.DialogDelegate okHandler;
 
-	public zoiZ xE8Q = new zoiZ();
+	public FormatChangeFontPage xE8Q = new FormatChangeFontPage();
 	public zniZ xF8Q = new zniZ();
 	private zFBZ okButton;
 	public OZCommonLinePage xG8Q = new OZCommonLinePage();

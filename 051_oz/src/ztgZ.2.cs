@@ -6,7 +6,7 @@ internal abstract class ztgZ : zBgZ {
 	protected int xpLQ;
 	public int xqLQ;
 	private int aliasCounter;
-	protected znhZ xsLQ;
+	protected IDataOutput xsLQ;
 	protected zmhZ xtLQ;
 	private bool bindingComplete;
 	protected z9fZ xnLQ = new z9fZ();

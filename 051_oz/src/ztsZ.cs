@@ -657,7 +657,7 @@ class ztsZ : IDisposable {
 							fname = zyuZ.TrimRight(fname);
 							zkjZ protocol = pcomp.xmjbQ.X9kbq();
 							if (protocol != null) {
-								zmjZ fileInfo = new zmjZ();
+								OZURLInfo fileInfo = new OZURLInfo();
 								int proto = protocol.ProcessOZURL(ref fname,fileInfo);
 								string fPath = fileInfo.xElbQ;
 								string ext = "";

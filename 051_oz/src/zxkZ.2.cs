@@ -21,7 +21,7 @@ class zxkZ : zOlZ
 
     private double lastMouseY;
 
-    private znkZ rotationMatrix;
+    private ChartMatrix3D rotationMatrix;
 
     private IntRect chartRect;
 
@@ -270,7 +270,7 @@ class zxkZ : zOlZ
         rotate3D = chartProperty.X7Rq();
         if (rotate3D)
         {
-            rotationMatrix = new znkZ();
+            rotationMatrix = new ChartMatrix3D();
         }
         else
         {

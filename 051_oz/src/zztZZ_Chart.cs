@@ -215,7 +215,7 @@ class ChartLayers
 	public const int xgpbQ = 10;
 	public OZList<OZChartItem> xwpbQ = new OZList<OZChartItem>();
 	public double xxpbQ;
-	public znkZ xypbQ;
+	public ChartMatrix3D xypbQ;
 	public Scene3D xzpbQ;
 	public Scene3D xApbQ;
 	public double xBpbQ;
@@ -233,7 +233,7 @@ class ChartLayers
 		this.xxpbQ = 0.85;
 		if (isR3D)
 		{
-			this.xypbQ = new znkZ();
+			this.xypbQ = new ChartMatrix3D();
 			// The starting view is rotated by -20 about Y and then by 10 about X.
 			this.xypbQ.yrot(-20);
 			this.xypbQ.xrot(10);

@@ -10,7 +10,7 @@ namespace OZWPFViewer_Lib
         private int fetchedRowCount;
         private bool hasData;
         private bool isComplete;
-        protected znhZ outputStream;
+        protected IDataOutput outputStream;
         protected bool disposed;
 
         protected void readValue(int currentRowIndex, OZList<DataValue> pDataFieldsArray)
@@ -158,7 +158,7 @@ namespace OZWPFViewer_Lib
                 }
             }
         }
-        public void SetOutputStream(znhZ v)
+        public void SetOutputStream(IDataOutput v)
         {
             outputStream = v;
         }

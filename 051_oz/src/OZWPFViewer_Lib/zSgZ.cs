@@ -105,7 +105,7 @@ using OZWPFViewer_Lib;
             }
         }
 
-        public override void SetOutputStream(znhZ stream)
+        public override void SetOutputStream(IDataOutput stream)
         {
         }
     }

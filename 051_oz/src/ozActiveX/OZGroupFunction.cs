@@ -503,14 +503,14 @@ namespace ozActiveX
         {
             // count passes an empty field name (index 0) and -1 for the distinct and condition
             // fields. It reads getResult2 rather than the double result.
-            zlxZ w = new zlxZ();
+            CountJob w = new CountJob();
             calculator(w, tmpDataSet, gds, "", -1, -1, false);
             return w.getResult2();
         }
 
         public int freq(OZGroupedDataSet tmpDataSet, int gds, string fieldName, string target, int distinctField, int conditionField)
         {
-            znxZ w = new znxZ(target);
+            FrequencyJob w = new FrequencyJob(target);
             calculator(w, tmpDataSet, gds, fieldName, distinctField, conditionField, false);
             return w.getResult2();
         }
@@ -580,7 +580,7 @@ namespace ozActiveX
                     break;
 
                 case (FUNC_COUNT):
-                    w = new zlxZ();
+                    w = new CountJob();
                     result = calculator(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError);
                     break;
 
@@ -667,7 +667,7 @@ namespace ozActiveX
                     break;
 
                 case (FUNC_COUNT):
-                    w = new zlxZ();
+                    w = new CountJob();
                     // Count has no decimal worker, so the double result is converted.
                     result = new Decimal(calculator(w, tmpDataSet, gds, columnName, distinctField, conditionField, bIgnoreError));
                     break;

@@ -1810,11 +1810,11 @@ namespace OZ.Java
 		strValue = strValue.Replace("\\", "/"); // windows to unix
 
 		zkjZ LSrArrayDataSource = one.xmjbQ.X9kbq();
-		zmjZ dataSource;
+		OZURLInfo dataSource;
 
 		int result;
 		if (LSrArrayDataSource != null) {
-			dataSource = new zmjZ();
+			dataSource = new OZURLInfo();
 
 			result = LSrArrayDataSource.ProcessOZURL(ref strValue, dataSource);
 

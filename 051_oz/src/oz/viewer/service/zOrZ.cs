@@ -107,7 +107,7 @@ internal partial class zOrZ
                     foreach (System.Collections.Generic.KeyValuePair<string, int> o in x8IcQ.xcIcQ) {
                         string url = o.Key;
                         int pBinId = o.Value;
-                        zmjZ urlInfo = new zmjZ();
+                        OZURLInfo urlInfo = new OZURLInfo();
                         string urlWork = url;
                         agent.ProcessOZURL(ref urlWork, urlInfo);
         

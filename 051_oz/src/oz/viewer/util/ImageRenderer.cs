@@ -420,7 +420,7 @@ namespace oz.viewer.util {
                         x1 = ShapeCommand.readFloat(stream);
                         y1 = ShapeCommand.readFloat(stream);
                         ShapeCommand.readBytes(stream, ext, 0, ecnt);
-                        if (s0 > 0 && zoCZ.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x1, y1)) {
+                        if (s0 > 0 && ShapeIntersection.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x1, y1)) {
                             int pos2 = stream.GetPosition();
                             stream.SetPosition(s0 - 1);
                             stream.WriteByte(0xcd);
@@ -444,7 +444,7 @@ namespace oz.viewer.util {
                         if (s0 > 0) {
                             // Curves are tested only along the straight chord from the current
                             // point to the end point, not along the curve itself.
-                            if (zoCZ.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x3, y3)) {
+                            if (ShapeIntersection.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x3, y3)) {
                                 int pos2 = stream.GetPosition();
                                 stream.SetPosition(s0 - 1);
                                 stream.WriteByte(0xcd);
@@ -467,7 +467,7 @@ namespace oz.viewer.util {
                         y2 = ShapeCommand.readFloat(stream);
                         ShapeCommand.readBytes(stream, ext, 0, ecnt);
                         if (s0 > 0) {
-                            if (zoCZ.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x2, y2)) {
+                            if (ShapeIntersection.isIntersectLine(_a1x, _a1y, _a2x, _a2y, x0, y0, x2, y2)) {
                                 int pos2 = stream.GetPosition();
                                 stream.SetPosition(s0 - 1);
                                 stream.WriteByte(0xcd);

@@ -163,7 +163,7 @@ namespace oz.viewer.report {
                 if (owner is OZDataObject) {
                     return MakeInDataModule(code, owner);
                 }
-                if (owner is zmmZ) {
+                if (owner is DataSetSummary) {
                     if (code == 224) {
                         return new zHmZ();
                     }
@@ -516,7 +516,7 @@ namespace oz.viewer.report {
                     if (owner is OZDataObject) {
                         ((OZDataObject)owner).xDMbQ.put(set.getName(), set);
                     } else {
-                        zmmZ extended = (zmmZ)owner;
+                        DataSetSummary extended = (DataSetSummary)owner;
                         extended.xDMbQ.put(set.getName(), set);
                         extended.xbNbQ.Add(set.getName());
                     }

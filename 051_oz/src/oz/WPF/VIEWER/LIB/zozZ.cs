@@ -1066,7 +1066,7 @@
 
             if (tbl != null)
             {
-                zlzZ r = tbl.AddRow();
+                TableRow r = tbl.AddRow();
 
                 string s1 = e.XZmcq().GetValue("bgcolor");
 
@@ -1268,7 +1268,7 @@
 
             if (tbl != null)
             {
-                zlzZ row = tbl.Xzlcq();
+                TableRow row = tbl.Xzlcq();
 
                 if (row != null)
                 {
@@ -1291,7 +1291,7 @@
 
             if (tbl != null)
             {
-                zlzZ row = tbl.Xzlcq();
+                TableRow row = tbl.Xzlcq();
 
                 if (row != null)
                 {

@@ -1,4 +1,3 @@
-global using zmjZ = OZURLInfo;
 using System;
 using System.Text;
 using oz.client.util;
