@@ -44,7 +44,7 @@ class ChartColorArray
         }
         // Entries are separated by the literal token "#%$oz*&^". Two tokens in a row give an empty
         // entry that keeps its position.
-        string[] arr = zmBZ.split("#%$oz*&^", s);
+        string[] arr = StringUtil.split("#%$oz*&^", s);
         //创建新的颜色表容器
         if (xdpbQ == null)
         {
@@ -94,7 +94,7 @@ class ChartColorArray
                 arr.set(i, zyuZ.RGBtoi(c).ToString());
             }
         }
-        return zmBZ.join("#%$oz*&^", arr);
+        return StringUtil.join("#%$oz*&^", arr);
     }
 
     //  获取当前使用的颜色表容器对象
@@ -161,7 +161,7 @@ class ChartColorArray
         {
             return "";
         }
-        string[] arr = zmBZ.split("#%$oz*&^", strVal);
+        string[] arr = StringUtil.split("#%$oz*&^", strVal);
         IntArray tempList = new IntArray();
         for (int i = 0; i < arr.Length; i++)
         {
@@ -206,7 +206,7 @@ class ChartColorArray
                 arr.set(i, zyuZ.RGBtoi(c).ToString());
             }
         }
-        string retVal = zmBZ.join("#%$oz*&^", arr);
+        string retVal = StringUtil.join("#%$oz*&^", arr);
         cArr = null;
         return retVal;
     }

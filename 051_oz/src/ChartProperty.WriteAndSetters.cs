@@ -444,7 +444,7 @@ internal partial class ChartProperty
 	private OZList<string> split(string s)
 	{
 		if (JavaStringMethods.length(s) < 1) return new OZList<string>();
-		return new OZList<string>(zmBZ.split("#%$oz*&^", s));
+		return new OZList<string>(StringUtil.split("#%$oz*&^", s));
 	}
 	public string truncDataStr(double number)
 	{
@@ -482,7 +482,7 @@ internal partial class ChartProperty
 	}
 	public string X2Pq()
 	{
-		return zmBZ.join("#%$oz*&^", xGDbQ);
+		return StringUtil.join("#%$oz*&^", xGDbQ);
 	}
 	public string getValueOption_W_1(int i)
 	{
@@ -490,7 +490,7 @@ internal partial class ChartProperty
 	}
 	public string XZPq()
 	{
-		return zmBZ.join("#%$oz*&^", xFDbQ);
+		return StringUtil.join("#%$oz*&^", xFDbQ);
 	}
 	public string getValueOption_1(int i)
 	{
@@ -601,7 +601,7 @@ internal partial class ChartProperty
 	}
 	public string XNPq()
 	{
-		return zmBZ.join("#%$oz*&^", xDDbQ);
+		return StringUtil.join("#%$oz*&^", xDDbQ);
 	}
 	public void setUnUseLegendString(string s)
 	{
@@ -617,11 +617,11 @@ internal partial class ChartProperty
 	}
 	public string XQPq()
 	{
-		return zmBZ.join("#%$oz*&^", xEDbQ);
+		return StringUtil.join("#%$oz*&^", xEDbQ);
 	}
 	public string XRNq()
 	{
-		return zmBZ.join("#%$oz*&^", xCDbQ);
+		return StringUtil.join("#%$oz*&^", xCDbQ);
 	}
 	public OZList<string> XUNq()
 	{
@@ -722,35 +722,35 @@ internal partial class ChartProperty
 	}
 	public string XBNq()
 	{
-		return zmBZ.join("#%$oz*&^", xMDbQ);
+		return StringUtil.join("#%$oz*&^", xMDbQ);
 	}
 	public string XkRq()
 	{
-		return zmBZ.join("#%$oz*&^", xODbQ);
+		return StringUtil.join("#%$oz*&^", xODbQ);
 	}
 	public string XVQq()
 	{
-		return zmBZ.join("#%$oz*&^", xPDbQ);
+		return StringUtil.join("#%$oz*&^", xPDbQ);
 	}
 	public string XRPq()
 	{
-		return zmBZ.join("#%$oz*&^", xJDbQ);
+		return StringUtil.join("#%$oz*&^", xJDbQ);
 	}
 	public string XSPq()
 	{
-		return zmBZ.join("#%$oz*&^", xLDbQ);
+		return StringUtil.join("#%$oz*&^", xLDbQ);
 	}
 	public string XTPq()
 	{
-		return zmBZ.join("#%$oz*&^", xNDbQ);
+		return StringUtil.join("#%$oz*&^", xNDbQ);
 	}
 	public string XiQq()
 	{
-		return zmBZ.join("#%$oz*&^", xHDbQ);
+		return StringUtil.join("#%$oz*&^", xHDbQ);
 	}
 	public string X9Qq()
 	{
-		return zmBZ.join("#%$oz*&^", xIDbQ);
+		return StringUtil.join("#%$oz*&^", xIDbQ);
 	}
 	/// <summary>
 	/// A null colour table is reported as "".

@@ -1,4 +1,3 @@
-global using zxyZ = FormatDigitsNumber;
 using System;
 
 internal class FormatDigitsNumber {

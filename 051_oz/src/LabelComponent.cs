@@ -2781,14 +2781,14 @@ public string Xzcbq() { return xmKbQ.GetString( xnGbQ);}
 
 public void setPTypeAllowString(string s){
     string s2 = zyuZ._toString(Xtcbq());
-    string [] o=zmBZ.split("#%$oz*&^",s);
+    string [] o=StringUtil.split("#%$oz*&^",s);
     int l= o.Length;
     for(int i=0;i<l;i++){
     if(JavaStringMethods.equals(o[i],s2)) {
         xmKbQ=xmKbQ.PutString(xeGbQ, s ); return;
         }
         }
-    s=zmBZ.join("#%$oz*&^",o);
+    s=StringUtil.join("#%$oz*&^",o);
     xmKbQ=xmKbQ.PutString(xeGbQ, s );
 }
 public string Xucbq() { return xmKbQ.GetString(xeGbQ); }
@@ -2799,7 +2799,7 @@ public string Xucbq() { return xmKbQ.GetString(xeGbQ); }
 public bool isAllowable(int i){
     if(i==Xtcbq()) return true;
     string tmpstr= Xucbq();
-    string [] o=zmBZ.split("#%$oz*&^",tmpstr);
+    string [] o=StringUtil.split("#%$oz*&^",tmpstr);
     int l= o.Length;
     string I = zyuZ._toString(i);
     for(int i2=0;i2<l;i2++){
@@ -4653,7 +4653,7 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
         } else {
             string cx1=getLinesToString(pDC);
             vLines = new OZList<oz.client.util.OZLabelLine>();
-            string[] v=zmBZ.split("\n",cx1);
+            string[] v=StringUtil.split("\n",cx1);
             for(int j=0;j<v.Length;j++){
                 vLines.Add(new oz.client.util.OZLabelLine(v[j]));
             }
@@ -5371,7 +5371,7 @@ public override void paint(zzhZ pDC) {
             if ((xmjbQ.xZWbQ!=null )) {
                 string jzq = X57q();
 
-                string[]  Nvp = zmBZ.split(".", jzq);
+                string[]  Nvp = StringUtil.split(".", jzq);
                     if (Nvp.Length>0) {
                 z9AZ staticField;
 

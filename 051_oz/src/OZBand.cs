@@ -105,7 +105,7 @@ partial class OZBand : OZContainer
         {
             return;
         }
-        xPtbQ.add(zmBZ.split2("#%$oz*&^", s));
+        xPtbQ.add(StringUtil.split2("#%$oz*&^", s));
     }
     /// <summary>
     /// Returns an empty string when no list exists or it is empty; empty entries become unset slots
@@ -131,7 +131,7 @@ partial class OZBand : OZContainer
                 }
             }
         }
-        return zmBZ.join("#%$oz*&^", names);
+        return StringUtil.join("#%$oz*&^", names);
     }
     public void setFDummyBandName(string s)
     {
@@ -150,7 +150,7 @@ partial class OZBand : OZContainer
         // Unlike the header and sub-band setters, this one replaces the list object instead of
         // refilling the cleared one, so a list reference handed out earlier no longer tracks the
         // band.
-        xQtbQ = new OZList<string>(zmBZ.split2("#%$oz*&^", s));
+        xQtbQ = new OZList<string>(StringUtil.split2("#%$oz*&^", s));
     }
     public string XYKq()
     {
@@ -172,7 +172,7 @@ partial class OZBand : OZContainer
                 }
             }
         }
-        return zmBZ.join("#%$oz*&^", names);
+        return StringUtil.join("#%$oz*&^", names);
     }
     public void setSubBandName(string s)
     {
@@ -188,7 +188,7 @@ partial class OZBand : OZContainer
         {
             return;
         }
-        xRtbQ.add(zmBZ.split2("#%$oz*&^", s));
+        xRtbQ.add(StringUtil.split2("#%$oz*&^", s));
     }
     public string X4Kq()
     {
@@ -210,7 +210,7 @@ partial class OZBand : OZContainer
                 }
             }
         }
-        return zmBZ.join("#%$oz*&^", names);
+        return StringUtil.join("#%$oz*&^", names);
     }
     public OZList<string> X2Kq()
     {

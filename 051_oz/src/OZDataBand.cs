@@ -123,9 +123,9 @@ using System.Xml.Serialization;
 			// SUBDATALIST parsing passes true here, so attribute reads use split2 and other
 			// callers may use split.
 			if(bIgnoreContains)
-				this.dataBandNames.add(zmBZ.split2(DataListSeparator, s));
+				this.dataBandNames.add(StringUtil.split2(DataListSeparator, s));
 			else
-				this.dataBandNames.add(zmBZ.split(DataListSeparator, s));
+				this.dataBandNames.add(StringUtil.split(DataListSeparator, s));
 			
 		}
 
@@ -177,7 +177,7 @@ using System.Xml.Serialization;
 					a.set(i, c);
 				}
 			}
-			return zmBZ.join(DataListSeparator, a);
+			return StringUtil.join(DataListSeparator, a);
 		}
 
 		/// <summary>
@@ -398,7 +398,7 @@ using System.Xml.Serialization;
 			}
 
 			if(JavaStringMethods.length(s) < 1) return;
-			this.umdFieldNames.add(zmBZ.split(DataListSeparator, s));
+			this.umdFieldNames.add(StringUtil.split(DataListSeparator, s));
 		}
 
 		/// <summary>
@@ -432,7 +432,7 @@ using System.Xml.Serialization;
 					a.set(i, c);
 				}
 			}
-			return zmBZ.join(DataListSeparator, a);
+			return StringUtil.join(DataListSeparator, a);
 		}
 
 		public override bool setAttr(String name, String v) 

@@ -126,7 +126,7 @@ class OZDataObject
         }
 
         // The input holds names joined by the token "#%$oz*&^".
-        m_pUnUseDataList = new OZList<string>(zmBZ.split("#%$oz*&^", s));
+        m_pUnUseDataList = new OZList<string>(StringUtil.split("#%$oz*&^", s));
     }
 
     public bool setAttr(String name, String v)

@@ -2495,7 +2495,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			sortSettingText = sortSettingText.Replace('\n', ' ');
 			sortSettingText = sortSettingText.Replace('\r', ' ');
 
-			String[] ss_ = zmBZ.splitByWChar(',', sortSettingText);
+			String[] ss_ = StringUtil.splitByWChar(',', sortSettingText);
 			System.Collections.Generic.HashSet<String> fs_ = new System.Collections.Generic.HashSet<String>();
 			String tmp, scm_;
 			int j;

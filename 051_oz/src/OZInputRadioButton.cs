@@ -751,7 +751,7 @@ internal class OZInputRadioButton : zUmZ {
             }
             // Dotted parameter names are split so each part selects one level of the variable
             // tree.
-            string[] names = zmBZ.split(".", paramName);
+            string[] names = StringUtil.split(".", paramName);
             if (names.Length > 0) {
                 z9AZ pI = null;
                 if (this.xmjbQ.x1WbQ != null) {

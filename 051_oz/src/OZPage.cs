@@ -2300,7 +2300,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         bool blnExistItem = false;
         // Each comma-separated format adds its own extension unless the name already ends with it.
         // An html export of a ".jpg" entry keeps its name.
-        string[] exportFormats = zmBZ.split(",", exportFormat);
+        string[] exportFormats = StringUtil.split(",", exportFormat);
         for (int iArray = 0; iArray < exportFormats.Length; iArray++) {
             blnExistItem = false;
             string format = "." + zyuZ.Trim(exportFormats[iArray]);

@@ -1362,9 +1362,9 @@ partial class OZReportForm : OZContainer {
         // flag.
         if (bIgnoreContains)
         {
-            xsMbQ.add(zmBZ.split2("#%$oz*&^", s));
+            xsMbQ.add(StringUtil.split2("#%$oz*&^", s));
             return;
         }
-        xsMbQ.add(zmBZ.split("#%$oz*&^", s));
+        xsMbQ.add(StringUtil.split("#%$oz*&^", s));
     }
 }

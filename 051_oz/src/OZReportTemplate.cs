@@ -4103,7 +4103,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     {
         // Comma-separated field names. Blank names, unknown fields and read errors are skipped.
         string strFields = xojbQ.GetOptAll().GetOptOZD().GetHistoryParams();
-        string[] arrFields = zmBZ.split(",", strFields);
+        string[] arrFields = StringUtil.split(",", strFields);
         if (arrFields.Length > 0)
         {
             OZGroupedDataSet odiformDs = Xzkbq();

@@ -82,7 +82,7 @@ class ReportBand : OZContainer {
       return;
     // The stored list holds the pieces of s split on "#%$oz*&^". An empty or null s leaves the
     // list empty but not null.
-    headerDummyExpanderNames.add(zmBZ.split2("#%$oz*&^", s));
+    headerDummyExpanderNames.add(StringUtil.split2("#%$oz*&^", s));
   } //ends setHDummyExpanderName(String)
 
   /// <summary>
@@ -99,7 +99,7 @@ class ReportBand : OZContainer {
       if (!zyuZ.isEmpty(s))
         names.set(i, s);
     }
-    return zmBZ.join("#%$oz*&^", names);
+    return StringUtil.join("#%$oz*&^", names);
   } //ends getHDummyExpanderName()
 
   public void setFDummyExpanderName(String s) {
@@ -109,7 +109,7 @@ class ReportBand : OZContainer {
       footerDummyExpanderNames = new OZList<String>();
     if (JavaStringMethods.length(s) < 1)
       return;
-    footerDummyExpanderNames.add(zmBZ.split2("#%$oz*&^", s));
+    footerDummyExpanderNames.add(StringUtil.split2("#%$oz*&^", s));
   } //ends setFDummyExpanderName(String)
 
   public String getFDummyExpanderName() {
@@ -123,7 +123,7 @@ class ReportBand : OZContainer {
         names.set(i, s);
     }
 
-    return zmBZ.join("#%$oz*&^", names);
+    return StringUtil.join("#%$oz*&^", names);
   } //ends getFDummyExpanderName()
 
   /// <summary>

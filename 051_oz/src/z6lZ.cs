@@ -460,7 +460,7 @@ class z6lZ:z7lZ
 					// In R3D charts the key parts go to series instead of headers; the other types
 					// do the opposite. The script sees the label's values in whichever list the
 					// chart layout uses.
-					string[] strArr = zmBZ.split("#%$oz*&^", headerAndSeries);
+					string[] strArr = StringUtil.split("#%$oz*&^", headerAndSeries);
                     int i;
                     if (isR3D)
 					{
@@ -487,7 +487,7 @@ class z6lZ:z7lZ
 				case 8:  
 				case 10:  
 					string xString = l_component.getKey();
-					string[] xss = zmBZ.split("#%$oz*&^", xString);
+					string[] xss = StringUtil.split("#%$oz*&^", xString);
 					if (isR3D)
 					{
 						headers = new ChartPosition(xss.Length);
@@ -515,10 +515,10 @@ class z6lZ:z7lZ
 					// The key needs at least five parts: headers, series, two strings and a number
 					// parsed by _ttof. With fewer, tooltipData stays null and the script still
 					// runs with null data.
-					string[] strOld = zmBZ.split("#%$oz2*&^", key);
+					string[] strOld = StringUtil.split("#%$oz2*&^", key);
 					if (strOld.Length >= 5)
 					{
-						string[] headerss = zmBZ.split("#%$oz*&^", strOld[0]);
+						string[] headerss = StringUtil.split("#%$oz*&^", strOld[0]);
 						if (isR3D)
 						{
 							series = new ChartPosition(headerss.Length);
@@ -535,7 +535,7 @@ class z6lZ:z7lZ
 								headers.add(headerss[i], i);
 							}
 						}
-						string[] serieses = zmBZ.split("#%$oz*&^", strOld[1]);
+						string[] serieses = StringUtil.split("#%$oz*&^", strOld[1]);
 						if (isR3D)
 						{
 							headers = new ChartPosition(serieses.Length);

@@ -439,7 +439,7 @@ internal class zBvZ : ReportScriptNode {
         // Stored codes are split on the separator string and known codes are replaced by names;
         // the rest stay as digits. They are then joined with commas, e.g. items "1", "3", "4" give
         // "Label,Barcode,4".
-        items = zmBZ.split("#%$oz*&^", ((LabelComponent) comp).Xucbq());
+        items = StringUtil.split("#%$oz*&^", ((LabelComponent) comp).Xucbq());
         for (i = 0; i < items.Length; i++) {
           if (JavaStringMethods.equals(items[i], "1")) items[i] = "Label";
           else if (JavaStringMethods.equals(items[i], "2")) items[i] = "Image";
@@ -449,7 +449,7 @@ internal class zBvZ : ReportScriptNode {
           else if (JavaStringMethods.equals(items[i], "9")) items[i] = "QRBarcode";
           else if (JavaStringMethods.equals(items[i], "10")) items[i] = "DataMatrixBarcode";
         }
-        s = zmBZ.join(",", items);
+        s = StringUtil.join(",", items);
         return s;
       case 'n':
         return comp.X5Yq();

@@ -117,13 +117,13 @@ class zYlZ : OZCBaseComponent {
     // An empty list string leaves the name list empty, and findCompByName then returns at once.
     if (JavaStringMethods.length(strRightName) > 0) {
         // Names in the stored list are joined by the "#%$oz*&^" separator.
-        rightName = new OZList<string>(zmBZ.split("#%$oz*&^", strRightName));
+        rightName = new OZList<string>(StringUtil.split("#%$oz*&^", strRightName));
     }
 
     OZList<string> bottomName = new OZList<string>();
     string strBottomName = this.XPKq();
     if (JavaStringMethods.length(strBottomName) > 0) {
-        bottomName = new OZList<string>(zmBZ.split("#%$oz*&^", strBottomName));
+        bottomName = new OZList<string>(StringUtil.split("#%$oz*&^", strBottomName));
     }
 
     this.findCompByName(labels, rightLabels, rightName);

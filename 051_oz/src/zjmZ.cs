@@ -116,9 +116,9 @@ using System.Xml.Serialization;
 				return;
 
 			if(bIgnoreContains)
-				this.dataBandNames.add(zmBZ.split2(DataListSeparator, s));
+				this.dataBandNames.add(StringUtil.split2(DataListSeparator, s));
 			else
-				this.dataBandNames.add(zmBZ.split(DataListSeparator, s));
+				this.dataBandNames.add(StringUtil.split(DataListSeparator, s));
 			
 		}
 
@@ -148,7 +148,7 @@ using System.Xml.Serialization;
 					a.set(i, c);
 				}
 			}
-			return zmBZ.join(DataListSeparator, a);
+			return StringUtil.join(DataListSeparator, a);
 		}
 
 		/// <summary>

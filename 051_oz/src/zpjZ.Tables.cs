@@ -125,7 +125,7 @@ internal class zlkZ
             return;
         }
         xFpbQ = new OZList<zajZ>();
-        string[] arr = zmBZ.split(Separator, s);
+        string[] arr = StringUtil.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
             string item = zyuZ.Trim(arr[i]);
@@ -153,7 +153,7 @@ internal class zlkZ
             zajZ p = xFpbQ.get(i);
             arr.Add(zyuZ._toString(p.xT3Q) + " " + zyuZ._toString(p.xU3Q));
         }
-        return zmBZ.join(Separator, arr);
+        return StringUtil.join(Separator, arr);
     }
 
     /// <summary>
@@ -180,7 +180,7 @@ internal class zlkZ
             return null;
         }
         IntArray list = new IntArray();
-        string[] arr = zmBZ.split(Separator, s);
+        string[] arr = StringUtil.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
             list.push(zyuZ._ttoi(zyuZ.Trim(arr[i])));
@@ -199,7 +199,7 @@ internal class zlkZ
         {
             arr.Add(list.get(i).ToString());
         }
-        return zmBZ.join(Separator, arr);
+        return StringUtil.join(Separator, arr);
     }
 }
 
@@ -264,10 +264,10 @@ internal class ChartBaseValueTable
             return;
         }
         xBmbQ = new OZList<ChartBaseValue>();
-        string[] arr = zmBZ.split(Separator, s);
+        string[] arr = StringUtil.split(Separator, s);
         for (int i = 0; i < arr.Length; i++)
         {
-            string[] f = zmBZ.split(",", arr[i]);
+            string[] f = StringUtil.split(",", arr[i]);
             if (f.Length < 8)
             {
                 continue;
@@ -298,6 +298,6 @@ internal class ChartBaseValueTable
             arr.Add(b.xtmbQ + "," + b.xumbQ + "," + zyuZ._toString(b.xwmbQ) + "," + zyuZ._toString(b.xxmbQ) + "," + b.xvmbQ
                 + "," + zyuZ._toString(b.xymbQ) + "," + zyuZ._toString(b.xzmbQ) + "," + zyuZ._toString(b.xAmbQ));
         }
-        return zmBZ.join(Separator, arr);
+        return StringUtil.join(Separator, arr);
     }
 }

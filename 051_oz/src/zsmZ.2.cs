@@ -31,7 +31,7 @@ class zsmZ : OZDataBand
 		if (JavaStringMethods.length(s) < 1)
 			return;
 		
-		xMObQ.add(zmBZ.split2("#%$oz*&^", s));
+		xMObQ.add(StringUtil.split2("#%$oz*&^", s));
 	}
 	public OZList<string> X25q()
 	{
@@ -54,7 +54,7 @@ class zsmZ : OZDataBand
 			if (!zyuZ.isEmpty(v))
 				w[i] = v;
 		}
-		return zmBZ.join("#%$oz*&^", w);
+		return StringUtil.join("#%$oz*&^", w);
 
 	}
 	public void setGroupingFieldSortState(string s)
@@ -63,7 +63,7 @@ class zsmZ : OZDataBand
 		if (JavaStringMethods.length(s) < 1)
 			return;
 		
-		xNObQ.add(zmBZ.split2("#%$oz*&^", s));
+		xNObQ.add(StringUtil.split2("#%$oz*&^", s));
 	}
 	public OZList<string> X45q()
 	{
@@ -83,7 +83,7 @@ class zsmZ : OZDataBand
 			if (!zyuZ.isEmpty(v))
 				w[i] = v;
 		}
-		return zmBZ.join("#%$oz*&^", w);
+		return StringUtil.join("#%$oz*&^", w);
 
 	}
 	public void setGroupingFieldSortType(string s)
@@ -92,7 +92,7 @@ class zsmZ : OZDataBand
 		if (JavaStringMethods.length(s) < 1)
 			return;
 		
-		xOObQ.add(zmBZ.split2("#%$oz*&^", s));
+		xOObQ.add(StringUtil.split2("#%$oz*&^", s));
 	}
 	public OZList<string> X65q()
 	{
@@ -112,7 +112,7 @@ class zsmZ : OZDataBand
 			if (!zyuZ.isEmpty(v))
 				w[i] = v;
 		}
-		return zmBZ.join("#%$oz*&^", w);
+		return StringUtil.join("#%$oz*&^", w);
 
 	}
 	//属性設定

@@ -344,8 +344,8 @@ internal class zvwZ:ReportScriptNode {
 				case 'r':
 					// Comma-separated names are re-joined with the "#%$oz*&^" separator, which is
 					// the list format the component stores.
-					split=zmBZ.split(",",JavaStringMethods.toString(value));
-					tstr=zmBZ.join("#%$oz*&^",split);
+					split=StringUtil.split(",",JavaStringMethods.toString(value));
+					tstr=StringUtil.join("#%$oz*&^",split);
 					if(  comp is zYlZ  ){
 						((zYlZ)comp).setAutoBottomList(tstr);
 					}
@@ -768,7 +768,7 @@ internal class zvwZ:ReportScriptNode {
 					// Each comma-separated draw-type name is trimmed and replaced by its numeric
 					// code. The match is case-sensitive here, and names not in the table are kept
 					// as they are. The list is then joined with the "#%$oz*&^" separator.
-					split=zmBZ.split(",",value);
+					split=StringUtil.split(",",value);
 					for(n=0;n<split.Length;n++){
 						split[n]=zyuZ.TrimLeft(split[n]);
 						split[n]=zyuZ.TrimRight(split[n]);
@@ -780,7 +780,7 @@ internal class zvwZ:ReportScriptNode {
 						}else if(JavaStringMethods.equals(split[n],"QRBarcode"   )){split[n]="9";
 						}
 					}
-					tstr=zmBZ.join("#%$oz*&^",split);
+					tstr=StringUtil.join("#%$oz*&^",split);
 					if(  comp is LabelComponent ){
 						((LabelComponent)(comp)).setPTypeAllowString(tstr);
 					}
@@ -858,8 +858,8 @@ internal class zvwZ:ReportScriptNode {
 					}
 					return;
 				case 'r':		// rightlist
-					split=zmBZ.split(",",JavaStringMethods.toString(value));
-					tstr=zmBZ.join("#%$oz*&^",split);
+					split=StringUtil.split(",",JavaStringMethods.toString(value));
+					tstr=StringUtil.join("#%$oz*&^",split);
 					if(  comp is zYlZ  ){
 						((zYlZ)comp).setAutoRightList(tstr);
 					}
@@ -1008,7 +1008,7 @@ internal class zvwZ:ReportScriptNode {
 								// adds 4. For example, "ignorespace, nonasciiword" gives 6. A
 								// value with no known word gives 1, the same as "default".
 								flag=0;
-								split=zmBZ.split(",",zyuZ.valueOf(value));
+								split=StringUtil.split(",",zyuZ.valueOf(value));
 								for(n=0;n<split.Length;n++){
 									split[n]=zyuZ.Trim(split[n]);
 									if(  zyuZ.CompareNoCase(split[n],"ignorespace")==0){	
@@ -1448,7 +1448,7 @@ internal class zvwZ:ReportScriptNode {
 									// the method returns without storing the list, so the previous
 									// list is kept.
 									IntArray	ztList=new IntArray();
-									wZQueue = new OZList<String>(zmBZ.split(",",value));
+									wZQueue = new OZList<String>(StringUtil.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
 										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
@@ -1482,7 +1482,7 @@ internal class zvwZ:ReportScriptNode {
 									IntArray	ztList2=new IntArray();
 									// The same rule applies to symbol names (codes 1 to 26): a
 									// single unknown name discards the whole new list.
-									wZQueue = new OZList<String>(zmBZ.split(",",value));
+									wZQueue = new OZList<String>(StringUtil.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									for(n=0;n<durationWeeks;n=1+n){
 										wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
@@ -1530,7 +1530,7 @@ internal class zvwZ:ReportScriptNode {
 								// from RGBtoi. A blank entry still gets its separator, which keeps
 								// the positions of the other entries. For example,
 								// "#FF0000;;#0000FF" gives three slots with an empty middle slot.
-								wZQueue = new OZList<String>(zmBZ.split(";",value));
+								wZQueue = new OZList<String>(StringUtil.split(";",value));
 								value="";
 								for(n=0;n<wZQueue.GetCount();n++){
 									wZQueue.@set(n,zyuZ.Trim(wZQueue.@get(n)));
@@ -1565,7 +1565,7 @@ internal class zvwZ:ReportScriptNode {
 								// entry with no inner space throws.
 								if(  comp is OZChartComponent && JavaStringMethods.length(value)>0){
 									OZList<zajZ>	ztList4=new OZList<zajZ>();
-									wZQueue = new OZList<String>(zmBZ.split(",",value));
+									wZQueue = new OZList<String>(StringUtil.split(",",value));
 									durationWeeks=wZQueue.GetCount();
 									int spaceIndex=-1;
 									for(n=0;n<durationWeeks;n++){

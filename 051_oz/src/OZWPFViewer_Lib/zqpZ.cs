@@ -652,7 +652,7 @@ using OZWPFViewer_Lib;
                                         bRet = zupZ.IsNumberFormat(comp.getPattern());
                                         if (bRet)
                                         {
-                                            zxyZ fmt = new zxyZ();
+                                            FormatDigitsNumber fmt = new FormatDigitsNumber();
                                             fmt.applyPattern(comp.getPattern());
                                             bool bRef = true;
                                             double newVal = fmt.parse(pszCaption, ref bRef);

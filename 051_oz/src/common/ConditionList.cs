@@ -46,11 +46,11 @@ namespace common
             if (m_list != null) { m_list = null; }
             if (JavaStringMethods.length(s) < 1) return;
             
-            string[] toks = zmBZ.split("#%$oz*&^", s);
+            string[] toks = StringUtil.split("#%$oz*&^", s);
             if (m_list == null) m_list = new OZList<ConditionItem>();
             for (int i = 0; i < (int)toks.Length; ++i) {
                 if (!zyuZ.IsEmpty(toks[i])) {
-                    string[] items = zmBZ.split(" ", toks[i]);
+                    string[] items = StringUtil.split(" ", toks[i]);
                     ConditionItem aa=new ConditionItem();
                     // Fields are read by position with no count check, so a rule with fewer than
                     // four fields throws.
@@ -111,7 +111,7 @@ namespace common
 
             }
             // Uses the same separator setList splits on.
-            return zmBZ.join("#%$oz*&^", sl);
+            return StringUtil.join("#%$oz*&^", sl);
         }
     };
 

@@ -390,7 +390,7 @@ namespace OZ
                 // example, "SUM AVG" gives a count of 2. The labels and summary IDs are rebuilt to
                 // this new size, which discards any earlier ones, so this must come before
                 // SUMMARYID.
-                string[] parts = zmBZ.split(" ", v);
+                string[] parts = StringUtil.split(" ", v);
                 xhTbQ = parts.Length;
                 xfTbQ = new OZList<string>(xhTbQ);
                 int i;
@@ -413,7 +413,7 @@ namespace OZ
             { // 集計ID
                 // One ID is read for each aggregation, matched by position. If there are fewer
                 // parts than xhTbQ, the indexing fails.
-                string[] parts = zmBZ.split(" ", v);
+                string[] parts = StringUtil.split(" ", v);
                 int i;
                 for (i = 0; i < xhTbQ; i++)
                 {

@@ -43,8 +43,8 @@ namespace OZ
 
             // Texts and values are split separately, so entries pair up only by position. setTexts
             // and setValues replace the lists but leave the joined source strings unchanged.
-            texts = new OZList<string>(zmBZ.split("$OZ$", strDisplayText));
-            values = new OZList<string>(zmBZ.split("$OZ$", strValues));
+            texts = new OZList<string>(StringUtil.split("$OZ$", strDisplayText));
+            values = new OZList<string>(StringUtil.split("$OZ$", strValues));
             action = nAction;
             width = nWidth;
             mode = nMode;

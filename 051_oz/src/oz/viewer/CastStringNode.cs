@@ -62,6 +62,6 @@ namespace oz.viewer
         /*@egen(end_interpret)*/
       }
 
-      private static readonly zxyZ DOUBLE_STRING_FORMATTER = new zxyZ("#.#########");
+      private static readonly FormatDigitsNumber DOUBLE_STRING_FORMATTER = new FormatDigitsNumber("#.#########");
     }
 }

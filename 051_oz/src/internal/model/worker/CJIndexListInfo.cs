@@ -42,7 +42,7 @@ namespace @internal.model.worker
 				return;
 			}
 			
-			var dummy = zmBZ.split("#%$valnolin*&^", s);
+			var dummy = StringUtil.split("#%$valnolin*&^", s);
 
 			if (list == null) {
 				list = new IntArray();
@@ -63,7 +63,7 @@ namespace @internal.model.worker
 					dummy.@set(i, list.@get(i).ToString());
 				}
 			
-				return zmBZ.join("#%$valnolin*&^", dummy);
+				return StringUtil.join("#%$valnolin*&^", dummy);
 			} else {
 				return "";
 			}

@@ -33,7 +33,7 @@ namespace oz.client.util {
     /// has no trailing separator.
     /// </summary>
     public string getAllKey() {
-      string akey = zmBZ.join(di, keys);
+      string akey = StringUtil.join(di, keys);
       if (keys.length() > 0)
         akey += di;
       return akey;

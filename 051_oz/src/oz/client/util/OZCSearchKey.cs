@@ -38,7 +38,7 @@ namespace oz.client.util {
 
     public string toString() {
       if (ReferenceEquals(keys, null)) return "null";
-      string firstKey = zmBZ.join(" ", keys);
+      string firstKey = StringUtil.join(" ", keys);
       // When there is at least one position, the text starts with a space, e.g. " A B".
       if (keys.length() > 0) firstKey = " " + firstKey;
       return firstKey;

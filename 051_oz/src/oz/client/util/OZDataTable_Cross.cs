@@ -596,7 +596,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
 
                             for (int ii = 0; ii < saTmp.Count(); ii++ )
                             {
@@ -663,7 +663,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
 
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
@@ -724,7 +724,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
 
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
@@ -791,7 +791,7 @@ namespace oz.client.util
                             if (JavaStringMethods.length(data.get(i).get(j)) > 0)
                             {
                                 strTmp = data.get(i).get(j);
-                                saTmp = zmBZ.split("\n", strTmp);
+                                saTmp = StringUtil.split("\n", strTmp);
 
                                 for (int ii = 0; ii < saTmp.Count(); ii++)
                                 {
@@ -1265,7 +1265,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
@@ -1332,7 +1332,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
@@ -1395,7 +1395,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 strTmp = saTmp[ii];
@@ -1457,7 +1457,7 @@ namespace oz.client.util
                         if (!JavaStringMethods.equals(data.get(i).get(j), "^%OZ_VIRTUAL_NULL$#"))
                         {
                             strTmp = data.get(i).get(j);
-                            saTmp = zmBZ.split("\n", strTmp);
+                            saTmp = StringUtil.split("\n", strTmp);
                             for (int ii = 0; ii < saTmp.Count(); ii++)
                             {
                                 cc++;

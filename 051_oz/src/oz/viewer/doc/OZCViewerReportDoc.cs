@@ -3024,7 +3024,7 @@ namespace oz.viewer.doc {
 				// Parameters arrive as "name=value" entries separated by "$OZ$". Only the first
 				// '=' splits, so values may contain '='. Entries with no name (pos 0) or no '='
 				// are dropped.
-				String[] strValues = zmBZ.split("$OZ$", paraminfo);
+				String[] strValues = StringUtil.split("$OZ$", paraminfo);
 				foreach (String strValue in strValues) {
 					if (!zyuZ.IsEmpty(strValue)) {
 						int pos = strValue.IndexOf("=");
@@ -3250,7 +3250,7 @@ namespace oz.viewer.doc {
 				return null;
 			}
 
-			String[] strKeys = zmBZ.split(".", strFormID);
+			String[] strKeys = StringUtil.split(".", strFormID);
 			if (strKeys.Length < 1) {
 				return null;
 			}

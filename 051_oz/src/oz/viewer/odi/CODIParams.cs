@@ -191,7 +191,7 @@ namespace oz.viewer.odi
 		/// </summary>
 		public void SetSetNames(string str_odi_set_names)
 		{
-			var ary = zmBZ.split(",", str_odi_set_names);
+			var ary = StringUtil.split(",", str_odi_set_names);
 			int i;
 			int n = ary.Length;
 
@@ -211,7 +211,7 @@ namespace oz.viewer.odi
 		/// </summary>
 		public void SetHiddenSet(string str_hidden_sets)
 		{
-			var ary = zmBZ.split(",", str_hidden_sets);
+			var ary = StringUtil.split(",", str_hidden_sets);
 			int i;
 			int n = ary.Length;
 

@@ -251,7 +251,7 @@ namespace oz.viewer.opt{
 			if (zyuZ.IsEmpty(str)) { return; }
 			m_arrPenColors.RemoveAll();
 
-			string[] list = zmBZ.split(",", str);
+			string[] list = StringUtil.split(",", str);
 			for (int i = 0; i < list.Length; i++) m_arrPenColors.Add(list[i]);
 
 			if (m_arrPenColors.GetCount() > 0) {	// 첫값을 Pen 의 초기 Color 값으로 지정함
@@ -279,7 +279,7 @@ namespace oz.viewer.opt{
 			if (zyuZ.IsEmpty(str)) { return; }
 			m_arrHPenColors.RemoveAll();
 
-			string[] list = zmBZ.split(",", str);
+			string[] list = StringUtil.split(",", str);
 			for (int i = 0; i < list.Length; i++) m_arrHPenColors.Add(list[i]);
 
 			if (m_arrHPenColors.GetCount() > 0) {	// 첫값을 HighlightPen 의 초기 Color 값으로 지정함

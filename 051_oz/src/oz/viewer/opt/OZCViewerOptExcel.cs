@@ -486,7 +486,7 @@ namespace oz.viewer.opt
 			string strTemp;
 			// Items are separated by spaces, and within an item a comma splits start from end. For
 			// example, "3,5 8" pushes indexes 2, 3, 4 and 7.
-			string[] result = zmBZ.split(" ", strRemoveRange);
+			string[] result = StringUtil.split(" ", strRemoveRange);
 			// Splitting an empty string gives one empty item. That item is dropped so that empty
 			// input yields an empty list.
 			if (result.Length == 1 && JavaStringMethods.length(result[0]) == 0) result = new string[0];
@@ -549,7 +549,7 @@ namespace oz.viewer.opt
 			string strTemp;
 			// Items are separated by commas, and a hyphen splits start from end. For example,
 			// "3-5,7" pushes indexes 2, 3, 4 and 6.
-			string[] result = zmBZ.split(",", strRemoveRanges);
+			string[] result = StringUtil.split(",", strRemoveRanges);
 			// Empty input produces an empty list, which still turns row removal on below.
 			if (result.Length == 1 && JavaStringMethods.length(result[0]) == 0) result = new string[0];
 			for (int i = 0; i < result.Length; i++) {

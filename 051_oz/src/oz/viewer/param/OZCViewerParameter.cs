@@ -5155,7 +5155,7 @@ namespace oz.viewer.param
 			if (size == 0) return;
 			tmp = tmp.ToLower();
 
-			OZList<string> tokens = new OZList<string>(zmBZ.split(",", tmp));
+			OZList<string> tokens = new OZList<string>(StringUtil.split(",", tmp));
 			for (int i = 0; i < tokens.GetSize(); i++)
 			{
 				string token = tokens.GetAt(i);

@@ -57,7 +57,7 @@ namespace oz.viewer.param
             {
                 strparam = zyuZ.Replace(strparam, "\r\n", "\n");
             }
-            String[] tokens = zmBZ.split(strSeparator, strparam);
+            String[] tokens = StringUtil.split(strSeparator, strparam);
             foreach (String strToken in tokens)
             {
                 if (strToken == null || JavaStringMethods.equals(strToken.Trim(), ""))

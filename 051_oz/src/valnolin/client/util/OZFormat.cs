@@ -176,7 +176,7 @@ namespace oz.client.util {
                             return parsePattern(got, salpattern, d);
                         } else {
                             String spattern = numberPattern;
-                            zxyZ df = new zxyZ();
+                            FormatDigitsNumber df = new FormatDigitsNumber();
                             try {
                                 // Unlike the double path below, the compatibility flag is not
                                 // passed here.
@@ -205,7 +205,7 @@ namespace oz.client.util {
                         return parsePattern(got, salpattern, dd);
                     } else {
                         String spattern = numberPattern;
-                        zxyZ df = new zxyZ();
+                        FormatDigitsNumber df = new FormatDigitsNumber();
                         try {
                             df.applyPattern(spattern, bFomatCompatibility);
                         } catch (Exception e2) {
@@ -267,7 +267,7 @@ namespace oz.client.util {
                 return parsePattern(got, spattern, number);
             } else {
                 spattern = numberPattern;
-                zxyZ df = new zxyZ();
+                FormatDigitsNumber df = new FormatDigitsNumber();
                 df.applyPattern(spattern);
                 return df.format(number);
             }
@@ -381,7 +381,7 @@ namespace oz.client.util {
                     }
                 } else if (JavaStringMethods.charAt(type, 1) == '2') {
                     if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
-                        zxyZ df = new zxyZ();
+                        FormatDigitsNumber df = new FormatDigitsNumber();
                         df.applyPattern(numberPattern);
                         // Thresholds are tested on the magnitude, but the signed value is divided,
                         // so negatives keep their sign: -2500 with "121" is divided to -2.5 and
@@ -417,7 +417,7 @@ namespace oz.client.util {
                     }
                 } else if (JavaStringMethods.charAt(type, 1) == '3') {
                     if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
-                        zxyZ df = new zxyZ();
+                        FormatDigitsNumber df = new FormatDigitsNumber();
                         df.applyPattern(numberPattern);
                         double dd = Math.Abs(number);
                         int ndigit = -1;
@@ -450,7 +450,7 @@ namespace oz.client.util {
                     }
                 } else if (JavaStringMethods.charAt(type, 1) == '5') {
                     if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
-                        zxyZ df = new zxyZ();
+                        FormatDigitsNumber df = new FormatDigitsNumber();
                         df.applyPattern(numberPattern);
                         double dd = Math.Abs(number);
                         int ndigit = -1;
@@ -486,7 +486,7 @@ namespace oz.client.util {
 
             }
 
-            zxyZ df2 = new zxyZ();
+            FormatDigitsNumber df2 = new FormatDigitsNumber();
             df2.applyPattern(numberPattern);
             return df2.format(number);
         }
@@ -505,7 +505,7 @@ namespace oz.client.util {
                 }
                 else if (JavaStringMethods.charAt(type, 1) == '2') {
                     if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
-                        zxyZ df = new zxyZ();
+                        FormatDigitsNumber df = new FormatDigitsNumber();
                         df.applyPattern(numberPattern);
                         decimal dd = Math.Abs(number);
                         int ndigit = -1;
@@ -545,7 +545,7 @@ namespace oz.client.util {
                 }
                 else if (JavaStringMethods.charAt(type, 1) == '3') {
                     if (JavaStringMethods.charAt(type, 2) == '1' || JavaStringMethods.charAt(type, 2) == '2') {
-                        zxyZ df = new zxyZ();
+                        FormatDigitsNumber df = new FormatDigitsNumber();
                         df.applyPattern(numberPattern);
                         decimal dd = Math.Abs(number);
                         int ndigit = -1;
@@ -585,7 +585,7 @@ namespace oz.client.util {
                 numberPattern = "#,###.###";
             }
 
-            zxyZ df2 = new zxyZ();
+            FormatDigitsNumber df2 = new FormatDigitsNumber();
             df2.applyPattern(numberPattern);
             return df2.format(number);
         }

@@ -48,7 +48,7 @@ namespace oz.viewer.frame
 			if (bAt)
 			{
 				string str_index = JavaStringMethods.substring(strCmd, nIndex + 1, JavaStringMethods.length(strCmd));
-				zmBZ.split(",", str_index, lstIndices);
+				StringUtil.split(",", str_index, lstIndices);
 			}
 			else if (bAll)
 			{

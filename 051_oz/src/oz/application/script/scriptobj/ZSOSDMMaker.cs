@@ -721,7 +721,7 @@ namespace oz.application.script.scriptobj
                 string strHostContent = datasets.GetAt(j);
                 rows.Clear();
 
-                zmBZ.split(rowSep, strHostContent, rows); //열리스트 얻음.
+                StringUtil.split(rowSep, strHostContent, rows); //열리스트 얻음.
                 OZList<OZField> fields = dset_info.dset.getFieldList();
                 if (dset_info.detailSetInfos == null || dset_info.detailSetInfos.size() < 1)
                 {
@@ -749,7 +749,7 @@ namespace oz.application.script.scriptobj
                         {
                             string row = rows[i];
                             columns = new OZList<string>();
-                            zmBZ.split(colSep, row, columns); //열 한개의 데이터 얻음.
+                            StringUtil.split(colSep, row, columns); //열 한개의 데이터 얻음.
                             // Short rows are dropped. Long rows are cut to the field count. For
                             // example, 5 columns against 3 fields keeps the first 3.
                             if (columns.length() < fieldLength)
@@ -821,7 +821,7 @@ namespace oz.application.script.scriptobj
                                 hcMD = null;
 
                                 columns = new OZList<string>();
-                                zmBZ.split(colSep, row, columns);
+                                StringUtil.split(colSep, row, columns);
 
                                 if (columns.length() < fieldLength)
                                 {
@@ -845,7 +845,7 @@ namespace oz.application.script.scriptobj
 
                                 //Detail로 존재하는 상황
                                 columns = new OZList<string>();
-                                zmBZ.split(colSep, row, columns);
+                                StringUtil.split(colSep, row, columns);
                                 if (columns.GetCount() < detailColCount)
                                 {
                                     columns = null;
@@ -874,7 +874,7 @@ namespace oz.application.script.scriptobj
                 OZList<OZField> fields = parameterDs.getFieldList();
                 OZList<string> d = new OZList<string>();
 
-                zmBZ.split(colSep, strDefaultParamData, d);
+                StringUtil.split(colSep, strDefaultParamData, d);
                 int fieldLength = fields.size();
                 // Too few parameter columns drop the parameter row altogether; extras are cut. The
                 // column separator is also used here.

@@ -73,7 +73,7 @@ namespace oz.client.shape.cmd
 			if (JavaStringMethods.length(sValues) > 0)
 			{
 				OZList<zajZ> vc = new OZList<zajZ>();
-				string[] sAry = zmBZ.split(",", sValues);
+				string[] sAry = StringUtil.split(",", sValues);
 				int aMax = sAry.Length;
 				
 				int idx = -1;
@@ -180,7 +180,7 @@ namespace oz.client.shape.cmd
 			if (JavaStringMethods.length(sValues) != 0)
 			{
 				IntArray chAry = new IntArray();
-				string[] sAry = zmBZ.split(",", sValues);
+				string[] sAry = StringUtil.split(",", sValues);
 				int aMax = sAry.Length;
 				for (int i = 0; i < aMax; i++)
 				{
@@ -458,7 +458,7 @@ namespace oz.client.shape.cmd
 			if (JavaStringMethods.length(sValues) != 0)
 			{
 				IntArray chAry = new IntArray();
-				string[] sAry = zmBZ.split(",", sValues);
+				string[] sAry = StringUtil.split(",", sValues);
 				int aMax = sAry.Length;
 				for (int i = 0; i < aMax; i++)
 				{

@@ -894,7 +894,7 @@ namespace oz.client.shape.cmd
 				if (object.Equals(bands, null) || bands.GetCount() == 0) {
 					return "";
 				}
-				return zmBZ.join(",", bands);
+				return StringUtil.join(",", bands);
 			}
 			return "";
 		}
@@ -906,7 +906,7 @@ namespace oz.client.shape.cmd
 				OZList<string> bands = ((OZCReport)m_pComp).getNameList();
 				// An empty or null input yields an empty ordered list, so setDataBandName receives
 				// an empty join.
-				string[] names = zmBZ.split(",", str);
+				string[] names = StringUtil.split(",", str);
 				OZList<string> ordered = new OZList<string>();
 				// Names keep the caller's order, not the order of the existing list. Names not
 				// found in the current band list are dropped. A name given twice is added twice,
@@ -925,7 +925,7 @@ namespace oz.client.shape.cmd
 				// The selected names are joined with "#%$oz*&^" rather than a comma, so this
 				// separator must match what setDataBandName splits on. A band name containing that
 				// sequence would be split apart.
-				string joined = zmBZ.join("#%$oz*&^", ordered.toArray());
+				string joined = StringUtil.join("#%$oz*&^", ordered.toArray());
 				((OZCReport)m_pComp).setDataBandName(joined, false);
 			}
 		}

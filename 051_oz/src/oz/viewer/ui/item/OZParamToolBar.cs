@@ -4,7 +4,7 @@ namespace oz.viewer.ui.item {
 	using ParamToolBarDef = zWmZ;
 	using OptionList = ParameterList;
 	using UserInfoElement = OZDataObject;
-	using ArrayUtil = zmBZ;
+	using ArrayUtil = StringUtil;
 
     /// <summary>
     /// Builds the report parameter inputs shown on the toolbar from the template's parameter

@@ -549,7 +549,7 @@ namespace valnolin.client.data.forminput
                 string valueName = this.getParamName();
                 // For example, a name "a.b" splits into ["a","b"], and that path is then looked up
                 // in the variable tree.
-                string[] strs = zmBZ.split(".", valueName);
+                string[] strs = StringUtil.split(".", valueName);
                 if (strs.Length > 0)
                 {
                     if (this.xmjbQ.x1WbQ != null)

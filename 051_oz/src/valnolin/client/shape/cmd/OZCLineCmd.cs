@@ -41,7 +41,7 @@ namespace valnolin.client.shape.cmd
             }
             lineDash = zyuZ.CMD_Check_String(lineDash);
             string[] strArray;
-            strArray = zmBZ.split(" ", lineDash);
+            strArray = StringUtil.split(" ", lineDash);
             // Input that does not split into exactly two parts leaves dash and gap unchanged, but
             // the page is still repainted.
             if(strArray.Length == 2)

@@ -21,7 +21,7 @@ namespace valnolin.client.shape.cmd {
                 if (bandNames == null || bandNames.GetCount() == 0) {
                     return "";
                 }
-                return zmBZ.join(",", bandNames);
+                return StringUtil.join(",", bandNames);
             }
             return "";
         }
@@ -35,7 +35,7 @@ namespace valnolin.client.shape.cmd {
                 str = zyuZ.CMD_Check_String(str);
                 ((z7mZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
                 OZList<string> bandNames = ((z7mZ)m_pComp).X62q();
-                string[] orderItems = zmBZ.split(",", str);
+                string[] orderItems = StringUtil.split(",", str);
                 OZList<string> orderedNames = new OZList<string>();
                 for (int i = 0; i < orderItems.Length; i++) {
                     string item = zyuZ.Trim(orderItems[i]);
@@ -50,7 +50,7 @@ namespace valnolin.client.shape.cmd {
                 }
                 // The names are joined with this separator rather than commas before they are
                 // stored as the data band name.
-                string newBandName = zmBZ.join("#%$valnolin*&^", orderedNames.toArray());
+                string newBandName = StringUtil.join("#%$valnolin*&^", orderedNames.toArray());
                 ((z7mZ)m_pComp).setDataBandName(newBandName, false);
             }
         }

@@ -224,7 +224,7 @@ class OZChartRootCmd {
 			String mb = zyuZ.ChangeType_Bstr(null, mouseButton, "Left");
 
 			int mouse = 0;
-			foreach (String param in zmBZ.split(",", mb)) {
+			foreach (String param in StringUtil.split(",", mb)) {
 				mb = zyuZ.Trim(param);
 				if( zyuZ.CompareNoCase(mb,"Left")==0){
 					mouse |= 1;
