@@ -1,4 +1,3 @@
-global using zwkZ = BarDataShape;
 /// <summary>
 /// Base shape for a bar's data point. Holds the bar rectangle, an optional data label and, for
 /// label position 10 only, a leader line. Subclasses supply the geometry for hit testing and

@@ -68,7 +68,7 @@ using OZ.Util;
         /// <summary>
         /// The whole file is read into zipData before the decoder is created.
         /// </summary>
-        public override void ReadData(zuuZ file)
+        public override void ReadData(ByteArrayStream file)
         {
             int nSize = file.available();
             zipData = new byte[nSize];

@@ -1,4 +1,3 @@
-global using zumZ = CheckBoxInputComponent;
 using common.io;
 using oz.client.util;
 

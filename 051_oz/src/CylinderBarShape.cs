@@ -2,7 +2,7 @@
 /// Cylinder bar shape: an end ellipse at each horizontal edge of the bounds, joined by a body
 /// outline built from their extreme points.
 /// </summary>
-internal class CylinderBarShape : zwkZ {
+internal class CylinderBarShape : BarDataShape {
 
 	private const int EdgeDivisor = 10;
 

@@ -215,7 +215,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
 
     private static OZList<byte> SHA1Hash(OZList<byte> input)
     {
-        zxcZ mySHA1 = new zxcZ();
+        OZSHA1 mySHA1 = new OZSHA1();
         byte[] bytles = mySHA1.ComputeHash(input.toArray());
         OZList<byte> Hash = new OZList<byte>(bytles);
         return Hash;
@@ -306,7 +306,7 @@ internal class EncryptedOutputStream : java.io.FilterOutputStream
             byte[] bytes = BitConverter.GetBytes(i);
             System.Array.Copy(bytes, pre_alloc_buff, 4);
             System.Array.Copy(hashbuf, 0, pre_alloc_buff, 4, hashedSize);
-            zxcZ sha1 = new zxcZ();
+            OZSHA1 sha1 = new OZSHA1();
             // The first pass hashes the initial salted hash; after that every hash is 20 bytes, so
             // the length is fixed from then on.
             hashbuf = sha1.ComputeHash(pre_alloc_buff, 0, hashedSize + 4);

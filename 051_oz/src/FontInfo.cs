@@ -1,4 +1,3 @@
-global using zurZ = ZOneFontInfo;
 
 /// <summary>
 /// Font description for a character shape: id (xeEcQ), face id (xfEcQ), face name, size, colour,

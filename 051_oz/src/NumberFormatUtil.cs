@@ -1,4 +1,3 @@
-global using zupZ = NumberFormatUtil;
 using System;
 
 /// <summary>

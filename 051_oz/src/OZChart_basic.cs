@@ -1,4 +1,3 @@
-global using zujZ = OZChart_basic;
 using System;
 using oz.client.util;
 

@@ -1,4 +1,3 @@
-global using zukZ = OZColumnTypeCell;
 using OZBarPiece = BarDataShape;
 using OZRect = oz.@internal.OZRect;
 using OZChart = ChartProperty;

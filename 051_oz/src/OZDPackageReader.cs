@@ -31,7 +31,7 @@ internal class OZDPackageReader : OZDReader
         return x6oQ.IsCorrectPassword(pFile);
     }
 
-    public override void ReadData(zuuZ file)
+    public override void ReadData(ByteArrayStream file)
     {
         if (!x6oQ.Open(file))
         {

@@ -8,7 +8,7 @@ abstract class OZDReader : zjcZ
     protected string fileName;
     public abstract bool HasMoreOZZ();
     public abstract OZZEntry GetOZZ(int nMaxRevision, int nMaxMilestone);
-    public abstract void ReadData(zuuZ file);
+    public abstract void ReadData(ByteArrayStream file);
     public OZDReader()
     {
     }
@@ -41,7 +41,7 @@ abstract class OZDReader : zjcZ
         Read(pFile);
     }
     ///////////////////////////////////////////////////
-    public virtual void ReadHeader(zuuZ pFile)
+    public virtual void ReadHeader(ByteArrayStream pFile)
     {
         if(zkcZ.Xteq())
         {
@@ -91,7 +91,7 @@ abstract class OZDReader : zjcZ
         X4dq().SetModiMD(bytebuffer1.XW6bq(), 20);
         bytebuffer1 = null;
     }
-    public void Read(zuuZ pFile)
+    public void Read(ByteArrayStream pFile)
     {
         ReadHeader(pFile);
         ByteArrayStream bytebuffer = new ByteArrayStream(pFile.available());
@@ -143,7 +143,7 @@ abstract class OZDReader : zjcZ
         return true;
     }
     ///////////////////////////////////////////////////
-    public void Save(zvuZ file, ByteArrayStream buf, int size)
+    public void Save(ByteArrayStream file, ByteArrayStream buf, int size)
     {
         file.writeBytes(buf, 0, size);
     }

@@ -226,7 +226,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 53: {
-                                comp = new zumZ(this, ins, version);
+                                comp = new CheckBoxInputComponent(this, ins, version);
                             }
                             break;
                         case 54: {
@@ -428,7 +428,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 53: {
-                                comp = new zumZ(this, ins, version, props);
+                                comp = new CheckBoxInputComponent(this, ins, version, props);
                             }
                             break;
                         case 54: {
@@ -3121,7 +3121,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             return "";
         }
         TextBuilder context = new TextBuilder();
-        zvCZ r = zyCZ.create(p, 3);
+        zvCZ r = ViewFactory.create(p, 3);
         if (bIgnoreRevision) {
             r.IgnoreRevision();
         }
@@ -3464,7 +3464,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 53: {
-                    cInput = new zumZ(this);
+                    cInput = new CheckBoxInputComponent(this);
                 }
                 break;
             case 54: {

@@ -1,4 +1,3 @@
-global using zvnZ = OZRadioButton;
 
 using System;
 using System.Windows;

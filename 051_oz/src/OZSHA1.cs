@@ -1,4 +1,3 @@
-global using zxcZ = OZSHA1;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 

@@ -210,8 +210,8 @@ internal class OZViewerDesignEventHandler : zLiZ
 						zUmZ uicomp = (zUmZ)comp;
 						if (((zViZ)wcomp).XlCq() != null && ((OZInputRadioButton)uicomp).IsCorrectGroup(name, page))
 						{
-							((zvnZ)((zViZ)wcomp).XlCq()).setSelected(((OZInputRadioButton)uicomp).Xx6q());
-							((zvnZ)((zViZ)wcomp).XlCq()).repaint();
+							((OZRadioButton)((zViZ)wcomp).XlCq()).setSelected(((OZInputRadioButton)uicomp).Xx6q());
+							((OZRadioButton)((zViZ)wcomp).XlCq()).repaint();
 						}
 					}
 				}

@@ -1,7 +1,7 @@
 using System;
 using oz.client.util;
 
-internal class PieChartPainter : zujZ {
+internal class PieChartPainter : OZChart_basic {
 	protected OZChartModel1 pieModel;
 
 	public PieChartPainter (zzhZ pDC, OZDefaultChartModel m, ChartProperty prop, ChartLayers thisPage, zAkZ app): 

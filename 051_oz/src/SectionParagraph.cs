@@ -3,7 +3,7 @@
 /// segments, then section definition and detail when this is a section paragraph, then
 /// header/footer controls and other controls, each followed by its child records.
 /// </summary>
-internal class SectionParagraph : zxrZ
+internal class SectionParagraph : StreamWritable
 {
     private ParaHeader paraHeader = null;
     private ParaText paraText = null;
@@ -117,7 +117,7 @@ internal class SectionParagraph : zxrZ
         for (i = 0; i < headerFooterCtrls.GetCount(); i++)
         {
             headerFooterCtrls.GetAt(i).writeToStream(stream);
-            OZList<zxrZ> list = headerFooterCtrls.GetAt(i).X1Pbq();
+            OZList<StreamWritable> list = headerFooterCtrls.GetAt(i).X1Pbq();
             for (int n = 0; n < list.GetCount(); n++)
             {
                 list.GetAt(n).writeToStream(stream);
@@ -127,7 +127,7 @@ internal class SectionParagraph : zxrZ
         for (i = 0; i < ctrls.GetCount(); i++)
         {
             ctrls.GetAt(i).writeToStream(stream);
-            OZList<zxrZ> list = ctrls.GetAt(i).X1Pbq();
+            OZList<StreamWritable> list = ctrls.GetAt(i).X1Pbq();
             for (int n = 0; n < list.GetCount(); n++)
             {
                 list.GetAt(n).writeToStream(stream);

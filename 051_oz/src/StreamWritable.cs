@@ -1,4 +1,3 @@
-global using zxrZ = StreamWritable;
 /// <summary>
 /// Base for records that serialize themselves into an output stream.
 /// </summary>

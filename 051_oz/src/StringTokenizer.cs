@@ -1,4 +1,3 @@
-global using zvyZ = StringTokenizer;
 using System;
 using JavaString = JavaStringMethods;
 

@@ -1,4 +1,3 @@
-global using zxCZ = VectorImageWriter;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -1,4 +1,3 @@
-global using zyCZ = ViewFactory;
 class ViewFactory
 {
 	/// <summary>
@@ -12,7 +11,7 @@ class ViewFactory
 		case 2:
 			return new zwCZ(image);
 		case 3:
-			return new zxCZ(image);		// 백지 page에 View background 출력(벡터)
+			return new VectorImageWriter(image);		// 백지 page에 View background 출력(벡터)
 		}
 
 		return null;

@@ -501,18 +501,18 @@ internal partial class zOrZ
             // When Xu6q is 2 no side margin is reserved. Otherwise the chart item width Xp6q plus
             // a gap of 2 is added on the side Xs6q names (0 for left, 2 for right). A left margin
             // of 3 with width 20 gives 25 before scaling.
-            if (((zumZ)pOneComp).Xu6q() != 2)
+            if (((CheckBoxInputComponent)pOneComp).Xu6q() != 2)
             {
-                if (((zumZ)pOneComp).Xs6q() == 0) 
+                if (((CheckBoxInputComponent)pOneComp).Xs6q() == 0) 
                 {
                     // 차트항목을 왼쪽에 배치한 경우
                     // 차트항목 폭:X6, 여분:2
-                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + ((zumZ)pOneComp).Xp6q() + 2.0) * xJJcQ * xKJcQ);
-                } else if (((zumZ)pOneComp).Xs6q() == 2) 
+                    nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + ((CheckBoxInputComponent)pOneComp).Xp6q() + 2.0) * xJJcQ * xKJcQ);
+                } else if (((CheckBoxInputComponent)pOneComp).Xs6q() == 2) 
                 {
                     // 차트항목업을 오른쪽 배치한 경우
                     // 차트항목 폭:X6, 여분:2
-                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + ((zumZ)pOneComp).Xp6q() + 2.0) * xJJcQ * xKJcQ);
+                    nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + ((CheckBoxInputComponent)pOneComp).Xp6q() + 2.0) * xJJcQ * xKJcQ);
                 }
             }
         } else if (nType == 52) 
@@ -633,7 +633,7 @@ internal partial class zOrZ
 
             nFontInfoInd = x6IcQ.size();
             x6IcQ.put(key2, nFontInfoInd);
-            xrJcQ.AddTail(new zurZ(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
+            xrJcQ.AddTail(new ZOneFontInfo(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
             return nFontInfoInd;
         }
 
@@ -644,7 +644,7 @@ internal partial class zOrZ
         nFontInfoInd = x6IcQ.size();
         x6IcQ.put(key2, nFontInfoInd);
 
-        xrJcQ.AddTail(new zurZ(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
+        xrJcQ.AddTail(new ZOneFontInfo(nFontInfoInd, nFontNameInd, fontUniqueName, fontSize, rgb, isBold, isItalic, bUnderLine, bSuper, bSub, spacing, stretch));
         return nFontInfoInd;
     }
 

@@ -1,4 +1,4 @@
-class z2kZ : zwkZ
+class z2kZ : BarDataShape
 {
     protected int x6pbQ;
     public z2kZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos) 

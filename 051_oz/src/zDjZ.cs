@@ -330,7 +330,7 @@ internal class zDjZ : zBjZ
 				labels.Add(labels.xsmbQ.GetAt(index));
 				if (showToolTip && labels.xsmbQ.GetAt(index).IsVisible())
 				{
-					xEmbQ.addToolTip((zwkZ)labels.xsmbQ.GetAt(index));
+					xEmbQ.addToolTip((BarDataShape)labels.xsmbQ.GetAt(index));
 				}
 			}
 		}

@@ -157,14 +157,14 @@ class zEjZ : zBjZ {
         int k;
 
         bool _charttooltip = xlmbQ.XaYq();
-        zwkZ newComp = null;
+        BarDataShape newComp = null;
 
         // When xpnbQ is set, categories are walked in reverse so the component order matches the
         // reversed positions in basicSeries.
         if (xpnbQ) {
             for (i = x3mbQ - 1; i >= 0; i--) {
                 for (k = 0; k < count; ++k) {
-                    newComp = (zwkZ)ab_comps.GetAt(k * x3mbQ + i);
+                    newComp = (BarDataShape)ab_comps.GetAt(k * x3mbQ + i);
                     if (newComp != null) {
                         if (ac_minus.GetAt(k * x3mbQ + i)) {
                             xrmbQ.xppbQ.InsertAt(0, newComp);
@@ -185,7 +185,7 @@ class zEjZ : zBjZ {
         else {
             for (i = 0; i < x3mbQ; ++i) {
                 for (k = 0; k < count; ++k) {
-                    newComp = (zwkZ)ab_comps.GetAt(k * x3mbQ + i);
+                    newComp = (BarDataShape)ab_comps.GetAt(k * x3mbQ + i);
                     if (newComp != null) {
                         if (ac_minus.GetAt(k * x3mbQ + i)) {
                             xrmbQ.xppbQ.InsertAt(0, newComp);
@@ -648,7 +648,7 @@ class zEjZ : zBjZ {
             // The label uses the accumulated value (a stack total or a percentage), not the raw
             // input.
             ChartDataPoint tooTip = setTooltipDataLabel(series, data);
-            zwkZ newComp = null;
+            BarDataShape newComp = null;
 
             switch (pattern) {
                 case 201:

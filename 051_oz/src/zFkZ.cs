@@ -141,7 +141,7 @@ internal class zFkZ: zCkZ
 					OZList<OZChartItem> k = t.xLqbQ.XeGq();
 					if(i >= k.GetCount()) continue;	//label count may differ in each chart
 					
-					zwkZ labelSets = (zwkZ) k.GetAt(i);
+					BarDataShape labelSets = (BarDataShape) k.GetAt(i);
 					if(!labelSets.XaGq()) continue;
 
 					OZChartLabel label = labelSets.GetLabel();
@@ -169,7 +169,7 @@ internal class zFkZ: zCkZ
 						OZList<OZChartItem> k = t.xLqbQ.XeGq();
 						if(i >= k.GetCount()) continue;	//label count may differ in each chart
 						
-						zwkZ labelSets = (zwkZ) k.GetAt(i);
+						BarDataShape labelSets = (BarDataShape) k.GetAt(i);
 						if(!labelSets.XaGq()) continue;
 	
 						OZChartLabel label = labelSets.GetLabel();

@@ -3,7 +3,7 @@
 /// endnote shapes, the page border fills (both, even and odd pages) and the page backgrounds with
 /// their paragraphs.
 /// </summary>
-internal class zGrZ : zxrZ
+internal class zGrZ : StreamWritable
 {
     private SectionDefineCtrl sectionDefine;
     private PageDef pageDef;

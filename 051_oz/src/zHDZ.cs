@@ -1,5 +1,3 @@
-global using zuuZ = ByteArrayStream;
-global using zvuZ = ByteArrayStream;
 
 /// <summary>
 /// Reads a zip archive entry by entry: XdAcq moves to the next entry (null after the last),

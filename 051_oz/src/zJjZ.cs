@@ -267,7 +267,7 @@ internal class zJjZ : zKjZ {
             for (int x = _valuePoint.seriesValueList.GetCount() - 1; x > -1; x--) {
                 _valuePoint.Add(_valuePoint.seriesValueList.GetAt(x));
                 if (showToolTip && _valuePoint.seriesValueList.GetAt(x).IsVisible()) {
-                    this.eventHandler.addToolTip((zwkZ)_valuePoint.seriesValueList.GetAt(x));
+                    this.eventHandler.addToolTip((BarDataShape)_valuePoint.seriesValueList.GetAt(x));
                 }
             }
 

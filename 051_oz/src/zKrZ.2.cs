@@ -16,7 +16,7 @@ internal class zKrZ : IDisposable
   private OZList<string> fileList;
   private JavaMap<string, int> fontMap;
   private JavaMap<string, int> charShapeMap;
-  private OZList<zurZ> borderFillList;
+  private OZList<ZOneFontInfo> borderFillList;
   private ImageRegistry headerInfo;
   private OZCMainFrame mainFrame;
   private JavaMap<string, int> paraShapeMap;
@@ -59,7 +59,7 @@ internal class zKrZ : IDisposable
   {
     this.fontMap = new JavaMap<string, int>();
     this.charShapeMap = new JavaMap<string, int>();
-    this.borderFillList = new OZList<zurZ>();
+    this.borderFillList = new OZList<ZOneFontInfo>();
     this.headerInfo = new ImageRegistry();
     this.paraShapeMap = new JavaMap<string, int>();
     this.binItemList = new OZList<ztrZ>();

@@ -43,7 +43,7 @@ internal class zLrZ
 	private OZCViewerReportManager reportManager;
 	private JavaMap<string, int> fontMap;
 	private JavaMap<string, int> charMap;
-	private OZList<zurZ> charList;
+	private OZList<ZOneFontInfo> charList;
 	private ImageRegistry imageList;
 	private bool hasTable;
 	private JavaMap<string, int> borderMap;
@@ -54,7 +54,7 @@ internal class zLrZ
 
 	
 	public zLrZ(OZPage page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
-		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, ImageRegistry pImageList, OZList<zurZ> pCharList, 
+		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, ImageRegistry pImageList, OZList<ZOneFontInfo> pCharList, 
 		HwpIndexSet p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
 		JavaMap<string, int> pParaMap, OZList<zSrZ> pParaList, bool firstPage)
 	{
@@ -229,8 +229,8 @@ internal class zLrZ
 					// A radio (53) or check (52) whose Xu6q() is 2 is drawn as an ellipse, and
 					// only while Xx6q() is true. All other cases of 52, 53, 59 and 60 get a
 					// painted control bitmap after the label.
-					if( nCompType == 53 && ((zumZ) pOneComp).Xu6q() == 2 ) {
-						zumZ oRadio = (zumZ) pOneComp;
+					if( nCompType == 53 && ((CheckBoxInputComponent) pOneComp).Xu6q() == 2 ) {
+						CheckBoxInputComponent oRadio = (CheckBoxInputComponent) pOneComp;
 						if( oRadio.Xx6q() ) {
 							makeCircle(pOneComp, nCompType);
 						}
@@ -1321,7 +1321,7 @@ internal class zLrZ
 
 			n = charMap.size();
 			charMap.put(fontInfo, n);
-			charList.AddTail(new zurZ(n, nIndex, strIndex, fontSize, color, isBold, isItalic));
+			charList.AddTail(new ZOneFontInfo(n, nIndex, strIndex, fontSize, color, isBold, isItalic));
 			return n;
 		}
 
@@ -1330,7 +1330,7 @@ internal class zLrZ
 		
 		n = charMap.size();
 		charMap.put(fontInfo, n);
-		charList.AddTail(new zurZ(n, nIndex, strIndex, fontSize, color, isBold, isItalic));
+		charList.AddTail(new ZOneFontInfo(n, nIndex, strIndex, fontSize, color, isBold, isItalic));
 		return n;
 	}
 
@@ -1791,7 +1791,7 @@ internal class zLrZ
 		int color;
 		if ( nCompType == 53 ) {
 			borderLineWidth = 1.5;
-			uColor = ((zumZ) pOneCircle).Xt6q();
+			uColor = ((CheckBoxInputComponent) pOneCircle).Xt6q();
 			color = convertColor(uColor);
 		}
 		else if ( nCompType == 52 ) {
@@ -2288,9 +2288,9 @@ internal class zLrZ
 		charMap.put("중고딕,10," + Convertor.IntToString(color) + ",0,0", 1);
 		charMap.put("견고딕,10," + Convertor.IntToString(color) + ",0,0", 2);
 		
-		charList.AddTail(new zurZ(0, 0, "신명조", 10, color));
-  		charList.AddTail(new zurZ(1, 0, "중고딕", 10, color));
-  		charList.AddTail(new zurZ(2, 0, "견고딕", 10, color));
+		charList.AddTail(new ZOneFontInfo(0, 0, "신명조", 10, color));
+  		charList.AddTail(new ZOneFontInfo(1, 0, "중고딕", 10, color));
+  		charList.AddTail(new ZOneFontInfo(2, 0, "견고딕", 10, color));
 	}
 
 	/// <summary>
@@ -2726,12 +2726,12 @@ internal class zLrZ
 			}
   		}
   		else if ( type == 53 ) {
-  			if( ((zumZ) pOne).Xu6q() != 2 ) {
-  				if( ((zumZ) pOne).Xs6q() == 0 ) {
-  					lPadding += (int)((zumZ) pOne).Xp6q() + 2;
+  			if( ((CheckBoxInputComponent) pOne).Xu6q() != 2 ) {
+  				if( ((CheckBoxInputComponent) pOne).Xs6q() == 0 ) {
+  					lPadding += (int)((CheckBoxInputComponent) pOne).Xp6q() + 2;
   				}
-  				else if( ((zumZ) pOne).Xs6q() == 2 ) {
-					rPadding += (int)((zumZ) pOne).Xp6q() + 2;
+  				else if( ((CheckBoxInputComponent) pOne).Xs6q() == 2 ) {
+					rPadding += (int)((CheckBoxInputComponent) pOne).Xp6q() + 2;
   				}
   			}
   		}

@@ -48,7 +48,7 @@ internal class zNrZ : IDisposable {
     private double reportHeight;
     private JavaMap<string, int> idMap1;
     private JavaMap<string, int> idMap2;
-    private OZList<zurZ> itemList1;
+    private OZList<ZOneFontInfo> itemList1;
     private ImageRegistry binData;
     private OZCMainFrame mainFrame;
     private JavaMap<string, int> idMap3;
@@ -107,7 +107,7 @@ internal class zNrZ : IDisposable {
     private void CreateCollections() {
         idMap1 = new JavaMap<string, int>();
         idMap2 = new JavaMap<string, int>();
-        itemList1 = new OZList<zurZ>();
+        itemList1 = new OZList<ZOneFontInfo>();
         binData = new ImageRegistry();
         idMap3 = new JavaMap<string, int>();
         itemList2 = new OZList<ztrZ>();

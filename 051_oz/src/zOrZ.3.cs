@@ -189,7 +189,7 @@ internal partial class zOrZ
         // any other type reads the width and color from ComponentOval.
         if (nCompType == 53) {
             wd = 150.0705;
-            clr = convertColor(((zumZ)pOneCircle).Xt6q());
+            clr = convertColor(((CheckBoxInputComponent)pOneCircle).Xt6q());
         }else if (nCompType == 52) {
             wd = 150.0705;
             clr = convertColor(((OZInputRadioButton)pOneCircle).XM7q());

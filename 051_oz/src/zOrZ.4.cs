@@ -161,7 +161,7 @@ internal partial class zOrZ {
     private void X8Lbq() {
         // Only x6IcQ is cleared here, and x5IcQ gets its two entries through put.
         x6IcQ.clear();
-        // These values are the font ids that the FONTID attributes and the second zurZ argument
+        // These values are the font ids that the FONTID attributes and the second ZOneFontInfo argument
         // refer to: 굴림 is 0 and 바탕 is 1.
         x5IcQ.put("굴림", 0);
         x5IcQ.put("바탕", 1);
@@ -225,11 +225,11 @@ internal partial class zOrZ {
         //-- hwp 에서는 폰트 10포인트가 기본 사이즈이므로 인덱스는 0과 1만 10포인트을 쓰면
         // 됨. 그러므로 글자 수와는 직접적인 연관이 없으니 5번째 index 이상부터는 직접
         // 설정을 해야 된다.
-        xrJcQ.AddTail(new zurZ(0, 1, "바탕", 10, color));
-        xrJcQ.AddTail(new zurZ(1, 0, "굴림", 10, color));
-        xrJcQ.AddTail(new zurZ(2, 1, "바탕", 9, color));
-        xrJcQ.AddTail(new zurZ(3, 0, "굴림", 9, color));
-        xrJcQ.AddTail(new zurZ(4, 1, "바탕", 8, color));
+        xrJcQ.AddTail(new ZOneFontInfo(0, 1, "바탕", 10, color));
+        xrJcQ.AddTail(new ZOneFontInfo(1, 0, "굴림", 10, color));
+        xrJcQ.AddTail(new ZOneFontInfo(2, 1, "바탕", 9, color));
+        xrJcQ.AddTail(new ZOneFontInfo(3, 0, "굴림", 9, color));
+        xrJcQ.AddTail(new ZOneFontInfo(4, 1, "바탕", 8, color));
     }
 
     // TYPEINFO TAG를 생성해 준다
@@ -302,7 +302,7 @@ internal partial class zOrZ {
         ostr.write("</CHARSHAPE>\n");
 
         for(int i = 0; i < xrJcQ.GetCount(); i++) {
-            zurZ charShape = xrJcQ.get(i);
+            ZOneFontInfo charShape = xrJcQ.get(i);
 
             // Shapes 0 to 4 are already written as the fixed blocks above and also sit in xrJcQ
             // from X8Lbq. Skipping them keeps each Id from being written twice, so new

@@ -421,9 +421,9 @@ partial class zOrZ
 
             // A check-style control in mode 2 is drawn as a circle, and only when it is selected.
             // An unselected one draws nothing; other controls are painted in full.
-            if (53 == od_type && ((zumZ)od).Xu6q() == 2)
+            if (53 == od_type && ((CheckBoxInputComponent)od).Xu6q() == 2)
             {
-                if (((zumZ)od).Xx6q() == true)
+                if (((CheckBoxInputComponent)od).Xx6q() == true)
                     makeCircle((OZCBaseComponent)od, od_type);
             }
             else if (52 == od_type && ((OZInputRadioButton)od).Xu6q() == 2)

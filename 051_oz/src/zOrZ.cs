@@ -24,7 +24,7 @@ internal partial class zOrZ
     private JavaMap<string, int> x6IcQ;
 
     private ImageRegistry x8IcQ;
-    private OZList<zurZ> xrJcQ;
+    private OZList<ZOneFontInfo> xrJcQ;
 
     private bool xsJcQ;
     private bool xtJcQ;
@@ -67,7 +67,7 @@ internal partial class zOrZ
             JavaMap<string, int> pFontMap,
             JavaMap<string, int> pCharMap,
             ImageRegistry pImageList,
-            OZList<zurZ> pCharList,
+            OZList<ZOneFontInfo> pCharList,
 
             HwpIndexSet p,
             OZCMainFrame pFrame,
@@ -482,9 +482,9 @@ internal partial class zOrZ
                     // For types 53 and 52, a mode value of 2 is drawn as a circle, and only when
                     // the selected-state check returns true. Otherwise it is drawn as an input
                     // control.
-                    if (53 == type && ((zumZ)tmp_mark).Xu6q() == 2)
+                    if (53 == type && ((CheckBoxInputComponent)tmp_mark).Xu6q() == 2)
                     {
-                        if (((zumZ)tmp_mark).Xx6q() == true)
+                        if (((CheckBoxInputComponent)tmp_mark).Xx6q() == true)
                         {
                             makeCircle(o, type);
                         }

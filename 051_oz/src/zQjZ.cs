@@ -1,6 +1,6 @@
 using System;
 
-internal class zQjZ : zujZ
+internal class zQjZ : OZChart_basic
 {
   private double leftMax;
   private double rightMax;

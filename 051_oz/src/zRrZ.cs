@@ -68,7 +68,7 @@ public class zRrZ
         return binDataId = binDataId + 1;
     }
 
-    private OZMemoryStream makeWriteStream(zxrZ write)
+    private OZMemoryStream makeWriteStream(StreamWritable write)
     {
         return makeWriteStream(write, false);
     }
@@ -77,7 +77,7 @@ public class zRrZ
     /// With doCompression the record is written through zvrZ and its result is returned. Otherwise
     /// it is written into a plain OZMemoryStream.
     /// </summary>
-    private OZMemoryStream makeWriteStream(zxrZ write, bool doCompression)
+    private OZMemoryStream makeWriteStream(StreamWritable write, bool doCompression)
     {
         zvrZ compressOutputStream;
         if (doCompression)
@@ -1356,10 +1356,10 @@ public class zRrZ
             // The header records the compression flag, so it has to match how the other streams
             // are written below.
             fileHeader.setCompression(compression);
-            OZMemoryStream headStream = makeWriteStream((zxrZ)fileHeader);
+            OZMemoryStream headStream = makeWriteStream((StreamWritable)fileHeader);
             fileSystem.CreateDocument(makeInputStream(headStream), "FileHeader");
 
-            OZMemoryStream infoStream = makeWriteStream((zxrZ)docInfo, compression);
+            OZMemoryStream infoStream = makeWriteStream((StreamWritable)docInfo, compression);
             fileSystem.CreateDocument(makeInputStream(infoStream), "DocInfo");
 
             DirectoryEntry binDataStorage = fileSystem.CreateDirectory("BinData");
@@ -1403,7 +1403,7 @@ public class zRrZ
             {
                 // Sections are named Section0, Section1 and so on, in the order they were closed.
                 string sectionName = string.Format("Section{0}", i);
-                OZMemoryStream bodyTextStream = makeWriteStream((zxrZ)sectionList.GetAt(i), compression);
+                OZMemoryStream bodyTextStream = makeWriteStream((StreamWritable)sectionList.GetAt(i), compression);
                 bodyTextStorage.CreateDocument(sectionName, makeInputStream(bodyTextStream));
             }
 

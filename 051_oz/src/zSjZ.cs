@@ -135,7 +135,7 @@ class zSjZ : zKjZ
         lastDataArrL2 = null;
 
         bool toolVisible = xlmbQ.XaYq();
-        zwkZ next = null;
+        BarDataShape next = null;
         if (xWnbQ)
         {
             if (xpnbQ)
@@ -146,7 +146,7 @@ class zSjZ : zKjZ
                     {
                         // comps is laid out series-major: index j*x3mbQ + i is series j at
                         // category i. The category walk below sets the drawing and tooltip order.
-                        next = (zwkZ)comps.GetAt(j * x3mbQ + i);
+                        next = (BarDataShape)comps.GetAt(j * x3mbQ + i);
                         if (next != null)
                         {
                             xrmbQ.xppbQ.Add(next);
@@ -162,7 +162,7 @@ class zSjZ : zKjZ
                 {
                     for (int j = 0; j < columnCount; j++)
                     {
-                        next = (zwkZ)comps.GetAt(j * x3mbQ + i);
+                        next = (BarDataShape)comps.GetAt(j * x3mbQ + i);
                         if (next != null)
                         {
                             xrmbQ.xppbQ.Add(next);
@@ -181,7 +181,7 @@ class zSjZ : zKjZ
                 {
                     for (int j = 0; j < columnCount; j++)
                     {
-                        next = (zwkZ)comps.GetAt(j * x3mbQ + i);
+                        next = (BarDataShape)comps.GetAt(j * x3mbQ + i);
                         if (next != null)
                         {
                             // Negative stack segments are inserted at the front so they are
@@ -208,7 +208,7 @@ class zSjZ : zKjZ
                 {
                     for (int j = 0; j < columnCount; j++)
                     {
-                        next = (zwkZ)comps.GetAt(j * x3mbQ + i);
+                        next = (BarDataShape)comps.GetAt(j * x3mbQ + i);
                         if (next != null)
                         {
                             if (ac_minus.GetAt(j * x3mbQ + i))
@@ -768,7 +768,7 @@ class zSjZ : zKjZ
                     break;
             }
 
-            zwkZ curr;
+            BarDataShape curr;
             ChartDataPoint tipData = setTooltipDataLabel(series, vx);
             switch (zType)
             {

@@ -477,7 +477,7 @@ internal class zTmZ : zYlZ, ILabel
                 if (this is zUmZ) { ((zUmZ)this).setRequired(s_isTrue(v)); return true; }
                 break;
             case "CHECKED":
-                if (this is zumZ) { ((zumZ)this).setChecked(s_isTrue(v)); return true; }
+                if (this is CheckBoxInputComponent) { ((CheckBoxInputComponent)this).setChecked(s_isTrue(v)); return true; }
                 if (this is OZInputRadioButton) { ((OZInputRadioButton)this).setChecked(s_isTrue(v)); return true; }
                 break;
             case "GROUPNAME":
@@ -604,7 +604,7 @@ internal class zTmZ : zYlZ, ILabel
                 if (this is zUmZ) return ((zUmZ)this).isRequired();
                 break;
             case "CHECKED":
-                if (this is zumZ) return ((zumZ)this).isChecked();
+                if (this is CheckBoxInputComponent) return ((CheckBoxInputComponent)this).isChecked();
                 if (this is OZInputRadioButton) return ((OZInputRadioButton)this).Xx6q();
                 break;
             case "GROUPNAME":

@@ -53,7 +53,7 @@ internal class zViZ : CompSelectionTracker
                 control = new oz.viewer.ui.util.zmnZ((zUmZ)m_comp, pParentWnd, rect);
                 break;
             case 52:
-                control = new zvnZ((OZInputRadioButton)m_comp, pParentWnd, rect);
+                control = new OZRadioButton((OZInputRadioButton)m_comp, pParentWnd, rect);
                 break;
             case 54:
                 control = new zrnZ((OZTextBoxComponent)m_comp, pParentWnd, rect);
@@ -148,9 +148,9 @@ internal class zViZ : CompSelectionTracker
         {
             return;
         }
-        if (control is zvnZ)
+        if (control is OZRadioButton)
         {
-            ((zvnZ)control).setSelected(((OZInputRadioButton)m_comp).Xx6q());
+            ((OZRadioButton)control).setSelected(((OZInputRadioButton)m_comp).Xx6q());
         }
         else if (control is zrnZ)
         {

@@ -3,7 +3,7 @@
 /// height of the bounds. Each end is an ellipse given by four points, sized as the pyramid piece
 /// zrlZ sizes its ends, and the body joins the outer sides of the two ellipses as on the cylinder.
 /// </summary>
-internal class zWkZ : zwkZ {
+internal class zWkZ : BarDataShape {
 
 	protected double x5pbQ;
 

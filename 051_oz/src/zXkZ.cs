@@ -2,7 +2,7 @@
 /// Tapered bar whose end sizes are scaled by the two positions t1 and t2 along the width of the
 /// bounds. An end smaller than one unit is dropped and left null.
 /// </summary>
-internal class zXkZ : zwkZ {
+internal class zXkZ : BarDataShape {
 
 	private const int EdgeDivisor = 10;
 

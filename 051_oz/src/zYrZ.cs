@@ -25,7 +25,7 @@ internal class zYrZ : zfsZ
 /// A parameter set: the set id (0x021B, a bookmark's), the item count and its one item, the
 /// bookmark name (zDrZ).
 /// </summary>
-internal class zErZ : zxrZ
+internal class zErZ : StreamWritable
 {
     private zDrZ name = new zDrZ();
 
@@ -46,7 +46,7 @@ internal class zErZ : zxrZ
 /// A string parameter item: the item id (0x4000), the item type (1, a string) and the string as
 /// its length in 16-bit units followed by the UTF-16 units.
 /// </summary>
-internal class zDrZ : zxrZ
+internal class zDrZ : StreamWritable
 {
     private string value = "";
 

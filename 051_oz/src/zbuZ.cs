@@ -220,9 +220,9 @@ class zbuZ
                 {
                     if (55 == ntype)
                         oneComp.setHeight(tmpH);
-                    if (53 == ntype && ((zumZ)pHTML).Xu6q() == 2)
+                    if (53 == ntype && ((CheckBoxInputComponent)pHTML).Xu6q() == 2)
                     {//checkbox
-                        if (((zumZ)pHTML).Xx6q() == true)
+                        if (((CheckBoxInputComponent)pHTML).Xx6q() == true)
                         {
                             makeCircle(oneComp, slide, ntype);
                         }
@@ -991,7 +991,7 @@ class zbuZ
     private string reverseString(string str, int chk)
     {
         string str2;
-        zvyZ stk = new zvyZ(str, "\n");
+        StringTokenizer stk = new StringTokenizer(str, "\n");
         str = "";
         while (stk.XFhcq())
         {
@@ -1212,15 +1212,15 @@ class zbuZ
                 m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq()));
             }
         }
-        else if (53 == pType && ((zumZ)oneComp).Xu6q() != 2)
+        else if (53 == pType && ((CheckBoxInputComponent)oneComp).Xu6q() != 2)
         {
-            if (((zumZ)oneComp).Xs6q() == 0)
+            if (((CheckBoxInputComponent)oneComp).Xs6q() == 0)
             {
-                m_ppt.TextBox_setMarginLeft(shape, zyuZ.UNIT_ROUND(oneComp.Xcebq() + ((zumZ)oneComp).Xp6q() + 2));
+                m_ppt.TextBox_setMarginLeft(shape, zyuZ.UNIT_ROUND(oneComp.Xcebq() + ((CheckBoxInputComponent)oneComp).Xp6q() + 2));
             }
-            else if (((zumZ)oneComp).Xs6q() == 2)
+            else if (((CheckBoxInputComponent)oneComp).Xs6q() == 2)
             {
-                m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq() + ((zumZ)oneComp).Xp6q() + 2));
+                m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq() + ((CheckBoxInputComponent)oneComp).Xp6q() + 2));
             }
         }
         else if (52 == pType && ((OZInputRadioButton)oneComp).Xu6q() != 2)
@@ -2120,9 +2120,9 @@ class zbuZ
         {
             LabelComponent pInput = inputList.GetAt(i);
             int nType = pInput.getType();
-            if (53 == nType && ((zumZ)pInput).Xu6q() == 2)
+            if (53 == nType && ((CheckBoxInputComponent)pInput).Xu6q() == 2)
             {//checkbox
-                if (((zumZ)pInput).Xx6q())
+                if (((CheckBoxInputComponent)pInput).Xx6q())
                 {
                     makeCircle(pInput, slide, nType);
                 }
@@ -2196,7 +2196,7 @@ class zbuZ
         if (nCompType == 53)
         {
             fLine = 1.5f;
-            nColor = ((zumZ)comp).Xt6q();
+            nColor = ((CheckBoxInputComponent)comp).Xt6q();
         }
         else if (nCompType == 52)
         {

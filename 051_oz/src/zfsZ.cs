@@ -4,7 +4,7 @@
 /// (tag in bits 0-9, level in bits 10-19, size in bits 20-31, or 0xFFF and the size in a second
 /// 32-bit word when it does not fit) and then the data.
 /// </summary>
-internal class zfsZ : zxrZ
+internal class zfsZ : StreamWritable
 {
     /// <summary>The record's data, filled anew by flush on every write.</summary>
     protected OZMemoryStream xJLcQ = new OZMemoryStream();
@@ -79,7 +79,7 @@ internal class zfsZ : zxrZ
 internal class CtrlHeader : zfsZ
 {
     private int controlId;
-    private OZList<zxrZ> ctrlData = new OZList<zxrZ>();
+    private OZList<StreamWritable> ctrlData = new OZList<StreamWritable>();
 
     public CtrlHeader(zfsZ parent) : base(parent)
     {
@@ -99,7 +99,7 @@ internal class CtrlHeader : zfsZ
         return controlId;
     }
 
-    public void addCtrlData(zxrZ data)
+    public void addCtrlData(StreamWritable data)
     {
         ctrlData.Add(data);
     }
@@ -107,7 +107,7 @@ internal class CtrlHeader : zfsZ
     /// <summary>
     /// The records written after the control.
     /// </summary>
-    public OZList<zxrZ> X1Pbq()
+    public OZList<StreamWritable> X1Pbq()
     {
         return ctrlData;
     }

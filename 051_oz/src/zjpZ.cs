@@ -249,7 +249,7 @@ internal class zjpZ : IDisposable
         }
         // The freeze column is given as a column name. It is converted only to test that it is
         // past the first column; the name itself is what is passed on.
-        int col = zupZ.ConvertColNameToColNumber(m_pOpt.GetFreezePanesColumn());
+        int col = NumberFormatUtil.ConvertColNameToColNumber(m_pOpt.GetFreezePanesColumn());
         if (col > 0)
         {
             IExcel.SetFreezePanesColumn(m_pOpt.GetFreezePanesColumn());

@@ -248,9 +248,9 @@ internal class zmpZ : zqpZ
             {
                 format = opt.GetFormat();
             }
-            else if (zupZ.IsNumberFormat(comp.getPattern()))
+            else if (NumberFormatUtil.IsNumberFormat(comp.getPattern()))
             {
-                format = zyuZ.isEmpty(opt.GetFormat()) ? zupZ.ConvFormatLastComma(comp.getPattern()) : opt.GetFormat();
+                format = zyuZ.isEmpty(opt.GetFormat()) ? NumberFormatUtil.ConvFormatLastComma(comp.getPattern()) : opt.GetFormat();
             }
             else
             {
@@ -300,7 +300,7 @@ internal class zmpZ : zqpZ
     internal static bool toNumber(string caption, out double value)
     {
         value = 0;
-        int kind = zupZ.ISNumber(caption);
+        int kind = NumberFormatUtil.ISNumber(caption);
         if (kind <= 0 || kind > 10)
         {
             return false;
@@ -315,9 +315,9 @@ internal class zmpZ : zqpZ
         {
             s = s.Replace("-", "");
         }
-        if ((kind == 2 || kind == 4 || kind == 7 || kind == 9) && !string.IsNullOrEmpty(zupZ.ThousandSeparator))
+        if ((kind == 2 || kind == 4 || kind == 7 || kind == 9) && !string.IsNullOrEmpty(NumberFormatUtil.ThousandSeparator))
         {
-            s = s.Replace(zupZ.ThousandSeparator.Substring(0, 1), "");
+            s = s.Replace(NumberFormatUtil.ThousandSeparator.Substring(0, 1), "");
         }
         s = s.Trim();
         if (kind >= 6)

@@ -25,7 +25,7 @@ internal class zmsZ : zfsZ
 /// <summary>
 /// The data of a table record. Lengths are in HWP units.
 /// </summary>
-internal class HwpTableInfo : zxrZ
+internal class HwpTableInfo : StreamWritable
 {
     private int properties;
     private short rowCount;
@@ -109,7 +109,7 @@ internal class HwpTableInfo : zxrZ
 /// A cell's place and look: column and row address, column and row span, width and height, inner
 /// margins (left, right, top, bottom) and border fill id.
 /// </summary>
-internal class zHrZ : zxrZ
+internal class zHrZ : StreamWritable
 {
     private short colAddress;
     /// <summary>The row address.</summary>

@@ -215,13 +215,13 @@ internal class znuZ
     /// <summary>A grouped number ("1,234.5", "-12,345") without its group separators.</summary>
     private static string removeGrouping(string text)
     {
-        switch (zupZ.ISNumber(text))
+        switch (NumberFormatUtil.ISNumber(text))
         {
             case 2:
             case 4:
             case 7:
             case 9:
-                return text.Replace(zupZ.ThousandSeparator, "");
+                return text.Replace(NumberFormatUtil.ThousandSeparator, "");
         }
         return text;
     }
@@ -232,7 +232,7 @@ internal class znuZ
     /// </summary>
     private static string addGrouping(string text)
     {
-        switch (zupZ.ISNumber(text))
+        switch (NumberFormatUtil.ISNumber(text))
         {
             case 1:
             case 3:
@@ -257,7 +257,7 @@ internal class znuZ
         {
             if (i > start && (end - i) % 3 == 0)
             {
-                sb.Append(zupZ.ThousandSeparator);
+                sb.Append(NumberFormatUtil.ThousandSeparator);
             }
             sb.Append(text[i]);
         }

@@ -1,4 +1,4 @@
-class zolZ : zwkZ
+class zolZ : BarDataShape
 {
     private ChartPolyline labelPolyline;
     private ChartStraightLine linkLine;

@@ -5,7 +5,7 @@ using System.IO.Compression;
 /// The file header stream: the 32-byte signature, the format version, the properties (bit 0: the
 /// other streams are compressed) and reserved bytes up to 256.
 /// </summary>
-internal class zpsZ : zxrZ
+internal class zpsZ : StreamWritable
 {
     private bool compression;
 
@@ -34,7 +34,7 @@ internal class zpsZ : zxrZ
 /// body uses for the record: faces, character shapes and paragraph shapes count from 0, border fills
 /// and binary items from 1.
 /// </summary>
-internal class zosZ : zxrZ
+internal class zosZ : StreamWritable
 {
     private int sectionCount;
     private IdMappings idMappings;

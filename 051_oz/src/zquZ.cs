@@ -31,7 +31,7 @@ internal class zquZ : System.IDisposable
 
     JavaMap<string, int> footnoteFileInfo;
     JavaMap<string, int> endnoteFileInfo;
-    OZList<zurZ> fieldInfo;
+    OZList<ZOneFontInfo> fieldInfo;
     ImageRegistry drawCache;
     oz.viewer.frame.OZCMainFrame mainFrame;
     JavaMap<string, int> bookMarkEndNoteFileInfo;
@@ -587,7 +587,7 @@ internal class zquZ : System.IDisposable
 
         footnoteFileInfo = new JavaMap<string, int>();
         endnoteFileInfo = new JavaMap<string, int>();
-        fieldInfo = new OZList<zurZ>();
+        fieldInfo = new OZList<ZOneFontInfo>();
         drawCache = new ImageRegistry();
 
         absImageFileInfo = new JavaMap<string, string>();

@@ -3,7 +3,7 @@
 /// along the height of the bounds. Its faces are four-point polygons: the front, the two depth
 /// sides, the back and the two ends.
 /// </summary>
-internal class zrlZ : zwkZ {
+internal class zrlZ : BarDataShape {
 
 	protected double x5pbQ;
 

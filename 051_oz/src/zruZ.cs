@@ -55,7 +55,7 @@ internal class zruZ
     public zruZ(OZCViewerOptWord pOpt, OZPage page, TextBuilder bodyContents, OZCViewerReportManager pManager,
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
         JavaMap<string, int> pCharMap, ImageRegistry pImageList, JavaMap<string, string> pImageNames,
-        JavaMap<string, OZSize> pImageSizes, OZList<zurZ> pCharList, HwpIndexSet pHwpVal, OZCMainFrame pFrame,
+        JavaMap<string, OZSize> pImageSizes, OZList<ZOneFontInfo> pCharList, HwpIndexSet pHwpVal, OZCMainFrame pFrame,
         JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
         OZList<zSrZ> pParaList, TextBuilder headerContents, TextBuilder footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)

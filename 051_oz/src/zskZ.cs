@@ -4,7 +4,7 @@ using oz.client.util;
 /// Bar shape that also draws error-bar whiskers at two stored positions; a NaN position skips that
 /// whisker.
 /// </summary>
-internal class zskZ: zukZ
+internal class zskZ: OZColumnTypeCell
 { 
 	protected double x7pbQ;		//TEr
 	protected double x8pbQ;		//BEr

@@ -1,4 +1,4 @@
-internal class zvjZ : zujZ
+internal class zvjZ : OZChart_basic
 {
     protected oz.client.util.OZChartModel3 xNmbQ;
 

@@ -4,7 +4,7 @@ using oz.client.util;
 /// Bar variant whose label anchors use the horizontal extent: center, xCibQ edge or xDibQ edge,
 /// always at the vertical middle.
 /// </summary>
-internal class zvkZ: zukZ
+internal class zvkZ: OZColumnTypeCell
 { 
 	public zvkZ(int i, zbjZ r, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, r, c, patternIndex, p, t, labelPos)
 	{

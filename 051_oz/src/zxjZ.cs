@@ -396,7 +396,7 @@ internal class zxjZ : zKjZ
 				labels.Add(labels.xsmbQ.GetAt(j));
 				if (showToolTip && labels.xsmbQ.GetAt(j).IsVisible())
 				{
-					xEmbQ.addToolTip((zwkZ)labels.xsmbQ.GetAt(j));
+					xEmbQ.addToolTip((BarDataShape)labels.xsmbQ.GetAt(j));
 				}
 			}
 		}
@@ -634,7 +634,7 @@ internal class zxjZ : zKjZ
 				labels.Add(labels.xsmbQ.GetAt(j));
 				if (showToolTip && labels.xsmbQ.GetAt(j).IsVisible())
 				{
-					xEmbQ.addToolTip((zwkZ)labels.xsmbQ.GetAt(j));
+					xEmbQ.addToolTip((BarDataShape)labels.xsmbQ.GetAt(j));
 				}
 			}
 		}

@@ -356,7 +356,7 @@ class zxkZ : zOlZ
                 xrmbQ.xBpbQ = xExtend;
             }
         }
-        zujZ painter = null;
+        OZChart_basic painter = null;
         // XFRq is checked before X7Rq, so when both are set the zvjZ painter is used and chartRect
         // is not rebuilt.
         if (chartProperty.XFRq())

@@ -848,15 +848,15 @@ internal class zyjZ : zKjZ {
 
                     tooltipDataLabel = setTooltipDataLabel(series, tValue);
 
-                    zukZ tempArea = null;
+                    OZColumnTypeCell tempArea = null;
                     if(xpnbQ) {
                         // A step tooltip box is made one column late, because its right edge is
                         // the midpoint to the next x. The last column then adds its own box.
                         if(prevColumnTop == 1) {
-                            tempArea = new zukZ(series, new zbjZ(maxRight - (prevX - nowX) / 2.0, tmpY - previousY1, maxRight, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new OZColumnTypeCell(series, new zbjZ(maxRight - (prevX - nowX) / 2.0, tmpY - previousY1, maxRight, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
                         }
                         else if(prevColumnTop > 1) {
-                            tempArea = new zukZ(series, new zbjZ(tmpX + nowX + (prevX - nowX) / 2.0, tmpY - previousY1, tmpX + prevX + (prevPrevX - prevX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new OZColumnTypeCell(series, new zbjZ(tmpX + nowX + (prevX - nowX) / 2.0, tmpY - previousY1, tmpX + prevX + (prevPrevX - prevX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
                         }
 
                         if(tempArea != null) {
@@ -873,7 +873,7 @@ internal class zyjZ : zKjZ {
                             }
                         }
                         if(prevColumnTop == x3mbQ - 1) {
-                            tempArea = new zukZ(series, new zbjZ(offsetX + (tmpX + nowX + (prevX - nowX) / 2.0), tmpY - up, offsetX + tmpX - (prevX - nowX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new OZColumnTypeCell(series, new zbjZ(offsetX + (tmpX + nowX + (prevX - nowX) / 2.0), tmpY - up, offsetX + tmpX - (prevX - nowX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(3));
                             tempArea.SetShow(false);
                             tempArea.initLabelPos();
                             dataPoint.Add(tempArea);
@@ -887,10 +887,10 @@ internal class zyjZ : zKjZ {
                     }
                     else {
                         if(prevColumnTop == 1) {
-                            tempArea = new zukZ(series, new zbjZ(tmpX, tmpY - previousY1, tmpX + (prevX + nowX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new OZColumnTypeCell(series, new zbjZ(tmpX, tmpY - previousY1, tmpX + (prevX + nowX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
                         }
                         else if(prevColumnTop > 1) {
-                            tempArea = new zukZ(series, new zbjZ(tmpX + (prevX + prevPrevX) / 2.0, tmpY - previousY1, tmpX + (prevX + nowX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new OZColumnTypeCell(series, new zbjZ(tmpX + (prevX + prevPrevX) / 2.0, tmpY - previousY1, tmpX + (prevX + nowX) / 2.0, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop - 1, xlmbQ, prevTooltipDataLabel, xlmbQ.getDataStringPos2(3));
                         }
 
                         if(tempArea != null) {
@@ -905,7 +905,7 @@ internal class zyjZ : zKjZ {
                             }
                         }
                         if(prevColumnTop == x3mbQ - 1) {
-                            tempArea = new zukZ(series, new zbjZ(offsetX + (tmpX + (prevX + nowX) / 2.0), tmpY - up, offsetX + tmpX + nowX, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                            tempArea = new OZColumnTypeCell(series, new zbjZ(offsetX + (tmpX + (prevX + nowX) / 2.0), tmpY - up, offsetX + tmpX + nowX, tmpY), xlmbQ.getSeriesColor(series), prevColumnTop, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(3));
                             tempArea.SetShow(false);
                             tempArea.initLabelPos();
                             dataPoint.Add(tempArea);
@@ -1161,7 +1161,7 @@ internal class zyjZ : zKjZ {
 
                     tooltipDataLabel = setTooltipDataLabel(series, tValue);
 
-                    var dataPointBarColumn = new zukZ(series, dplot, xlmbQ.getSeriesColor(series), series, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(3));
+                    var dataPointBarColumn = new OZColumnTypeCell(series, dplot, xlmbQ.getSeriesColor(series), series, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(3));
                     dataPointBarColumn.initLabelPos();
                     dataPoint.Add(dataPointBarColumn);
 
@@ -1209,18 +1209,18 @@ internal class zyjZ : zKjZ {
             var ckArea = dataPoint.XeGq();
             var ckArea_Length = ckArea.GetCount();
             for(var i = 0 ; i < ckArea_Length ; i++) {
-                var point = ((zwkZ)ckArea.GetAt(i));
+                var point = ((BarDataShape)ckArea.GetAt(i));
                 if(i == 0) {
                     point.xcqbQ.xCibQ = tmpX + firstX;
                 }
                 else {
-                    point.xcqbQ.xCibQ = (point.xcqbQ.xDibQ + ((zwkZ)ckArea.GetAt(i - 1)).xcqbQ.xDibQ) / 2.0;
+                    point.xcqbQ.xCibQ = (point.xcqbQ.xDibQ + ((BarDataShape)ckArea.GetAt(i - 1)).xcqbQ.xDibQ) / 2.0;
                 }
                 if(i == (ckArea_Length - 1)) {
                     point.xcqbQ.xEibQ = tmpX + lastX;
                 }
                 else {
-                    point.xcqbQ.xEibQ = (point.xcqbQ.xDibQ + ((zwkZ)ckArea.GetAt(i + 1)).xcqbQ.xDibQ) / 2.0;
+                    point.xcqbQ.xEibQ = (point.xcqbQ.xDibQ + ((BarDataShape)ckArea.GetAt(i + 1)).xcqbQ.xDibQ) / 2.0;
                 }
             }
         }

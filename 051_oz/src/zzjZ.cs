@@ -391,7 +391,7 @@ class zzjZ : zKjZ {
 
             ChartDataPoint barLabelV2 = setTooltipDataLabel(series, value);
 
-            zwkZ obj = null;
+            BarDataShape obj = null;
 
             switch(style)
             {

@@ -441,7 +441,7 @@ using OZWPFViewer_Lib;
 				int index;
 				for (index = 0; index < itemCount; index++)
 				{
-					zwkZ item = (zwkZ)items.GetAt(index);
+					BarDataShape item = (BarDataShape)items.GetAt(index);
 					if (index == 0)
 					{
 						// Hit areas split halfway between neighbouring points; the ends use the
@@ -450,7 +450,7 @@ using OZWPFViewer_Lib;
 					}
 					else
 					{
-						item.xcqbQ.xCibQ = (item.xcqbQ.xFibQ + ((zwkZ)items.GetAt(index - 1)).xcqbQ.xFibQ) / 2.0;
+						item.xcqbQ.xCibQ = (item.xcqbQ.xFibQ + ((BarDataShape)items.GetAt(index - 1)).xcqbQ.xFibQ) / 2.0;
 					}
 					if (index == itemCount - 1)
 					{
@@ -458,7 +458,7 @@ using OZWPFViewer_Lib;
 					}
 					else
 					{
-						item.xcqbQ.xEibQ = (item.xcqbQ.xFibQ + ((zwkZ)items.GetAt(index + 1)).xcqbQ.xFibQ) / 2.0;
+						item.xcqbQ.xEibQ = (item.xcqbQ.xFibQ + ((BarDataShape)items.GetAt(index + 1)).xcqbQ.xFibQ) / 2.0;
 					}
 				}
 			}

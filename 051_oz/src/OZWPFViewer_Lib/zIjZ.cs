@@ -427,7 +427,7 @@ using OZWPFViewer_Lib;
 				int index;
 				for (index = 0; index < itemCount; index++)
 				{
-					zwkZ item = (zwkZ)items.GetAt(index);
+					BarDataShape item = (BarDataShape)items.GetAt(index);
 					if (index == 0)
 					{
 						// Hit areas split halfway along x between neighbouring points; the ends
@@ -436,7 +436,7 @@ using OZWPFViewer_Lib;
 					}
 					else
 					{
-						item.xcqbQ.xCibQ = (item.xcqbQ.xDibQ + ((zwkZ)items.GetAt(index - 1)).xcqbQ.xDibQ) / 2.0;
+						item.xcqbQ.xCibQ = (item.xcqbQ.xDibQ + ((BarDataShape)items.GetAt(index - 1)).xcqbQ.xDibQ) / 2.0;
 					}
 					if (index == itemCount - 1)
 					{
@@ -444,7 +444,7 @@ using OZWPFViewer_Lib;
 					}
 					else
 					{
-						item.xcqbQ.xEibQ = (item.xcqbQ.xDibQ + ((zwkZ)items.GetAt(index + 1)).xcqbQ.xDibQ) / 2.0;
+						item.xcqbQ.xEibQ = (item.xcqbQ.xDibQ + ((BarDataShape)items.GetAt(index + 1)).xcqbQ.xDibQ) / 2.0;
 					}
 				}
 			}

@@ -628,11 +628,11 @@ using OZWPFViewer_Lib;
                             // grouping character.
                             if (xFbcQ.IsSaveNumberFormat())
                             {
-                                if (zupZ.IsTextFormat(comp.getPattern()))
+                                if (NumberFormatUtil.IsTextFormat(comp.getPattern()))
                                 {
                                     prefixF = false;
                                 }
-                                else if (!zupZ.IsNumberFormat(comp.getPattern()))
+                                else if (!NumberFormatUtil.IsNumberFormat(comp.getPattern()))
                                 {
                                     toNumberF = false;
                                 }
@@ -644,12 +644,12 @@ using OZWPFViewer_Lib;
                                 // reapplied by negating, the grouping character is stripped when
                                 // allowed, and commas become dots before conversion. Codes 5 and
                                 // 10 give zero.
-                                switch ((iRetType = zupZ.ISNumber(pszCaption)))
+                                switch ((iRetType = NumberFormatUtil.ISNumber(pszCaption)))
                                 {
                                     default:
                                         break;
                                     case 0:
-                                        bRet = zupZ.IsNumberFormat(comp.getPattern());
+                                        bRet = NumberFormatUtil.IsNumberFormat(comp.getPattern());
                                         if (bRet)
                                         {
                                             FormatDigitsNumber fmt = new FormatDigitsNumber();
@@ -683,7 +683,7 @@ using OZWPFViewer_Lib;
                                         numberMode = true;
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, JavaStringMethods.charAt(zupZ.ThousandSeparator,0) + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, JavaStringMethods.charAt(NumberFormatUtil.ThousandSeparator,0) + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         nval = zyuZ._ttof(pszCaption);
@@ -700,7 +700,7 @@ using OZWPFViewer_Lib;
                                         pszCaption = zyuZ.Replace(pszCaption, "-", "");
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, JavaStringMethods.charAt(zupZ.ThousandSeparator, 0) + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, JavaStringMethods.charAt(NumberFormatUtil.ThousandSeparator, 0) + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         nval = zyuZ._ttof(pszCaption);
@@ -720,7 +720,7 @@ using OZWPFViewer_Lib;
                                         numberMode = true;
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zupZ.ThousandSeparator[0] + "", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, NumberFormatUtil.ThousandSeparator[0] + "", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         if (toNumberF)
@@ -742,7 +742,7 @@ using OZWPFViewer_Lib;
                                         pszCaption = zyuZ.Replace(pszCaption, "-", "");
                                         if (toNumberF)
                                         {
-                                            pszCaption = zyuZ.Replace(pszCaption, zupZ.ThousandSeparator[0]+"", "");
+                                            pszCaption = zyuZ.Replace(pszCaption, NumberFormatUtil.ThousandSeparator[0]+"", "");
                                         }
                                         pszCaption = zyuZ.Trim(pszCaption);
                                         if (toNumberF)
@@ -765,14 +765,14 @@ using OZWPFViewer_Lib;
                             if (xFbcQ.IsSaveNumberFormat())
                             {
                                 bool c_ret;
-                                c_ret = zupZ.IsNumberFormat(comp.getPattern());
+                                c_ret = NumberFormatUtil.IsNumberFormat(comp.getPattern());
                                 if (c_ret == true)
                                 {
                                     string wstrm;
                                     wstrm = xFbcQ.GetFormat();
                                     if (JavaStringMethods.length(wstrm)==0)
                                     {
-                                        wstrm = zupZ.ConvFormatLastComma(comp.getPattern());
+                                        wstrm = NumberFormatUtil.ConvFormatLastComma(comp.getPattern());
                                     }
                                     iExcel.SetNumberFormat(wstrm);
                                     bNumberFmt = true;

@@ -4,21 +4,21 @@ using java.io;
 namespace common.io
 {
     /// <summary>
-    /// Adapts a zuuZ to the InputStream interface. Reads go straight to the zuuZ without any
+    /// Adapts a ByteArrayStream to the InputStream interface. Reads go straight to the ByteArrayStream without any
     /// buffering of their own.
     /// </summary>
     internal class OZDataInputStream : InputStream
     {
 
-        public zuuZ getInput()
+        public ByteArrayStream getInput()
         {
             return input;
         }
 
 
-        protected zuuZ input;
+        protected ByteArrayStream input;
 
-        public OZDataInputStream(zuuZ input)
+        public OZDataInputStream(ByteArrayStream input)
         {
             this.input = input;
         }
@@ -74,7 +74,7 @@ namespace common.io
         }
 
         /// <summary>
-        /// Does nothing, so the wrapped zuuZ stays open. Whoever created it still owns it.
+        /// Does nothing, so the wrapped ByteArrayStream stays open. Whoever created it still owns it.
         /// </summary>
         public override void close()
         {

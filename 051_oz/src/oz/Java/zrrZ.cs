@@ -313,7 +313,7 @@ namespace OZ.Java
 
 					// 밑줄 형태가 아닌 컨트롤은 컨트롤 이미지를 그린다.
 					if ((iType != 52 || ((OZInputRadioButton) hcGroupItem).Xu6q() != 2)
-							&& (iType != 53 || ((zumZ) hcGroupItem).Xu6q() != 2)) {
+							&& (iType != 53 || ((CheckBoxInputComponent) hcGroupItem).Xu6q() != 2)) {
 						paintInputControl(hcComp, page);
 					}
 				} else {
@@ -1232,11 +1232,11 @@ namespace OZ.Java
 		 && ((zUmZ) one).X4ebq() == false) {
 			descentBlank = PtToPx(one.Xdebq() + 15);	// 기본크기 15 추가
 		}
-		else if (arrangeType == 53 && ((zumZ) one).Xu6q() != 2) {
-			if (((zumZ) one).Xs6q() == 0) {
-				ascentBlank = PtToPx(one.Xcebq() + ((zumZ) one).Xp6q());
-			} else if (((zumZ) one).Xs6q() == 2) {
-				descentBlank = PtToPx(one.Xdebq() + ((zumZ) one).Xp6q() + 2);
+		else if (arrangeType == 53 && ((CheckBoxInputComponent) one).Xu6q() != 2) {
+			if (((CheckBoxInputComponent) one).Xs6q() == 0) {
+				ascentBlank = PtToPx(one.Xcebq() + ((CheckBoxInputComponent) one).Xp6q());
+			} else if (((CheckBoxInputComponent) one).Xs6q() == 2) {
+				descentBlank = PtToPx(one.Xdebq() + ((CheckBoxInputComponent) one).Xp6q() + 2);
 			}
 		}
 		else if (arrangeType == 52 && ((OZInputRadioButton) one).Xu6q() != 2) {

@@ -1289,18 +1289,18 @@ namespace oz.client.charts
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        zukZ tmpStep = null;
+                        OZColumnTypeCell tmpStep = null;
 
                         // Each step rectangle belongs to the previous category, because its right
                         // edge is known only once the next X is available. The last category gets
                         // its own rectangle below.
                         if (nIndex == 1)
                         {
-                            tmpStep = new zukZ(series, new zbjZ(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + tmpX), this.xlmbQ.getSeriesColor(series), nIndex - 1, this.xlmbQ, pPrevTooltip, this.xlmbQ.getDataStringPos2(3));
+                            tmpStep = new OZColumnTypeCell(series, new zbjZ(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + tmpX), this.xlmbQ.getSeriesColor(series), nIndex - 1, this.xlmbQ, pPrevTooltip, this.xlmbQ.getDataStringPos2(3));
                         }
                         else if (nIndex > 1)
                         {
-                            tmpStep = new zukZ(series, new zbjZ(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dPrevPrevX) / 2.0d)), this.xlmbQ.getSeriesColor(series), nIndex - 1, this.xlmbQ, pPrevTooltip, this.xlmbQ.getDataStringPos2(3));
+                            tmpStep = new OZColumnTypeCell(series, new zbjZ(tmpY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d), tmpY + dPrevValue, -dShiftX + (tmpX - (dPrevX + dPrevPrevX) / 2.0d)), this.xlmbQ.getSeriesColor(series), nIndex - 1, this.xlmbQ, pPrevTooltip, this.xlmbQ.getDataStringPos2(3));
                         }
 
                         if (tmpStep != null)
@@ -1321,7 +1321,7 @@ namespace oz.client.charts
 
                         if (nIndex == this.x3mbQ - 1)
                         {
-                            tmpStep = new zukZ(series, new zbjZ(tmpY, -dShiftX + dEndX, tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)), this.xlmbQ.getSeriesColor(series), nIndex, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(3));
+                            tmpStep = new OZColumnTypeCell(series, new zbjZ(tmpY, -dShiftX + dEndX, tmpY + dStartY, -dShiftX + (tmpX - (dPrevX + dX) / 2.0d)), this.xlmbQ.getSeriesColor(series), nIndex, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(3));
                             tmpStep.SetShow(false);
                             tmpStep.initLabelPos();
                             sct.Add(tmpStep);
@@ -1707,7 +1707,7 @@ namespace oz.client.charts
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        zukZ dr = new zukZ(series, pNDL, this.xlmbQ.getSeriesColor(series), series, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(3));
+                        OZColumnTypeCell dr = new OZColumnTypeCell(series, pNDL, this.xlmbQ.getSeriesColor(series), series, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(3));
                         dr.initLabelPos();
                         sct.Add(dr);
 
@@ -1759,7 +1759,7 @@ namespace oz.client.charts
 
                 for (int i = 0; i < size; i++)
                 {
-                    zwkZ dsc = (zwkZ)vtList.GetAt(i);
+                    BarDataShape dsc = (BarDataShape)vtList.GetAt(i);
 
                     if (i == 0)
                     {
@@ -1767,7 +1767,7 @@ namespace oz.client.charts
                     }
                     else
                     {
-                        dsc.xcqbQ.xCibQ = (dsc.xcqbQ.xFibQ + ((zwkZ)vtList.GetAt(i - 1)).xcqbQ.xFibQ) / 2.0d;
+                        dsc.xcqbQ.xCibQ = (dsc.xcqbQ.xFibQ + ((BarDataShape)vtList.GetAt(i - 1)).xcqbQ.xFibQ) / 2.0d;
                     }
 
                     if (i == size - 1)
@@ -1776,7 +1776,7 @@ namespace oz.client.charts
                     }
                     else
                     {
-                        dsc.xcqbQ.xEibQ = (dsc.xcqbQ.xFibQ + ((zwkZ)vtList.GetAt(i + 1)).xcqbQ.xFibQ) / 2.0d;
+                        dsc.xcqbQ.xEibQ = (dsc.xcqbQ.xFibQ + ((BarDataShape)vtList.GetAt(i + 1)).xcqbQ.xFibQ) / 2.0d;
                     }
                 }
             }

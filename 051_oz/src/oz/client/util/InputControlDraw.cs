@@ -27,7 +27,7 @@ namespace oz.client.util
             int svalueColor;
             int scaleColor;
             bool isHtmlPreviewChecked;
-            // Type 52 reads its settings through OZInputRadioButton, and every other type through zumZ. Disabled
+            // Type 52 reads its settings through OZInputRadioButton, and every other type through CheckBoxInputComponent. Disabled
             // controls use a fixed light fill and grey mark.
             if (pComp.getType() == 52)
             {
@@ -43,7 +43,7 @@ namespace oz.client.util
             }
             else
             {
-                zumZ viewComp = (zumZ)pComp;
+                CheckBoxInputComponent viewComp = (CheckBoxInputComponent)pComp;
                 outerShape = viewComp.Xq6q();
                 drawType = viewComp.Xs6q();
                 componentWidth = (double)viewComp.Xp6q();
@@ -169,7 +169,7 @@ namespace oz.client.util
             bool isHtmlPreviewChecked;
             if (pComp.getType() == 53)
             {
-                zumZ viewComp = (zumZ)pComp;
+                CheckBoxInputComponent viewComp = (CheckBoxInputComponent)pComp;
                 outerShape = viewComp.Xq6q();
                 drawType = viewComp.Xs6q();
                 componentWidth = (double)viewComp.Xp6q();

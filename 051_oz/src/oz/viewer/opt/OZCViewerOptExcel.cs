@@ -957,7 +957,7 @@ namespace oz.viewer.opt
 			} else {
 				nColCount = 256;
 			}
-			int nColumn = zupZ.ConvertColNameToColNumber(strFreezePanesColumn);
+			int nColumn = NumberFormatUtil.ConvertColNameToColNumber(strFreezePanesColumn);
 			if (nColumn < 0 || nColumn >= nColCount) return;
 			// The column name is stored as given, not the number it converts to.
 			m_strFreezePanesColumn = strFreezePanesColumn;

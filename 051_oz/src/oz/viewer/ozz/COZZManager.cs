@@ -2047,7 +2047,7 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 53:
-                                zumZ toggleDef = (zumZ)item;
+                                CheckBoxInputComponent toggleDef = (CheckBoxInputComponent)item;
                                 ds.writeString(toggleDef.getParamName());
                                 ds.writeBoolean(toggleDef.isSendable() && !toggleDef.isReadOnly());
                                 ds.writeString(toggleDef.getFormCompName(ver));

@@ -565,7 +565,7 @@ internal partial class zOrZ
 
         }else if(nShapeType == 53){//check button
             // Check and radio glyphs are square, with a side one unit larger than the mark size.
-            args.nWidthIC = (int)(((zumZ)comp).Xp6q() + 1);
+            args.nWidthIC = (int)(((CheckBoxInputComponent)comp).Xp6q() + 1);
             args.nHeightIC = args.nWidthIC;
         }else if(nShapeType == 52){//radio button
             args.nWidthIC = (int)(((OZInputRadioButton)comp).XH7q() + 1);
@@ -657,7 +657,7 @@ internal partial class zOrZ
 
 
                     if(nShapeType == 53){
-                        if(((zumZ)comp).Xu6q() == 1){//check
+                        if(((CheckBoxInputComponent)comp).Xu6q() == 1){//check
                             //checkBox 사이즈에서 하단이 잘리는 문제 해결
                             args.yPos = InputControlDraw.DrawCheckBox((zUmZ)comp, canvasG, 0, 0, def_comp_height, true, true);
                         }else{
@@ -666,17 +666,17 @@ internal partial class zOrZ
                         // The y the draw call returns is relative to the glyph image, so the inner
                         // area's top is added to it.
                         args.yPos += def_comp_y;
-                        switch(((zumZ)comp).Xs6q()){
+                        switch(((CheckBoxInputComponent)comp).Xs6q()){
                         case 0://left
                             // Left and right alignment keep 1.5 units from the inner edge. Center
                             // alignment centers the mark size within the inner width.
                             args.xPos = def_comp_x + 1.5f;
                             break;
                         case 1://center
-                            args.xPos = def_comp_x + (def_comp_width-((zumZ)comp).Xp6q())/2f;
+                            args.xPos = def_comp_x + (def_comp_width-((CheckBoxInputComponent)comp).Xp6q())/2f;
                             break;
                         case 2://right
-                            args.xPos = def_comp_x + (def_comp_width-((zumZ)comp).Xp6q()) - 1.5f;
+                            args.xPos = def_comp_x + (def_comp_width-((CheckBoxInputComponent)comp).Xp6q()) - 1.5f;
                             break;
                         }
                     }else if(nShapeType == 52){
@@ -758,22 +758,22 @@ internal partial class zOrZ
 
             //input control 내부 로직 시작
             if(nShapeType == 53){
-                if(((zumZ)comp).Xu6q() == 1){//check
+                if(((CheckBoxInputComponent)comp).Xu6q() == 1){//check
                     //checkBox 사이즈에서 하단이 잘리는 문제 해결
                     args.yPos = InputControlDraw.DrawCheckBox((zUmZ)comp, c1, 0, 0, def_comp_height, true, true);
                 }else{
                     args.yPos = InputControlDraw.DrawRadioButton((zUmZ)comp, c1, 0, 0, def_comp_height, true, true);
                 }
                 args.yPos += def_comp_y;
-                switch(((zumZ)comp).Xs6q()){
+                switch(((CheckBoxInputComponent)comp).Xs6q()){
                 case 0://left
                     args.xPos = def_comp_x + 1.5f;
                     break;
                 case 1://center
-                    args.xPos = def_comp_x + (def_comp_width-((zumZ)comp).Xp6q())/2f;
+                    args.xPos = def_comp_x + (def_comp_width-((CheckBoxInputComponent)comp).Xp6q())/2f;
                     break;
                 case 2://right
-                    args.xPos = def_comp_x + (def_comp_width-((zumZ)comp).Xp6q()) - 1.5f;
+                    args.xPos = def_comp_x + (def_comp_width-((CheckBoxInputComponent)comp).Xp6q()) - 1.5f;
                     break;
                 }
             }else if(nShapeType == 52){

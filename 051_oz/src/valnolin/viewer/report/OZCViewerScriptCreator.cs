@@ -331,7 +331,7 @@ namespace oz.viewer.report {
                         return new OZInputRadioButton(p);
                     case 533:
                     case 563:   // check box
-                        return new zumZ(p);
+                        return new CheckBoxInputComponent(p);
                     case 534:
                     case 564:   // text box
                         return new OZTextBoxComponent(p);

@@ -4,7 +4,7 @@ namespace oz.client.shape.chart {
 	/// <summary>
 	/// 스캐터형 차트 타원( 추가 요소 item 정보를 가짐 )
 	/// </summary>
-	internal class ChartPointMarker : zwkZ {
+	internal class ChartPointMarker : BarDataShape {
 		protected double xHrbQ;
 		public znlZ xlqbQ = null;
 		

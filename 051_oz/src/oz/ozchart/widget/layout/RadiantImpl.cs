@@ -1638,7 +1638,7 @@ namespace oz.ozchart.widget.layout
 			ChartDataPoint tooltip;
 			zvlZ theclass;
 			OZList<OZChartItem> Td;
-			zwkZ Xd;
+			BarDataShape Xd;
 			int v_1 = xNmbQ.first();
 			OZChartItemList itemList = new OZChartItemList();
 			while ((nextb = xNmbQ.next()) > 0)
@@ -1808,7 +1808,7 @@ namespace oz.ozchart.widget.layout
 			// current point.
 			for (int n_base = 0, i_count = Td.GetCount(); n_base < i_count; n_base++)
 			{
-				Xd = (zwkZ)Td.GetAt(n_base);
+				Xd = (BarDataShape)Td.GetAt(n_base);
 				Xd.xcqbQ.xCibQ = Xd.xcqbQ.xDibQ;
 				Xd.xcqbQ.xEibQ = Xd.xcqbQ.xFibQ;
 			}

@@ -125,9 +125,9 @@ namespace oz.viewer.ui.dlg
 			// the dialog closes as confirmed.
 			if (m_bOZP == false)
 			{
-				zxcZ md;
+				OZSHA1 md;
 
-				md = new zxcZ();
+				md = new OZSHA1();
 
 				// With no stored password digest, the check is skipped and the password is treated
 				// as wrong.
