@@ -1,12 +1,11 @@
 // The engine's data sets derive from this class; its bind, null-data, data and script errors
-// are the engine's zZhZ, zaiZ, OZReportException and OZScriptException.
+// are the engine's OZDataBindException, OZNullFieldException, OZReportException and OZScriptException.
 using System;
 using System.Text;
-using OZDataBindException = zZhZ;
-using OZBindException = zaiZ;
+using OZBindException = OZNullFieldException;
 using OZDataException = OZReportException;
 
-internal class DS : zPhZ
+internal class DS : IReportDataSource
 {
     protected const int BlockSize = (50);
     private const int SortDataTypeMask = unchecked((int)0xFF000000);

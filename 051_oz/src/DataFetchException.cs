@@ -1,7 +1,7 @@
 /// <summary>
 /// A data set's rows could not be fetched: the fetching thread failed, with this message.
 /// </summary>
-internal class DataFetchException : zZhZ
+internal class DataFetchException : OZDataBindException
 {
     public DataFetchException(string message) : base(message, "", "")
     {

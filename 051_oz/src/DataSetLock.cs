@@ -11,7 +11,7 @@ internal class DataSetLock
     private object dataSet;
     private bool held;
 
-    public DataSetLock(zPhZ dataSet, int gds)
+    public DataSetLock(IReportDataSource dataSet, int gds)
     {
         this.dataSet = dataSet;
         Monitor.Enter(this.dataSet);

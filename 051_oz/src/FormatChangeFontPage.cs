@@ -35,9 +35,9 @@ internal class FormatChangeFontPage : zkiZ
 
     public OZFontComboBox fontNameComboBox;
 
-    public z7BZ spacingSpinner;
+    public UISpinner spacingSpinner;
 
-    public z7BZ fontStretchSpinner;
+    public UISpinner fontStretchSpinner;
 
     public z2BZ basicEffectRadioButton;
 
@@ -144,7 +144,7 @@ internal class FormatChangeFontPage : zkiZ
         jLabel1.setBounds(225, 60, 110, 20);
         this.add(jLabel1);
 
-        spacingSpinner = new z7BZ();
+        spacingSpinner = new UISpinner();
 
         spacingSpinner.addChangeListener(new RoutedPropertyChangedEventHandler<double>(stateChanged));
         spacingSpinner.setBounds(225, 80, 110, 20);
@@ -156,13 +156,13 @@ internal class FormatChangeFontPage : zkiZ
         jLabel1.setBounds(345, 60, 110, 20);
         this.add(jLabel1);
 
-        fontStretchSpinner = new z7BZ();
+        fontStretchSpinner = new UISpinner();
 
         fontStretchSpinner.addChangeListener(new RoutedPropertyChangedEventHandler<double>(stateChanged));
         fontStretchSpinner.setBounds(345, 80, 110, 20);
         this.add(fontStretchSpinner);
 
-        zXBZ jPanel1 = new zXBZ();
+        UIPanel jPanel1 = new UIPanel();
 
         jPanel1.setLayout(null);
         jPanel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.fontEffect.label")));
@@ -227,7 +227,7 @@ internal class FormatChangeFontPage : zkiZ
         jRadioGroup_Option1.add(threeDEffectRadioButton);
         jPanel1.add(threeDEffectRadioButton);
 
-        jPanel1 = new zXBZ();
+        jPanel1 = new UIPanel();
 
         jPanel1.setLayout(null);
         jPanel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.fontOption.label")));
@@ -349,7 +349,7 @@ internal class FormatChangeFontPage : zkiZ
         fontWidthModel.setMaximum(32767d);
         fontWidthModel.setMinimum(-32767d);
         fontWidthModel.setStepSize(1d);
-        OZSpinnerEditor theEditor = new OZSpinnerEditor(spacingSpinner, z7BZ.xuIQ);
+        OZSpinnerEditor theEditor = new OZSpinnerEditor(spacingSpinner, UISpinner.xuIQ);
         theEditor.XYscq().addKeyListener(new KeyEventHandler(keyReleased), null);
         spacingSpinner.setEditor(theEditor);
         spacingSpinner.setModel(fontWidthModel);
@@ -360,7 +360,7 @@ internal class FormatChangeFontPage : zkiZ
         fonstretchModel.setMaximum(600d);
         fonstretchModel.setMinimum(1d);
         fonstretchModel.setStepSize(1d);
-        OZSpinnerEditor theEditor2 = new OZSpinnerEditor(fontStretchSpinner, z7BZ.xuIQ);
+        OZSpinnerEditor theEditor2 = new OZSpinnerEditor(fontStretchSpinner, UISpinner.xuIQ);
         theEditor2.XYscq().addKeyListener(new KeyEventHandler(keyReleased), null);
         fontStretchSpinner.setEditor(theEditor2);
         fontStretchSpinner.setModel(fonstretchModel);
@@ -397,10 +397,10 @@ internal class FormatChangeFontPage : zkiZ
             LabelComponent tmpComp4Prop = (LabelComponent)v_comps.getOZCCompAt(findex);
             // Only the first matching item matters: once the flag is set it stays set for the rest
             // of the loop.
-            if (!isExistSelectedCnotChgCompT && z6mZ.isOneICType(tmpComp4Prop.getType())) {
+            if (!isExistSelectedCnotChgCompT && InputComponentTypes.isOneICType(tmpComp4Prop.getType())) {
 
                 // Types 53 and 52 block the stretch spinner only when Environment.s_beForm is
-                // false; every other type accepted by z6mZ.isOneICType blocks it always.
+                // false; every other type accepted by InputComponentTypes.isOneICType blocks it always.
                 if (tmpComp4Prop.getType() == 53 || tmpComp4Prop.getType() == 52)
                 {
                     if (!oz.cframework.cp.io.Environment.s_beForm)

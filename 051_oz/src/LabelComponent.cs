@@ -1483,7 +1483,7 @@ private void paintBarcode2(zzhZ pDC, double x, double y) {
 
 protected void  paintImage(zzhZ pDC, double x,double y){
     if(JavaStringMethods.length(xVqbQ)==0) return;
-    z8iZ image=null;
+    OZReportImage image=null;
 
     image=xmjbQ.x8VbQ.getImage(xVqbQ,Xhcbq(),Xecbq());
     if(image==null)
@@ -1532,7 +1532,7 @@ protected void  paintImage(zzhZ pDC, double x,double y){
 }
 
 private void paintPDF417(zzhZ pDC, double x, double y){
-	z8iZ image=Xmcbq();
+	OZReportImage image=Xmcbq();
 	if(image==null) return ;
 
 	pDC.drawOZImage(image,x,y,getWidth(),getHeight(),Xfcbq());
@@ -1541,7 +1541,7 @@ private void paintPDF417(zzhZ pDC, double x, double y){
 }
 
 private void paintQRBarcode(zzhZ pDC, double x, double y){
-	z8iZ image=Xvcbq();
+	OZReportImage image=Xvcbq();
 	if(image==null) return ;
 	// With bit 32 of xmjbQ.xxWbQ the code is drawn with style 17 (Isotropic_Center in the style
 	// table below), otherwise with style 1 (Center).
@@ -1556,7 +1556,7 @@ private void paintQRBarcode(zzhZ pDC, double x, double y){
 
 private void paintDMBarcode(zzhZ pDC, double x, double y){
 	// Uses the cached bitmap if there is one, otherwise renders and caches it.
-	z8iZ image=(z8iZ)x2RbQ;
+	OZReportImage image=(OZReportImage)x2RbQ;
 	if(image==null){
 	image=X4bbq();
 	}
@@ -1606,7 +1606,7 @@ private OZSize autoSizeOffSet_Image(zzhZ pDC, int at){
     if(JavaStringMethods.length(xVqbQ)==0)
         return new OZSize(getWidth(), getHeight());
 
-        z8iZ image=
+        OZReportImage image=
           xmjbQ.x8VbQ.getImage(xVqbQ,false,Xecbq());
       x2RbQ=image;
     if(image==null)
@@ -1753,7 +1753,7 @@ private OZSize autoSizeOffSet_Barcode2(zzhZ pDC, int at){
 }
 
 private OZSize autoSizeOffSet_PDF417(zzhZ pDC, int at){
-        z8iZ image=Xmcbq();
+        OZReportImage image=Xmcbq();
         if(image==null) return new OZSize(getWidth(), getHeight());
 
         OZSize dimension=new OZSize(getWidth(), getHeight());
@@ -1825,7 +1825,7 @@ private OZSize autoSizeOffSet_PDF417(zzhZ pDC, int at){
     }
 
 private OZSize autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
-        z8iZ image=Xvcbq();
+        OZReportImage image=Xvcbq();
         if(image==null) return new OZSize(getWidth(), getHeight());
         OZSize dimension=new OZSize(getWidth(), getHeight());
         BufferedImage pImg=image.Xygq();
@@ -2054,7 +2054,7 @@ public override void makeCrossRef(){
                 // index from z9hZ.getDataSource is kept only if that call resolves to the same
                 // set, and a negative index becomes 0 except for type 7.
                 if(getOwnerDataSource(ref gdx)!=x2ubQ){
-                    zPhZ rds=null;int rgds=0;
+                    IReportDataSource rds=null;int rgds=0;
                     rds=z9hZ.getDataSource( xmjbQ,null,0,this,
                             getODIName(),dataset_name,"",ref rgds);
                     if(cpty!=7 && rgds<0) rgds=0;
@@ -2239,7 +2239,7 @@ public virtual bool setBindCaption(){
                     String ss=X3bbq();
                     if(JavaStringMethods.length(ss)>0)
                         indexNum = x2ubQ.getFieldIndex(ss);
-                } catch(zZhZ ex){
+                } catch(OZDataBindException ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                 } catch(System.IO.IOException ex){
                     zyuZ.SEND_DEBUG(ex.Message);
@@ -2249,7 +2249,7 @@ public virtual bool setBindCaption(){
                     String ss=XYbbq();
                     if(JavaStringMethods.length(ss)>0)
                         conditionIndex = x2ubQ.getFieldIndex(ss);
-                } catch(zZhZ ex){
+                } catch(OZDataBindException ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                 } catch(System.IO.IOException ex){
                     zyuZ.SEND_DEBUG(ex.Message);
@@ -2278,13 +2278,13 @@ public virtual bool setBindCaption(){
                         zyuZ.SEND_DEBUG(ex.Message);
                     }
                 }
-            } catch(zZhZ ex){
+            } catch(OZDataBindException ex){
                 zyuZ.SEND_DEBUG(ex.X6tq());
                 if(!xmjbQ.XKkbq()){
                     setCaption_internal(ex.GetErrorMessageSuper());
                 }
-            } catch(zaiZ){
-                // For an owner of type 4, 75, 76 or 21 (OZBand) or 14 (OZBand) with XXKq() true, zaiZ
+            } catch(OZNullFieldException){
+                // For an owner of type 4, 75, 76 or 21 (OZBand) or 14 (OZBand) with XXKq() true, OZNullFieldException
                 // leaves an empty caption. Any other cell is marked null and shows its null text:
                 // type 1 "null data", 6 "0", 7 "-", otherwise empty. The script then runs,
                 // formatting happens only for a non-empty caption, and the method returns without
@@ -2350,7 +2350,7 @@ public virtual bool setBindCaption(){
 
                             // With no current row, the next row is peeked and first() moves back.
                             // An empty set that ignores null data shows "0" for the listed field
-                            // types and "" for the others; otherwise zaiZ takes the null path.
+                            // types and "" for the others; otherwise OZNullFieldException takes the null path.
                             if(x2ubQ.getCurrentRow(row)<1)
                             {
                                 if(x2ubQ.nextRow(row)){
@@ -2376,7 +2376,7 @@ public virtual bool setBindCaption(){
                                     }
                                 }
                                 else {
-                                    throw new zaiZ();
+                                    throw new OZNullFieldException();
                                 }
                             }
                             else{
@@ -2393,12 +2393,12 @@ public virtual bool setBindCaption(){
                         zyuZ.SEND_DEBUG(ex.Message);
                     }
                 }
-            }catch(zZhZ ex){
+            }catch(OZDataBindException ex){
                 zyuZ.SEND_DEBUG(ex.X6tq());
                 if(!xmjbQ.XKkbq()){
                     setCaption_internal(ex.GetErrorMessageSuper());
                 }
-            }catch(zaiZ){
+            }catch(OZNullFieldException){
                 if(getOwner()!=null &&
                 (
                         (getOwner().getType()== 4 && ((OZBand)getOwner()).XXKq() )
@@ -2472,7 +2472,7 @@ public virtual bool setBindCaption(){
                 checkColumnIndex(false);
                 try{
                     setCaption_internal(xmjbQ.Xblbq().getString(0,xmjbQ.Xblbq().getFieldIndex(XXbbq())));
-                }catch(zZhZ ex){
+                }catch(OZDataBindException ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                     setCaption_internal(" ");
                 }catch(System.Exception ex){
@@ -2492,12 +2492,12 @@ public virtual bool setBindCaption(){
                 checkColumnIndex(false);
                 try{
                     setCaption_internal(x2ubQ.getString(0, XWbbq()));
-                }catch(zZhZ ex){
+                }catch(OZDataBindException ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                     if(!xmjbQ.XKkbq()){
                         setCaption_internal(ex.GetErrorMessageSuper());
                     }
-                }catch(zaiZ){
+                }catch(OZNullFieldException){
                     setIsNULL(true);
                     if(Xfebq()==1)
                         setCaption_internal("null data");
@@ -2514,7 +2514,7 @@ public virtual bool setBindCaption(){
             }else{
                 try{
                     setCaption_internal(xmjbQ.Xzkbq().getString(0,xmjbQ.Xzkbq().getFieldIndex(XXbbq())));
-                }catch(zZhZ ex){
+                }catch(OZDataBindException ex){
                     zyuZ.SEND_DEBUG(ex.X6tq());
                     setCaption_internal(" ");
                 }catch(System.Exception ex){
@@ -2602,12 +2602,12 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
                 }else {
                     cap = x2ubQ.getString(x6ubQ, XWbbq());
                 }
-            } catch(zZhZ ex){
+            } catch(OZDataBindException ex){
                 zyuZ.SEND_DEBUG(ex.X6tq());
                 if(!xmjbQ.XKkbq()){
                     setCaption_internal(ex.GetErrorMessageSuper());
                 }
-            } catch(zaiZ){
+            } catch(OZNullFieldException){
                 if(getOwner()!=null &&
                 (
                         (getOwner().getType()== 4 && ((OZBand)getOwner()).XXKq() )
@@ -2837,7 +2837,7 @@ public void checkColumnIndex(bool bCheck) {
                 if(JavaStringMethods.length(s)>0)
                 setColumnIndex(x2ubQ.getFieldIndex(s));
                 }
-            } catch(zZhZ ex){
+            } catch(OZDataBindException ex){
                 zyuZ.SEND_DEBUG(ex.X6tq());
             } catch(System.IO.IOException ex){
                 zyuZ.SEND_DEBUG(ex.Message);
@@ -3712,7 +3712,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
             if(Xoebq())
             setCaption_internal(zyuZ.Replace(getCaption(), xYRbQ, "\n"));
 
-            z8iZ image=xmjbQ.x8VbQ.getImage(xVqbQ,false,Xecbq());
+            OZReportImage image=xmjbQ.x8VbQ.getImage(xVqbQ,false,Xecbq());
             BufferedImage pImg=image.Xygq();
 
             if(pImg==null){
@@ -4003,7 +4003,7 @@ public string getTocString(zzhZ pDC){
 /// type 2 or component type 82. An empty caption returns null only for paint type 2. A buffer
 /// holding anything other than an image is replaced.
 /// </summary>
-public z8iZ Xjcbq(){
+public OZReportImage Xjcbq(){
     int cpty=Xtcbq();
     if(cpty==7){
         return Xmcbq();
@@ -4016,17 +4016,17 @@ public z8iZ Xjcbq(){
     if(JavaStringMethods.length(xVqbQ)==0 || xVqbQ==null) { if(cpty==2) return null; }
 
     bool b4 =false;
-   if(!(x2RbQ is z8iZ)){
+   if(!(x2RbQ is OZReportImage)){
      b4=true;
    }
    if(x2RbQ==null || b4){
-    z8iZ i1;
+    OZReportImage i1;
     i1=xmjbQ.x8VbQ.getImage(xVqbQ,false, Xecbq());
     if(i1==null) return null;
     x2RbQ=i1;
     }
 
-    return (z8iZ)x2RbQ;
+    return (OZReportImage)x2RbQ;
 
 }
 
@@ -4054,7 +4054,7 @@ public void XObbq(){
 }
 
 public BufferedImage Xkcbq(){
-    z8iZ image=Xjcbq();
+    OZReportImage image=Xjcbq();
     if(image==null) return null;
     return image.XyDq();
 }
@@ -4062,12 +4062,12 @@ public BufferedImage Xkcbq(){
 /// <summary>
 /// Rendered once and cached at 72 dpi.
 /// </summary>
-public z8iZ Xmcbq(){
-    z8iZ mimage=(z8iZ)x2RbQ;
+public OZReportImage Xmcbq(){
+    OZReportImage mimage=(OZReportImage)x2RbQ;
     if(mimage==null){
     zOcZ pdf417=new zOcZ(this);
     BufferedImage image=pdf417.Xygq();
-    mimage=new z8iZ(image, 72); // image Resolution is 72
+    mimage=new OZReportImage(image, 72); // image Resolution is 72
     x2RbQ=mimage;
     }
 
@@ -4078,9 +4078,9 @@ public z8iZ Xmcbq(){
 /// Renders the QR code once into a 1-bit bitmap and caches it. Returns null for an empty caption or
 /// when encoding throws.
 /// </summary>
-public unsafe z8iZ Xvcbq(){
+public unsafe OZReportImage Xvcbq(){
 
-    z8iZ mimage=(z8iZ)x2RbQ;
+    OZReportImage mimage=(OZReportImage)x2RbQ;
 
     if(mimage==null){
 
@@ -4137,7 +4137,7 @@ public unsafe z8iZ Xvcbq(){
 
             BufferedImage image=new BufferedImage();
             image.SetSource(bitmap);
-            mimage=new z8iZ(image, 72);
+            mimage=new OZReportImage(image, 72);
             x2RbQ=mimage;
 
     }
@@ -4148,9 +4148,9 @@ public unsafe z8iZ Xvcbq(){
 /// <summary>
 /// Same rendering as Xvcbq for DataMatrix, with the GS1 flag passed as the last argument.
 /// </summary>
-public unsafe z8iZ X4bbq(){
+public unsafe OZReportImage X4bbq(){
 
-    z8iZ mimage=(z8iZ)x2RbQ;
+    OZReportImage mimage=(OZReportImage)x2RbQ;
 
     if(mimage==null){
 
@@ -4206,7 +4206,7 @@ public unsafe z8iZ X4bbq(){
 
             BufferedImage image=new BufferedImage();
             image.SetSource(bitmap);
-            mimage=new z8iZ(image, 72);
+            mimage=new OZReportImage(image, 72);
             x2RbQ=mimage;
 
     }
@@ -4221,7 +4221,7 @@ public unsafe z8iZ X4bbq(){
     /// </summary>
     private OZSize autoSizeOffSet_DMBarcode(zzhZ pDC, int at) {
 
-        z8iZ image=(z8iZ)x2RbQ;
+        OZReportImage image=(OZReportImage)x2RbQ;
         if(image==null) image=X4bbq();
         if(image==null) return new OZSize(getWidth(), getHeight());
 
@@ -5009,7 +5009,7 @@ public void setFrameLowPriority_B(bool b) { int i =X9bbq();if(b!=((i & 8) != 0))
             if(zyuZ.IsEmpty(xVqbQ)) {
                 return true;
             }
-            z8iZ jd31=xmjbQ.x8VbQ.getImage(xVqbQ,false, Xecbq());
+            OZReportImage jd31=xmjbQ.x8VbQ.getImage(xVqbQ,false, Xecbq());
             if(jd31 != null) {
                 jd31.getImage(null);
                 return true;

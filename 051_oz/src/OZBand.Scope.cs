@@ -9,11 +9,11 @@ partial class OZBand
     /// </summary>
     internal class GotoScope
     {
-        private readonly zPhZ dataSource;
+        private readonly IReportDataSource dataSource;
         private readonly int gds;
         private readonly int row;
 
-        public GotoScope(zPhZ dataSource, int gds)
+        public GotoScope(IReportDataSource dataSource, int gds)
         {
             this.dataSource = dataSource;
             this.gds = gds;
@@ -32,12 +32,12 @@ partial class OZBand
     /// </summary>
     internal class LastEofScope
     {
-        private readonly zPhZ dataSource;
+        private readonly IReportDataSource dataSource;
         private readonly int gds;
         private readonly int row;
         private readonly int lastRow;
 
-        public LastEofScope(zPhZ dataSource, int gds)
+        public LastEofScope(IReportDataSource dataSource, int gds)
         {
             this.dataSource = dataSource;
             this.gds = gds;

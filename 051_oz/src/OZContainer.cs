@@ -312,7 +312,7 @@ class OZContainer : OZCBaseComponent
             comp = comps.get(compIndex);
             // Only type 44 or the types accepted by isOneICType are treated as table cells and
             // cast to the cell component class.
-            if (comp.getType() == 44 || z6mZ.isOneICType(comp.getType()))
+            if (comp.getType() == 44 || InputComponentTypes.isOneICType(comp.getType()))
             {
                 cellComp = (LabelComponent)comp;
                 cell = cellComp.XVbbq();

@@ -578,7 +578,7 @@ using System.Xml.Serialization;
 				{
 					g = elm.XBYq();
 					if (g != null) {
-						zPhZ rais1;
+						IReportDataSource rais1;
 						if (((rais1 = g.getDataSource()) != null)
 								&& JavaStringMethods.equals(rais1.getDataSourceName(), dset_name)) {
 							if ((JavaStringMethods.length(odi_key) == 0)

@@ -270,18 +270,18 @@ internal abstract partial class OZGroupedDataSet : DS
 	public override double getForcedDouble(int gds, int index)
 	{
 		// While skip is set the current row does not exist. Detail-to-spreadsheet output gets 0,
-		// and every other caller gets zaiZ, as it does for a null value.
+		// and every other caller gets OZNullFieldException, as it does for a null value.
 		if (zeta_skip)
 		{
 			if (this.xlsDetail)
 			{
 				return 0d;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: getForcedDouble: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: illigal field index number: " + index, dataSourceName, "");
 		}
 		DataValue fld = fields.get(gds).GetAt(index);
 		// Type 2 marks a calculated field. Its value comes from processCalculatedField and not
@@ -297,7 +297,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				}
 				catch (Exception)
 				{
-					throw new zZhZ("OZCDataSource: getForcedDouble: CalculatedField: not a number representation: " + getFieldName(index) + ": '" + v.ToString() + "'", dataSourceName, getFieldName(index));
+					throw new OZDataBindException("OZCDataSource: getForcedDouble: CalculatedField: not a number representation: " + getFieldName(index) + ": '" + v.ToString() + "'", dataSourceName, getFieldName(index));
 				}
 			}
 			if (v is zfBZ)
@@ -319,9 +319,9 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return 0d;
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
-			throw new zZhZ("OZCDataSource: getForcedDouble: CalculatedField: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: CalculatedField: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		}
 
 		if (fld.isNull())
@@ -330,7 +330,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return 0d;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		switch (fld.getFieldType())
 		{
@@ -362,7 +362,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				// A number string ending in whitespace is rejected and not trimmed.
 				if (zyuZ.checkWhiteSpaceOfLastIndex(s))
 				{
-					throw new zZhZ("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
+					throw new OZDataBindException("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
 				}
 				try
 				{
@@ -370,7 +370,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				}
 				catch (Exception)
 				{
-					throw new zZhZ("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
+					throw new OZDataBindException("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
 				}
 			}
 			return d;
@@ -387,9 +387,9 @@ internal abstract partial class OZGroupedDataSet : DS
 		case -3:
 		case -2:
 		case 2004:
-			throw new zZhZ("OZCDataSource: getForcedDouble: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		default:
-			throw new zZhZ("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
 		}
 	}
 
@@ -401,11 +401,11 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return new decimal?(0.0m);
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: getForcedDouble: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: illigal field index number: " + index, dataSourceName, "");
 		}
 		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
@@ -419,7 +419,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				}
 				catch (SystemException)
 				{
-					throw new zZhZ("OZCDataSource: getForcedDouble: CalculatedField: not a number representation: " + getFieldName(index) + ": '" + v.ToString() + "'", dataSourceName, getFieldName(index));
+					throw new OZDataBindException("OZCDataSource: getForcedDouble: CalculatedField: not a number representation: " + getFieldName(index) + ": '" + v.ToString() + "'", dataSourceName, getFieldName(index));
 				}
 			}
 			if (v is zfBZ)
@@ -440,9 +440,9 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return new decimal?(0.0m);
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
-			throw new zZhZ("OZCDataSource: getForcedDouble: CalculatedField: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: CalculatedField: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		}
 
 		if (fld.isNull())
@@ -451,7 +451,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return new decimal?(0.0m);
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		switch (fld.getFieldType())
 		{
@@ -489,7 +489,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			}
 			catch (Exception)
 			{
-				throw new zZhZ("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
+				throw new OZDataBindException("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
 			}
 			return d;
 		}
@@ -502,9 +502,9 @@ internal abstract partial class OZGroupedDataSet : DS
 		case -3:
 		case -2:
 		case 2004:
-			throw new zZhZ("OZCDataSource: getForcedDouble: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		default:
-			throw new zZhZ("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getForcedDouble: unsupported data type: " + getFieldName(index) + ", " + zyuZ._toString<int>(fld.getFieldType()), dataSourceName, getFieldName(index));
 		}
 	}
 
@@ -516,11 +516,11 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return 0d;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: getDouble: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: getDouble: illigal field index number: " + index, dataSourceName, "");
 		}
 		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
@@ -534,7 +534,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					{
 						return 0d;
 					}
-					throw new zaiZ(dataSourceName, getFieldName(index));
+					throw new OZNullFieldException(dataSourceName, getFieldName(index));
 				}
 				if (v is bool)
 				{
@@ -557,15 +557,15 @@ internal abstract partial class OZGroupedDataSet : DS
 					return zyuZ._ttof(zyuZ.valueOf(v));
 				}
 				// A calculated value of any other type is reported as a null-style error.
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
-			catch (zaiZ)
+			catch (OZNullFieldException)
 			{
 				throw;
 			}
 			catch (OZReportException)
 			{
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 		}
 		// Only numeric field types are accepted here. Strings and dates need getForcedDouble.
@@ -583,11 +583,11 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return 0d;
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 			return fld.getDouble();
 		default:
-			throw new zZhZ("OZCDataSource: getDouble: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getDouble: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		}
 	}
 
@@ -599,11 +599,11 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return 0;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: getInt: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: getInt: illigal field index number: " + index, dataSourceName, "");
 		}
 		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
@@ -617,7 +617,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					{
 						return 0;
 					}
-					throw new zaiZ(dataSourceName, getFieldName(index));
+					throw new OZNullFieldException(dataSourceName, getFieldName(index));
 				}
 				if (v is bool)
 				{
@@ -634,21 +634,21 @@ internal abstract partial class OZGroupedDataSet : DS
 				if (v is zfBZ)
 				{
 					// Dates can never be read as int, even when they are calculated.
-					throw new zaiZ(dataSourceName, getFieldName(index));
+					throw new OZNullFieldException(dataSourceName, getFieldName(index));
 				}
 				if (v is string)
 				{
 					return zyuZ._ttoi(v.ToString());
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
-			catch (zaiZ)
+			catch (OZNullFieldException)
 			{
 				throw;
 			}
 			catch (OZReportException)
 			{
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 		}
 		switch (fld.getFieldType())
@@ -668,11 +668,11 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return 0;
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 			return fld.getInt();
 		default:
-			throw new zZhZ("OZCDataSource: getInt: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getInt: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		}
 	}
 
@@ -710,7 +710,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					return "";
 				}
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 
 		if (fld.getType() == 2)
@@ -736,7 +736,7 @@ internal abstract partial class OZGroupedDataSet : DS
 						return "";
 					}
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 
 
@@ -789,7 +789,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return v.ToString();
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 			}
 		}
@@ -815,7 +815,7 @@ internal abstract partial class OZGroupedDataSet : DS
 						return "";
 					}
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 		}
 
@@ -880,7 +880,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return 0L;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		// There is no index range check here. A bad index fails inside the field list.
 		DataValue fld = fields.get(gds).GetAt(index);
@@ -895,7 +895,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			}
 			catch (OZReportException)
 			{
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 		}
 		if (fld.isNull())
@@ -904,7 +904,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return 0L;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		switch (fld.getFieldType())
 		{
@@ -915,7 +915,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		case 93:
 			return fld.getTimestamp();
 		default:
-			throw new zZhZ("OZCDataSource: getDate: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
+			throw new OZDataBindException("OZCDataSource: getDate: type miss match: " + getFieldName(index), dataSourceName, getFieldName(index));
 		}
 	}
 
@@ -927,11 +927,11 @@ internal abstract partial class OZGroupedDataSet : DS
 			{
 				return false;
 			}
-			throw new zaiZ(dataSourceName, getFieldName(index));
+			throw new OZNullFieldException(dataSourceName, getFieldName(index));
 		}
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: getForcedBool: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: getForcedBool: illigal field index number: " + index, dataSourceName, "");
 		}
 		DataValue fld = fields.get(gds).GetAt(index);
 		if (fld.getType() == 2)
@@ -945,7 +945,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					{
 						return false;
 					}
-					throw new zaiZ(dataSourceName, getFieldName(index));
+					throw new OZNullFieldException(dataSourceName, getFieldName(index));
 				}
 				if (v is bool)
 				{
@@ -967,15 +967,15 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return DS.changeForcedBool(zyuZ.valueOf(v));
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
-			catch (zaiZ)
+			catch (OZNullFieldException)
 			{
 				throw;
 			}
 			catch (OZReportException)
 			{
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 		}
 		switch (fld.getFieldType())
@@ -991,7 +991,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return false;
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 			return fld.getInt() != 0;
 		case -5:
@@ -1009,7 +1009,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				{
 					return false;
 				}
-				throw new zaiZ(dataSourceName, getFieldName(index));
+				throw new OZNullFieldException(dataSourceName, getFieldName(index));
 			}
 			// Strings and other types go through changeForcedBool.
 			return DS.changeForcedBool(fld.getString());
@@ -1049,14 +1049,14 @@ internal abstract partial class OZGroupedDataSet : DS
 			updateFields();
 			if (fields == null)
 			{
-				throw new zZhZ("'fields' is null! DataSet is not binded!", dataSourceName, colName);
+				throw new OZDataBindException("'fields' is null! DataSet is not binded!", dataSourceName, colName);
 			}
 		}
 
 		int i;
 		if (field_index_map.TryGetValue(colName, out i))
 			return i;
-		throw new zZhZ("[DataSet: " + dataSourceName + "]: unknown field name '" + colName + "'", dataSourceName, colName);
+		throw new OZDataBindException("[DataSet: " + dataSourceName + "]: unknown field name '" + colName + "'", dataSourceName, colName);
 	}
 
 
@@ -1415,11 +1415,11 @@ internal abstract partial class OZGroupedDataSet : DS
 						setGroupPosition(0, -1, i);
 						totalCnt += getRowCount(0);
 					}
-					catch (zaiZ gri)
+					catch (OZNullFieldException gri)
 					{
 						throw gri;
 					}
-					catch (zZhZ wgyn_)
+					catch (OZDataBindException wgyn_)
 					{
 						throw wgyn_;
 					}
@@ -2362,7 +2362,7 @@ internal abstract partial class OZGroupedDataSet : DS
 
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: isFieldNull: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: isFieldNull: illigal field index number: " + index, dataSourceName, "");
 		}
 
 		DataValue fld = (DataValue) fields.get(gds).GetAt(index);
@@ -2419,7 +2419,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	{
 		if (index < 0 || index >= fields.get(gds).GetCount())
 		{
-			throw new zZhZ("OZCDataSource: getFieldObject: illigal field index number: " + index, dataSourceName, "");
+			throw new OZDataBindException("OZCDataSource: getFieldObject: illigal field index number: " + index, dataSourceName, "");
 		}
 		DataValue fld = (DataValue) fields.get(gds).GetAt(index);
 		DataValue added;

@@ -799,7 +799,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             if (!bUpdate) {
                 continue;
             }
-            if (!z6mZ.isOneICType(((LabelComponent)child).getType())) {
+            if (!InputComponentTypes.isOneICType(((LabelComponent)child).getType())) {
                 continue;
             }
             view.UpdateIC((zUmZ)child, 15);
@@ -830,7 +830,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             if (!bUpdate) {
                 continue;
             }
-            if (!z6mZ.isOneICType(((LabelComponent)child).getType())) {
+            if (!InputComponentTypes.isOneICType(((LabelComponent)child).getType())) {
                 continue;
             }
             view.UpdateIC((zUmZ)child, 15);
@@ -847,7 +847,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         if (!this.immediatePage) {
             int type = z.getType();
             oz.viewer.doc.OZCViewerReportDoc doc = this.xmjbQ.Xwkbq();
-            if (doc.m_ParamChangeValuesCount > 0 && (z6mZ.isOneType(type) || z6mZ.isOneICType(type))) {
+            if (doc.m_ParamChangeValuesCount > 0 && (InputComponentTypes.isOneType(type) || InputComponentTypes.isOneICType(type))) {
                 LabelComponent p = (LabelComponent)z;
                 if (p.X6bbq() == 4) {
                     // Parameter labels (X6bbq() == 4) are keyed as "ODIName,name".
@@ -1519,7 +1519,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         oz.viewer.view.OZCViewerReportView view = this.xmjbQ.Xwkbq().GetReportView();
         for (int i = 0; i < cnt; ++i) {
             OZCBaseComponent tmp = this.xvKbQ.get(i);
-            if (!z6mZ.isOneType(tmp.getType()) && !z6mZ.isOneICType(tmp.getType())) {
+            if (!InputComponentTypes.isOneType(tmp.getType()) && !InputComponentTypes.isOneICType(tmp.getType())) {
                 continue;
             }
             LabelComponent oneptr = (LabelComponent)tmp;
@@ -1533,7 +1533,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             oneptr.setCaption(Values.get(actualValueKey));
             oneptr.Xvbbq();
             this.setNeedWritePage(true);
-            if (!z6mZ.isOneICType(oneptr.getType())) {
+            if (!InputComponentTypes.isOneICType(oneptr.getType())) {
                 continue;
             }
             view.UpdateIC((zUmZ)oneptr, 15);
@@ -1798,7 +1798,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     // When xvWbQ is set, table cells are gathered into one OZExportTable of type 56 per
                     // table id, so their borders are painted once after all cell contents. Only
                     // ids with a bit in the high byte count as tables.
-                    if (tmp.getType() == 44 || z6mZ.isOneICType(tmp.getType())) {
+                    if (tmp.getType() == 44 || InputComponentTypes.isOneICType(tmp.getType())) {
                         LabelComponent one = (LabelComponent)tmp;
                         OZTableCellInfo cellinfo = one.XVbbq();
                         if (cellinfo != null) {
@@ -2643,7 +2643,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         // table's far extents: xYMbQ from xKubQ + xMubQ, and x2MbQ from xJubQ + xLubQ.
         for (int i = 0; i < cnt; ++i) {
             tmp = this.xvKbQ.get(i);
-            if (tmp.getType() == 44 || z6mZ.isOneICType(tmp.getType())) {
+            if (tmp.getType() == 44 || InputComponentTypes.isOneICType(tmp.getType())) {
                 one = (LabelComponent)tmp;
                 cellinfo = one.XVbbq();
                 if (cellinfo != null) {
@@ -2678,7 +2678,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             // still to be visited.
             for (int i = cnt - 1; i >= 0; --i) {
                 tmp = this.xvKbQ.get(i);
-                if (tmp.getType() != 44 && !z6mZ.isOneICType(tmp.getType())) {
+                if (tmp.getType() != 44 && !InputComponentTypes.isOneICType(tmp.getType())) {
                     continue;
                 }
                 one = (LabelComponent)tmp;
@@ -2695,7 +2695,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 // searched first, then later ones.
                 for (int j = i - 1; j >= 0; --j) {
                     tmp2 = this.xvKbQ.get(j);
-                    if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
+                    if ((tmp2.getType() != 44 && !InputComponentTypes.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                         ptr = null;
                     }
                     else {
@@ -2710,7 +2710,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     int z = this.xvKbQ.size();
                     for (int j = i + 1; j < z; ++j) {
                         tmp2 = this.xvKbQ.get(j);
-                        if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
+                        if ((tmp2.getType() != 44 && !InputComponentTypes.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                             ptr = null;
                         }
                         else {
@@ -2734,7 +2734,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             cnt = this.xvKbQ.size();
             for (int i = cnt - 1; i >= 0; --i) {
                 tmp = this.xvKbQ.get(i);
-                if (tmp.getType() != 44 && !z6mZ.isOneICType(tmp.getType())) {
+                if (tmp.getType() != 44 && !InputComponentTypes.isOneICType(tmp.getType())) {
                     continue;
                 }
                 one = (LabelComponent)tmp;
@@ -2750,7 +2750,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 // and its bottom must equal this label's top.
                 for (int j = i - 1; j >= 0; --j) {
                     tmp2 = this.xvKbQ.get(j);
-                    if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
+                    if ((tmp2.getType() != 44 && !InputComponentTypes.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                         ptr = null;
                     }
                     else {
@@ -2765,7 +2765,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                     int z = this.xvKbQ.size();
                     for (int j = i + 1; j < z; ++j) {
                         tmp2 = this.xvKbQ.get(j);
-                        if ((tmp2.getType() != 44 && !z6mZ.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
+                        if ((tmp2.getType() != 44 && !InputComponentTypes.isOneICType(tmp2.getType())) || !JavaStringMethods.equals(tmp2.getName(), strPath)) {
                             ptr = null;
                         }
                         else {
@@ -3222,7 +3222,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                         int cnt = zArray.size();
                         for (int m = 0; m < cnt; ++m) {
                             OZCBaseComponent pCurrent = zArray.get(m);
-                            if (pCurrent.xFcbQ == this && z6mZ.isOneICType(pCurrent.getType())) {
+                            if (pCurrent.xFcbQ == this && InputComponentTypes.isOneICType(pCurrent.getType())) {
                                 float b = (float)Math.Abs(pCurrent.getLeft() - vpTopLeft.xT3Q);
                                 float vLeftTopT = (float)Math.Abs(pCurrent.getTop() - vpTopLeft.xU3Q);
                                 float vRightBottomR = (float)Math.Abs(pCurrent.getLeft() + pCurrent.getWidth() - vpBottomRight.xT3Q);
@@ -3315,7 +3315,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             if (pCurrent.xFcbQ != this || !pCurrent.CheckOverlapInRect(vHighlightRegion)) {
                 continue;
             }
-            if (!z6mZ.isOneICType(pCurrent.getType())) {
+            if (!InputComponentTypes.isOneICType(pCurrent.getType())) {
                 continue;
             }
             zUmZ pInputComp = (zUmZ)pCurrent;

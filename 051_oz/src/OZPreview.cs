@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using oz.util;
 using oz.viewer.ui.util;
-using OZBean = zXBZ;
+using OZBean = UIPanel;
 using OZChartWizardFormatLineColor = zsiZ;
 using OZGraphicsBase = zzhZ;
 using OZImageCreater = OZBitmap;
@@ -39,12 +39,12 @@ internal class OZPreview : OZBean
     /// <summary>
     /// Leaves the panel it stood in and takes parent as its parent.
     /// </summary>
-    public void SetParent(zXBZ parent)
+    public void SetParent(UIPanel parent)
     {
         UIComponent old = getParent();
-        if (old is zXBZ && old != parent)
+        if (old is UIPanel && old != parent)
         {
-            ((zXBZ)old).remove(this);
+            ((UIPanel)old).remove(this);
         }
         setParent(parent);
     }

@@ -284,7 +284,7 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         }
     }
 
-    internal class OZRadioButtonPanel : zXBZ
+    internal class OZRadioButtonPanel : UIPanel
     {
         public OZRadioButton pView;
 

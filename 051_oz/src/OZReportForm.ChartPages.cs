@@ -668,7 +668,7 @@ internal partial class OZReportForm : OZContainer
         {
             chartList = chart.makeChartData(ozds, gds);
         }
-        catch (zZhZ e1)
+        catch (OZDataBindException e1)
         {
             zyuZ.SEND_DEBUG(e1.X6tq());
             return false;

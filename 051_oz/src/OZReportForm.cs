@@ -72,7 +72,7 @@ partial class OZReportForm : OZContainer {
 
     private bool xJtbQ;
 
-    public JavaMap<String, zPhZ> xyUbQ = new JavaMap<String, zPhZ>();
+    public JavaMap<String, IReportDataSource> xyUbQ = new JavaMap<String, IReportDataSource>();
 
     public JavaMap<String, int> xzUbQ = new JavaMap<String, int>();
     private OZList<String> xsMbQ;

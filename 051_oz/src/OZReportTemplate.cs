@@ -1055,7 +1055,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             strA = "";
         }
         try {
-            zPhZ pDS = null;
+            IReportDataSource pDS = null;
             int rowIdx = 0;
             pDS = z9hZ.getDataSource(this, null, 0, null, strA, strB, strC, ref rowIdx);
             if (pDS == null)
@@ -1116,14 +1116,14 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Returns the extended set of that name first, then one entry per ODI. Built-in names are
     /// added once for each ODI that lacks a set of that name.
     /// </summary>
-    public OZList<zPhZ> getDataSourcesByName(String dsName)
+    public OZList<IReportDataSource> getDataSourcesByName(String dsName)
     {
-        OZList<zPhZ> result = new OZList<zPhZ>();
+        OZList<IReportDataSource> result = new OZList<IReportDataSource>();
         OZDataObject otuODIInfo;
         OZGroupedDataSet dInfo = (OZGroupedDataSet) xVVbQ.xCMbQ.get(dsName);
 
         if (dInfo != null) {
-            result.add((zPhZ) dInfo);
+            result.add((IReportDataSource) dInfo);
         }
 
         for (int ot = 0; ot < m_odiInfos.size(); ot++) {
@@ -1141,7 +1141,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 if(dInfo == null)
                     continue;
             }
-            result.add((zPhZ) dInfo);
+            result.add((IReportDataSource) dInfo);
         }
         dInfo = null;
 
@@ -2223,7 +2223,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                         bool bChanged = false;
 						try {
 							bChanged = !String.Equals(odiflSet.getString(0,j), value);
-						} catch (zaiZ) {
+						} catch (OZNullFieldException) {
 	                        switch (odiflSet.getFieldType(j))
 	                        {
 	                            case -6:
@@ -2684,7 +2684,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Runs a calculated field's script. The function is compiled once per field and context and
     /// found by name afterwards. isOK is false when no function or script is available.
     /// </summary>
-    public object RunJS(zPhZ pDs, int row_idx, zAgZ pField, String code, ref bool isOK)
+    public object RunJS(IReportDataSource pDs, int row_idx, zAgZ pField, String code, ref bool isOK)
     {
         isOK = true;
         String jsFuncName = "OZScript." + pDs.getODIName() + "." + pDs.getDataSourceName() + "." + pField.getName() + ".GetFieldData";

@@ -23,7 +23,7 @@ internal class OZScriptContext
     public OZCBaseComponent xzcbQ;
 
     /// <summary>The data source the script reads, and its group (data set) index.</summary>
-    public zPhZ xo8cQ;
+    public IReportDataSource xo8cQ;
 
     public int xp8cQ;
 

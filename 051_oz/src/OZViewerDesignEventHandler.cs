@@ -2036,7 +2036,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			{
 				continue;
 			}
-			if (is_only_nonic && !z6mZ.isOneICType(comp.X4Bq().getType()))
+			if (is_only_nonic && !InputComponentTypes.isOneICType(comp.X4Bq().getType()))
 			{
 				continue;
 			}
@@ -2305,10 +2305,10 @@ internal class OZViewerDesignEventHandler : zLiZ
 				str_comp_stat = (str_comp_stat + this.GetBoolToString(pOneOZCComp.isEditable()) + "), (");
 				str_comp_stat = (str_comp_stat + oz.viewer.res.CStringResource.GetStringResource("61049") + "=");
 				str_comp_stat = (str_comp_stat + this.GetBoolToString(pOneOZCComp.isLinkable()) + ")");
-				int compType = z6mZ.getNameOf(pOneOZCComp.getType());
+				int compType = InputComponentTypes.getNameOf(pOneOZCComp.getType());
 				if (compType == -1)
 				{
-					compType = z6mZ.getNameOf(((LabelComponent)pOneOZCComp).Xtcbq());
+					compType = InputComponentTypes.getNameOf(((LabelComponent)pOneOZCComp).Xtcbq());
 				}
 				string str_comp_type = "";
 				switch (compType)
@@ -2591,7 +2591,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 				{
 					if (bUse)
 					{
-						if (imgCompType == 82 || imgCompType == 34 || (z6mZ.isOneType(imgCompType) && (((LabelComponent)imageComp.X4Bq()).Xtcbq() == 2 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 3 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 5 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 7 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 9 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 10)))
+						if (imgCompType == 82 || imgCompType == 34 || (InputComponentTypes.isOneType(imgCompType) && (((LabelComponent)imageComp.X4Bq()).Xtcbq() == 2 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 3 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 5 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 7 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 9 || ((LabelComponent)imageComp.X4Bq()).Xtcbq() == 10)))
 						{
 							isUsage2 = true;
 						}
@@ -2671,12 +2671,12 @@ internal class OZViewerDesignEventHandler : zLiZ
 							enableSaveImage = false;
 						}
 					}
-					else if (z6mZ.isOneType(imgCompType))
+					else if (InputComponentTypes.isOneType(imgCompType))
 					{
 						int od = ((LabelComponent)imageComp.X4Bq()).Xtcbq();
 						if (od == 2)
 						{
-							z8iZ csc = tmpSel.x8VbQ.getImage(((LabelComponent)imageComp.X4Bq()).getCaption(), false, ((LabelComponent)imageComp.X4Bq()).Xecbq());
+							OZReportImage csc = tmpSel.x8VbQ.getImage(((LabelComponent)imageComp.X4Bq()).getCaption(), false, ((LabelComponent)imageComp.X4Bq()).Xecbq());
 							if (csc != null)
 							{
 								if (csc.getImage(null) == null)
@@ -2691,17 +2691,17 @@ internal class OZViewerDesignEventHandler : zLiZ
 						}
 						else if (od == 7)
 						{
-							z8iZ csc = ((LabelComponent)imageComp.X4Bq()).Xmcbq();
+							OZReportImage csc = ((LabelComponent)imageComp.X4Bq()).Xmcbq();
 							enableSaveImage = !(csc == null);
 						}
 						else if (od == 9)
 						{
-							z8iZ csc = ((LabelComponent)imageComp.X4Bq()).Xvcbq();
+							OZReportImage csc = ((LabelComponent)imageComp.X4Bq()).Xvcbq();
 							enableSaveImage = !(csc == null);
 						}
 						else if (od == 10)
 						{
-							z8iZ csc = ((LabelComponent)imageComp.X4Bq()).X4bbq();
+							OZReportImage csc = ((LabelComponent)imageComp.X4Bq()).X4bbq();
 							enableSaveImage = !(csc == null);
 						}
 					}
@@ -2725,7 +2725,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 				{
 					compType = component.X4Bq().getType();
 				}
-				if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
+				if (InputComponentTypes.isOneType(compType) || InputComponentTypes.isOneICType(compType))
 				{
 					OZTableCellInfo tbl = ((LabelComponent)component.X4Bq()).XVbbq();
 					if (tbl != null)
@@ -2740,7 +2740,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 								for (int i = 0; i < this.selection.size(); i++)
 								{
 									compType = this.selection.getElementAt(i).X4Bq().getType();
-									if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
+									if (InputComponentTypes.isOneType(compType) || InputComponentTypes.isOneICType(compType))
 									{
 										OZTableCellInfo t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
 										if (t == null || t.xNubQ != tbl.xNubQ)
@@ -2769,7 +2769,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 								for (int i = 0; i < this.selection.size(); i++)
 								{
 									compType = this.selection.getElementAt(i).X4Bq().getType();
-									if (z6mZ.isOneType(compType) || z6mZ.isOneICType(compType))
+									if (InputComponentTypes.isOneType(compType) || InputComponentTypes.isOneICType(compType))
 									{
 										OZTableCellInfo t = ((LabelComponent)this.selection.getElementAt(i).X4Bq()).XVbbq();
 										if (t == null || t.xNubQ != tbl.xNubQ)
@@ -3906,7 +3906,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 		int od = -1;
 		int type = this.currentComp.X4Bq().getType();
-		if (!z6mZ.isDynamicShape(type) && type != 34)
+		if (!InputComponentTypes.isDynamicShape(type) && type != 34)
 		{
 			od = pOne.Xtcbq();
 		}
@@ -4071,7 +4071,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			{
 				pComp = pMyPgCompVector.getElementAt(i);
 				OZCBaseComponent ref_comp = (OZCBaseComponent)pComp.X4Bq();
-				if (z6mZ.isOneICType(ref_comp.getType()))
+				if (InputComponentTypes.isOneICType(ref_comp.getType()))
 				{
 					if (((zViZ)pComp).XlCq() != null)
 					{
@@ -4564,7 +4564,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 					this.currentComp = this.selection.getElementAt(j);
 					this.currentComp.X5Bq().setNeedWritePage(true);
 
-					if (z6mZ.getDynamicTypeIC(this.currentComp.X4Bq().getType()) == 8)
+					if (InputComponentTypes.getDynamicTypeIC(this.currentComp.X4Bq().getType()) == 8)
 					{
 						((zViZ)this.currentComp).XmCq();
 					}
@@ -5097,7 +5097,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 					if (unchecked((object)tempComp) != unchecked((object)pComp))
 					{
 						// get last IC component except current IC
-						if (z6mZ.isOneICType(tempComp.getType()) && ((zViZ)uiComp).XlCq() != null)
+						if (InputComponentTypes.isOneICType(tempComp.getType()) && ((zViZ)uiComp).XlCq() != null)
 						{
 							lastIC = ((zViZ)uiComp).XlCq();
 						}
@@ -5375,7 +5375,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			{
 				ui = pMyPgCompVector.getElementAt(j);
 				OZCBaseComponent comp = ui.X4Bq();
-				if (z6mZ.isOneICType(comp.getType()))
+				if (InputComponentTypes.isOneICType(comp.getType()))
 				{
 					bool bNew = comp.xmjbQ.Xtlbq();
 					((zViZ)ui).UpdateInputEnable(bNew && comp.IsMultiScreenEnable(bInput));
@@ -6019,7 +6019,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 	/// </summary>
 	private BufferedImage HeldImage(OZCBaseComponent comp)
 	{
-		z8iZ image = null;
+		OZReportImage image = null;
 		int type = comp.getType();
 		if (type == 82)
 		{
@@ -6028,10 +6028,10 @@ internal class OZViewerDesignEventHandler : zLiZ
 			{
 				return null;
 			}
-			image = new z8iZ(comp.xmjbQ.X9kbq(), comp.xmjbQ.Xwfbq(), false, 72, false);
+			image = new OZReportImage(comp.xmjbQ.X9kbq(), comp.xmjbQ.Xwfbq(), false, 72, false);
 			image.setUrl(value);
 		}
-		else if (z6mZ.isOneType(type))
+		else if (InputComponentTypes.isOneType(type))
 		{
 			LabelComponent label = (LabelComponent)comp;
 			int paintType = label.Xtcbq();

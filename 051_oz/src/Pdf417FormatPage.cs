@@ -6,7 +6,6 @@ using FormatPage = zkiZ;
 using FormatSheet = zsiZ;
 using IntegerValue = OZWPFViewer_Lib.OZInteger;
 using ObjectUtil = JavaStringMethods;
-using UITextField = zdCZ;
 
 /// <summary>
 /// The PDF417 page of the format dialog: rows, columns, error correction, scales and image style

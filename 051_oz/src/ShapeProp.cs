@@ -35,7 +35,7 @@ internal class ShapeProp : zNBZ
 	private JComboBox m_colorLineTypeBox;
 	private zFiZ m_btnTxtColor;
 	private zFiZ m_btnFillColor;
-	private zdCZ m_boxLineWidth;
+	private UITextField m_boxLineWidth;
 	private zFBZ m_btnDefOK;
 	private zFBZ m_btnDefCancel;
 	private zFBZ m_btnTooltipText;
@@ -94,7 +94,7 @@ internal class ShapeProp : zNBZ
 		add(l);
 
 		// LineWidth
-		m_boxLineWidth = new zdCZ();
+		m_boxLineWidth = new UITextField();
 		m_boxLineWidth.setBounds(115, 60, 120, 20);
 		add(m_boxLineWidth);
 

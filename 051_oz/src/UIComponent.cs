@@ -196,7 +196,7 @@ internal class UIComponent
 
     /// <summary>
     /// A control takes the border's brush and thickness; a container shows its content inside
-    /// the border (zXBZ).
+    /// the border (UIPanel).
     /// </summary>
     public virtual void setBorder(Border border)
     {

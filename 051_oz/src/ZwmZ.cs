@@ -337,7 +337,7 @@ using OZWPFViewer.viewer;
         /// Paints either the empty state (fill, button shape, caption) or the image clipped to the
         /// field; the frame is skipped when a flat button shape has already been drawn.
         /// </summary>
-        public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bIgnoreCaption)
+        public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bIgnoreCaption)
         {
             bool bNeedPaintFrame = true;
 
@@ -403,7 +403,7 @@ using OZWPFViewer.viewer;
                 {
                     // When no preloaded image is supplied, one is built from the value as a URL at
                     // 72 DPI on every paint.
-                    pImg = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
+                    pImg = new OZReportImage(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
                     pImg.setUrl(m_szValue);
 
                     //在控件上画bitmap
@@ -741,7 +741,7 @@ using OZWPFViewer.viewer;
             }
 
             BufferedImage pImg = null;
-            pImg = z8iZ.CreatePictureObject(stream.getBytes());
+            pImg = OZReportImage.CreatePictureObject(stream.getBytes());
             if (pImg != null)
             {
 

@@ -74,7 +74,7 @@ internal class zNvZ : ReportScriptNode {
         // result will find none.
         if (xgbQ.xmjbQ != null) {
             if (xgbQ.xzcbQ != null)  {
-                zPhZ dataSource = null;
+                IReportDataSource dataSource = null;
                 int dataIndex = 0;
                 int startIndex = -1;
                 int endIndex = -1;
@@ -103,9 +103,9 @@ internal class zNvZ : ReportScriptNode {
 
                         try {
                             xgbQ.xn8cQ.push(new zvxZ( 0 ) );
-                        } catch (zZhZ ex) {
+                        } catch (OZDataBindException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
-                        } catch (zaiZ ex) {
+                        } catch (OZNullFieldException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
@@ -150,9 +150,9 @@ internal class zNvZ : ReportScriptNode {
                     // otherwise identical arguments. Each failure is rewrapped as a script error
                     // prefixed "dbavg: ".
                     xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(2, (OZGroupedDataSet)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
-                } catch (zZhZ ex) {
+                } catch (OZDataBindException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
-                } catch (zaiZ ex) {
+                } catch (OZNullFieldException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbavg: " + JavaStringMethods.getMessage(ex));
@@ -190,7 +190,7 @@ internal class zOvZ : ReportScriptNode {
     public override void interpret()  {
         if (xgbQ.xmjbQ != null) {
             if (xgbQ.xzcbQ != null)  {
-                zPhZ dataSource = null;
+                IReportDataSource dataSource = null;
                 int dataIndex = 0;
                 string argument = "";
                 dataSource = z9hZ.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
@@ -211,9 +211,9 @@ internal class zOvZ : ReportScriptNode {
                             // Design-mode placeholder: zero is appended after the argument, which
                             // stays on the stack beneath it.
                             xgbQ.xn8cQ.@add(new zwxZ( 0 ) );
-                        } catch (zZhZ ex) {
+                        } catch (OZDataBindException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
-                        } catch (zaiZ ex) {
+                        } catch (OZNullFieldException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
@@ -248,9 +248,9 @@ internal class zOvZ : ReportScriptNode {
 
                 try {
                     xgbQ.xn8cQ.@add(new zwxZ(calculator.freq((OZGroupedDataSet)dataSource, dataIndex, x1jQ, argument, -1, -1)));
-                } catch (zZhZ ex) {
+                } catch (OZDataBindException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
-                } catch (zaiZ ex) {
+                } catch (OZNullFieldException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbfreq: " + JavaStringMethods.getMessage(ex));
@@ -285,7 +285,7 @@ internal class zPvZ : ReportScriptNode {
     public override void interpret()  {
         if (xgbQ.xmjbQ != null) {
             if (xgbQ.xzcbQ != null)  {
-                zPhZ dataSource = null;
+                IReportDataSource dataSource = null;
                 int dataIndex = 0;
                 int startIndex = -1;
                 int endIndex = -1;
@@ -304,9 +304,9 @@ internal class zPvZ : ReportScriptNode {
 
                         try {
                             xgbQ.xn8cQ.push(new zvxZ( 0 ) );
-                        } catch (zZhZ ex) {
+                        } catch (OZDataBindException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
-                        } catch (zaiZ ex) {
+                        } catch (OZNullFieldException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
@@ -341,9 +341,9 @@ internal class zPvZ : ReportScriptNode {
                 try {
                     // Operation code 3 selects the maximum.
                     xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(3, (OZGroupedDataSet)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
-                } catch (zZhZ ex) {
+                } catch (OZDataBindException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
-                } catch (zaiZ ex) {
+                } catch (OZNullFieldException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmax: " + JavaStringMethods.getMessage(ex));
@@ -381,7 +381,7 @@ internal class zQvZ : ReportScriptNode {
                 int startIndex = -1;
                 int endIndex = -1;
 
-                zPhZ dataSource = null;
+                IReportDataSource dataSource = null;
                 int dataIndex = 0;
                 dataSource = z9hZ.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
 
@@ -398,9 +398,9 @@ internal class zQvZ : ReportScriptNode {
 
                         try {
                             xgbQ.xn8cQ.push(new zvxZ( 0 ) );
-                        } catch (zZhZ ex) {
+                        } catch (OZDataBindException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
-                        } catch (zaiZ ex) {
+                        } catch (OZNullFieldException ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                         } catch (Exception ex) {
                             throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));
@@ -436,9 +436,9 @@ internal class zQvZ : ReportScriptNode {
                 try {
                     // Operation code 4 selects the minimum.
                     xgbQ.xn8cQ.push(new zvxZ(calculator.getCalculatedValue2(4, (OZGroupedDataSet)dataSource, dataIndex, x1jQ, -1, -1, true, startIndex, endIndex)));
-                } catch (zZhZ ex) {
+                } catch (OZDataBindException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
-                } catch (zaiZ ex) {
+                } catch (OZNullFieldException ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + ex.GetErrorMessageSuper());
                 } catch (Exception ex) {
                     throw new OZScriptException(xlQ, xe8cQ, 2, "dbmin: " + JavaStringMethods.getMessage(ex));

@@ -483,13 +483,13 @@ class zMwZ : ReportScriptNode
             LabelComponent comp = (LabelComponent)xgbQ.xzcbQ;
             comp.Xxdbq();
         }
-        catch (zZhZ ex)
+        catch (OZDataBindException ex)
         {
             throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":setmyself: " + ex.GetErrorMessageSuper());
         }
-        catch (zaiZ)
+        catch (OZNullFieldException)
         {
-            // A zaiZ is not turned into a script error. The caption is cleared only when the owner
+            // A OZNullFieldException is not turned into a script error. The caption is cleared only when the owner
             // is a line, append-line, append-column, column or cross item whose XXKq() returns
             // true; otherwise nothing happens.
             if (xgbQ.xzcbQ.getOwner() != null)

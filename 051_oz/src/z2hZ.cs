@@ -284,7 +284,7 @@ internal class z2hZ : z4hZ
 		int f = getFieldIndex(fName);
 		if (f < 0)
 		{
-			throw new zZhZ("OZCFormParamSource: isFieldNull: illigal field index number: " + f, dataSetName, "");
+			throw new OZDataBindException("OZCFormParamSource: isFieldNull: illigal field index number: " + f, dataSetName, "");
 		}
 		return GetValue(gds, f) == null;
 	}

@@ -404,7 +404,7 @@ internal class z4hZ : OZGroupedDataSet {
 		if (xs4Q == null) {
 			updateFields();
 			if (xs4Q == null) {
-				throw new zZhZ("'fields' is null! DataSet is not binded!", xHLQ, "");
+				throw new OZDataBindException("'fields' is null! DataSet is not binded!", xHLQ, "");
 			}
 		}
 		// Advance first; every failure path below moves the position back so it stays on the last
@@ -1117,7 +1117,7 @@ internal class z4hZ : OZGroupedDataSet {
 		if (xs4Q == null) {
 			updateFields();
 			if (xs4Q == null) {
-				throw new zZhZ("'fields' is null! DataSet is not binded!", xHLQ, "");
+				throw new OZDataBindException("'fields' is null! DataSet is not binded!", xHLQ, "");
 			}
 		}
 

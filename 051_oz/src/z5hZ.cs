@@ -405,7 +405,7 @@ using System.Linq;
                             this.keyFieldMap.put(leftSet.getFieldIndex(joinMeta.xFQbQ.GetAt(index)),
                                 rightSet.getFieldIndex(joinMeta.xGQbQ.GetAt(index)));
                         }
-                        catch (zZhZ)
+                        catch (OZDataBindException)
                         {
                         }
                     }
@@ -442,7 +442,7 @@ using System.Linq;
                                 fieldMap.Add(new IntPoint(-fld_index - 1, loc));
                             }
                         }
-                        catch (zZhZ)// be likely to be overlapped-Field.
+                        catch (OZDataBindException)// be likely to be overlapped-Field.
                         {
                             continue;
                         }
@@ -649,7 +649,7 @@ using System.Linq;
                 updateFields();
 
                 if (xs4Q == null)
-                    throw new zZhZ("'fields' is null! DataSet is not binded!", xHLQ, "");
+                    throw new OZDataBindException("'fields' is null! DataSet is not binded!", xHLQ, "");
             }
 
             xv4Q[gds]++;
@@ -1715,7 +1715,7 @@ using System.Linq;
                         concurrentJoin.xA5Q.Add(bCmpStr);
                     }
                 }
-                catch (zZhZ)
+                catch (OZDataBindException)
                 {
                     // A key field that cannot be resolved leaves concurrentJoin built but
                     // incomplete and joinRows empty.
@@ -1796,7 +1796,7 @@ using System.Linq;
                     indices_right.Add(rightSet.getFieldIndex(joinMeta.xGQbQ.GetAt(i)));
                 }
             }
-            catch (zZhZ)
+            catch (OZDataBindException)
             {
                 return;
             }

@@ -295,7 +295,7 @@ internal class z7hZ : z4hZ
 		int f = getFieldIndex(fName);
 		if (f < 0)
 		{
-			throw new zZhZ("OZCSysSource: isFieldNull: illigal field index number: " + f, dataSetName, "");
+			throw new OZDataBindException("OZCSysSource: isFieldNull: illigal field index number: " + f, dataSetName, "");
 		}
 		return false;
 	}

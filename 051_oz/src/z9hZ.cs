@@ -12,7 +12,7 @@ internal class z9hZ
     /// type: a boolean, zwxZ (integer), zfBZ (date), string or zvxZ (double). A field that cannot be
     /// read gives ScriptValueMarkers.xguQ; a value that does not parse throws OZScriptException at line and column.
     /// </summary>
-    public static object getdata(OZCBaseComponent parser_comp, string parser_name, string field_name, zPhZ ods, int gds, int type, int line, int column)
+    public static object getdata(OZCBaseComponent parser_comp, string parser_name, string field_name, IReportDataSource ods, int gds, int type, int line, int column)
     {
         // The data set is held for the whole read, since nextRow and first move its shared cursor.
         DataSetLock rlock = new DataSetLock(ods, gds);
@@ -52,7 +52,7 @@ internal class z9hZ
                     }
                 }
             }
-            catch (zaiZ)
+            catch (OZNullFieldException)
             {
                 if (bFirstRow) ods.first(gds);
                 return ScriptValueMarkers.xguQ;
@@ -121,7 +121,7 @@ internal class z9hZ
             {
                 throw;
             }
-            catch (zaiZ)
+            catch (OZNullFieldException)
             {
                 return ScriptValueMarkers.xguQ;
             }
@@ -141,9 +141,9 @@ internal class z9hZ
     /// group index (-1 for a data set taken from the template rather than from a data owner).
     /// pSrc, the data set the caller runs in, wins when it matches the names.
     /// </summary>
-    public static zPhZ getDataSource(OZReportTemplate pTemplate, zPhZ pSrc, int srcGDS, OZCBaseComponent comp, string odi_key, string dset_name, string field_name, ref int gds)
+    public static IReportDataSource getDataSource(OZReportTemplate pTemplate, IReportDataSource pSrc, int srcGDS, OZCBaseComponent comp, string odi_key, string dset_name, string field_name, ref int gds)
     {
-        zPhZ src = null;
+        IReportDataSource src = null;
         gds = 0;
         if (odi_key == null) odi_key = "";
         if (dset_name == null) dset_name = "";
@@ -216,9 +216,9 @@ internal class z9hZ
     /// or expander instead of the enclosing one), then searches the details of the first owner and
     /// of the last master reached, then the template.
     /// </summary>
-    private static zPhZ getDataSource_(OZReportTemplate pTemplate, zgmZ currentParent, string odi_key, string dset_name, string field_name, ref int gds)
+    private static IReportDataSource getDataSource_(OZReportTemplate pTemplate, zgmZ currentParent, string odi_key, string dset_name, string field_name, ref int gds)
     {
-        zPhZ ret = null;
+        IReportDataSource ret = null;
         if (pTemplate.getDataSourcesByName(dset_name).size() < 1)
         {
             gds = 0;
@@ -321,9 +321,9 @@ internal class z9hZ
     /// The first of the template's data sets named dset_name that holds field_name, else the first
     /// of that name, else null.
     /// </summary>
-    private static zPhZ firstWithField(OZReportTemplate pTemplate, string dset_name, string field_name)
+    private static IReportDataSource firstWithField(OZReportTemplate pTemplate, string dset_name, string field_name)
     {
-        OZList<zPhZ> ds = pTemplate.getDataSourcesByName(dset_name);
+        OZList<IReportDataSource> ds = pTemplate.getDataSourcesByName(dset_name);
         if (ds.size() < 1)
             return null;
         if (JavaStringMethods.length(field_name) != 0)
@@ -337,7 +337,7 @@ internal class z9hZ
         return ds.get(0);
     }
 
-    private static bool hasField(zPhZ ds, string field_name)
+    private static bool hasField(IReportDataSource ds, string field_name)
     {
         try
         {

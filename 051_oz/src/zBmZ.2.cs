@@ -448,10 +448,10 @@ public override void paintContents(zzhZ pDC, double x, double y) {
 	}
 }
 
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption) {
+public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption) {
 	paintMySelf_(pDC, bEnable, x, y, pImg, bTryImageDownload, __path, bIgnoreCaption, false);
 }
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground) {
+public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground) {
 	paintMySelf_(pDC, bEnable, x, y, pImg, bTryImageDownload, __path, bIgnoreCaption, false, false);
 }
 /// <summary>
@@ -459,7 +459,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 /// drawing. A path passed in from user input counts as content even while m_strValue is still
 /// empty.
 /// </summary>
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground, bool bForceEmpty) {
+public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground, bool bForceEmpty) {
 	bool b = true;	// frame을 그릴것인가.
 	bool bTextEmpty = zyuZ.IsEmpty(m_strValue);
 	bool b_keep_background_color = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().IsSignPadKeepBackgroundColor();
@@ -599,7 +599,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 				mdy = (int)(ch / 2.0 - dh / 2.0);
 				pDC.drawOZImage(pImg, tx + (int)(mdx), ty + (int)(mdy), dw, dh, 17);
 			} else if(bTryImageDownload) {
-				pImg = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
+				pImg = new OZReportImage(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
 				pImg.setUrl(url);
 				dw = pImg.XCDq() / dpi * 72;
 				dh = pImg.XBDq() / dpi * 72;
@@ -616,7 +616,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, z8iZ pImg, 
 			if(pImg != null) {
 				pDC.drawOZImage(pImg, tx,ty,cw,ch,17);
 			} else if(bTryImageDownload) {
-				pImg = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
+				pImg = new OZReportImage(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
 				pImg.setUrl(m_strValue);
 				pDC.drawOZImage(pImg, tx,ty,cw,ch,17);
 			}
@@ -868,7 +868,7 @@ public string getSignImage(bool bUseSignImageSize) {
 						int ptDash = m_strValue.IndexOf(';');
 						string url = m_strValue.Substring(ptDash + 1);
 						double dpi = zyuZ._ttof(JavaStringMethods.substring(m_strValue, 17, ptDash));
-						z8iZ s_image = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
+						OZReportImage s_image = new OZReportImage(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
 						s_image.setUrl(url);
 						// The image size is converted from its dpi to 72-dpi points and then
 						// scaled. For example, 300 px at 150 dpi gives 144 pt before scaling.
@@ -881,7 +881,7 @@ public string getSignImage(bool bUseSignImageSize) {
 						signDC = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), org.X65bq(),
 										xmjbQ.X5kbq(), xmjbQ.xxWbQ, xmjbQ.Xxkbq(),
 										72, 1, null, 3);
-						z8iZ s_image = new z8iZ(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
+						OZReportImage s_image = new OZReportImage(xmjbQ.X9kbq(), xmjbQ.Xwfbq(), false, 72, false);
 						s_image.setUrl(m_strValue);
 						signDC.drawOZImage(s_image, 0, 0, imageWidth, imageHeight, 17);
 					}

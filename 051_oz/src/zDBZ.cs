@@ -8,7 +8,7 @@ global using OZReportControl = zDBZ;
 /// the embedding control's parameter table): getParameter answers "" or null for a name it does
 /// not hold.
 /// </summary>
-internal abstract class zDBZ : zXBZ
+internal abstract class zDBZ : UIPanel
 {
     internal abstract string getParameter(string name);
 }

@@ -119,7 +119,7 @@ internal class zLrZ
 			{
 				// Only dynamic type 7 components can belong to a table. Everything else goes
 				// straight into the output list.
-				if( z6mZ.getDynamicType(pComp.getType()) == 7 ) {
+				if( InputComponentTypes.getDynamicType(pComp.getType()) == 7 ) {
 					pOneComp = (LabelComponent) pComp;
 				}
 				else {
@@ -159,7 +159,7 @@ internal class zLrZ
 			
 			OZCBaseComponent oneComp = oSortedComp.get(i);
 			nCompType = oneComp.getType();
-			int dynamicCompType = z6mZ.getDynamicTypeIC(nCompType);
+			int dynamicCompType = InputComponentTypes.getDynamicTypeIC(nCompType);
 			if( dynamicCompType == 7 ) {
 				pOneComp = (LabelComponent) oneComp;
 				int contType = pOneComp.Xtcbq();

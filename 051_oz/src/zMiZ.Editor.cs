@@ -12,7 +12,7 @@ internal class zMiZ
     private LabelComponent comp;
     private IntRect rect;
     private oz.viewer.frame.OZCMainFrame frame;
-    private zXBZ parent;
+    private UIPanel parent;
     private TextBox box;
     private bool created;
 
@@ -56,7 +56,7 @@ internal class zMiZ
         }
     }
 
-    public void SetParent(oz.viewer.frame.OZCMainFrame pFrame, zXBZ pParent)
+    public void SetParent(oz.viewer.frame.OZCMainFrame pFrame, UIPanel pParent)
     {
         frame = pFrame;
         parent = pParent;

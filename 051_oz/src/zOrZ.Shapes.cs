@@ -295,7 +295,7 @@ internal partial class zOrZ
                         {
                           try
                           {
-                            picObj = z8iZ.CreatePictureObject(binaryInfo.XwCq());
+                            picObj = OZReportImage.CreatePictureObject(binaryInfo.XwCq());
                           }
                           catch (System.Exception)
                           {
@@ -357,7 +357,7 @@ internal partial class zOrZ
                     java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
                     file.read(byteArrayOutputStream);
                     byte[] src = byteArrayOutputStream.toByteArray();
-                    pictureObj = z8iZ.CreatePictureObject(src);
+                    pictureObj = OZReportImage.CreatePictureObject(src);
                     pOneComp.XObbq();
                   }
                   imageWidth = pictureObj != null ? (int) ((double) pictureObj.getWidth() * 72.0 / 96.0) : -1;

@@ -257,7 +257,7 @@ internal partial class zOrZ
             xoJcQ.xZJcQ++;
             OZCBaseComponent o = list2.get(i);
             type = o.getType();
-            int dtype = z6mZ.getDynamicTypeIC(type);
+            int dtype = InputComponentTypes.getDynamicTypeIC(type);
 
             if (dtype == 7)
                 mark = (LabelComponent)o;

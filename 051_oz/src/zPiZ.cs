@@ -38,7 +38,7 @@ internal class zPiZ : PageCompVector {
     /// </summary>
     void UpdateSingleImageState() {
         if (size() == 1) {
-            if (z6mZ.getDynamicType(getElementAt(0).X4Bq().getType()) == 3) {
+            if (InputComponentTypes.getDynamicType(getElementAt(0).X4Bq().getType()) == 3) {
                 m_isSingleImage = true;
             }
         }
@@ -77,12 +77,12 @@ internal class zPiZ : PageCompVector {
         if (size() <= 0)
             return 0;
         OZCBaseComponent tempInfo = getElementAt(0).X4Bq();
-        int dynamicType = z6mZ.getDynamicTypeIC(tempInfo.getType());
+        int dynamicType = InputComponentTypes.getDynamicTypeIC(tempInfo.getType());
         // Starts at 1 because element 0 supplies the reference type; the first mismatch returns 0
         // at once.
         for (int index = 1; index < size(); index++) {
             tempInfo = getElementAt(index).X4Bq();
-            if (dynamicType != z6mZ.getDynamicTypeIC(tempInfo.getType()))
+            if (dynamicType != InputComponentTypes.getDynamicTypeIC(tempInfo.getType()))
                 return 0;
         }
         return dynamicType;

@@ -63,7 +63,7 @@ internal class zPrZ
     private void writeComponent(zzhZ pDC, OZCBaseComponent o)
     {
         int type = o.getType();
-        int dtype = z6mZ.getDynamicTypeIC(type);
+        int dtype = InputComponentTypes.getDynamicTypeIC(type);
         if (dtype == 7 || dtype == 8)
         {
             LabelComponent label = (LabelComponent)o;

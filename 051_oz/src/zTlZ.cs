@@ -8,7 +8,7 @@ using oz.api;
 internal class zTlZ
 {
 	private zkjZ pRA;
-	private JavaMap<string, z8iZ> hashMap;
+	private JavaMap<string, OZReportImage> hashMap;
 	private string workingFolder;
 	private int docIndex;
 	public zTlZ(zkjZ pRA, string workingFolder, int docIndex)
@@ -16,11 +16,11 @@ internal class zTlZ
 		this.docIndex = docIndex;
 		this.pRA = pRA;
 		this.workingFolder = "file://" + workingFolder + "/";
-		hashMap = new JavaMap<string, z8iZ>();
+		hashMap = new JavaMap<string, OZReportImage>();
 	}
-	public z8iZ getImage(string url, bool useThread, int dpi)
+	public OZReportImage getImage(string url, bool useThread, int dpi)
 	{
-		z8iZ pic = null;
+		OZReportImage pic = null;
 		if (!hashMap.containsKey(url))
 		{
 			bool outer = false;
@@ -31,7 +31,7 @@ internal class zTlZ
 				outer = url.IndexOf(this.workingFolder) == 0;
 			}
 			// Threading is always off when running under the report API.
-			pic = new z8iZ(pRA, docIndex, OZReportAPI.isAPI() ? false : useThread, dpi, !outer);
+			pic = new OZReportImage(pRA, docIndex, OZReportAPI.isAPI() ? false : useThread, dpi, !outer);
 			pic.setUrl(url);
 			try
 			{

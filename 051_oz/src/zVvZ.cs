@@ -43,7 +43,7 @@ class zVvZ : ReportScriptNode
             xgbQ.xn8cQ.push(n.xr7cQ );
         }else{
             int nType = 0;
-            zPhZ ds = null;
+            IReportDataSource ds = null;
             int nFlag = 0;
             // With no data context the field lookup is skipped, so nType and nFlag stay 0 and ds
             // stays null when passed on.
@@ -64,7 +64,7 @@ class zVvZ : ReportScriptNode
                     try{
                         int nIdx = ds.getFieldIndex(x1jQ);
                         nType = ds.getFieldType(nIdx);
-                    } catch (zZhZ ldse){
+                    } catch (OZDataBindException ldse){
                         String msg = ldse.GetErrorMessageSuper();
                         throw new OZScriptException(xlQ , xe8cQ , 3 , xgbQ.xqQ + ": " + msg);
                     } catch (System.Exception zdex){

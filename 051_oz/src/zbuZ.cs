@@ -47,7 +47,7 @@ class zbuZ
 
             // Only dynamic type 7 can be a table cell. Every other component goes straight into
             // sortList.
-            if (z6mZ.getDynamicType(oneComp.getType()) == 7)
+            if (InputComponentTypes.getDynamicType(oneComp.getType()) == 7)
             {
                 uiphtml_chk = (LabelComponent)oneComp;
             }
@@ -102,7 +102,7 @@ class zbuZ
 
             // Positions are computed before the type-55 height tweak, which gives the text box and
             // its border the adjusted height.
-            int gptype = z6mZ.getDynamicTypeIC(ntype);
+            int gptype = InputComponentTypes.getDynamicTypeIC(ntype);
 
             if (gptype == 7 || gptype == 8)
             {
@@ -733,7 +733,7 @@ class zbuZ
         // re-encoded as JPEG at quality 100, and those bytes replace pData and the cache entry.
         if (JavaStringMethods.equals(FileExt, "emf"))
         {
-            z8iZ ozImage = pHTML.Xjcbq();
+            OZReportImage ozImage = pHTML.Xjcbq();
             if (ozImage != null)
             {
                 int w = ozImage.XCDq();
@@ -804,7 +804,7 @@ class zbuZ
                         pFile.read(baos);
 
                         byte[] byteImage = baos.toByteArray();
-                        gpPicture = z8iZ.CreatePictureObject(byteImage);
+                        gpPicture = OZReportImage.CreatePictureObject(byteImage);
                     }
                     catch (System.Exception e)
                     {

@@ -514,7 +514,7 @@ internal class zcmZ : OZContainer
         else
         {
             int v = 0;
-            zPhZ dataSource = null;
+            IReportDataSource dataSource = null;
             v = 0;
             dataSource = z9hZ.getDataSource(xmjbQ, ozds, gds, (OZContainer) this, odiName, X1sq(), "", ref v);
 

@@ -552,7 +552,7 @@ internal class zfzZ : zczZ
 internal class zgzZ : zczZ
 {
     private string data;
-    private z8iZ image;
+    private OZReportImage image;
     private int width = -1, height = -1;
     private int cssWidth = -1, cssHeight = -1;
 
@@ -594,12 +594,12 @@ internal class zgzZ : zczZ
         data = value ?? "";
     }
 
-    public z8iZ GetImage()
+    public OZReportImage GetImage()
     {
         return image;
     }
 
-    public void SetImage(z8iZ value)
+    public void SetImage(OZReportImage value)
     {
         image = value;
     }

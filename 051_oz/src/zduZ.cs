@@ -2979,7 +2979,7 @@ internal class zduZ : zzhZ {
 		}
 	}
 
-    public override void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle) 
+    public override void drawOZImage(OZReportImage image, double x, double y, double cx, double cy, int imageStyle) 
     {
 		BufferedImage timg = image.Xygq();
 		if (timg == null) 

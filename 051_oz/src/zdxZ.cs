@@ -18,7 +18,7 @@ internal class zdxZ : ReportScriptNode
     override public void interpret()
     {
 		int ret =0;
-		zPhZ ds;
+		IReportDataSource ds;
 		int i = 0;
 
 	    ds = z9hZ.getDataSource(xgbQ.xmjbQ,xgbQ.xo8cQ,xgbQ.xp8cQ,xgbQ.xzcbQ, dsnQ, tableQ,"", ref i);
@@ -47,7 +47,7 @@ internal class zdxZ : ReportScriptNode
 				mzd.setParent((OZContainer)xgbQ.xzcbQ);
 			ret = mzd.count((OZGroupedDataSet)ds, i);
 		}
-		catch (zZhZ e)
+		catch (OZDataBindException e)
 		{
 		 	// Both catch blocks rethrow as OZScriptException with code 2, so the script sees one error type.
 		 	throw new OZScriptException(xlQ,xe8cQ,2, xgbQ.xqQ+":totalRowCount: error: '" + tableQ + "'" + e.GetErrorMessageSuper());

@@ -457,7 +457,7 @@ internal class zeuZ : IPaintDelegate
 		}
 		// Components of this type and kind are drawn as a raster image at the configured DPI,
 		// rather than as vector output.
-		if (z6mZ.getDynamicType(cType) == 7 && ((LabelComponent)tmp).Xtcbq() == 5 && ((LabelComponent)tmp).XNbbq() == false)
+		if (InputComponentTypes.getDynamicType(cType) == 7 && ((LabelComponent)tmp).Xtcbq() == 5 && ((LabelComponent)tmp).XNbbq() == false)
 		{
 			string filename = "";
 			byte[] data = paintImage(tmp, true, ref filename);

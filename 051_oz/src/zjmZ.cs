@@ -422,7 +422,7 @@ using System.Xml.Serialization;
 				elm = find_list.get(i);
 				g = elm.XBYq();
 				if (g != null) {
-					zPhZ rais1;
+					IReportDataSource rais1;
 					if (((rais1 = g.getDataSource()) != null)
 							&& JavaStringMethods.equals(rais1.getDataSourceName(), dset_name)) {
 						if ((JavaStringMethods.length(odi_key) == 0)

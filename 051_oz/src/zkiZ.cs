@@ -1,14 +1,14 @@
 using oz.viewer.ui.item;
 
 // class: zkiZ
-internal abstract class zkiZ : zXBZ
+internal abstract class zkiZ : UIPanel
 {
 	/// <summary>
 	/// The owning dialog, set by SetParent when the page is added; stays null until then.
 	/// </summary>
 	protected zsiZ xDcQ;
 
-	protected zXBZ xr6Q;
+	protected UIPanel xr6Q;
 	protected bool xs6Q;
 
 	public abstract string getTitle();
@@ -30,7 +30,7 @@ internal abstract class zkiZ : zXBZ
 	/// </summary>
 	public zkiZ()
 	{
-		xr6Q = new zXBZ();
+		xr6Q = new UIPanel();
 		xr6Q.setLayout(null);
 		xr6Q.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.preview"))); //$NON-NLS-1$
 	}

@@ -34,7 +34,7 @@ internal class zmiZ : zkiZ
 	private string tooltipText = "";
 	public oz.viewer.ui.util.OZTriCheckBox xw6Q;
 	public oz.viewer.ui.util.OZTriCheckBox xx6Q;
-	public zXBZ xy6Q;
+	public UIPanel xy6Q;
 	public oz.viewer.ui.util.OZTriCheckBox xz6Q;
 	public oz.viewer.ui.util.OZTriCheckBox xA6Q;
 	private zFBZ tooltipButton;
@@ -64,7 +64,7 @@ internal class zmiZ : zkiZ
 			add(xw6Q);
 			
 			
-			xy6Q = new zXBZ();
+			xy6Q = new UIPanel();
 			xy6Q.setLayout(null);
 			xy6Q.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), CStringResource.GetStringResource("3186")));
 			xy6Q.setBounds(30, 70, 250, 80);

@@ -42,7 +42,7 @@ internal class znuZ
     /// </summary>
     public static bool chk_Type(OZCBaseComponent comp)
     {
-        if (z6mZ.getDynamicType(comp.getType()) == 7)
+        if (InputComponentTypes.getDynamicType(comp.getType()) == 7)
         {
             int kind = ((LabelComponent)comp).Xtcbq();
             return kind == 1 || kind == 5 || kind == 8;

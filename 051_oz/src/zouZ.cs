@@ -572,7 +572,7 @@ class zouZ : System.IDisposable
 
                                     // Image bytes are loaded at 96 DPI before being drawn into the
                                     // given rectangle.
-                                    z8iZ ozImage = new z8iZ(by, 96);
+                                    OZReportImage ozImage = new OZReportImage(by, 96);
 
                                     painter.drawOZImage(ozImage, zyuZ._ttof(arr[0]), zyuZ._ttof(arr[1]), zyuZ._ttof(arr[2]), zyuZ._ttof(arr[3]), 2);
                                     ozImage = null;
@@ -583,7 +583,7 @@ class zouZ : System.IDisposable
                                     FS.Read(by, 0, size);
                                     FS.Close();
 
-                                    ozImage = new z8iZ(by, 96);
+                                    ozImage = new OZReportImage(by, 96);
 
                                     painter.drawOZImage(ozImage, zyuZ._ttof(arr[5]), zyuZ._ttof(arr[6]), zyuZ._ttof(arr[7]), zyuZ._ttof(arr[8]), 2);
                                     ozImage = null;
@@ -594,7 +594,7 @@ class zouZ : System.IDisposable
                                     FS.Read(by, 0, size);
                                     FS.Close();
 
-                                    ozImage = new z8iZ(by, 96);
+                                    ozImage = new OZReportImage(by, 96);
 
                                     painter.drawOZImage(ozImage, zyuZ._ttof(arr[10]), zyuZ._ttof(arr[11]), zyuZ._ttof(arr[12]), zyuZ._ttof(arr[13]), 2);
                                 }

@@ -36,22 +36,22 @@ internal class zqiZ : zkiZ
   zliZ hStretchOnButton;
 
   private
-  z7BZ topMarginSpinner;
+  UISpinner topMarginSpinner;
 
   private
-  z7BZ rightMarginSpinner;
+  UISpinner rightMarginSpinner;
 
   private
-  z7BZ leftMarginSpinner;
+  UISpinner leftMarginSpinner;
 
   private
-  z7BZ bottomMarginSpinner;
+  UISpinner bottomMarginSpinner;
 
   private
-  z7BZ lineSpaceSpinner;
+  UISpinner lineSpaceSpinner;
 
   private
-  z7BZ textIndentSpinner;
+  UISpinner textIndentSpinner;
 
   private
   zliZ hAlignRightButton;
@@ -119,7 +119,7 @@ internal class zqiZ : zkiZ
     // Uses absolute layout. All child bounds below are fixed pixel positions within the page and
     // each panel.
     setLayout( null );
-    zXBZ panel = new zXBZ();
+    UIPanel panel = new UIPanel();
     panel.setLayout( null );
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label1" ) ) );
     panel.setBounds( 7.0, 5.0, 190.0, 70.0 );
@@ -186,7 +186,7 @@ internal class zqiZ : zkiZ
     vAlignJustifyButton.setBounds( 160.0, 42.0, 20.0, 20.0 );
     buttonGroup.@add( ( ToggleButtonWrapper )vAlignJustifyButton );
     panel.@add( ( UIComponent )this.vAlignJustifyButton );
-    panel = new zXBZ();
+    panel = new UIPanel();
     panel.setLayout( null );
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), "" ) );
     panel.setBounds( 202.0, 5.0, 260.0, 70.0 );
@@ -195,7 +195,7 @@ internal class zqiZ : zkiZ
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label4" ) );
     label.setBounds( 12.0, 17.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    this.lineSpaceSpinner = new z7BZ();
+    this.lineSpaceSpinner = new UISpinner();
     lineSpaceSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     lineSpaceSpinner.setBounds( 100.0, 17.0, 93.0, 20.0 );
     panel.@add( ( UIComponent )this.lineSpaceSpinner );
@@ -203,11 +203,11 @@ internal class zqiZ : zkiZ
     label.setText( oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label11" ) );
     label.setBounds( 12.0, 42.0, 90.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    this.textIndentSpinner = new z7BZ();
+    this.textIndentSpinner = new UISpinner();
     textIndentSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     textIndentSpinner.setBounds( 100.0, 42.0, 93.0, 20.0 );
     panel.@add( ( UIComponent )this.textIndentSpinner );
-    panel = new zXBZ();
+    panel = new UIPanel();
     panel.setLayout( null );
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label5" ) ) );
     panel.setBounds( 7.0, 80.0, 190.0, 165.0 );
@@ -261,7 +261,7 @@ internal class zqiZ : zkiZ
     hStretchOffButton.addActionListener( new System.Windows.RoutedEventHandler( actionPerformed ) );
     hStretchOffButton.setBounds( 152.0, 127.0, 28.0, 28.0 );
     panel.@add( ( UIComponent )this.hStretchOffButton );
-    panel = new zXBZ();
+    panel = new UIPanel();
     panel.setLayout( null );
     panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label6" ) ) );
     panel.setBounds( 202.0, 80.0, 260.0, 165.0 );
@@ -272,7 +272,7 @@ internal class zqiZ : zkiZ
     label.setLabelFor( topMarginSpinner );
     label.setBounds( 90.0, 17.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    this.topMarginSpinner = new z7BZ();
+    this.topMarginSpinner = new UISpinner();
     topMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     topMarginSpinner.setBounds( 90.0, 37.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.topMarginSpinner );
@@ -282,7 +282,7 @@ internal class zqiZ : zkiZ
     label.setLabelFor( leftMarginSpinner );
     label.setBounds( 10.0, 62.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    this.leftMarginSpinner = new z7BZ();
+    this.leftMarginSpinner = new UISpinner();
     leftMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     leftMarginSpinner.setBounds( 10.0, 82.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.leftMarginSpinner );
@@ -292,7 +292,7 @@ internal class zqiZ : zkiZ
     label.setLabelFor( rightMarginSpinner );
     label.setBounds( 172.0, 62.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    this.rightMarginSpinner = new z7BZ();
+    this.rightMarginSpinner = new UISpinner();
     rightMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     rightMarginSpinner.setBounds( 172.0, 82.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.rightMarginSpinner );
@@ -302,7 +302,7 @@ internal class zqiZ : zkiZ
     label.setLabelFor( bottomMarginSpinner );
     label.setBounds( 90.0, 107.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )label );
-    this.bottomMarginSpinner = new z7BZ();
+    this.bottomMarginSpinner = new UISpinner();
     bottomMarginSpinner.addChangeListener( new System.Windows.RoutedPropertyChangedEventHandler<double>( stateChanged ) );
     bottomMarginSpinner.setBounds( 90.0, 127.0, 80.0, 20.0 );
     panel.@add( ( UIComponent )this.bottomMarginSpinner );
@@ -367,7 +367,7 @@ internal class zqiZ : zkiZ
     model.setMaximum( 32767.0 );
     model.setMinimum( 0.0 );
     model.setStepSize( 1.0 );
-    oz.viewer.ui.util.OZSpinnerEditor editor = new oz.viewer.ui.util.OZSpinnerEditor( topMarginSpinner, z7BZ.xuIQ );
+    oz.viewer.ui.util.OZSpinnerEditor editor = new oz.viewer.ui.util.OZSpinnerEditor( topMarginSpinner, UISpinner.xuIQ );
     // Typed text updates the preview on each key release, not only when the spinner value commits.
     editor.XYscq().addKeyListener( new System.Windows.Input.KeyEventHandler( keyReleased ), null );
     topMarginSpinner.setEditor( editor );
@@ -378,7 +378,7 @@ internal class zqiZ : zkiZ
     model.setMaximum( 32767.0 );
     model.setMinimum( 0.0 );
     model.setStepSize( 1.0 );
-    editor = new oz.viewer.ui.util.OZSpinnerEditor( rightMarginSpinner, z7BZ.xuIQ );
+    editor = new oz.viewer.ui.util.OZSpinnerEditor( rightMarginSpinner, UISpinner.xuIQ );
     editor.XYscq().addKeyListener( new System.Windows.Input.KeyEventHandler( keyReleased ), null );
     rightMarginSpinner.setEditor( editor );
     rightMarginSpinner.setModel( model );
@@ -388,7 +388,7 @@ internal class zqiZ : zkiZ
     model.setMaximum( 32767.0 );
     model.setMinimum( 0.0 );
     model.setStepSize( 1.0 );
-    editor = new oz.viewer.ui.util.OZSpinnerEditor( leftMarginSpinner, z7BZ.xuIQ );
+    editor = new oz.viewer.ui.util.OZSpinnerEditor( leftMarginSpinner, UISpinner.xuIQ );
     editor.XYscq().addKeyListener( new System.Windows.Input.KeyEventHandler( keyReleased ), null );
     leftMarginSpinner.setEditor( editor );
     leftMarginSpinner.setModel( model );
@@ -398,7 +398,7 @@ internal class zqiZ : zkiZ
     model.setMaximum( 32767.0 );
     model.setMinimum( 0.0 );
     model.setStepSize( 1.0 );
-    editor = new oz.viewer.ui.util.OZSpinnerEditor( bottomMarginSpinner, z7BZ.xuIQ );
+    editor = new oz.viewer.ui.util.OZSpinnerEditor( bottomMarginSpinner, UISpinner.xuIQ );
     editor.XYscq().addKeyListener( new System.Windows.Input.KeyEventHandler( keyReleased ), null );
     bottomMarginSpinner.setEditor( editor );
     bottomMarginSpinner.setModel( model );
@@ -409,7 +409,7 @@ internal class zqiZ : zkiZ
     model.setMaximum( 32767.0 );
     model.setMinimum( -32767.0 );
     model.setStepSize( 1.0 );
-    editor = new oz.viewer.ui.util.OZSpinnerEditor( lineSpaceSpinner, z7BZ.xuIQ );
+    editor = new oz.viewer.ui.util.OZSpinnerEditor( lineSpaceSpinner, UISpinner.xuIQ );
     editor.XYscq().addKeyListener( new System.Windows.Input.KeyEventHandler( keyReleased ), null );
     lineSpaceSpinner.setEditor( editor );
     lineSpaceSpinner.setModel( model );
@@ -419,7 +419,7 @@ internal class zqiZ : zkiZ
     model.setMaximum( 32767.0 );
     model.setMinimum( -32767.0 );
     model.setStepSize( 1.0 );
-    editor = new oz.viewer.ui.util.OZSpinnerEditor( textIndentSpinner, z7BZ.xuIQ );
+    editor = new oz.viewer.ui.util.OZSpinnerEditor( textIndentSpinner, UISpinner.xuIQ );
     editor.XYscq().addKeyListener( new System.Windows.Input.KeyEventHandler( keyReleased ), null );
     textIndentSpinner.setEditor( editor );
     textIndentSpinner.setModel( model );

@@ -288,7 +288,7 @@ internal class zruZ
     private void writeComponent(TextBuilder w, OZCBaseComponent o, bool onPage)
     {
         int type = o.getType();
-        int dtype = z6mZ.getDynamicTypeIC(type);
+        int dtype = InputComponentTypes.getDynamicTypeIC(type);
         zIndex++;
         if (dtype == 7 || dtype == 8)
         {

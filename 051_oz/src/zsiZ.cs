@@ -87,7 +87,7 @@ internal class zsiZ : zNBZ
 	{
 		xA8Q = label;
 		xB8Q = pSelectionList;
-		if(z6mZ.isOneICType(xA8Q.getType()))
+		if(InputComponentTypes.isOneICType(xA8Q.getType()))
 		{
 			AddPage(xD8Q);
 			AddPage(xE8Q);

@@ -624,7 +624,7 @@ class ztsZ : IDisposable {
 			comp = pcompRange.xFMcQ;
 			nOzType = pcompRange.xFMcQ.getType();
 			bool isFromImage = false;
-			int dynamic_type = z6mZ.getDynamicTypeIC(nOzType);
+			int dynamic_type = InputComponentTypes.getDynamicTypeIC(nOzType);
 			if (dynamic_type == 7 || dynamic_type == 8) {
 				LabelComponent pcomp = (LabelComponent) pcompRange.xFMcQ;
 				bool shape_data = false;
@@ -1069,7 +1069,7 @@ class ztsZ : IDisposable {
 						link_opt = null;
 						isMergeTd = false;
 						nOzType = pcompRange.xFMcQ.getType();
-						int dynType = z6mZ.getDynamicTypeIC(nOzType);
+						int dynType = InputComponentTypes.getDynamicTypeIC(nOzType);
 						if (dynType == 7 || dynType == 8) {
 							LabelComponent pcomp = (LabelComponent) pcompRange.xFMcQ;
 							link_opt = pcomp.getLinkOpt(0.0, 0.0);
@@ -1301,7 +1301,7 @@ class ztsZ : IDisposable {
 		string strOut = "";
 		int nLeftMov = 0, nTopMov = 0;
 		OZLinkOption pLKOpt = null;
-		if (z6mZ.getDynamicType(nType) == 7) {
+		if (InputComponentTypes.getDynamicType(nType) == 7) {
 			LabelComponent pcomp = (LabelComponent) xlComp.xFMcQ;
 			pLKOpt = pcomp.getLinkOpt(0.0, 0.0);
 
@@ -1345,7 +1345,7 @@ class ztsZ : IDisposable {
 					return strOut;
 				}
 				if ( nStretchMethod != 2 ) {
-					z8iZ ozSizePos = pcomp.Xjcbq();
+					OZReportImage ozSizePos = pcomp.Xjcbq();
 					if( ozSizePos != null ) {
 						double orgImgWidth = ozSizePos.XCDq();
 						double orgImgHeight = ozSizePos.XBDq();
@@ -1472,7 +1472,7 @@ class ztsZ : IDisposable {
 		double nBpWidth;
 
 
-		int dynamic_type = z6mZ.getDynamicTypeIC(RCObjectType);
+		int dynamic_type = InputComponentTypes.getDynamicTypeIC(RCObjectType);
 		if (dynamic_type == 7 || dynamic_type == 8) {
 			if (pComp.xFMcQ.isTransparent() == false) {
 				if (RCObjectType == 82 && JavaStringMethods.length(((zUmZ) pComp.xFMcQ).getValue()) != 0) {

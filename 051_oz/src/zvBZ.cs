@@ -1,8 +1,8 @@
 /// <summary>
 /// Holds the spinner it was built with and hands the same one back.
 /// </summary>
-internal class zvBZ{private z7BZ spinner;public zvBZ(z7BZ spiner){spinner=spiner;}public z7BZ XYscq(){
+internal class zvBZ{private UISpinner spinner;public zvBZ(UISpinner spiner){spinner=spiner;}public UISpinner XYscq(){
 return spinner;}
 /// <summary>The spinner's text field: the spinner itself.</summary>
-public z7BZ getTextField(){
+public UISpinner getTextField(){
 return spinner;}}

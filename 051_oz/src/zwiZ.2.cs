@@ -17,13 +17,13 @@ internal class zwiZ : zkiZ {
     public JComboBox alignCombo;
     public JComboBox rotationCombo;
     public zFBZ errorOptionButton;
-    private zdCZ dataGapField;
-    private zdCZ marginField;
-    private zdCZ printScaleField;
-    private zdCZ ratioField;
-    private zdCZ scaleField;
-    private zdCZ titleField;
-    private zdCZ textGapField;
+    private UITextField dataGapField;
+    private UITextField marginField;
+    private UITextField printScaleField;
+    private UITextField ratioField;
+    private UITextField scaleField;
+    private UITextField titleField;
+    private UITextField textGapField;
     public string barcodeType = "";
     public string dataGap = "";
     public string margins = "";
@@ -156,7 +156,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(dataGapField);
         label.setBounds(15d, 40d, 200d, 20d);
         add(label);
-        dataGapField = new zdCZ();
+        dataGapField = new UITextField();
         dataGapField.setBounds(215d, 40d, 200d, 20d);
         add(dataGapField);
         label = new UILabel();
@@ -172,7 +172,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(marginField);
         label.setBounds(15d, 90d, 200d, 20d);
         add(label);
-        marginField = new zdCZ();
+        marginField = new UITextField();
         marginField.setBounds(215d, 90d, 200d, 20d);
         add(marginField);
         label = new UILabel();
@@ -188,7 +188,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(ratioField);
         label.setBounds(15d, 140d, 200d, 20d);
         add(label);
-        ratioField = new zdCZ();
+        ratioField = new UITextField();
         ratioField.setBounds(215d, 140d, 200d, 20d);
         add(ratioField);
         label = new UILabel();
@@ -196,7 +196,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(scaleField);
         label.setBounds(15d, 165d, 200d, 20d);
         add(label);
-        scaleField = new zdCZ();
+        scaleField = new UITextField();
         scaleField.setBounds(215d, 165d, 200d, 20d);
         add(scaleField);
         label = new UILabel();
@@ -204,7 +204,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(printScaleField);
         label.setBounds(15d, 190d, 200d, 20d);
         add(label);
-        printScaleField = new zdCZ();
+        printScaleField = new UITextField();
         printScaleField.setBounds(215d, 190d, 200d, 20d);
         add(printScaleField);
         label = new UILabel();
@@ -220,7 +220,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(titleField);
         label.setBounds(15d, 240d, 200d, 20d);
         add(label);
-        titleField = new zdCZ();
+        titleField = new UITextField();
         titleField.setBounds(215d, 240d, 200d, 20d);
         add(titleField);
         label = new UILabel();
@@ -228,7 +228,7 @@ internal class zwiZ : zkiZ {
         label.setLabelFor(textGapField);
         label.setBounds(15d, 265d, 200d, 20d);
         add(label);
-        textGapField = new zdCZ();
+        textGapField = new UITextField();
         textGapField.setBounds(215d, 265d, 200d, 20d);
         add(textGapField);
         label = new UILabel();

@@ -852,7 +852,7 @@ internal abstract class zzhZ : IDisposable
     #region images
 
     /// <summary>The image placed in the box by imageStyle (see drawOZImage_).</summary>
-    public virtual void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle)
+    public virtual void drawOZImage(OZReportImage image, double x, double y, double cx, double cy, int imageStyle)
     {
         if (image == null) return;
         BufferedImage picture = image.Xygq();

@@ -13,7 +13,7 @@ internal class zziZ : zkiZ
 	private oz.util.ui.JComboBox encodingCombo;
 
 	private string encodingText = ""; //$NON-NLS-1$
-	private zdCZ marginField;
+	private UITextField marginField;
 
 	private string marginText = ""; //$NON-NLS-1$
 
@@ -39,7 +39,7 @@ internal class zziZ : zkiZ
 		label.setBounds(15, 40, 200, 20);
 		add(label);
 
-		marginField = new zdCZ();
+		marginField = new UITextField();
 		marginField.setBounds(215, 40, 200, 20);
 		add(marginField);
 		label.setLabelFor(marginField);

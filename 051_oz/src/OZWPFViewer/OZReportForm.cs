@@ -649,7 +649,7 @@ using System.Drawing.Printing;
                     return false;
                 }
             }
-            catch (zZhZ e)
+            catch (OZDataBindException e)
             {
                 ViewerException.printStackTrace_Debug(e);
             }

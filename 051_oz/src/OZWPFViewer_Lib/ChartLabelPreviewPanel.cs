@@ -3,7 +3,7 @@ using System.Windows.Controls;
 
 namespace OZWPFViewer_Lib
 {
-	class ChartLabelPreviewPanel : zXBZ
+	class ChartLabelPreviewPanel : UIPanel
 	{
 		protected ChartLabelComponent labelItem;
 		private UIComponent parentPanel;

@@ -16,7 +16,7 @@ using OZCDC = zzhZ;
 using OZImageList = ImageRegistry;
 using BitmapSize = OZSize;
 using OZCommonPrinter = zOrZ;
-using OZComponentType = z6mZ;
+using OZComponentType = InputComponentTypes;
 using BorderExtentStruct = oz.@internal.OZRect;
 using OZValueComponent = valnolin.client.data.forminput.InputComponent;
 using OZTable = OZExportTable;
@@ -33,7 +33,7 @@ using OZNumberArray = zuZ.mk.DoubleArrayList;
 using FixedPage = TextPage;
 using Segment = DrawingLine;
 using OZCImage = OZWPFViewer.viewer.BufferedImage;
-using OZImageFactory = z8iZ;
+using OZImageFactory = OZReportImage;
 using OZImageInfo = Base64ImageEntry;
 
 namespace OZWPFViewer_Lib
@@ -2977,7 +2977,7 @@ namespace OZWPFViewer_Lib
         /// </summary>
         private static OZCImage ImageOf(OZTextBox comp)
         {
-            z8iZ image = comp.Xjcbq();
+            OZReportImage image = comp.Xjcbq();
             return image == null ? null : image.XyDq();
         }
 

@@ -18,7 +18,7 @@ namespace OZWPFViewer_Lib
 	{
 		private JComboBox encodingCombo;
 		private JComboBox eccCombo;
-		private zdCZ marginField;
+		private UITextField marginField;
 		private string selectedEncoding = "";
 		private string selectedEcc = "";
 		private string marginText = "";
@@ -53,7 +53,7 @@ namespace OZWPFViewer_Lib
 			comboLabel.setLabelFor( eccCombo );
 			@add( comboLabel );
 
-			marginField = new zdCZ();
+			marginField = new UITextField();
 			marginField.setBounds( 215, 65, 200, 20 );
 			@add( marginField );
 		}

@@ -264,7 +264,7 @@ using OZWPFViewer_Lib;
         {
             int type = -1;
             type = comp.getType();
-            if (z6mZ.getDynamicType(type) == 7)
+            if (InputComponentTypes.getDynamicType(type) == 7)
             {
                 int kind = ((LabelComponent)comp).Xtcbq();
                 if (kind == 1 || kind == 8 || kind == 5)

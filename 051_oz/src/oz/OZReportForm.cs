@@ -601,7 +601,7 @@ using oz.client.util;
                         result = item.XBYq();
                         if (result != null)
                         {
-                            zPhZ ds;
+                            IReportDataSource ds;
                             ds = result.getDataSource();
                             if (ds != null && JavaStringMethods.equals(ds.getDataSourceName(), dset_name))
                             {

@@ -136,7 +136,7 @@ namespace ozActiveX
                 if (!zyuZ.isEmpty(fieldName))
                     fieldIndex = tmpDataSet.getFieldIndex(fieldName);
             }
-            catch (zZhZ ex)
+            catch (OZDataBindException ex)
             {
                 err = "Group Function: ";
                 err += ex.GetErrorMessageSuper();
@@ -517,7 +517,7 @@ namespace ozActiveX
         public double getCalculatedValue(
             int func_id, string odi_key, string dataSetName, string columnName)
         {
-            zPhZ ds = null;
+            IReportDataSource ds = null;
             int gds = 0;
 
             ds = z9hZ.getDataSource(m_pReport, null, 0, m_pOwnerBand, odi_key, dataSetName, "", ref gds);
@@ -620,7 +620,7 @@ namespace ozActiveX
         public Decimal? getCalculatedValue_decimal(
             int func_id, string odi_key, string dataSetName, string columnName)
         {
-            zPhZ ds = null;
+            IReportDataSource ds = null;
             int gds = 0;
 
             ds = z9hZ.getDataSource(m_pReport, null, 0, m_pOwnerBand, odi_key, dataSetName, "", ref gds);

@@ -343,7 +343,7 @@ namespace OZWPFViewer.viewer
             // takes the bitmap's pixel size.
             if (_graphics == null && wpfBitmap != null)
             {
-                zXBZ nPanel = new zXBZ();
+                UIPanel nPanel = new UIPanel();
                 nPanel.setLayout(null);
                 nPanel.setSize(wpfBitmap.PixelWidth, wpfBitmap.PixelHeight);
 

@@ -284,7 +284,7 @@ namespace OZ.Java
 
 			// check type of component
 			bool bIsImage = false;
-			int type = z6mZ.getDynamicTypeIC(iType);
+			int type = InputComponentTypes.getDynamicTypeIC(iType);
 			if (type == 7 || 
 				type == 8) {
 				hcGroupItem = (LabelComponent) hcComp;
@@ -2139,7 +2139,7 @@ namespace OZ.Java
 			int imgOffset2 = 0;
 
 			if (nImageType != 2) {
-				z8iZ foption = one.Xjcbq();
+				OZReportImage foption = one.Xjcbq();
 
 				if (foption != null) {
 					int nImgWidth = foption.XCDq();

@@ -8,13 +8,13 @@ namespace oz.@internal
 		private int lastRowIndex;
 		private int currentRow;
 		private int gds;
-		private zPhZ source;
+		private IReportDataSource source;
 
 		private bool invalidCursor;
 
 		/// <summary> Constructor 
 		/// </summary>
-		public OZBookmark(zPhZ pSrc, int gds)
+		public OZBookmark(IReportDataSource pSrc, int gds)
 		{
 			// The cursor state is read once here, so Restore puts back the state as it was at
 			// construction.

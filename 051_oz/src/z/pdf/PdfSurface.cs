@@ -480,7 +480,7 @@ internal partial class PdfSurface : zzhZ
         if (right > 0) FillSolidRect(r - right, t, right, b - t, color);
     }
 
-    public override void drawOZImage(z8iZ image, double x, double y, double cx, double cy, int imageStyle)
+    public override void drawOZImage(OZReportImage image, double x, double y, double cx, double cy, int imageStyle)
     {
         if (image == null) return;
 

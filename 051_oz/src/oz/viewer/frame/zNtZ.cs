@@ -104,7 +104,7 @@ internal class LabelFileName
     private bool chk_Type(OZCBaseComponent comp)
     {
       int type = comp.getType();
-      if (z6mZ.getDynamicTypeIC(type) == 7)
+      if (InputComponentTypes.getDynamicTypeIC(type) == 7)
       {
         if (((LabelComponent) comp).Xtcbq() == 1 || ((LabelComponent) comp).Xtcbq() == 8)
           return true;

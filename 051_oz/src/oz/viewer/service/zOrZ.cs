@@ -405,7 +405,7 @@ internal partial class zOrZ
                     //프레임 제외처리
                     if(bNoFrame && !bBlankImg)
                     {
-                        if(z6mZ.getDynamicType(comp.getType()) == 3)
+                        if(InputComponentTypes.getDynamicType(comp.getType()) == 3)
                         {
                             ((z6lZ)comp).paintBackground(canvasG, 0f, 0f);
                             ((z6lZ)comp).paintContents(canvasG, 0f, 0f);
@@ -444,7 +444,7 @@ internal partial class zOrZ
                 //프레임 제외처리
                 if(bNoFrame)
                 {
-                    if(z6mZ.getDynamicType(comp.getType()) == 3)
+                    if(InputComponentTypes.getDynamicType(comp.getType()) == 3)
                     {
                         ((z6lZ)comp).paintBackground(canvasG, 0, 0);
                         ((z6lZ)comp).paintContents(canvasG, 0, 0);

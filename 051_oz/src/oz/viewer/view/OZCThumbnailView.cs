@@ -12,7 +12,7 @@ namespace oz.viewer.view
     /// </summary>
     internal class OZCThumbnailView : UIComponent
     {
-        public zXBZ thisPanel = new zXBZ();
+        public UIPanel thisPanel = new UIPanel();
 
         private OZCMainFrameController m_controller;
 

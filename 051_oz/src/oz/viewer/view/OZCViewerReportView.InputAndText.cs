@@ -13,7 +13,7 @@ namespace oz.viewer.view
     using OZCViewerRadioInputComp = global::OZInputRadioButton;
     using OZCViewerSignComp = global::zBmZ;
     using OZCViewerComponent = global::OZCBaseComponent;
-    using OZConstLib = global::z6mZ;
+    using OZConstLib = global::InputComponentTypes;
     using Util = global::zyuZ;
 
     internal partial class OZCViewerReportView

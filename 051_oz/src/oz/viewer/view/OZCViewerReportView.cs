@@ -1,5 +1,5 @@
 using System;
-using ReportViewBase = zXBZ;
+using ReportViewBase = UIPanel;
 using Point = oz.@internal.OZPoint;
 
 

@@ -19,7 +19,7 @@ namespace oz.viewer.doc
     /// Panel drawing one small tile per report page in a row and column grid, with tile selection
     /// by click, shift-click, double-click and drag, and arrow-key paging.
     /// </summary>
-    class OZCTileDoc : zXBZ
+    class OZCTileDoc : UIPanel
     {
         private const long serialVersionUID = 2974174160254186259L;
 

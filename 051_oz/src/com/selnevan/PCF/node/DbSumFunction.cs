@@ -29,7 +29,7 @@ namespace com.selnevan.PCF.node
             {
                 if (xgbQ.xzcbQ != null)
                 {
-                    zPhZ rowSep = null;
+                    IReportDataSource rowSep = null;
 
                     int i = 0;
                     rowSep = z9hZ.getDataSource(xgbQ.xmjbQ,
@@ -94,12 +94,12 @@ namespace com.selnevan.PCF.node
 
                         xgbQ.xn8cQ.push(new zvxZ(dValue));
                     }
-                    catch (zZhZ e)
+                    catch (OZDataBindException e)
                     {
                         throw new OZScriptException(xlQ, xe8cQ, 2, "dbsum: "
                                            + e.GetErrorMessageSuper());
                     }
-                    catch (zaiZ e)
+                    catch (OZNullFieldException e)
                     {
                         throw new OZScriptException(xlQ, xe8cQ, 2, "dbsum: "
                                            + e.GetErrorMessageSuper());

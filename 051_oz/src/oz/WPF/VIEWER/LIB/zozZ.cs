@@ -1616,7 +1616,7 @@
 
             if (!zyuZ.IsEmpty(s3))
             {
-                z8iZ imgOrigin = null;
+                OZReportImage imgOrigin = null;
 
                 bool isWidthGreaterHeight = false;
 

@@ -183,7 +183,7 @@ namespace oz.client.shape.cmd
             string fieldName = string.Empty;
             zyuZ.DOTSPLIT(ref dataSetName, ref fieldName);
 
-            zPhZ pDataSource = null;
+            IReportDataSource pDataSource = null;
             // A key with no data set part reads from the creator's own data set.
             if (dataSetName.length() == 0)
             {
@@ -223,7 +223,7 @@ namespace oz.client.shape.cmd
                     // Walks from the creator's data set up through its masters until a lookup
                     // returns null. The requested set must appear on that chain. The creator's own
                     // set is never matched here because the chain steps before it compares.
-                    zPhZ pChildDataSource = m_pTemplate.getDataSourceByName(m_strODIName, m_strDataSetName);
+                    IReportDataSource pChildDataSource = m_pTemplate.getDataSourceByName(m_strODIName, m_strDataSetName);
                     bool bFind = false;
                     while (pChildDataSource != null)
                     {
@@ -266,7 +266,7 @@ namespace oz.client.shape.cmd
             {
                 int type = pDataSource.getFieldType(pDataSource.getFieldIndex(fieldName));
             }
-            catch (zZhZ e)
+            catch (OZDataBindException e)
             {
                 v = null;
                 return v;
@@ -333,7 +333,7 @@ namespace oz.client.shape.cmd
             string fieldName = string.Empty;
             zyuZ.DOTSPLIT(ref dataSetName, ref fieldName);
 
-            zPhZ pDataSource = null;
+            IReportDataSource pDataSource = null;
             if (dataSetName.length() == 0)
             {
                 dataSetName = m_strDataSetName;
@@ -363,7 +363,7 @@ namespace oz.client.shape.cmd
                     zyuZ.CompareNoCase(dataSetName, "OZResource") != 0 &&
                     zyuZ.CompareNoCase(dataSetName, "OZParam") != 0)
                 {
-                    zPhZ chidDataSource = m_pTemplate.getDataSourceByName(m_strODIName, m_strDataSetName);
+                    IReportDataSource chidDataSource = m_pTemplate.getDataSourceByName(m_strODIName, m_strDataSetName);
                     bool bFind = false;
                     while (chidDataSource != null)
                     {
@@ -403,7 +403,7 @@ namespace oz.client.shape.cmd
                 // exceptions use getMessage; the two engine types use GetErrorMessageSuper.
                 return pDataSource.isFieldNull(rowIndex, fieldName);
             }
-            catch (zZhZ e)
+            catch (OZDataBindException e)
             {
                 zyuZ.AfxThrowOleDispatchException(1003, "IsDataSetValueNull: " + e.GetErrorMessageSuper());
             }

@@ -14,7 +14,7 @@ using OZJavaScriptDataSource = OZGroupedDataSet;
 using OZSectionBand = OZBand;
 using OZCalculationUtil = ozActiveX.OZGroupFunction;
 using OZJavaScriptComponent = z9hZ;
-using OZDataException = zZhZ;
+using OZDataException = OZDataBindException;
 using OZParseException = OZScriptException;
 using OZNoDataException = OZReportException;
 namespace oz.client.shape.cmd

@@ -8,7 +8,7 @@ using OZDataSetInfo = OZGroupedDataSet;
 using OZConnection = OZDataObject;
 using OZColumnVariant = DataValue;
 using OZVariantFactory = OZWPFViewer_Lib.HCFieldSet;
-using ODException = zZhZ;
+using ODException = OZDataBindException;
 using ODMParser = z8AZ;
 using ODMData = z9AZ;
 using ODMObject = JSONObject;
@@ -977,7 +977,7 @@ namespace oz.client.shape.cmd
             {
                 // With no connection name, the first dataset of that name across the data sources
                 // is used.
-                OZList<zPhZ> list = ((OZReportTemplate)m_pComp).getDataSourcesByName(odiName);
+                OZList<IReportDataSource> list = ((OZReportTemplate)m_pComp).getDataSourcesByName(odiName);
                 if (list.size() > 0)
                 {
                     target = (OZDataPackage)list.get(0);

@@ -2,7 +2,7 @@ using OZCmdMgr = zyuZ;
 using OZStrUtil = JavaStringMethods;
 using OZComponent = OZCBaseComponent;
 using OZShapeComp = OZCrossTabShape;
-using OZDataSource = zPhZ;
+using OZDataSource = IReportDataSource;
 using OZDataSetComp = OZGroupedDataSet;
 using OZDataSourceFinder = z9hZ;
 namespace oz.client.shape.cmd

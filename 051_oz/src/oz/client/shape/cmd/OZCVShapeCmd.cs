@@ -1,7 +1,7 @@
 using System;
 using EBrowserTypes = zyuZ;
 using OZVectorShape = CrossTabLabel;
-using OZDataSource = zPhZ;
+using OZDataSource = IReportDataSource;
 using ScriptDataSource = OZGroupedDataSet;
 using PO3Object = OZCBaseComponent;
 

@@ -20,13 +20,13 @@ namespace oz.jp_dt.webring.dialogs
     using OZCNormalComp = LabelComponent;
     using OZColorDialog = zKBZ;
     using OZCompList = zPiZ;
-    using OZCUIFunc = z6mZ;
+    using OZCUIFunc = InputComponentTypes;
     using OZDIPropPropty = zkiZ;
-    using OZGroupBox = zXBZ;
+    using OZGroupBox = UIPanel;
     using OZLabel = UILabel;
     using OZRadioButton = z2BZ;
     using OZRect = IntRect;
-    using OZSpinner = z7BZ;
+    using OZSpinner = UISpinner;
 
     /// <summary>
     /// Properties page that edits transparency, fill colour, fill alpha and gradient for the

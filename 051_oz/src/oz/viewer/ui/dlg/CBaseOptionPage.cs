@@ -9,9 +9,9 @@ using oz.viewer.report;
 
 namespace oz.viewer.ui.dlg
 {
-	using OZTextField = zdCZ;
+	using OZTextField = UITextField;
 	using OZPassword = OZ.WPF.PasswordFieldComponent;
-	using OZPanel = zXBZ;
+	using OZPanel = UIPanel;
 	using CBorderFactory = zrBZ;
 	using OZLabel = UILabel;
 	using OZButtonGroup = ButtonGroup;

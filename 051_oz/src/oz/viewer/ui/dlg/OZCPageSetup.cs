@@ -37,10 +37,10 @@ namespace oz.viewer.ui.dlg
 		protected string m_strTopMargin;
 		protected string m_strRightMargin;
 		protected string m_strBottomMargin;
-		protected z7BZ m_spinTop;
-		protected z7BZ m_spinLeft;
-		protected z7BZ m_spinRight;
-		protected z7BZ m_spinBottom;
+		protected UISpinner m_spinTop;
+		protected UISpinner m_spinLeft;
+		protected UISpinner m_spinRight;
+		protected UISpinner m_spinBottom;
 		protected JComboBox m_comboUnits;
 		protected OZCheckBox m_checkUseDefault;
 		protected OZCheckBox m_checkAutoAdjust;
@@ -346,7 +346,7 @@ namespace oz.viewer.ui.dlg
 			leftNumModel.setMaximum(999.0);
 			leftNumModel.setMinimum(-999.0);
 
-			m_spinTop.setEditor(new OZSpinnerEditor(m_spinTop, z7BZ.xuIQ));
+			m_spinTop.setEditor(new OZSpinnerEditor(m_spinTop, UISpinner.xuIQ));
 			m_spinTop.setModel(leftNumModel);
 
 			m_spinTop.Xkucq();
@@ -354,21 +354,21 @@ namespace oz.viewer.ui.dlg
 			OZSpinnerNumberModel topNumModel = new OZSpinnerNumberModel();
 			topNumModel.setMaximum(999.0);
 			topNumModel.setMinimum(-999.0);
-			m_spinLeft.setEditor(new OZSpinnerEditor(m_spinLeft, z7BZ.xuIQ));
+			m_spinLeft.setEditor(new OZSpinnerEditor(m_spinLeft, UISpinner.xuIQ));
 			m_spinLeft.setModel(topNumModel);
 			m_spinLeft.Xkucq();
 
 			OZSpinnerNumberModel rightNumModel = new OZSpinnerNumberModel();
 			rightNumModel.setMaximum(999.0);
 			rightNumModel.setMinimum(-999.0);
-			m_spinRight.setEditor(new OZSpinnerEditor(m_spinRight, z7BZ.xuIQ));
+			m_spinRight.setEditor(new OZSpinnerEditor(m_spinRight, UISpinner.xuIQ));
 			m_spinRight.setModel(rightNumModel);
 			m_spinRight.Xkucq();
 
 			OZSpinnerNumberModel bottomNumModel = new OZSpinnerNumberModel();
 			bottomNumModel.setMaximum(999.0);
 			bottomNumModel.setMinimum(-999.0);
-			m_spinBottom.setEditor(new OZSpinnerEditor(m_spinBottom, z7BZ.xuIQ));
+			m_spinBottom.setEditor(new OZSpinnerEditor(m_spinBottom, UISpinner.xuIQ));
 			m_spinBottom.setModel(bottomNumModel);
 			m_spinBottom.Xkucq();
 
@@ -1232,7 +1232,7 @@ namespace oz.viewer.ui.dlg
 
 			OZUIConst.CenterWindow(pParent, this);
 
-			zXBZ panelBorder0 = new zXBZ();
+			UIPanel panelBorder0 = new UIPanel();
 			panelBorder0.setLayout(null);
 			var pBorder = zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("margin.text"));
 			panelBorder0.setBorder(pBorder);
@@ -1240,7 +1240,7 @@ namespace oz.viewer.ui.dlg
 			this.add(panelBorder0);
 
 			UILabel lbl;
-			m_spinTop = new z7BZ();
+			m_spinTop = new UISpinner();
 			m_spinTop.setBounds(104, 33, 80, 20);
 			panelBorder0.add(m_spinTop);
 			lbl = new UILabel();
@@ -1250,7 +1250,7 @@ namespace oz.viewer.ui.dlg
 			lbl.setBounds(104, 15, 80, 20);
 			panelBorder0.add(lbl);
 
-			m_spinLeft = new z7BZ();
+			m_spinLeft = new UISpinner();
 			m_spinLeft.setBounds(25, 69, 80, 20);
 			panelBorder0.add(m_spinLeft);
 
@@ -1261,7 +1261,7 @@ namespace oz.viewer.ui.dlg
 			lbl.setBounds(25, 51, 80, 20);
 			panelBorder0.add(lbl);
 
-			m_spinRight = new z7BZ();
+			m_spinRight = new UISpinner();
 			m_spinRight.setBounds(184, 69, 80, 20);
 			panelBorder0.add(m_spinRight);
 
@@ -1273,7 +1273,7 @@ namespace oz.viewer.ui.dlg
 			panelBorder0.add(lbl);
 
 
-			m_spinBottom = new z7BZ();
+			m_spinBottom = new UISpinner();
 			m_spinBottom.setBounds(104, 105, 80, 20);
 			panelBorder0.add(m_spinBottom);
 
@@ -1285,7 +1285,7 @@ namespace oz.viewer.ui.dlg
 			panelBorder0.add(lbl);
 
 			// UnitConversion
-			panelBorder0 = new zXBZ();
+			panelBorder0 = new UIPanel();
 			panelBorder0.setLayout(null);
 			pBorder = zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("use.unit.text"));
 			panelBorder0.setBorder(pBorder);
@@ -1303,7 +1303,7 @@ namespace oz.viewer.ui.dlg
 			panelBorder0.add(lbl);
 
 
-			panelBorder0 = new zXBZ();
+			panelBorder0 = new UIPanel();
 			panelBorder0.setLayout(null);
 
 			pBorder = zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("margin.option.text"));

@@ -7,11 +7,11 @@ namespace oz.viewer.ui.dlg
 {
 	using OZCTemplate = OZReportTemplate;
 	using OZErrorUtil = JavaStringMethods;
-	using TextField = zdCZ;
+	using TextField = UITextField;
 	using Label = UILabel;
 	using Button = oz.viewer.ui.item.ButtonItem;
 	using OZSystem = zyuZ;
-	using Panel = zXBZ;
+	using Panel = UIPanel;
 	using Convertor = oz.viewer.util.Convertor;
 	using OZCException = oz.viewer.error.OZCException;
 	using OZCMainFrame = oz.viewer.frame.OZCMainFrame;

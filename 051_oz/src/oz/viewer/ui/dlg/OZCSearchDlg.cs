@@ -5,7 +5,7 @@ using oz.viewer.ui.item;
 
 namespace oz.viewer.ui.dlg {
 	using LabelItem = UILabel;
-	using PanelItem = zXBZ;
+	using PanelItem = UIPanel;
     using OZUIConst = oz.viewer.ui.item.OZUIConst;
     using CStringResource = oz.viewer.res.CStringResource;
 

@@ -30,11 +30,11 @@ class OZEmailDlg : zNBZ
 
 	private OZCViewerOptMail m_pOpt;
 
-	private zdCZ IDC_SENDTO_EDIT;
-	private zdCZ IDC_CC_EDIT;
-	private zdCZ IDC_BCC_EDIT;
-	private zdCZ IDC_SUBJECT_EDIT;
-	private zdCZ IDC_ATTACHMENT_EDIT;
+	private UITextField IDC_SENDTO_EDIT;
+	private UITextField IDC_CC_EDIT;
+	private UITextField IDC_BCC_EDIT;
+	private UITextField IDC_SUBJECT_EDIT;
+	private UITextField IDC_ATTACHMENT_EDIT;
 	private UILabel IDC_STATIC_CONTENT;
 	private zcCZ IDC_CONTENTS_EDIT;
 	private z6BZ IDC_CONTENTS_EDIT_sp;
@@ -63,7 +63,7 @@ class OZEmailDlg : zNBZ
 
 		OZUIConst.CenterWindow (frame, this);
 
-		IDC_SENDTO_EDIT = new zdCZ ();
+		IDC_SENDTO_EDIT = new UITextField ();
 		IDC_SENDTO_EDIT.setBounds (10, 35, 475, 25);
 		add (IDC_SENDTO_EDIT);
 
@@ -73,7 +73,7 @@ class OZEmailDlg : zNBZ
 		static1.setBounds (10, 10, 150, 20);
 		add (static1);
 
-		IDC_CC_EDIT = new zdCZ ();
+		IDC_CC_EDIT = new UITextField ();
 		IDC_CC_EDIT.setBounds (10, 90, 475, 25);
 		add (IDC_CC_EDIT);
 
@@ -83,7 +83,7 @@ class OZEmailDlg : zNBZ
 		static1.setBounds (10, 65, 150, 20);
 		add (static1);
 
-		IDC_BCC_EDIT = new zdCZ ();
+		IDC_BCC_EDIT = new UITextField ();
 		IDC_BCC_EDIT.setBounds (10, 145, 475, 25);
 		add (IDC_BCC_EDIT);
 
@@ -93,7 +93,7 @@ class OZEmailDlg : zNBZ
 		static1.setBounds (10, 120, 150, 20);
 		add (static1);
 
-		IDC_SUBJECT_EDIT = new zdCZ ();
+		IDC_SUBJECT_EDIT = new UITextField ();
 		IDC_SUBJECT_EDIT.setBounds (10, 200, 475, 25);
 		add (IDC_SUBJECT_EDIT);
 
@@ -103,7 +103,7 @@ class OZEmailDlg : zNBZ
 		static1.setBounds (10, 175, 150, 20);
 		add (static1);
 
-		IDC_ATTACHMENT_EDIT = new zdCZ ();
+		IDC_ATTACHMENT_EDIT = new UITextField ();
 		IDC_ATTACHMENT_EDIT.setBounds (10, 255, 475, 25);
 		IDC_ATTACHMENT_EDIT.setEditable (false);
 		add (IDC_ATTACHMENT_EDIT);

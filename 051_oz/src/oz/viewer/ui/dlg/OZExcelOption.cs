@@ -1,6 +1,6 @@
 namespace oz.viewer.ui.dlg
 {
-	using JSpinner = z7BZ;
+	using JSpinner = UISpinner;
 	using SpinnerNumberModel = zmCZ;
 	using TextUtil = zyuZ;
 	using System;

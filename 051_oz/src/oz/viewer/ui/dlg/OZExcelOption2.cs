@@ -15,9 +15,9 @@ using Utility = zyuZ;
 namespace oz.viewer.ui.dlg
 {
 	using CCheckBox = OZCheckBox;
-	using TextField = zdCZ;
+	using TextField = UITextField;
 	using QLabel = UILabel;
-	using CNumberBox = z7BZ;
+	using CNumberBox = UISpinner;
 	using SpinnerModel = zmCZ;
 	using SpinnerNumberModel = zmCZ;
 	using ComboBox = oz.util.ui.JComboBox;

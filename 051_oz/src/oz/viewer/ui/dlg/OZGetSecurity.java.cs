@@ -22,7 +22,7 @@ namespace oz.viewer.ui.dlg {
 		public String m_strPassword;
 
 		// UI 아이템 //
-		zdCZ IDC_ID;
+		UITextField IDC_ID;
 		zYBZ IDC_PASSWORD;
 		zFBZ IDC_OK;
 		zFBZ IDC_CANCEL;
@@ -53,7 +53,7 @@ namespace oz.viewer.ui.dlg {
 			label.setLabelFor(IDC_ID);
 			label.setBounds(15, 15, 100, 20);
 			add(label);
-			IDC_ID = new zdCZ();
+			IDC_ID = new UITextField();
 			IDC_ID.setBounds(115, 15, 100, 20);
 			add(IDC_ID);
 

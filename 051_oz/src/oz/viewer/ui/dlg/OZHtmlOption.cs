@@ -12,8 +12,8 @@ using JStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
 	using ZTF_LABEL = UILabel;
-	using ZTF_EDIT = zdCZ;
-	using MyJPanel = zXBZ;
+	using ZTF_EDIT = UITextField;
+	using MyJPanel = UIPanel;
 	using ZTF_PASSWD = OZ.WPF.PasswordFieldComponent;
 	using ZTF_CHECK = OZCheckBox;
 	using OZCXmlFileChooser = zOBZ;

@@ -7,7 +7,7 @@ using oz.viewer.res;
 namespace oz.viewer.ui.dlg
 {
 	using CButton = OZCheckBox;
-	using CStatic = zXBZ;
+	using CStatic = UIPanel;
 	internal class OZHwpOption:CExportPropertyPage
 	{
 		private const long serialVersionUID = 8476348821018297647L;

@@ -20,7 +20,7 @@ namespace oz.viewer.ui.dlg
 
 		public Stream m_FileStream;
 		private zFBZ m_ctrlBrowse;
-        private zdCZ m_ctrlPath;
+        private UITextField m_ctrlPath;
 		private zFBZ			IDC_OK;
 		private zFBZ			IDC_CANCEL;
 		
@@ -56,7 +56,7 @@ namespace oz.viewer.ui.dlg
 			setTitle(OZUIConst.getResource("image.dlg.image.path.label"));
 			setSize(250, 100);
 
-			m_ctrlPath = new zdCZ();
+			m_ctrlPath = new UITextField();
 			m_ctrlPath.setBounds(10, 10, 150, 25);
 			// The path box is read-only; the path only changes through Browse.
 			m_ctrlPath.setEditable(false);

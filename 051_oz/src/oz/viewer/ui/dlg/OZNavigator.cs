@@ -3,7 +3,7 @@ using System;
 namespace oz.viewer.ui.dlg
 {
 	using OZImageUtil = zyuZ;
-	using OZPanel = zXBZ;
+	using OZPanel = UIPanel;
     using oz.viewer.frame;
     using oz.viewer.report;
     using oz.viewer.res;

@@ -35,7 +35,7 @@ namespace oz.viewer.ui.dlg
 	            revision_width = 0;
 	        }
 
-            zXBZ grouping_Option = new zXBZ();
+            UIPanel grouping_Option = new UIPanel();
             grouping_Option.setLayout(null);
             grouping_Option.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("hangul.option.dlg.table.save.type")));
             grouping_Option.setBounds(7, 5, 365 + revision_width, 55);

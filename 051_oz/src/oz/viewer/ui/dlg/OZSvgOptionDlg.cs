@@ -32,7 +32,7 @@ namespace oz.viewer.ui.dlg
 			// Only the constructor's side effects are used; no reference to the object is kept.
 			new oz.viewer.ui.util.OZIntValidatorKeyAdapter(this);
 
-            zXBZ panel1 = new zXBZ();
+            UIPanel panel1 = new UIPanel();
             panel1.setLayout(null);
             panel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label1")));
             panel1.setBounds(7, 5, 360 + revision_width, 50);

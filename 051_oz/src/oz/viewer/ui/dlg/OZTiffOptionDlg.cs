@@ -34,7 +34,7 @@ namespace oz.viewer.ui.dlg
 			// 行イベントキーアダプターを取得
 			OZIntValidatorKeyAdapter lineKeyAdapter = new OZIntValidatorKeyAdapter(this);
 			// 符号化方式
-			zXBZ panel = new zXBZ();
+			UIPanel panel = new UIPanel();
 			panel.setLayout(null);
 			panel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("tiff.save.option.encoding.type")));
 			panel.setBounds(7, 5, 360 + revision_width, 50);
@@ -61,7 +61,7 @@ namespace oz.viewer.ui.dlg
 			groupEncoding.add(m_ctrlJPG);
 			
 			// 複数ページ
-			panel = new zXBZ();
+			panel = new UIPanel();
 			panel.setLayout(null);
 			panel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label1")));
 			panel.setBounds(7, 65, 360 + revision_width, 50);
@@ -81,13 +81,13 @@ namespace oz.viewer.ui.dlg
 			m_ctrlSizeZoom.setBounds(10, 125, 100, 20);
 			add(m_ctrlSizeZoom);
 			
-			panel = new zXBZ();
+			panel = new UIPanel();
 			panel.setLayout(null);
 			panel.setBorder(OZUIConst.edgeBorder());
 			panel.setBounds(9, 145, 356 + revision_width, 45);
 			add(panel);
 			
-			m_editPrintRatio = new z7BZ();
+			m_editPrintRatio = new UISpinner();
 			m_editPrintRatio.setBounds(150, 12, 120, 20);
 			panel.add(m_editPrintRatio);
 			
@@ -109,13 +109,13 @@ namespace oz.viewer.ui.dlg
 			m_ctrlSizePixel.setBounds(10, 200, 100, 20);
 			add(m_ctrlSizePixel);
 			
-			panel = new zXBZ();
+			panel = new UIPanel();
 			panel.setLayout(null);
 			panel.setBorder(OZUIConst.edgeBorder());
 			panel.setBounds(9, 220, 356 + revision_width, 45);
 			add(panel);
 			
-			m_ctrlSizeWidth = new zdCZ();
+			m_ctrlSizeWidth = new UITextField();
             // Width, height and DPI fields share one integer key adapter that reacts on key
             // release.
             m_ctrlSizeWidth.addKeyListener(new System.Windows.Input.KeyEventHandler(lineKeyAdapter.keyReleased), null);
@@ -128,7 +128,7 @@ namespace oz.viewer.ui.dlg
 			label.setBounds(17, 12, 50, 20);
 			panel.add(label);
 			
-			m_ctrlSizeHeight = new zdCZ();
+			m_ctrlSizeHeight = new UITextField();
             m_ctrlSizeHeight.addKeyListener(new System.Windows.Input.KeyEventHandler(lineKeyAdapter.keyReleased), null);
 			m_ctrlSizeHeight.setBounds(237, 12, 100, 20);
 			panel.add(m_ctrlSizeHeight);
@@ -146,13 +146,13 @@ namespace oz.viewer.ui.dlg
 			m_ctrlSizeDpi.setBounds(10, 275, 160, 20);
 			add(m_ctrlSizeDpi);
 			
-			panel = new zXBZ();
+			panel = new UIPanel();
 			panel.setLayout(null);
 			panel.setBorder(OZUIConst.edgeBorder());
 			panel.setBounds(9, 295, 356 + revision_width, 45);
 			add(panel);
 			
-			m_ctrlDpi = new zdCZ();
+			m_ctrlDpi = new UITextField();
             m_ctrlDpi.addKeyListener(new System.Windows.Input.KeyEventHandler(lineKeyAdapter.keyReleased), null);
 			m_ctrlDpi.setBounds(67, 12, 100, 20);
 			panel.add(m_ctrlDpi);
@@ -303,7 +303,7 @@ namespace oz.viewer.ui.dlg
             spinModel.setMinimum(10d);
 			spinModel.setValue(0d);
 			m_editPrintRatio.setModel(spinModel);
-			m_editPrintRatio.XABq().XYscq().setHorizontalAlignment(z7BZ.xuIQ);
+			m_editPrintRatio.XABq().XYscq().setHorizontalAlignment(UISpinner.xuIQ);
 			m_editPrintRatio.Xkucq();
 			
 			m_editPrintRatio.setValue(m_pOptTiff.GetZoom());
@@ -466,18 +466,18 @@ namespace oz.viewer.ui.dlg
 		public OZCheckBox m_ctrlSaveMultiPage;
 		
 		// 倍率
-		private z7BZ m_editPrintRatio;
+		private UISpinner m_editPrintRatio;
 		
 		// サイズ(倍率)
 		private OZCheckBox m_ctrlSizeZoom;
 		
 		// サイズ(Size)
 		private OZCheckBox m_ctrlSizePixel;
-		private zdCZ m_ctrlSizeWidth;
-		private zdCZ m_ctrlSizeHeight;
+		private UITextField m_ctrlSizeWidth;
+		private UITextField m_ctrlSizeHeight;
 		
 		// サイズ(Dpi)
-		private zdCZ m_ctrlDpi;
+		private UITextField m_ctrlDpi;
 		private OZCheckBox m_ctrlSizeDpi;
 		
 		private int m_nSizeWidth;

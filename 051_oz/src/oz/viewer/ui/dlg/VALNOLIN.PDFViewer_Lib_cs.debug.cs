@@ -13,7 +13,7 @@ namespace oz.viewer.ui.dlg
 	using oz.viewer.res;
 	using oz.viewer.ui.item;
 	using oz.viewer.util;
-	using JSpinner = z7BZ;
+	using JSpinner = UISpinner;
 	using StringHelper = JavaStringMethods;
 
 	/// <summary>

@@ -12,7 +12,7 @@ namespace oz.viewer.ui.dlg
 		public oz.viewer.opt.OZCViewerOptGif m_pOpt;
 		
 		// ﾇﾁｸｰﾆｮ ｺｸ ｺﾓ
-		public z7BZ m_editPrintRatio;
+		public UISpinner m_editPrintRatio;
 		
 		private int revision_width;
 		
@@ -33,7 +33,7 @@ namespace oz.viewer.ui.dlg
 				revision_width = 0;
 			}
 
-            zXBZ tmpPanel1 = new zXBZ();
+            UIPanel tmpPanel1 = new UIPanel();
             {
                 tmpPanel1.setLayout(null);
                 
@@ -49,7 +49,7 @@ namespace oz.viewer.ui.dlg
 			tmpLabel3.setLabelFor(m_editPrintRatio);
 			tmpLabel3.setBounds(22, 22, 120, 20);
 			tmpPanel1.add(tmpLabel3);
-			m_editPrintRatio = new z7BZ();
+			m_editPrintRatio = new UISpinner();
 			m_editPrintRatio.setBounds(142, 22, 120, 20);
 			tmpPanel1.add(m_editPrintRatio);
 
@@ -88,7 +88,7 @@ namespace oz.viewer.ui.dlg
 			m_spinnerPrintRatio.setMinimum(10);
 			m_spinnerPrintRatio.setValue(0);
 			m_editPrintRatio.setModel(m_spinnerPrintRatio);
-			m_editPrintRatio.XABq().XYscq().setHorizontalAlignment(z7BZ.xuIQ);
+			m_editPrintRatio.XABq().XYscq().setHorizontalAlignment(UISpinner.xuIQ);
 			m_editPrintRatio.Xkucq();
 			m_editPrintRatio.setValue(m_pOpt.GetZoom());
 			// This spinner is never attached to any control.

@@ -7,9 +7,9 @@ using CStringUtil = zyuZ;
 using JStringUtil = zyuZ;
 
 namespace oz.viewer.ui.dlg {
-	using ZTF_SPINNERNUMBER = z7BZ;
+	using ZTF_SPINNERNUMBER = UISpinner;
 	using ZTF_LABEL = UILabel;
-	using MyJPanel = zXBZ;
+	using MyJPanel = UIPanel;
 	using ACUINumberModel = zmCZ;
     /// <summary>
     /// Export property page for JPEG output, with a zoom ratio and a compression quality, both in

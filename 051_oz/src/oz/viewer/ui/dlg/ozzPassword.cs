@@ -42,7 +42,7 @@ namespace oz.viewer.ui.dlg
 			setResizable(false);
 			setSize(335, 110);
 
-			zXBZ controlPanel = new zXBZ();
+			UIPanel controlPanel = new UIPanel();
 			controlPanel.setLayout(null);
 			controlPanel.setBorder(OZUIConst.edgeBorder());
 			controlPanel.setBounds(10, 10, 315, 35);

@@ -9,7 +9,7 @@ namespace oz.viewer.ui.item
     /// Shows the active report view alone; the other views stay in the list until they are made
     /// active. The thumbnail view, once given, stands at the right.
     /// </summary>
-    internal class CViewContainer : zXBZ, IContainer
+    internal class CViewContainer : UIPanel, IContainer
     {
         protected OZCMainFrameController controller;
 

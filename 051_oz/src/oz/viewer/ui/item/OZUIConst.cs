@@ -424,7 +424,7 @@ namespace oz.viewer.ui.item
         /// </summary>
         public const int UD_MAXVAL = 32767;
         public const int UD_MINVAL = -32767;
-        public static string getCurrentSpinnerText(z7BZ spinner) {
+        public static string getCurrentSpinnerText(UISpinner spinner) {
             if (spinner.XABq() is oz.viewer.ui.util.OZSpinnerEditor) {
                 return ((oz.viewer.ui.util.OZSpinnerEditor)spinner.XABq()).XYscq().XFLbq();
             }
@@ -432,7 +432,7 @@ namespace oz.viewer.ui.item
                 return spinner.XABq().XYscq().XFLbq();
             }
         }
-        public static void setCurrentSpinnerText(z7BZ spinner, string value) {
+        public static void setCurrentSpinnerText(UISpinner spinner, string value) {
             // The text change is wrapped between XFobq and XEobq; keep that order.
             spinner.XFobq();
             if (spinner.XABq() is oz.viewer.ui.util.OZSpinnerEditor) {

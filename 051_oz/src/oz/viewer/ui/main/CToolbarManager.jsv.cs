@@ -1260,7 +1260,7 @@ namespace oz.viewer.ui.main
                     m_wndEditPages.setPreferredSize(new Dimension2D(nLegth, 22));
                     m_wndEditPages.setVisible(true);
                     m_wndEditPages.setAutoscrolls(false);
-                    m_wndEditPages.setHorizontalAlignment(zdCZ.xvIQ);
+                    m_wndEditPages.setHorizontalAlignment(UITextField.xvIQ);
                     if ((m_nCurrentPage & 2) != 0)
                     {
                         m_wndEditPages.setEditable(false);

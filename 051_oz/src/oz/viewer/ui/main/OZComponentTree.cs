@@ -8,7 +8,7 @@ namespace oz.viewer.ui.main
     /// <summary>
     /// A panel holding a tree control in a scroll pane, for a view of the main frame (controller).
     /// </summary>
-    internal class OZComponentTree : zXBZ
+    internal class OZComponentTree : UIPanel
     {
         public OZTreeCtrl componentTree;
 

@@ -1,5 +1,5 @@
 using SpinnerDefaultEditor = zvBZ;
-using Spinner = z7BZ;
+using Spinner = UISpinner;
 using System.Windows;
 
 namespace oz.viewer.ui.util {

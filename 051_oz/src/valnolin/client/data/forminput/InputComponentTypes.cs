@@ -4,7 +4,7 @@
     /// ElementKind, SingleItemType and ButtonKind share the small numbers. So which table a value
     /// came from matters.
     /// </summary>
-    internal class z6mZ
+    internal class InputComponentTypes
     {
         public const int DsmListTextBox = 23;
         public const int DsmListComboBox = 24;
@@ -121,11 +121,11 @@
         /// </summary>
         public static int getDynamicType(int type)
         {
-            if (z6mZ.isDynamicShape(type))
+            if (InputComponentTypes.isDynamicShape(type))
                 return DynamicTypeShape;
             if (type == SelectionField)
                 return DynamicTypeText;
-            else if (type == RadioButton || type == DsmType1 || type == DsmType3 || type == DsmType4 || type == CheckBox || type == DsmType2 || type == ComboType2 || z6mZ.isOneICType(type))
+            else if (type == RadioButton || type == DsmType1 || type == DsmType3 || type == DsmType4 || type == CheckBox || type == DsmType2 || type == ComboType2 || InputComponentTypes.isOneICType(type))
                 return DynamicTypeInput;
             else
                 return DynamicTypeObject;
@@ -137,13 +137,13 @@
         /// </summary>
         public static int getDynamicTypeIC(int type)
         {
-            if (z6mZ.isDynamicShape(type))
+            if (InputComponentTypes.isDynamicShape(type))
                 return DynamicTypeShape;
             if (type == SelectionField)
                 return DynamicTypeText;
             else if (type == RadioButton || type == DsmType1 || type == DsmType3 || type == DsmType4 || type == CheckBox || type == DsmType2 || type == ComboType2)
                 return DynamicTypeInput;
-            else if (z6mZ.isOneICType(type))
+            else if (InputComponentTypes.isOneICType(type))
                 return DynamicTypeSingleItem;
             else
                 return DynamicTypeObject;
@@ -162,20 +162,20 @@
                     return -1;
                 case DsmListTextBox:
                 case DynamicContentsButton1:
-                    return z6mZ.DsmListTextBox;
+                    return InputComponentTypes.DsmListTextBox;
                 case DsmListComboBox:
                 case DynamicContentsButton2:
-                    return z6mZ.DsmListComboBox;
+                    return InputComponentTypes.DsmListComboBox;
                 case DsmListImage:
                 case DynamicContentsButton3:
-                    return z6mZ.DsmListImage;
+                    return InputComponentTypes.DsmListImage;
                 case DsmListMatrix:
                 case DynamicContentsButton4:
-                    return z6mZ.DsmListMatrix;
+                    return InputComponentTypes.DsmListMatrix;
                 case SelectionField:
-                    return z6mZ.SelectionField;
+                    return InputComponentTypes.SelectionField;
                 case CheckBox:
-                    return z6mZ.CheckBox;
+                    return InputComponentTypes.CheckBox;
                 case ButtonDataReExecute:
                 case ButtonDataSave:
                 case ButtonPrint:

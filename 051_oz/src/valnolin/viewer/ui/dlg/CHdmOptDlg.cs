@@ -44,8 +44,8 @@ namespace oz.viewer.ui.dlg
         private OZCheckBox m_ctrlIdent;
 
         private zFBZ m_ctrlBrowse;
-        private zdCZ m_ctlEditOther;
-        private zdCZ m_ctrlPath;
+        private UITextField m_ctlEditOther;
+        private UITextField m_ctrlPath;
         private JComboBox m_ctlComboSeparator;
         private JComboBox m_ctlComboPageEncoding;
         private zFBZ           ID_OK;
@@ -68,7 +68,7 @@ namespace oz.viewer.ui.dlg
             OZUIConst.CenterWindow(m_pFrame, this);
 
 
-            zXBZ pPanel = new zXBZ();
+            UIPanel pPanel = new UIPanel();
             pPanel.setLayout(null);
             pPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.type.label")));
             pPanel.setBounds(7, 5, 283, 100);
@@ -87,7 +87,7 @@ namespace oz.viewer.ui.dlg
 
 
 
-            m_ctlEditOther = new zdCZ();
+            m_ctlEditOther = new UITextField();
             m_ctlEditOther.setBounds(147, 40, 100, 20);
             pPanel.add(m_ctlEditOther);
 
@@ -107,7 +107,7 @@ namespace oz.viewer.ui.dlg
 
 
 
-            pPanel = new zXBZ();
+            pPanel = new UIPanel();
             pPanel.setLayout(null);
             pPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.path.label")));
             pPanel.setBounds(7, 110, 283, 70);
@@ -115,7 +115,7 @@ namespace oz.viewer.ui.dlg
 
 
 
-            m_ctrlPath = new zdCZ();
+            m_ctrlPath = new UITextField();
             m_ctrlPath.setBounds(17, 40, 195, 20);
             pPanel.add(m_ctrlPath);
 
@@ -137,7 +137,7 @@ namespace oz.viewer.ui.dlg
 
 
 
-            pPanel = new zXBZ();
+            pPanel = new UIPanel();
             pPanel.setLayout(null);
             pPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.method.label")));
             pPanel.setBounds(7, 185, 283, 50);

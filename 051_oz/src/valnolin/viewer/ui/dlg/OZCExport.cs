@@ -18,7 +18,7 @@ using oz.viewer.report;
 using OZCStringUtil = zyuZ;
 using OZCUtil = zyuZ;
 using oz.util.ui;
-using OZCTextField = zdCZ;
+using OZCTextField = UITextField;
 using OZCButton = oz.viewer.ui.item.ButtonItem;
 using StringList = OZList<string>;
 using OZCTokenizer = StringUtil;

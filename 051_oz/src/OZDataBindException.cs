@@ -3,13 +3,13 @@ using System;
 /// <summary>
 /// An error reading a data set field: the message, the data set and the field it concerns.
 /// </summary>
-internal class zZhZ : Exception
+internal class OZDataBindException : Exception
 {
     private readonly string text;
     private readonly string dataSetName;
     private readonly string fieldName;
 
-    public zZhZ(string message, string dataSetName, string fieldName) : base(message)
+    public OZDataBindException(string message, string dataSetName, string fieldName) : base(message)
     {
         this.text = message;
         this.dataSetName = dataSetName;

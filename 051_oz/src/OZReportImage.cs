@@ -5,7 +5,7 @@ using OZWPFViewer.viewer;
 /// Holds one report image, either decoded up front or fetched lazily by address, and converts its
 /// pixel size by a DPI factor.
 /// </summary>
-internal class z8iZ
+internal class OZReportImage
 {
 	public const int IMAGE_SUCCESS = 1;
 	public const int IMAGE_NOT_YET = 0;
@@ -23,12 +23,12 @@ internal class z8iZ
 	/// Decodes the bytes at once; a null array leaves the status at IMAGE_NOT_YET and the image
 	/// null.
 	/// </summary>
-	public z8iZ(byte[] file, int nImageDPI)
+	public OZReportImage(byte[] file, int nImageDPI)
 	{
 		this.imageDPI = nImageDPI;
 		process(file);
 	}
-	public z8iZ(BufferedImage image, int nImageDPI)
+	public OZReportImage(BufferedImage image, int nImageDPI)
 	{
 		this.imageDPI = nImageDPI;
 		picBox = image;
@@ -62,7 +62,7 @@ internal class z8iZ
 	/// Lazy form: nothing is fetched until getImage or a size getter runs, and the address must be
 	/// set with setUrl first.
 	/// </summary>
-	public z8iZ(zkjZ pRA, int docIndex, bool useThread, int nImageDPI, bool bsaveOZP)
+	public OZReportImage(zkjZ pRA, int docIndex, bool useThread, int nImageDPI, bool bsaveOZP)
 	{
 		this.pRA = pRA;
 		this.useThread = useThread;

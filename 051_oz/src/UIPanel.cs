@@ -1,5 +1,4 @@
-global using JPanel = zXBZ;
-global using UIPanel = zXBZ;
+global using JPanel = UIPanel;
 
 using System;
 using System.Windows;
@@ -12,7 +11,7 @@ using System.Windows.Media;
 /// around it: the panel's element is then the border (for a titled border, the panel sits in the
 /// border's second row). repaint hands paint the panel's graphics.
 /// </summary>
-internal class zXBZ : UIComponent
+internal class UIPanel : UIComponent
 {
     private Panel m_panel;
 
@@ -107,9 +106,9 @@ internal class zXBZ : UIComponent
         CheckInit();
         FrameworkElement e = child.getOriginal();
         UIComponent old = child.getParent();
-        if (old is zXBZ && old != this)
+        if (old is UIPanel && old != this)
         {
-            ((zXBZ)old).getPanel().Children.Remove(e);
+            ((UIPanel)old).getPanel().Children.Remove(e);
         }
         Panel p = LogicalTreeHelper.GetParent(e) as Panel;
         if (p != null && p != m_panel)

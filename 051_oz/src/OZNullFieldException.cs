@@ -3,16 +3,16 @@ using System;
 /// <summary>
 /// Raised when a field's value is null: the data set and the field.
 /// </summary>
-internal class zaiZ : Exception
+internal class OZNullFieldException : Exception
 {
     private readonly string dataSetName;
     private readonly string fieldName;
 
-    public zaiZ() : this("", "")
+    public OZNullFieldException() : this("", "")
     {
     }
 
-    public zaiZ(string dataSetName, string fieldName)
+    public OZNullFieldException(string dataSetName, string fieldName)
         : base("null data: " + dataSetName + "." + fieldName)
     {
         this.dataSetName = dataSetName;

@@ -8,7 +8,7 @@ using System.Windows.Input;
     /// Adapter exposing an OZNumericUpDown through the UIComponent interface; value, text and formatting
     /// go through the spinner's model.
     /// </summary>
-    class z7BZ : UIComponent
+    class UISpinner : UIComponent
     {
         OZNumericUpDown m_spinner = new OZNumericUpDown(); // NumericUpDown;
         zvBZ m_editor = null;

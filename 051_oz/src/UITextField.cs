@@ -1,11 +1,11 @@
-global using TextFieldItem = zdCZ;
-global using JTextField = zdCZ;
+global using TextFieldItem = UITextField;
+global using JTextField = UITextField;
 using System.Text.RegularExpressions;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 
-// class: zdCZ
-internal class zdCZ : UIComponent
+// class: UITextField
+internal class UITextField : UIComponent
 {
 	public static readonly System.Windows.TextAlignment xuIQ = System.Windows.TextAlignment.Left;
 	public static readonly System.Windows.TextAlignment xwIQ = System.Windows.TextAlignment.Right;
@@ -15,7 +15,7 @@ internal class zdCZ : UIComponent
 	
 	private TextBox textBox = new TextBox();
 	
-	public zdCZ()
+	public UITextField()
 	{
 		textBox.Margin = new System.Windows.Thickness(0);
 
@@ -160,4 +160,4 @@ internal class zdCZ : UIComponent
 	{
 		textBox.Background = solidColorBrush;
 	}
-} // class: zdCZ end
+} // class: UITextField end

@@ -2,7 +2,7 @@
 /// A report data source as the report reads it: a cursor per group data set (gds) over rows of
 /// fields, with its names and the master it is bound to.
 /// </summary>
-internal interface zPhZ
+internal interface IReportDataSource
 {
     string getDataSourceName();
 
