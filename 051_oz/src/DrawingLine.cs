@@ -72,7 +72,7 @@ internal class DrawingLine : z1yZ
 			bool flag2 = false;
 			for (int i = 0; i < count; i++)
 			{
-				z2yZ drawing = GetDrawing(i);
+				DrawingItem drawing = GetDrawing(i);
 				double width = drawing.GetWidth(dc, num2, flag);
 				if (JavaStringMethods.equals(drawing.GetParent().Xgkcq().GetTagName(), "FONT"))
 				{
@@ -92,7 +92,7 @@ internal class DrawingLine : z1yZ
 			}
 			if (num3 > 0.0)
 			{
-				z2yZ drawing2 = GetDrawing(0);
+				DrawingItem drawing2 = GetDrawing(0);
 				double height = drawing2.GetHeight(dc, wrapSpace);
 				double num5 = offsetY - descent + drawing2.Xhkcq().xEibQ;
 				double y = num5 + clientHeight - drawing2.Xgkcq().GetAscent(dc);
@@ -110,7 +110,7 @@ internal class DrawingLine : z1yZ
 		}
 		for (int j = 0; j < count; j++)
 		{
-			z2yZ drawing3 = GetDrawing(j);
+			DrawingItem drawing3 = GetDrawing(j);
 			double width2 = drawing3.GetWidth(dc, num2, flag);
 			if (drawing3.IsTextDrawing())
 			{
@@ -151,14 +151,14 @@ internal class DrawingLine : z1yZ
 		backgroundColor = 0;
 	}
 
-	protected override void CopyFrom(z2yZ obj)
+	protected override void CopyFrom(DrawingItem obj)
 	{
 		base.CopyFrom(obj);
 		hasBackground = ((DrawingLine)obj).hasBackground;
 		backgroundColor = ((DrawingLine)obj).backgroundColor;
 	}
 
-	public override z2yZ Clone()
+	public override DrawingItem Clone()
 	{
 		DrawingLine val = new DrawingLine();
 		val.CopyFrom(this);
@@ -222,10 +222,10 @@ internal class DrawingLine : z1yZ
 	{
 		// The line itself is copied into the flat list only when its parent is a TextPage. Its
 		// drawings are always flattened.
-		if (((z2yZ)this).GetParent() is TextPage)
+		if (((DrawingItem)this).GetParent() is TextPage)
 		{
 			DrawingLine obj = (DrawingLine)Clone();
-			parent.Add((z2yZ)(object)obj);
+			parent.Add((DrawingItem)(object)obj);
 		}
 		int count = GetCount();
 		for (int i = 0; i < count; i++)

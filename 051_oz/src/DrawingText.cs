@@ -2,7 +2,7 @@
 /// One run of text in a single font. x7jdQ and x6jdQ mark the runs that open or close a
 /// line.
 /// </summary>
-internal class DrawingText : z2yZ
+internal class DrawingText : DrawingItem
 {
 	private string content;
 
@@ -64,7 +64,7 @@ internal class DrawingText : z2yZ
 		isBackground = isBackgroundDrawing;
 	}
 
-	protected override void CopyFrom(z2yZ obj)
+	protected override void CopyFrom(DrawingItem obj)
 	{
 		base.CopyFrom(obj);
 		content = ((DrawingText)obj).content;
@@ -73,7 +73,7 @@ internal class DrawingText : z2yZ
 		isBackground = ((DrawingText)obj).isBackground;
 	}
 
-	public override z2yZ Clone()
+	public override DrawingItem Clone()
 	{
 		// CopyFrom then overwrites every field the constructor set, including the line flags.
 		DrawingText val = new DrawingText(content, Xgkcq());

@@ -1,11 +1,11 @@
 /// <summary>
 /// A font face: properties (none) and the font name as a length-prefixed UTF-16 string.
 /// </summary>
-internal class z2rZ : zfsZ
+internal class z2rZ : HwpRecord
 {
     private string fontName = "";
 
-    public z2rZ(zfsZ parent) : base(parent)
+    public z2rZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_FACE_NAME);
     }
@@ -28,7 +28,7 @@ internal class z2rZ : zfsZ
 /// underline type, 4-7 underline shape, 13 emboss, 15 superscript, 16 subscript, 18-20 strikeout),
 /// the shadow gap, and the text, underline, shade, shadow and strikeout colours.
 /// </summary>
-internal class HwpCharShape : zfsZ
+internal class HwpCharShape : HwpRecord
 {
     private short face;
     private byte width = 100;
@@ -41,7 +41,7 @@ internal class HwpCharShape : zfsZ
     private int shadowColor = 0xB2B2B2;
     private int strikeoutColor;
 
-    public HwpCharShape(zfsZ parent) : base(parent)
+    public HwpCharShape(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_CHAR_SHAPE);
     }
@@ -178,7 +178,7 @@ internal class HwpCharShape : zfsZ
 /// alignment in bits 20-21), margins, indent, spacing above and below, the legacy line spacing, tab,
 /// numbering and border ids, border gaps, then the line spacing type and line spacing.
 /// </summary>
-internal class zdsZ : zfsZ
+internal class zdsZ : HwpRecord
 {
     private int properties;
     private int leftMargin;
@@ -188,7 +188,7 @@ internal class zdsZ : zfsZ
     private int lineSpacingType;
     private int lineSpacing = 160;
 
-    public zdsZ(zfsZ parent) : base(parent)
+    public zdsZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_PARA_SHAPE);
     }
@@ -279,14 +279,14 @@ internal class zdsZ : zfsZ
 /// A border and fill: properties, the four borders (left, right, top, bottom: type, thickness,
 /// colour each), the diagonal (none) and the fill (FillInfo).
 /// </summary>
-internal class zWrZ : zfsZ
+internal class zWrZ : HwpRecord
 {
     private int[] types = new int[4];
     private int[] thicknesses = new int[4];
     private int[] colors = new int[4];
     private FillInfo fillInfo = new FillInfo();
 
-    public zWrZ(zfsZ parent) : base(parent)
+    public zWrZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_BORDER_FILL);
     }
@@ -346,7 +346,7 @@ internal class zWrZ : zfsZ
 /// then for a link the file path, otherwise the item id and the extension. Embedded data comes from
 /// setSourceData or, when there is none, is read from the source path when the document is saved.
 /// </summary>
-internal class zUrZ : zfsZ
+internal class zUrZ : HwpRecord
 {
     private short id;
     private int type;
@@ -354,7 +354,7 @@ internal class zUrZ : zfsZ
     private string extension = "";
     private OZMemoryStream data;
 
-    public zUrZ(zfsZ parent, short id) : base(parent)
+    public zUrZ(HwpRecord parent, short id) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_BIN_DATA);
         this.id = id;

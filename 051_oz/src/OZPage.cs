@@ -242,7 +242,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 82: {
-                                comp = new zwmZ(this, ins, version);
+                                comp = new ImagePickerComponent(this, ins, version);
                             }
                             break;
                         case 58: {
@@ -444,7 +444,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 82: {
-                                comp = new zwmZ(this, ins, version, props);
+                                comp = new ImagePickerComponent(this, ins, version, props);
                             }
                             break;
                         case 58: {
@@ -2893,8 +2893,8 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         // The source table no longer exists once its cells have moved.
         fixedtables.remove(cur_cell.xNubQ);
         // rebuild rows and cols
-        z6uZ<int> rowMap = new z6uZ<int>(),
-            rowBottomMap = new z6uZ<int>(), colMap = new z6uZ<int>(), colRightMap = new z6uZ<int>();
+        IntTreeMap<int> rowMap = new IntTreeMap<int>(),
+            rowBottomMap = new IntTreeMap<int>(), colMap = new IntTreeMap<int>(), colRightMap = new IntTreeMap<int>();
         // Grid indexes are rebuilt from the rounded edges of all destination cells. A cell whose
         // edges find no map entry, or whose span comes out as zero, keeps its previous cell index.
         cnt = dst_list.size();
@@ -2954,7 +2954,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// shares the ordinal of the next edge. Example with top 10, bottom 20, top 21, bottom 30: the
     /// ordinals are 0, 1, 1, 2, so the 1-unit gap at 20/21 counts as one grid line.
     /// </summary>
-    public static void AdjustMap(z6uZ<int> colMap, z6uZ<int> rowMap, z6uZ<int> rowBottomMap, z6uZ<int> colRightMap) {
+    public static void AdjustMap(IntTreeMap<int> colMap, IntTreeMap<int> rowMap, IntTreeMap<int> rowBottomMap, IntTreeMap<int> colRightMap) {
         OZTreeMap<int, int>.Entry entry;
         int xy, tmp;
         int div = 0;
@@ -3480,7 +3480,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 82: {
-                    cInput = new zwmZ(this);
+                    cInput = new ImagePickerComponent(this);
                 }
                 break;
             case 58: {

@@ -3237,7 +3237,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 						val = X9kbq().TryBase64(val, "audio");
 					break;
 					case 82:
-						if (val != ((zwmZ)inputComp).X36q() && val != ((zwmZ)inputComp).X66q()) {
+						if (val != ((ImagePickerComponent)inputComp).X36q() && val != ((ImagePickerComponent)inputComp).X66q()) {
 							val = X9kbq().TryBase64(val, "image");
 						}
 					break;

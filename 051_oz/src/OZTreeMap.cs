@@ -233,6 +233,6 @@ internal class OZTreeMap<K, V>
 /// <summary>
 /// A map keyed by int, kept in key order.
 /// </summary>
-internal class z6uZ<V> : OZTreeMap<int, V>
+internal class IntTreeMap<V> : OZTreeMap<int, V>
 {
 }

@@ -2666,7 +2666,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 					bool enableSaveImage = true;
 					if (imgCompType == 82)
 					{
-						if (JavaStringMethods.length(((zwmZ)imageComp.X4Bq()).getValue()) == 0)
+						if (JavaStringMethods.length(((ImagePickerComponent)imageComp.X4Bq()).getValue()) == 0)
 						{
 							enableSaveImage = false;
 						}

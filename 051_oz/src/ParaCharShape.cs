@@ -1,4 +1,4 @@
-internal class ParaCharShape : zfsZ
+internal class ParaCharShape : HwpRecord
 {
     protected override void flush()
     {
@@ -12,7 +12,7 @@ internal class ParaCharShape : zfsZ
     private IntArray positions = new IntArray();
     private IntArray shapeIds = new IntArray();
 
-    public ParaCharShape(zfsZ parent)
+    public ParaCharShape(HwpRecord parent)
         : base(parent)
     {
         this.setTag(68);

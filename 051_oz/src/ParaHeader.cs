@@ -1,4 +1,4 @@
-internal class ParaHeader : zfsZ
+internal class ParaHeader : HwpRecord
 {
     private int controlMask = 0;
     private short paraShapeId = 0;
@@ -55,7 +55,7 @@ internal class ParaHeader : zfsZ
         this.xJLcQ.Write(reserved, 0, reserved.Length);
     }
 
-    public ParaHeader(zfsZ parent)
+    public ParaHeader(HwpRecord parent)
         : base(parent)
     {
         this.setTag(66);

@@ -1,4 +1,4 @@
-internal class ParaLineSeg : zfsZ
+internal class ParaLineSeg : HwpRecord
 {
     private int linePosition = 0;
 
@@ -24,7 +24,7 @@ internal class ParaLineSeg : zfsZ
         this.xJLcQ.Write(bufRest, 0, bufRest.Length);
     }
 
-    public ParaLineSeg(zfsZ parent)
+    public ParaLineSeg(HwpRecord parent)
         : base(parent)
     {
         this.setTag(69);

@@ -1,6 +1,6 @@
 using System;
 
-internal class ParaText : zfsZ
+internal class ParaText : HwpRecord
 {
     private OZMemoryStream definedData;
     private OZMemoryStream textData;
@@ -17,7 +17,7 @@ internal class ParaText : zfsZ
 
     private String text = "";
 
-    public ParaText(zfsZ parent)
+    public ParaText(HwpRecord parent)
         : base(parent)
     {
         this.setTag(67);

@@ -33,7 +33,7 @@ internal class PdfFile
     private readonly PdfImageList images;
     private readonly FormPageList formPages = new FormPageList();
     private readonly PdfAcroForm acroForm;
-    private readonly OZList<zctZ> actions = new OZList<zctZ>();
+    private readonly OZList<PdfAction> actions = new OZList<PdfAction>();
 
     /// <summary>
     /// resolution is the drawing unit in dots an inch (72 draws in points); compression 1 deflates
@@ -113,7 +113,7 @@ internal class PdfFile
     /// The action belongs to this file from now on: it gets its object number, and the actions
     /// chained after it are taken in too.
     /// </summary>
-    public void appendAction(zctZ action)
+    public void appendAction(PdfAction action)
     {
         action.setOwner(this);
         actions.add(action);

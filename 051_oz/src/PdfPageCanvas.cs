@@ -211,7 +211,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
         int index = PdfUtil.FormatFloat(m_NumBuffer, m_TextMatrix.xYbQ);
         writeAction(m_NumBuffer, 0, index);
@@ -246,12 +246,12 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
 
         if (m_bFontSet == false)
         {
-            throw new zytZ("SActiveFontNotSetting");
+            throw new PdfArgumentException("SActiveFontNotSetting");
         }
 
 
@@ -275,7 +275,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
 
         AppendAction(PdfUtil.FormatFloat(p_nX) + " " + PdfUtil.FormatFloat(p_nY) + " l");
@@ -287,7 +287,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         AppendAction(PdfUtil.FormatFloat(p_nX) + " " + PdfUtil.FormatFloat(p_nY) + " m");
 
@@ -298,7 +298,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         int index = 0;
 
@@ -589,7 +589,7 @@ class PdfPageCanvas
     {
         if (p_nImageIndex < 0 || p_nImageIndex > m_AOwner.XdWbq().GetCount())
         {
-            throw new zytZ("SOutOfRange");
+            throw new PdfArgumentException("SOutOfRange");
         }
         GStateSave();
         RawTranslate(p_nX, p_nY);
@@ -631,7 +631,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
 
         m_CTM.xYbQ = p_nA;
@@ -669,7 +669,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         // When the first two control points are equal, the shorter "v" form is written with four
         // numbers instead of the six numbers of "c".
@@ -710,7 +710,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         string x4334 = "";
         x4334 += PdfUtil.FormatFloat(p_nX);
@@ -730,7 +730,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         string x4334 = "";
         x4334 += PdfUtil.FormatFloat(p_nX1);
@@ -757,7 +757,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
         PdfMatrix x3f2 = new PdfMatrix();
 
@@ -775,7 +775,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
 
         int index = PdfUtil.FormatFloat(m_NumBuffer, p_nA);
@@ -1417,7 +1417,7 @@ class PdfPageCanvas
     {
         if (m_bWatermark == true)
         {
-            throw new zytZ("SCannotCreateURLToWatermark");
+            throw new PdfArgumentException("SCannotCreateURLToWatermark");
         }
         zdtZ x13f2 = new zdtZ(this);
         x13f2.SetBox(new IntRect(p_ARect.xCibQ, p_ARect.xEibQ, p_ARect.xDibQ, p_ARect.xFibQ));
@@ -1471,7 +1471,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("SCannotBeginTextObjectTwice");
+            throw new PdfArgumentException("SCannotBeginTextObjectTwice");
         }
         AppendAction("BT", 2);
         m_bTextObject = true;
@@ -1495,7 +1495,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
         m_nTextRotation = p_nDegrees;
         p_nDegrees -= m_nTextAngle;
@@ -1602,7 +1602,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
         AppendAction(PdfUtil.FormatFloat(p_nScale) + " Tz");
         m_nHorizontalScaling = p_nScale;
@@ -1644,7 +1644,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
         p_nRise /= m_nScale;
         AppendAction(PdfUtil.FormatFloat(p_nRise) + " Ts");
@@ -1673,7 +1673,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
 
         if (m_bFakeItalic)
@@ -1705,12 +1705,12 @@ class PdfPageCanvas
     {
         if (m_bTextObject == false)
         {
-            throw new zytZ("STextObjectNotInited");
+            throw new PdfArgumentException("STextObjectNotInited");
         }
 
         if (m_bFontSet == false)
         {
-            throw new zytZ("SActiveFontNotSetting");
+            throw new PdfArgumentException("SActiveFontNotSetting");
         }
 
 
@@ -1744,7 +1744,7 @@ class PdfPageCanvas
     {
         if (m_bFontSet == false)
         {
-            throw new zytZ("SActiveFontNotSetting");
+            throw new PdfArgumentException("SActiveFontNotSetting");
         }
 
         byte ch;
@@ -1856,7 +1856,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
 
         AppendAction("f*", 2);
@@ -1866,7 +1866,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
 
         AppendAction("B*", 2);
@@ -1876,7 +1876,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
 
         AppendAction("f", 1);
@@ -1886,7 +1886,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         AppendAction("B", 1);
     }
@@ -1894,7 +1894,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         AppendAction("n", 1);
     }
@@ -1902,7 +1902,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         AppendAction("h", 1);
     }
@@ -1910,7 +1910,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         AppendAction("S", 1);
 
@@ -2130,7 +2130,7 @@ class PdfPageCanvas
     {
         if (m_bTextObject == true)
         {
-            throw new zytZ("STextObjectInited");
+            throw new PdfArgumentException("STextObjectInited");
         }
         AppendAction(zyuZ.valueOf((object)p_nFlatNess) + " i");
     }
@@ -2199,7 +2199,7 @@ class PdfPageCanvas
     {
         if (m_bPageInProgress)
         {
-            throw new zytZ("SPageInProgress");
+            throw new PdfArgumentException("SPageInProgress");
         }
         int temp = 0;
         m_nOrientation = p_Value;
@@ -2233,7 +2233,7 @@ class PdfPageCanvas
     {
         if (m_bPageInProgress)
         {
-            throw new zytZ("SPageInProgress");
+            throw new PdfArgumentException("SPageInProgress");
         }
 
         int[] lpPageWidthPre = new int[] { 792, 842, 1190, 1008, 728, 649, 792, 1031, 595, 936, 756, 1031, 708, 459, 623, 540, 639, 684, 747 };
@@ -2318,7 +2318,7 @@ class PdfPageCanvas
     {
         if (m_bPageInProgress)
         {
-            throw new zytZ("SPageInProgress");
+            throw new PdfArgumentException("SPageInProgress");
         }
         // The new size is given in device units and stored in internal units. Setting it marks the
         // size as custom with code 0.
@@ -2332,7 +2332,7 @@ class PdfPageCanvas
     {
         if (m_bPageInProgress)
         {
-            throw new zytZ("SPageInProgress");
+            throw new PdfArgumentException("SPageInProgress");
         }
         if (m_nPageWidth != p_nValue)
         {
@@ -2367,12 +2367,12 @@ class PdfPageCanvas
 
         if (m_bWatermark != false)
         {
-            throw new zytZ("SWatermarkCannotHaveWatermark");
+            throw new PdfArgumentException("SWatermarkCannotHaveWatermark");
         }
 
         if (p_nValue >= m_AOwner.xKWcQ.GetCount())
         {
-            throw new zytZ("SWaterMarkWithSuchIndexNotCreatedYetForThisDocument");
+            throw new PdfArgumentException("SWaterMarkWithSuchIndexNotCreatedYetForThisDocument");
         }
         m_nWaterMark = p_nValue;
     }
@@ -2390,11 +2390,11 @@ class PdfPageCanvas
         }
         if (m_bWatermark != false)
         {
-            throw new zytZ("SCannotCreateURLToWatermark");
+            throw new PdfArgumentException("SCannotCreateURLToWatermark");
         }
         if (p_nValue >= m_AOwner.XdWbq().GetCount())
         {
-            throw new zytZ("SImageWithSuchIndexNotCreatedYetForThisDocument");
+            throw new PdfArgumentException("SImageWithSuchIndexNotCreatedYetForThisDocument");
         }
         m_nThumbnail = p_nValue;
     }
@@ -2448,7 +2448,7 @@ class PdfPageCanvas
     {
         if (m_bWatermark == true)
         {
-            throw new zytZ("SCannotCreateLinkToPageToWatermark");
+            throw new PdfArgumentException("SCannotCreateLinkToPageToWatermark");
         }
         zdtZ x13f2 = new zdtZ(this);
         x13f2.SetBox(p_ARect);
@@ -2582,7 +2582,7 @@ class PdfPageCanvas
     {
         if (p_nImageIndex < 0 || p_nImageIndex > m_AOwner.XrWbq().XlWbq())
         {
-            throw new zytZ("SOutOfRange");
+            throw new PdfArgumentException("SOutOfRange");
         }
         GStateSave();
         RawTranslate(p_nX, p_nY);

@@ -5,14 +5,14 @@
 /// </summary>
 internal class PdfValueField : PdfFormField
 {
-    protected zctZ xaYcQ;
+    protected PdfAction xaYcQ;
 
     public PdfValueField(PdfPageCanvas p_pAOwner, string p_strAName)
         : base(p_pAOwner, p_strAName)
     {
     }
 
-    public zctZ XbYbq()
+    public PdfAction XbYbq()
     {
         return xaYcQ;
     }

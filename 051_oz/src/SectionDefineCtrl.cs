@@ -31,7 +31,7 @@ internal class SectionDefineCtrl : CtrlHeader
         this.xJLcQ.WriteUInt32_L(0);
     }
 
-    public SectionDefineCtrl(zfsZ parent)
+    public SectionDefineCtrl(HwpRecord parent)
         : base(parent)
     {
         this.setProperties(0);

@@ -18,7 +18,7 @@ internal class SectionParagraph : StreamWritable
     private OZList<CtrlHeader> headerFooterCtrls = new OZList<CtrlHeader>();
     private OZList<CtrlHeader> ctrls = new OZList<CtrlHeader>();
 
-    public SectionParagraph(zfsZ parent)
+    public SectionParagraph(HwpRecord parent)
     {
         paraHeader = new ParaHeader(parent);
         paraText = new ParaText(paraHeader);

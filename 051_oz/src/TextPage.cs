@@ -12,7 +12,7 @@ internal class TextPage : z9yZ {
 
 
 
-	protected override void OnCopy( z2yZ result ) {
+	protected override void OnCopy( DrawingItem result ) {
 		base.OnCopy( result );
 		TextPage _of = (TextPage)result;
 		_of.pageWidth = this.pageWidth;
@@ -30,12 +30,12 @@ internal class TextPage : z9yZ {
 	/// <summary>
 	/// obj must be a TextPage, or the cast throws.
 	/// </summary>
-	protected override void CopyFrom( z2yZ obj ) {
+	protected override void CopyFrom( DrawingItem obj ) {
 		base.CopyFrom( obj );
 		this.pageWidth = ((TextPage)obj).pageWidth;
 		this.pageHeight = ((TextPage)obj).pageHeight;
 	}
-	public override z2yZ Clone() {
+	public override DrawingItem Clone() {
 		TextPage res = new TextPage( Xgkcq() );
 		res.CopyFrom( this );
 		return res;

@@ -42,7 +42,7 @@
         public zKlZ(OZContainer p)
             : base(p)
         {
-            // Type 306 is the value zwmZ.getSealScanFilter checks for before casting to this
+            // Type 306 is the value ImagePickerComponent.getSealScanFilter checks for before casting to this
             // class.
             setType(306);
             setImageProcessType(SEALSCAN_PROCESS_TYPE_NORMAL);

@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 using OZWPFViewer.viewer;
 
     //在线拍照
-    class zwmZ : zUmZ
+    class ImagePickerComponent : zUmZ
     {
         //BMPProperty
         public const int IMG_STYLE_TRIM = 0;
@@ -57,7 +57,7 @@ using OZWPFViewer.viewer;
         /// Builds an empty picture field: type 82, no value, default image style 17, pick mode 3,
         /// and CSS state 1 marking it as empty.
         /// </summary>
-        public zwmZ(OZContainer p)
+        public ImagePickerComponent(OZContainer p)
             : base(p)
         {
             m_bUserInput = false;
@@ -85,7 +85,7 @@ using OZWPFViewer.viewer;
         /// Copy constructor; the cached filter objects are shared with the source rather than
         /// looked up again, and CSS state 1 is recomputed from the copied value.
         /// </summary>
-        public zwmZ(zwmZ comp, OZContainer p)
+        public ImagePickerComponent(ImagePickerComponent comp, OZContainer p)
             : base(comp, p)
         {
             m_bUserInput = false;
@@ -97,7 +97,7 @@ using OZWPFViewer.viewer;
             if (zyuZ.IsEmpty(m_szValue)) addCSSState(1);
             else removeCSSState(1);
         }
-        public zwmZ(OZContainer p, CJDataInputStream ins, int version)
+        public ImagePickerComponent(OZContainer p, CJDataInputStream ins, int version)
             : this(p, ins, version, null)
         {
         }
@@ -105,7 +105,7 @@ using OZWPFViewer.viewer;
         /// Reads a field from a stream; the read order must match writeMe or writeMeEx, and each
         /// version check gives older streams the same defaults the plain constructor sets.
         /// </summary>
-        public zwmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
+        public ImagePickerComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
             : base(p, ins, version, props)
         {
             m_szValue = ins.readString();
@@ -216,7 +216,7 @@ using OZWPFViewer.viewer;
             // CheckOptE runs before the copy is built.
             XMbbq();
 
-            zwmZ pIC = new zwmZ(this, p);
+            ImagePickerComponent pIC = new ImagePickerComponent(this, p);
             return pIC;
         }
 

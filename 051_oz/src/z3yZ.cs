@@ -5,7 +5,7 @@
 /// </summary>
 internal class z3yZ
 {
-    private z2yZ content;
+    private DrawingItem content;
     private zjzZ cloneContent;
     private int originalRowIndex;
     private int colSpan = 1;
@@ -19,8 +19,8 @@ internal class z3yZ
     private int borderColorDark;
     private string styleSheet = "";
 
-    public void SetContent(z2yZ value) { content = value; }
-    public z2yZ Xpkcq() { return content; }
+    public void SetContent(DrawingItem value) { content = value; }
+    public DrawingItem Xpkcq() { return content; }
 
     public void SetCloneContent(zjzZ value) { cloneContent = value; }
     public zjzZ Xnkcq() { return cloneContent; }

@@ -2,7 +2,7 @@
 /// Bordered table. The column and row size arrays set the logical size, and a growable grid holds
 /// the cells.
 /// </summary>
-internal class z5yZ : z2yZ
+internal class z5yZ : DrawingItem
 {
     private const double PixelsToPoints = 0.75;
     private double borderWidth;
@@ -125,7 +125,7 @@ internal class z5yZ : z2yZ
 
     protected void OnDrawCell(z3yZ cell, zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
-        z2yZ d = cell.Xpkcq();
+        DrawingItem d = cell.Xpkcq();
         if (d != null)
         {
             double height = d.GetHeight(dc, wrapSpace);
@@ -194,7 +194,7 @@ internal class z5yZ : z2yZ
         }
     }
 
-    protected override void OnCopy(z2yZ result)
+    protected override void OnCopy(DrawingItem result)
     {
         base.OnCopy(result);
     }
@@ -219,7 +219,7 @@ internal class z5yZ : z2yZ
     /// Only the layout settings are copied. Cells and column and row sizes are not carried into the
     /// result.
     /// </summary>
-    public override z2yZ Clone()
+    public override DrawingItem Clone()
     {
         z5yZ result = new z5yZ(Xgkcq());
         result.hasBackColor = hasBackColor;
@@ -288,7 +288,7 @@ internal class z5yZ : z2yZ
                 z3yZ c = GetCell(i, j);
                 if (c != null)
                 {
-                    z2yZ sobj = c.Xpkcq();
+                    DrawingItem sobj = c.Xpkcq();
                     if (sobj != null)
                     {
                         sobj.GetContents(sb);
@@ -375,7 +375,7 @@ internal class z5yZ : z2yZ
     /// <summary>
     /// The grid grows to fit y and x, but rowHeights and columnWidths do not.
     /// </summary>
-    public z3yZ AddCell(int y, int x, z2yZ content)
+    public z3yZ AddCell(int y, int x, DrawingItem content)
     {
         z3yZ result = new z3yZ();
         result.SetContent(content);
@@ -440,7 +440,7 @@ internal class z5yZ : z2yZ
                 z3yZ c = GetCell(i, j);
                 if (c != null)
                 {
-                    z2yZ sobj = c.Xpkcq();
+                    DrawingItem sobj = c.Xpkcq();
                     bool first = true;
                     if (sobj != null)
                     {
@@ -491,7 +491,7 @@ internal class z5yZ : z2yZ
                         DrawingLine renderer2 = parent.X6kcq();
                         if ((renderer2 != null) && (renderer2.GetCount() > 0))
                         {
-                            z2yZ d = renderer2.GetDrawing(renderer2.GetCount() - 1);
+                            DrawingItem d = renderer2.GetDrawing(renderer2.GetCount() - 1);
                             if ((d) is DrawingText)
                             {
                                 DrawingText sd = (DrawingText)d;

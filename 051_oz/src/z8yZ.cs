@@ -36,7 +36,7 @@ internal class z8yZ : DrawingText
         this.numeric = isNumeric;
     }
 
-    public override z2yZ Clone()
+    public override DrawingItem Clone()
     {
         z8yZ result = new z8yZ(GetData(), X5kcq(), Xgkcq());
         result.CopyFrom(this);

@@ -23,7 +23,7 @@ internal class zGrZ : StreamWritable
     /// <summary>
     /// The section definition control the records hang under.
     /// </summary>
-    public zfsZ XGvbq()
+    public HwpRecord XGvbq()
     {
         return sectionDefine;
     }
@@ -73,9 +73,9 @@ internal class zGrZ : StreamWritable
     /// The footnote (or endnote) shape: numbering properties, the suffix ')', numbering from 1, and
     /// the separator line 5 cm long, solid, thin and black.
     /// </summary>
-    private class NoteShape : zfsZ
+    private class NoteShape : HwpRecord
     {
-        public NoteShape(zfsZ parent) : base(parent)
+        public NoteShape(HwpRecord parent) : base(parent)
         {
             setTag(HwpRecordUtil.TAG_FOOTNOTE_SHAPE);
         }
@@ -101,9 +101,9 @@ internal class zGrZ : StreamWritable
     /// A page border (the three are for both, even and odd pages, in that order): properties, 5 mm
     /// gaps and no border fill.
     /// </summary>
-    private class PageBorderFill : zfsZ
+    private class PageBorderFill : HwpRecord
     {
-        public PageBorderFill(zfsZ parent) : base(parent)
+        public PageBorderFill(HwpRecord parent) : base(parent)
         {
             setTag(HwpRecordUtil.TAG_PAGE_BORDER_FILL);
         }
@@ -125,7 +125,7 @@ internal class zGrZ : StreamWritable
 /// and binding margins, then the properties (orientation in bit 0). Lengths are in HWP units; a
 /// page type sets the paper size of a known paper.
 /// </summary>
-internal class PageDef : zfsZ
+internal class PageDef : HwpRecord
 {
     private int width = 59528;
     private int height = 84188;
@@ -135,7 +135,7 @@ internal class PageDef : zfsZ
     private int bindingMargin;
     private int orientation;
 
-    public PageDef(zfsZ parent) : base(parent)
+    public PageDef(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_PAGE_DEF);
     }

@@ -27,8 +27,8 @@ internal partial class zOrZ
         numRows = 0;
 
         // Each edge index becomes its position among the recorded edges.
-        z6uZ<int> rowPos = new z6uZ<int>();
-        z6uZ<int> columnPos = new z6uZ<int>();
+        IntTreeMap<int> rowPos = new IntTreeMap<int>();
+        IntTreeMap<int> columnPos = new IntTreeMap<int>();
         int rowGridCount = 0;
         foreach (int key in new List<int>(pTable.x5MbQ.Keys))
         {

@@ -333,8 +333,8 @@ internal partial class zOrZ
     //폴더 있는지 찾음.
     private static void mergeTable_RemoveFolder(OZList<OZExportTable> list_CandidateTable)
     {
-        z6uZ<int> mapCols = new z6uZ<int>();
-        z6uZ<int> mapRows = new z6uZ<int>();
+        IntTreeMap<int> mapCols = new IntTreeMap<int>();
+        IntTreeMap<int> mapRows = new IntTreeMap<int>();
         for (int i = 0; i < list_CandidateTable.GetCount(); i++)
         {
             OZExportTable table = list_CandidateTable.GetAt(i);
@@ -463,8 +463,8 @@ internal partial class zOrZ
     private static bool mergeTable_Fully(OZList<OZExportTable> list_CandidateTable)
     {
         OZExportTable baseTable = list_CandidateTable.GetAt(0);
-        z6uZ<int> mapRows = new z6uZ<int>();
-        z6uZ<int> mapCols = new z6uZ<int>();
+        IntTreeMap<int> mapRows = new IntTreeMap<int>();
+        IntTreeMap<int> mapCols = new IntTreeMap<int>();
         for (int i = 0; i < list_CandidateTable.GetCount(); i++)
         {
             OZExportTable table = list_CandidateTable.GetAt(i);
@@ -656,7 +656,7 @@ internal partial class zOrZ
         }
         return true;
     }
-    private static bool canPlaceSpan(z6uZ<int> map, int nStart, int nEnd)
+    private static bool canPlaceSpan(IntTreeMap<int> map, int nStart, int nEnd)
     {
         OZTreeMap<int, int>.Entry first = map.findFirstKeyAfter(nStart);
         OZTreeMap<int, int>.Entry last = map.findFirstKeyAfter(nEnd);
@@ -669,7 +669,7 @@ internal partial class zOrZ
     /// </summary>
     private static void mergeTable_V(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bIgnoreCellSize)
     {
-        z6uZ<OZList<OZExportTable>> mapByTop = new z6uZ<OZList<OZExportTable>>();
+        IntTreeMap<OZList<OZExportTable>> mapByTop = new IntTreeMap<OZList<OZExportTable>>();
         OZList<OZExportTable> listTables = new OZList<OZExportTable>();
         foreach (string key in pMapTable.Keys)
         {
@@ -810,7 +810,7 @@ internal partial class zOrZ
                 return false;
             }
         }
-        z6uZ<int> mapCols = new z6uZ<int>();
+        IntTreeMap<int> mapCols = new IntTreeMap<int>();
         int nLeftTable = 0;
         int nLeftTmp = 0;
         int nRightTable = 0;
@@ -1075,7 +1075,7 @@ internal partial class zOrZ
                 return false;
             }
         }
-        z6uZ<int> mapRows = new z6uZ<int>();
+        IntTreeMap<int> mapRows = new IntTreeMap<int>();
         int nTopTable = 0;
         int nTopTmp = 0;
         int nBottomTable = 0;
@@ -1235,7 +1235,7 @@ internal partial class zOrZ
     /// Gives each cell of the table its row and row span on the shared row lines; false when a cell
     /// falls on no line or would span no row.
     /// </summary>
-    private static bool PlaceRows(OZExportTable table, z6uZ<int> mapRows, JavaMap<LabelComponent, OZTableCellInfo> cells)
+    private static bool PlaceRows(OZExportTable table, IntTreeMap<int> mapRows, JavaMap<LabelComponent, OZTableCellInfo> cells)
     {
         OZList<OZCBaseComponent> listComps = table.X5Zq();
         int nCount = listComps.size();
@@ -1272,7 +1272,7 @@ internal partial class zOrZ
     /// </summary>
     private static void mergeTable_H(JavaMap<string, OZCBaseComponent> pMapTable, OZList<OZCBaseComponent> exportList, bool bIgnoreCellSize)
     {
-        z6uZ<OZList<OZExportTable>> mapByLeft = new z6uZ<OZList<OZExportTable>>();
+        IntTreeMap<OZList<OZExportTable>> mapByLeft = new IntTreeMap<OZList<OZExportTable>>();
         OZList<OZExportTable> listTables = new OZList<OZExportTable>();
         foreach (string key in pMapTable.Keys)
         {

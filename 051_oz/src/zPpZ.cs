@@ -56,7 +56,7 @@ internal class zPpZ : IDisposable
 		Clear();
 	}
 
-	private z6uZ<int> hashIndex = new z6uZ<int>();
+	private IntTreeMap<int> hashIndex = new IntTreeMap<int>();
 	/// <summary>
 	/// This rebuilds the hash index from the current list, so every key points at the entry's
 	/// present position. It must be called after removeAt, because removeAt shifts later entries

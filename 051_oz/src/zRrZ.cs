@@ -166,7 +166,7 @@ public class zRrZ
     private void beginShapeElement()
     {
         GenShapeObjectCtrl g = (GenShapeObjectCtrl)getTopObject();
-        zhsZ t = new zhsZ(g);
+        ShapeComponent t = new ShapeComponent(g);
         objectStack.add(t);
     }
 
@@ -420,76 +420,76 @@ public class zRrZ
 
     public void setShapeLineType(int lineType)
     {
-        // Shape line and fill setters expect a zhsZ one entry below the top. That holds while a
+        // Shape line and fill setters expect a ShapeComponent one entry below the top. That holds while a
         // line or an ellipse is open, but not a rectangle or a picture, whose shape element sits
         // two entries down.
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().XfLbq().setLineType(lineType);
     }
 
     public void setShapeLineColor(int lineColor)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().setLineColor(lineColor);
     }
 
     public void setShapeLineThickness(double lineThickness)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().setLineThickness((short)(lineThickness * 100));
     }
 
     public void setShapeLineHeadType(int headType)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().XfLbq().setLineHeadType(headType);
     }
 
     public void setShapeLineHeadSize(int headSize)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().XfLbq().setLineHeadSize(headSize);
     }
 
     public void setShapeLineTailType(int tailType)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().XfLbq().setLineTailType(tailType);
     }
 
     public void setShapeLineTailSize(int tailSize)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().XfLbq().setLineTailSize(tailSize);
     }
 
     public void setShapeLineCapType(int capType)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XCRbq().XfLbq().setLineCapType(capType);
     }
 
     public void setShapeFillType(int type)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XGPbq().setFillType(type);
     }
 
     public void setShapeFillBackgroundColor(int color)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XGPbq().setFillBackgroundColor(color);
     }
 
     public void setShapeFillPatternColor(int color)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XGPbq().setFillPatternColor(color);
     }
 
     public void setShapeFillPatternType(int type)
     {
-        zhsZ paraInst = (zhsZ)getCurrentObject(-1);
+        ShapeComponent paraInst = (ShapeComponent)getCurrentObject(-1);
         paraInst.XGPbq().setFillPatternType(type);
     }
 
@@ -512,7 +512,7 @@ public class zRrZ
         SectionParagraph t = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
-        zhsZ e = (zhsZ)getTopObject();
+        ShapeComponent e = (ShapeComponent)getTopObject();
         e.setObjectControlId(0x246C696E);
         e.setProperties(524288);
         e.setInitWidth(Math.Max(1, (int)(width * 100)));
@@ -567,7 +567,7 @@ public class zRrZ
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
-        zhsZ e = (zhsZ)getTopObject();
+        ShapeComponent e = (ShapeComponent)getTopObject();
         e.setObjectControlId(0x24656C6C);
         e.setProperties(524288);
         e.setInitWidth((int)(width * 100));
@@ -788,7 +788,7 @@ public class zRrZ
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
-        zhsZ e = (zhsZ)getTopObject();
+        ShapeComponent e = (ShapeComponent)getTopObject();
         e.setObjectControlId(0x24726563);
         e.setProperties(524288);
         e.setInitWidth((int)(width * 100));
@@ -844,7 +844,7 @@ public class zRrZ
     public void XWNbq()
     {
         z3rZ rect = (z3rZ)getTopObject();
-        zhsZ e = (zhsZ)(rect.XDYq());
+        ShapeComponent e = (ShapeComponent)(rect.XDYq());
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
 
         gso.addCtrlData(e);
@@ -873,7 +873,7 @@ public class zRrZ
     public void beginRectangleParagraph(string text)
     {
         z3rZ rect = (z3rZ)getTopObject();
-        zhsZ e = (zhsZ)(rect.XDYq());
+        ShapeComponent e = (ShapeComponent)(rect.XDYq());
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
 
         SectionParagraph para = rect.XWQbq();
@@ -898,7 +898,7 @@ public class zRrZ
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
         beginShapeElement();
-        zhsZ e = (zhsZ)getTopObject();
+        ShapeComponent e = (ShapeComponent)getTopObject();
         e.setObjectControlId(0x24706963);
         e.setProperties(524288);
         e.setInitWidth(width * 100);
@@ -960,7 +960,7 @@ public class zRrZ
     public void XVNbq()
     {
         zksZ picCtrlData = (zksZ)getTopObject();
-        zhsZ e = (zhsZ)(picCtrlData.XDYq());
+        ShapeComponent e = (ShapeComponent)(picCtrlData.XDYq());
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
         gso.addCtrlData(e);
         gso.addCtrlData(picCtrlData);

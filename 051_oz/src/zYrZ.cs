@@ -1,11 +1,11 @@
 /// <summary>
 /// The data of a bookmark field: a control data record holding one parameter set (zErZ).
 /// </summary>
-internal class zYrZ : zfsZ
+internal class zYrZ : HwpRecord
 {
     private zErZ parameterSet = new zErZ();
 
-    public zYrZ(zfsZ parent) : base(parent)
+    public zYrZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_CTRL_DATA);
     }

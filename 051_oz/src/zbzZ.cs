@@ -41,7 +41,7 @@ internal class zbzZ
     /// <summary>
     /// An image of the document in a line, at the size its block measures.
     /// </summary>
-    private class ImageDrawing : z2yZ
+    private class ImageDrawing : DrawingItem
     {
         private readonly zgzZ image;
 
@@ -50,7 +50,7 @@ internal class zbzZ
             this.image = image;
         }
 
-        public override z2yZ Clone()
+        public override DrawingItem Clone()
         {
             ImageDrawing clone = new ImageDrawing(image);
             clone.CopyFrom(this);
@@ -80,7 +80,7 @@ internal class zbzZ
     /// <summary>
     /// Vertical room of a given height between lines.
     /// </summary>
-    private class SpaceDrawing : z2yZ
+    private class SpaceDrawing : DrawingItem
     {
         private readonly double height;
 
@@ -89,7 +89,7 @@ internal class zbzZ
             this.height = height;
         }
 
-        public override z2yZ Clone()
+        public override DrawingItem Clone()
         {
             SpaceDrawing clone = new SpaceDrawing(height);
             clone.CopyFrom(this);

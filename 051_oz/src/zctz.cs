@@ -2,15 +2,15 @@
 /// One PDF action object. xxVcQ points to the next action in the chain and xwVcQ holds its object
 /// number (0 means not yet given).
 /// </summary>
-internal class zctZ
+internal class PdfAction
 {
 	private PdfFile owner;
 
 	protected int xwVcQ;
 
-	public zctZ xxVcQ;
+	public PdfAction xxVcQ;
 
-	public zctZ()
+	public PdfAction()
 	{
 		xxVcQ = null;
 		xwVcQ = 0;

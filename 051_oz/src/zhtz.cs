@@ -2,7 +2,7 @@
 /// A JavaScript action. It writes /S /JavaScript with the encoded script and a /Next reference to
 /// the following action in its chain.
 /// </summary>
-internal class zHtZ : zctZ
+internal class zHtZ : PdfAction
 {
 	private string javaScript = "";
 
@@ -35,7 +35,7 @@ internal class zHtZ : zctZ
 	{
 		if (zyuZ.IsEmpty(p_strValue))
 		{
-			throw new zytZ("SJavaScriptCannotBeEmpty");
+			throw new PdfArgumentException("SJavaScriptCannotBeEmpty");
 		}
 		javaScript = p_strValue;
 	}

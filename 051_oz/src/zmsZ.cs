@@ -2,11 +2,11 @@
 /// A table record: the table's properties, row and column counts, cell spacing, inner margins, the
 /// number of cells in each row and the border fill id, all held in HwpTableInfo.
 /// </summary>
-internal class zmsZ : zfsZ
+internal class zmsZ : HwpRecord
 {
     private HwpTableInfo info = new HwpTableInfo();
 
-    public zmsZ(zfsZ parent) : base(parent)
+    public zmsZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_TABLE);
     }

@@ -10,17 +10,17 @@ internal class PdfFormField : zqtZ
 
 	private bool readOnly;
 
-	private zctZ onMouseDown;
+	private PdfAction onMouseDown;
 
-	private zctZ onMouseExit;
+	private PdfAction onMouseExit;
 
-	private zctZ onMouseEnter;
+	private PdfAction onMouseEnter;
 
-	private zctZ onMouseUp;
+	private PdfAction onMouseUp;
 
-	private zctZ onLostFocus;
+	private PdfAction onLostFocus;
 
-	private zctZ onSetFocus;
+	private PdfAction onSetFocus;
 
 	protected PdfFormField xRJQ;
 
@@ -206,7 +206,7 @@ internal class PdfFormField : zqtZ
 	/// form a chain newest-first. Each action is also registered with the document so it gets an
 	/// object number.
 	/// </summary>
-	public void setOnMouseDown(zctZ p_pValue)
+	public void setOnMouseDown(PdfAction p_pValue)
 	{
 		if (onMouseDown == null)
 		{
@@ -220,12 +220,12 @@ internal class PdfFormField : zqtZ
 		getOwner().getOwner().appendAction(p_pValue);
 	}
 
-	public zctZ XoVbq()
+	public PdfAction XoVbq()
 	{
 		return onMouseDown;
 	}
 
-	public void setOnMouseEnter(zctZ p_pValue)
+	public void setOnMouseEnter(PdfAction p_pValue)
 	{
 		if (onMouseEnter == null)
 		{
@@ -239,12 +239,12 @@ internal class PdfFormField : zqtZ
 		getOwner().getOwner().appendAction(p_pValue);
 	}
 
-	public zctZ XpVbq()
+	public PdfAction XpVbq()
 	{
 		return onMouseEnter;
 	}
 
-	public void setOnMouseExit(zctZ p_pValue)
+	public void setOnMouseExit(PdfAction p_pValue)
 	{
 		if (onMouseExit == null)
 		{
@@ -258,12 +258,12 @@ internal class PdfFormField : zqtZ
 		getOwner().getOwner().appendAction(p_pValue);
 	}
 
-	public zctZ XqVbq()
+	public PdfAction XqVbq()
 	{
 		return onMouseExit;
 	}
 
-	public void setOnMouseUp(zctZ p_pValue)
+	public void setOnMouseUp(PdfAction p_pValue)
 	{
 		if (onMouseUp == null)
 		{
@@ -277,7 +277,7 @@ internal class PdfFormField : zqtZ
 		getOwner().getOwner().appendAction(p_pValue);
 	}
 
-	public zctZ XrVbq()
+	public PdfAction XrVbq()
 	{
 		return onMouseUp;
 	}
@@ -285,16 +285,16 @@ internal class PdfFormField : zqtZ
 	/// <summary>
 	/// The argument is ignored, so onLostFocus stays null and /Bl is never written.
 	/// </summary>
-	public void setOnLostFocus(zctZ p_pValue)
+	public void setOnLostFocus(PdfAction p_pValue)
 	{
 	}
 
-	public zctZ XnVbq()
+	public PdfAction XnVbq()
 	{
 		return onLostFocus;
 	}
 
-	public void setOnSetFocus(zctZ p_pValue)
+	public void setOnSetFocus(PdfAction p_pValue)
 	{
 		if (onSetFocus == null)
 		{
@@ -308,7 +308,7 @@ internal class PdfFormField : zqtZ
 		getOwner().getOwner().appendAction(p_pValue);
 	}
 
-	public zctZ XsVbq()
+	public PdfAction XsVbq()
 	{
 		return onSetFocus;
 	}

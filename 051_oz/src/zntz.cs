@@ -59,7 +59,7 @@ internal class zntZ
 	{
 		if (p_nValue < 0)
 		{
-			throw new zytZ("SCannotSetNegativeSize");
+			throw new PdfArgumentException("SCannotSetNegativeSize");
 		}
 		size = p_nValue;
 	}

@@ -142,7 +142,7 @@ internal class zosZ : StreamWritable
     /// The section count, the start numbers of pages, footnotes, endnotes, pictures, tables and
     /// equations (all 1) and the caret position (list, paragraph and character 0).
     /// </summary>
-    private class DocumentProperties : zfsZ
+    private class DocumentProperties : HwpRecord
     {
         private int sectionCount;
 
@@ -165,7 +165,7 @@ internal class zosZ : StreamWritable
         }
     }
 
-    private class IdMappings : zfsZ
+    private class IdMappings : HwpRecord
     {
         private zosZ info;
 
@@ -195,9 +195,9 @@ internal class zosZ : StreamWritable
     /// <summary>
     /// The one tab definition: no properties and no tab stops.
     /// </summary>
-    private class TabDef : zfsZ
+    private class TabDef : HwpRecord
     {
-        public TabDef(zfsZ parent) : base(parent)
+        public TabDef(HwpRecord parent) : base(parent)
         {
             setTag(HwpRecordUtil.TAG_TAB_DEF);
         }
@@ -213,9 +213,9 @@ internal class zosZ : StreamWritable
     /// The one paragraph style, "Normal" (Korean name first), on paragraph shape 0 and character
     /// shape 0.
     /// </summary>
-    private class Style : zfsZ
+    private class Style : HwpRecord
     {
-        public Style(zfsZ parent) : base(parent)
+        public Style(HwpRecord parent) : base(parent)
         {
             setTag(HwpRecordUtil.TAG_STYLE);
         }

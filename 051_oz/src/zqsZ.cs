@@ -47,12 +47,12 @@ internal class zqsZ : StreamWritable
 /// and reference bytes. The paragraphs are written after it by the control that holds the list, on
 /// the list header's own level.
 /// </summary>
-internal class z8rZ : zfsZ
+internal class z8rZ : HwpRecord
 {
     private OZList<SectionParagraph> paragraphs = new OZList<SectionParagraph>();
     private int listProperties;
 
-    public z8rZ(zfsZ parent) : base(parent)
+    public z8rZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_LIST_HEADER);
     }
@@ -127,7 +127,7 @@ internal class HwpTableCell : z8rZ
 {
     private zHrZ cellInfo = new zHrZ();
 
-    public HwpTableCell(zfsZ parent) : base(parent)
+    public HwpTableCell(HwpRecord parent) : base(parent)
     {
     }
 
@@ -161,7 +161,7 @@ internal class z3rZ : z8rZ
     private short[] margins = new short[4];
     private int textWidth;
 
-    public z3rZ(zfsZ parent) : base(parent)
+    public z3rZ(HwpRecord parent) : base(parent)
     {
     }
 

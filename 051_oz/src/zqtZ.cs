@@ -35,7 +35,7 @@ internal class zqtZ
     {
         if (p_pAOwner == null)
         {
-            throw new zytZ("OZPDFCustomAnnotation Creat Error");
+            throw new PdfArgumentException("OZPDFCustomAnnotation Creat Error");
         }
         owner = p_pAOwner;
         xZVcQ = owner.getOwner().XiWbq();
@@ -51,7 +51,7 @@ internal class zqtZ
     {
         if (p_pAOwner == null)
         {
-            throw new zytZ("OZPDFCustomAnnotation Creat Error");
+            throw new PdfArgumentException("OZPDFCustomAnnotation Creat Error");
         }
         owner = null;
         xZVcQ = p_pAOwner.XiWbq();

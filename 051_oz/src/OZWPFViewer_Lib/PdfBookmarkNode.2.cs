@@ -18,7 +18,7 @@ namespace OZWPFViewer_Lib
         private zKtZ outline = null;
         private string title;
         private int charset;
-        private zctZ action = null;
+        private PdfAction action = null;
         private int color;
 
         public int xDZcQ;
@@ -35,7 +35,7 @@ namespace OZWPFViewer_Lib
         {
             // A node always needs its outline, which supplies the writer and the flat node list.
             if (p_pAOwner == null)
-                throw new zytZ("SOutlineNodeMustHaveOwner");
+                throw new PdfArgumentException("SOutlineNodeMustHaveOwner");
 
             this.outline = p_pAOwner;
         }
@@ -323,7 +323,7 @@ namespace OZWPFViewer_Lib
             return this.xEZcQ;
         }
 
-        public void setAction(zctZ p_pValue)
+        public void setAction(PdfAction p_pValue)
         {
             // A null action is ignored and any action already set is kept.
             if (p_pValue != null)
@@ -333,7 +333,7 @@ namespace OZWPFViewer_Lib
             }
         }
 
-        public zctZ Xlhbq()
+        public PdfAction Xlhbq()
         {
             return this.action;
         }

@@ -279,27 +279,27 @@ namespace OZWPFViewer_Lib
         /// Overloads without a charset use 0, which makes Save write the title as an escaped
         /// literal string instead of hex.
         /// </summary>
-        public PdfBookmarkNode Add(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode Add(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction)
         {
             return this.Add(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction)
         {
             return this.AddChild(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction)
         {
             return this.AddChildFirst(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction)
         {
             return this.AddFirst(p_pNode, p_strTitle, p_pAction, 0);
         }
 
-        public PdfBookmarkNode Insert(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction)
+        public PdfBookmarkNode Insert(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction)
         {
             return this.Insert(p_pNode, p_strTitle, p_pAction, 0);
         }
@@ -308,7 +308,7 @@ namespace OZWPFViewer_Lib
         /// The node is linked into the tree first, then given title, action and charset; a null
         /// action leaves it with no /A entry.
         /// </summary>
-        public PdfBookmarkNode Add(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode Add(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction, int p_nCharset)
         {
             PdfBookmarkNode pNewNode = this.Add(p_pNode);
 
@@ -319,7 +319,7 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode AddChild(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction, int p_nCharset)
         {
             PdfBookmarkNode pNewNode = this.AddChild(p_pNode);
 
@@ -330,7 +330,7 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode AddChildFirst(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction, int p_nCharset)
         {
             PdfBookmarkNode pNewNode = this.AddChildFirst(p_pNode);
 
@@ -341,7 +341,7 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode AddFirst(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction, int p_nCharset)
         {
             PdfBookmarkNode pNewNode = this.AddFirst(p_pNode);
 
@@ -352,7 +352,7 @@ namespace OZWPFViewer_Lib
             return pNewNode;
         }
 
-        public PdfBookmarkNode Insert(PdfBookmarkNode p_pNode, string p_strTitle, zctZ p_pAction, int p_nCharset)
+        public PdfBookmarkNode Insert(PdfBookmarkNode p_pNode, string p_strTitle, PdfAction p_pAction, int p_nCharset)
         {
             PdfBookmarkNode pNewNode = this.Insert(p_pNode);
 

@@ -8,7 +8,7 @@ namespace OZWPFViewer_Lib
     class zOoZ
     {
         private OZList<zNoZ> regionList = new OZList<zNoZ>();
-        private z6uZ<zNoZ> regionsByBottom = new z6uZ<zNoZ>();
+        private IntTreeMap<zNoZ> regionsByBottom = new IntTreeMap<zNoZ>();
 
         private class TopKeyComparator
         {
@@ -35,7 +35,7 @@ namespace OZWPFViewer_Lib
         /// </summary>
         private int FindRegion_topOrder(int left, int top, int width, int height)
         {
-            z6uZ<zNoZ>.Entry ent = regionsByBottom.findFirstKeyAfter(top);
+            IntTreeMap<zNoZ>.Entry ent = regionsByBottom.findFirstKeyAfter(top);
             if (ent == null)
                 return -1;
             while (ent != null)

@@ -7,7 +7,7 @@ using OZWPFViewer_Lib;
     /// </summary>
     class zdtZ : zqtZ
     {
-        zctZ action = null;
+        PdfAction action = null;
 
         public zdtZ(PdfPageCanvas owner)
             : base(owner)
@@ -55,7 +55,7 @@ using OZWPFViewer_Lib;
             pWriter.X1Vbq();
         }
 
-        public void setAction(zctZ p_pValue)
+        public void setAction(PdfAction p_pValue)
         {
             // Registering with the writer first makes the action get written as its own object
             // that /A can point to.
@@ -63,7 +63,7 @@ using OZWPFViewer_Lib;
             this.action = p_pValue;
         }
 
-        public zctZ Xlhbq()
+        public PdfAction Xlhbq()
         {
             return this.action;
         }

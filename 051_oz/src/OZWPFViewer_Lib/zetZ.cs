@@ -9,7 +9,7 @@ namespace OZWPFViewer_Lib
     class zetZ
     {
         PdfFile owner = null;
-        OZList<zctZ> actions = new OZList<zctZ>();
+        OZList<PdfAction> actions = new OZList<PdfAction>();
 
         public zetZ(PdfFile p_pAOwner)
         {
@@ -21,7 +21,7 @@ namespace OZWPFViewer_Lib
             this.actions.clear();
         }
 
-        public int Add(zctZ p_pAction)
+        public int Add(PdfAction p_pAction)
         {
             int nRetValue = 0;
 
@@ -33,7 +33,7 @@ namespace OZWPFViewer_Lib
             return nRetValue;
         }
 
-        public int IndexOf(zctZ p_pAction)
+        public int IndexOf(PdfAction p_pAction)
         {
             for (int i = 0; i < this.actions.size(); i++)
                 if (this.actions.get(i) == p_pAction)
@@ -42,7 +42,7 @@ namespace OZWPFViewer_Lib
             return -1;
         }
 
-        public void Delete(zctZ p_pAction)
+        public void Delete(PdfAction p_pAction)
         {
             // Repeats the search so every duplicate reference to the same action is removed, not
             // only the first.
@@ -57,7 +57,7 @@ namespace OZWPFViewer_Lib
             return this.actions.size();
         }
 
-        public zctZ GetAt(int p_nIndex)
+        public PdfAction GetAt(int p_nIndex)
         {
             // Indexes past the end give null instead of throwing; negative indexes are not
             // checked.

@@ -6,11 +6,11 @@ namespace OZ
     internal class IndexedComponent: OZContainer
     {
 	
-	    public z6uZ<int> indexList1 = new  z6uZ<int>();
-        public z6uZ<int> indexList2 = new z6uZ<int>();
-        public z6uZ<int> indexList3 = new z6uZ<int>();
+	    public IntTreeMap<int> indexList1 = new  IntTreeMap<int>();
+        public IntTreeMap<int> indexList2 = new IntTreeMap<int>();
+        public IntTreeMap<int> indexList3 = new IntTreeMap<int>();
 
-        public z6uZ<int> indexList4 = new z6uZ<int>();
+        public IntTreeMap<int> indexList4 = new IntTreeMap<int>();
         public bool flag;
         public IndexedComponent(OZContainer p) :base(p)
         {

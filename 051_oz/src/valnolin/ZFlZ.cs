@@ -28,7 +28,7 @@ using common.io;
         public zFlZ(OZContainer p)
             : base(p)
         {
-            // Type 305 is the value zwmZ.getIDScanFilter checks for before casting to this class.
+            // Type 305 is the value ImagePickerComponent.getIDScanFilter checks for before casting to this class.
             setType(305);
             setShootAction(SHOOTACTION_CAMERA);
             setIDInfo("");

@@ -229,13 +229,13 @@ namespace viewer.lib {
 			string str;
 			// The upper-cased value is compared with the upper-cased names of every button in the
 			// group, including this one, so the value must differ from all of them, ignoring case,
-			// or zytZ is thrown.
+			// or PdfArgumentException is thrown.
 			for (i = 0; i < group.XrZbq().getCount(); i++) {
 				str = ((PdfRadioButton)group.XrZbq().getControl(i)).getName();
 				str = str.ToUpper();
 				strValue = strValue.ToUpper();
 				if (JavaStringMethods.equals(str, strValue)) {
-					throw new zytZ("SExportValuePresent");
+					throw new PdfArgumentException("SExportValuePresent");
 				}
 			}
 

@@ -1,7 +1,7 @@
 using viewer.lib;
 
 namespace viewer.lib {
-	internal class zRtZ : zctZ {
+	internal class zRtZ : PdfAction {
 		/// <summary> 重置表单的名称或list </summary> 
 		public string xeZcQ;
 		private zptZ fields;

@@ -3,7 +3,7 @@ using viewer.lib;
 
 namespace viewer.lib {
 	/// <summary> 提交按钮动作类 </summary> 
-	internal class zTtZ : zctZ {
+	internal class zTtZ : PdfAction {
 		/// <summary> 提交时是否包括空白字段</summary> 
 		private bool includeEmptyFields;
 
@@ -117,9 +117,9 @@ namespace viewer.lib {
 		/// <summary> 提交数据的URL </summary> 
 		public void setURL(byte[] p_strValue) {
 			// The bytes are decoded to a string before the emptiness test, so an empty byte array
-			// is rejected with zytZ.
+			// is rejected with PdfArgumentException.
 			if (zyuZ.IsEmpty(zyuZ.MBStringToString(p_strValue))) {
-				throw new zytZ("SURLCannotBeEmpty");
+				throw new PdfArgumentException("SURLCannotBeEmpty");
 			}
 			url = p_strValue;
 		}

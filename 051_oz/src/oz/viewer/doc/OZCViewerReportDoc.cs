@@ -2883,7 +2883,7 @@ namespace oz.viewer.doc {
 						break;
 
 					case 82:
-						if (!JavaStringMethods.equals(strValue, ((zwmZ) w).X36q()) && !JavaStringMethods.equals(strValue, ((zwmZ) w).X66q())) {
+						if (!JavaStringMethods.equals(strValue, ((ImagePickerComponent) w).X36q()) && !JavaStringMethods.equals(strValue, ((ImagePickerComponent) w).X66q())) {
 							strValue = GetRepositoryAgent().TryBase64(strValue, "image");
 						}
 

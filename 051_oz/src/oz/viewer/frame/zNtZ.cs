@@ -123,7 +123,7 @@ internal class IndexedString
 /// PDF link action that jumps to a page and scrolls so that the given offset is at the top (/FitH).
 /// A /Next entry chains a following action by object number.
 /// </summary>
-internal class GoToAction : zctZ
+internal class GoToAction : PdfAction
 {
     private int topOffset;
     private int pageIndex;
@@ -160,14 +160,14 @@ internal class GoToAction : zctZ
     public void SetPageIndex(int p_nValue)
     {
       if (p_nValue < 0)
-        throw new zytZ("SPageIndexCannotBeNegative");
+        throw new PdfArgumentException("SPageIndexCannotBeNegative");
       this.pageIndex = p_nValue;
     }
 
     public void SetTopOffset(int p_nValue)
     {
       if (p_nValue < 0)
-        throw new zytZ("STopOffsetCannotBeNegative");
+        throw new PdfArgumentException("STopOffsetCannotBeNegative");
       this.topOffset = p_nValue;
     }
 }
@@ -189,7 +189,7 @@ internal class Bounds
 /// <summary>
 /// PDF link action that opens a URL. It is written as a literal string inside the parentheses.
 /// </summary>
-internal class UriAction : zctZ
+internal class UriAction : PdfAction
 {
     public string url;
 
@@ -221,7 +221,7 @@ internal class UriAction : zctZ
     public void setURL(string p_strValue)
     {
       if (p_strValue == null || JavaStringMethods.length(p_strValue) == 0)
-        throw new zytZ("SURLCannotBeEmpty");
+        throw new PdfArgumentException("SURLCannotBeEmpty");
       this.url = p_strValue;
     }
 }

@@ -59,8 +59,8 @@ class HwpAuraItem : OZContainer
     public int SpanY;
     public double MinValue;
     public double MaxValue;
-    public z6uZ<int> FirstList;
-    public z6uZ<int> SecondList;
+    public IntTreeMap<int> FirstList;
+    public IntTreeMap<int> SecondList;
     public JavaMap<OZCBaseComponent, OZTableCellInfo> ItemMap;
     public bool IsDone;
     public IntArray Extra = new IntArray();
@@ -88,8 +88,8 @@ class HwpAuraItem : OZContainer
         MinValue = 1000000000;
         MaxValue = -1000000000;
         // The lists and map are created here, so they are empty but never null after construction.
-        FirstList = new z6uZ<int>();
-        SecondList = new z6uZ<int>();
+        FirstList = new IntTreeMap<int>();
+        SecondList = new IntTreeMap<int>();
         ItemMap = new JavaMap<OZCBaseComponent, OZTableCellInfo>();
     }
 }

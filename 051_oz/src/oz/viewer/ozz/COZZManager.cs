@@ -2126,7 +2126,7 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 82:
-                                zwmZ hyperDef = (zwmZ)item;
+                                ImagePickerComponent hyperDef = (ImagePickerComponent)item;
                                 ds.writeString(hyperDef.getParamName());
                                 ds.writeBoolean(hyperDef.isSendable() && !hyperDef.isReadOnly());
                                 ds.writeString(hyperDef.getFormCompName(ver));

@@ -48,7 +48,7 @@ internal partial class zOrZ
                 pHead.write(temp);
                 // BINITEM lines from all three image sources are collected here, keyed by bin id.
                 // They are written out together after the last source has been read.
-                z6uZ<string> imageStringTable = new z6uZ<string>();
+                IntTreeMap<string> imageStringTable = new IntTreeMap<string>();
                 foreach (System.Collections.Generic.KeyValuePair<string,int> o in x8IcQ.xbIcQ)
                 {
                     string path = o.Key;

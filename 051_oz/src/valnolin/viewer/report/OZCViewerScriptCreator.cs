@@ -352,7 +352,7 @@ namespace oz.viewer.report {
                         return new OZParamSpinEditController(p);
                     case 541:
                     case 571:   // image picker
-                        return new zwmZ(p);
+                        return new ImagePickerComponent(p);
                     case 543:
                     case 572:   // toggle button
                         return new ToggleButtonComponent(p);

@@ -125,7 +125,7 @@
         /// <summary>
         /// Maps an exact tag name to the handler that opens its block or font scope.
         /// </summary>
-        static readonly JavaMap<string, System.Action<ztzZ>> _elementHandlers;
+        static readonly JavaMap<string, System.Action<HtmlElementContext>> _elementHandlers;
 
         private zqzZ _fontStack;
 
@@ -222,7 +222,7 @@
               zDzZ nextNode,
               bool bFisrtDepth)
         {
-            ztzZ e = new ztzZ(this,
+            HtmlElementContext e = new HtmlElementContext(this,
                             elem,
                             preNode,
                             nextNode,
@@ -390,7 +390,7 @@
         /// Emits optional space above, the paragraph block, and optional space below. Each space is
         /// one font size by default, and CSS margins override it.
         /// </summary>
-        private static void ProcessElement_Paragraph(ztzZ e)
+        private static void ProcessElement_Paragraph(HtmlElementContext e)
         {
             zDzZ preObj = e.X5mcq();
 
@@ -531,7 +531,7 @@
             e.PushRegion(blk);
         }
 
-        private static void ProcessElement_LineBreak(ztzZ e)
+        private static void ProcessElement_LineBreak(HtmlElementContext e)
         {
             // In compatibility mode the break uses a new default font instead of the current one,
             // so the line height does not follow the surrounding text size.
@@ -550,31 +550,31 @@
         /// Each inline style tag pushes a font level first, so the change lasts only for its
         /// children.
         /// </summary>
-        private static void ProcessElement_Bold(ztzZ e)
+        private static void ProcessElement_Bold(HtmlElementContext e)
         {
             e.X9mcq();
             e.Xlubq().XXmcq().SetBold( true);
         }
 
-        private static void ProcessElement_Italic(ztzZ e)
+        private static void ProcessElement_Italic(HtmlElementContext e)
         {
             e.X9mcq();
             e.Xlubq().XXmcq().SetItalic( true);
         }
 
-        private static void ProcessElement_Underline(ztzZ e)
+        private static void ProcessElement_Underline(HtmlElementContext e)
         {
             e.X9mcq();
             e.Xlubq().XXmcq().SetUnderline(true);
         }
 
-        private static void ProcessElement_StrikeOut(ztzZ e)
+        private static void ProcessElement_StrikeOut(HtmlElementContext e)
         {
             e.X9mcq();
             e.Xlubq().XXmcq().SetStrikeOut(true);
         }
 
-        private static void ParseStyleSheet(ztzZ e)
+        private static void ParseStyleSheet(HtmlElementContext e)
         {
             string code = e.XZmcq().XVncq().ContainsKey("style")
                         ? e.XZmcq().XVncq().get("style") : null;
@@ -602,7 +602,7 @@
         /// removed by a handler, such as width and height, are dropped. Double quotes become single
         /// quotes.
         /// </summary>
-        private static string GetReGenStyle(ztzZ e)
+        private static string GetReGenStyle(HtmlElementContext e)
         {
             string s1 = e.XZmcq().XVncq().ContainsKey("style")
                         ? e.XZmcq().XVncq().get("style") : null;
@@ -642,7 +642,7 @@
             return "";
         }
 
-        private static void ApplyStyleSheetPre(ztzZ e)
+        private static void ApplyStyleSheetPre(HtmlElementContext e)
         {
             var hash = e.XYmcq();
 
@@ -666,7 +666,7 @@
 
 
 
-        private static void ApplyStyleSheetPost(ztzZ e)
+        private static void ApplyStyleSheetPost(HtmlElementContext e)
         {
             var hash = e.XYmcq();
 
@@ -790,7 +790,7 @@
             }
         }
 
-        private static void ProcessElement_Font(ztzZ e)
+        private static void ProcessElement_Font(HtmlElementContext e)
         {
             e.X9mcq();
 
@@ -912,7 +912,7 @@
             }
         }
 
-        private static void ProcessElement_Table(ztzZ e)
+        private static void ProcessElement_Table(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
 
@@ -1058,7 +1058,7 @@
         /// TR adds a row only when the current region holds a table. Its height is applied to the
         /// whole table, not to the row.
         /// </summary>
-        private static void ProcessElement_TR(ztzZ e)
+        private static void ProcessElement_TR(HtmlElementContext e)
         {
             zjzZ blk = e.X8mcq().Xcncq();
 
@@ -1100,7 +1100,7 @@
             }
         }
 
-        private static void process_cell(ztzZ e, zezZ table, TableCell cell)
+        private static void process_cell(HtmlElementContext e, zezZ table, TableCell cell)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             cell.SetContent(blk);
@@ -1260,7 +1260,7 @@
         /// A TD outside a table, or before any TR, finds no table or no current row and adds
         /// nothing; its children then render into the enclosing region.
         /// </summary>
-        private static void ProcessElement_TD(ztzZ e)
+        private static void ProcessElement_TD(HtmlElementContext e)
         {
             zjzZ blk = e.X8mcq().Xcncq();
 
@@ -1283,7 +1283,7 @@
         /// TH pushes a font level and sets bold before the cell is built, so the cell content and
         /// its children inherit the bold font until Tour pops it.
         /// </summary>
-        private static void ProcessElement_TH(ztzZ e)
+        private static void ProcessElement_TH(HtmlElementContext e)
         {
             zjzZ blk = e.X8mcq().Xcncq();
 
@@ -1310,7 +1310,7 @@
         /// Opening a DIV adds a zero-height spacer first unless the region is empty or already ends
         /// with a zfzZ, so the DIV starts on a new line.
         /// </summary>
-        private static void ProcessElement_Div(ztzZ e)
+        private static void ProcessElement_Div(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             blk.SetDomElementName(xQkdQ);
@@ -1342,7 +1342,7 @@
         /// A UL nested directly in another list element gets no leading spacer, so nested lists do
         /// not add an extra blank line.
         /// </summary>
-        private static void ProcessElement_UL(ztzZ e)
+        private static void ProcessElement_UL(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             blk.SetDomElementName(x1kdQ);
@@ -1369,7 +1369,7 @@
         /// because each LI increments it before using it. For example, start="5" stores 4 and the
         /// first item shows 5.
         /// </summary>
-        private static void ProcessElement_OL(ztzZ e)
+        private static void ProcessElement_OL(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             blk.SetDomElementName(x2kdQ);
@@ -1424,7 +1424,7 @@
         /// Each LI adds a line-break spacer and then a block with its marker. The extra leading
         /// spacer appears only when the LI's parent is not a list element.
         /// </summary>
-        private static void ProcessElement_LI(ztzZ e)
+        private static void ProcessElement_LI(HtmlElementContext e)
         {
             if (!IsListElement(e.XZmcq().GetParent()))
             {
@@ -1491,7 +1491,7 @@
             blk.SetStyleSheet(GetReGenStyle(e));
         }
 
-        private static void ProcessElement_DL(ztzZ e)
+        private static void ProcessElement_DL(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             blk.SetDomElementName(x5kdQ);
@@ -1520,7 +1520,7 @@
             e.PushRegion(blk);
         }
 
-        private static void ProcessElement_DT(ztzZ e)
+        private static void ProcessElement_DT(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             blk.SetDomElementName(x4kdQ);
@@ -1530,7 +1530,7 @@
             e.PushRegion(blk);
         }
 
-        private static void ProcessElement_DD(ztzZ e)
+        private static void ProcessElement_DD(HtmlElementContext e)
         {
             zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
             blk.SetDomElementName(x6kdQ);
@@ -1540,14 +1540,14 @@
             blk.SetStyleSheet(GetReGenStyle(e));
             e.PushRegion(blk);
         }
-        private static void ProcessElement_Superscript(ztzZ e)
+        private static void ProcessElement_Superscript(HtmlElementContext e)
         {
             e.X9mcq();
 
             e.Xlubq().XXmcq().XUmcq();
         }
 
-        private static void ProcessElement_Subscript(ztzZ e)
+        private static void ProcessElement_Subscript(HtmlElementContext e)
         {
             e.X9mcq();
 
@@ -1558,7 +1558,7 @@
         /// HTML width and height attributes are treated as pixels and scaled by 0.75 to points:
         /// width="200" gives 150. CSS width and height go through ParseLength instead.
         /// </summary>
-        private static void ProcessElement_Image(ztzZ e)
+        private static void ProcessElement_Image(HtmlElementContext e)
         {
             zgzZ img = new zgzZ(e.Xlubq().XXmcq());
             img.SetDomElementName(xdldQ);
@@ -1678,7 +1678,7 @@
         /// A SPAN without an inline style pushes no region, so its text flows into the current
         /// block; only its font changes apply.
         /// </summary>
-        private static void ProcessElement_Span(ztzZ e)
+        private static void ProcessElement_Span(HtmlElementContext e)
         {
             string css = GetReGenStyle(e);
 
@@ -1716,42 +1716,42 @@
         /// Keys are uppercase tag names and are matched exactly against XXncq(). Names not found
         /// here are lowercased and checked against _skippedTags.
         /// </summary>
-        private static JavaMap<string, System.Action<ztzZ>> CreateElementHandlers()
+        private static JavaMap<string, System.Action<HtmlElementContext>> CreateElementHandlers()
         {
-            JavaMap<string, System.Action<ztzZ>> hash = new JavaMap<string, System.Action<ztzZ>>();
+            JavaMap<string, System.Action<HtmlElementContext>> hash = new JavaMap<string, System.Action<HtmlElementContext>>();
 
-            hash.put(xUkdQ, new System.Action<ztzZ>(ProcessElement_Paragraph));
+            hash.put(xUkdQ, new System.Action<HtmlElementContext>(ProcessElement_Paragraph));
 
-            hash.put(xPkdQ, new System.Action<ztzZ>(ProcessElement_LineBreak));
-            hash.put(xRkdQ, new System.Action<ztzZ>(ProcessElement_Font));
-            hash.put(xQkdQ, new System.Action<ztzZ>(ProcessElement_Div));
+            hash.put(xPkdQ, new System.Action<HtmlElementContext>(ProcessElement_LineBreak));
+            hash.put(xRkdQ, new System.Action<HtmlElementContext>(ProcessElement_Font));
+            hash.put(xQkdQ, new System.Action<HtmlElementContext>(ProcessElement_Div));
 
-            hash.put(xSkdQ, new System.Action<ztzZ>(ProcessElement_Bold));
-            hash.put(xTkdQ, new System.Action<ztzZ>(ProcessElement_Bold));
+            hash.put(xSkdQ, new System.Action<HtmlElementContext>(ProcessElement_Bold));
+            hash.put(xTkdQ, new System.Action<HtmlElementContext>(ProcessElement_Bold));
 
-            hash.put(xVkdQ, new System.Action<ztzZ>(ProcessElement_Italic));
-            hash.put(xWkdQ, new System.Action<ztzZ>(ProcessElement_Italic));
+            hash.put(xVkdQ, new System.Action<HtmlElementContext>(ProcessElement_Italic));
+            hash.put(xWkdQ, new System.Action<HtmlElementContext>(ProcessElement_Italic));
 
-            hash.put(xXkdQ, new System.Action<ztzZ>(ProcessElement_Underline));
-            hash.put(xYkdQ, new System.Action<ztzZ>(ProcessElement_StrikeOut));
-            hash.put(xZkdQ, new System.Action<ztzZ>(ProcessElement_StrikeOut));
+            hash.put(xXkdQ, new System.Action<HtmlElementContext>(ProcessElement_Underline));
+            hash.put(xYkdQ, new System.Action<HtmlElementContext>(ProcessElement_StrikeOut));
+            hash.put(xZkdQ, new System.Action<HtmlElementContext>(ProcessElement_StrikeOut));
 
-            hash.put(x1kdQ, new System.Action<ztzZ>(ProcessElement_UL));
-            hash.put(x2kdQ, new System.Action<ztzZ>(ProcessElement_OL));
-            hash.put(x3kdQ, new System.Action<ztzZ>(ProcessElement_LI));
-            hash.put(x5kdQ, new System.Action<ztzZ>(ProcessElement_DL));
-            hash.put(x4kdQ, new System.Action<ztzZ>(ProcessElement_DT));
-            hash.put(x6kdQ, new System.Action<ztzZ>(ProcessElement_DD));
+            hash.put(x1kdQ, new System.Action<HtmlElementContext>(ProcessElement_UL));
+            hash.put(x2kdQ, new System.Action<HtmlElementContext>(ProcessElement_OL));
+            hash.put(x3kdQ, new System.Action<HtmlElementContext>(ProcessElement_LI));
+            hash.put(x5kdQ, new System.Action<HtmlElementContext>(ProcessElement_DL));
+            hash.put(x4kdQ, new System.Action<HtmlElementContext>(ProcessElement_DT));
+            hash.put(x6kdQ, new System.Action<HtmlElementContext>(ProcessElement_DD));
 
-            hash.put(x7kdQ, new System.Action<ztzZ>(ProcessElement_Table));
-            hash.put(x8kdQ, new System.Action<ztzZ>(ProcessElement_TR));
-            hash.put(x9kdQ, new System.Action<ztzZ>(ProcessElement_TH));
-            hash.put(xaldQ, new System.Action<ztzZ>(ProcessElement_TD));
+            hash.put(x7kdQ, new System.Action<HtmlElementContext>(ProcessElement_Table));
+            hash.put(x8kdQ, new System.Action<HtmlElementContext>(ProcessElement_TR));
+            hash.put(x9kdQ, new System.Action<HtmlElementContext>(ProcessElement_TH));
+            hash.put(xaldQ, new System.Action<HtmlElementContext>(ProcessElement_TD));
 
-            hash.put(xbldQ, new System.Action<ztzZ>(ProcessElement_Superscript));
-            hash.put(xcldQ, new System.Action<ztzZ>(ProcessElement_Subscript));
-            hash.put(xdldQ, new System.Action<ztzZ>(ProcessElement_Image));
-            hash.put(xeldQ, new System.Action<ztzZ>(ProcessElement_Span));
+            hash.put(xbldQ, new System.Action<HtmlElementContext>(ProcessElement_Superscript));
+            hash.put(xcldQ, new System.Action<HtmlElementContext>(ProcessElement_Subscript));
+            hash.put(xdldQ, new System.Action<HtmlElementContext>(ProcessElement_Image));
+            hash.put(xeldQ, new System.Action<HtmlElementContext>(ProcessElement_Span));
 
             return hash;
         }

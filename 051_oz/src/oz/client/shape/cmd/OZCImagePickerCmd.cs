@@ -24,7 +24,7 @@ namespace oz.client.shape.cmd
 
 			// A value counts as picked whenever its text is non-empty; the flag is not stored
 			// separately.
-			return ((zwmZ)m_pComp).getValue().Length != 0;
+			return ((ImagePickerComponent)m_pComp).getValue().Length != 0;
 		}
 
 		public string GetPickedValue()
@@ -34,7 +34,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-			return ((zwmZ)m_pComp).X36q();
+			return ((ImagePickerComponent)m_pComp).X36q();
 		}
 
 		public void SetPickedValue(string str)
@@ -48,7 +48,7 @@ namespace oz.client.shape.cmd
 
 			str = zyuZ.CMD_Check_String(str);
 
-			((zwmZ)m_pComp).setPickValue(str);
+			((ImagePickerComponent)m_pComp).setPickValue(str);
 			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
@@ -59,7 +59,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-			return ((zwmZ)m_pComp).X66q();
+			return ((ImagePickerComponent)m_pComp).X66q();
 		}
 
 		public void SetUnPickedValue(string str)
@@ -72,7 +72,7 @@ namespace oz.client.shape.cmd
 			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(2048);
 
 			str = zyuZ.CMD_Check_String(str);
-			((zwmZ)m_pComp).setUnPickValue(str);
+			((ImagePickerComponent)m_pComp).setUnPickValue(str);
 			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
@@ -82,7 +82,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((zwmZ)m_pComp).XT6q();
+			return ((ImagePickerComponent)m_pComp).XT6q();
 		}
 
 		public void SetCameraDPI(int i)
@@ -91,7 +91,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((zwmZ)m_pComp).setCameraDPI(i);
+			((ImagePickerComponent)m_pComp).setCameraDPI(i);
 			((OZCBaseComponent)m_pComp).UpdatePage(false, 196624);
 		}
 
@@ -101,7 +101,7 @@ namespace oz.client.shape.cmd
 			{
 				return 0;
 			}
-			return ((zwmZ)m_pComp).XU6q();
+			return ((ImagePickerComponent)m_pComp).XU6q();
 		}
 
 		public void SetCameraZoom(int i)
@@ -111,7 +111,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zwmZ)m_pComp).setCameraZoom(i);
+			((ImagePickerComponent)m_pComp).setCameraZoom(i);
 			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 		
@@ -126,39 +126,39 @@ namespace oz.client.shape.cmd
 			// but still refreshes the page.
 			if (zyuZ.CompareNoCase(str, "Default") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(0);
+				((ImagePickerComponent)m_pComp).setImagePickMode(0);
 			}
 			else if (zyuZ.CompareNoCase(str, "Explorer") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(1);
+				((ImagePickerComponent)m_pComp).setImagePickMode(1);
 			}
 			else if (zyuZ.CompareNoCase(str, "Gallery") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(2);
+				((ImagePickerComponent)m_pComp).setImagePickMode(2);
 			}
 			else if (zyuZ.CompareNoCase(str, "Camera") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(3);
+				((ImagePickerComponent)m_pComp).setImagePickMode(3);
 			}
 			else if (zyuZ.CompareNoCase(str, "Seal") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(4);
+				((ImagePickerComponent)m_pComp).setImagePickMode(4);
 			}
 			else if (zyuZ.CompareNoCase(str, "Fax") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(5);
+				((ImagePickerComponent)m_pComp).setImagePickMode(5);
 			}
 			else if (zyuZ.CompareNoCase(str, "Scan") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(6);
+				((ImagePickerComponent)m_pComp).setImagePickMode(6);
 			}
 			else if (zyuZ.CompareNoCase(str, "Choice") == 0)
 			{
-				((zwmZ)m_pComp).setImagePickMode(100);
+				((ImagePickerComponent)m_pComp).setImagePickMode(100);
 			}
 			else if (zyuZ.CompareNoCase(str, "ID") == 0)
             {
-                ((zwmZ)m_pComp).setImagePickMode(7);
+                ((ImagePickerComponent)m_pComp).setImagePickMode(7);
             }
             ((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
@@ -173,7 +173,7 @@ namespace oz.client.shape.cmd
 			string imgMode = "";
 			// The getter mirrors the setter's name-to-number table; an unknown mode number gives
 			// "".
-			switch (((zwmZ)m_pComp).X26q())
+			switch (((ImagePickerComponent)m_pComp).X26q())
 			{
 				case 0:
 					imgMode = "Default";
@@ -220,11 +220,11 @@ namespace oz.client.shape.cmd
 			// but the page is still redrawn.
 			if (zyuZ.CompareNoCase(str2, "Flat") == 0)
 			{
-				((zwmZ)m_pComp).setFlatStyle(0);
+				((ImagePickerComponent)m_pComp).setFlatStyle(0);
 			}
 			else if (zyuZ.CompareNoCase(str2, "Standard") == 0)
 			{
-				((zwmZ)m_pComp).setFlatStyle(1);
+				((ImagePickerComponent)m_pComp).setFlatStyle(1);
 			}
 			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
@@ -236,7 +236,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-			switch (((zwmZ)m_pComp).Xc6q())
+			switch (((ImagePickerComponent)m_pComp).Xc6q())
 			{
 				case 0:
 					return "Flat";
@@ -255,7 +255,7 @@ namespace oz.client.shape.cmd
 			}
 
 			// Returns a scripting handle for the filter object, or null when the picker has none.
-			zGlZ filter = ((zwmZ)m_pComp).XZ6q();
+			zGlZ filter = ((ImagePickerComponent)m_pComp).XZ6q();
 			if (filter != null)
 			{
 				return filter.GetIDispatchImpl(true);
@@ -269,7 +269,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((zwmZ)m_pComp).X16q();
+			return ((ImagePickerComponent)m_pComp).X16q();
 		}
 
 		public void SetImageFilterName(string str)
@@ -278,7 +278,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((zwmZ)m_pComp).setImageFilterName(str);
+			((ImagePickerComponent)m_pComp).setImageFilterName(str);
 			((OZCBaseComponent)m_pComp).UpdatePage(false, 196624);
 		}
 
@@ -289,7 +289,7 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			zFlZ filter = ((zwmZ)m_pComp).XW6q();
+			zFlZ filter = ((ImagePickerComponent)m_pComp).XW6q();
 			if (filter != null)
 			{
 				return filter.GetIDispatchImpl(true);
@@ -303,7 +303,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return ((zwmZ)m_pComp).XX6q();
+			return ((ImagePickerComponent)m_pComp).XX6q();
 		}
 
 		public void SetIDScanFilterName(string str)
@@ -312,7 +312,7 @@ namespace oz.client.shape.cmd
 			{
 				return;
 			}
-			((zwmZ)m_pComp).setIDScanFilterName(str);
+			((ImagePickerComponent)m_pComp).setIDScanFilterName(str);
 			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 
@@ -322,7 +322,7 @@ namespace oz.client.shape.cmd
 			{
 				return null;
 			}
-			zKlZ filter = ((zwmZ)m_pComp).X46q();
+			zKlZ filter = ((ImagePickerComponent)m_pComp).X46q();
 			if (filter != null)
 			{
 				return filter.GetIDispatchImpl(true);
@@ -337,7 +337,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 
-			return ((zwmZ)m_pComp).X56q();
+			return ((ImagePickerComponent)m_pComp).X56q();
 		}
 
 		public void SetSealScanFilterName(string str)
@@ -347,8 +347,8 @@ namespace oz.client.shape.cmd
 				return;
 			}
 
-			((zwmZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33135802);
-			((zwmZ)m_pComp).setSealScanFilterName(str);
+			((ImagePickerComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(33135802);
+			((ImagePickerComponent)m_pComp).setSealScanFilterName(str);
 			((OZCBaseComponent)m_pComp).UpdatePage(false);
 		}
 	}

@@ -2,7 +2,7 @@
 /// Something drawn into a formatted text block (a run of text, a line, a table, ...): its font, its
 /// padding and the list that holds it, with the measuring and painting every such object has.
 /// </summary>
-internal class z2yZ
+internal class DrawingItem
 {
     private DrawingFont font;
     private zbjZ padding;
@@ -13,11 +13,11 @@ internal class z2yZ
     /// </summary>
     private bool inherited;
 
-    public z2yZ() : this(null, false)
+    public DrawingItem() : this(null, false)
     {
     }
 
-    public z2yZ(DrawingFont font, bool inherited)
+    public DrawingItem(DrawingFont font, bool inherited)
     {
         this.font = font ?? new DrawingFont();
         parent = null;
@@ -36,13 +36,13 @@ internal class z2yZ
     /// <summary>
     /// Copies what a subclass holds beyond its own fields, such as a list's children, into result.
     /// </summary>
-    protected virtual void OnCopy(z2yZ result)
+    protected virtual void OnCopy(DrawingItem result)
     {
     }
 
-    public virtual z2yZ Clone()
+    public virtual DrawingItem Clone()
     {
-        z2yZ clone = new z2yZ(Xgkcq(), inherited);
+        DrawingItem clone = new DrawingItem(Xgkcq(), inherited);
         clone.CopyFrom(this);
         return clone;
     }
@@ -50,7 +50,7 @@ internal class z2yZ
     /// <summary>
     /// Takes the font (shared) and a copy of the padding of obj; the copy belongs to no list.
     /// </summary>
-    protected virtual void CopyFrom(z2yZ obj)
+    protected virtual void CopyFrom(DrawingItem obj)
     {
         font = obj.font;
         padding = new zbjZ(obj.padding);
@@ -60,9 +60,9 @@ internal class z2yZ
     /// <summary>
     /// A deep copy: Clone, then OnCopy for what the subclass holds.
     /// </summary>
-    public z2yZ Copy()
+    public DrawingItem Copy()
     {
-        z2yZ result = Clone();
+        DrawingItem result = Clone();
         OnCopy(result);
         return result;
     }
@@ -174,11 +174,11 @@ internal class z2yZ
 /// A drawing that holds other drawings in order, with a horizontal and a vertical alignment (-1
 /// while unset).
 /// </summary>
-internal class z1yZ : z2yZ
+internal class z1yZ : DrawingItem
 {
     private int horizontalAlignment;
     private int verticalAlignment;
-    private OZList<z2yZ> drawings = new OZList<z2yZ>();
+    private OZList<DrawingItem> drawings = new OZList<DrawingItem>();
 
     public z1yZ() : this(null)
     {
@@ -193,7 +193,7 @@ internal class z1yZ : z2yZ
     /// <summary>
     /// Copies the children into result; Clone gives the list without them.
     /// </summary>
-    protected override void OnCopy(z2yZ result)
+    protected override void OnCopy(DrawingItem result)
     {
         base.OnCopy(result);
         z1yZ list = (z1yZ)result;
@@ -203,14 +203,14 @@ internal class z1yZ : z2yZ
         }
     }
 
-    protected override void CopyFrom(z2yZ obj)
+    protected override void CopyFrom(DrawingItem obj)
     {
         base.CopyFrom(obj);
         horizontalAlignment = ((z1yZ)obj).horizontalAlignment;
         verticalAlignment = ((z1yZ)obj).verticalAlignment;
     }
 
-    public override z2yZ Clone()
+    public override DrawingItem Clone()
     {
         z1yZ clone = new z1yZ(Xgkcq());
         clone.CopyFrom(this);
@@ -256,7 +256,7 @@ internal class z1yZ : z2yZ
     /// <summary>
     /// Appends the drawing and makes this list its parent.
     /// </summary>
-    public void Add(z2yZ drawing)
+    public void Add(DrawingItem drawing)
     {
         drawing.SetParent(this);
         drawings.Add(drawing);
@@ -267,7 +267,7 @@ internal class z1yZ : z2yZ
         return drawings.GetCount();
     }
 
-    public z2yZ GetDrawing(int index)
+    public DrawingItem GetDrawing(int index)
     {
         return drawings.GetAt(index);
     }
@@ -287,7 +287,7 @@ internal class z9yZ : z1yZ
     {
     }
 
-    public override z2yZ Clone()
+    public override DrawingItem Clone()
     {
         z9yZ clone = new z9yZ(Xgkcq());
         clone.CopyFrom(this);
@@ -303,7 +303,7 @@ internal class z9yZ : z1yZ
         double y = offsetY;
         for (int i = 0; i < GetCount(); i++)
         {
-            z2yZ drawing = GetDrawing(i);
+            DrawingItem drawing = GetDrawing(i);
             double height = drawing.GetHeight(dc, wrapSpace);
             drawing.Paint(dc, offsetX, y, clientWidth, height, wrapSpace, spacing, printAndSymbol, bForceColor, clrForce);
             y += height + wrapSpace;

@@ -4,14 +4,14 @@
 /// (tag in bits 0-9, level in bits 10-19, size in bits 20-31, or 0xFFF and the size in a second
 /// 32-bit word when it does not fit) and then the data.
 /// </summary>
-internal class zfsZ : StreamWritable
+internal class HwpRecord : StreamWritable
 {
     /// <summary>The record's data, filled anew by flush on every write.</summary>
     protected OZMemoryStream xJLcQ = new OZMemoryStream();
     private int tag;
-    private zfsZ parent;
+    private HwpRecord parent;
 
-    public zfsZ(zfsZ parent)
+    public HwpRecord(HwpRecord parent)
     {
         this.parent = parent;
     }
@@ -25,7 +25,7 @@ internal class zfsZ : StreamWritable
     /// Places the record under another one after it was made (the document information's style
     /// records are made on their own and added under the id mappings record).
     /// </summary>
-    public void setParent(zfsZ value)
+    public void setParent(HwpRecord value)
     {
         parent = value;
     }
@@ -33,7 +33,7 @@ internal class zfsZ : StreamWritable
     /// <summary>
     /// The parent record, or null for a record at the top level.
     /// </summary>
-    public zfsZ XDYq()
+    public HwpRecord XDYq()
     {
         return parent;
     }
@@ -76,12 +76,12 @@ internal class zfsZ : StreamWritable
 /// A control header record: the four-character control id, then the control's own data; the
 /// records added with addCtrlData follow the control in the stream.
 /// </summary>
-internal class CtrlHeader : zfsZ
+internal class CtrlHeader : HwpRecord
 {
     private int controlId;
     private OZList<StreamWritable> ctrlData = new OZList<StreamWritable>();
 
-    public CtrlHeader(zfsZ parent) : base(parent)
+    public CtrlHeader(HwpRecord parent) : base(parent)
     {
         setTag(71);
     }
@@ -126,7 +126,7 @@ internal class z7rZ : CtrlHeader
 {
     private int applyPageType;
 
-    public z7rZ(zfsZ parent) : base(parent)
+    public z7rZ(HwpRecord parent) : base(parent)
     {
     }
 
@@ -152,7 +152,7 @@ internal class AutoNumberCtrl : CtrlHeader
     private int autoNoType;
     private int autoNoShapeType;
 
-    public AutoNumberCtrl(zfsZ parent) : base(parent)
+    public AutoNumberCtrl(HwpRecord parent) : base(parent)
     {
     }
 
@@ -183,7 +183,7 @@ internal class AutoNumberCtrl : CtrlHeader
 /// </summary>
 internal class FieldStartCtrl : CtrlHeader
 {
-    public FieldStartCtrl(zfsZ parent) : base(parent)
+    public FieldStartCtrl(HwpRecord parent) : base(parent)
     {
     }
 
@@ -217,7 +217,7 @@ internal class GenShapeObjectCtrl : CtrlHeader
     private int preventPageBreak;
     private string description = "";
 
-    public GenShapeObjectCtrl(zfsZ parent) : base(parent)
+    public GenShapeObjectCtrl(HwpRecord parent) : base(parent)
     {
     }
 

@@ -2,7 +2,7 @@
 /// Per-element conversion context. It carries the element, its neighboring nodes, the shared font
 /// and region stacks, and the compatibility flags.
 /// </summary>
-internal class ztzZ
+internal class HtmlElementContext
 {
     private zozZ generator;
     private TagElement element;
@@ -18,7 +18,7 @@ internal class ztzZ
     private bool htmlFontSizeCompatibility;
 
     private JavaMap<string, string> properties = new JavaMap<string, string>();
-    public ztzZ(zozZ generator, TagElement element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
+    public HtmlElementContext(zozZ generator, TagElement element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
     {
         this.generator = generator;
         this.element = element;

@@ -4,7 +4,7 @@
 /// one identity rendering matrix set; then, for everything but a picture, the outline (LineInfo) and
 /// the fill (FillInfo). Lengths are in HWP units.
 /// </summary>
-internal class zhsZ : zfsZ
+internal class ShapeComponent : HwpRecord
 {
     private int objectControlId;
     private int properties;
@@ -15,7 +15,7 @@ internal class zhsZ : zfsZ
     private LineInfo lineInfo = new LineInfo();
     private FillInfo fillInfo = new FillInfo();
 
-    public zhsZ(zfsZ parent) : base(parent)
+    public ShapeComponent(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT);
     }
@@ -112,14 +112,14 @@ internal class zhsZ : zfsZ
 /// <summary>
 /// A line's two end points, relative to the top-left corner of its box.
 /// </summary>
-internal class zjsZ : zfsZ
+internal class zjsZ : HwpRecord
 {
     private int startX;
     private int startY;
     private int endX;
     private int endY;
 
-    public zjsZ(zfsZ parent) : base(parent)
+    public zjsZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT_LINE);
     }
@@ -150,13 +150,13 @@ internal class zjsZ : zfsZ
 /// An ellipse: properties, the centre and the ends of its two axes, then the (unused) arc start and
 /// end points.
 /// </summary>
-internal class zisZ : zfsZ
+internal class zisZ : HwpRecord
 {
     private int[] center = new int[2];
     private int[] axis1 = new int[2];
     private int[] axis2 = new int[2];
 
-    public zisZ(zfsZ parent) : base(parent)
+    public zisZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT_ELLIPSE);
     }
@@ -198,12 +198,12 @@ internal class zisZ : zfsZ
 /// <summary>
 /// A rectangle's geometry: corner rounding (none) and its four corners, clockwise from the top left.
 /// </summary>
-internal class zlsZ : zfsZ
+internal class zlsZ : HwpRecord
 {
     private int width;
     private int height;
 
-    public zlsZ(zfsZ parent) : base(parent)
+    public zlsZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT_RECTANGLE);
     }
@@ -231,7 +231,7 @@ internal class zlsZ : zfsZ
 /// A picture: its border (colour, thickness, line attribute), its four corners, the crop rectangle,
 /// inner margins and the picture information (brightness, contrast, effect and the binary item id).
 /// </summary>
-internal class zksZ : zfsZ
+internal class zksZ : HwpRecord
 {
     /// <summary>
     /// The picture information: brightness, contrast, effect and the id of the binary item that
@@ -263,7 +263,7 @@ internal class zksZ : zfsZ
     private int[] clip = new int[4];
     private ImageInfo imageInfo = new ImageInfo();
 
-    public zksZ(zfsZ parent) : base(parent)
+    public zksZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT_PICTURE);
     }
