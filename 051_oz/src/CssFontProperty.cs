@@ -21,7 +21,7 @@ class CssFontProperty : zjzZ
     /// クローンオブジェクトを作る
     /// </summary>
     /// <returns>クローンオブジェクト</returns>
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         // CopyFrom runs after construction, so the copied values overwrite what the constructor
         // set.

@@ -30,7 +30,7 @@ internal class ExcelContinuousExporter : zspZ
 			OZCBaseComponent comp = components.get(i);
 			if ((!xcccQ && comp.X2Yq()) || (xcccQ && comp.X3Yq()))
 			{
-				if (comp.getWidth() < 0.0 || comp.getHeight() < 0.0 || comp.getLeft() + comp.getWidth() - l_margin < 0.0 || comp.getTop() + comp.getHeight() - t_margin < 0.0 || !zOrZ.chk_Type(comp, xFbcQ))
+				if (comp.getWidth() < 0.0 || comp.getHeight() < 0.0 || comp.getLeft() + comp.getWidth() - l_margin < 0.0 || comp.getTop() + comp.getHeight() - t_margin < 0.0 || !HwpmlPageWriter.chk_Type(comp, xFbcQ))
 				{
 					continue;
 				}
@@ -92,7 +92,7 @@ internal class ExcelContinuousExporter : zspZ
 			OZCBaseComponent comp = components.get(i);
 			if ((!xcccQ && comp.X2Yq()) || (xcccQ && comp.X3Yq()))
 			{
-				if (comp.getWidth() < 0.0 || comp.getHeight() < 0.0 || comp.getLeft() + comp.getWidth() - l_margin < 0.0 || comp.getTop() + comp.getHeight() - t_margin < 0.0 || !zOrZ.chk_Type(comp, xFbcQ))
+				if (comp.getWidth() < 0.0 || comp.getHeight() < 0.0 || comp.getLeft() + comp.getWidth() - l_margin < 0.0 || comp.getTop() + comp.getHeight() - t_margin < 0.0 || !HwpmlPageWriter.chk_Type(comp, xFbcQ))
 				{
 					continue;
 				}

@@ -1,7 +1,7 @@
 /// <summary>
 /// The JSON null value (type 0); one shared instance stands for every null.
 /// </summary>
-internal class JSONNull : z9AZ
+internal class JSONNull : JSONValue
 {
     public JSONNull() : base(0)
     {

@@ -8,18 +8,18 @@ using System.Text;
     /// names and values, and commas between the values and names. Keys keep
     /// the order in which they were added.
     /// </summary>
-    class JSONObject:z9AZ
+    class JSONObject:JSONValue
     {
 
         /**
          * Shared object that stands for a JSON <code>null</code> value.
          */
-        public static readonly z9AZ xbvQ = new JSONNull();
+        public static readonly JSONValue xbvQ = new JSONNull();
 
         /**
          * The map where the JSONObject's properties are kept.
          */
-        private JavaMap<string, z9AZ> m_map = new JavaMap<string, z9AZ>();
+        private JavaMap<string, JSONValue> m_map = new JavaMap<string, JSONValue>();
         /// <summary>
         /// Keeps insertion order for stringify and keys(), since m_map is only used for lookup.
         /// Every key added to m_map must also be appended here exactly once.
@@ -35,15 +35,15 @@ using System.Text;
         }
 
         /// <summary>
-        /// Construct a JSONObject from a z8AZ.
+        /// Construct a JSONObject from a JSONParser.
         /// </summary>
-        /// <param name="x"> z8AZ object containing the source string.
+        /// <param name="x"> JSONParser object containing the source string.
         /// </param>
         /// <exception cref="ViewerException">
         ///              If there is a syntax error in the source string or a
         ///              duplicated key.
         /// </exception>
-        public JSONObject(z8AZ x)
+        public JSONObject(JSONParser x)
             : base(1)
         {
             char c;
@@ -117,7 +117,7 @@ using System.Text;
          * @throws ViewerException
          *             if the key is a duplicate
          */
-        public void putOnce(string key, z9AZ value)
+        public void putOnce(string key, JSONValue value)
         {
             // A null key or null value is silently ignored. To store a JSON null, use
             // JSONObject.NULL, which is a real value.
@@ -147,7 +147,7 @@ using System.Text;
             string key;
             for (int i = 0; i < count; i++) {
                 key = arys.GetAt(i);
-                z9AZ value = src.m_map.get(key);
+                JSONValue value = src.m_map.get(key);
 
                 if (!(this.m_map.containsKey(key))) {
                     this.m_keys.Add(key);
@@ -165,13 +165,13 @@ using System.Text;
          * @throws ViewerException
          *             if the key is not found.
          */
-        public z9AZ get(string key)
+        public JSONValue get(string key)
         {
             if (key == null)
             {
                 throw new ViewerException("Null key.");
             }
-            z9AZ object1 = this.opt(key);
+            JSONValue object1 = this.opt(key);
             if (object1 == null)
             {
                 throw new ViewerException("JSONObject[" + key + "] not found.");
@@ -216,7 +216,7 @@ using System.Text;
          *            A key string.
          * @return An object which is the value, or null if there is no value.
          */
-        public z9AZ opt(string key)
+        public JSONValue opt(string key)
         {
             return key == null ? null : this.m_map.get(key);
         }
@@ -255,7 +255,7 @@ using System.Text;
                 key = keys.GetAt(i);
                 sb.Append(ConvertString(key));
                 sb.Append(':');
-                z9AZ value = this.m_map.get(key);
+                JSONValue value = this.m_map.get(key);
                 sb.Append(value.stringify());
             }
             sb.Append('}');
@@ -303,7 +303,7 @@ using System.Text;
             int arrayIndex=-1;
             strToken=findArrayIndex(strToken,ref arrayIndex);
 
-            z9AZ value;
+            JSONValue value;
             if (this.m_map.containsKey(strToken)) {
                 if (arrayIndex > -1) {
                     value=this.m_map.get(strToken);
@@ -354,7 +354,7 @@ using System.Text;
                 return;
             }
             string strToken = aryTokens[index];
-            z9AZ value=this.opt(strToken);
+            JSONValue value=this.opt(strToken);
             if (value == null) {
                 return;
             }
@@ -374,7 +374,7 @@ using System.Text;
         /// an array picks that element. A plain token on an array that is not the last step
         /// descends into element 0. An index on an object or scalar yields null.
         /// </summary>
-        public z9AZ selectSingleVar(string[] aryTokens,int index) {
+        public JSONValue selectSingleVar(string[] aryTokens,int index) {
             if (aryTokens.Length <= index) {
                 return null;
             }
@@ -382,7 +382,7 @@ using System.Text;
             int arrayIndex = -1;
             strToken = findArrayIndex(strToken, ref arrayIndex);
 
-            z9AZ value=this.opt(strToken);
+            JSONValue value=this.opt(strToken);
             if (value == null) {
                 return null;
             }

@@ -1,4 +1,4 @@
-internal class JsonBoolean : z9AZ
+internal class JsonBoolean : JSONValue
 {
 	private bool value;
 

@@ -7,7 +7,7 @@ using System.Windows.Ink;
 /// <summary>
 /// Tagged as type 3 in the base.
 /// </summary>
-internal class JsonStringValue : z9AZ {
+internal class JsonStringValue : JSONValue {
 	private String value;
 
 	public JsonStringValue( String v )

@@ -5146,9 +5146,9 @@ public override void paint(zzhZ pDC) {
             JSONObject q=XuYq();
             if(q==null) return "";
 
-            z9AZ hmlVal=q.opt("HML");
+            JSONValue hmlVal=q.opt("HML");
             if(hmlVal==null || hmlVal.getType()!= 1) return "";
-            z9AZ cellNameVal=((JSONObject)hmlVal).opt("CellFieldName");
+            JSONValue cellNameVal=((JSONObject)hmlVal).opt("CellFieldName");
             if(cellNameVal==null) return "";
             return cellNameVal.getString();
         }
@@ -5373,7 +5373,7 @@ public override void paint(zzhZ pDC) {
 
                 string[]  Nvp = StringUtil.split(".", jzq);
                     if (Nvp.Length>0) {
-                z9AZ staticField;
+                JSONValue staticField;
 
                 if(xmjbQ.x1WbQ!=null){
                 staticField = xmjbQ.x1WbQ.selectSingleVar(Nvp, 0);

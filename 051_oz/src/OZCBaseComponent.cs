@@ -1067,7 +1067,7 @@ internal partial class OZCBaseComponent
         }
         try
         {
-            z9AZ v = new z8AZ(m_exportProperties).Xdrcq();
+            JSONValue v = new JSONParser(m_exportProperties).Xdrcq();
             return v != null && v.getType() == 1 ? (JSONObject)v : null;
         }
         catch (Exception)
@@ -1609,7 +1609,7 @@ internal partial class OZCBaseComponent
         {
             name = "oz.client.shape.cmd.OZCNoteCmd";
         }
-        else if (comp is zdmZ)
+        else if (comp is CrosstabComponent)
         {
             name = "oz.client.shape.cmd.OZCCrosstabCmd";
         }

@@ -143,17 +143,17 @@ class OZContainer : OZCBaseComponent
                     return found;
                 }
             }
-            else if (xvKbQ.get(index) is zdmZ)
+            else if (xvKbQ.get(index) is CrosstabComponent)
             {
-                found = ((zdmZ)xvKbQ.get(index)).getComponentByName(name);
+                found = ((CrosstabComponent)xvKbQ.get(index)).getComponentByName(name);
                 if (found != null)
                 {
                     return found;
                 }
             }
-            else if (xvKbQ.get(index) is zomZ)
+            else if (xvKbQ.get(index) is OZGanttComponent)
             {
-                found = ((zomZ)xvKbQ.get(index)).getComponentByName(name);
+                found = ((OZGanttComponent)xvKbQ.get(index)).getComponentByName(name);
                 if (found != null)
                 {
                     return found;
@@ -298,11 +298,11 @@ class OZContainer : OZCBaseComponent
             return;
         }
         IntMap<OZList<LabelComponent>> groupComps = new IntMap<OZList<LabelComponent>>();
-        IntMap<zInZ> groupSizes = new IntMap<zInZ>();
+        IntMap<IntSize> groupSizes = new IntMap<IntSize>();
         OZList<OZCBaseComponent> comps = X5Zq();
         OZCBaseComponent comp;
         OZList<LabelComponent> members;
-        zInZ gridSize = default(zInZ);
+        IntSize gridSize = default(IntSize);
         int tableKey;
         LabelComponent cellComp;
         OZTableCellInfo cell;
@@ -341,7 +341,7 @@ class OZContainer : OZCBaseComponent
                             // The grid size starts at -1 by -1 and grows to the largest
                             // column+colspan and row+rowspan seen, so a 2-wide cell at column 3
                             // makes the width at least 5.
-                            gridSize = new zInZ(-1, -1);
+                            gridSize = new IntSize(-1, -1);
                             groupSizes.put(tableKey, gridSize);
                         }
                         members.push(cellComp);

@@ -753,7 +753,7 @@ internal class OZInputRadioButton : zUmZ {
             // tree.
             string[] names = StringUtil.split(".", paramName);
             if (names.Length > 0) {
-                z9AZ pI = null;
+                JSONValue pI = null;
                 if (this.xmjbQ.x1WbQ != null) {
                     pI = this.xmjbQ.x1WbQ.selectSingleVar(names, 0);
                     if (pI != null) {

@@ -234,7 +234,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 55: {
-                                comp = new zxmZ(this, ins, version);
+                                comp = new OZComboBox(this, ins, version);
                             }
                             break;
                         case 57: {
@@ -436,7 +436,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 55: {
-                                comp = new zxmZ(this, ins, version, props);
+                                comp = new OZComboBox(this, ins, version, props);
                             }
                             break;
                         case 57: {
@@ -3472,7 +3472,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 55: {
-                    cInput = new zxmZ(this);
+                    cInput = new OZComboBox(this);
                 }
                 break;
             case 57: {

@@ -107,8 +107,8 @@ internal partial class OZReportForm : OZContainer
                         : ((compMem.getTop() + compMem.getHeight()) - y) - band.getYOffset(compMem.XsYq());
                     // A cross-table bound to the band's own data set is skipped when band.XXKq()
                     // is set; it is treated like a failed placement.
-                    if ((band.XXKq() && ReferenceEquals(((zdmZ) compMem).Xf1q(), ozds)) ||
-                        !setCTPage2((zdmZ) compMem, ozds, gds, myHBand, parents, ref pIsHorzPageMasterFixed))
+                    if ((band.XXKq() && ReferenceEquals(((CrosstabComponent) compMem).Xf1q(), ozds)) ||
+                        !setCTPage2((CrosstabComponent) compMem, ozds, gds, myHBand, parents, ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())
                         {
@@ -183,8 +183,8 @@ internal partial class OZReportForm : OZContainer
                            band.getYOffset(compMem.XsYq()))
                         ? val
                         : ((compMem.getTop() + compMem.getHeight()) - y) - band.getYOffset(compMem.XsYq());
-                    if ((band.XXKq() && ReferenceEquals(((zdmZ) compMem).Xf1q(), ozds)) ||
-                        !setCTPage2((zdmZ) compMem, ozds, gds, myHBand, parents, ref pIsHorzPageMasterFixed))
+                    if ((band.XXKq() && ReferenceEquals(((CrosstabComponent) compMem).Xf1q(), ozds)) ||
+                        !setCTPage2((CrosstabComponent) compMem, ozds, gds, myHBand, parents, ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())
                         {
@@ -211,8 +211,8 @@ internal partial class OZReportForm : OZContainer
                            band.getYOffset(compMem.XsYq()))
                         ? val
                         : ((compMem.getTop() + compMem.getHeight()) - y) - band.getYOffset(compMem.XsYq());
-                    if ((band.XXKq() && ReferenceEquals(((zomZ) compMem).Xf1q(), ozds)) ||
-                        !setGanttPage((zomZ) compMem, ozds, gds, myHBand, parents, ref pIsHorzPageMasterFixed))
+                    if ((band.XXKq() && ReferenceEquals(((OZGanttComponent) compMem).Xf1q(), ozds)) ||
+                        !setGanttPage((OZGanttComponent) compMem, ozds, gds, myHBand, parents, ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())
                         {

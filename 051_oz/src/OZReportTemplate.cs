@@ -3877,8 +3877,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		if (zyuZ.IsEmpty(strJSON))
 			return;
 
-		z8AZ ct = new z8AZ(strJSON);
-		z9AZ rootNode;
+		JSONParser ct = new JSONParser(strJSON);
+		JSONValue rootNode;
 		try {
 			rootNode = ct.Xdrcq();
 		} catch(System.Exception) {
@@ -3902,7 +3902,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 			z2AZ arr = (z2AZ) rootNode;
 			int len = (int) arr.X46bq();
 			for (int i = 0; i < len; ++i) {
-				z9AZ val = arr.get(i);
+				JSONValue val = arr.get(i);
 
 				if (val != null && val.getType() == 1) {
 					z8mZ aCSSInfo = new z8mZ();

@@ -2630,7 +2630,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 						}
 						else if (imgCompType == 55)
 						{
-							if (((zxmZ)imageComp.X4Bq()).Xo7q() != -1)
+							if (((OZComboBox)imageComp.X4Bq()).Xo7q() != -1)
 							{
 								bEnable = true;
 							}
@@ -6255,7 +6255,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 		else if (type == 55)
 		{
-			((zxmZ)comp).setSelection(-1);
+			((OZComboBox)comp).setSelection(-1);
 		}
 		else if (type == 87)
 		{

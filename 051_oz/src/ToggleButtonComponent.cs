@@ -119,7 +119,7 @@ internal class ToggleButtonComponent : zUmZ
 	{
 		int selected_index = getSelection();
 		string items = getItems();
-		return zxmZ.GetParamValue(selected_index, items);
+		return OZComboBox.GetParamValue(selected_index, items);
 	}
 
 	public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
@@ -343,7 +343,7 @@ internal class ToggleButtonComponent : zUmZ
 			return "";
 		}
 		string items = getItems();
-		return zxmZ.GetCaptionValueByIndex(selectedIdx, items);
+		return OZComboBox.GetCaptionValueByIndex(selectedIdx, items);
 	}
 
 	public override void setCaption_internal(string s)
@@ -379,7 +379,7 @@ internal class ToggleButtonComponent : zUmZ
 		string items = getItems();
 		string caption_out = "";
 		int selected_index = -1;
-		if (zxmZ.GetCaptionValue(v, items, ref caption_out, ref selected_index))
+		if (OZComboBox.GetCaptionValue(v, items, ref caption_out, ref selected_index))
 		{
 			setSelection(selected_index);
 			base.setCaption_internal(caption_out);

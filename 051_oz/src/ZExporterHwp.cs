@@ -7,7 +7,7 @@ using oz.viewer.util;
 
 
 
-internal partial class zOrZ
+internal partial class HwpmlPageWriter
 {
     void makeHtml(zzhZ pDC, LabelComponent pOneComp, OZPage page)
     {
@@ -537,15 +537,15 @@ internal partial class zOrZ
         {
             // For pictures, 12 is added on the right only when both the picture and the component
             // are aligned right (2), and on the left only when both are centred (1).
-            if (!((zxmZ)pOneComp).X4ebq())
+            if (!((OZComboBox)pOneComp).X4ebq())
             {
-                if (((zxmZ)pOneComp).Xi7q() == 2 && pOneComp.getHorzAlign() == 2)
+                if (((OZComboBox)pOneComp).Xi7q() == 2 && pOneComp.getHorzAlign() == 2)
                 {
                     //이미지 우측 정렬의 마진 오른쪽 기본값. 12 더하는 것 작성
                     nRightMargin = (Int32)zyuZ._round((pOneComp.Xdebq() + 12.0) * xJJcQ * xKJcQ);
                 }
                 // 이미지 가운데 정렬의 마진 왼쪽 기본값. 12 더하는 것 작성
-                else if (((zxmZ)pOneComp).Xi7q() == 1 && pOneComp.getHorzAlign() == 1)
+                else if (((OZComboBox)pOneComp).Xi7q() == 1 && pOneComp.getHorzAlign() == 1)
                 {
                     nLeftMargin = (Int32)zyuZ._round((pOneComp.Xcebq() + 12.0) * xJJcQ * xKJcQ);
                 }

@@ -879,7 +879,7 @@ internal class BlockIterator {
     /// <summary>
     /// Callers should test IsDone first. The index is passed to GetBlock as it stands.
     /// </summary>
-    public zczZ GetCurrent() {
+    public FlowBlock GetCurrent() {
         return blocks.GetBlock(current);
     }
 

@@ -3,9 +3,9 @@ using System;
 /// <summary>
 /// A JSON array of values that can be parsed, queried, modified and serialized.
 /// </summary>
-class z2AZ : z9AZ
+class z2AZ : JSONValue
 {
-    private OZList<z9AZ> xcsdQ;
+    private OZList<JSONValue> xcsdQ;
 
     /// <summary>
     /// Construct an empty JSONArray.
@@ -13,7 +13,7 @@ class z2AZ : z9AZ
     public z2AZ()
         : base(2)
     {
-        xcsdQ = new OZList<z9AZ>();
+        xcsdQ = new OZList<JSONValue>();
     }
 
     /// <summary>
@@ -21,10 +21,10 @@ class z2AZ : z9AZ
     /// </summary>
     /// <param name="x">A JSONTokener</param>
     /// <exception cref="ViewerException">If there is a syntax error.</exception>
-    public z2AZ(z8AZ x)
+    public z2AZ(JSONParser x)
         : base(2)
     {
-        xcsdQ = new OZList<z9AZ>();
+        xcsdQ = new OZList<JSONValue>();
         // The first Xbrcq call here consumes the opening bracket; the second checks for an empty
         // array, and X9qcq steps back when it is not empty.
         if (x.Xbrcq() != '[')
@@ -73,9 +73,9 @@ class z2AZ : z9AZ
     /// <param name="index">The index must be between 0 and length() - 1.</param>
     /// <returns>An object value.</returns>
     /// <exception cref="ViewerException">If there is no value for the index.</exception>
-    public z9AZ get(int index)
+    public JSONValue get(int index)
     {
-        z9AZ o = opt(index);
+        JSONValue o = opt(index);
         if (o == null)
         {
             throw new ViewerException("JSONArray[" + index + "] not found.");
@@ -90,7 +90,7 @@ class z2AZ : z9AZ
     /// <returns>true if the value at the index is null, or if there is no value.</returns>
     public bool isNull(int index)
     {
-        z9AZ o = opt(index);
+        JSONValue o = opt(index);
         return o == null || o.getType() == 0;
     }
 
@@ -108,7 +108,7 @@ class z2AZ : z9AZ
     /// </summary>
     /// <param name="index">The index must be between 0 and length() - 1.</param>
     /// <returns>An object value, or null if there is no object at that index or it is out of index</returns>
-    public z9AZ opt(int index)
+    public JSONValue opt(int index)
     {
         // Out-of-range indexes, including negative ones, give null rather than throwing.
         return (index < 0 || index >= X46bq()) ? null : xcsdQ.get(index);
@@ -139,7 +139,7 @@ class z2AZ : z9AZ
                 sb.writeChar(',');
             }
             commanate = true;
-            z9AZ e = xcsdQ.get(i);
+            JSONValue e = xcsdQ.get(i);
             sb.write(e.stringify());
         }
         sb.writeChar(']');
@@ -159,7 +159,7 @@ class z2AZ : z9AZ
 
         if (aryTokens.Length <= index)  // last token is Index. 
         {
-            z9AZ ti = new JsonStringValue(strValue);
+            JSONValue ti = new JsonStringValue(strValue);
             if ((xcsdQ.length() > nArrIndex))
             {
                 xcsdQ.set(nArrIndex, ti);
@@ -173,7 +173,7 @@ class z2AZ : z9AZ
         {
             if ((xcsdQ.length() > nArrIndex))
             {
-                z9AZ ti = xcsdQ.get(nArrIndex);
+                JSONValue ti = xcsdQ.get(nArrIndex);
                 // Type 1 is treated as an object here; any other value at this index is
                 // overwritten.
                 if (ti.getType() != 1)
@@ -185,7 +185,7 @@ class z2AZ : z9AZ
             }
             else
             {
-                z9AZ ti = new JSONObject();
+                JSONValue ti = new JSONObject();
                 xcsdQ.add(ti);
                 (ti as JSONObject).putToken(aryTokens, index, strValue);
             }
@@ -205,7 +205,7 @@ class z2AZ : z9AZ
         {
             for (int i = 0; i < n; ++i)
             {
-                z9AZ si = xcsdQ.GetAt(i);
+                JSONValue si = xcsdQ.GetAt(i);
                 int type = si.getType();
                 if (type == 1)
                 {
@@ -217,7 +217,7 @@ class z2AZ : z9AZ
         {
             for (int i = 0; i < n; ++i)
             {
-                z9AZ si = xcsdQ.GetAt(i);
+                JSONValue si = xcsdQ.GetAt(i);
                 int type = si.getType();
                 if (type == 1)
                 {
@@ -226,7 +226,7 @@ class z2AZ : z9AZ
             }
         }
     }
-    public z9AZ selectSingleVar(string[] aryTokens, int index, int arrIndex)
+    public JSONValue selectSingleVar(string[] aryTokens, int index, int arrIndex)
     {
         if (aryTokens.Length <= index)
             return null;
@@ -238,12 +238,12 @@ class z2AZ : z9AZ
 
         if (aryTokens.Length == index + 1)      // last token
         {
-            z9AZ si = xcsdQ.GetAt(arrIndex);
+            JSONValue si = xcsdQ.GetAt(arrIndex);
             return si;
         }
         else
         {
-            z9AZ si = xcsdQ.GetAt(arrIndex);
+            JSONValue si = xcsdQ.GetAt(arrIndex);
             int type = si.getType();
             if (type == 1)
             {
@@ -257,7 +257,7 @@ class z2AZ : z9AZ
     /// Append an object value. This increases the array's length by one.
     /// </summary>
     /// <param name="child">An object value.</param>
-    public void add(z9AZ child)
+    public void add(JSONValue child)
     {
         xcsdQ.Add(child);
     }

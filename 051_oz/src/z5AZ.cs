@@ -1,7 +1,7 @@
 /// <summary>
 /// A JSON number or other bare literal (type 4), kept as the text it was read or written as.
 /// </summary>
-internal class z5AZ : z9AZ
+internal class z5AZ : JSONValue
 {
     private string value;
 

@@ -276,7 +276,7 @@ class z8mZ
     {
         bool pfnHasNewState = false;
 
-        z9AZ av = pObj.opt("Condition");
+        JSONValue av = pObj.opt("Condition");
 
         if (((av != null) && (av.getType() == 3)))
         {
@@ -405,7 +405,7 @@ class z8mZ
     /// </summary>
     public bool MakeFromJSON(JSONObject pObj)
     {
-        z9AZ attr = pObj.opt("Name");
+        JSONValue attr = pObj.opt("Name");
 
         if (((attr != null) && (attr.getType() == 3)))
         {
@@ -459,11 +459,11 @@ class z8mZ
                         z2AZ cMList = (z2AZ)attr;
                         JSONObject cStateList;
                         int cObjectSize = cMList.X46bq();
-                        z9AZ cObject;
+                        JSONValue cObject;
 
                         for (int i = 0; i < cObjectSize; ++i)
                         {
-                            cObject = ((z9AZ)(cMList.@get(i)));
+                            cObject = ((JSONValue)(cMList.@get(i)));
                             if ((cObject != null) && (cObject.getType() == 1))
                             {
                                 cStateList = (JSONObject)cObject;

@@ -1229,17 +1229,17 @@ public static PathRecord GetSignPath(string strValue, ref string pathData, float
 			// A bad settings block is swallowed here, so the path still comes back, just without
 			// its render options.
 			try {
-				z8AZ pattern = new z8AZ(str_setting);
-				z9AZ vjsonv = pattern.Xdrcq();
+				JSONParser pattern = new JSONParser(str_setting);
+				JSONValue vjsonv = pattern.Xdrcq();
 				if(vjsonv.getType() == 1) {	// if object
 					PathRenderInfo ipath = _zBoxGPath.X8xcq();
 					JSONObject in_json = (JSONObject)vjsonv;
-					z9AZ vrendetyp = in_json.opt("rendertype");
+					JSONValue vrendetyp = in_json.opt("rendertype");
 					if(vrendetyp != null && vrendetyp.getType() == 4) { // if value string
 						ipath.setRenderType(zyuZ._ttoi(vrendetyp.getString()));
 					}
 
-					z9AZ vkeepratio = in_json.opt("keepratio");
+					JSONValue vkeepratio = in_json.opt("keepratio");
 					if(vkeepratio != null && vkeepratio.getType() == 5) {
 						if(((JsonBoolean)vkeepratio).getBoolean()) {
 							// The ratio is stored on the path only when keepratio is true. That is
@@ -1247,12 +1247,12 @@ public static PathRecord GetSignPath(string strValue, ref string pathData, float
 							ipath.setRatio(fRatio);
 						}
 					}
-					z9AZ vpenthick = in_json.opt("penthickness");
+					JSONValue vpenthick = in_json.opt("penthickness");
 					if(vpenthick != null && vpenthick.getType() == 4) { // if value string
 						ipath.setPenThickness(zyuZ._ttoi(vpenthick.getString()));
 					}
 
-					z9AZ vframeinfo = in_json.opt("frameinfo");
+					JSONValue vframeinfo = in_json.opt("frameinfo");
 					if(vframeinfo != null && vframeinfo.getType() == 3) {
 						ipath.setFrameInfo(((JsonStringValue)vframeinfo).getString());
 					}

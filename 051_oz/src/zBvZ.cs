@@ -120,7 +120,7 @@ internal class zBvZ : ReportScriptNode {
       case 'i':
         if (comp is OZBand) return ((OZBand) comp).isAutoSize();
         if (comp is OZBand) return ((OZBand) comp).isAutoSize();
-        if (comp is zdmZ) return ((zdmZ) comp).isAutoSize();
+        if (comp is CrosstabComponent) return ((CrosstabComponent) comp).isAutoSize();
         if (comp is zanZ) return ((zanZ) comp).isAutoSize();
         return ((LabelComponent) comp).isAutoSize();
       case 'm':
@@ -144,7 +144,7 @@ internal class zBvZ : ReportScriptNode {
         if (comp is LabelComponent) {
           // Component types 55 and 87 are read through their own classes before the general
           // caption is used.
-          if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
+          if (comp.getType() == 55) return ((OZComboBox) comp).Xm7q();
           if (comp.getType() == 87) return ((ToggleButtonComponent) comp).Xm7q();
           return ((LabelComponent) comp).getCaption();
         }
@@ -1104,7 +1104,7 @@ internal class zBvZ : ReportScriptNode {
         }
         break;
       case 't':
-        if (comp.getType() == 55) return ((zxmZ) comp).Xm7q();
+        if (comp.getType() == 55) return ((OZComboBox) comp).Xm7q();
         if (comp.getType() == 87) return ((ToggleButtonComponent) comp).Xm7q();
         return ((LabelComponent) comp).getCaption();
       case 'u':
@@ -1114,16 +1114,16 @@ internal class zBvZ : ReportScriptNode {
       case 's':
         switch (zyuZ.charAt_check(attr, 9)) {
         case 'p':
-          return ((zdmZ) comp).XCMq();
+          return ((CrosstabComponent) comp).XCMq();
         case 't':
-          return ((zdmZ) comp).Xm2q();
+          return ((CrosstabComponent) comp).Xm2q();
         case 'g':
-          return ((zdmZ) comp).Xn2q();
+          return ((CrosstabComponent) comp).Xn2q();
         case 'f':
-          // Only zdmZ components are mapped, with codes 0 to 2 named; other codes and components
+          // Only CrosstabComponent components are mapped, with codes 0 to 2 named; other codes and components
           // fall through.
-          if (comp is zdmZ) {
-            d = ((zdmZ) comp).Xc2q();
+          if (comp is CrosstabComponent) {
+            d = ((CrosstabComponent) comp).Xc2q();
             if (d == 0) return "None";
             if (d == 1) return "LastHorzPage";
             if (d == 2) return "AllPage";

@@ -115,7 +115,7 @@ internal class zLrZ
 		{
 			OZCBaseComponent pComp = oCArray.get(i);
 			if( pComp.XQYq() 
-				&& zOrZ.chk_Type(pComp, this.optHwp97) )
+				&& HwpmlPageWriter.chk_Type(pComp, this.optHwp97) )
 			{
 				// Only dynamic type 7 components can belong to a table. Everything else goes
 				// straight into the output list.
@@ -132,10 +132,10 @@ internal class zLrZ
 				if( pTable != null && this.optHwp97.GetSaveAsTable() )
 				{
 					OZTableCellInfo curTable = new OZTableCellInfo(pTable);
-					zOrZ.setTableInit(pTableArray, oSortedComp, page, curTable, (LabelComponent) pComp);
+					HwpmlPageWriter.setTableInit(pTableArray, oSortedComp, page, curTable, (LabelComponent) pComp);
 					// Components that chk_TableCell accepts are written later inside their table,
 					// so they are not added again here.
-					if( zOrZ.chk_TableCell(pOneComp) == false ) {
+					if( HwpmlPageWriter.chk_TableCell(pOneComp) == false ) {
 						oSortedComp.add(pComp);
 					}
 				}
@@ -146,7 +146,7 @@ internal class zLrZ
 		}
 		// Must run after the loop, once every cell of every table has been collected into
 		// pTableArray.
-		zOrZ.mergeTable(pTableArray, oSortedComp);
+		HwpmlPageWriter.mergeTable(pTableArray, oSortedComp);
 		
 		this.xnJcQ = 0;
 
@@ -600,7 +600,7 @@ internal class zLrZ
 		strAppend = " LINECOLOR=";
 		if( noLine == false && pOneComp.isNoFrame() == false )
 		{
-			int uColor = zOrZ.s_getBorderColor(pOneComp);
+			int uColor = HwpmlPageWriter.s_getBorderColor(pOneComp);
 			int color = convertColor(uColor);
 			strAppend += Convertor.IntToString(color);
 		}
@@ -805,7 +805,7 @@ internal class zLrZ
 		strAppend = " LINECOLOR=";
 		if( noLine == false && pOneComp.isNoFrame() == false )
 		{
-			int uColor = zOrZ.s_getBorderColor(pOneComp);
+			int uColor = HwpmlPageWriter.s_getBorderColor(pOneComp);
 			int color = convertColor(uColor);
 			strAppend += Convertor.IntToString(color);
 		}
@@ -1210,7 +1210,7 @@ internal class zLrZ
 		strAppend += Convertor.IntToString(ySize);
 		
 		strAppend += " LINECOLOR=";
-		int uColor = zOrZ.s_getBorderColor(pOneLine);
+		int uColor = HwpmlPageWriter.s_getBorderColor(pOneLine);
 		int color = convertColor(uColor);
 		strAppend += Convertor.IntToString(color);
 		strAppend += " LINETHICK=";
@@ -2108,7 +2108,7 @@ internal class zLrZ
 	/// </summary>
 	private int paintImage( OZCBaseComponent comp )
 	{
-		byte[] byteBuf = zOrZ.s_paintImage(comp, optHwp97.GetImageDpi());
+		byte[] byteBuf = HwpmlPageWriter.s_paintImage(comp, optHwp97.GetImageDpi());
 		string encStr = imgEncCopy(byteBuf, byteBuf.Length);
 		return imageList.AddBase64(encStr, "jpg");
 	}
@@ -2147,8 +2147,8 @@ internal class zLrZ
 	private void paintInputControl( OZCBaseComponent comp )
 	{
 		// The decoration is a 12x12 image at the component's origin.
-		zOrZ.PaintInputControlArgs args = new zOrZ.PaintInputControlArgs(0,0,12,12);
-		byte[] byteBuf = zOrZ.s_paintInputControl(comp, args, optHwp97.GetImageDpi());
+		HwpmlPageWriter.PaintInputControlArgs args = new HwpmlPageWriter.PaintInputControlArgs(0,0,12,12);
+		byte[] byteBuf = HwpmlPageWriter.s_paintInputControl(comp, args, optHwp97.GetImageDpi());
 		if( byteBuf == null )
 			return;
 		string encStr = imgEncCopy(byteBuf, byteBuf.Length);
@@ -2434,7 +2434,7 @@ internal class zLrZ
 		pTable.X5Zq();
 		zbjZ myRect = new zbjZ(); 
 		
-		OZList<OZList<LabelComponent>> oSortArray = zOrZ.makeTableMetrics(pTable, myRect);
+		OZList<OZList<LabelComponent>> oSortArray = HwpmlPageWriter.makeTableMetrics(pTable, myRect);
 		if( oSortArray == null ) {
 			return;
 		}
@@ -2490,7 +2490,7 @@ internal class zLrZ
 						if( widthArr == null ) {
 							widthArr = new zWuZ();
 							heightArr = new zWuZ();
-							zOrZ.getTableMetricsSize(pTable, oSortArray, widthArr, heightArr);
+							HwpmlPageWriter.getTableMetricsSize(pTable, oSortArray, widthArr, heightArr);
 						}
 						
 						double totalX = 0.0;
@@ -2620,7 +2620,7 @@ internal class zLrZ
 		  						makeHtmlText(pOneComp, page);
 		  					else {
 		  						string strText2 = "";
-		  						if (zOrZ.chk_TableCell(pOneComp))
+		  						if (HwpmlPageWriter.chk_TableCell(pOneComp))
 		  						{
 		  							strText2 = pOneComp.getLinesToString(pDC);
 		  							if (pOneComp.Xhebq() != 1 && pOneComp.Xhebq() != 3
@@ -2748,12 +2748,12 @@ internal class zLrZ
   		else if( type == 55 ) {
   			if( ((zUmZ) pOne).X4ebq() == false )
   			{
-  				if( ((zxmZ) pOne).Xi7q() == 2
+  				if( ((OZComboBox) pOne).Xi7q() == 2
   					&& pOne.getHorzAlign() == 2 )
   				{
   					rPadding += 12;
   				}
-  				else if( ((zxmZ) pOne).Xi7q() == 1
+  				else if( ((OZComboBox) pOne).Xi7q() == 1
   					&& pOne.getHorzAlign() == 1 )
   				{
   					lPadding += 12;

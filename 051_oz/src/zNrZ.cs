@@ -844,7 +844,7 @@ internal class zNrZ : IDisposable {
 
         TextBuilder bodyBuffer = new TextBuilder();
 
-        zOrZ converter = new zOrZ(page, bodyBuffer, opt, fileList, pMapBookMark, idMap1, idMap2,
+        HwpmlPageWriter converter = new HwpmlPageWriter(page, bodyBuffer, opt, fileList, pMapBookMark, idMap1, idMap2,
                           binData, itemList1, pHwpVal, mainFrame, idMap3, itemList2, idMap4,
                           itemList3, reportInfo, firstPage, lastOfDocument, converterState, isChangePaperSize);
 

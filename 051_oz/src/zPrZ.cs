@@ -52,7 +52,7 @@ internal class zPrZ
         {
             OZCBaseComponent o = list.get(i);
             // Components left out of this export, or rejected by the options, are not written.
-            if (!o.XQYq() || !zOrZ.chk_Type(o, opt))
+            if (!o.XQYq() || !HwpmlPageWriter.chk_Type(o, opt))
                 continue;
             writeComponent(pDC, o);
         }
@@ -118,7 +118,7 @@ internal class zPrZ
         }
         else
         {
-            writer.setShapeLineColor(convertColor(zOrZ.s_getBorderColor(label)));
+            writer.setShapeLineColor(convertColor(HwpmlPageWriter.s_getBorderColor(label)));
             writer.setShapeLineThickness(label.getBorderTop().XGCq() * PointToMillimetre);
         }
         if (!label.isTransparent())
@@ -204,7 +204,7 @@ internal class zPrZ
         byte[] image;
         try
         {
-            image = zOrZ.s_paintImage(comp, opt.GetImageDpi());
+            image = HwpmlPageWriter.s_paintImage(comp, opt.GetImageDpi());
         }
         catch (System.Exception)
         {

@@ -59,7 +59,7 @@ internal class zViZ : CompSelectionTracker
                 control = new zrnZ((OZTextBoxComponent)m_comp, pParentWnd, rect);
                 break;
             case 55:
-                control = new zonZ((zxmZ)m_comp, pParentWnd, rect);
+                control = new zonZ((OZComboBox)m_comp, pParentWnd, rect);
                 break;
             case 60:
                 control = new zunZ((OZParamSpinEditController)m_comp, pParentWnd, rect);
@@ -159,7 +159,7 @@ internal class zViZ : CompSelectionTracker
         else if (control is zonZ)
         {
             zonZ combo = (zonZ)control;
-            int index = ((zxmZ)m_comp).Xo7q();
+            int index = ((OZComboBox)m_comp).Xo7q();
             if (combo.getItemCount() > index)
             {
                 combo.XFobq();

@@ -61,7 +61,7 @@ internal class zZyZ {
 		// Tables go straight to element; other blocks reset current to element so one block's font
 		// and style wrappers never enclose the next block.
 		for (int i = 0; i < region.GetCount(); i = i + 1) {
-			zczZ block = region.GetBlock(i);
+			FlowBlock block = region.GetBlock(i);
 			if (block is zezZ) {
 				zZyZ.ProcessTable((zezZ)((object)block), rootRegion, element, bAlwaysFontTag);
 			}
@@ -257,7 +257,7 @@ internal class zZyZ {
 		parent.XWncq().push(element);
 	}
 
-	public static object GetFontAttribute(zczZ block, int fontAttribute) {
+	public static object GetFontAttribute(FlowBlock block, int fontAttribute) {
 		object result = null;
 		switch (fontAttribute) {
 		case 1:
@@ -291,12 +291,12 @@ internal class zZyZ {
 		return result;
 	}
 
-	public static bool CompareFont(zjzZ region, zczZ block, int fontAttribute, bool bAlwaysFontTag) {
+	public static bool CompareFont(zjzZ region, FlowBlock block, int fontAttribute, bool bAlwaysFontTag) {
 		// Always false when bAlwaysFontTag is set, so every attribute is written out.
 		return !bAlwaysFontTag && zZyZ.GetFontAttribute(region, fontAttribute).Equals(zZyZ.GetFontAttribute(block, fontAttribute));
 	}
 
-	public static TagElement ApplyFontStyle(TagElement childElement, zjzZ region, zczZ block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
+	public static TagElement ApplyFontStyle(TagElement childElement, zjzZ region, FlowBlock block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
 		TagElement result;
 		if (!zZyZ.CompareFont(region, block, fontAttribute, bAlwaysFontTag)) {
 			// A differing boolean attribute whose block value prints as "False" adds no tag; it

@@ -42,7 +42,7 @@ class zbuZ
             // Components rejected by XXYq or chk_Type are not exported at all.
             if (!oneComp.XXYq()) continue;
 
-            if (!zOrZ.chk_Type(oneComp, m_optPpt))
+            if (!HwpmlPageWriter.chk_Type(oneComp, m_optPpt))
                 continue;
 
             // Only dynamic type 7 can be a table cell. Every other component goes straight into
@@ -62,9 +62,9 @@ class zbuZ
             // own unless chk_TableCell2 claims it for the table.
             if (pColSpan != null && m_optPpt.GetSaveAsTable())
             {
-                zOrZ.setTableInit(TableManager, sortList, page, pColSpan, (LabelComponent)oneComp);
+                HwpmlPageWriter.setTableInit(TableManager, sortList, page, pColSpan, (LabelComponent)oneComp);
 
-                if (!zOrZ.chk_TableCell2(uiphtml_chk))
+                if (!HwpmlPageWriter.chk_TableCell2(uiphtml_chk))
                 {
                     sortList.add(oneComp);
                 }
@@ -77,7 +77,7 @@ class zbuZ
 
         // mergeTable must run after every component is seen, because a table is only complete once
         // all its cells are registered.
-        zOrZ.mergeTable(TableManager, sortList);
+        HwpmlPageWriter.mergeTable(TableManager, sortList);
 
         // m_nCompIndex counts the written components from 1 for this page.
         m_nCompIndex = 0;
@@ -1032,7 +1032,7 @@ class zbuZ
     //            
     private byte[] paintImage(OZCBaseComponent comp)
     {
-        byte[] pData = zOrZ.s_paintImage(comp, m_optPpt.GetImageDpi());
+        byte[] pData = HwpmlPageWriter.s_paintImage(comp, m_optPpt.GetImageDpi());
         return pData;
     }
 
@@ -1040,8 +1040,8 @@ class zbuZ
     {
         // The control image is a fixed 12x12 box. Its offset inside the component is reported back
         // through pArg.
-        zOrZ.PaintInputControlArgs pArg = new zOrZ.PaintInputControlArgs(0, 0, 12, 12);
-        byte[] pData = zOrZ.s_paintInputControl(comp, pArg, m_optPpt.GetImageDpi());
+        HwpmlPageWriter.PaintInputControlArgs pArg = new HwpmlPageWriter.PaintInputControlArgs(0, 0, 12, 12);
+        byte[] pData = HwpmlPageWriter.s_paintInputControl(comp, pArg, m_optPpt.GetImageDpi());
 
         int x, y, width, height;
         x = (int)((comp.getLeft() + pArg.xPos) * 1000);
@@ -1109,7 +1109,7 @@ class zbuZ
                 lineWidth = (float)zyuZ.__min(lineWidth, oneComp.getBorderBottom().XGCq());
                 lineWidth = (float)zyuZ.__min(lineWidth, oneComp.getBorderLeft().XGCq());
                 m_ppt.SimpleShape_setLineWidth(shape, lineWidth);
-                int lineColor = zOrZ.s_getBorderColor(oneComp);
+                int lineColor = HwpmlPageWriter.s_getBorderColor(oneComp);
                 m_ppt.SimpleShape_setLineColor(shape, zyuZ.GetRValue(lineColor), zyuZ.GetGValue(lineColor), zyuZ.GetBValue(lineColor));
             }
             else
@@ -1236,11 +1236,11 @@ class zbuZ
         }
         else if (55 == pType && !((zUmZ)oneComp).X4ebq())
         {
-            if (((zxmZ)oneComp).Xi7q() == 2 && oneComp.getHorzAlign() == 2)
+            if (((OZComboBox)oneComp).Xi7q() == 2 && oneComp.getHorzAlign() == 2)
             {
                 m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq() + 12.0));
             }
-            else if (((zxmZ)oneComp).Xi7q() == 1 && oneComp.getHorzAlign() == 1)
+            else if (((OZComboBox)oneComp).Xi7q() == 1 && oneComp.getHorzAlign() == 1)
             {
                 m_ppt.TextBox_setMarginLeft(shape, zyuZ.UNIT_ROUND(oneComp.Xcebq() + 12.0));
                 m_ppt.TextBox_setMarginRight(shape, zyuZ.UNIT_ROUND(oneComp.Xdebq()));
@@ -1658,7 +1658,7 @@ class zbuZ
         // makeTableMetrics fills tableRect and returns a row-by-column grid of cell references. A
         // spanned cell appears in every grid slot it covers, so equal references mean "same cell".
         // A null grid means there is nothing to draw.
-        OZList<OZList<LabelComponent>> cellGrid = zOrZ.makeTableMetrics(pTable, tableRect);
+        OZList<OZList<LabelComponent>> cellGrid = HwpmlPageWriter.makeTableMetrics(pTable, tableRect);
         if (cellGrid == null)
         {
             return;
@@ -1685,7 +1685,7 @@ class zbuZ
         int nRow = pTable.xSMbQ;
         zWuZ rowHeights = new zWuZ();
         zWuZ colWidths = new zWuZ();
-        zOrZ.getTableMetricsSize(pTable, cellGrid, colWidths, rowHeights);
+        HwpmlPageWriter.getTableMetricsSize(pTable, cellGrid, colWidths, rowHeights);
 
         // Each null grid slot needs its own placeholder cell. It is counted here so that
         // Table_create reserves enough cells for both real and placeholder cells.
@@ -1741,7 +1741,7 @@ class zbuZ
                     }
                 }
 
-                bool isTableCell = zOrZ.chk_TableCell2(pCell);
+                bool isTableCell = HwpmlPageWriter.chk_TableCell2(pCell);
                 // HTML content (Xtcbq 8) is only rendered for real table cells. Any other cell is
                 // written as a label, and its caption stays empty unless chk_TableCell2 accepts
                 // it.

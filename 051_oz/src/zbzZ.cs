@@ -23,7 +23,7 @@ internal class zbzZ
     private class Item
     {
         public int kind;
-        public zczZ block;
+        public FlowBlock block;
         public string text;
     }
 
@@ -433,7 +433,7 @@ internal class zbzZ
     /// The left padding of the regions around block; with firstLine, the text indent of each
     /// region whose first line this is, too.
     /// </summary>
-    private double Indent(zczZ block, bool firstLine)
+    private double Indent(FlowBlock block, bool firstLine)
     {
         double indent = 0;
         for (zjzZ r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
@@ -447,7 +447,7 @@ internal class zbzZ
         return indent;
     }
 
-    private double RightIndent(zczZ block)
+    private double RightIndent(FlowBlock block)
     {
         double indent = 0;
         for (zjzZ r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
@@ -545,7 +545,7 @@ internal class zbzZ
         Dictionary<zjzZ, zjzZ> copies = new Dictionary<zjzZ, zjzZ>();
         zjzZ root = (zjzZ)document.Clone();
         copies[document] = root;
-        zczZ lastSource = null;
+        FlowBlock lastSource = null;
         znzZ lastText = null;
         for (int k = 0; k < pagePieces.GetCount(); k++)
         {
@@ -619,7 +619,7 @@ internal class zbzZ
     {
         for (int k = 0; k < region.GetCount(); k++)
         {
-            zczZ block = region.GetBlock(k);
+            FlowBlock block = region.GetBlock(k);
             if (block is zjzZ)
             {
                 Collect((zjzZ)block);

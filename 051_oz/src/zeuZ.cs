@@ -38,7 +38,7 @@ internal class zeuZ : IPaintDelegate
 
 	private JavaMap<string, string> defsMap = null;
 
-	private zInZ canvasSize = null;
+	private IntSize canvasSize = null;
 
 	private OZList<string> pageBodies = new OZList<string>();
 
@@ -206,7 +206,7 @@ internal class zeuZ : IPaintDelegate
 					// isStarting stops that page from being added a second time below.
 					if (canvasSize == null)
 					{
-						canvasSize = new zInZ(curHeight + (horizontalGap * 2), curWidth + (verticalGap * 2));
+						canvasSize = new IntSize(curHeight + (horizontalGap * 2), curWidth + (verticalGap * 2));
 						isStarting = true;
 					}
 					@group = somePage.IsSplitByPage(512, splitName, CurFileGroup);
@@ -223,7 +223,7 @@ internal class zeuZ : IPaintDelegate
 							{
 								// 탭을 스위치로 바꿀때 마다 파일을 생성 하도록 변경
 								writeFile(fileName);
-								canvasSize = new zInZ(curHeight + (horizontalGap * 2), curWidth + (verticalGap * 2));
+								canvasSize = new IntSize(curHeight + (horizontalGap * 2), curWidth + (verticalGap * 2));
 								isStarting = true;
 							}
 							string strFileName = somePage.GetExportFileName(@group, htFileNameCounter, fileDir, 512);
@@ -269,7 +269,7 @@ internal class zeuZ : IPaintDelegate
 		root = root + (zyuZ._toString<int>(canvasSize.xHibQ));
 		root = root + ("\">\n");
 		sb.write(root);
-		zInZ dim = new zInZ(canvasSize.xGibQ, canvasSize.xHibQ);
+		IntSize dim = new IntSize(canvasSize.xGibQ, canvasSize.xHibQ);
 		// The written canvas is cleared; after a group switch the caller starts the next one.
 		canvasSize = null;
 		sb.write("<defs>\n");
@@ -422,7 +422,7 @@ internal class zeuZ : IPaintDelegate
 		{
 			// In single-page mode every page is written to its own file immediately, with a canvas
 			// exactly the size of that page.
-			canvasSize = new zInZ(nWidth, nHeight);
+			canvasSize = new IntSize(nWidth, nHeight);
 			pageBodies.Add(root.XJnq());
 			writeFile(file);
 		}
@@ -487,7 +487,7 @@ internal class zeuZ : IPaintDelegate
 
 	private byte[] paintImage(OZCBaseComponent comp, bool bNoFrame, ref string fileName)
 	{
-		return zOrZ.s_paintImage(comp, svgOpt.GetImageDpi(), false, bNoFrame);
+		return HwpmlPageWriter.s_paintImage(comp, svgOpt.GetImageDpi(), false, bNoFrame);
 	}
 
 	private BufferedImage getPicture(byte[] data)

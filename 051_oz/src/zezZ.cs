@@ -2,7 +2,7 @@
 /// Table element holding rows plus frame, rules, borders, colours, spacing and size, all kept as
 /// the integer codes that HtmlAttributeConverter converts to and from attribute text.
 /// </summary>
-internal class zezZ : zczZ
+internal class zezZ : FlowBlock
     {
         private double borderWidth = 0;
         private int borderColor = zyuZ.RGB(0, 0, 0);
@@ -37,7 +37,7 @@ internal class zezZ : zczZ
         /// not copied, so the clone starts with no rows. A new field must also be added here, or
         /// clones lose it.
         /// </summary>
-        public override zczZ Clone()
+        public override FlowBlock Clone()
         {
             zezZ tc = new zezZ(Xgkcq());
             tc.CopyFrom(this);

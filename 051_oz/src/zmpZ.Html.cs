@@ -226,7 +226,7 @@ internal class zmpZ : zqpZ
         }
         else
         {
-            caption = zOrZ.s_getCaption(comp);
+            caption = HwpmlPageWriter.s_getCaption(comp);
         }
         caption = caption ?? "";
         if (caption.Length > 32767)

@@ -81,7 +81,7 @@ internal class znuZ
             }
             else
             {
-                cell.text = zOrZ.s_getCaption(label);
+                cell.text = HwpmlPageWriter.s_getCaption(label);
             }
             cells.Add(cell);
         }

@@ -11,7 +11,7 @@ using System.Windows.Input;
 /// </summary>
 class zonZ :  JComboBox, zpnZ
 {
-    private zxmZ component;
+    private OZComboBox component;
     private OZCViewerReportView reportView;
     private FillBrush reserved;
     /// <summary>
@@ -35,7 +35,7 @@ class zonZ :  JComboBox, zpnZ
 
     private bool notifySelection = true;
 
-    public zonZ(zxmZ aComp, OZCViewerReportView pWnd, IntRect rect)
+    public zonZ(OZComboBox aComp, OZCViewerReportView pWnd, IntRect rect)
         : base(true)
     {
         component = aComp;

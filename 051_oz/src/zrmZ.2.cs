@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Media.Media3D;
 
-internal class zrmZ : zdmZ
+internal class zrmZ : CrosstabComponent
 {
     public zrmZ(OZContainer p) : base(p)
     {
@@ -16,7 +16,7 @@ internal class zrmZ : zdmZ
         x6LbQ = true;
     }
 
-    public zrmZ(zrmZ comp, OZContainer p) : base((zdmZ)comp, p)
+    public zrmZ(zrmZ comp, OZContainer p) : base((CrosstabComponent)comp, p)
     {
     }
 

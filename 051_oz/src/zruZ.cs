@@ -214,16 +214,16 @@ internal class zruZ
         {
             OZCBaseComponent o = comps.get(i);
             // Components left out of the Word export, or rejected by the options, are not written.
-            if (!o.XNYq() || !zOrZ.chk_Type(o, opt))
+            if (!o.XNYq() || !HwpmlPageWriter.chk_Type(o, opt))
                 continue;
             LabelComponent cell = o as LabelComponent;
             if (asTable && cell != null && cell.XVbbq() != null)
-                zOrZ.setTableInit(tables, list, page, new OZTableCellInfo(cell.XVbbq()), cell);
+                HwpmlPageWriter.setTableInit(tables, list, page, new OZTableCellInfo(cell.XVbbq()), cell);
             else
                 list.add(o);
         }
         // Puts the tables (type 56) made of the cells into the list.
-        zOrZ.mergeTable(tables, list);
+        HwpmlPageWriter.mergeTable(tables, list);
 
         bool headerFooter = opt.GetSavetoHeaderFooter();
         bool gather = headerFooter && gatherHeaderFooter;
@@ -340,7 +340,7 @@ internal class zruZ
 
         string attributes = label.isNoFrame()
             ? "stroked=\"f\""
-            : "strokecolor=\"#" + hex(zOrZ.s_getBorderColor(label)) + "\" strokeweight=\"" + pt(label.getBorderTop().XGCq()) + "\"";
+            : "strokecolor=\"#" + hex(HwpmlPageWriter.s_getBorderColor(label)) + "\" strokeweight=\"" + pt(label.getBorderTop().XGCq()) + "\"";
         attributes += label.isTransparent() ? " filled=\"f\"" : " fillcolor=\"#" + hex(label.getFillColor()) + "\"";
         // The label's codes (1 top, 0 centre, 2 bottom) as the text box's anchor.
         string anchor = label.getVertAlign() == 1 ? "top" : label.getVertAlign() == 2 ? "bottom" : "middle";
@@ -361,7 +361,7 @@ internal class zruZ
     {
         if (label.Xtcbq() == 8)
             return label.getLinesToString(getDrawer());
-        return zOrZ.s_getCaption(label);
+        return HwpmlPageWriter.s_getCaption(label);
     }
 
     private zzhZ getDrawer()
@@ -533,14 +533,14 @@ internal class zruZ
     private void writeTable(TextBuilder w, OZExportTable table, bool onPage)
     {
         zbjZ bound = new zbjZ();
-        OZList<OZList<LabelComponent>> grid = zOrZ.makeTableMetrics(table, bound);
+        OZList<OZList<LabelComponent>> grid = HwpmlPageWriter.makeTableMetrics(table, bound);
         if (grid == null)
             return;
         int rows = table.xSMbQ;
         int columns = table.xTMbQ;
         zWuZ widths = new zWuZ();
         zWuZ heights = new zWuZ();
-        zOrZ.getTableMetricsSize(table, grid, widths, heights);
+        HwpmlPageWriter.getTableMetricsSize(table, grid, widths, heights);
 
         beginShape(w, "rect", bound.left, topOf(bound.top, onPage), bound.right - bound.left, bound.bottom - bound.top,
             zIndex, onPage, null, "stroked=\"f\" filled=\"f\"");
@@ -684,7 +684,7 @@ internal class zruZ
         byte[] image;
         try
         {
-            image = zOrZ.s_paintImage(comp, opt.GetImageDpi());
+            image = HwpmlPageWriter.s_paintImage(comp, opt.GetImageDpi());
         }
         catch (System.Exception)
         {

@@ -88,7 +88,7 @@ class ztsZ : IDisposable {
 		int cv_size = cv.size();
 		for (int i = 0; i < cv_size; i++) {
 			comp = cv.@get(i);
-			if (comp.XTYq() && !(comp.getWidth() < 0.0) && !(comp.getHeight() < 0.0) && !(comp.getLeft() + comp.getWidth() - l_margin < 0.0) && !(comp.getTop() + comp.getHeight() - t_margin < 0.0) && zOrZ.chk_Type(comp, mhtOption)) {
+			if (comp.XTYq() && !(comp.getWidth() < 0.0) && !(comp.getHeight() < 0.0) && !(comp.getLeft() + comp.getWidth() - l_margin < 0.0) && !(comp.getTop() + comp.getHeight() - t_margin < 0.0) && HwpmlPageWriter.chk_Type(comp, mhtOption)) {
 				zrsZ cr = new zrsZ(comp);
 				compRangeCount++;
 				c++;
@@ -147,7 +147,7 @@ class ztsZ : IDisposable {
 		int row_pos = -1,row=-1;
         for (int vecSize = cv.size(), i = 0; i < vecSize; i++) {
             comp = cv.@get(i);
-            if (comp.XTYq() && !(comp.getWidth() < 0.0) && !(comp.getHeight() < 0.0) && !(comp.getLeft() + comp.getWidth() - l_margin < 0.0) && !(comp.getTop() + comp.getHeight() - t_margin < 0.0) && zOrZ.chk_Type(comp, mhtOption)) {
+            if (comp.XTYq() && !(comp.getWidth() < 0.0) && !(comp.getHeight() < 0.0) && !(comp.getLeft() + comp.getWidth() - l_margin < 0.0) && !(comp.getTop() + comp.getHeight() - t_margin < 0.0) && HwpmlPageWriter.chk_Type(comp, mhtOption)) {
 				row_pos = (int)comp.getTop();
 				row = (int)comp.getHeight();
 				if (map.containsKey(row_pos) == false) {
@@ -1140,7 +1140,7 @@ class ztsZ : IDisposable {
 								}else {
 									bool is_all_paint_mode = (dynType == 7 && pcomp.Xtcbq() == 1);
 									if (pcomp.getType() == 55) {
-										string style = ((zxmZ) pcomp).getCaption();
+										string style = ((OZComboBox) pcomp).getCaption();
 										style = style.Replace("\r\n", "\n");
 
 										string strRtn = "";
@@ -1435,7 +1435,7 @@ class ztsZ : IDisposable {
 		string fileName = string.Format("{0}\\image{1:D3}.jpg", saveDir, ViewerContext.XkSbq().xAedQ);
 		ViewerContext.XkSbq().xAedQ++;
 		refFileName = fileName;
-		byte[] cuby = zOrZ.s_paintImage(comp, mhtOption.GetImageDpi(), false,false); // to jpg
+		byte[] cuby = HwpmlPageWriter.s_paintImage(comp, mhtOption.GetImageDpi(), false,false); // to jpg
 		return cuby;
 	}
 	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, zrsZ pComp) {

@@ -172,8 +172,8 @@ internal class zvwZ:ReportScriptNode {
 						((OZBand)comp).setAutoSize(bflag);
 					}else if(  comp is OZBand){
 						((OZBand)comp).setAutoSize(bflag);
-					}else if(  comp is zdmZ){
-						((zdmZ)comp).setAutoSize(bflag);
+					}else if(  comp is CrosstabComponent){
+						((CrosstabComponent)comp).setAutoSize(bflag);
 					}else if(  comp is zanZ){
 						((zanZ)comp).setAutoSize(bflag);
 					}else{
@@ -249,7 +249,7 @@ internal class zvwZ:ReportScriptNode {
 					// components take it as their caption.
 					if(  comp is LabelComponent  ){
 						if( comp.getType()==55){
-							((zxmZ)comp).setItems(JavaStringMethods.toString(value));
+							((OZComboBox)comp).setItems(JavaStringMethods.toString(value));
 						}		
 						else if( comp.getType()==87){
 							((ToggleButtonComponent)comp).setItems(JavaStringMethods.toString(value));
@@ -1217,18 +1217,18 @@ internal class zvwZ:ReportScriptNode {
 					// letter not listed falls through to the generic store.
 					switch(JavaStringMethods.charAt(value,0)){
 					case 'A':
-						if(  comp is zomZ ){
-							((zomZ)comp).setToType( 31);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setToType( 31);
 						}
 						return;
 					case 'P':
-						if(  comp is zomZ ){
-							((zomZ)comp).setToType( 32);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setToType( 32);
 						}
 						return;
 					case 'S':
-						if(  comp is zomZ ){
-							((zomZ)comp).setToType( 33);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setToType( 33);
 						}
 						return;
 					}
@@ -1236,18 +1236,18 @@ internal class zvwZ:ReportScriptNode {
 				case 'b':
 					switch(JavaStringMethods.charAt(value,0)){
 					case 'S':
-						if(  comp is zomZ ){
-							((zomZ)comp).setPrBarType( 51);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setPrBarType( 51);
 						}
 						return;
 					case 'U':
-						if(  comp is zomZ ){
-							((zomZ)comp).setPrBarType( 52);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setPrBarType( 52);
 						}
 						return;
 					case 'A':
-						if(  comp is zomZ ){
-							((zomZ)comp).setPrBarType( 53);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setPrBarType( 53);
 						}
 						return;
 					}
@@ -1255,13 +1255,13 @@ internal class zvwZ:ReportScriptNode {
 				case 'd':
 					switch(JavaStringMethods.charAt(value,0)){
 					case 'D':
-						if(  comp is zomZ ){
-							((zomZ)comp).setWeekDisplayType( 141);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setWeekDisplayType( 141);
 						}
 						return;
 					case 'O':
-						if(  comp is zomZ ){
-							((zomZ)comp).setWeekDisplayType( 142);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setWeekDisplayType( 142);
 						}
 						return;
 					}
@@ -1269,13 +1269,13 @@ internal class zvwZ:ReportScriptNode {
 				case 't':
 					switch(zyuZ.charAt_check(attr,6)){
 					case 's':
-						if(  comp is zomZ ){
+						if(  comp is OZGanttComponent ){
 							switch(JavaStringMethods.charAt(value,0)){
-							case 'A': ((zomZ)comp).setFromType(  21);
+							case 'A': ((OZGanttComponent)comp).setFromType(  21);
 								break;
-							case 'P': ((zomZ)comp).setFromType(  22);
+							case 'P': ((OZGanttComponent)comp).setFromType(  22);
 								break;
-							case 'S': ((zomZ)comp).setFromType(  23);
+							case 'S': ((OZGanttComponent)comp).setFromType(  23);
 								break;
 							default:
 								throw new OZScriptException(line,column,2,  comp.XCYq()+":setattr: \"Gantt_startdate\" Auto/Parameter/Setting is valid -  unknown value: "+value);
@@ -1286,13 +1286,13 @@ internal class zvwZ:ReportScriptNode {
 					case 'w':
 						switch(JavaStringMethods.charAt(value,0)){
 						case 'M':
-							if(  comp is zomZ ){
-								((zomZ)comp).setSundayOrder(102);
+							if(  comp is OZGanttComponent ){
+								((OZGanttComponent)comp).setSundayOrder(102);
 							}
 							return;
 						case 'S':
-							if(  comp is zomZ ){
-								((zomZ)comp).setSundayOrder(101);
+							if(  comp is OZGanttComponent ){
+								((OZGanttComponent)comp).setSundayOrder(101);
 							}
 							return;
 						}
@@ -1300,13 +1300,13 @@ internal class zvwZ:ReportScriptNode {
 					case 'h':
 						switch(JavaStringMethods.charAt(value,0)){
 						case 'H':
-							if(  comp is zomZ ){
-								((zomZ)comp).setPrType( 1);
+							if(  comp is OZGanttComponent ){
+								((OZGanttComponent)comp).setPrType( 1);
 							}
 							return;
 						case 'V':
-							if(  comp is zomZ ){
-								((zomZ)comp).setPrType( 2);
+							if(  comp is OZGanttComponent ){
+								((OZGanttComponent)comp).setPrType( 2);
 							}
 							return;
 						}
@@ -1315,16 +1315,16 @@ internal class zvwZ:ReportScriptNode {
 					break;
 				case 'y':
 					if(JavaStringMethods.charAt(value,0)=='D'){
-						if(  comp is zomZ ){
-							((zomZ)comp).setTodayType( 81);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setTodayType( 81);
 						}
 						return;
 					}
 					break;
 				case 'n':
 					if(JavaStringMethods.charAt(value,0)=='D'){
-						if(  comp is zomZ ){
-							((zomZ)comp).setPlanBarType( 61);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setPlanBarType( 61);
 						}
 						return;
 					}
@@ -1332,28 +1332,28 @@ internal class zvwZ:ReportScriptNode {
 				case 's':
 					switch(JavaStringMethods.charAt(value,0)){
 					case 'Y':
-						if(  comp is zomZ ){
-							((zomZ)comp).setTimeType( 41);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setTimeType( 41);
 						}
 						return;
 					case 'M':
-						if(  comp is zomZ ){
-							((zomZ)comp).setTimeType( 43);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setTimeType( 43);
 						}
 						return;
 					case 'D':
-						if(  comp is zomZ ){
-							((zomZ)comp).setTimeType( 45);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setTimeType( 45);
 						}
 						return;
 					case 'Q':
-						if(  comp is zomZ ){
-							((zomZ)comp).setTimeType( 42);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setTimeType( 42);
 						}
 						return;
 					case 'W':
-						if(  comp is zomZ ){
-							((zomZ)comp).setTimeType( 44);
+						if(  comp is OZGanttComponent ){
+							((OZGanttComponent)comp).setTimeType( 44);
 						}
 						return;
 					}
@@ -2188,7 +2188,7 @@ internal class zvwZ:ReportScriptNode {
 					if(  comp is LabelComponent  ){
 						if( comp.getType()==55
 						){
-							((zxmZ)comp).setItems(value);
+							((OZComboBox)comp).setItems(value);
 						}else if( comp.getType()==87
 						){
 							((ToggleButtonComponent)comp).setItems(value);
@@ -2208,26 +2208,26 @@ internal class zvwZ:ReportScriptNode {
 					switch(zyuZ.charAt_check(attr,9)){ 
 					case 'p':
 						bflag= StrToBool(comp,attr,value,line,column);
-						if(  comp is zdmZ  ){((zdmZ)comp).setFixedPosition(bflag);
+						if(  comp is CrosstabComponent  ){((CrosstabComponent)comp).setFixedPosition(bflag);
 						}
 						return;
 					case 't':
 						bflag= StrToBool(comp,attr,value,line,column);
-						if(  comp is zdmZ  ){((zdmZ)comp).setFixedTitle(bflag);}
+						if(  comp is CrosstabComponent  ){((CrosstabComponent)comp).setFixedTitle(bflag);}
 						return;
 					case 'g':
 						bflag= StrToBool(comp,attr,value,line,column);
-						if(  comp is zdmZ  ){((zdmZ)comp).setListType(bflag);
+						if(  comp is CrosstabComponent  ){((CrosstabComponent)comp).setListType(bflag);
 						}
 						return;
 					case 'f':
-						if(  comp is zdmZ  ){
+						if(  comp is CrosstabComponent  ){
 							if(zyuZ.equalsIgnoreCase(value,"None")){
-								((zdmZ)comp).setFitToRightMargin(0);
+								((CrosstabComponent)comp).setFitToRightMargin(0);
 							}else if(zyuZ.equalsIgnoreCase(value,"LastHorzPage")){
-								((zdmZ)comp).setFitToRightMargin(1);
+								((CrosstabComponent)comp).setFitToRightMargin(1);
 							}else if(zyuZ.equalsIgnoreCase(value,"AllPage")){
-								((zdmZ)comp).setFitToRightMargin(2);
+								((CrosstabComponent)comp).setFitToRightMargin(2);
 							}
 						}
 						return;
@@ -2647,8 +2647,8 @@ internal class zvwZ:ReportScriptNode {
 					return;
 				case 'e':
 					comp.setAttr("SELECTEDIDX",JavaStringMethods.toString(value));
-					if(  comp is zxmZ  ){
-						((zxmZ)comp).Xu7q();
+					if(  comp is OZComboBox  ){
+						((OZComboBox)comp).Xu7q();
 					}else if(  comp is ToggleButtonComponent  ){
 						((ToggleButtonComponent)comp).Xu7q();
 					}

@@ -1,6 +1,6 @@
 using System;
 using TableObject = zezZ;
-using TableParagraph = zczZ;
+using TableParagraph = FlowBlock;
 using CellContent = TextPage;
 using SizeInfo = zVyZ;
 using CellState = zWyZ;

@@ -638,7 +638,7 @@ using System.Drawing.Printing;
         /// rows, and each row is one horizontal page. Rows are separated by XYibq, and pages by
         /// newPageAutoAdd down to the cross-tab's limit bottom.
         /// </summary>
-        private bool setCTPage2(zdmZ ct, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setCTPage2(CrosstabComponent ct, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             OZList<OZList<OZCBaseComponent>> labels = null;
             OZList<OZCBaseComponent> CT_Row = null;
@@ -920,7 +920,7 @@ using System.Drawing.Printing;
         /// Builds a Gantt chart and places it like setTablePage2. genChart holds vertical pages of
         /// horizontal pages of shapes.
         /// </summary>
-        private bool setGanttPage(zomZ gantt, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
+        private bool setGanttPage(OZGanttComponent gantt, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, ref bool pIsHorzPageMasterFixed)
         {
             if (gantt.makeGanttData(xmjbQ.Xikbq(), ozds, gds) == false)
             {

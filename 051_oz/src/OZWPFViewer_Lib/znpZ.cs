@@ -37,7 +37,7 @@ using OZWPFViewer_Lib;
                 if (o_comp.getHeight() < 0) continue;
                 if ((o_comp.getLeft() + o_comp.getWidth() - l_margin) < 0) continue;
                 if ((o_comp.getTop() + o_comp.getHeight() - t_margin) < 0) continue;
-                if (!zOrZ.chk_Type(o_comp, xFbcQ)) continue;
+                if (!HwpmlPageWriter.chk_Type(o_comp, xFbcQ)) continue;
 
                 odd_comp = new ExportSheetCell(o_comp, page, i);
 
@@ -118,7 +118,7 @@ using OZWPFViewer_Lib;
                     if (o_comp.getHeight() < 0) continue;
                     if ((o_comp.getLeft() + o_comp.getWidth() - l_margin) < 0) continue;
                     if ((o_comp.getTop() + o_comp.getHeight() - t_margin) < 0) continue;
-                    if (!zOrZ.chk_Type(o_comp, xFbcQ)) continue;
+                    if (!HwpmlPageWriter.chk_Type(o_comp, xFbcQ)) continue;
 
                     ExportSheetCell odd_comp = new ExportSheetCell(o_comp, page, i);
                     xlccQ.push(odd_comp);

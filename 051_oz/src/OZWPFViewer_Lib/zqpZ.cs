@@ -573,7 +573,7 @@ using OZWPFViewer_Lib;
                 }
                 else
                 {
-                    pszCaption = zOrZ.s_getCaption(comp);
+                    pszCaption = HwpmlPageWriter.s_getCaption(comp);
                 }
 
                 // Long captions are cut to 32767 characters.

@@ -13,7 +13,7 @@ namespace OZWPFViewer_Lib
 		/// <summary>
 		/// Pivot with four arguments. They are pushed in order, so they are popped last-first. The
 		/// first and third arguments may be strings: "x" in any case maps to 1, and any other
-		/// string maps to 0. The call works only when xgbQ.xzcbQ is a zdmZ.
+		/// string maps to 0. The call works only when xgbQ.xzcbQ is a CrosstabComponent.
 		/// </summary>
 		public override void interpret()
 		{
@@ -29,8 +29,8 @@ namespace OZWPFViewer_Lib
 
 			if(vr1 is zwxZ && vr2 is zwxZ && vr3 is zwxZ && vr4 is zwxZ)
 			{
-				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).Pivot(((zwxZ)vr1).intValue(),
+				if(xgbQ.xzcbQ is CrosstabComponent)
+				  ((CrosstabComponent)xgbQ.xzcbQ).Pivot(((zwxZ)vr1).intValue(),
 					((zwxZ)vr2).intValue(),
 					((zwxZ)vr3).intValue(),
 					((zwxZ)vr4).intValue());
@@ -40,8 +40,8 @@ namespace OZWPFViewer_Lib
 			}
 			else if(vr1 is string && vr2 is zwxZ && vr3 is zwxZ && vr4 is zwxZ)
 			{
-				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).Pivot(
+				if(xgbQ.xzcbQ is CrosstabComponent)
+				  ((CrosstabComponent)xgbQ.xzcbQ).Pivot(
 					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0,
 					((zwxZ)vr2).intValue(),
 					((zwxZ)vr3).intValue(),
@@ -52,8 +52,8 @@ namespace OZWPFViewer_Lib
 			}
 			else if(vr1 is zwxZ && vr2 is zwxZ && vr3 is string && vr4 is zwxZ)
 			{
-				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).Pivot(((zwxZ)vr1).intValue(),
+				if(xgbQ.xzcbQ is CrosstabComponent)
+				  ((CrosstabComponent)xgbQ.xzcbQ).Pivot(((zwxZ)vr1).intValue(),
 					((zwxZ)vr2).intValue(),
 					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr3), "x")?1:0,
 					((zwxZ)vr4).intValue());
@@ -63,8 +63,8 @@ namespace OZWPFViewer_Lib
 			}
 			else if(vr1 is string && vr2 is zwxZ && vr3 is string && vr4 is zwxZ)
 			{
-				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).Pivot(
+				if(xgbQ.xzcbQ is CrosstabComponent)
+				  ((CrosstabComponent)xgbQ.xzcbQ).Pivot(
 					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0,
 					((zwxZ)vr2).intValue(),
 					JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr3), "x")?1:0,

@@ -13,7 +13,7 @@ namespace OZWPFViewer_Lib
 		/// <summary>
 		/// removePivot with two arguments, popped last-first. A string first argument maps "x" in
 		/// any case to 1 and anything else to 0. For example, "X" gives 1 and "y" gives 0. The call
-		/// is accepted only when xgbQ.xzcbQ is a zdmZ. A string second argument is an error.
+		/// is accepted only when xgbQ.xzcbQ is a CrosstabComponent. A string second argument is an error.
 		/// </summary>
 		public override void interpret()
 		{
@@ -25,16 +25,16 @@ namespace OZWPFViewer_Lib
 
 			if(vr1 is zwxZ && vr2 is zwxZ)
 			{
-				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).removePivot(((zwxZ)vr1).intValue(), ((zwxZ)vr2).intValue());
+				if(xgbQ.xzcbQ is CrosstabComponent)
+				  ((CrosstabComponent)xgbQ.xzcbQ).removePivot(((zwxZ)vr1).intValue(), ((zwxZ)vr2).intValue());
 				else
 				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
 				return ;
 			}
 			else if(vr1 is string && vr2 is zwxZ)
 			{
-				if(xgbQ.xzcbQ is zdmZ)
-				  ((zdmZ)xgbQ.xzcbQ).removePivot(JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0, ((zwxZ)vr2).intValue());
+				if(xgbQ.xzcbQ is CrosstabComponent)
+				  ((CrosstabComponent)xgbQ.xzcbQ).removePivot(JavaStringMethods.equalsIgnoreCase(JavaStringMethods.toString(vr1), "x")?1:0, ((zwxZ)vr2).intValue());
 				else
 				   throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ + ":removePivot: removePivot can be used only by Crosstab", vr2, null, null);
 				return ;

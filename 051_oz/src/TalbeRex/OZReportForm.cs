@@ -573,8 +573,8 @@ using System.Windows.Media.Effects;
                     case 40:
                         if (!bAddExp)
                         {
-                            ((zdmZ)comp).setUpDataSet(ozds, gds);
-                            ((zdmZ)comp).XdLq();
+                            ((CrosstabComponent)comp).setUpDataSet(ozds, gds);
+                            ((CrosstabComponent)comp).XdLq();
                         }
                         continue;
                     case 41:
@@ -587,8 +587,8 @@ using System.Windows.Media.Effects;
                     case 46:
                         if (!bAddExp)
                         {
-                            ((zomZ)comp).setUpDataSet(ozds, gds);
-                            ((zomZ)comp).XdLq();
+                            ((OZGanttComponent)comp).setUpDataSet(ozds, gds);
+                            ((OZGanttComponent)comp).XdLq();
                         }
                         continue;
                     case 34:

@@ -91,7 +91,7 @@ namespace Enterprise.Tests.Oz
             dataSet.setHCDataSet(report.getSetList("sales"));
 
             // made without its constructor, which reaches the WPF dispatcher
-            var crossTab = (OzEngine::zdmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zdmZ));
+            var crossTab = (OzEngine::CrosstabComponent)FormatterServices.GetUninitializedObject(typeof(OzEngine::CrosstabComponent));
             crossTab.xmKbQ = (OzEngine::OZProperty)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZProperty));
             crossTab.xmjbQ = template;
             crossTab.setAttr("ROWCNT", "1");
@@ -106,7 +106,7 @@ namespace Enterprise.Tests.Oz
             // no band data set: the cross-tab positions its own at the start of group 0
             Assert.True(crossTab.makeCTData(null, null, 0));
 
-            var table = (OZDataTable_Cross)typeof(OzEngine::zdmZ).GetField("xCLbQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(crossTab);
+            var table = (OZDataTable_Cross)typeof(OzEngine::CrosstabComponent).GetField("xCLbQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(crossTab);
             var regions = new OzEngine::OZList<string>();
             table.getkeys(0, regions);
             Assert.Equal(new[] { "West", "East" }, regions);

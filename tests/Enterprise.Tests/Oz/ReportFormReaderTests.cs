@@ -135,7 +135,7 @@ namespace Enterprise.Tests.Oz
             Assert.Equal("balance", table.getDataSourceName());
             Assert.Equal("balance", table.getAttr("DATASETNAME"));
 
-            var crossTab = New<OzEngine::zdmZ>();
+            var crossTab = New<OzEngine::CrosstabComponent>();
             Assert.True(crossTab.setAttr("ODINAME", "deposits"));
             Assert.True(crossTab.setAttr("DATASET", "monthly"));
             Assert.True(crossTab.setAttr("ROWCNT", "2"));

@@ -204,7 +204,7 @@ namespace Enterprise.Tests.Oz
             switch (kind)
             {
                 case "note": type = typeof(OzEngine::zRmZ); code = 45; break;
-                case "crosstab": type = typeof(OzEngine::zdmZ); code = 33; break;
+                case "crosstab": type = typeof(OzEngine::CrosstabComponent); code = 33; break;
                 case "region": type = typeof(OzEngine::T_Component); code = 42; break;
                 case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.zpmZ); code = 47; break;
                 case "table label":

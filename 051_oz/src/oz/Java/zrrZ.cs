@@ -277,7 +277,7 @@ namespace OZ.Java
 			}
 
 			// get a component type
-			if (!zOrZ.chk_Type(hcComp, m_HOpt)) continue;
+			if (!HwpmlPageWriter.chk_Type(hcComp, m_HOpt)) continue;
 
 			htmlValues.xNDcQ++;                         // zIndex increment
 			iType = hcComp.getType();
@@ -417,9 +417,9 @@ namespace OZ.Java
 		strImageFileName = strImageFileName + ".jpg";						// 항상 jpg
 
 		strImageFileName = this.imgPath + strImageFileName;				// image path
-		zOrZ.PaintInputControlArgs chkArgs = new zOrZ.PaintInputControlArgs(0, 0, 12, 12);
+		HwpmlPageWriter.PaintInputControlArgs chkArgs = new HwpmlPageWriter.PaintInputControlArgs(0, 0, 12, 12);
 
-		byte[] buff = zOrZ.s_paintInputControl(comp, chkArgs, m_HOpt.GetImageDpi());
+		byte[] buff = HwpmlPageWriter.s_paintInputControl(comp, chkArgs, m_HOpt.GetImageDpi());
 
 		if (buff != null) {
 
@@ -1247,10 +1247,10 @@ namespace OZ.Java
 			}
 		}
 		else if (arrangeType == 55 && ((zUmZ) one).X4ebq() == false) {
-			if (((zxmZ) one).Xi7q() == 2
+			if (((OZComboBox) one).Xi7q() == 2
 					&& one.getHorzAlign() == 2) {
 				descentBlank = PtToPx(one.Xdebq() + 15);	// 기본크기 15 추가
-			} else if (((zxmZ) one).Xi7q() == 1
+			} else if (((OZComboBox) one).Xi7q() == 1
 					&& one.getHorzAlign() == 1) {
 				ascentBlank = PtToPx(one.Xcebq() + 15);		// 기본크기 15 추가
 			}
@@ -2276,7 +2276,7 @@ namespace OZ.Java
 
 		fileName = this.imgPath + fileName;				// image is painted component
 
-		byte[] buff = zOrZ.s_paintImage(hcComp, m_HOpt.GetImageDpi(), false, false);
+		byte[] buff = HwpmlPageWriter.s_paintImage(hcComp, m_HOpt.GetImageDpi(), false, false);
 
 		page.AddToZipMap(fileName, subDir);
 

@@ -7,8 +7,8 @@ using ClientTemplate = OZReportTemplate;
 using PropVariant = zVvZ;
 using PropInteger = OZWPFViewer_Lib.OZInteger;
 using PropDouble = OZWPFViewer_Lib.OZDouble;
-using JsonValue = z9AZ;
-using JsonTokener = z8AZ;
+using JsonValue = JSONValue;
+using JsonTokener = JSONParser;
 using JsonObject = JSONObject;
 
 using oz.api;

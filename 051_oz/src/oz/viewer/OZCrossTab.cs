@@ -21,7 +21,7 @@ using OZDoublePositive = OZWPFViewer_Lib.OZDouble;
 	using oz.client.util;
 
 	// Cross Tab Type
-	internal partial class zdmZ : OZContainer
+	internal partial class CrosstabComponent : OZContainer
 	{
         //=-------------------------------------------------------------------
         // Crosstab이 생성한 Cell들 중에서 실제로 출력되는 Cell들만 선택한다.

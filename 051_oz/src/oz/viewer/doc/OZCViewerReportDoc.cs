@@ -1091,10 +1091,10 @@ namespace oz.viewer.doc {
 		//====================================================
 		//
 		//***************************************************************************
-		public zInZ GetScreenScrollSize() {
+		public IntSize GetScreenScrollSize() {
 			// Converts m_ScrollSize to screen pixels. The factor zoom * DPI / 7200 equals (zoom /
 			// 100) * (DPI / 72). For example, width 1000 at zoom 100 and 96 DPI gives 1333.
-			return new zInZ() {
+			return new IntSize() {
 				xGibQ = (int) zyuZ._round(m_ScrollSize.xGibQ * m_pOptAll.GetOptApplet().GetZoom() * m_nDisplayDPI / (10.0F * 72 * 10) * m_BaseScale),
 					xHibQ = (int) zyuZ._round(m_ScrollSize.xHibQ * m_pOptAll.GetOptApplet().GetZoom() * m_nDisplayDPI / (10.0F * 72 * 10) * m_BaseScale)
 			};
@@ -3245,7 +3245,7 @@ namespace oz.viewer.doc {
 		/// The form ID is a dotted path. For example, "a.b" selects key "b" under "a" in the
 		/// template's JSON.
 		/// </summary>
-		public z9AZ GetJsonDataByName(String strFormID) {
+		public JSONValue GetJsonDataByName(String strFormID) {
 			if (m_Template.xZWbQ == null) {
 				return null;
 			}
@@ -3255,7 +3255,7 @@ namespace oz.viewer.doc {
 				return null;
 			}
 
-			z9AZ pItem = m_Template.xZWbQ.selectSingleVar(strKeys, 0);
+			JSONValue pItem = m_Template.xZWbQ.selectSingleVar(strKeys, 0);
 			return pItem;
 		}
 

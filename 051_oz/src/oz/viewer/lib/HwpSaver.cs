@@ -1,4 +1,4 @@
-// A piece of the HWP saver zOrZ: its writer is the text buffer TextBuilder, its border/fill and paragraph
+// A piece of the HWP saver HwpmlPageWriter: its writer is the text buffer TextBuilder, its border/fill and paragraph
 // entries are ztrZ and zSrZ, and the components it checks are OZCBaseComponent and the image label LabelComponent.
 using System;
 using oz.viewer.opt;
@@ -8,7 +8,7 @@ using HFONTSETTING = zSrZ;
 using OZCRptComp = OZCBaseComponent;
 using OZCImage = LabelComponent;
 
-    partial class zOrZ
+    partial class HwpmlPageWriter
     {
         /// <summary>
         /// Writes the paragraph-shape list. Eleven fixed shapes (Id 0 to 10) come first, then one

@@ -98,7 +98,7 @@ namespace oz.viewer.opt
         private bool m_bAddEmptyPageForOneSpool = false;
         private bool m_bScaled = false;
         private int m_nPapertype = 0;
-        private zInZ m_reportSize = new zInZ();
+        private IntSize m_reportSize = new IntSize();
         private string m_strPrintPagesRange = "";
 
         public OZCViewerOptPrint(OZCViewerOptAll pOptAll)
@@ -512,8 +512,8 @@ namespace oz.viewer.opt
         public bool IsScaled() { return m_bScaled; }
         public void SetPapertype(int n) { m_nPapertype = n; }
         public int GetPapertype() { return m_nPapertype; }
-        public void SetReportSize(zInZ size) { m_reportSize = size; }
-        public zInZ GetReportSize() { return m_reportSize; }
+        public void SetReportSize(IntSize size) { m_reportSize = size; }
+        public IntSize GetReportSize() { return m_reportSize; }
         public void SetPrintPagesRange(string str) { m_strPrintPagesRange = str == null ? "" : str; }
         public string GetPrintPagesRange() { return m_strPrintPagesRange; }
 

@@ -25,8 +25,8 @@ using OZUtil = zyuZ;
 using JavaStringUtil = JavaStringMethods;
 using OZProject = OZWPFViewer_Lib.OZPFile;
 using OZJsonObject = JSONObject;
-using OZJsonParser = z8AZ;
-using OZJsonValue = z9AZ;
+using OZJsonParser = JSONParser;
+using OZJsonValue = JSONValue;
 using OZPageComponent = OZPage;
 using OZPageInfo = IntPoint;
 using OZByteData = ByteArrayStream;
@@ -2060,7 +2060,7 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 55:
-                                zxmZ comboDef = (zxmZ)item;
+                                OZComboBox comboDef = (OZComboBox)item;
                                 ds.writeString(comboDef.getParamName());
                                 ds.writeBoolean(comboDef.isSendable() && !comboDef.isReadOnly());
                                 ds.writeString(comboDef.getFormCompName(ver));

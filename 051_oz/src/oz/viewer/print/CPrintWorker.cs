@@ -17,7 +17,7 @@ using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using JString = JavaStringMethods;
 using CUtil = zyuZ;
-using CSize = zInZ;
+using CSize = IntSize;
 using OZCViewerPage = OZPage;
 using CPagePos = IntPoint;
 using Arr_impl = IntArray;

@@ -11,7 +11,7 @@ using oz.viewer.opt;
 namespace oz.viewer.print
 {
 	using OZCPageDC = zAhZ;
-	using OZCSize = zInZ;
+	using OZCSize = IntSize;
 
 	/// <summary>
 	/// Prints several report pages onto one sheet as handouts. Every slot must be filled through

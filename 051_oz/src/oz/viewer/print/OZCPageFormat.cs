@@ -1,6 +1,6 @@
 namespace oz.viewer.print
 {
-	using OZCSize = zInZ;
+	using OZCSize = IntSize;
 
 	/// <summary>
 	/// Paper width, height and orientation for one sheet. Orientation 1 is the default, and

@@ -12,20 +12,20 @@ namespace oz.viewer.print
 	{
 		
 		private int[] m_type;
-		private zInZ[] m_size;
+		private IntSize[] m_size;
 		private OZList<string> m_strNames;
 		private IntArray m_printTray;
 		private OZList<string> m_strTrayName;
 		private int index;
 		private int index2;
 		private int m_defaultType;
-		private zInZ m_defaultSize;
+		private IntSize m_defaultSize;
 		private bool m_bUserDefinePaperExist;
 		
 		public OZCPaperInformation(int size)
 		{
 			m_type = new int[size];
-			m_size = new zInZ[size];
+			m_size = new IntSize[size];
 			m_strNames = new OZList<string>();
 			m_printTray = new IntArray();
 			m_strTrayName = new OZList<string>();
@@ -54,7 +54,7 @@ namespace oz.viewer.print
 		/// </param>
 		/// <param name="name">ﾇﾁｸｰﾅﾍ ﾀﾌｸｧ
 		/// </param>
-		public void  AddPaperInformation(int type, zInZ size, string name)
+		public void  AddPaperInformation(int type, IntSize size, string name)
 		{
 			if (zyuZ.isEmpty(name))
 			{
@@ -73,7 +73,7 @@ namespace oz.viewer.print
 			m_type[index] = type;
 			// Stores a fresh copy of the size, so later changes to the caller's object do not
 			// alter the table.
-			m_size[index] = new zInZ(size.xGibQ, size.xHibQ);
+			m_size[index] = new IntSize(size.xGibQ, size.xHibQ);
 		}
 
         public int getDefaultPaper()
@@ -81,7 +81,7 @@ namespace oz.viewer.print
 		    return m_defaultType;
 	    }
 		
-		public void  AddDefaultPaper(int type, zInZ size)
+		public void  AddDefaultPaper(int type, IntSize size)
 		{
 			m_defaultType = type;
 			// The size argument is ignored; the default size is looked up from the already added
@@ -200,7 +200,7 @@ namespace oz.viewer.print
 		/// <returns> ﾇﾁｸｰﾅﾍﾀﾇ ﾀﾌｸｧ
 		/// 
 		/// </returns>
-		public string GetPaperNameOfType(zInZ size)
+		public string GetPaperNameOfType(IntSize size)
 		{
 			int sizeX = size.xGibQ;
 			int sizeY = size.xHibQ;
@@ -320,7 +320,7 @@ namespace oz.viewer.print
 		/// <returns> ﾇﾁｸｰﾅﾍﾀﾇ ﾅｩｱ筌｣
 		/// 
 		/// </returns>
-		public zInZ GetPaperSizeOfType(int type)
+		public IntSize GetPaperSizeOfType(int type)
 		{
 			for (int i = 0; i < GetSize(); i++)
 			{
@@ -330,7 +330,7 @@ namespace oz.viewer.print
 				}
 			}
 			// Unknown types yield an empty size, which TenMill2Pix turns into 0 x 0.
-			return new zInZ(); // device paper
+			return new IntSize(); // device paper
 
             }
 
@@ -342,7 +342,7 @@ namespace oz.viewer.print
         /// <returns> ﾇﾁｸｰﾅﾍﾀﾇ ﾅｩｱ筌｣
         /// 
         /// </returns>
-        public zInZ GetPaperSizeOfName(string strName)
+        public IntSize GetPaperSizeOfName(string strName)
         {
             for (int i = 0; i < GetSize(); i++)
             {
@@ -351,7 +351,7 @@ namespace oz.viewer.print
                     return m_size[i];
                 }
             }
-            return new zInZ(); // device paper		
+            return new IntSize(); // device paper		
         }
 		
 		/// <summary> ﾅｸﾀﾔ ｰｪ ﾀﾖ贇ﾂ ﾇﾁｸｰﾅﾍﾀﾇ ﾅｩｱ筌｣ ｹﾝﾈｯﾇﾕｴﾏｴﾙ.
@@ -362,7 +362,7 @@ namespace oz.viewer.print
 		/// <returns> ﾇﾈｼｿ 窒ﾅｷﾎ ｳﾊｹﾛﾆ ﾅｸﾀﾔﾀﾇ ﾇﾁｸｰﾅﾍﾀﾇ ﾅｩｱ筌｣
 		/// 
 		/// </returns>
-		public zInZ GetPaperPixSizeOfType(int type)
+		public IntSize GetPaperPixSizeOfType(int type)
 		{
 			return TenMill2Pix(GetPaperSizeOfType(type));
 		}
@@ -375,7 +375,7 @@ namespace oz.viewer.print
 		/// <returns> ﾇﾈｼｿ 窒ﾅｷﾎ ｳﾊｹﾛﾆ ﾅｸﾀﾔﾀﾇ ﾇﾁｸｰﾅﾍﾀﾇ ﾅｩｱ筌｣
 		/// 
 		/// </returns>
-		public zInZ GetPaperPixSizeOfName(string strName)
+		public IntSize GetPaperPixSizeOfName(string strName)
 		{
 			return TenMill2Pix(GetPaperSizeOfName(strName));
 		}
@@ -429,14 +429,14 @@ namespace oz.viewer.print
 			return (int)zyuZ._round(nSize / 72d * 254);
 		}
 		
-		private zInZ TenMill2Pix(zInZ size)
+		private IntSize TenMill2Pix(IntSize size)
 		{
 			// A 0 x 0 size means the paper was not found and passes through unchanged.
 			if (((size.xGibQ == 0) && (size.xHibQ == 0)))
 			{
-				return new zInZ(0, 0);
+				return new IntSize(0, 0);
 			}
-			return new zInZ(TenMill2Pix(size.xGibQ), TenMill2Pix(size.xHibQ));
+			return new IntSize(TenMill2Pix(size.xGibQ), TenMill2Pix(size.xHibQ));
 		}
 		
 		public static int TenMill2Pix(int v)

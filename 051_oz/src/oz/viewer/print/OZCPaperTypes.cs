@@ -4,7 +4,7 @@ namespace oz.viewer.print
 {
 	using System.Printing;
 	using OZCDC = zzhZ;
-	using OZCSize = zInZ;
+	using OZCSize = IntSize;
 	/// <summary>
 	/// The program's own paper codes and names, with conversions to Windows DMPAPER codes and to
 	/// the print system's PageMediaSizeName values.

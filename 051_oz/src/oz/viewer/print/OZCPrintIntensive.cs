@@ -63,7 +63,7 @@ namespace oz.viewer.print
 			OZCPageFormat pf = m_pInOpt.GetPageFormat();
 
 			// 페이지의 수직/수평 길이를 구한다.
-			zInZ rect = new zInZ();
+			IntSize rect = new IntSize();
 			rect = pf.GetReportSize();
 
 			// Paper에 출력될 출력 영역의 길이.

@@ -14,7 +14,7 @@ using oz.viewer.opt;
 namespace oz.viewer.print
 {
 	using OZCPageDC = zAhZ;
-	using OZCSize = zInZ;
+	using OZCSize = IntSize;
 
 	/// <summary>
 	/// The printer side of a print run: the printers of the machine and their papers and trays,

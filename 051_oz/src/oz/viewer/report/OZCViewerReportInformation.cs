@@ -118,9 +118,9 @@ namespace oz.viewer.report
             return size;
         }
 
-        public zInZ GetReportSizeRounded()
+        public IntSize GetReportSizeRounded()
         {
-            zInZ size = new zInZ();
+            IntSize size = new IntSize();
             size.xGibQ = (int)zyuZ._round(m_rSize.xGibQ);
             size.xHibQ = (int)zyuZ._round(m_rSize.xHibQ);
             return size;
@@ -146,14 +146,14 @@ namespace oz.viewer.report
         /// <summary>
         /// The rounding happens after scaling, so 100.4 at ratio 2 gives 201, not 200.
         /// </summary>
-        public zInZ GetReportSizeRounded_Ratio()
+        public IntSize GetReportSizeRounded_Ratio()
         {
             if (m_pDoc == null || m_nReportIndex < 0)
             {
                 return GetReportSizeRounded();
             }
             double ratio = GetRatio();
-            zInZ size = new zInZ();
+            IntSize size = new IntSize();
             size.xGibQ = (int)zyuZ._round(m_rSize.xGibQ * ratio);
             size.xHibQ = (int)zyuZ._round(m_rSize.xHibQ * ratio);
             return size;

@@ -30,7 +30,7 @@ namespace oz.viewer.doc
         private int mnIndex;
         private int mnCurIndex;
         private bool m_bClickedAndDragged;
-        private zInZ mDocSize;
+        private IntSize mDocSize;
         private OZCPagesControl m_pCtrl;
         private z6BZ m_pView;
         private IReportStructure m_pStru;
@@ -56,7 +56,7 @@ namespace oz.viewer.doc
             m_bClickedAndDragged = false;
             m_pManager = null;
             m_pNavigator = navigator;
-            mDocSize = new zInZ();
+            mDocSize = new IntSize();
             dragRect = new OZDragRect(OZUIConst.dash_line, OZColor.xtwdQ, OZColor.xswdQ);
             this.setLayout(null);
 
@@ -300,7 +300,7 @@ namespace oz.viewer.doc
             SetSelectedPages();
         }
 
-        public zInZ GetDocumentSize()
+        public IntSize GetDocumentSize()
         {
             return mDocSize;
         }

@@ -304,11 +304,11 @@ namespace oz.viewer.frame
 			if (oz.cframework.cp.io.Environment.s_beForm && !zyuZ.IsEmpty(opt.GetOptConnection().GetInputJSON()))
 			{
 				string strJSON = opt.GetOptConnection().GetInputJSON();
-				z8AZ objDeserializer = new z8AZ(strJSON);
+				JSONParser objDeserializer = new JSONParser(strJSON);
 
 				try
 				{
-					z9AZ objJSON = objDeserializer.Xdrcq();
+					JSONValue objJSON = objDeserializer.Xdrcq();
 					if (objJSON.getType() == 1)
 					{
 						objInputValues_JSON_4Rebind = (JSONObject)objJSON;

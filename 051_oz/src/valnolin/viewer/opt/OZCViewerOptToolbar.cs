@@ -7,7 +7,7 @@ using StringReplacer = zyuZ;
 
 namespace oz.viewer.opt
 {
-	using Dimension = zInZ;
+	using Dimension = IntSize;
 
 	/// <summary>
 	/// Holds the toolbar settings of the viewer. Most button and group fields are bit masks: bit

@@ -106,7 +106,7 @@ namespace oz.viewer.report {
             private OZReportForm m_oneReport;
 
             /// <summary>The cross-tab whose elements are being read.</summary>
-            private zdmZ m_crossTab;
+            private CrosstabComponent m_crossTab;
 
             public FormBuilder(OZCViewerScriptCreator creator, OZCReportTemplate template) {
                 m_creator = creator;
@@ -146,8 +146,8 @@ namespace oz.viewer.report {
                     // CHARTLABEL: one of the chart's own labels, found by its name
                     return code == 750 ? ((OZChartComponent)owner).getLabelByName(element.GetAttr("NAME")) : null;
                 }
-                if (owner is zdmZ) {
-                    return MakeInCrossTab(element, (zdmZ)owner);
+                if (owner is CrosstabComponent) {
+                    return MakeInCrossTab(element, (CrosstabComponent)owner);
                 }
                 if (owner is zZmZ) {
                     // OZCTTITLESHAPE: the pivot's label, then the labels of its summaries
@@ -308,7 +308,7 @@ namespace oz.viewer.report {
                     case 316:   // OZNOTE
                         return new zRmZ(p);
                     case 401:   // OZCROSSTAB
-                        return new zdmZ(p);
+                        return new CrosstabComponent(p);
                     case 406:   // OZCROSSTAB2
                         return new zrmZ(p);
                     case 402:   // OZCTTITLESHAPE
@@ -320,7 +320,7 @@ namespace oz.viewer.report {
                     case 514:   // OZTABLE
                         return new zanZ(p);
                     case 801:   // OZGANTT
-                        return new zomZ(p);
+                        return new OZGanttComponent(p);
                     case 802:   // OZGTBAR
                         return new oz.client.shape.cmd.run.zpmZ(p);
                     case 531:
@@ -337,7 +337,7 @@ namespace oz.viewer.report {
                         return new OZTextBoxComponent(p);
                     case 535:
                     case 565:   // list box
-                        return new zxmZ(p);
+                        return new OZComboBox(p);
                     case 536:
                     case 566:   // sign pad
                         return new zBmZ(p);
@@ -371,7 +371,7 @@ namespace oz.viewer.report {
             /// cells and titles), its value cells, value titles and main titles; its other elements
             /// are components as in a band.
             /// </summary>
-            private object MakeInCrossTab(OZRFormElement element, zdmZ ct) {
+            private object MakeInCrossTab(OZRFormElement element, CrosstabComponent ct) {
                 m_crossTab = ct;
                 switch (element.m_nCode) {
                     case 411:   // OZCTPIVOTS
@@ -395,7 +395,7 @@ namespace oz.viewer.report {
                 return MakeComponent(element.m_nCode, ct);
             }
 
-            private static bool AddToCrossTab(int code, zdmZ ct, OZCBaseComponent comp) {
+            private static bool AddToCrossTab(int code, CrosstabComponent ct, OZCBaseComponent comp) {
                 switch (code) {
                     case 403:
                         ct.addValueLabel((CrossTabLabel)comp);
@@ -500,14 +500,14 @@ namespace oz.viewer.report {
                     }
                     if (owner is zZmZ) {
                         ((zZmZ)owner).setLabel((OZCrossTabShape)comp);
-                    } else if (!(owner is zdmZ) || !AddToCrossTab(element.m_nCode, (zdmZ)owner, comp)) {
+                    } else if (!(owner is CrosstabComponent) || !AddToCrossTab(element.m_nCode, (CrosstabComponent)owner, comp)) {
                         ((OZContainer)owner).addComponent(comp);
                     }
                 } else if (made is zZmZ) {
                     if (element.m_nCode == 421) {
-                        ((zdmZ)owner).addPivots((zZmZ)made);
+                        ((CrosstabComponent)owner).addPivots((zZmZ)made);
                     } else {
-                        ((zdmZ)owner).addValPivots((zZmZ)made);
+                        ((CrosstabComponent)owner).addValPivots((zZmZ)made);
                     }
                 } else if (made is OZDataObject) {
                     m_template.XVkbq().add((OZDataObject)made);

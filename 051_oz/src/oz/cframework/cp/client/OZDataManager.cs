@@ -20,9 +20,8 @@ using DataSetPosInfo = PGPosition;
 using JavaSQLTypes = zthZ;
 using OZRepositoryAgent = zkjZ;
 using OZReportPackageInfo = OZWPFViewer_Lib.OZPFile;
-using JSONValue = z9AZ;
 using JSONArray = z2AZ;
-using JSONTokener = z8AZ;
+using JSONTokener = JSONParser;
 
 namespace oz.cframework.cp.client
 {

@@ -8,7 +8,7 @@ using oz.cframework.svc.DM;
 using common.io;
 using common.lang;
 using ozcharset = zyuZ;
-using OZJSONObject = z8AZ;
+using OZJSONObject = JSONParser;
 using IReportStream = zBgZ;
 using IDataModule = zVgZ;
 using OZDataModule = DataModuleFactory;

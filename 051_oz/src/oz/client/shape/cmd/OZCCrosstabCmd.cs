@@ -1,6 +1,5 @@
 using System;
 using CmdUtil = zyuZ;
-using CrosstabComponent = zdmZ;
 
 namespace oz.client.shape.cmd
 {

@@ -1,7 +1,6 @@
 using System;
 using EBrowserTypes = zyuZ;
-using OZGanttComponent = zomZ;
-using OZGanttTaskDiagrammer = zomZ;
+using OZGanttTaskDiagrammer = OZGanttComponent;
 
 namespace oz.client.shape.cmd
 {

@@ -5,7 +5,6 @@ using WinCompat = zyuZ;
 namespace oz.viewer.ui.main {
 	using JPoint = IntPoint;
 	using JColor = OZColor;
-	using IntSize = zInZ;
 	using DoubleSize = Dimension2D;
 	using JSeparator = UILabel;
  	/// <summary>

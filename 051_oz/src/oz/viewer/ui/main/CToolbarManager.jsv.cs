@@ -376,7 +376,7 @@ namespace oz.viewer.ui.main
          */
         private void SetIconSizes()
         {
-            zInZ iconSize = m_pTool.GetIconSize();
+            IntSize iconSize = m_pTool.GetIconSize();
             // Each button is the icon plus a fixed padding of 7 horizontally and 6 vertically; for
             // example a 16x16 icon gives a 23x22 button.
             buttonSize = new Dimension2D(iconSize.xGibQ + 7, iconSize.xHibQ + 6);

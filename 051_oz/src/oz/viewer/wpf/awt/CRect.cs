@@ -3,7 +3,7 @@ using System.Windows;
 
 namespace oz.viewer.wpf.awt
 {
-	using CSize = global::zInZ;
+	using CSize = global::IntSize;
 
 	/// <summary>
 	/// Integer rectangle with exclusive right and bottom edges. Width and height are right − left

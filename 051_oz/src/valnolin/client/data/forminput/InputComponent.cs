@@ -554,7 +554,7 @@ namespace valnolin.client.data.forminput
                 {
                     if (this.xmjbQ.x1WbQ != null)
                     {
-                        z9AZ inputVar = this.xmjbQ.x1WbQ.selectSingleVar(strs, 0);
+                        JSONValue inputVar = this.xmjbQ.x1WbQ.selectSingleVar(strs, 0);
                         if (inputVar != null)
                         {
                             if (doc.m_inputLoadData != null)
@@ -563,7 +563,7 @@ namespace valnolin.client.data.forminput
                             return;
                         }
                     }
-                    z9AZ paramVar = this.xmjbQ.xZWbQ.selectSingleVar(strs, 0);
+                    JSONValue paramVar = this.xmjbQ.xZWbQ.selectSingleVar(strs, 0);
                     if (paramVar != null)
                         this.setParamValue(paramVar.getString());
                 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using oz.viewer.util;
 
-internal partial class zOrZ
+internal partial class HwpmlPageWriter
 {
     /// <summary>
     /// Packs the table's row and column edges into a grid and returns it row by row; each slot a

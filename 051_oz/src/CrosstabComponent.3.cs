@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 
-partial class zdmZ : OZContainer
+partial class CrosstabComponent : OZContainer
 {
     /// <summary>
     /// Splits the column leaves into pages of column titles. The result has one title list per

@@ -1,4 +1,4 @@
-internal partial class zdmZ : OZContainer {
+internal partial class CrosstabComponent : OZContainer {
     /// <summary>
     /// Sizes every data cell, row header and column header to fit its text and aligns them into a
     /// grid. Returns false, after reporting an error, when an aligned row or header is larger than

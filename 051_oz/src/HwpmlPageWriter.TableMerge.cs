@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 
-internal partial class zOrZ
+internal partial class HwpmlPageWriter
 {
     /// <summary>
     /// Registers one cell with its table. Tables are keyed by the decimal string of cellInfo.xNubQ,

@@ -4,12 +4,12 @@ using System.Text;
 /// Reads JSON values from a text: objects (JSONObject), arrays (z2AZ), quoted strings (JsonStringValue), true and
 /// false (JsonBoolean), null (JSONObject.xbvQ) and any other bare literal as text (z5AZ).
 /// </summary>
-internal class z8AZ
+internal class JSONParser
 {
     private string source;
     private int index;
 
-    public z8AZ(string s)
+    public JSONParser(string s)
     {
         source = s == null ? "" : s;
         index = 0;
@@ -111,7 +111,7 @@ internal class z8AZ
         }
     }
 
-    public z9AZ Xdrcq()
+    public JSONValue Xdrcq()
     {
         return Xdrcq(false);
     }
@@ -120,7 +120,7 @@ internal class z8AZ
     /// The next value. A key (isKey) that stands without quotes is taken as a string, not as a
     /// number or literal.
     /// </summary>
-    public z9AZ Xdrcq(bool isKey)
+    public JSONValue Xdrcq(bool isKey)
     {
         char c = Xbrcq();
         switch (c)

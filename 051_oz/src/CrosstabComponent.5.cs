@@ -1,4 +1,4 @@
-internal partial class zdmZ : OZContainer
+internal partial class CrosstabComponent : OZContainer
 {
 
     public void XdLq()

@@ -2,7 +2,7 @@
 /// A block of a flow document (a region, a run of text, a break, a list mark, an image or a table):
 /// its font, its padding, its element name and style text, and the region that holds it.
 /// </summary>
-internal class zczZ
+internal class FlowBlock
 {
     private DrawingFont font;
     private zbjZ padding;
@@ -10,11 +10,11 @@ internal class zczZ
     private string domElementName;
     private string styleSheet;
 
-    public zczZ() : this(null)
+    public FlowBlock() : this(null)
     {
     }
 
-    public zczZ(DrawingFont font)
+    public FlowBlock(DrawingFont font)
     {
         this.font = font ?? new DrawingFont();
         padding = new zbjZ(0, 0, 0, 0);
@@ -27,7 +27,7 @@ internal class zczZ
     /// Takes the font (shared), a copy of the padding, the element name and the style text; the
     /// copy belongs to no region.
     /// </summary>
-    protected virtual void CopyFrom(zczZ obj)
+    protected virtual void CopyFrom(FlowBlock obj)
     {
         font = obj.font;
         padding = new zbjZ(obj.padding);
@@ -36,9 +36,9 @@ internal class zczZ
         parent = null;
     }
 
-    public virtual zczZ Clone()
+    public virtual FlowBlock Clone()
     {
-        zczZ clone = new zczZ(Xgkcq());
+        FlowBlock clone = new FlowBlock(Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }
@@ -119,14 +119,14 @@ internal class zczZ
 /// A region: blocks in order, with an optional table, alignments (-1 while unset: then the
 /// enclosing region's value counts), a background, a text indent and, for a list item, its number.
 /// </summary>
-internal class zjzZ : zczZ
+internal class zjzZ : FlowBlock
 {
     private zezZ table;
     private int verticalAlignment;
     private int horizontalAlignment;
     private bool hasBackground;
     private int background;
-    private OZList<zczZ> blocks = new OZList<zczZ>();
+    private OZList<FlowBlock> blocks = new OZList<FlowBlock>();
 
     /// <summary>
     /// The indent of the first line.
@@ -156,7 +156,7 @@ internal class zjzZ : zczZ
     /// <summary>
     /// Copies the region's own attributes; the copy holds no blocks and no table.
     /// </summary>
-    protected override void CopyFrom(zczZ obj)
+    protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
         zjzZ region = (zjzZ)obj;
@@ -168,7 +168,7 @@ internal class zjzZ : zczZ
         xsKQ = region.xsKQ;
     }
 
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         zjzZ clone = new zjzZ(Xgkcq());
         clone.CopyFrom(this);
@@ -228,13 +228,13 @@ internal class zjzZ : zczZ
     /// <summary>
     /// Appends the block and makes this region its parent.
     /// </summary>
-    public void Add(zczZ block)
+    public void Add(FlowBlock block)
     {
         block.SetParent(this);
         blocks.Add(block);
     }
 
-    public void Remove(zczZ block)
+    public void Remove(FlowBlock block)
     {
         int index = blocks.IndexOf(block);
         if (index > -1)
@@ -259,7 +259,7 @@ internal class zjzZ : zczZ
     /// <summary>
     /// The block at index, null past the end.
     /// </summary>
-    public zczZ GetBlock(int index)
+    public FlowBlock GetBlock(int index)
     {
         if (index < 0 || blocks.GetCount() <= index)
         {
@@ -306,7 +306,7 @@ internal class zjzZ : zczZ
                     double maxWidth = 0, curWidth = 0;
                     for (int i = 0; i < blocks.GetCount(); i++)
                     {
-                        zczZ block = blocks.GetAt(i);
+                        FlowBlock block = blocks.GetAt(i);
                         if (block is zhzZ)
                         {
                             maxWidth = System.Math.Max(maxWidth, curWidth);
@@ -350,7 +350,7 @@ internal class zdzZ : zjzZ
     {
     }
 
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         zdzZ clone = new zdzZ(Xgkcq());
         clone.CopyFrom(this);
@@ -363,7 +363,7 @@ internal class zdzZ : zjzZ
 /// XIlcq is set for the breaks the document adds itself (spacers around paragraphs and lists),
 /// which give no BR when the document is written back.
 /// </summary>
-internal class zhzZ : zczZ
+internal class zhzZ : FlowBlock
 {
     private double height;
     private bool generated;
@@ -380,14 +380,14 @@ internal class zhzZ : zczZ
         this.generated = generated;
     }
 
-    protected override void CopyFrom(zczZ obj)
+    protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
         height = ((zhzZ)obj).height;
         generated = ((zhzZ)obj).generated;
     }
 
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         zhzZ clone = new zhzZ(Xgkcq(), generated);
         clone.CopyFrom(this);
@@ -429,7 +429,7 @@ internal class zhzZ : zczZ
 /// <summary>
 /// A run of text in one font.
 /// </summary>
-internal class znzZ : zczZ
+internal class znzZ : FlowBlock
 {
     private string data;
 
@@ -438,13 +438,13 @@ internal class znzZ : zczZ
         this.data = data ?? "";
     }
 
-    protected override void CopyFrom(zczZ obj)
+    protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
         data = ((znzZ)obj).data;
     }
 
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         znzZ clone = new znzZ(data, Xgkcq());
         clone.CopyFrom(this);
@@ -496,7 +496,7 @@ internal class znzZ : zczZ
 /// <summary>
 /// The mark of a list item: a bullet, or the item's number for an ordered list.
 /// </summary>
-internal class zfzZ : zczZ
+internal class zfzZ : FlowBlock
 {
     private string data;
     private bool numeric;
@@ -507,14 +507,14 @@ internal class zfzZ : zczZ
         this.numeric = numeric;
     }
 
-    protected override void CopyFrom(zczZ obj)
+    protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
         data = ((zfzZ)obj).data;
         numeric = ((zfzZ)obj).numeric;
     }
 
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         zfzZ clone = new zfzZ(data, numeric, Xgkcq());
         clone.CopyFrom(this);
@@ -549,7 +549,7 @@ internal class zfzZ : zczZ
 /// An image: its source text, the image and its size (-1 while unset; a CSS size, when set, counts
 /// before the plain one).
 /// </summary>
-internal class zgzZ : zczZ
+internal class zgzZ : FlowBlock
 {
     private string data;
     private OZReportImage image;
@@ -565,7 +565,7 @@ internal class zgzZ : zczZ
         data = "";
     }
 
-    protected override void CopyFrom(zczZ obj)
+    protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
         zgzZ img = (zgzZ)obj;
@@ -577,7 +577,7 @@ internal class zgzZ : zczZ
         cssHeight = img.cssHeight;
     }
 
-    public override zczZ Clone()
+    public override FlowBlock Clone()
     {
         zgzZ clone = new zgzZ(Xgkcq());
         clone.CopyFrom(this);

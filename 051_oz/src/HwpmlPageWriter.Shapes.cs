@@ -1,7 +1,7 @@
 using System;
 using OZWPFViewer.viewer;
 
-internal partial class zOrZ
+internal partial class HwpmlPageWriter
 {
     /// <summary>
     /// Writes one arrow as a LINE shape. Coordinates are made relative to the page origin, then

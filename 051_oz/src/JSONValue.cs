@@ -2,11 +2,11 @@
 /// A JSON value. Its type tells the kind: 0 null, 1 object, 2 array, 3 string, 4 number or other
 /// bare literal, 5 boolean. getString gives the value's text, stringify its JSON form.
 /// </summary>
-internal abstract class z9AZ
+internal abstract class JSONValue
 {
     private int type;
 
-    public z9AZ(int t)
+    public JSONValue(int t)
     {
         type = t;
     }

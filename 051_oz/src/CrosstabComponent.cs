@@ -1,7 +1,7 @@
 using System;
 using oz.client.util;
 
-partial class zdmZ
+partial class CrosstabComponent
     : OZContainer
 {
     //============================================================================================

@@ -1,6 +1,6 @@
 using java;
 
-      internal partial class zdmZ : OZContainer {
+      internal partial class CrosstabComponent : OZContainer {
 
             public const int xwKbQ = 0;
             public const int xxKbQ = 1;
@@ -102,7 +102,7 @@ using java;
             /// Starts as type 33 with thin solid borders, no auto size, no fixed titles and no
             /// value titles. The list type and x8LbQ switches default to true and xdMbQ to 1.
             /// </summary>
-            public zdmZ(OZContainer p) 
+            public CrosstabComponent(OZContainer p) 
                   : base(p) {
                   setType(33);
                   xa4Q = "";
@@ -157,7 +157,7 @@ using java;
             /// copied. Null slots are carried over as null so that indexes in the copy match the
             /// source.
             /// </summary>
-            public zdmZ(zdmZ comp, OZContainer p) 
+            public CrosstabComponent(CrosstabComponent comp, OZContainer p) 
                   : base(comp, p) {
                   x6ubQ = comp.x6ubQ;
                   xFmbQ = comp.xFmbQ;
@@ -395,7 +395,7 @@ using java;
             }
 
             public override OZCBaseComponent Clone(OZContainer p) {
-                  zdmZ ret = new zdmZ(this, p);
+                  CrosstabComponent ret = new CrosstabComponent(this, p);
                   return ret;
             }
 

@@ -4,7 +4,7 @@ using oz.viewer.opt;
 using oz.viewer.frame;
 using oz.viewer.util;
 
-internal partial class zOrZ
+internal partial class HwpmlPageWriter
 {
     public const double xJJcQ = 75;
     public const double xKJcQ = 1.33396;
@@ -57,7 +57,7 @@ internal partial class zOrZ
     private int x7DcQ;
     private const int xwccQ = 20;
 
-    public zOrZ(
+    public HwpmlPageWriter(
             OZPage page,
             TextBuilder mem_writer,
             OZCViewerOptHwp pOptHwp,

@@ -10,7 +10,7 @@ using OZWPFViewer.viewer;
 
 
 
-internal partial class zOrZ
+internal partial class HwpmlPageWriter
 {
     /// <summary>
     /// Writes the HWPML prolog and the HEAD part of the document. SecCnt carries headCount, which
@@ -709,7 +709,7 @@ internal partial class zOrZ
                         if(nShapeType==55){
                             // A combo with Xi7q() == 1 puts its button at the left edge. Otherwise
                             // the button is right-aligned, as it always is for list controls.
-                            switch(((zxmZ)comp).Xi7q()){
+                            switch(((OZComboBox)comp).Xi7q()){
                                 case 1://Align만 적용
                                     args.xPos = def_comp_x;
                                     break;
@@ -802,7 +802,7 @@ internal partial class zOrZ
                 }
                 InputControlDraw.DrawListBox((zUmZ)comp, c1, 0, 0, def_comp_width, def_comp_height, true);
                 if(nShapeType==55){
-                    switch(((zxmZ)comp).Xi7q()){
+                    switch(((OZComboBox)comp).Xi7q()){
                         case 1://align만 적용
                             args.xPos = def_comp_x;
                             break;

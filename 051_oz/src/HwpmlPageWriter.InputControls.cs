@@ -2,7 +2,7 @@ using oz.viewer.opt;
 using oz.viewer.util;
 
 // hwp 출력하기 위한 임시 클래스이다
-internal partial class zOrZ {
+internal partial class HwpmlPageWriter {
     // 입력 컨트롤 (이미지만)
     private void paintInputControl(OZCBaseComponent comp) {
         // Any exception is only logged, so tags already passed to xqJcQ stay in the output even if

@@ -2,16 +2,16 @@
 /// A size in whole pixels: xGibQ is the width, xHibQ the height (also read as width and height,
 /// or cx and cy).
 /// </summary>
-internal class zInZ
+internal class IntSize
 {
     public int xGibQ;
     public int xHibQ;
 
-    public zInZ()
+    public IntSize()
     {
     }
 
-    public zInZ(int width, int height)
+    public IntSize(int width, int height)
     {
         xGibQ = width;
         xHibQ = height;

@@ -1,5 +1,5 @@
 // The list box commands name the drop-down list input OZCListBox.
-global using OZCListBox = zxmZ;
+global using OZCListBox = OZComboBox;
 using System;
 using common.io;
 using oz.client.util;
@@ -11,7 +11,7 @@ using oz.cframework.cp.client.api;
 /// item, CSS state 1 marks "nothing selected" (index below 0), and the drop-down button stands
 /// left (1) or right (2) of the text.
 /// </summary>
-internal class zxmZ : zUmZ
+internal class OZComboBox : zUmZ
 {
     private const int ALIGN_LEFT = 1;
     private const int ALIGN_RIGHT = 2;
@@ -19,7 +19,7 @@ internal class zxmZ : zUmZ
     private int maxIndex;
     private int buttonAlign;
 
-    public zxmZ(OZContainer p)
+    public OZComboBox(OZContainer p)
         : base(p)
     {
         setType(55);
@@ -34,7 +34,7 @@ internal class zxmZ : zUmZ
     /// <summary>
     /// CSS state 1 is recomputed here because the base copy does not go through setSelection.
     /// </summary>
-    public zxmZ(zxmZ comp, OZContainer p)
+    public OZComboBox(OZComboBox comp, OZContainer p)
         : base(comp, p)
     {
         maxIndex = comp.maxIndex;
@@ -49,12 +49,12 @@ internal class zxmZ : zUmZ
         }
     }
 
-    public zxmZ(OZContainer p, CJDataInputStream ins, int version)
+    public OZComboBox(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public zxmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
+    public OZComboBox(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
         setMaxIndex(10);
@@ -113,7 +113,7 @@ internal class zxmZ : zUmZ
     public override OZCBaseComponent Clone(OZContainer p)
     {
         XMbbq();
-        return new zxmZ(this, p);
+        return new OZComboBox(this, p);
     }
 
     /// <summary>

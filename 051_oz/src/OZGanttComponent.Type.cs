@@ -7,7 +7,7 @@
 /// for every data row, down the first page area and on in the next ones, with the title row again
 /// on every page when the titles are fixed.
 /// </summary>
-internal class zomZ : OZContainer
+internal class OZGanttComponent : OZContainer
 {
     /// <summary>Fitting to the right margin: none, the last horizontal page, all pages.</summary>
     public const int FITTORIGHTMARGIN_NONE = 0;
@@ -44,7 +44,7 @@ internal class zomZ : OZContainer
     private double limitTop;
     private double limitBottom;
 
-    public zomZ(OZContainer p)
+    public OZGanttComponent(OZContainer p)
         : base(p)
     {
         setType(46);
@@ -53,7 +53,7 @@ internal class zomZ : OZContainer
     /// <summary>
     /// Copy constructor: the children are cloned by the base; the bound data set is shared.
     /// </summary>
-    public zomZ(zomZ comp, OZContainer p)
+    public OZGanttComponent(OZGanttComponent comp, OZContainer p)
         : base(comp, p)
     {
         odiName = comp.odiName;
@@ -76,7 +76,7 @@ internal class zomZ : OZContainer
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        return new zomZ(this, p);
+        return new OZGanttComponent(this, p);
     }
 
     public string getODIName()

@@ -1,6 +1,6 @@
 using System.Windows;
 
-internal partial class zdmZ : OZContainer {
+internal partial class CrosstabComponent : OZContainer {
 	/// <summary>
 	/// Builds one printed page of the cross-tab for page row rIdx and page column cIdx and pushes
 	/// its cell list onto pages. pColSpan is replaced with a fresh column-edge table on the first

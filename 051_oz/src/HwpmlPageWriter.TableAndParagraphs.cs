@@ -9,7 +9,7 @@ using oz.viewer.report;
 using oz.viewer.util;
 using oz.viewer.opt;
 
-partial class zOrZ
+partial class HwpmlPageWriter
 {
 	private void makeTable(zzhZ pDC, OZExportTable pTable, OZPage page)
 	{
