@@ -1,4 +1,4 @@
-internal class BarcodeScanFilterComp : zHlZ {
+internal class BarcodeScanFilterComp : OZInputFilter {
     /// <summary>
     /// A one-dimensional or two-dimensional flag stands for its whole group. New components start
     /// with ONE_DIMENSIONAL.

@@ -52,10 +52,10 @@ abstract class ButtonBaseWrapper : OZAbstractButton
         return getOriginal().IsFocused;
     }
 
-    public abstract void setIcon(zABZ imageIcon);
+    public abstract void setIcon(ImageIcon imageIcon);
 
 
-    public abstract void setIcon(zABZ imageIcon, zABZ disabledIcon);
+    public abstract void setIcon(ImageIcon imageIcon, ImageIcon disabledIcon);
 
     public abstract void setBorderPainted(bool p);
 

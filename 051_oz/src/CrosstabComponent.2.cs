@@ -680,7 +680,7 @@ internal partial class CrosstabComponent : OZContainer {
         }
         pRowNode = xWLbQ.@get(x4LbQ);
         int depthH_NPR = pRowNode.X1abq();
-        zImZ rect = new zImZ();
+        OZLimit rect = new OZLimit();
         int k;
         double yMulti = 0d;
         int yAll = x4KbQ ? 1 : xsLbQ;

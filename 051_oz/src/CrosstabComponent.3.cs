@@ -34,7 +34,7 @@ partial class CrosstabComponent : OZContainer
 
         header = xXLbQ.get( x5LbQ ); //ptrCols[0];
         int start = header.X1abq(); // getRowCol();
-        zImZ rect = new zImZ();
+        OZLimit rect = new OZLimit();
         double nWidthCol = 0;
         // With x4KbQ each group value has xsLbQ cells side by side. Otherwise one cell per group
         // value is counted here.

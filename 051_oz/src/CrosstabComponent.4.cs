@@ -8,7 +8,7 @@ internal partial class CrosstabComponent : OZContainer {
 	/// </summary>
 	private void makePage(int rIdx, int cIdx, OZList<OZList<OZCBaseComponent>> pages, int totalDepthW, int totalDepthH, OZList<OZList<OZCBaseComponent>> rowTitles, OZList<OZList<OZCBaseComponent>> colTitles, ref zWuZ pColSpan) {
 		if (xmjbQ.xKVbQ) throw new zZxZ();
-			zImZ bounds = new zImZ();
+			OZLimit bounds = new OZLimit();
 			OZList<OZCBaseComponent> listNow = new OZList<OZCBaseComponent>();
 			int sheetIdx = LabelComponent.XFcbq();
 			OZCBaseComponent cell = null;

@@ -5,9 +5,9 @@
 internal class DataModuleConverter
 {
     private zVgZ inputModule;
-    private zBgZ hcModule;
+    private ReportDataModule hcModule;
 
-    public DataModuleConverter(zVgZ iDataModule, zBgZ hcDataModule)
+    public DataModuleConverter(zVgZ iDataModule, ReportDataModule hcDataModule)
     {
         inputModule = iDataModule;
         hcModule = hcDataModule;

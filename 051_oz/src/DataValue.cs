@@ -1,6 +1,5 @@
-// A field value's read buffer is the engine's zmhZ.
+// A field value's read buffer is the engine's DataBuffer.
 using System.Collections.Generic;
-using DataBuffer = zmhZ;
 using ByteData = ByteArrayStream;
 
 /// <summary>

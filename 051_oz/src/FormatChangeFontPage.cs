@@ -14,7 +14,7 @@ using System.Windows.Input;
 /// Title: Format change dialog
 /// Description: It has been written for the font page of the Format dialog.
 /// </summary>
-internal class FormatChangeFontPage : zkiZ
+internal class FormatChangeFontPage : FormatPage
 {
     private const int EFFECT_BASIC = 1;
     private const int EFFECT_SHADOW = 2;
@@ -368,7 +368,7 @@ internal class FormatChangeFontPage : zkiZ
     }
     private void SetDlgItemValue() {
 
-        zsiZ p_Frame = GetParent();
+        FormatSheet p_Frame = GetParent();
         if (p_Frame == null) {
             return;
         }
@@ -596,7 +596,7 @@ internal class FormatChangeFontPage : zkiZ
     /// </summary>
     private void UpdateAllInfo() {
 
-        zsiZ p_Frame = GetParent();
+        FormatSheet p_Frame = GetParent();
         if (p_Frame == null) {
             return;
         }
@@ -880,7 +880,7 @@ internal class FormatChangeFontPage : zkiZ
 
         UpdateData(true);
 
-        zsiZ p_Frame = GetParent();
+        FormatSheet p_Frame = GetParent();
         if (p_Frame == null) {
             return;
         }
@@ -953,7 +953,7 @@ internal class FormatChangeFontPage : zkiZ
         // items share one format.
         xr6Q.setBounds(5, 245, 450, 120);
 
-        zsiZ p_Frame = GetParent();
+        FormatSheet p_Frame = GetParent();
         if (p_Frame == null) {
             return true;
         }

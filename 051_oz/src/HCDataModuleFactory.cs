@@ -4,7 +4,7 @@
 /// </summary>
 internal class HCDataModuleFactory
 {
-    public static zBgZ GetInstance(int type)
+    public static ReportDataModule GetInstance(int type)
     {
         switch (type)
         {

@@ -10,7 +10,7 @@ class ImageToggleButton : ToggleButtonWrapper
         // The resource name is resolved to an image before the single-icon overload sets it as
         // content.
         String image = zyuZ.getImageByUserResource(str);
-        this.setIcon(new zABZ(image));
+        this.setIcon(new ImageIcon(image));
     }
 
 

@@ -7,7 +7,7 @@ using oz.client.util;
 /// Base for filtered input fields. The default filter, decode and validity check pass text through
 /// unchanged and report it as valid (1). Empty input is allowed by default.
 /// </summary>
-internal class InputFilterShape : zHlZ
+internal class InputFilterShape : OZInputFilter
 {
 
     public InputFilterShape(OZContainer p)

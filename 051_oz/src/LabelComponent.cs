@@ -5433,9 +5433,9 @@ public override void paint(zzhZ pDC) {
                                 found=true;
                             }
                             }
-                        } else if (O is zjmZ ) {
-                            if(((zjmZ)O).xaNbQ!=null){
-                               OZBand expander= ((zjmZ)O).xaNbQ.getExpanderByName(jgq);
+                        } else if (O is OZDataExpanderBand ) {
+                            if(((OZDataExpanderBand)O).xaNbQ!=null){
+                               OZBand expander= ((OZDataExpanderBand)O).xaNbQ.getExpanderByName(jgq);
                                if(expander!=null){
                                    O=expander.XBYq();
                                    found=true;

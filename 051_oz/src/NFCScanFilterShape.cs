@@ -4,7 +4,7 @@ using oz.client.util;
 /// <summary>
 /// NFC scan filter field. It starts with auto-close off and an empty string setting.
 /// </summary>
-internal class NFCScanFilterShape : zHlZ
+internal class NFCScanFilterShape : OZInputFilter
 {
 
     public NFCScanFilterShape(OZContainer p) : base(p)

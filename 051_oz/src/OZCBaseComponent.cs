@@ -1633,7 +1633,7 @@ internal partial class OZCBaseComponent
         {
             name = comp is OZDataBand ? "oz.client.shape.cmd.OZCDataBandCmd"
                 : comp is z9mZ ? "oz.client.shape.cmd.OZCSubReportBandCmd"
-                : comp is zjmZ ? "oz.client.shape.cmd.OZCDataExpanderBandCmd"
+                : comp is OZDataExpanderBand ? "oz.client.shape.cmd.OZCDataExpanderBandCmd"
                 : comp is z7mZ ? "valnolin.client.shape.cmd.OZCSideBandCmd"
                 : comp is zYmZ ? "oz.client.shape.cmd.OZCPDFPageCmd"
                 : type == 1 ? "oz.client.shape.cmd.OZCPageHeaderBandCmd"

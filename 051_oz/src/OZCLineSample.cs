@@ -6,14 +6,14 @@ using System.Windows.Controls;
 /// </summary>
 internal class OZCLineSample : OZPreview
 {
-    private zABZ m_icon;
+    private ImageIcon m_icon;
 
-    public OZCLineSample(zkiZ page)
+    public OZCLineSample(FormatPage page)
         : base(null)
     {
     }
 
-    public void setIcon(zABZ icon)
+    public void setIcon(ImageIcon icon)
     {
         m_icon = icon;
     }

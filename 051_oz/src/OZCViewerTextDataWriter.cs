@@ -6,7 +6,7 @@ using System.IO;
 /// </summary>
 class OZCViewerTextDataWriter
 {
-    public OZCViewerTextDataWriter(oz.viewer.opt.OZCViewerOptTxt pTxt, java.io.File cfile, zBgZ dataModule)
+    public OZCViewerTextDataWriter(oz.viewer.opt.OZCViewerOptTxt pTxt, java.io.File cfile, ReportDataModule dataModule)
     {
         m_pOpt = pTxt;
         m_dataModule = dataModule;
@@ -20,5 +20,5 @@ class OZCViewerTextDataWriter
         m_pOpt.GetSeparator();
     }
     private oz.viewer.opt.OZCViewerOptTxt m_pOpt;
-    private zBgZ m_dataModule;
+    private ReportDataModule m_dataModule;
 }

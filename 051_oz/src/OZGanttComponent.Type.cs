@@ -238,7 +238,7 @@ internal class OZGanttComponent : OZContainer
     /// The chart's rows as pages: vertical pages, each one horizontal page, each the shapes placed
     /// on it. The first page is init, the next ones newOne (their left edge is the chart's).
     /// </summary>
-    public OZList<OZList<OZList<OZCBaseComponent>>> makeGantt(zImZ init, zImZ newOne)
+    public OZList<OZList<OZList<OZCBaseComponent>>> makeGantt(OZLimit init, OZLimit newOne)
     {
         OZList<OZList<OZList<OZCBaseComponent>>> pages = new OZList<OZList<OZList<OZCBaseComponent>>>();
         double titleTop = double.MaxValue;

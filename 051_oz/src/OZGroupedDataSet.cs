@@ -11,7 +11,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	protected int[] gdsGroupIndex;
 	protected int[] gdsRowIndex;
 	protected int gds_cnt;
-	protected zBgZ value_obj;
+	protected ReportDataModule value_obj;
 	protected bool fields_updated;
 	protected IntArray[] rowIndex_;
 	protected IntArray[] gdsRowIndex_;

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using oz.util;
 using oz.viewer.ui.util;
 using OZBean = UIPanel;
-using OZChartWizardFormatLineColor = zsiZ;
+using OZChartWizardFormatLineColor = FormatSheet;
 using OZGraphicsBase = zzhZ;
 using OZImageCreater = OZBitmap;
 using OZObject = ChartLabelComponent;

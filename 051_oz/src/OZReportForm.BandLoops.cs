@@ -440,7 +440,7 @@ internal partial class OZReportForm : OZContainer
 	/// Moves the area's top down by the visible parent bands and by the header band with its dummy
 	/// bands. Nothing moves while the flag is set.
 	/// </summary>
-	private void addFixedBandHeight(zImZ other, OZBand myHBand, OZList<OZBand> parents)
+	private void addFixedBandHeight(OZLimit other, OZBand myHBand, OZList<OZBand> parents)
 	{
 		OZBand tmpband;
 

@@ -851,8 +851,8 @@ internal partial class OZReportForm : OZContainer
         //查找展开区域该存在的子展开区域(现在认定所有子展开区域都只存在一个)
         //
         
-        OZList<zjmZ> expandCompList = new OZList<zjmZ>();
-        band.getComponentsByName<zjmZ>(band.X62q(), expandCompList);
+        OZList<OZDataExpanderBand> expandCompList = new OZList<OZDataExpanderBand>();
+        band.getComponentsByName<OZDataExpanderBand>(band.X62q(), expandCompList);
         
         OZList<OZBand> expandList = new OZList<OZBand>();
         band.getComponentsByType<OZBand>(17, expandList);
@@ -1043,7 +1043,7 @@ internal partial class OZReportForm : OZContainer
     //dsIndex:源头数据索引
     //hcIndex:文
     //parents:上一级区域
-    private bool makeExpanderPage(z7mZ band, zjmZ dExpander_rc, int dsIndex, int hcIndex, OZList<OZBand> parents,
+    private bool makeExpanderPage(z7mZ band, OZDataExpanderBand dExpander_rc, int dsIndex, int hcIndex, OZList<OZBand> parents,
         OZBand phExpander, OZBand pfExpander)
     {
 
@@ -1051,7 +1051,7 @@ internal partial class OZReportForm : OZContainer
         x8TbQ = phExpander;
         x9TbQ = pfExpander;
 
-        zjmZ a = dExpander_rc;
+        OZDataExpanderBand a = dExpander_rc;
         double nWidth = 0;
 
         double nWidth_p = 0;
@@ -1191,11 +1191,11 @@ internal partial class OZReportForm : OZContainer
         OZBand dmBand;
         int i = 0;
         int nRepeat = a.getRepeatNum();
-        OZList<zjmZ> pSubBandList;
+        OZList<OZDataExpanderBand> pSubBandList;
         if (!IsEmpty || nRepeat > 0)
         {
-            pSubBandList = new OZList<zjmZ>();
-            band.getComponentsByName<zjmZ>(a.X62q(), pSubBandList);
+            pSubBandList = new OZList<OZDataExpanderBand>();
+            band.getComponentsByName<OZDataExpanderBand>(a.X62q(), pSubBandList);
             bool isWithDetail = a.xuMbQ || (pSubBandList.size() > 0);
             int cumulativeRows = isWithDetail ? ds.getCumulativeRows(gdsIndex) : 0;
             /*是否是最后一个数据项*/
@@ -1222,7 +1222,7 @@ internal partial class OZReportForm : OZContainer
                 /*给数据项赋取值*/
                 for (int j = 0; j < pSubBandList.size(); j++)
                 {
-                    zjmZ dBand = pSubBandList.get(j);
+                    OZDataExpanderBand dBand = pSubBandList.get(j);
                     dBand.detailGPSet(cumulativeRows, dCentry);
                 }
 

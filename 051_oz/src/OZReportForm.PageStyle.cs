@@ -642,8 +642,8 @@ internal partial class OZReportForm : OZContainer
         xAUbQ=_pageCounter;
         xJTbQ=_pageIndex;
         xITbQ=_pageNum;
-        xvUbQ=new zImZ();
-        xwUbQ=new zImZ();
+        xvUbQ=new OZLimit();
+        xwUbQ=new OZLimit();
         return startBinding(strParentODIName,strParentDataSetName,bImmediatelyPage);
     }
 
@@ -663,8 +663,8 @@ internal partial class OZReportForm : OZContainer
         xAUbQ=(int)(page.XOfbq()+1);
         xJTbQ=0;
         xITbQ=1;
-        xvUbQ=new zImZ();
-        xwUbQ=new zImZ();
+        xvUbQ=new OZLimit();
+        xwUbQ=new OZLimit();
         xgUbQ=null;
         startBinding("","",false);
     }

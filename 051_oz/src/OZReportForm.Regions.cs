@@ -154,7 +154,7 @@ internal partial class OZReportForm : OZContainer
                 exp_rightBottom.SetAt(esd_right_loop, esd.getTop() + esd.getHeight());
             }
 
-            zImZ rgLimit = new zImZ();
+            OZLimit rgLimit = new OZLimit();
             if (region.XCMq()) 
             {
                 rgLimit.setLeft(exp_rightLeft.GetAt(0));
@@ -1122,7 +1122,7 @@ internal partial class OZReportForm : OZContainer
     /// updates region.xyTbQ, the rightmost edge reached.
     /// </summary>
     private void makeRegionBands(T_Component region, OZList<OZPage> regionBands, bool b,
-        OZBand myHBand, OZList<OZBand> parents,zImZ other,zWuZ rgLimitBottom) 
+        OZBand myHBand, OZList<OZBand> parents,OZLimit other,zWuZ rgLimitBottom) 
     {
         {
             for (int rb = 0; rb < regionBands.size(); rb++)

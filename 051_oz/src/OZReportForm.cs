@@ -121,9 +121,9 @@ partial class OZReportForm : OZContainer {
 
     private OZList<OZBand> xuUbQ;
 
-    private zImZ xvUbQ;
+    private OZLimit xvUbQ;
 
-    private zImZ xwUbQ;
+    private OZLimit xwUbQ;
 
     protected oz.viewer.report.OZCViewerReportInformation xtSbQ;
 

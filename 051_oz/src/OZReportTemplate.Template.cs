@@ -130,7 +130,7 @@ internal partial class OZReportTemplate
     /// <summary>
     /// The data modules bound to the template's data sources.
     /// </summary>
-    public OZList<zBgZ> m_pODI_SetArray
+    public OZList<ReportDataModule> m_pODI_SetArray
     {
         get { return xJVbQ; }
         set { xJVbQ = value; }

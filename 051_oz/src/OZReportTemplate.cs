@@ -279,7 +279,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public OZFixBindInfo xHVbQ;
 
     public JavaMap<String, Object> xIVbQ;
-    public OZList<zBgZ> xJVbQ;
+    public OZList<ReportDataModule> xJVbQ;
     public bool xKVbQ;
     private bool m_ignoreNullData;
     private bool m_largeBundle;
@@ -398,7 +398,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
 
 
-    private OZList<zHlZ> m_inputFilters = new OZList<zHlZ>();
+    private OZList<OZInputFilter> m_inputFilters = new OZList<OZInputFilter>();
 
 
     private long m_todayTime;
@@ -733,12 +733,12 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// makeDataSource can size the sets, then summary sources are resolved, and style nodes read
     /// data last because they need the built sources.
     /// </summary>
-    public void makeCrossRef(OZList<zBgZ> p_hcdm_rc_array)
+    public void makeCrossRef(OZList<ReportDataModule> p_hcdm_rc_array)
     {
 	    if (p_hcdm_rc_array != null) {
 	    	// The input list is copied entry by entry. A null list leaves xJVbQ null, and
 	    	// makeDataSource then needs no entries.
-	    	this.xJVbQ = new OZList<zBgZ>(p_hcdm_rc_array.length());
+	    	this.xJVbQ = new OZList<ReportDataModule>(p_hcdm_rc_array.length());
 	    	for (int a = 0; a < p_hcdm_rc_array.length(); a++)
 	    	{
 	    		this.xJVbQ.set(a, p_hcdm_rc_array.get(a));
@@ -756,7 +756,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         }
 
         for (int a = 0; a < m_inputFilters.GetCount(); a++) {
-        	zHlZ filter = m_inputFilters.GetAt(a);
+        	OZInputFilter filter = m_inputFilters.GetAt(a);
         	filter._OnEvent(x6HbQ);
         }
 
@@ -814,7 +814,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     {
         OZDataObject otuODIInfo;
         OZGroupedDataSet setInfo;
-        zBgZ reportXMLInfo;
+        ReportDataModule reportXMLInfo;
         GroupingInfo groupingInfo;
         int j;
         OZGroupedDataSet masterDataSource;
@@ -826,7 +826,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
             OZList<String> dsNames = new OZList<String>();
 
-            reportXMLInfo = (zBgZ) xJVbQ.get(i);
+            reportXMLInfo = (ReportDataModule) xJVbQ.get(i);
             // A null report info entry stops the whole build, and the ODIs after it keep empty set
             // maps.
             if (reportXMLInfo == null)
@@ -1163,13 +1163,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             return "";
         } else {
             OZDataObject odiInfo;
-            zBgZ otuReportXMLInfo;
+            ReportDataModule otuReportXMLInfo;
             for (int ot = 0; ot < m_odiInfos.size(); ot++)
             {
                 odiInfo = (OZDataObject) m_odiInfos.get(ot);
                 if (odiInfo.getKey().Equals(odiName))
                 {
-                    otuReportXMLInfo = (zBgZ) xJVbQ.get(ot);
+                    otuReportXMLInfo = (ReportDataModule) xJVbQ.get(ot);
                     if (otuReportXMLInfo == null)
                         return "";
                     DataSetGroup otuSetInfo = otuReportXMLInfo.getSetList(dsName);
@@ -1369,7 +1369,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         }
 
         for (int a = 0; a < m_inputFilters.GetCount(); a++) {
-        	zHlZ filter = m_inputFilters.GetAt(a);
+        	OZInputFilter filter = m_inputFilters.GetAt(a);
         	filter._OnEvent(x7HbQ);
         }
 
@@ -2085,7 +2085,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         	oz.client.util.LabelDraw.SetNoLineEnd(oz.viewer.res.CStringResource.GetStringResource("62027"));
     }
 
-    public OZList<zBgZ> XBkbq() {
+    public OZList<ReportDataModule> XBkbq() {
     	return xJVbQ;
     }
 
@@ -3403,13 +3403,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return m_imageDisposable;
     }
 
-    public void AddInputFilter(zHlZ filter) {
+    public void AddInputFilter(OZInputFilter filter) {
         m_inputFilters.Add(filter);
     }
-    public zHlZ FindInputFilter(String strName) {
+    public OZInputFilter FindInputFilter(String strName) {
     	if (zyuZ.IsEmpty(strName))
     		return null;
-    	zHlZ filter;
+    	OZInputFilter filter;
     	int n = m_inputFilters.GetCount();
     	for (int i = 0; i < n; i++) {
     		filter = m_inputFilters.GetAt(i);
@@ -3748,9 +3748,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         // yet present here is moved.
         for (int i = totalFilterOtherRt - 1; i >= 0; i--)
         {
-            zHlZ srcFilter = otherRT.m_inputFilters.GetAt(i);
+            OZInputFilter srcFilter = otherRT.m_inputFilters.GetAt(i);
             String filterName = srcFilter.getName();
-            zHlZ destFilter;
+            OZInputFilter destFilter;
             bool bFound = false;
             for (int j = 0; j < totalFilterThis; j++)
             {

@@ -966,7 +966,7 @@ internal class OZTextBoxComponent : zUmZ
 		{
 			return m_textFilter;
 		}
-		zHlZ inputFilter = xmjbQ.FindInputFilter(textFilterName);
+		OZInputFilter inputFilter = xmjbQ.FindInputFilter(textFilterName);
 		if (inputFilter == null)
 		{
 			return null;
@@ -989,7 +989,7 @@ internal class OZTextBoxComponent : zUmZ
 		{
 			return m_nfcFilter;
 		}
-		zHlZ inputFilter = xmjbQ.FindInputFilter(nfcFilterName);
+		OZInputFilter inputFilter = xmjbQ.FindInputFilter(nfcFilterName);
 		if (inputFilter == null)
 		{
 			return null;
@@ -1011,7 +1011,7 @@ internal class OZTextBoxComponent : zUmZ
 		{
 			return m_barcodeFilter;
 		}
-		zHlZ inputFilter = xmjbQ.FindInputFilter(barcodeFilterName);
+		OZInputFilter inputFilter = xmjbQ.FindInputFilter(barcodeFilterName);
 		if (inputFilter == null)
 		{
 			return null;

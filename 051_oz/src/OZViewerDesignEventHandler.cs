@@ -4537,7 +4537,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		OZReportTemplate tmpSel;
 		ChartLabelComponent memoMenuForDialog;
 		LabelComponent cselectedItem;
-		zsiZ cadd;
+		FormatSheet cadd;
 		string strCapital;
 
 		nSelType = this.selection.XKBq();
@@ -4548,7 +4548,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			cselectedItem = (LabelComponent)(this.selection.getOZCCompAt(this.selection.size() - 1));
 			this.SetPropertiesToLabel(memoMenuForDialog, cselectedItem);
 
-			cadd = new zsiZ("Format", this.mainFrame, cselectedItem.XVbbq() == null ? false : true);
+			cadd = new FormatSheet("Format", this.mainFrame, cselectedItem.XVbbq() == null ? false : true);
 
 			strCapital = oz.viewer.res.CStringResource.GetStringResource("60016");
 			cadd.SetTitle(strCapital);

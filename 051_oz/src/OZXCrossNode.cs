@@ -331,7 +331,7 @@ class OZXCrossNode
         }
         return false;
     }
-    public bool rowDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum)
+    public bool rowDrawParent(OZLimit limit, double position, OZList<OZCBaseComponent> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum)
     {
         return this.rowDrawParent(limit, position, rowTitle, largeBundle, mergeCell, nValPivotNum, 0);
     }
@@ -339,7 +339,7 @@ class OZXCrossNode
     /// Pushes copies of the ancestor labels that end at this row onto rowTitle. Returns true when a
     /// page break is required before continuing.
     /// </summary>
-    public bool rowDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
+    public bool rowDrawParent(OZLimit limit, double position, OZList<OZCBaseComponent> rowTitle, bool largeBundle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
         OZCBaseComponent title;
         bool flag = false;
@@ -435,7 +435,7 @@ class OZXCrossNode
         }
         return flag;
     }
-    public void rowDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum)
+    public void rowDrawAllParent(OZLimit limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum)
     {
         rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum, 0);
     }
@@ -443,7 +443,7 @@ class OZXCrossNode
     /// Unlike rowDrawParent, this emits every visible ancestor up to the root, with no page-break
     /// or last-child checks.
     /// </summary>
-    public void rowDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
+    public void rowDrawAllParent(OZLimit limit, double position, OZList<OZCBaseComponent> rowTitle, bool mergeCell, int nValPivotNum, int nFixedTopLevelRowCount)
     {
         OZCBaseComponent title;
         OZXCrossNode parentNode = XDYq();
@@ -507,11 +507,11 @@ class OZXCrossNode
         }
         parentNode.rowDrawAllParent(limit, position, rowTitle, mergeCell, nValPivotNum, nFixedTopLevelRowCount);
     }
-    public bool colDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell)
+    public bool colDrawParent(OZLimit limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell)
     {
         return this.colDrawParent(limit, position, colTitle, largeBundle, mergeCell, 0, 0);
     }
-    public bool colDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell, int nPivotNum)
+    public bool colDrawParent(OZLimit limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell, int nPivotNum)
     {
         return this.colDrawParent(limit, position, colTitle, largeBundle, mergeCell, nPivotNum, 0);
     }
@@ -519,7 +519,7 @@ class OZXCrossNode
     /// Column counterpart of rowDrawParent: the title sits left of position, and heights are merged
     /// instead of widths.
     /// </summary>
-    public bool colDrawParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
+    public bool colDrawParent(OZLimit limit, double position, OZList<OZCBaseComponent> colTitle, bool largeBundle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
         OZCBaseComponent title;
         bool flag = false;
@@ -606,15 +606,15 @@ class OZXCrossNode
         }
         return flag;
     }
-    public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell)
+    public void colDrawAllParent(OZLimit limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell)
     {
         colDrawAllParent(limit, position, colTitle, mergeCell, 0, 0);
     }
-    public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum)
+    public void colDrawAllParent(OZLimit limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum)
     {
         colDrawAllParent(limit, position, colTitle, mergeCell, nPivotNum, 0);
     }
-    public void colDrawAllParent(zImZ limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
+    public void colDrawAllParent(OZLimit limit, double position, OZList<OZCBaseComponent> colTitle, bool mergeCell, int nPivotNum, int nFixedTopLevelColumnCount)
     {
         OZCBaseComponent title;
         OZXCrossNode parentNode = XDYq();

@@ -2,8 +2,6 @@
 using BarcodeComp = LabelComponent;
 using CompCollection = zPiZ;
 using CompLabel = ChartLabelComponent;
-using FormatPage = zkiZ;
-using FormatSheet = zsiZ;
 using IntegerValue = OZWPFViewer_Lib.OZInteger;
 using ObjectUtil = JavaStringMethods;
 

@@ -325,10 +325,10 @@ class ReportBand : OZContainer {
     gds = 0;
     OZGroupedDataSet dummy = null;
     switch (getType()) {
-      // The cast to zjmZ assumes every band of type 14 is a zjmZ instance; any other class with
+      // The cast to OZDataExpanderBand assumes every band of type 14 is a OZDataExpanderBand instance; any other class with
       // that type would throw here.
-      case 14: dummy = ((zjmZ)this).getDataSource();
-        gds = ((zjmZ)this).getGDSIndex();
+      case 14: dummy = ((OZDataExpanderBand)this).getDataSource();
+        gds = ((OZDataExpanderBand)this).getGDSIndex();
         break;
       case 13:
       case 15:

@@ -98,7 +98,7 @@ internal class ReportDataSet : zDgZ
 
     protected OZList<PGPosition> dummyRecordInfos;
     private int dummyRecordIndex;
-    protected zmhZ xtLQ;
+    protected DataBuffer xtLQ;
     private bool mustDelete;
     protected bool xILQ;
     public virtual void Init()
@@ -240,7 +240,7 @@ internal class ReportDataSet : zDgZ
         PGPosition recordInfo = this.xFLQ.@get(p);
         int pos = recordInfo.X1tq();
         int len = recordInfo.GetLength();
-        zmhZ tmpIS = this.xtLQ.CopyInput();
+        DataBuffer tmpIS = this.xtLQ.CopyInput();
         ByteArrayStream data;
         if (tmpIS != null)
         {
@@ -275,12 +275,12 @@ internal class ReportDataSet : zDgZ
         this.dummyRecordInfos.SetAt(this.dummyRecordIndex++, record);
     }
 
-    public void SetInputStream(zmhZ hcis)
+    public void SetInputStream(DataBuffer hcis)
     {
         this.xtLQ = hcis;
     }
 
-    public zmhZ GetInputStream()
+    public DataBuffer GetInputStream()
     {
         return this.xtLQ;
     }

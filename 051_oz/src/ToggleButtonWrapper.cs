@@ -80,13 +80,13 @@ class ToggleButtonWrapper : ButtonBaseWrapper
         }
     }
 
-    public override void setIcon(zABZ icon)
+    public override void setIcon(ImageIcon icon)
     {
         _toggleButton.Content = icon.Xygq();
     }
 
 
-    public override void setIcon(zABZ icon, zABZ dis)
+    public override void setIcon(ImageIcon icon, ImageIcon dis)
     {
         // Builds the borders on the UI thread, since WPF elements may only be created and attached
         // there.

@@ -103,7 +103,7 @@ internal class UILabel : UIComponent
 		}
 	}
 
-	public void setIcon(zABZ Icon)
+	public void setIcon(ImageIcon Icon)
 	{
 		CheckInit();
 
@@ -127,7 +127,7 @@ internal class UILabel : UIComponent
 		}
 	}
 
-	public void setIcon2(zABZ Icon)
+	public void setIcon2(ImageIcon Icon)
 	{
 		CheckInit();
 		

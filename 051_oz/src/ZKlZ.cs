@@ -1,7 +1,7 @@
     /// <summary>
     /// Seal scan filter (type 306): a processing mode and the images before and after processing.
     /// </summary>
-    class zKlZ : zHlZ
+    class zKlZ : OZInputFilter
     {
         //处理类型
         public const int SEALSCAN_PROCESS_TYPE_NORMAL = 0;//不使用，保留

@@ -621,7 +621,7 @@ using OZWPFViewer.viewer;
             //以名称比较，提高运行状态下的处理效率
             if (m_imageFilter != null && m_imageFilter.getName() == strFilterName) return m_imageFilter;
 
-            zHlZ pFilter = xmjbQ.FindInputFilter(strFilterName);
+            OZInputFilter pFilter = xmjbQ.FindInputFilter(strFilterName);
             if (pFilter == null) return null;
 
             int type = pFilter.getType();
@@ -641,7 +641,7 @@ using OZWPFViewer.viewer;
             //以名称比较，提高运行状态下的处理效率
             if (m_IDScanFilter != null && m_IDScanFilter.getName() == strFilterName) return m_IDScanFilter;
 
-            zHlZ pFilter = xmjbQ.FindInputFilter(strFilterName);
+            OZInputFilter pFilter = xmjbQ.FindInputFilter(strFilterName);
             if (pFilter == null) return null;
 
             int type = pFilter.getType();
@@ -676,7 +676,7 @@ using OZWPFViewer.viewer;
             //以名称比较，提高运行状态下的处理效率
             if (m_SealScanFilter != null && m_SealScanFilter.getName() == strFilterName) return m_SealScanFilter;
 
-            zHlZ pFilter = xmjbQ.FindInputFilter(strFilterName);
+            OZInputFilter pFilter = xmjbQ.FindInputFilter(strFilterName);
             if (pFilter == null) return null;
 
             int type = pFilter.getType();

@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 		/// </summary>
 		private const string DataListSeparator = "#%$oz*&^";
 		/// <summary>
-		/// Type code of the zjmZ detail bands; every cast below relies on this check.
+		/// Type code of the OZDataExpanderBand detail bands; every cast below relies on this check.
 		/// </summary>
 		private const int DetailExpanderType = 14;
 
@@ -188,25 +188,25 @@ using System.Xml.Serialization;
 				eType = inputDSExpander.getType();
 				if ((eType == DetailExpanderType)) {
 					masterExpander = this
-							.getExpanderByName(((zjmZ) inputDSExpander)
+							.getExpanderByName(((OZDataExpanderBand) inputDSExpander)
 									.getMasterName());
 					// Only bands with no master among this band's children and the same ODI as the
 					// parent source get an index from the parent.
 					if ((masterExpander == null) 
 							&& (f != null)
-							&& JavaStringMethods.equals(((zjmZ) inputDSExpander).getODIName(), f
+							&& JavaStringMethods.equals(((OZDataExpanderBand) inputDSExpander).getODIName(), f
 									.getODIName())) {
 						// Same dataset as the parent: the band shares the parent's group index.
-						if (JavaStringMethods.equals(((zjmZ) inputDSExpander).getDataSourceName(),
+						if (JavaStringMethods.equals(((OZDataExpanderBand) inputDSExpander).getDataSourceName(),
 								f.getDataSourceName())) {
-							((zjmZ) inputDSExpander).setGDSIndex(f
+							((OZDataExpanderBand) inputDSExpander).setGDSIndex(f
 									.getGDSIndex());
 						} else {
 							String parentDSName = this.xmjbQ
 									.getMasterSetName(
-											((zjmZ) inputDSExpander)
+											((OZDataExpanderBand) inputDSExpander)
 													.getODIName(),
-											((zjmZ) inputDSExpander)
+											((OZDataExpanderBand) inputDSExpander)
 													.getDataSourceName());
 							// Walk up the master chain; if the parent dataset is reached, a new
 							// grouping index is taken. An empty name ends the walk without
@@ -216,20 +216,20 @@ using System.Xml.Serialization;
 										+ f.getDataSourceName()))
 								{
 									grouping = OZReportForm._AddGroupingInfo(
-											((zjmZ) inputDSExpander)
+											((OZDataExpanderBand) inputDSExpander)
 													.getODIName()
 													+ "/"
-													+ ((zjmZ) inputDSExpander)
+													+ ((OZDataExpanderBand) inputDSExpander)
 															.getDataSourceName(),
 											groupingInfosMap);
-									((zjmZ) inputDSExpander)
+									((OZDataExpanderBand) inputDSExpander)
 											.setGDSIndex(grouping.xW4Q
 													+ grouping.xY4Q.GetCount());
 
 									break;
 								}
 								parentDSName = this.xmjbQ.getMasterSetName(
-										((zjmZ) inputDSExpander).getODIName(),
+										((OZDataExpanderBand) inputDSExpander).getODIName(),
 										parentDSName);
 							}
 						}
@@ -336,11 +336,11 @@ using System.Xml.Serialization;
 			OZList<OZBand> find_list = new OZList<OZBand>();
 			this.getComponentsByName<OZBand>(X62q(), find_list);
 
-			zjmZ rai1;
+			OZDataExpanderBand rai1;
 			int cnt;
 			for (int i5 = 0; i5 < (cnt = find_list.size()); ++i5) {
 				if (find_list.get(i5).getType() == DetailExpanderType) {
-					rai1 = (zjmZ) find_list.get(i5);
+					rai1 = (OZDataExpanderBand) find_list.get(i5);
 					OZGroupedDataSet rais1;
 					// Only detail bands whose dataset's master is the given ODI and dataset are
 					// moved.
@@ -359,11 +359,11 @@ using System.Xml.Serialization;
 			OZList<OZBand> find_list = new OZList<OZBand>();
 			this.getComponentsByName<OZBand>(X62q(), find_list);
 
-			zjmZ rai1;
+			OZDataExpanderBand rai1;
 			int cnt;
 			for (int i5 = 0; i5 < (cnt = find_list.size()); ++i5) {
 				if (find_list.get(i5).getType() == DetailExpanderType) {
-					rai1 = (zjmZ) find_list.get(i5);
+					rai1 = (OZDataExpanderBand) find_list.get(i5);
 					OZGroupedDataSet rais1;
 					if (((rais1 = rai1.getDataSource()) != null)
 							&& JavaStringMethods.equals(rais1.getMasterODIName(), odi_key)

@@ -263,9 +263,9 @@ internal class z9hZ
                         }
                     }
                 }
-                else if (currentParent is zjmZ && ((zjmZ)currentParent).xaNbQ != null)
+                else if (currentParent is OZDataExpanderBand && ((OZDataExpanderBand)currentParent).xaNbQ != null)
                 {
-                    OZBand pmLoc = ((zjmZ)currentParent).xaNbQ.getExpanderByName(name);
+                    OZBand pmLoc = ((OZDataExpanderBand)currentParent).xaNbQ.getExpanderByName(name);
                     if (pmLoc != null)
                     {
                         currentParent = pmLoc.XBYq();

@@ -198,7 +198,7 @@ internal class zBvZ : ReportScriptNode {
         // Data source is read from a different table key per component kind. Other kinds give an
         // empty string, not an error.
         if (comp is OZDataBand) return ((OZDataBand) comp).getAttr("DATASOURCENAME");
-        if (comp is zjmZ) return ((zjmZ) comp).getAttr("DATASET");
+        if (comp is OZDataExpanderBand) return ((OZDataExpanderBand) comp).getAttr("DATASET");
         return "";
       case 'r':
         return ((zYlZ) comp).XPKq();

@@ -49,7 +49,7 @@ internal class zEyZ
     /// module as it writes itself, the layout a report package's shared files have. False when the
     /// file cannot be written.
     /// </summary>
-    public static bool CreateSharedFile(string hashKey, zBgZ dataModule, object reserved, int nID)
+    public static bool CreateSharedFile(string hashKey, ReportDataModule dataModule, object reserved, int nID)
     {
         if (dataModule == null)
         {
@@ -80,7 +80,7 @@ internal class zEyZ
     /// <summary>
     /// The data module kept under the key, read back into a report stream; null when there is none.
     /// </summary>
-    public static zBgZ GetHCDataModule(string hashKey, int nID)
+    public static ReportDataModule GetHCDataModule(string hashKey, int nID)
     {
         string path = SharedFilePath(hashKey);
         if (!File.Exists(path))
@@ -95,7 +95,7 @@ internal class zEyZ
         }
         zVgZ idmv = DataModuleFactory.GetInstance(1);
         idmv.Read(dIn);
-        zBgZ newIdm = HCDataModuleFactory.GetInstance(1);
+        ReportDataModule newIdm = HCDataModuleFactory.GetInstance(1);
         new DataModuleConverter(idmv, newIdm).Convert();
         newIdm.InitBatchReportStream(idmv);
         return newIdm;

@@ -8,7 +8,7 @@ internal class zKgZ : ztgZ
     /// <summary>
     /// Reads the memory the rows are written to, at any position already written.
     /// </summary>
-    private sealed class MemoryInput : zmhZ
+    private sealed class MemoryInput : DataBuffer
     {
         private readonly zkhZ memory;
         private int position;
@@ -49,7 +49,7 @@ internal class zKgZ : ztgZ
             return true;
         }
 
-        public zmhZ CopyInput()
+        public DataBuffer CopyInput()
         {
             return new MemoryInput(memory, position);
         }

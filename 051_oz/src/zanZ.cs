@@ -420,7 +420,7 @@ internal class zanZ : OZContainer
     /// EMPTYTABLEROWCOUNT more empty rows, and with EMPTYLABELTOPAGEEND empty rows down to the end
     /// of the last page.
     /// </summary>
-    public OZList<OZList<OZList<LabelComponent>>> makeTable(zImZ init, zImZ newOne, OZGroupedDataSet ozds, int gds, bool bNewVersion)
+    public OZList<OZList<OZList<LabelComponent>>> makeTable(OZLimit init, OZLimit newOne, OZGroupedDataSet ozds, int gds, bool bNewVersion)
     {
         OZList<OZList<OZList<LabelComponent>>> pages = new OZList<OZList<OZList<LabelComponent>>>();
         OZList<OZCBaseComponent> titles = GetTableTitles();
@@ -490,7 +490,7 @@ internal class zanZ : OZContainer
         return pages;
     }
 
-    private void NextPage(OZList<OZList<OZList<LabelComponent>>> pages, ref OZList<LabelComponent> cells, zImZ newOne, ref double y, ref double bottom,
+    private void NextPage(OZList<OZList<OZList<LabelComponent>>> pages, ref OZList<LabelComponent> cells, OZLimit newOne, ref double y, ref double bottom,
         OZList<OZCBaseComponent> titles, double titleTop, double titleHeight, double x)
     {
         OZList<OZList<LabelComponent>> page = new OZList<OZList<LabelComponent>>();

@@ -2,7 +2,7 @@
 /// Wraps one of three stream kinds; streamType records which, so casts of _in match the constructor
 /// used.
 /// </summary>
-internal sealed class zlhZ : common.io.CJDataInputStream, zmhZ {
+internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 	public const int x4MQ = 1;
 	public const int x5MQ = 2;
 	public const int x6MQ = 3;
@@ -57,7 +57,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, zmhZ {
 			((zrhZ)_in).PrintInfo(os);
 		}
 	}
-	public zmhZ CopyInput() {
+	public DataBuffer CopyInput() {
 		// File-backed streams copy themselves; the other kinds are duplicated through a full
 		// buffer copy so the copy does not share bytes with this stream.
 		if (streamType == 3) {

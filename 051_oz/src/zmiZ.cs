@@ -12,7 +12,7 @@ using oz.viewer.frame;
 /// Settings page for the selected labels: clip, word wrap, wrap mode flags and tooltip text, with a
 /// mixed state wherever the labels disagree.
 /// </summary>
-internal class zmiZ : zkiZ
+internal class zmiZ : FormatPage
 {
 	/// <summary>
 	/// Wrap mode values are bit flags; Character and Line combine to 6, and Word (1) is used only
@@ -118,7 +118,7 @@ internal class zmiZ : zkiZ
 	}
 	public override bool OnSetActive()
 	{
-		zsiZ parent = GetParent();
+		FormatSheet parent = GetParent();
 		if (parent == null)
 		{
 			return true;
@@ -139,7 +139,7 @@ internal class zmiZ : zkiZ
 	}
 	private void  LoadSettings()
 	{
-		zsiZ parent = GetParent();
+		FormatSheet parent = GetParent();
 		if (parent == null)
 		{
 			return ;
@@ -404,7 +404,7 @@ internal class zmiZ : zkiZ
 	}
 	private void  ApplySettings()
 	{
-		zsiZ parent = GetParent();
+		FormatSheet parent = GetParent();
 		if (parent == null)
 		{
 			return ;

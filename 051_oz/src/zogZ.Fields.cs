@@ -35,7 +35,7 @@ internal class zogZ : zjgZ
     /// Reads the value from a record of a byte array set: a null flag, then the text (a two-byte
     /// length, 0xFFFF and a four-byte length for a long one, and the UTF-8 bytes).
     /// </summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         if (ReadBoolean(buff))
         {
@@ -46,7 +46,7 @@ internal class zogZ : zjgZ
         setString(ReadUTF(buff));
     }
 
-    internal static byte[] ReadFully(zmhZ buff, int length)
+    internal static byte[] ReadFully(DataBuffer buff, int length)
     {
         byte[] b = new byte[length];
         int off = 0;
@@ -62,23 +62,23 @@ internal class zogZ : zjgZ
         return b;
     }
 
-    internal static int ReadInt(zmhZ buff)
+    internal static int ReadInt(DataBuffer buff)
     {
         byte[] b = ReadFully(buff, 4);
         return (b[0] << 24) | (b[1] << 16) | (b[2] << 8) | b[3];
     }
 
-    internal static long ReadLong(zmhZ buff)
+    internal static long ReadLong(DataBuffer buff)
     {
         return ((long)ReadInt(buff) << 32) | (uint)ReadInt(buff);
     }
 
-    internal static bool ReadBoolean(zmhZ buff)
+    internal static bool ReadBoolean(DataBuffer buff)
     {
         return ReadFully(buff, 1)[0] != 0;
     }
 
-    internal static string ReadUTF(zmhZ buff)
+    internal static string ReadUTF(DataBuffer buff)
     {
         byte[] b = ReadFully(buff, 2);
         int length = (b[0] << 8) | b[1];
@@ -207,7 +207,7 @@ internal class zfgZ : zjgZ
     /// <summary>
     /// Reads the value from a record: a four-byte length and the bytes; length 0 is null.
     /// </summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         int length = zogZ.ReadInt(buff);
         data = length > 0 ? zogZ.ReadFully(buff, length) : new byte[0];
@@ -245,7 +245,7 @@ internal class zpgZ : zogZ
     public zpgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zpgZ(type, fieldType); }
     /// <summary>The text of the number; an empty text is null.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         string text = ReadUTF(buff);
         setNull(text.Length == 0);
@@ -259,7 +259,7 @@ internal class zngZ : zogZ
     public zngZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zngZ(type, fieldType); }
     /// <summary>A four-byte number; int.MinValue is null.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         int v = ReadInt(buff);
         setNull(v == int.MinValue);
@@ -273,7 +273,7 @@ internal class zlgZ : zogZ
     public zlgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zlgZ(type, fieldType); }
     /// <summary>A null flag, then a four-byte number.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         bool isNull = ReadBoolean(buff);
         setNull(isNull);
@@ -287,7 +287,7 @@ internal class zmgZ : zogZ
     public zmgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zmgZ(type, fieldType); }
     /// <summary>A null flag, then an eight-byte number.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         bool isNull = ReadBoolean(buff);
         setNull(isNull);
@@ -301,7 +301,7 @@ internal class zkgZ : zogZ
     public zkgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zkgZ(type, fieldType); }
     /// <summary>A null flag, then a four-byte float.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         bool isNull = ReadBoolean(buff);
         setNull(isNull);
@@ -315,7 +315,7 @@ internal class zigZ : zogZ
     public zigZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zigZ(type, fieldType); }
     /// <summary>A null flag, then an eight-byte double.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         bool isNull = ReadBoolean(buff);
         setNull(isNull);
@@ -329,7 +329,7 @@ internal class zggZ : zogZ
     public zggZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zggZ(type, fieldType); }
     /// <summary>The value byte alone; a bit is never null.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         setNull(false);
         setBoolean(ReadBoolean(buff));
@@ -342,7 +342,7 @@ internal class zhgZ : zogZ
     public zhgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zhgZ(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         long ms = ReadLong(buff);
         setNull(ms == 8000000000000000L);
@@ -363,7 +363,7 @@ internal class zqgZ : zogZ
     public zqgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zqgZ(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         long ms = ReadLong(buff);
         setNull(ms == 8000000000000000L);
@@ -384,7 +384,7 @@ internal class zrgZ : zogZ
     public zrgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zrgZ(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
-    public override void readValue(zmhZ buff)
+    public override void readValue(DataBuffer buff)
     {
         long ms = ReadLong(buff);
         setNull(ms == 8000000000000000L);

@@ -58,7 +58,7 @@ internal sealed class zphZ : java.io.InputStream {
 	/// <summary>
 	/// A stream of its own on the same file, at the same position.
 	/// </summary>
-	public zmhZ CopyInput() {
+	public DataBuffer CopyInput() {
 		zphZ copy = new zphZ(fileName);
 		copy.file.Position = file.Position;
 		return new zlhZ(copy);

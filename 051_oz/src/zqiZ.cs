@@ -3,7 +3,7 @@
 /// reference values, each item from XZzq() is compared against it, and the page keeps a preview
 /// label in step with the controls.
 /// </summary>
-internal class zqiZ : zkiZ
+internal class zqiZ : FormatPage
 {
   private
   bool uniformSelection;
@@ -326,7 +326,7 @@ internal class zqiZ : zkiZ
   {
     // When the label reports 8 from Xtcbq(), every stretch control is disabled. The on/off and
     // text-stretch selections then cannot be changed by clicks.
-    zsiZ parent = GetParent();
+    FormatSheet parent = GetParent();
     if ( parent != null && parent.GetLabel() != null && parent.GetLabel().Xtcbq() == 8 )
     {
       hStretchOnButton.setEnabled( false );
@@ -428,7 +428,7 @@ internal class zqiZ : zkiZ
 
   private void LoadFromSelection()
   {
-    zsiZ parent = GetParent();
+    FormatSheet parent = GetParent();
     if ( parent == null )
     {
       return;
@@ -694,7 +694,7 @@ internal class zqiZ : zkiZ
 
   private void ApplyToComponents()
   {
-    zsiZ parent = GetParent();
+    FormatSheet parent = GetParent();
     if ( parent == null )
     {
       return;
@@ -1146,7 +1146,7 @@ internal class zqiZ : zkiZ
   {
     // The preview container is placed under the controls at 450x120.
     xr6Q.setBounds( 5.0, 245.0, 450.0, 120.0 );
-    zsiZ parent = GetParent();
+    FormatSheet parent = GetParent();
     if ( parent == null )
     {
       return true;
@@ -1194,7 +1194,7 @@ internal class zqiZ : zkiZ
   {
     // Spinner texts are read back first, so the preview uses the text currently in the editors.
     UpdateData( true );
-    zsiZ parent = GetParent();
+    FormatSheet parent = GetParent();
     if ( parent == null )
     {
       return;

@@ -2,12 +2,12 @@
 /// Holds the set lists of one report and writes address, header, body size, records and body in
 /// that fixed order.
 /// </summary>
-internal abstract class ztgZ : zBgZ {
+internal abstract class ztgZ : ReportDataModule {
 	protected int xpLQ;
 	public int xqLQ;
 	private int aliasCounter;
 	protected IDataOutput xsLQ;
-	protected zmhZ xtLQ;
+	protected DataBuffer xtLQ;
 	private bool bindingComplete;
 	protected z9fZ xnLQ = new z9fZ();
 	protected OZList<DataSetGroup> xoLQ = new OZList<DataSetGroup>();
@@ -23,7 +23,7 @@ internal abstract class ztgZ : zBgZ {
 	public override void ReadAddress(common.io.CJDataInputStream dis) {
 		xnLQ.Read(dis);
 	}
-	public override zmhZ GetInputStream() {
+	public override DataBuffer GetInputStream() {
 		return xtLQ;
 	}
 	public override DataSetGroup GetSetListByAliasID(int id) {
@@ -66,8 +66,8 @@ internal abstract class ztgZ : zBgZ {
 	/// </summary>
 	public int XDrq() {
 		int total = 0;
-		zmhZ firstStream = null;
-		zmhZ currentStream = null;
+		DataBuffer firstStream = null;
+		DataBuffer currentStream = null;
 		int listCount = xoLQ.GetCount();
 		for (int i = 0; i < listCount; i++) {
 			DataSetGroup setList = xoLQ.GetAt(i);
@@ -108,9 +108,9 @@ internal abstract class ztgZ : zBgZ {
 		if (setList.GetDataSetCount() <= 0) {
 			return;
 		} ReportDataSet dataSet = setList.GetDataSet(0);
-		zmhZ input = dataSet.GetInputStream();
+		DataBuffer input = dataSet.GetInputStream();
 		// A copy is read when available so the original stream position is left untouched.
-		zmhZ copy = input.CopyInput();
+		DataBuffer copy = input.CopyInput();
 		if (copy != null) {
 			copy.GetBytes(dos, 0, xpLQ);
 			copy = null;

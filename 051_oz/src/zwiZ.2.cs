@@ -7,7 +7,7 @@ using oz.viewer.frame;
 using oz.viewer.util;
 using oz.util.ui;
 
-internal class zwiZ : zkiZ {
+internal class zwiZ : FormatPage {
     private OZList<string> barcodeTypeNames;
     private IntArray barcodeTypeValues;
     public int errorOption;
@@ -263,7 +263,7 @@ internal class zwiZ : zkiZ {
     }
 
     private void loadValues() {
-        zsiZ parent = GetParent();
+        FormatSheet parent = GetParent();
         if (parent == null) {
             return;
         }
@@ -477,7 +477,7 @@ internal class zwiZ : zkiZ {
     }
 
     private void applyValues() {
-        zsiZ parent = GetParent();
+        FormatSheet parent = GetParent();
         if (parent == null) {
             return;
         }
@@ -794,7 +794,7 @@ internal class zwiZ : zkiZ {
     }
 
     public override bool OnSetActive() {
-        zsiZ a = GetParent();
+        FormatSheet a = GetParent();
         if (a == null) {
             return true;
         }

@@ -1,4 +1,4 @@
-internal class zxiZ : zkiZ
+internal class zxiZ : FormatPage
 {
 	private oz.util.ui.JComboBox imageStyleCombo;
 
@@ -40,7 +40,7 @@ internal class zxiZ : zkiZ
 
 	private void LoadImageStyle()
 	{
-		zsiZ parent = GetParent();
+		FormatSheet parent = GetParent();
 		if (parent == null)
 		{
 			return;
@@ -171,7 +171,7 @@ internal class zxiZ : zkiZ
 	/// </summary>
 	private void ApplyImageStyle()
 	{
-		zsiZ parent = GetParent();
+		FormatSheet parent = GetParent();
 		if (parent == null)
 		{
 			return;
@@ -337,7 +337,7 @@ internal class zxiZ : zkiZ
 	/// </summary>
 	public override bool OnSetActive()
 	{
-		zsiZ parent = GetParent();
+		FormatSheet parent = GetParent();
 		if (parent == null)
 		{
 			return true;

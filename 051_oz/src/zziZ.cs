@@ -8,7 +8,7 @@ using oz.viewer.ui.item;
 using oz.viewer.util;
 
 // class: zziZ
-internal class zziZ : zkiZ
+internal class zziZ : FormatPage
 {
 	private oz.util.ui.JComboBox encodingCombo;
 
@@ -66,7 +66,7 @@ internal class zziZ : zkiZ
 
 	private void LoadSettings()
 	{
-		zsiZ pDialog = GetParent();
+		FormatSheet pDialog = GetParent();
 		if(pDialog == null)
 		{
 			return;
@@ -132,7 +132,7 @@ internal class zziZ : zkiZ
 	/// </summary>
 	private void ApplySettings()
 	{
-		zsiZ pDialog = GetParent();
+		FormatSheet pDialog = GetParent();
 		if(pDialog == null)
 		{
 			return;
@@ -243,7 +243,7 @@ internal class zziZ : zkiZ
 
 	public override bool OnSetActive()
 	{
-		zsiZ pDialog = GetParent();
+		FormatSheet pDialog = GetParent();
 		if(pDialog == null)
 		{
 			return true;

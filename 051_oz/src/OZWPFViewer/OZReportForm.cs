@@ -12,7 +12,7 @@ using System.Drawing.Printing;
         /// are not added to the page.
         /// </summary>
         private void makeRegionBands2(T_Component region, OZList<OZPage> regionBands,
-            bool b, OZBand myHBand, OZList<OZBand> parents, zImZ other, zWuZ rgLimitBottom)
+            bool b, OZBand myHBand, OZList<OZBand> parents, OZLimit other, zWuZ rgLimitBottom)
         {
             double w;
             double h;
@@ -655,8 +655,8 @@ using System.Drawing.Printing;
             }
             ct.Xl2q();
 
-            zImZ rect = new zImZ();
-            zImZ rect2 = new zImZ();
+            OZLimit rect = new OZLimit();
+            OZLimit rect2 = new OZLimit();
 
             rect.setLeft(ct.getLeft());
             rect.setTop(ct.getTop());
@@ -809,8 +809,8 @@ using System.Drawing.Printing;
             OZList<OZList<LabelComponent>> CT_Row;
             OZList<LabelComponent> CT_Element;
 
-            zImZ rect = new zImZ();
-            zImZ rect2 = new zImZ();
+            OZLimit rect = new OZLimit();
+            OZLimit rect2 = new OZLimit();
 
             rect.setLeft(table.getLeft());
             rect.setTop(table.getTop());
@@ -927,8 +927,8 @@ using System.Drawing.Printing;
                 return false;
             }
 
-            zImZ rect = new zImZ();
-            zImZ rect2 = new zImZ();
+            OZLimit rect = new OZLimit();
+            OZLimit rect2 = new OZLimit();
 
             rect.setLeft(gantt.getLeft());
             rect.setTop(gantt.getTop());

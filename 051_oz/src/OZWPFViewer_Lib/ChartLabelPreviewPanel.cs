@@ -8,7 +8,7 @@ namespace OZWPFViewer_Lib
 		protected ChartLabelComponent labelItem;
 		private UIComponent parentPanel;
 
-		public ChartLabelPreviewPanel( zsiZ chartWizardFormatSheet )
+		public ChartLabelPreviewPanel( FormatSheet chartWizardFormatSheet )
 		{
 			setLayout( null );
 			parentPanel = chartWizardFormatSheet;

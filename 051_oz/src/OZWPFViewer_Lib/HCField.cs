@@ -262,7 +262,7 @@ internal class HCField : DataValue
     return true;
   }
 
-  public override void readValue(zmhZ buff)
+  public override void readValue(DataBuffer buff)
   {
   }
 

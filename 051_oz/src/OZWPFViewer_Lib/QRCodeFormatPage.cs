@@ -14,7 +14,7 @@ namespace OZWPFViewer_Lib
 	/// <summary>
 	/// Edits the QR encoding, error correction level and margin of every selected item at once.
 	/// </summary>
-	class QRCodeFormatPage : zkiZ
+	class QRCodeFormatPage : FormatPage
 	{
 		private JComboBox encodingCombo;
 		private JComboBox eccCombo;
@@ -79,7 +79,7 @@ namespace OZWPFViewer_Lib
 		/// </summary>
 		private void LoadValues()
 		{
-			zsiZ parent = GetParent();
+			FormatSheet parent = GetParent();
 			if ( (object)parent == null )
 			{
 				return ;
@@ -180,7 +180,7 @@ namespace OZWPFViewer_Lib
 		/// </summary>
 		private void ApplyValues()
 		{
-			zsiZ oZChartEditor = GetParent();
+			FormatSheet oZChartEditor = GetParent();
 			if ( (object)oZChartEditor == null )
 			{
 				return ;
@@ -329,7 +329,7 @@ namespace OZWPFViewer_Lib
 		}
 		public override bool OnSetActive()
 		{
-			zsiZ oZChartEditor = GetParent();
+			FormatSheet oZChartEditor = GetParent();
 			if ( (object)oZChartEditor == null )
 			{
 				return true;

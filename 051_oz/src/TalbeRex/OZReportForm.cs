@@ -898,19 +898,19 @@ using System.Windows.Media.Effects;
                     double expWidth = 0.0;
                     if (expander.isVisible())
                     {
-                        zjmZ dataExpander;
+                        OZDataExpanderBand dataExpander;
                         if (expander.getType() == 14)
                         {
                             // prepareExpComps runs before setExpComps because placing depends on
                             // the gaps and sizes it sets. Its return value is replaced by the
                             // width actually used.
                             expWidth = this.prepareExpComps(expander);
-                            dataExpander = (zjmZ)expander;
+                            dataExpander = (OZDataExpanderBand)expander;
                         }
                         else
                         {
                             expWidth = this.prepareExpComps(expander);
-                            dataExpander = (zjmZ)parents.get(i + 1);
+                            dataExpander = (OZDataExpanderBand)parents.get(i + 1);
                         }
                         expWidth = this.setExpComps(expander, dataExpander.getDataSource(), dataExpander.getGDSIndex());
                         this.xvUbQ.setLeft(this.xvUbQ.getLeft() + expWidth);

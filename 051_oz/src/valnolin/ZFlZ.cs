@@ -4,7 +4,7 @@ using common.io;
     /// ID-card scan filter (type 305): it holds the shoot action, ID info, choice prompts and the
     /// masked and unmasked image strings.
     /// </summary>
-    class zFlZ : zHlZ
+    class zFlZ : OZInputFilter
     {
         public const int SHOOTACTION_CAMERA = 0; //使用摄像头拍摄
         public const int SHOOTACTION_IMPORT = 1; //导入文件

@@ -2,7 +2,7 @@
     /// Image filter settings (type 304): a maximum DPI for downscaling, a JPEG quality and an edit
     /// type.
     /// </summary>
-    class zGlZ : zHlZ
+    class zGlZ : OZInputFilter
     {
         public const int IMG_FILTER_MAXDPI = 0;
         public const int IMG_FILTER_JPGQUALITY = 1;

@@ -49,7 +49,7 @@ namespace Enterprise.Tests.Oz
         public void AFileCachedReportWritesTheRowsToTheModulesFile()
         {
             var module = (OzEngine::FileDataModule)OzEngine::DataModuleFactory.GetInstance(3);
-            OzEngine::zBgZ report = OzEngine::HCDataModuleFactory.GetInstance(3);
+            OzEngine::ReportDataModule report = OzEngine::HCDataModuleFactory.GetInstance(3);
             report.InitBatchReportStream(module);
             try
             {

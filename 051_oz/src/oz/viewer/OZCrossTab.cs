@@ -1,7 +1,6 @@
 using OZUtil = zyuZ;
 using OZStringUtil = zyuZ;
 using OZXCrossTree = ChatTree;
-using OZLimit = zImZ;
 using OZPageItem = OZCBaseComponent;
 using OZArray = zuZ.mk.DoubleArrayList;
 using OZShape = LabelComponent;

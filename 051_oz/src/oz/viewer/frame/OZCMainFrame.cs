@@ -21,7 +21,7 @@ using oz.viewer.ui.item;
 using oz.viewer.ui.main;
 using oz.viewer.view;
 using oz.viewer.util;
-using OZReuseDataModule = zBgZ;
+using OZReuseDataModule = ReportDataModule;
 using OZZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 using WindowHandleManager = zLxZ;
 

@@ -24,7 +24,7 @@ using OZCViewerReportPage = zClZ;
 using oz.cframework.cp.client;
 using oz.cframework.cp.client.xml;
 using OZCReportElement = OZDataObject;
-using IDataModule = zBgZ;
+using IDataModule = ReportDataModule;
 using ParamSet = ParameterList;
 using JSON_Map = JSONObject;
 using JSON = JSONValue;

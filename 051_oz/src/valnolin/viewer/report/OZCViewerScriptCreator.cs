@@ -265,7 +265,7 @@ namespace oz.viewer.report {
                         return new zsmZ(report);
                     case 701:   // OZEXPANDER
                     case 702:   // OZDATAEXPANDER
-                        return new zjmZ(report);
+                        return new OZDataExpanderBand(report);
                     case 937:   // OZPDFPAGE
                         return new zYmZ(report);
                 }
@@ -491,8 +491,8 @@ namespace oz.viewer.report {
                     m_template.addComponent((OZReportForm)made);
                 } else if (made is OZRadioGroup && KeptByTemplate(owner)) {
                     m_template.X7kbq().Add((OZRadioGroup)made);
-                } else if (made is zHlZ && KeptByTemplate(owner)) {
-                    m_template.AddInputFilter((zHlZ)made);
+                } else if (made is OZInputFilter && KeptByTemplate(owner)) {
+                    m_template.AddInputFilter((OZInputFilter)made);
                 } else if (made is OZCBaseComponent && !(owner is OZChartComponent) && !(made is OZReportTemplate)) {
                     OZCBaseComponent comp = (OZCBaseComponent)made;
                     if (comp is LabelComponent && !zyuZ.IsEmpty(element.m_strText.Trim())) {

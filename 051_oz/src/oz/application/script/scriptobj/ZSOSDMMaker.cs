@@ -475,7 +475,7 @@ namespace oz.application.script.scriptobj
             if (m_MadeIDM != null)
             {
                 // meta가 들어있을 경우는 여기
-                zBgZ __dataEngine = null;
+                ReportDataModule __dataEngine = null;
                 if (m_bUseCacheFile == true)
                 {
                     __dataEngine = HCDataModuleFactory.GetInstance(3);
@@ -541,7 +541,7 @@ namespace oz.application.script.scriptobj
                 }
 
                 //	dataEngine 만드는부분
-                zBgZ __dataEngine = null;
+                ReportDataModule __dataEngine = null;
                 if (m_bUseCacheFile == true)
                 {
                     __dataEngine = HCDataModuleFactory.GetInstance(3);

@@ -712,20 +712,20 @@ namespace oz.cframework.cp.client
 	    }
 
 
-		public zBgZ GetDataModule()
+		public ReportDataModule GetDataModule()
 		{
 			return _GetDataModule(OZCFConstant.StringToConst(getClientDMType()), 
 										 OZCFConstant.StringToConst(getFetchType()));
 		}
 		
-		public zBgZ GetConcurrentDataModule()
+		public ReportDataModule GetConcurrentDataModule()
 		{
 			return _GetDataModule(OZCFConstant.StringToConst(getClientDMType()), 
 										 16);
 		}
 
 
-		private zBgZ _GetDataModule(int dmType, int fetchMode)
+		private ReportDataModule _GetDataModule(int dmType, int fetchMode)
 		{
 			// Concurrent fetch (16) is not used with data manager type 1, which is switched to 2.
 			if(fetchMode == 16 &&
@@ -733,7 +733,7 @@ namespace oz.cframework.cp.client
 			{
 				dmType = 2;
 			}
-			zBgZ dm = HCDataModuleFactory.GetInstance(dmType);
+			ReportDataModule dm = HCDataModuleFactory.GetInstance(dmType);
 			OZList<OZDataStore> stores = getDataStoreList();
 			
 			if(stores == null)

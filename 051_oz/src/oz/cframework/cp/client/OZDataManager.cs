@@ -5,7 +5,7 @@ using oz.cframework.cp.message;
 using oz.client;
 using oz.client.util;
 using StdLib = zyuZ;
-using IDataModule = zBgZ;
+using IDataModule = ReportDataModule;
 using OZDataModule = HCDataModuleFactory;
 using VirtualIDataModule = zVgZ;
 using VirtualDataModule = DataModuleFactory;

@@ -9,7 +9,7 @@ using common.io;
 using common.lang;
 using ozcharset = zyuZ;
 using OZJSONObject = JSONParser;
-using IReportStream = zBgZ;
+using IReportStream = ReportDataModule;
 using IDataModule = zVgZ;
 using OZDataModule = DataModuleFactory;
 using OZReportStream = HCDataModuleFactory;

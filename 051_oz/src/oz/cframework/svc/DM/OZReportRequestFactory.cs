@@ -13,7 +13,7 @@ namespace oz.cframework.svc.DM
 
         void SetReadAgentHandler(OZAPIReportReadAgent agent);
 
-        void Set(object conn, CJDataInputStream pIn, zVgZ idm, zBgZ result);
+        void Set(object conn, CJDataInputStream pIn, zVgZ idm, ReportDataModule result);
 
         void run();
     }
@@ -54,7 +54,7 @@ namespace oz.cframework.svc.DM
         private object conn;
         private CJDataInputStream input;
         private zVgZ dataModule;
-        private zBgZ report;
+        private ReportDataModule report;
 
         public OZReportRequestHandler(bool realTime, int index, int nID)
         {
@@ -73,7 +73,7 @@ namespace oz.cframework.svc.DM
             readAgent = agent;
         }
 
-        public void Set(object conn, CJDataInputStream pIn, zVgZ idm, zBgZ result)
+        public void Set(object conn, CJDataInputStream pIn, zVgZ idm, ReportDataModule result)
         {
             this.conn = conn;
             input = pIn;
@@ -262,7 +262,7 @@ namespace oz.cframework.svc.DM
             dsrcHashKey = key ?? "";
         }
 
-        public void ReadDone(zBgZ report, int nID)
+        public void ReadDone(ReportDataModule report, int nID)
         {
             if (dsrcHashKey.Length > 0)
             {

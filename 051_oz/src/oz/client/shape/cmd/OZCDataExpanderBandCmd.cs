@@ -1,6 +1,5 @@
 using System;
 using OZCmdMgr = zyuZ;
-using OZDataExpanderBand = zjmZ;
 using OZStringSplitter = StringUtil;
 using OZStrUtil = JavaStringMethods;
 

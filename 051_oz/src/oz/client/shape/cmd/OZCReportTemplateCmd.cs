@@ -23,7 +23,6 @@ using OZC_UI_IMPL_SIG = OZContainer;
 using OZUIComponent = valnolin.client.data.forminput.InputComponent;
 using OZInputFormText = LabelComponent;
 using OZPageComponent = OZPage;
-using OZInputFilter = zHlZ;
 using OZIFBarcodeScan = BarcodeScanFilterComp;
 using OZIFIDScan = zFlZ;
 using OZIFImage = zGlZ;

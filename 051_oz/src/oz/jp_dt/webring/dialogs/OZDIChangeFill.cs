@@ -15,13 +15,13 @@ namespace oz.jp_dt.webring.dialogs
     using CColorUtil = zzhZ;
     using CStringUtil = zyuZ;
     using OZButtonGroup = ButtonGroup;
-    using OZChartUIParam = zsiZ;
+    using OZChartUIParam = FormatSheet;
     using OZCLabel = ChartLabelComponent;
     using OZCNormalComp = LabelComponent;
     using OZColorDialog = zKBZ;
     using OZCompList = zPiZ;
     using OZCUIFunc = InputComponentTypes;
-    using OZDIPropPropty = zkiZ;
+    using OZDIPropPropty = FormatPage;
     using OZGroupBox = UIPanel;
     using OZLabel = UILabel;
     using OZRadioButton = z2BZ;

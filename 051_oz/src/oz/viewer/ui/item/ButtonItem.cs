@@ -162,7 +162,7 @@ namespace oz.viewer.ui.item
             button.Background = bg;
         }
 
-        public override void setIcon(zABZ icon)
+        public override void setIcon(ImageIcon icon)
         {
             CheckInit();            
             ViewerContext.InvokeUI(delegate {
@@ -176,7 +176,7 @@ namespace oz.viewer.ui.item
         /// Either icon may be null; the content is then the enabled border, possibly null, and a
         /// missing icon leaves the content unchanged when enabled state changes.
         /// </summary>
-        public override void setIcon(zABZ icon, zABZ dis)
+        public override void setIcon(ImageIcon icon, ImageIcon dis)
         {
             CheckInit();            
             if (icon != null)

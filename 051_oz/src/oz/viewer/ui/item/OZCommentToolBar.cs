@@ -7,7 +7,7 @@ namespace oz.viewer.ui.item
 {
 	using OZTextUtil = JavaStringMethods;
 	using OZImageUtil = zyuZ;
-	using OZImageIcon = zABZ;
+	using OZImageIcon = ImageIcon;
 	using OZCToolBar = oz.viewer.ui.item.ToolBarPanel;
 	using OZCButton = oz.viewer.ui.item.ButtonItem;
 	using OZTMSize = Dimension2D;

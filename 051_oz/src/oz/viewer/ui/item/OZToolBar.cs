@@ -6,7 +6,7 @@ using CommonUtil = zyuZ;
 namespace oz.viewer.ui.item {
 	using ToggleButtonItem = ToggleButtonWrapper;
 	using AbstractButtonItem = ButtonBaseWrapper;
-	using ImageIconItem = zABZ;
+	using ImageIconItem = ImageIcon;
 	using LabelItem = UILabel;
 	using ColorValue = OZColor;
     /// <summary>

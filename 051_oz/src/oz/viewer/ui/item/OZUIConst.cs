@@ -395,12 +395,12 @@ namespace oz.viewer.ui.item
             return size;
         }
 
-        public static readonly zABZ SEP_ICON = new zABZ((zyuZ.getImage("seperator.png")));
-        public static readonly zABZ VIEWER_ICON = new zABZ(zyuZ.getImage("viewer.png"));
-        public static readonly zABZ ROOT_NODE_ICON = new zABZ(zyuZ.getImage("rootNode.png"));
-        public static readonly zABZ REPORT_NODE_ICON = new zABZ(zyuZ.getImage("reportNode.png"));
-        public static readonly zABZ CONTENT_NODE_ICON = new zABZ(zyuZ.getImage("contentsNode.png"));
-        public static readonly zABZ SELLECT_CONTENT_NODE_ICON = new zABZ(zyuZ.getImage("selectContentsNode.png"));
+        public static readonly ImageIcon SEP_ICON = new ImageIcon((zyuZ.getImage("seperator.png")));
+        public static readonly ImageIcon VIEWER_ICON = new ImageIcon(zyuZ.getImage("viewer.png"));
+        public static readonly ImageIcon ROOT_NODE_ICON = new ImageIcon(zyuZ.getImage("rootNode.png"));
+        public static readonly ImageIcon REPORT_NODE_ICON = new ImageIcon(zyuZ.getImage("reportNode.png"));
+        public static readonly ImageIcon CONTENT_NODE_ICON = new ImageIcon(zyuZ.getImage("contentsNode.png"));
+        public static readonly ImageIcon SELLECT_CONTENT_NODE_ICON = new ImageIcon(zyuZ.getImage("selectContentsNode.png"));
 
         public static readonly z9BZ dash_line = new z9BZ(1, System.Windows.Media.PenLineCap.Flat, System.Windows.Media.PenLineJoin.Miter, 0, new double[] { 2 }, 0);
         public static readonly z9BZ basic_line = new z9BZ(1);

@@ -31,7 +31,7 @@ namespace oz.viewer.ui.main
 
         public String displayText;
 
-        public zABZ treeIcon;
+        public ImageIcon treeIcon;
 
         /// <summary>The slot numbers of the child reports, so that hidden children can be shown again.</summary>
         public OZArray<int> aryChild;

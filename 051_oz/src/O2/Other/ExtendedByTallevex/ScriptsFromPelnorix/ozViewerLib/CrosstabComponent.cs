@@ -57,8 +57,8 @@ using java;
             private int xILbQ;
             private int xJLbQ;
             private int xKLbQ;
-            private zImZ xLLbQ;
-            private zImZ xMLbQ;
+            private OZLimit xLLbQ;
+            private OZLimit xMLbQ;
             protected bool xeLbQ;
             protected bool xNLbQ;
             protected bool x4KbQ;
@@ -933,7 +933,7 @@ using java;
                   xCLbQ = null;
             }
 
-            public void makeCT(zImZ init, zImZ newOne, bool b) {
+            public void makeCT(OZLimit init, OZLimit newOne, bool b) {
                   int a;
                   ChatTree c, d;
                   // makeCT runs in a fixed order: build the trees, convert the fixed counts, build

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 
-// class: zsiZ
-internal class zsiZ : zNBZ
+// class: FormatSheet
+internal class FormatSheet : zNBZ
 {
 	public ChartLabelComponent xA8Q;
 
@@ -44,7 +44,7 @@ internal class zsiZ : zNBZ
 	/// Fixed 495 by 470 modal window; the tab pane and the two buttons are placed by absolute
 	/// bounds inside it.
 	/// </summary>
-	public zsiZ(string str, oz.viewer.frame.OZCMainFrame pParentWnd, bool bTableCell) : base(pParentWnd.getTopComponent())
+	public FormatSheet(string str, oz.viewer.frame.OZCMainFrame pParentWnd, bool bTableCell) : base(pParentWnd.getTopComponent())
 	{
 		xA8Q = null;
 		xB8Q = null;
@@ -160,7 +160,7 @@ internal class zsiZ : zNBZ
 	/// Each page learns its parent before its margins are converted and before it is added as a
 	/// tab.
 	/// </summary>
-	private void AddPage(zkiZ page)
+	private void AddPage(FormatPage page)
 	{
 		page.SetParent(this);
 		bool convertChange = false;
@@ -209,7 +209,7 @@ internal class zsiZ : zNBZ
 		int nCount = tabPane.Xz3q();
 		for(int i = 0;i<nCount;i++)
 		{
-			(tabPane.getComponentAt(i) as zkiZ).OnOK();
+			(tabPane.getComponentAt(i) as FormatPage).OnOK();
 		}
 	}
 
@@ -333,7 +333,7 @@ internal class zsiZ : zNBZ
 		/// </summary>
 		private void ActivateCurrentPage()
 		{
-			(tabPane.XDvcq() as zkiZ).OnInitDialog();
-			(tabPane.XDvcq() as zkiZ).OnSetActive();
+			(tabPane.XDvcq() as FormatPage).OnInitDialog();
+			(tabPane.XDvcq() as FormatPage).OnSetActive();
 		}
-	} // class: zsiZ end
+	} // class: FormatSheet end

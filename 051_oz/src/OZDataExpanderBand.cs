@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail class that have header and footer.
 	/// </summary>
 	//_@JaFinalClass
-	internal class zjmZ : OZBand, zgmZ
+	internal class OZDataExpanderBand : OZBand, zgmZ
 	{		
 		/// <summary>
 		/// Same separator as the other band classes, so SUBDATALIST strings move between them
@@ -48,7 +48,7 @@ using System.Xml.Serialization;
 		/// <summary>
 		///The constructor method of base class.
 
-		public zjmZ(OZContainer p) : base(p)
+		public OZDataExpanderBand(OZContainer p) : base(p)
 		{
 		}
 
@@ -56,7 +56,7 @@ using System.Xml.Serialization;
 		/// Copy constructor for Clone; the dataset and the name list are shared with the source,
 		/// not copied.
 		/// </summary>
-		public zjmZ(zjmZ comp, OZContainer p) : base(comp, p)
+		public OZDataExpanderBand(OZDataExpanderBand comp, OZContainer p) : base(comp, p)
 		{	
 			this.gdsIndex = comp.gdsIndex;
 			this.fixedTitle = comp.fixedTitle;
@@ -78,7 +78,7 @@ using System.Xml.Serialization;
 
 		public override OZCBaseComponent Clone(OZContainer p)
 		{
-			zjmZ newZdz = new zjmZ(this, p);
+			OZDataExpanderBand newZdz = new OZDataExpanderBand(this, p);
 			return newZdz;
 		}
 
@@ -492,9 +492,9 @@ using System.Xml.Serialization;
 				int cnt;
 				if ((cnt = find_list.size()) > 0) {
 					for (int i7 = 0; i7 < cnt; ++i7) {
-						// Every listed component is cast to zjmZ, so the list must name only bands
+						// Every listed component is cast to OZDataExpanderBand, so the list must name only bands
 						// of this class or the cast throws.
-						zjmZ el = (zjmZ) find_list.get(i7);
+						OZDataExpanderBand el = (OZDataExpanderBand) find_list.get(i7);
 
 						el.detailGPSet(detail_cum_rows,
 								detail_hc_cum_rows);

@@ -1,9 +1,9 @@
 /// <summary>
 /// Component that draws nothing and cannot be cloned.
 /// </summary>
-class zHlZ : OZCBaseComponent
+class OZInputFilter : OZCBaseComponent
 {
-	public zHlZ(OZContainer p) : base(p)
+	public OZInputFilter(OZContainer p) : base(p)
 	{
 		// nothing
 	}

@@ -1,12 +1,12 @@
 using oz.viewer.ui.item;
 
-// class: zkiZ
-internal abstract class zkiZ : UIPanel
+// class: FormatPage
+internal abstract class FormatPage : UIPanel
 {
 	/// <summary>
 	/// The owning dialog, set by SetParent when the page is added; stays null until then.
 	/// </summary>
-	protected zsiZ xDcQ;
+	protected FormatSheet xDcQ;
 
 	protected UIPanel xr6Q;
 	protected bool xs6Q;
@@ -28,20 +28,20 @@ internal abstract class zkiZ : UIPanel
 	/// <summary>
 	/// Every page starts with a titled preview panel that has no layout manager.
 	/// </summary>
-	public zkiZ()
+	public FormatPage()
 	{
 		xr6Q = new UIPanel();
 		xr6Q.setLayout(null);
 		xr6Q.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.preview"))); //$NON-NLS-1$
 	}
 
-	public void SetParent(zsiZ parent)
+	public void SetParent(FormatSheet parent)
 	{
 		this.xDcQ = parent;
 	}
 
-	public zsiZ GetParent()
+	public FormatSheet GetParent()
 	{
 		return this.xDcQ;
 	}
-} // end of class zkiZ
+} // end of class FormatPage

@@ -1,5 +1,4 @@
-global using ImageIcon = zABZ;
-global using OZCIcon = zABZ;
+global using OZCIcon = ImageIcon;
 
 using System;
 using System.Windows.Controls;
@@ -10,19 +9,19 @@ using System.Windows.Media.Imaging;
 /// Image, since a WPF element can stand in one place only; without a readable image the element
 /// is empty.
 /// </summary>
-internal class zABZ
+internal class ImageIcon
 {
     private readonly BitmapImage m_source;
 
     /// <summary>The icon's description (its tooltip text), when one is given.</summary>
     private readonly string m_description;
 
-    public zABZ(string location, string description) : this(location)
+    public ImageIcon(string location, string description) : this(location)
     {
         m_description = description;
     }
 
-    public zABZ(string location)
+    public ImageIcon(string location)
     {
         if (string.IsNullOrEmpty(location))
         {

@@ -2,7 +2,7 @@
 /// Tracks an area's edges; maxHeight and maxWidth only grow through setTop, setLeft and
 /// setLimitTop, while setMaxHeight and setMaxWidth may lower them.
 /// </summary>
-class zImZ
+class OZLimit
 {
 	private double top;   //上の位置
 	private double bottom;   //下の位置
@@ -11,11 +11,11 @@ class zImZ
 	private double maxWidth;   //テーブル領域（横）
 	private double maxHeight;   //テーブル領域（縦）
 
-	public zImZ()
+	public OZLimit()
 		: this(0, 0)
 	{
 	}
-	public zImZ(double t, double b)
+	public OZLimit(double t, double b)
 	{
 		top = t;
 		bottom = b;

@@ -3,7 +3,7 @@
 /// module in one go (batch) or while the server still sends (real time). ztgZ holds the
 /// implementation; the constants are the module and fetch kinds the data-module client asks for.
 /// </summary>
-internal abstract class zBgZ
+internal abstract class ReportDataModule
 {
     /// <summary>Client module kinds: one block read at once, cached in memory, cached in a file.</summary>
     public const int DM_TYPE_BATCH = 1;
@@ -26,7 +26,7 @@ internal abstract class zBgZ
     public abstract void SetAddress(string p, int v, string t, int notHiddenListCount);
     public abstract z9fZ GetAddress();
     public abstract void ReadAddress(common.io.CJDataInputStream dis);
-    public abstract zmhZ GetInputStream();
+    public abstract DataBuffer GetInputStream();
     public abstract DataSetGroup GetSetListByAliasID(int id);
     public abstract void WriteToOutputStream(byte[] data, int off, int len);
     public abstract void SetBodySize(int size);

@@ -2,7 +2,7 @@
 /// A data set's record input: a data stream that can be read again from a given position, copied,
 /// and whose bytes can be handed out whole.
 /// </summary>
-internal interface zmhZ
+internal interface DataBuffer
 {
     int available();
 
@@ -10,7 +10,7 @@ internal interface zmhZ
 
     bool SetPos(int pos, int len);
 
-    zmhZ CopyInput();
+    DataBuffer CopyInput();
 
     void GetBytes(common.io.CJDataOutputStream dos, int off, int length);
 
