@@ -1,4 +1,3 @@
-// The engine's files name the text lines of a page TextLines.
 using System;
 using System.Linq;
 using System.Text;
