@@ -40,7 +40,7 @@ internal class COSStream : zBsZ
 	{
 		// Filters run in list order, each reading the previous filter's output, and each also
 		// receives its position i.
-		OZList<zWsZ> filters = getFilterList();
+		OZList<PdfFilter> filters = getFilterList();
 		if (filters.isEmpty())
 		{
 			// With no filters the stored array itself is returned, not a copy.
@@ -71,7 +71,7 @@ internal class COSStream : zBsZ
 		// is that of the compressed bytes.
 		setItem(COSName.x5PcQ, COSName.xbQcQ);
 		buffer = b;
-		zWsZ filter = zXsZ.getFilter("FlateDecode");
+		PdfFilter filter = FilterManager.getFilter("FlateDecode");
 		java.io.InputStream @in = new java.io.ByteArrayInputStream(buffer);
 		java.io.ByteArrayOutputStream @out = new java.io.ByteArrayOutputStream();
 		filter.encode(@in, @out, this);
@@ -97,15 +97,15 @@ internal class COSStream : zBsZ
 	/// @return A list of all encoding filters to apply to this byte stream.
 	/// </summary>
 	/// <exception cref="CJIOException"> If there is an error creating the set of filters. </exception>
-	private OZList<zWsZ> getFilterList()
+	private OZList<PdfFilter> getFilterList()
 	{
-		OZList<zWsZ> retval = new OZList<zWsZ>();
+		OZList<PdfFilter> retval = new OZList<PdfFilter>();
 		COSBase filters = getFilters();
 		// The filter entry may be a single name or an array of names. Any other value, including
 		// none, yields an empty list. Every array element must be a COSName or the cast throws.
 		if (filters is COSName)
 		{
-			retval.add(zXsZ.getFilter(((COSName)filters).getName()));
+			retval.add(FilterManager.getFilter(((COSName)filters).getName()));
 		}
 		else if (filters is zxsZ)
 		{
@@ -113,7 +113,7 @@ internal class COSStream : zBsZ
 			for (int i = 0; i < filterList.size(); i++)
 			{
 				COSName nextFilter = (COSName)filterList.get(i);
-				retval.add(zXsZ.getFilter(nextFilter.getName()));
+				retval.add(FilterManager.getFilter(nextFilter.getName()));
 			}
 		}
 		return retval;

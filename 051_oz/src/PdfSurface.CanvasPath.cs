@@ -25,7 +25,7 @@ internal partial class PdfSurface : zzhZ {
 		if (xRZQ == 0) {
 			xF3Q.AddTail(new zHhZ(convertX(x + System.Math.Cos(startAngle) * radius), convertY(y - System.Math.Sin(startAngle) * radius)));
 		} else {
-			xF3Q.AddTail(new zGhZ(convertX(x + System.Math.Cos(startAngle) * radius), convertY(y - System.Math.Sin(startAngle) * radius)));
+			xF3Q.AddTail(new PdfLineTo(convertX(x + System.Math.Cos(startAngle) * radius), convertY(y - System.Math.Sin(startAngle) * radius)));
 		}
 		// Both angles are brought into the range 0 to 2π so that the sweep computed below never
 		// exceeds one turn.
@@ -55,10 +55,10 @@ internal partial class PdfSurface : zzhZ {
 		// A full circle is split into two half arcs, since one arc whose start and end angles
 		// match would cover no distance.
 		if (n == Math.PI * 2) {
-			xF3Q.AddTail(new zDhZ(convertX(x - radius), convertY(y - radius), convertX(x + radius), convertY(y + radius), startAngle * 180 / Math.PI, startAngle * 180 / Math.PI + 180, anticlockwise));
-			xF3Q.AddTail(new zDhZ(convertX(x - radius), convertY(y - radius), convertX(x + radius), convertY(y + radius), startAngle * 180 / Math.PI + 180, startAngle * 180 / Math.PI, anticlockwise));
+			xF3Q.AddTail(new PdfArcTo(convertX(x - radius), convertY(y - radius), convertX(x + radius), convertY(y + radius), startAngle * 180 / Math.PI, startAngle * 180 / Math.PI + 180, anticlockwise));
+			xF3Q.AddTail(new PdfArcTo(convertX(x - radius), convertY(y - radius), convertX(x + radius), convertY(y + radius), startAngle * 180 / Math.PI + 180, startAngle * 180 / Math.PI, anticlockwise));
 		} else {
-			xF3Q.AddTail(new zDhZ(convertX(x - radius), convertY(y - radius), convertX(x + radius), convertY(y + radius), startAngle * 180 / Math.PI, endAngle * 180 / Math.PI, anticlockwise));
+			xF3Q.AddTail(new PdfArcTo(convertX(x - radius), convertY(y - radius), convertX(x + radius), convertY(y + radius), startAngle * 180 / Math.PI, endAngle * 180 / Math.PI, anticlockwise));
 		}
 		// Records that the path is not empty, so the next arc joins it with a line.
 		xRZQ = 2;
@@ -96,7 +96,7 @@ internal partial class PdfSurface : zzhZ {
 		xkQ.NewPath();
 		{
 			int length = xF3Q.length();
-			zChZ segment;
+			IPdfPathSegment segment;
 			for (int i = 0; i < length; i++) {
 				segment = xF3Q.get(i);
 				segment.draw(xkQ);
@@ -121,7 +121,7 @@ internal partial class PdfSurface : zzhZ {
 		xkQ.NewPath();
 		{
 			int length = xF3Q.length();
-			zChZ segment;
+			IPdfPathSegment segment;
 			for (int i = 0; i < length; i++) {
 				segment = xF3Q.get(i);
 				segment.draw(xkQ);

@@ -402,7 +402,7 @@ internal partial class PdfSurface : zzhZ
     bool overlap = false;
     zbjZ sideRect;
     zajZ dashItem;
-    OZList<zChZ> path;
+    OZList<IPdfPathSegment> path;
     double outerX, outerY, innerX, innerY, startX, startY, arcEndX, arcEndY, sideEndX, sideEndY, edgeEndX, edgeEndY, splitX, splitY;
     // Top-left corner. The shape starts on the left band's outer edge, goes up to the arc, arcs
     // onto the top edge, runs along the top to arcEndX, then comes back along the inner edges. The
@@ -496,27 +496,27 @@ internal partial class PdfSurface : zzhZ
       // case the inner boundary is drawn as a second arc; otherwise it is the single inner corner
       // point.
       overlap = outerX + ltRadiusX > innerX && outerY + ltRadiusY > innerY;
-      path = new OZList<zChZ>();
+      path = new OZList<IPdfPathSegment>();
       path.Add(new zHhZ(startX, startY));
-      path.Add(new zGhZ(startX, outerY + ltRadiusY));
-      path.Add(new zIhZ(outerX, outerY, outerX + ltRadiusX, arcEndY));
-      path.Add(new zGhZ(arcEndX, arcEndY));
-      path.Add(new zGhZ(zyuZ.__max(edgeEndX, innerX), edgeEndY));
+      path.Add(new PdfLineTo(startX, outerY + ltRadiusY));
+      path.Add(new PdfQuadTo(outerX, outerY, outerX + ltRadiusX, arcEndY));
+      path.Add(new PdfLineTo(arcEndX, arcEndY));
+      path.Add(new PdfLineTo(zyuZ.__max(edgeEndX, innerX), edgeEndY));
       if (overlap)
       {
-        path.Add(new zGhZ(zyuZ.__min(edgeEndX, outerX + ltRadiusX), edgeEndY));
-        path.Add(new zIhZ(innerX, innerY, sideEndX, zyuZ.__min(sideEndY, outerY + ltRadiusY)));
-        path.Add(new zGhZ(sideEndX, sideEndY));
+        path.Add(new PdfLineTo(zyuZ.__min(edgeEndX, outerX + ltRadiusX), edgeEndY));
+        path.Add(new PdfQuadTo(innerX, innerY, sideEndX, zyuZ.__min(sideEndY, outerY + ltRadiusY)));
+        path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
       else
       {
-        path.Add(new zGhZ(innerX, innerY));
+        path.Add(new PdfLineTo(innerX, innerY));
         // The return leg along the inner edge is added only when its end lies at or beyond the
         // inner corner, so the outline does not fold back on itself.
         if (sideEndY >= innerY)
-          path.Add(new zGhZ(sideEndX, sideEndY));
+          path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
-      path.Add(new zEhZ());
+      path.Add(new PdfClosePath());
       if (leftWidth > 0.0 && topWidth > 0.0)
       {
         // With both sides drawn, the shape is split by a line from the outer corner toward the
@@ -636,25 +636,25 @@ internal partial class PdfSurface : zzhZ
           edgeEndX = dashItem.xT3Q;
       }
       overlap = outerX - rtRadiusX < innerX && outerY + rtRadiusY > innerY;
-      path = new OZList<zChZ>();
+      path = new OZList<IPdfPathSegment>();
       path.Add(new zHhZ(startX, startY));
-      path.Add(new zGhZ(startX, outerY + rtRadiusY));
-      path.Add(new zIhZ(outerX, outerY, outerX - rtRadiusX, arcEndY));
-      path.Add(new zGhZ(arcEndX, arcEndY));
-      path.Add(new zGhZ(zyuZ.__min(edgeEndX, innerX), edgeEndY));
+      path.Add(new PdfLineTo(startX, outerY + rtRadiusY));
+      path.Add(new PdfQuadTo(outerX, outerY, outerX - rtRadiusX, arcEndY));
+      path.Add(new PdfLineTo(arcEndX, arcEndY));
+      path.Add(new PdfLineTo(zyuZ.__min(edgeEndX, innerX), edgeEndY));
       if (overlap)
       {
-        path.Add(new zGhZ(zyuZ.__max(edgeEndX, outerX - rtRadiusX), edgeEndY));
-        path.Add(new zIhZ(innerX, innerY, sideEndX, zyuZ.__min(sideEndY, outerY + rtRadiusY)));
-        path.Add(new zGhZ(sideEndX, sideEndY));
+        path.Add(new PdfLineTo(zyuZ.__max(edgeEndX, outerX - rtRadiusX), edgeEndY));
+        path.Add(new PdfQuadTo(innerX, innerY, sideEndX, zyuZ.__min(sideEndY, outerY + rtRadiusY)));
+        path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
       else
       {
-        path.Add(new zGhZ(innerX, innerY));
+        path.Add(new PdfLineTo(innerX, innerY));
         if (sideEndY >= innerY)
-          path.Add(new zGhZ(sideEndX, sideEndY));
+          path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
-      path.Add(new zEhZ());
+      path.Add(new PdfClosePath());
       if (rightWidth > 0.0 && topWidth > 0.0)
       {
         splitX = arcEndX;
@@ -766,25 +766,25 @@ internal partial class PdfSurface : zzhZ
           edgeEndX = dashItem.xT3Q;
       }
       overlap = outerX - rbRadiusX < innerX && outerY - rbRadiusY < innerY;
-      path = new OZList<zChZ>();
+      path = new OZList<IPdfPathSegment>();
       path.Add(new zHhZ(startX, startY));
-      path.Add(new zGhZ(startX, outerY - rbRadiusY));
-      path.Add(new zIhZ(outerX, outerY, outerX - rbRadiusX, arcEndY));
-      path.Add(new zGhZ(arcEndX, arcEndY));
-      path.Add(new zGhZ(zyuZ.__min(edgeEndX, innerX), edgeEndY));
+      path.Add(new PdfLineTo(startX, outerY - rbRadiusY));
+      path.Add(new PdfQuadTo(outerX, outerY, outerX - rbRadiusX, arcEndY));
+      path.Add(new PdfLineTo(arcEndX, arcEndY));
+      path.Add(new PdfLineTo(zyuZ.__min(edgeEndX, innerX), edgeEndY));
       if (overlap)
       {
-        path.Add(new zGhZ(zyuZ.__max(edgeEndX, outerX - rbRadiusX), edgeEndY));
-        path.Add(new zIhZ(innerX, innerY, sideEndX, zyuZ.__max(sideEndY, outerY - rbRadiusY)));
-        path.Add(new zGhZ(sideEndX, sideEndY));
+        path.Add(new PdfLineTo(zyuZ.__max(edgeEndX, outerX - rbRadiusX), edgeEndY));
+        path.Add(new PdfQuadTo(innerX, innerY, sideEndX, zyuZ.__max(sideEndY, outerY - rbRadiusY)));
+        path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
       else
       {
-        path.Add(new zGhZ(innerX, innerY));
+        path.Add(new PdfLineTo(innerX, innerY));
         if (sideEndY <= innerY)
-          path.Add(new zGhZ(sideEndX, sideEndY));
+          path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
-      path.Add(new zEhZ());
+      path.Add(new PdfClosePath());
       if (rightWidth > 0.0 && bottomWidth > 0.0)
       {
         splitX = arcEndX;
@@ -893,25 +893,25 @@ internal partial class PdfSurface : zzhZ
           edgeEndX = dashItem.xU3Q;
       }
       overlap = outerX + lbRadiusX > innerX && outerY - lbRadiusY < innerY;
-      path = new OZList<zChZ>();
+      path = new OZList<IPdfPathSegment>();
       path.Add(new zHhZ(startX, startY));
-      path.Add(new zGhZ(startX, outerY - lbRadiusY));
-      path.Add(new zIhZ(outerX, outerY, outerX + lbRadiusX, arcEndY));
-      path.Add(new zGhZ(arcEndX, arcEndY));
-      path.Add(new zGhZ(zyuZ.__max(edgeEndX, innerX), edgeEndY));
+      path.Add(new PdfLineTo(startX, outerY - lbRadiusY));
+      path.Add(new PdfQuadTo(outerX, outerY, outerX + lbRadiusX, arcEndY));
+      path.Add(new PdfLineTo(arcEndX, arcEndY));
+      path.Add(new PdfLineTo(zyuZ.__max(edgeEndX, innerX), edgeEndY));
       if (overlap)
       {
-        path.Add(new zGhZ(zyuZ.__min(edgeEndX, outerX + lbRadiusX), edgeEndY));
-        path.Add(new zIhZ(innerX, innerY, sideEndX, zyuZ.__max(sideEndY, outerY - lbRadiusY)));
-        path.Add(new zGhZ(sideEndX, sideEndY));
+        path.Add(new PdfLineTo(zyuZ.__min(edgeEndX, outerX + lbRadiusX), edgeEndY));
+        path.Add(new PdfQuadTo(innerX, innerY, sideEndX, zyuZ.__max(sideEndY, outerY - lbRadiusY)));
+        path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
       else
       {
-        path.Add(new zGhZ(innerX, innerY));
+        path.Add(new PdfLineTo(innerX, innerY));
         if (sideEndY <= innerY)
-          path.Add(new zGhZ(sideEndX, sideEndY));
+          path.Add(new PdfLineTo(sideEndX, sideEndY));
       }
-      path.Add(new zEhZ());
+      path.Add(new PdfClosePath());
       if (leftWidth > 0.0 && bottomWidth > 0.0)
       {
         splitX = arcEndX;

@@ -760,14 +760,14 @@ partial class PdfSurface : zzhZ
     /// is set to 1.0 before the fill, and the state save and restore keep the colour change inside
     /// this call.
     /// </summary>
-    void FillPath(OZList<zChZ> canvas_Path, int c)
+    void FillPath(OZList<IPdfPathSegment> canvas_Path, int c)
     {
         xkQ.GStateSave();
         xkQ.SetRGBColorFill(zyuZ.GetRValue2(c), zyuZ.GetGValue2(c), zyuZ.GetBValue2(c));
         xkQ.NewPath();
         for (int i = 0; i < canvas_Path.length(); i++)
         {
-            zChZ b = canvas_Path.@get(i);
+            IPdfPathSegment b = canvas_Path.@get(i);
             b.draw(xkQ);
         }
         xkQ.SetTransparency(1.0f);

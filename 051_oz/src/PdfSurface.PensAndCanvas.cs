@@ -1070,7 +1070,7 @@ internal partial class PdfSurface : zzhZ
     {
         if (!xQZQ)
             return;
-        xF3Q.AddTail(new zEhZ());
+        xF3Q.AddTail(new PdfClosePath());
     }
     public override void canvas_moveTo(double x, double y)
     {
@@ -1089,7 +1089,7 @@ internal partial class PdfSurface : zzhZ
             canvas_moveTo(x, y);
             return;
         }
-        xF3Q.AddTail(new zGhZ(convertX(x), convertY(y)));
+        xF3Q.AddTail(new PdfLineTo(convertX(x), convertY(y)));
         xRZQ = 2;
     }
     public override void canvas_quadraticCurveTo(double cpx, double cpy, double x, double y)
@@ -1101,7 +1101,7 @@ internal partial class PdfSurface : zzhZ
             canvas_moveTo(x, y);
             return;
         }
-        xF3Q.AddTail(new zIhZ(convertX(cpx), convertY(cpy), convertX(x), convertY(y)));
+        xF3Q.AddTail(new PdfQuadTo(convertX(cpx), convertY(cpy), convertX(x), convertY(y)));
         xRZQ = 2;
     }
     public override void canvas_bezierCurveTo(double cp1x, double cp1y, double cp2x, double cp2y, double x, double y)

@@ -1,7 +1,7 @@
 /// <summary>
 /// A path segment that moves to the point.
 /// </summary>
-internal class zHhZ : zChZ {
+internal class zHhZ : IPdfPathSegment {
 	private double xT3Q;
 
 	private double xU3Q;

@@ -26,7 +26,7 @@ internal class PdfFormField : zqtZ
 
 	public int xNVcQ;
 
-	public zntZ xHcbQ;
+	public PdfFieldFont xHcbQ;
 
 	public zotZ xOVcQ;
 
@@ -41,7 +41,7 @@ internal class PdfFormField : zqtZ
 		required = false;
 		readOnly = false;
 		fullName = p_strAName;
-		xHcbQ = new zntZ();
+		xHcbQ = new PdfFieldFont();
 		xOVcQ = new zotZ();
 		// 16777215 is 0xFFFFFF; background and border colours at this value are treated as unset
 		// and left out of /MK when a checkbox is saved.
@@ -61,7 +61,7 @@ internal class PdfFormField : zqtZ
 		xRJQ = null;
 		required = false;
 		readOnly = false;
-		xHcbQ = new zntZ();
+		xHcbQ = new PdfFieldFont();
 		xOVcQ = new zotZ();
 		// This constructor sets no name, so fullName stays "" and getName and XkVbq return ""
 		// until setName is called.
@@ -191,7 +191,7 @@ internal class PdfFormField : zqtZ
 		xRJQ = value;
 	}
 
-	public zntZ XzBbq()
+	public PdfFieldFont XzBbq()
 	{
 		return xHcbQ;
 	}

@@ -1,7 +1,7 @@
 /// <summary>
 /// Font settings for a field. The defaults are Arial, size 8, black (0), charset 0 and style 0.
 /// </summary>
-internal class zntZ
+internal class PdfFieldFont
 {
 	private int size;
 
@@ -13,7 +13,7 @@ internal class zntZ
 
 	private int style;
 
-	public zntZ()
+	public PdfFieldFont()
 	{
 		name = "Arial";
 		color = 0;

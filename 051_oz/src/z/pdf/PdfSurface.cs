@@ -54,7 +54,7 @@ internal partial class PdfSurface : zzhZ
 
     private JavaMap<string, object> xE3Q = new JavaMap<string, object>();
 
-    private OZList<zChZ> xF3Q = new OZList<zChZ>();
+    private OZList<IPdfPathSegment> xF3Q = new OZList<IPdfPathSegment>();
     private bool xQZQ;
     private int xRZQ;
 

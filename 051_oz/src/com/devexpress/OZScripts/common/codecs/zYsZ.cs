@@ -4,7 +4,7 @@ using System;
 
 namespace com.devexpress.OZScripts.common.codecs
 {
-	internal class zYsZ : zWsZ
+	internal class zYsZ : PdfFilter
 	{
 		private static readonly int MaxChunkSize = 0x3FDC;
 

@@ -1,12 +1,12 @@
 /// <summary>
 /// A path segment that draws a line to the point.
 /// </summary>
-internal class zGhZ : zChZ {
+internal class PdfLineTo : IPdfPathSegment {
 	private double xT3Q;
 
 	private double xU3Q;
 
-	public zGhZ(double _x, double _y) {
+	public PdfLineTo(double _x, double _y) {
 		this.xT3Q = _x;
 		this.xU3Q = _y;
 	}

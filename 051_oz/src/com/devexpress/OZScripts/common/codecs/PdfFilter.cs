@@ -1,4 +1,4 @@
-global using zWsZ = com.devexpress.OZScripts.common.codecs.zWsZ;
+global using PdfFilter = com.devexpress.OZScripts.common.codecs.PdfFilter;
 using java.io;
 
 using IOException = java.io.IOException;
@@ -6,7 +6,7 @@ using String = System.String;
 
 namespace com.devexpress.OZScripts.common.codecs
 {
-	internal abstract class zWsZ
+	internal abstract class PdfFilter
 	{
 		public abstract zVsZ decode(InputStream encoded, OutputStream decoded, zBsZ parameters, int index);
 

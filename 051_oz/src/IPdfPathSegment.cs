@@ -2,7 +2,7 @@
 /// One step of a path the PDF drawing surface collects before it fills or strokes it: each step
 /// draws itself on the PDF writer.
 /// </summary>
-internal interface zChZ
+internal interface IPdfPathSegment
 {
     void draw(OZPdfWriter p);
 }
@@ -10,7 +10,7 @@ internal interface zChZ
 /// <summary>
 /// A path segment that closes the current figure.
 /// </summary>
-internal class zEhZ : zChZ
+internal class PdfClosePath : IPdfPathSegment
 {
     public void draw(OZPdfWriter p)
     {
@@ -21,11 +21,11 @@ internal class zEhZ : zChZ
 /// <summary>
 /// A path segment that draws a quadratic curve through the control point to the end point.
 /// </summary>
-internal class zIhZ : zChZ
+internal class PdfQuadTo : IPdfPathSegment
 {
     private double x1, y1, x2, y2;
 
-    public zIhZ(double cx, double cy, double x, double y)
+    public PdfQuadTo(double cx, double cy, double x, double y)
     {
         x1 = cx;
         y1 = cy;
@@ -42,7 +42,7 @@ internal class zIhZ : zChZ
 /// <summary>
 /// A path segment that draws a cubic curve through two control points to the end point.
 /// </summary>
-internal class zFhZ : zChZ
+internal class zFhZ : IPdfPathSegment
 {
     private double x1, y1, x2, y2, x3, y3;
 
@@ -66,12 +66,12 @@ internal class zFhZ : zChZ
 /// A path segment that draws the arc of the ellipse in the box from the start to the end angle
 /// (degrees).
 /// </summary>
-internal class zDhZ : zChZ
+internal class PdfArcTo : IPdfPathSegment
 {
     private double x1, y1, x2, y2, start, end;
     private bool direct;
 
-    public zDhZ(double left, double top, double right, double bottom, double startAngle, double endAngle, bool anticlockwise)
+    public PdfArcTo(double left, double top, double right, double bottom, double startAngle, double endAngle, bool anticlockwise)
     {
         x1 = left;
         y1 = top;
@@ -91,7 +91,7 @@ internal class zDhZ : zChZ
 /// <summary>
 /// A path segment that adds a rectangle from one corner to the other.
 /// </summary>
-internal class zJhZ : zChZ
+internal class zJhZ : IPdfPathSegment
 {
     private double x1, y1, x2, y2;
 

@@ -1,9 +1,9 @@
-global using zXsZ = com.devexpress.OZScripts.common.codecs.zXsZ;
+global using FilterManager = com.devexpress.OZScripts.common.codecs.FilterManager;
 namespace com.devexpress.OZScripts.common.codecs
 {
-	internal class zXsZ
+	internal class FilterManager
 	{
-		public static zWsZ getFilter(string filterName)
+		public static PdfFilter getFilter(string filterName)
 		{
 			if (JavaStringMethods.equals(filterName, "FlateDecode") || JavaStringMethods.equals(filterName, "Fl"))
 			{
