@@ -7,14 +7,14 @@ class COSFloat : COSNumber
     private readonly string valueAsString;
 
     /// <summary>
-    /// Text that is not a number throws z9uZ.
+    /// Text that is not a number throws NumberFormatException.
     /// </summary>
     public COSFloat(string aFloat)
     {
         float v;
         if (!float.TryParse(aFloat, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v))
         {
-            throw new z9uZ("Error expected floating point number actual='" + aFloat + "'");
+            throw new NumberFormatException("Error expected floating point number actual='" + aFloat + "'");
         }
         value = v;
         valueAsString = aFloat;

@@ -41,7 +41,7 @@ abstract class COSNumber : COSBase
         else if (number.IndexOf('.') == - 1 && number.ToLower().IndexOf('e') == - 1)
         {
             // With no '.' and no 'e' or 'E', the input is parsed as an integer after dropping a
-            // leading '+'. If parsing throws z9uZ, for example because the value is too large, it
+            // leading '+'. If parsing throws NumberFormatException, for example because the value is too large, it
             // falls back to COSFloat. So "+12" gives 12.
             try
             {
@@ -53,7 +53,7 @@ abstract class COSNumber : COSBase
                     return COSInteger.get(zyuZ.OZInteger_parseInt(number));
 
             }
-            catch (z9uZ)
+            catch (NumberFormatException)
             {
                 // 整数として解釈できない場合
                 return new COSFloat(number);

@@ -18,7 +18,7 @@ class CompSelectionTracker {
 	public const int CENTER = 8;
 	protected OZCBaseComponent m_comp;
 	private zOiZ m_bodyTracker;
-	private OZList<zRiZ> m_handles;
+	private OZList<ResizeHandle> m_handles;
 	private int m_color;
 	private int m_mode;
 	private bool m_bEditColor;
@@ -35,7 +35,7 @@ class CompSelectionTracker {
 		m_bEditColor = false;
 		m_comp = comp_;
 		m_bodyTracker = new zOiZ(m_comp);
-		m_handles = new  OZList<zRiZ>();
+		m_handles = new  OZList<ResizeHandle>();
 		// The handle list is sized to exactly eight so slots 0..7 can be filled by index below.
 		m_handles.SetSize(8);
 		m_color = zyuZ.RGB(0, 0, 255);
@@ -44,21 +44,21 @@ class CompSelectionTracker {
 		}
 		// Each handle receives its own index as the side it stands for, which resize and
 		// searchSide rely on.
-		var handle = new zRiZ(m_comp, 0);
+		var handle = new ResizeHandle(m_comp, 0);
 		m_handles.SetAt(0, handle);
-		handle = new zRiZ(m_comp, 1);
+		handle = new ResizeHandle(m_comp, 1);
 		m_handles.SetAt(1, handle);
-		handle = new zRiZ(m_comp, 2);
+		handle = new ResizeHandle(m_comp, 2);
 		m_handles.SetAt(2, handle);
-		handle = new zRiZ(m_comp, 3);
+		handle = new ResizeHandle(m_comp, 3);
 		m_handles.SetAt(3, handle);
-		handle = new zRiZ(m_comp, 4);
+		handle = new ResizeHandle(m_comp, 4);
 		m_handles.SetAt(4, handle);
-		handle = new zRiZ(m_comp, 5);
+		handle = new ResizeHandle(m_comp, 5);
 		m_handles.SetAt(5, handle);
-		handle = new zRiZ(m_comp, 6);
+		handle = new ResizeHandle(m_comp, 6);
 		m_handles.SetAt(6, handle);
-		handle = new zRiZ(m_comp, 7);
+		handle = new ResizeHandle(m_comp, 7);
 		m_handles.SetAt(7, handle);
 	}
 	public virtual void dispose() {}
@@ -344,7 +344,7 @@ class CompSelectionTracker {
 	/// Index 8 returns the body center; any other index outside 0..8 returns the origin.
 	/// </summary>
 	public zajZ getCenterOf(int index) {
-		zRiZ r;
+		ResizeHandle r;
 		if(0 <= index && index <= 7) {
 			r = m_handles.GetAt(index);
 			return r.getCenter();

@@ -340,19 +340,19 @@ internal class zjzZ : FlowBlock
 /// <summary>
 /// The root region of a flow document.
 /// </summary>
-internal class zdzZ : zjzZ
+internal class FlowRootRegion : zjzZ
 {
-    public zdzZ() : this(null)
+    public FlowRootRegion() : this(null)
     {
     }
 
-    public zdzZ(DrawingFont font) : base(font)
+    public FlowRootRegion(DrawingFont font) : base(font)
     {
     }
 
     public override FlowBlock Clone()
     {
-        zdzZ clone = new zdzZ(Xgkcq());
+        FlowRootRegion clone = new FlowRootRegion(Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }
@@ -429,11 +429,11 @@ internal class zhzZ : FlowBlock
 /// <summary>
 /// A run of text in one font.
 /// </summary>
-internal class znzZ : FlowBlock
+internal class FlowTextRun : FlowBlock
 {
     private string data;
 
-    public znzZ(string data, DrawingFont font) : base(font)
+    public FlowTextRun(string data, DrawingFont font) : base(font)
     {
         this.data = data ?? "";
     }
@@ -441,12 +441,12 @@ internal class znzZ : FlowBlock
     protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
-        data = ((znzZ)obj).data;
+        data = ((FlowTextRun)obj).data;
     }
 
     public override FlowBlock Clone()
     {
-        znzZ clone = new znzZ(data, Xgkcq());
+        FlowTextRun clone = new FlowTextRun(data, Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }
@@ -496,12 +496,12 @@ internal class znzZ : FlowBlock
 /// <summary>
 /// The mark of a list item: a bullet, or the item's number for an ordered list.
 /// </summary>
-internal class zfzZ : FlowBlock
+internal class ListItemMark : FlowBlock
 {
     private string data;
     private bool numeric;
 
-    public zfzZ(string data, bool numeric, DrawingFont font) : base(font)
+    public ListItemMark(string data, bool numeric, DrawingFont font) : base(font)
     {
         this.data = data ?? "";
         this.numeric = numeric;
@@ -510,13 +510,13 @@ internal class zfzZ : FlowBlock
     protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
-        data = ((zfzZ)obj).data;
-        numeric = ((zfzZ)obj).numeric;
+        data = ((ListItemMark)obj).data;
+        numeric = ((ListItemMark)obj).numeric;
     }
 
     public override FlowBlock Clone()
     {
-        zfzZ clone = new zfzZ(data, numeric, Xgkcq());
+        ListItemMark clone = new ListItemMark(data, numeric, Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }

@@ -169,7 +169,7 @@ class FontMapping
             filter.Flush();
             return outstm.getBytes();
         }
-        catch (z1xZ e)
+        catch (UnsupportedEncodingException e)
         {
             return null;
         }

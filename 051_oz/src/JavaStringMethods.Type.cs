@@ -110,7 +110,7 @@ internal static class JavaStringMethods
         }
         catch (ArgumentException)
         {
-            throw new z1xZ(charset);
+            throw new UnsupportedEncodingException(charset);
         }
     }
 }

@@ -84,7 +84,7 @@ internal class zKrZ : IDisposable
       {
         this.bodyWriter = new OutputStreamWriter((OutputStream) this.bodyStream, 949);
       }
-      catch (z1xZ ex)
+      catch (UnsupportedEncodingException ex)
       {
         ViewerException.printStackTrace_Debug(ex);
       }
@@ -278,7 +278,7 @@ internal class zKrZ : IDisposable
       {
         this.bodyWriter = new OutputStreamWriter((OutputStream) this.bodyStream, 949);
       }
-      catch (z1xZ ex)
+      catch (UnsupportedEncodingException ex)
       {
         ViewerException.printStackTrace_Debug(ex);
       }

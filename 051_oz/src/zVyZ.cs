@@ -12,7 +12,7 @@ internal class zVyZ
         public bool leadingEnabled;
         public bool minfixEnabled;
         public double deltaLeading;
-        // The names the table layout zyzZ gives the same state: the sizing mode (1 auto, 2 fixed,
+        // The names the table layout TableLayout gives the same state: the sizing mode (1 auto, 2 fixed,
         // 3 percent), whether the size is settled and whether it was held at the content width,
         // the settled size, the widest and the narrowest content, the fixed size and the percent.
         public int xUeQ { get => leading; set => leading = value; }

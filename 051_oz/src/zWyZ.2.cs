@@ -7,7 +7,7 @@ internal class zWyZ
         public static readonly zWyZ EMPTY = new zWyZ();
         public zbzZ font;
         public bool UseVert;
-        // The names the table layout zyzZ gives the same state: the empty cell, the cell's content
+        // The names the table layout TableLayout gives the same state: the empty cell, the cell's content
         // generator and whether its content is all placed.
         public static zWyZ xmjdQ => EMPTY;
         public zbzZ xnjdQ { get => font; set => font = value; }

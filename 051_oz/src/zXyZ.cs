@@ -5,7 +5,7 @@ internal class zXyZ
     {
         public int waitLines;
         public bool fFirstInPage;
-        // The names the table layout zyzZ gives the same state.
+        // The names the table layout TableLayout gives the same state.
         public int xZpQ { get => waitLines; set => waitLines = value; }
         public bool xpjdQ { get => fFirstInPage; set => fFirstInPage = value; }
         public zXyZ()

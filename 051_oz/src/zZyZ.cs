@@ -65,7 +65,7 @@ internal class zZyZ {
 			if (block is zezZ) {
 				zZyZ.ProcessTable((zezZ)((object)block), rootRegion, element, bAlwaysFontTag);
 			}
-			else if (!(block is zfzZ)) {
+			else if (!(block is ListItemMark)) {
 				current = element;
 				// A font element is only created when face, size, color, line spacing or
 				// background differs from the enclosing region; otherwise text inherits from the
@@ -234,8 +234,8 @@ internal class zZyZ {
 					// wrappers of the same block do not enclose them.
 					element.XWncq().Add(imageElement);
 				}
-				else if (block is znzZ) {
-					zZyZ.ProcessTextBlock((znzZ)((object)block), current);
+				else if (block is FlowTextRun) {
+					zZyZ.ProcessTextBlock((FlowTextRun)((object)block), current);
 				}
 				else if (block is zhzZ) {
 					zhzZ lineBreak = (zhzZ)((object)block);
@@ -250,7 +250,7 @@ internal class zZyZ {
 		}
 	}
 
-	private static void ProcessTextBlock(znzZ block, TagElement parent) {
+	private static void ProcessTextBlock(FlowTextRun block, TagElement parent) {
 		string text = block.GetData();
 		text = HtmlEntityUtil.ProcessHTML4EntityReverse(text);
 		zGzZ element = new zGzZ(text);

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// height, one page a call, going on where the previous page stopped. Text wraps at blanks and
 /// around CJK characters (only at blanks when flag 4 of xMMbQ is set; flag 2 drops the blanks at a
 /// wrap point), a word wider than the line is cut by characters, breaks end lines, list marks and
-/// images take their own room and tables are laid out by zyzZ, continued over pages. With
+/// images take their own room and tables are laid out by TableLayout, continued over pages. With
 /// keepContent set, each page also gives the part of the document it holds, as a region of its
 /// own.
 /// </summary>
@@ -116,7 +116,7 @@ internal class zbzZ
     private OZList<Item> items;
     private int next;
     private int nextOffset;
-    private zyzZ pendingTable;
+    private TableLayout pendingTable;
     private readonly HashSet<zjzZ> startedRegions = new HashSet<zjzZ>();
 
     // the page being laid out
@@ -312,7 +312,7 @@ internal class zbzZ
                     }
                 case KIND_MARK:
                     {
-                        zfzZ mark = (zfzZ)it.block;
+                        ListItemMark mark = (ListItemMark)it.block;
                         if (line == null)
                         {
                             StartLine(it, i, 0);
@@ -378,10 +378,10 @@ internal class zbzZ
     /// </summary>
     private bool AddTable(Item it, int index, bool wordWrap, double spacing)
     {
-        zyzZ layout = pendingTable;
+        TableLayout layout = pendingTable;
         if (layout == null)
         {
-            layout = new zyzZ((zezZ)it.block);
+            layout = new TableLayout((zezZ)it.block);
             layout.SetWordMethod(dc, wordWrap, wrapSpace, spacing);
             layout.SetArea(pageWidth - Indent((zezZ)it.block, false) - RightIndent((zezZ)it.block), pageHeight);
         }
@@ -546,7 +546,7 @@ internal class zbzZ
         zjzZ root = (zjzZ)document.Clone();
         copies[document] = root;
         FlowBlock lastSource = null;
-        znzZ lastText = null;
+        FlowTextRun lastText = null;
         for (int k = 0; k < pagePieces.GetCount(); k++)
         {
             Piece p = pagePieces.GetAt(k);
@@ -561,7 +561,7 @@ internal class zbzZ
                 }
                 else
                 {
-                    lastText = (znzZ)it.block.Clone();
+                    lastText = (FlowTextRun)it.block.Clone();
                     lastText.SetData(text);
                     region.Add(lastText);
                 }
@@ -624,9 +624,9 @@ internal class zbzZ
             {
                 Collect((zjzZ)block);
             }
-            else if (block is znzZ)
+            else if (block is FlowTextRun)
             {
-                foreach (string word in SplitWords(((znzZ)block).GetData()))
+                foreach (string word in SplitWords(((FlowTextRun)block).GetData()))
                 {
                     items.Add(new Item { kind = KIND_TEXT, block = block, text = word });
                 }
@@ -635,7 +635,7 @@ internal class zbzZ
             {
                 items.Add(new Item { kind = KIND_BREAK, block = block });
             }
-            else if (block is zfzZ)
+            else if (block is ListItemMark)
             {
                 items.Add(new Item { kind = KIND_MARK, block = block });
             }

@@ -261,12 +261,12 @@ internal class zezZ : FlowBlock
         }
 
         /// <summary>
-        /// Each call builds a fresh zyzZ over this table, so no layout state carries over between
+        /// Each call builds a fresh TableLayout over this table, so no layout state carries over between
         /// measurements.
         /// </summary>
         public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
         {
-            zyzZ lke = new zyzZ(this);
+            TableLayout lke = new TableLayout(this);
             lke.SetWordMethod(dc, wordWrap, 0, spacing);
             lke.SetArea(width, 268435455);
             return lke.MeasureWidth();
@@ -277,7 +277,7 @@ internal class zezZ : FlowBlock
         /// </summary>
         public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
         {
-            zyzZ lke = new zyzZ(this);
+            TableLayout lke = new TableLayout(this);
             lke.SetWordMethod(dc, wordWrap, 0, spacing);
             lke.SetArea(width, 268435455);
             return lke.MeasureHeight();

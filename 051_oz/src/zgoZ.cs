@@ -518,7 +518,7 @@ using java.io;
                             // The UTF-16 branch decodes the array after the marker byte.
                             B = Encoding.Unicode.GetString(A, 1, A.Length - 1);
                         }
-                        catch (z1xZ)
+                        catch (UnsupportedEncodingException)
                         {
                         }
                     }
@@ -650,7 +650,7 @@ using java.io;
                             if (value2.Length > 0)
                                 return value2;
                         }
-                        catch (z1xZ)
+                        catch (UnsupportedEncodingException)
                         {
                         }
                     }

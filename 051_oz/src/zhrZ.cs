@@ -31,7 +31,7 @@ class zhrZ
         {
             szBuff = JavaStringMethods.getBytes(value, "UTF-8");
         }
-        catch (z1xZ)
+        catch (UnsupportedEncodingException)
         {
             return 0;
         }

@@ -313,7 +313,7 @@ internal class zquZ : System.IDisposable
             }
         }
 
-        zruZ nNewMakeWordData = new zruZ(wordOption, page, bodyContents, reportManager, exportFileList, pMapBookMark, footnoteFileInfo, endnoteFileInfo, drawCache, absImageFileInfo, storedDataInfo, fieldInfo, pHwpVal, mainFrame, bookMarkEndNoteFileInfo, noteItemList, noteIndexMap, shapeItemList, headerContents, footerContents, hwbuttonCondition, headerMargin, footerMargin, hasHeaderFooterMargin);
+        WordMLPageWriter nNewMakeWordData = new WordMLPageWriter(wordOption, page, bodyContents, reportManager, exportFileList, pMapBookMark, footnoteFileInfo, endnoteFileInfo, drawCache, absImageFileInfo, storedDataInfo, fieldInfo, pHwpVal, mainFrame, bookMarkEndNoteFileInfo, noteItemList, noteIndexMap, shapeItemList, headerContents, footerContents, hwbuttonCondition, headerMargin, footerMargin, hasHeaderFooterMargin);
 
         TextBuilder header_contents = new TextBuilder();
         if (firstPage)

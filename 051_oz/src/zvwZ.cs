@@ -93,7 +93,7 @@ internal class zvwZ:ReportScriptNode {
 						 hex2int(JavaStringMethods.charAt(value,5))*16+hex2int(JavaStringMethods.charAt(value,6)) 
 						 );	
 			}else{
-				throw new z9uZ("OZNumberFormatException: Null String");
+				throw new NumberFormatException("OZNumberFormatException: Null String");
 			}
 			break;
 		case '$':
@@ -109,11 +109,11 @@ internal class zvwZ:ReportScriptNode {
 					prG=zyuZ.OZInteger_parseInt(JavaStringMethods.substring(value,index1comma+1,index2comma));
 					prB=zyuZ.OZInteger_parseInt(value.Substring(index2comma+1));
 				}else{
-					throw new z9uZ("OZNumberFormatException: Null String");
+					throw new NumberFormatException("OZNumberFormatException: Null String");
 				}
 
 			}else{
-				throw new z9uZ("OZNumberFormatException: Null String");
+				throw new NumberFormatException("OZNumberFormatException: Null String");
 			}
 			color=zyuZ.RGB(prR,prG,prB);
 			break;

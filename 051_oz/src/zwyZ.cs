@@ -152,7 +152,7 @@ internal class zwyZ
                 {
                     sourceData = JavaStringMethods.getBytes(s, enc);
                 }
-                catch (z1xZ)
+                catch (UnsupportedEncodingException)
                 {
                     sourceData = JavaStringMethods.getBytes(s);
                 }

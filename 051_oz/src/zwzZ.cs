@@ -1,5 +1,5 @@
 /// <summary>
-/// Where the table layout zyzZ stands while it fills pages: the first source row of the page
+/// Where the table layout TableLayout stands while it fills pages: the first source row of the page
 /// (xMldQ), the next source row to place (xNldQ), the height left on the page (xOldQ), the layout
 /// rows used on it (xQldQ), and whether a row-spanning cell goes on to the next page (xRldQ).
 /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace Enterprise.Tests.Oz
 {
     /// <summary>
-    /// The Word export's page writer (zruZ): a label's text as a text box of WordML paragraphs and the
+    /// The Word export's page writer (WordMLPageWriter): a label's text as a text box of WordML paragraphs and the
     /// section properties that close a section. The report components themselves do not load without
     /// WPF, so the writer's pieces are driven with the values a label and a page give them.
     /// </summary>
@@ -29,16 +29,16 @@ namespace Enterprise.Tests.Oz
         public void ALabelsTextReachesTheBodyOfAWellFormedDocument()
         {
             var w = new OzEngine::TextBuilder();
-            w.write(OzEngine::zruZ.DocumentHead);
+            w.write(OzEngine::WordMLPageWriter.DocumentHead);
             w.write("<w:body>\n<wx:sect>\n<w:p>\n");
-            OzEngine::zruZ.beginShape(w, "rect", 10, 20, 100, 30, 1, true, "v-text-anchor:middle", "stroked=\"f\" filled=\"f\"");
+            OzEngine::WordMLPageWriter.beginShape(w, "rect", 10, 20, 100, 30, 1, true, "v-text-anchor:middle", "stroked=\"f\" filled=\"f\"");
             w.write("<v:textbox inset=\"2pt,1pt,2pt,1pt\"><w:txbxContent>");
-            string rPr = OzEngine::zruZ.runProperties("Gulim \"A\"", 10, 0x0000FF, true, false, false, false);
-            OzEngine::zruZ.writeParagraphs(w, "Net & <gross>\tA\r\nsecond", 0, rPr, "http://host/?a=1&b=\"2\"");
+            string rPr = OzEngine::WordMLPageWriter.runProperties("Gulim \"A\"", 10, 0x0000FF, true, false, false, false);
+            OzEngine::WordMLPageWriter.writeParagraphs(w, "Net & <gross>\tA\r\nsecond", 0, rPr, "http://host/?a=1&b=\"2\"");
             w.write("</w:txbxContent></v:textbox>");
-            OzEngine::zruZ.endShape(w, "rect", true);
+            OzEngine::WordMLPageWriter.endShape(w, "rect", true);
             w.write("</w:p>\n");
-            OzEngine::zruZ.writeSectionProperties(w, new OzEngine::OZSize(595, 842), true, new OzEngine::IntRect(20, 30, 20, 30), 0, 0, "", "", "", "");
+            OzEngine::WordMLPageWriter.writeSectionProperties(w, new OzEngine::OZSize(595, 842), true, new OzEngine::IntRect(20, 30, 20, 30), 0, 0, "", "", "", "");
             w.write("</wx:sect>\n</w:body>\n</w:wordDocument>");
 
             var doc = new XmlDocument();
@@ -73,7 +73,7 @@ namespace Enterprise.Tests.Oz
         public void TheLabelsAlignmentCodeBecomesTheParagraphsJustification(int code, string justification)
         {
             var w = new OzEngine::TextBuilder();
-            OzEngine::zruZ.writeParagraphs(w, "x", code, "", null);
+            OzEngine::WordMLPageWriter.writeParagraphs(w, "x", code, "", null);
 
             var doc = new XmlDocument();
             doc.LoadXml("<w:root xmlns:w=\"" + W + "\">" + w.XJnq() + "</w:root>");
@@ -91,7 +91,7 @@ namespace Enterprise.Tests.Oz
         {
             var w = new OzEngine::TextBuilder();
             var size = portrait ? new OzEngine::OZSize(595, 842) : new OzEngine::OZSize(842, 595);
-            OzEngine::zruZ.writeSectionProperties(w, size, portrait, new OzEngine::IntRect(20, 30, 25, 40),
+            OzEngine::WordMLPageWriter.writeSectionProperties(w, size, portrait, new OzEngine::IntRect(20, 30, 25, 40),
                 firstHeader ? 15 : 0, 10, "<w:p/>", "<w:p/>", firstHeader ? "<w:p/>" : "", "");
 
             var doc = new XmlDocument();

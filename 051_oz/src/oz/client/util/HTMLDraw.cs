@@ -14,7 +14,7 @@ namespace oz.client.util
     class HTMLDraw
     {
         TagElement m_parsedElement;
-        zdzZ m_flowDocument;
+        FlowRootRegion m_flowDocument;
         TextPage m_fixedPage;
 
         bool m_dataChanged;

@@ -194,18 +194,18 @@
         /// counters are fields that persist between calls. The root container is pushed and then
         /// popped as the result.
         /// </summary>
-        public zdzZ Generate(TagElement elem, DrawingFont defaultFont)
+        public FlowRootRegion Generate(TagElement elem, DrawingFont defaultFont)
         {
             _lastTagName = "__HTML_BEGIN__";
             _fontStack = new zqzZ(defaultFont);
 
-            zdzZ container = new zdzZ(_fontStack.XXmcq());
+            FlowRootRegion container = new FlowRootRegion(_fontStack.XXmcq());
             container.SetHorizontalAlignment(xCjdQ);
             _regionStack.Push(container);
 
             Tour(elem, null, null, true);
 
-            return (zdzZ)_regionStack.Xbncq();
+            return (FlowRootRegion)_regionStack.Xbncq();
         }
         public JavaMap<object, int> XZlcq() { return _listCounters; }
         public string X1lcq() { return _lastTagName; }
@@ -297,7 +297,7 @@
 
                         if (JavaStringMethods.length(o) > 0)
                         {
-                            _regionStack.XXmcq().Add(new znzZ(o, _fontStack.XXmcq()));
+                            _regionStack.XXmcq().Add(new FlowTextRun(o, _fontStack.XXmcq()));
                             // After a text run, the previous element is set to a shared marker
                             // from ViewerContext. ProcessElement_Paragraph compares against this marker to
                             // tell that text preceded it.
@@ -1308,7 +1308,7 @@
 
         /// <summary>
         /// Opening a DIV adds a zero-height spacer first unless the region is empty or already ends
-        /// with a zfzZ, so the DIV starts on a new line.
+        /// with a ListItemMark, so the DIV starts on a new line.
         /// </summary>
         private static void ProcessElement_Div(HtmlElementContext e)
         {
@@ -1328,7 +1328,7 @@
             // When the region is empty, GetCount() is 0, so the || stops before GetBlock is called
             // with -1.
             if (e.X8mcq().XXmcq().GetCount() <= 0
-            || !(e.X8mcq().XXmcq().GetBlock(e.X8mcq().XXmcq().GetCount() - 1) is zfzZ))
+            || !(e.X8mcq().XXmcq().GetBlock(e.X8mcq().XXmcq().GetCount() - 1) is ListItemMark))
             {
                 e.X8mcq().XXmcq().Add(new zhzZ(0.0));
             }
@@ -1487,7 +1487,7 @@
 
             // Only OL items get a numeric marker flag. An LI whose parent is neither UL nor OL
             // gets an empty marker string.
-            e.X8mcq().XXmcq().Add(new zfzZ(s1, JavaStringMethods.equals(parentName, x2kdQ), e.Xlubq().XXmcq()));
+            e.X8mcq().XXmcq().Add(new ListItemMark(s1, JavaStringMethods.equals(parentName, x2kdQ), e.Xlubq().XXmcq()));
             blk.SetStyleSheet(GetReGenStyle(e));
         }
 

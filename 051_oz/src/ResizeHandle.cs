@@ -2,7 +2,7 @@
 /// One of the eight resize handles around a selected component, numbered clockwise from the
 /// top-left corner (0) to the middle of the left edge (7).
 /// </summary>
-internal class zRiZ
+internal class ResizeHandle
 {
     /// <summary>
     /// The handle's size in screen pixels; dividing by the drawing scale keeps it the same size
@@ -13,7 +13,7 @@ internal class zRiZ
     private OZCBaseComponent m_comp;
     private int m_nHandle;
 
-    public zRiZ(OZCBaseComponent comp, int side)
+    public ResizeHandle(OZCBaseComponent comp, int side)
     {
         m_comp = comp;
         m_nHandle = side;

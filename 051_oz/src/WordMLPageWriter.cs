@@ -16,7 +16,7 @@ using oz.viewer.report;
 /// (on the pages that gather them) and out of the page. The other members write the document head,
 /// the opening of the body and the section properties that close a section.
 /// </summary>
-internal class zruZ
+internal class WordMLPageWriter
 {
     // Opens the document: the namespaces of WordML, VML and its Word and Office extensions, and a
     // print-layout view.
@@ -52,7 +52,7 @@ internal class zruZ
     private bool inBody;
     private zzhZ drawer;
 
-    public zruZ(OZCViewerOptWord pOpt, OZPage page, TextBuilder bodyContents, OZCViewerReportManager pManager,
+    public WordMLPageWriter(OZCViewerOptWord pOpt, OZPage page, TextBuilder bodyContents, OZCViewerReportManager pManager,
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
         JavaMap<string, int> pCharMap, ImageRegistry pImageList, JavaMap<string, string> pImageNames,
         JavaMap<string, OZSize> pImageSizes, OZList<ZOneFontInfo> pCharList, HwpIndexSet pHwpVal, OZCMainFrame pFrame,

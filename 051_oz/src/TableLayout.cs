@@ -18,7 +18,7 @@ using ColumnStateList = OZList<zXyZ>;
 using NativeMath = zyuZ;
 using HeightMap = z3uZ;
 
-internal class zyzZ {
+internal class TableLayout {
     private const double BorderScale = 0.75;
     private const double Log10E = 0.4342944819032518;
 
@@ -64,7 +64,7 @@ internal class zyzZ {
     //
     // Constructors
     //
-    public zyzZ(TableObject table) {
+    public TableLayout(TableObject table) {
         this.layoutTable = null;
         this.cellGrid = new ObjectGrid();
         this.columns = new SizeInfoList();

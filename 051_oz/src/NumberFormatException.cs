@@ -2,13 +2,13 @@
 /// Thrown when text does not hold a number in the form asked for (a colour or a number written
 /// in a script or a file).
 /// </summary>
-internal class z9uZ : System.FormatException
+internal class NumberFormatException : System.FormatException
 {
-    public z9uZ()
+    public NumberFormatException()
     {
     }
 
-    public z9uZ(string message) : base(message)
+    public NumberFormatException(string message) : base(message)
     {
     }
 }
