@@ -73,7 +73,7 @@ using OZ.Util;
             int nSize = file.available();
             zipData = new byte[nSize];
             file.readBytes(zipData, 0, nSize);
-            zHDZ zipDecoder = OpenZipStream();
+            ZipEntryReader zipDecoder = OpenZipStream();
                 ByteArrayStream tempEx = new ByteArrayStream();
                 int entrySize = 0;
                 try
@@ -161,7 +161,7 @@ using OZ.Util;
             }
             // Cleared before decoding, so a failed read is not retried on the next call.
             m_fHasMore = false;
-            zHDZ zipDecoder = OpenZipStream();
+            ZipEntryReader zipDecoder = OpenZipStream();
                 ByteArrayStream tempEx = new ByteArrayStream();
                 int entrySize = 0;
                 try

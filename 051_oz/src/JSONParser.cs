@@ -2,7 +2,7 @@ using System.Text;
 
 /// <summary>
 /// Reads JSON values from a text: objects (JSONObject), arrays (z2AZ), quoted strings (JsonStringValue), true and
-/// false (JsonBoolean), null (JSONObject.xbvQ) and any other bare literal as text (z5AZ).
+/// false (JsonBoolean), null (JSONObject.xbvQ) and any other bare literal as text (JSONLiteral).
 /// </summary>
 internal class JSONParser
 {
@@ -163,6 +163,6 @@ internal class JSONParser
         {
             return JSONObject.xbvQ;
         }
-        return new z5AZ(s);
+        return new JSONLiteral(s);
     }
 }

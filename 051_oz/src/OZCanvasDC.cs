@@ -35,7 +35,7 @@ internal partial class OZCanvasDC:zzhZ
 		private System.Drawing.Brush m_nativeBrush;
 		private zwhZ m_StateA;
 		private zwhZ m_StateB;
-		protected z9iZ m_ImgListener;
+		protected IImageListener m_ImgListener;
 		protected double zoom_;
 		protected double m_DrawingZoom;
 		protected double xOf;
@@ -66,7 +66,7 @@ internal partial class OZCanvasDC:zzhZ
 			
 		}    // public OZBasicDC(...)
 
-		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,z9iZ imgListener, int n_dctype):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,72,1, imgListener,n_dctype)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,IImageListener imgListener, int n_dctype):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,72,1, imgListener,n_dctype)
 
 		
 
@@ -85,7 +85,7 @@ internal partial class OZCanvasDC:zzhZ
 		{
 		}    // public OZBasicDC(...)
 
-		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, z9iZ imgListener):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,nZoom,imgListener,1)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, IImageListener imgListener):this(canvas, pAlternativeFontManager,bAntialiasing,nPlainFontSpacing, nCompatibility, fontdpi,dpi,nZoom,imgListener,1)
 		{
 		}    // public OZBasicDC(...)
 		
@@ -99,7 +99,7 @@ internal partial class OZCanvasDC:zzhZ
 		private IntPtr hBufferFont2 = IntPtr.Zero;
 		private IntPtr hBufferFont3 = IntPtr.Zero;
 
-		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, z9iZ imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
+		public OZCanvasDC(System.Windows.Controls.Canvas canvas,AlternativeFontManager pAlternativeFontManager, bool bAntialiasing, int nPlainFontSpacing, int nCompatibility, int fontdpi,int dpi, double nZoom, IImageListener imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
 		{
 			m_xMove	=0; m_yMove	= 0; 	
 			xI2Q = nCompatibility;
@@ -215,7 +215,7 @@ internal partial class OZCanvasDC:zzhZ
 		{
 		}    // public OZBasicDC(...)    
 		public OZCanvasDC(AlternativeFontManager pAlternativeFontManager,
-			bool forDrawing, bool bAntialiasing, System.Drawing.Graphics graphics, int nPlainFontSpacing, int nCompatibility, int fontdpi, int dpi, double nZoom, z9iZ imgListener)
+			bool forDrawing, bool bAntialiasing, System.Drawing.Graphics graphics, int nPlainFontSpacing, int nCompatibility, int fontdpi, int dpi, double nZoom, IImageListener imgListener)
 			: this(pAlternativeFontManager, forDrawing, bAntialiasing, graphics, nPlainFontSpacing, nCompatibility, fontdpi, dpi, nZoom, imgListener, 1)
 		{
 		}
@@ -223,7 +223,7 @@ internal partial class OZCanvasDC:zzhZ
 
 		public OZCanvasDC(AlternativeFontManager pAlternativeFontManager,
 			bool forDrawing, bool bAntialiasing, System.Drawing.Graphics graphics, int nPlainFontSpacing, int nCompatibility, int fontdpi,
-			int dpi, double nZoom, z9iZ imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
+			int dpi, double nZoom, IImageListener imgListener, int n_dctype):base(pAlternativeFontManager,n_dctype,nPlainFontSpacing,fontdpi)
 		{
 			m_xMove = 0;
 			m_yMove = 0;

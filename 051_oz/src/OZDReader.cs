@@ -158,13 +158,13 @@ abstract class OZDReader : zjcZ
             return true;
         return false;
     }
-    internal zHDZ OpenZipStream()
+    internal ZipEntryReader OpenZipStream()
     {
-        return new zHDZ(new MemoryStream(zipData));
+        return new ZipEntryReader(new MemoryStream(zipData));
     }
     protected int readEntryData(String entryName, ByteArrayStream buffer)
     {
-        zHDZ zipinputstream = OpenZipStream();
+        ZipEntryReader zipinputstream = OpenZipStream();
         bool flag = false;
         zEDZ zipentry;
         for(zipentry = zipinputstream.XdAcq(); zipentry != null; zipentry = zipinputstream.XdAcq())
@@ -177,7 +177,7 @@ abstract class OZDReader : zjcZ
             return -1;
         return readEntryData(zipinputstream, buffer);
     }
-    internal static int readEntryData(zHDZ stream, ByteArrayStream buffer)
+    internal static int readEntryData(ZipEntryReader stream, ByteArrayStream buffer)
     {
         int i = 1024;
         int j = buffer.size();

@@ -250,7 +250,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 59: {
-                                comp = new zvmZ(this, ins, version);
+                                comp = new DateTimePickerComponent(this, ins, version);
                             }
                             break;
                         case 60: {
@@ -452,7 +452,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 59: {
-                                comp = new zvmZ(this, ins, version, props);
+                                comp = new DateTimePickerComponent(this, ins, version, props);
                             }
                             break;
                         case 60: {
@@ -3488,7 +3488,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 59: {
-                    cInput = new zvmZ(this);
+                    cInput = new DateTimePickerComponent(this);
                 }
                 break;
             case 60: {

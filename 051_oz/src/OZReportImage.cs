@@ -18,7 +18,7 @@ internal class OZReportImage
 	private int docIndex;
 	private zkjZ pRA;
 	private bool bsaveOZP;
-	private z9iZ listener;
+	private IImageListener listener;
 	/// <summary>
 	/// Decodes the bytes at once; a null array leaves the status at IMAGE_NOT_YET and the image
 	/// null.
@@ -84,11 +84,11 @@ internal class OZReportImage
 	{
 		return imageStatus;
 	}
-	private z9iZ getListener()
+	private IImageListener getListener()
 	{
 		return listener;
 	}
-	private void setListener(z9iZ comp)
+	private void setListener(IImageListener comp)
 	{
 		this.listener = comp;
 	}
@@ -100,7 +100,7 @@ internal class OZReportImage
 	{
 		this.useThread = s;
 	}
-	private bool isThreadStart(z9iZ comp)
+	private bool isThreadStart(IImageListener comp)
 	{
 		if (comp != null && isUseThread())
 		{
@@ -203,7 +203,7 @@ internal class OZReportImage
 	{
 		return getImageWidth(null);
 	}
-	public int getImageWidth(z9iZ comp)
+	public int getImageWidth(IImageListener comp)
 	{
 		getImage(comp);
 		if (getStatus() == IMAGE_SUCCESS && picBox != null)
@@ -219,7 +219,7 @@ internal class OZReportImage
 	{
 		return getImageHeight(null);
 	}
-	public int getImageHeight(z9iZ comp)
+	public int getImageHeight(IImageListener comp)
 	{
 		getImage(comp);
 		if (getStatus() == IMAGE_SUCCESS && picBox != null)
@@ -258,7 +258,7 @@ internal class OZReportImage
 	/// listener is set, and otherwise starts a load, in the background when a listener is given and
 	/// threading is on.
 	/// </summary>
-	public BufferedImage getImage(z9iZ comp)
+	public BufferedImage getImage(IImageListener comp)
 	{
 		if (getStatus() == IMAGE_SUCCESS)
 		{

@@ -5742,7 +5742,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 							tmpPage = tmpMgr.GetPageComponent(sequenceTable.GetAt(i).xT3Q, sequenceTable.GetAt(i).xU3Q, true);
 							TextLines DisplayInterface = new TextLines();
 							double tmpZoom = this.reportView.GetDocument().GetZoomScale();
-							OZCanvasDC pDC = (new OZCanvasDC( tmpPage.xmjbQ.xQWbQ, true, tmpPage.xmjbQ.Xplbq(), MeasureDC.X65bq(), tmpPage.xmjbQ.X5kbq(), tmpPage.xmjbQ.xxWbQ, tmpPage.xmjbQ.Xxkbq(), this.reportView.GetDocument().GetDisplayDPI(), (float)tmpZoom / 100.0f * tmpPage.GetReportInformation().GetRatio(), (z9iZ)null, 1));
+							OZCanvasDC pDC = (new OZCanvasDC( tmpPage.xmjbQ.xQWbQ, true, tmpPage.xmjbQ.Xplbq(), MeasureDC.X65bq(), tmpPage.xmjbQ.X5kbq(), tmpPage.xmjbQ.xxWbQ, tmpPage.xmjbQ.Xxkbq(), this.reportView.GetDocument().GetDisplayDPI(), (float)tmpZoom / 100.0f * tmpPage.GetReportInformation().GetRatio(), (IImageListener)null, 1));
 							pDC.xqZQ = DisplayInterface;
 							tmpPage.print((zzhZ)pDC, tmpPage, 5, (zbjZ)null);
 

@@ -24,13 +24,13 @@ internal class TextRunCollector : zOhZ
             zKhZ run = runs.GetAt(i);
             JSONObject o = new JSONObject();
             o.putOnce("text", new JsonStringValue(run.text ?? ""));
-            o.putOnce("x", new z5AZ(run.x.ToString(CultureInfo.InvariantCulture)));
-            o.putOnce("y", new z5AZ(run.y.ToString(CultureInfo.InvariantCulture)));
+            o.putOnce("x", new JSONLiteral(run.x.ToString(CultureInfo.InvariantCulture)));
+            o.putOnce("y", new JSONLiteral(run.y.ToString(CultureInfo.InvariantCulture)));
             if (run.ozFont != null)
             {
                 o.putOnce("fontName", new JsonStringValue(run.ozFont.getName()));
-                o.putOnce("fontSize", new z5AZ(run.ozFont.getSize().ToString(CultureInfo.InvariantCulture)));
-                o.putOnce("fontStyle", new z5AZ(run.ozFont.XjDq().ToString(CultureInfo.InvariantCulture)));
+                o.putOnce("fontSize", new JSONLiteral(run.ozFont.getSize().ToString(CultureInfo.InvariantCulture)));
+                o.putOnce("fontStyle", new JSONLiteral(run.ozFont.XjDq().ToString(CultureInfo.InvariantCulture)));
             }
             o.putOnce("color", new JsonStringValue(zzhZ.RGBToString(run.color)));
             if (i > 0)

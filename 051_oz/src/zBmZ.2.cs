@@ -1283,12 +1283,12 @@ public static string GetSignPathString(PathRecord _path, float ratio, bool isKee
 	if(path_gpath != null) {
 		result.write("#100:");
 		JSONObject outobj = new JSONObject();
-		outobj.putOnce("rendertype", new z5AZ(zyuZ._toString<int>(path_gpath.Xdycq())));
+		outobj.putOnce("rendertype", new JSONLiteral(zyuZ._toString<int>(path_gpath.Xdycq())));
 		if(isKeepRatio) {
 			outobj.putOnce("keepratio", new JsonBoolean(isKeepRatio));
 		}
 		if(penThick > 0) {
-			outobj.putOnce("penthickness", new z5AZ(zyuZ._toString(penThick)));
+			outobj.putOnce("penthickness", new JSONLiteral(zyuZ._toString(penThick)));
 		}
 		if(!zyuZ.IsEmpty(frameinfo)) {
 			outobj.putOnce("frameinfo", new JsonStringValue(frameinfo));

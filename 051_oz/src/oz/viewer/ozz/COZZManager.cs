@@ -2025,7 +2025,7 @@ namespace oz.viewer.ozz
                                 ds.writeBoolean(boundParam != null ? boundParam.Xa8q() : false);
                                 break;
                             case 59:
-                                zvmZ dateDef = (zvmZ)item;
+                                DateTimePickerComponent dateDef = (DateTimePickerComponent)item;
                                 ds.writeString(dateDef.getParamName());
                                 ds.writeBoolean(dateDef.isSendable() && !dateDef.isReadOnly());
                                 ds.writeString(dateDef.getFormCompName(ver));

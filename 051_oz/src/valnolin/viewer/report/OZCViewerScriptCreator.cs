@@ -346,7 +346,7 @@ namespace oz.viewer.report {
                         return new VoiceRecorderShape(p);
                     case 538:
                     case 568:   // date-time picker
-                        return new zvmZ(p);
+                        return new DateTimePickerComponent(p);
                     case 539:
                     case 569:   // numeric up-down
                         return new OZParamSpinEditController(p);

@@ -3,7 +3,7 @@ using System;
 
 namespace oz.client.shape.cmd
 {
-    using ZComp_DateTimePicker = zvmZ;
+    using ZComp_DateTimePicker = DateTimePickerComponent;
     using OZComBase = OZCBaseComponent;
     using ZCalendar = DateFormatter;
     using ZDate = zfBZ;

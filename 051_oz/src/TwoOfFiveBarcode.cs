@@ -4,7 +4,7 @@
 /// second in the spaces) and OPC, drawn as interleaved. The MOD flag appends a modulo 10 check
 /// digit: weights 3 and 1 from the right, or for OPC the 2-1-2 weights from the left.
 /// </summary>
-internal class zTfZ : zMfZ
+internal class TwoOfFiveBarcode : zMfZ
 {
     private const int Standard = 16;
     private const int Industrial = 17;
@@ -14,7 +14,7 @@ internal class zTfZ : zMfZ
     private static readonly string[] Elements = {
         "nnwwn", "wnnnw", "nwnnw", "wwnnn", "nnwnw", "wnwnn", "nwwnn", "nnnww", "wnnwn", "nwnwn" };
 
-    public zTfZ(int i) : base(i)
+    public TwoOfFiveBarcode(int i) : base(i)
     {
     }
 

@@ -8,9 +8,9 @@ using oz.client.util;
 /// read as a date and written back in the pattern; the latest and earliest dates the user may pick
 /// are kept as "MM/dd/yyyy" text.
 /// </summary>
-internal class zvmZ : zUmZ
+internal class DateTimePickerComponent : zUmZ
 {
-    public zvmZ(OZContainer p)
+    public DateTimePickerComponent(OZContainer p)
         : base(p)
     {
         setType(59);
@@ -22,7 +22,7 @@ internal class zvmZ : zUmZ
         addCSSState(1);
     }
 
-    public zvmZ(zvmZ comp, OZContainer p)
+    public DateTimePickerComponent(DateTimePickerComponent comp, OZContainer p)
         : base(comp, p)
     {
         if (zyuZ.IsEmpty(getCaption()))
@@ -35,12 +35,12 @@ internal class zvmZ : zUmZ
         }
     }
 
-    public zvmZ(OZContainer p, CJDataInputStream ins, int version)
+    public DateTimePickerComponent(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public zvmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
+    public DateTimePickerComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
         // With a property list, the limits come from props. Only the plain stream format carries
@@ -63,7 +63,7 @@ internal class zvmZ : zUmZ
     public override OZCBaseComponent Clone(OZContainer p)
     {
         XMbbq();
-        return new zvmZ(this, p);
+        return new DateTimePickerComponent(this, p);
     }
 
     public override string getParamValue()

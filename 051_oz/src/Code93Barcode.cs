@@ -3,7 +3,7 @@
 /// character and a closing bar. The full type (flag 0x100000) writes any ASCII character with the
 /// shift characters; the MOD flag appends the two check characters C and K (modulo 47).
 /// </summary>
-internal class zVfZ : zMfZ
+internal class Code93Barcode : zMfZ
 {
     private const int Full = 0x100000;
     // The four shift characters ($) (%) (/) (+) are held as the codes 1 to 4.
@@ -18,7 +18,7 @@ internal class zVfZ : zMfZ
         "101101100", "101100110", "100110110", "100111010", "100101110", "111010100", "111010010", "111001010",
         "101101110", "101110110", "110101110", "100100110", "111011010", "111010110", "100110010", "101011110" };
 
-    public zVfZ(int i) : base(i)
+    public Code93Barcode(int i) : base(i)
     {
     }
 
@@ -35,7 +35,7 @@ internal class zVfZ : zMfZ
     {
         if ((options & Full) != 0)
         {
-            string pairs = zUfZ.toFullAscii(str);
+            string pairs = Code39Barcode.toFullAscii(str);
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             for (int i = 0; i < pairs.Length; i++)
             {

@@ -3,7 +3,7 @@
 /// 0x100000) writes any ASCII character as one or two Code 39 characters; the MOD flag appends the
 /// modulo 43 check character.
 /// </summary>
-internal class zUfZ : zMfZ
+internal class Code39Barcode : zMfZ
 {
     private const int Extended = 0x100000;
     private const string Set = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
@@ -29,7 +29,7 @@ internal class zUfZ : zMfZ
         "%W", "+A", "+B", "+C", "+D", "+E", "+F", "+G", "+H", "+I", "+J", "+K", "+L", "+M", "+N", "+O",
         "+P", "+Q", "+R", "+S", "+T", "+U", "+V", "+W", "+X", "+Y", "+Z", "%P", "%Q", "%R", "%S", "%T" };
 
-    public zUfZ(int i) : base(i)
+    public Code39Barcode(int i) : base(i)
     {
     }
 

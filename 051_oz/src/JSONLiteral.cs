@@ -1,11 +1,11 @@
 /// <summary>
 /// A JSON number or other bare literal (type 4), kept as the text it was read or written as.
 /// </summary>
-internal class z5AZ : JSONValue
+internal class JSONLiteral : JSONValue
 {
     private string value;
 
-    public z5AZ(string v) : base(4)
+    public JSONLiteral(string v) : base(4)
     {
         value = v;
     }

@@ -1,5 +1,5 @@
 /// <summary>Is told when an image it asked for has been fetched (or could not be), so it can paint again.</summary>
-internal interface z9iZ
+internal interface IImageListener
 {
     void update();
 }

@@ -3,9 +3,9 @@
 /// Reads a zip archive entry by entry: XdAcq moves to the next entry (null after the last),
 /// Read takes the bytes of the current one.
 /// </summary>
-internal class zHDZ : ICSharpCode.SharpZipLib.Zip.ZipInputStream
+internal class ZipEntryReader : ICSharpCode.SharpZipLib.Zip.ZipInputStream
 {
-    public zHDZ(System.IO.Stream input)
+    public ZipEntryReader(System.IO.Stream input)
         : base(input)
     {
     }
