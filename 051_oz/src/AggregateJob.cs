@@ -35,14 +35,14 @@ internal class AggregateJob
     /// first and restored afterwards, even when the job throws. The exception is rethrown only
     /// after the restore.
     /// </summary>
-    public void doJob(OZList<zgmZ> bandPath, bool bJustRow, int fidx,
+    public void doJob(OZList<OZBandDataInfo> bandPath, bool bJustRow, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
         OZList<zYhZ> preStates = new OZList<zYhZ>();
         int cnt = 1;
         for (; cnt < bandPath.GetCount(); cnt++)
         {
-            zgmZ bandOnPath = (zgmZ)bandPath.GetAt(cnt);
+            OZBandDataInfo bandOnPath = (OZBandDataInfo)bandPath.GetAt(cnt);
             OZGroupedDataSet gds = bandOnPath.getDataSource();
             gds.Xaxq();
             int bandGDSIndex = bandOnPath.getGDSIndex();
@@ -50,7 +50,7 @@ internal class AggregateJob
             preStates.add(gds.GetState(bandGDSIndex));
         }
 
-        zgmZ bandOnPath_ = (zgmZ)bandPath.GetAt(0);
+        OZBandDataInfo bandOnPath_ = (OZBandDataInfo)bandPath.GetAt(0);
         OZGroupedDataSet gds_ = bandOnPath_.getDataSource();
         int bandGDSIndex_ = bandOnPath_.getGDSIndex();
 
@@ -100,7 +100,7 @@ internal class AggregateJob
         cnt = 1;
         for (; cnt < bandPath.GetCount(); cnt++)
         {
-            bandOnPath_ = (zgmZ)bandPath.GetAt(cnt);
+            bandOnPath_ = (OZBandDataInfo)bandPath.GetAt(cnt);
             gds_ = bandOnPath_.getDataSource();
             gds_.SetState(preStates.get(cnt - 1));
         }
@@ -115,10 +115,10 @@ internal class AggregateJob
     /// Walks down bandPath recursively. Only the last band calls doJobTotal, once for each row
     /// combination reached. Negative indexes are clamped to 0 before positioning.
     /// </summary>
-    private void doJob_(OZList<zgmZ> bandPath, int nBandIndex, int index, int hcIndex, int fidx,
+    private void doJob_(OZList<OZBandDataInfo> bandPath, int nBandIndex, int index, int hcIndex, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
-        zgmZ currentBand = (zgmZ)bandPath.GetAt(nBandIndex);
+        OZBandDataInfo currentBand = (OZBandDataInfo)bandPath.GetAt(nBandIndex);
         OZGroupedDataSet gds = currentBand.getDataSource();
         int bandGDSIndex = currentBand.getGDSIndex();
 

@@ -21,7 +21,7 @@ internal class ButtonGroup
         m_name = "ButtonGroup" + System.Threading.Interlocked.Increment(ref s_nextGroup);
     }
 
-    public void add(z2BZ button)
+    public void add(UIRadioButton button)
     {
         button.setGroupName(m_name);
     }

@@ -756,7 +756,7 @@ internal partial class CrosstabComponent : OZContainer {
                 // Checked for every row, so a cancellation stops paging part-way with an
                 // exception.
                 if (xmjbQ.xKVbQ) {
-                    throw new zZxZ();
+                    throw new OZBindStoppedException();
                 }
                 h = 0d;
                 bNext = false;

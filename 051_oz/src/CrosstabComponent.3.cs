@@ -142,7 +142,7 @@ partial class CrosstabComponent : OZContainer
             {
                 if( xmjbQ.xKVbQ )
                 {
-                    throw new zZxZ();
+                    throw new OZBindStoppedException();
                 }
                 bEndCol = false;
                 header = xXLbQ.get( x5LbQ );

@@ -7,7 +7,7 @@ internal partial class CrosstabComponent : OZContainer {
 	/// page row when column spanning applies, and later page rows reuse it unchanged.
 	/// </summary>
 	private void makePage(int rIdx, int cIdx, OZList<OZList<OZCBaseComponent>> pages, int totalDepthW, int totalDepthH, OZList<OZList<OZCBaseComponent>> rowTitles, OZList<OZList<OZCBaseComponent>> colTitles, ref zWuZ pColSpan) {
-		if (xmjbQ.xKVbQ) throw new zZxZ();
+		if (xmjbQ.xKVbQ) throw new OZBindStoppedException();
 			OZLimit bounds = new OZLimit();
 			OZList<OZCBaseComponent> listNow = new OZList<OZCBaseComponent>();
 			int sheetIdx = LabelComponent.XFcbq();

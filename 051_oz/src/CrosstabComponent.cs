@@ -232,7 +232,7 @@ partial class CrosstabComponent
         // every recursion level.
         if (xmjbQ.xKVbQ)
         {
-            throw new zZxZ();
+            throw new OZBindStoppedException();
         }
 
         curDepth++;
@@ -474,7 +474,7 @@ partial class CrosstabComponent
     {
         if (xmjbQ.xKVbQ)
         {
-            throw new zZxZ();
+            throw new OZBindStoppedException();
         }
 
         curDepth++;

@@ -118,7 +118,7 @@ internal class DS : IReportDataSource
         this.tempDirPath = pReportTemplate.XmFq() + "\\oz";
         if (JavaStringMethods.length(pReportTemplate.XmFq()) > 0)
         {
-            zTuZ.CreateFullPath(this.tempDirPath);
+            FileUtil.CreateFullPath(this.tempDirPath);
         }
         else
         {

@@ -39,19 +39,19 @@ internal class FormatChangeFontPage : FormatPage
 
     public UISpinner fontStretchSpinner;
 
-    public z2BZ basicEffectRadioButton;
+    public UIRadioButton basicEffectRadioButton;
 
-    public z2BZ engraveEffectRadioButton;
+    public UIRadioButton engraveEffectRadioButton;
 
-    public z2BZ hollowEffectRadioButton;
+    public UIRadioButton hollowEffectRadioButton;
 
-    public z2BZ outlineEffectRadioButton;
+    public UIRadioButton outlineEffectRadioButton;
 
-    public z2BZ segmentsEffectRadioButton;
+    public UIRadioButton segmentsEffectRadioButton;
 
-    public z2BZ shadowEffectRadioButton;
+    public UIRadioButton shadowEffectRadioButton;
 
-    public z2BZ threeDEffectRadioButton;
+    public UIRadioButton threeDEffectRadioButton;
 
     public OZTriCheckBox underlineCheckBox;
 
@@ -171,7 +171,7 @@ internal class FormatChangeFontPage : FormatPage
 
         ButtonGroup jRadioGroup_Option1 = new ButtonGroup();
 
-        basicEffectRadioButton = new z2BZ();
+        basicEffectRadioButton = new UIRadioButton();
         basicEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         basicEffectRadioButton.setText(OZUIConst.getResource("Basic"));
@@ -179,7 +179,7 @@ internal class FormatChangeFontPage : FormatPage
         jRadioGroup_Option1.add(basicEffectRadioButton);
         jPanel1.add(basicEffectRadioButton);
 
-        engraveEffectRadioButton = new z2BZ();
+        engraveEffectRadioButton = new UIRadioButton();
         engraveEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         engraveEffectRadioButton.setText(OZUIConst.getResource("Engrave"));
@@ -187,7 +187,7 @@ internal class FormatChangeFontPage : FormatPage
         jRadioGroup_Option1.add(engraveEffectRadioButton);
         jPanel1.add(engraveEffectRadioButton);
 
-        hollowEffectRadioButton = new z2BZ();
+        hollowEffectRadioButton = new UIRadioButton();
         hollowEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         hollowEffectRadioButton.setText(OZUIConst.getResource("Hollow"));
@@ -195,7 +195,7 @@ internal class FormatChangeFontPage : FormatPage
         jRadioGroup_Option1.add(hollowEffectRadioButton);
         jPanel1.add(hollowEffectRadioButton);
 
-        outlineEffectRadioButton = new z2BZ();
+        outlineEffectRadioButton = new UIRadioButton();
         outlineEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         outlineEffectRadioButton.setText(OZUIConst.getResource("Outline"));
@@ -203,7 +203,7 @@ internal class FormatChangeFontPage : FormatPage
         jRadioGroup_Option1.add(outlineEffectRadioButton);
         jPanel1.add(outlineEffectRadioButton);
 
-        segmentsEffectRadioButton = new z2BZ();
+        segmentsEffectRadioButton = new UIRadioButton();
         segmentsEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         segmentsEffectRadioButton.setText(OZUIConst.getResource("Segments"));
@@ -211,7 +211,7 @@ internal class FormatChangeFontPage : FormatPage
         jRadioGroup_Option1.add(segmentsEffectRadioButton);
         jPanel1.add(segmentsEffectRadioButton);
 
-        shadowEffectRadioButton = new z2BZ();
+        shadowEffectRadioButton = new UIRadioButton();
         shadowEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         shadowEffectRadioButton.setText(OZUIConst.getResource("Shadow"));
@@ -219,7 +219,7 @@ internal class FormatChangeFontPage : FormatPage
         jRadioGroup_Option1.add(shadowEffectRadioButton);
         jPanel1.add(shadowEffectRadioButton);
 
-        threeDEffectRadioButton = new z2BZ();
+        threeDEffectRadioButton = new UIRadioButton();
         threeDEffectRadioButton.addActionListener(new RoutedEventHandler(actionPerformed));
 
         threeDEffectRadioButton.setText(OZUIConst.getResource("3D"));
@@ -392,7 +392,7 @@ internal class FormatChangeFontPage : FormatPage
 
         // Each selected item is compared with the base label; any property that differs leaves its
         // control blank or indeterminate and clears isSameFormat, which later hides the sample.
-        zPiZ v_comps = p_Frame.XZzq();
+        CompSelectionVector v_comps = p_Frame.XZzq();
         for (int i = v_comps.size(), findex = 0; findex < i; findex++) {
             LabelComponent tmpComp4Prop = (LabelComponent)v_comps.getOZCCompAt(findex);
             // Only the first matching item matters: once the flag is set it stays set for the rest
@@ -625,7 +625,7 @@ internal class FormatChangeFontPage : FormatPage
             String sConnectionName = m_parentFrame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
             v_object.setAttribute("reportname", sConnectionName);
         }
-        zPiZ v_comps = p_Frame.XZzq();
+        CompSelectionVector v_comps = p_Frame.XZzq();
         // The JSON objects are shared by all items, so each attribute holds the value of the last
         // changeable item when the command is sent.
         for (int i = v_comps.size(), j = 0; j < i; j++) {

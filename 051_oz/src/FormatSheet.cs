@@ -7,7 +7,7 @@ internal class FormatSheet : zNBZ
 {
 	public ChartLabelComponent xA8Q;
 
-	public zPiZ xB8Q;
+	public CompSelectionVector xB8Q;
 	public oz.viewer.frame.OZCMainFrame xC8Q;
 	protected zaCZ tabPane = new zaCZ();
 
@@ -83,7 +83,7 @@ internal class FormatSheet : zNBZ
 	/// at the end. The change listener is attached only after the first tab is selected, so that
 	/// initial selection does not trigger a page activation.
 	/// </summary>
-	public void SetLabel(ChartLabelComponent label, zPiZ pSelectionList)
+	public void SetLabel(ChartLabelComponent label, CompSelectionVector pSelectionList)
 	{
 		xA8Q = label;
 		xB8Q = pSelectionList;
@@ -173,7 +173,7 @@ internal class FormatSheet : zNBZ
 		return xA8Q;
 	}
 
-	public zPiZ XZzq()
+	public CompSelectionVector XZzq()
 	{
 		return xB8Q;
 	}

@@ -255,13 +255,13 @@ internal partial class HwpmlPageWriter
                 if (num == 2)
                 {
                   pPath = targetInfo.xHlbQ;
-                  if (!zTuZ.IsExist(pPath))
+                  if (!FileUtil.IsExist(pPath))
                     pPath = "";
                 }
                 else if (num == 5)
                 {
                   pPath = targetInfo.xHlbQ;
-                  if (!zTuZ.IsExist(pPath))
+                  if (!FileUtil.IsExist(pPath))
                     pPath = "";
                 }
                 else
@@ -768,13 +768,13 @@ internal partial class HwpmlPageWriter
               if (num == 2)
               {
                 name = targetInfo.xHlbQ;
-                if (!zTuZ.IsExist(name))
+                if (!FileUtil.IsExist(name))
                   name = "";
               }
               else if (num == 5)
               {
                 name = targetInfo.xHlbQ;
-                if (!zTuZ.IsExist(name))
+                if (!FileUtil.IsExist(name))
                   name = "";
               }
               else

@@ -24,7 +24,7 @@ internal class IntRect
     /// <summary>
     /// The rectangle x, y, width, height with its edges cut to whole units.
     /// </summary>
-    public IntRect(z4BZ r)
+    public IntRect(OZRect2D r)
     {
         xCibQ = (int)r.x;
         xEibQ = (int)r.y;

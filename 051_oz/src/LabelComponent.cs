@@ -4571,10 +4571,10 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
     /// them. Positions are snapped down to multiples of 5. Example: top 12 and height 20 give rows
     /// 10 to 30, with markers at 10, 15, 20, 25 and 30.
     /// </summary>
-    public override void getTxtComps(zzhZ pDC, OZList< zinZ> comps) {
-        zinZ o;
+    public override void getTxtComps(zzhZ pDC, OZList< TextExportItem> comps) {
+        TextExportItem o;
         if( xQrQ > 0) {
-            o= new zinZ(1); // direction
+            o= new TextExportItem(1); // direction
             o. xk1bQ = getLeft();
             o. xl1bQ = getWidth();
             o.  xj1bQ = (int)(getTop()/5)*5;
@@ -4588,7 +4588,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
             // A cell that lies entirely within one 5-unit band still gets one marker.
             if(xRrQ > 0 && y1 == y2) y2 =  y1+1;
              for(int j =  y1 ; j <= y2 ; j+=5) {
-                o= new zinZ(2);
+                o= new TextExportItem(2);
                 o. xk1bQ = getLeft();
                     o. xj1bQ = j/5*5;
                 o. xrrbQ = getBorderLeft().XGCq();
@@ -4605,7 +4605,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
             int y2 =(int)((getTop()+xRrQ)/5)*5;
             if(xRrQ > 0 && y1 == y2) y2 =  y1+1;
             for(int j =  y1; j <= y2 ; j+=5) {
-                o= new zinZ(2);
+                o= new TextExportItem(2);
                 o. xk1bQ = (getLeft() + xQrQ);
                  o. xj1bQ = j/5*5;
                 o. xrrbQ = getBorderRight().XGCq();
@@ -4614,7 +4614,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
         }
 
         if( xQrQ > 0) {
-            o= new zinZ(1);
+            o= new TextExportItem(1);
             o. xk1bQ = getLeft();
             o. xl1bQ = getWidth();
             o.  xj1bQ = (int)((getTop()+xRrQ)/5)*5;
@@ -4629,12 +4629,12 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
 /// margin. Otherwise each line becomes an item placed by the alignments: kind 32 centred, 16 at the
 /// left, 64 at the right.
 /// </summary>
-private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
+private void getTxtComps_Caption(zzhZ pDC, OZList< TextExportItem> comps) {
     zbjZ mgn = getMargin();
 
-        zinZ o = null;
+        TextExportItem o = null;
         if(getInclined() !=0 || getStretch() != 1) {
-            o= new zinZ(16);
+            o= new TextExportItem(16);
             o. xObbQ = getCaption();
             o.  xk1bQ = (getLeft()+mgn.xCibQ);
             o.  xj1bQ = (int)(getTop()+mgn.xEibQ);
@@ -4726,15 +4726,15 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
             int lnl= JavaStringMethods.length(lineText);
             switch(ho){
                 case 0:
-                    o = new zinZ(32);
+                    o = new TextExportItem(32);
                     o.xk1bQ = (X + width/2);
                     break;
                 case 1:
-                    o = new zinZ(16);
+                    o = new TextExportItem(16);
                     o.  xk1bQ = X;
                     break;
                 case 2:
-                    o = new zinZ(64);
+                    o = new TextExportItem(64);
                     o.  xk1bQ = (X + width);
                     break;
                 case 3:
@@ -4746,14 +4746,14 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< zinZ> comps) {
                         // spread letters
                         lineSpace =(double)(width-pDC.GetUniExtent(lineText))/(double)(lnl-1);
                         if( lineSpace >= spacing) {
-                            o = new zinZ(16);
+                            o = new TextExportItem(16);
                              o.  xk1bQ = X;
                             break;
                         }
                             lineSpace = spacing ;
                     }
 
-                    o = new zinZ(32);
+                    o = new TextExportItem(32);
 
                     o.  xk1bQ = (X + width/2);
                     break;
@@ -5419,7 +5419,7 @@ public override void paint(zzhZ pDC) {
             i = strFormID.LastIndexOf("[]", i);
             if(i <= 0){return strFormID;}
 
-            zgmZ O =  getOwner().XBYq();
+            OZBandDataInfo O =  getOwner().XBYq();
             while( i > 0) {
                 if (O!=null) {
                     string jgq=O.getMasterName();

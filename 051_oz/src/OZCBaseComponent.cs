@@ -752,13 +752,13 @@ internal partial class OZCBaseComponent
     /// <summary>
     /// The data group (data band) this component sits in, or null.
     /// </summary>
-    public zgmZ XBYq()
+    public OZBandDataInfo XBYq()
     {
         for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
-            if (p is zgmZ)
+            if (p is OZBandDataInfo)
             {
-                return (zgmZ)p;
+                return (OZBandDataInfo)p;
             }
         }
         return null;
@@ -786,7 +786,7 @@ internal partial class OZCBaseComponent
     {
         for (OZContainer p = xDcQ; p != null; p = p.xDcQ)
         {
-            zgmZ group = p as zgmZ;
+            OZBandDataInfo group = p as OZBandDataInfo;
             if (group != null && string.Equals(group.getODIName(), odiName) && string.Equals(group.getDataSourceName(), dsName))
             {
                 gds = group.getGDSIndex();
@@ -1322,7 +1322,7 @@ internal partial class OZCBaseComponent
     /// Adds the text pieces the component draws, for text exports; a component without text adds
     /// none.
     /// </summary>
-    public virtual void getTxtComps(zzhZ pDC, OZList<zinZ> list)
+    public virtual void getTxtComps(zzhZ pDC, OZList<TextExportItem> list)
     {
     }
 

@@ -64,10 +64,10 @@ class OZContainer : OZCBaseComponent
     /// a data footer (21) that of the data band or group header its parent name names; any other
     /// band none (null).
     /// </summary>
-    public zgmZ getConnectedChild()
+    public OZBandDataInfo getConnectedChild()
     {
-        if (this is zgmZ)
-            return (zgmZ)this;
+        if (this is OZBandDataInfo)
+            return (OZBandDataInfo)this;
         OZReportForm report = XPCq();
         if (!(this is OZBand) || report == null)
             return null;
@@ -76,7 +76,7 @@ class OZContainer : OZCBaseComponent
             case 5:
             case 7:
             case 76:
-                return report.getDataBandByName(getParentName()) as zgmZ;
+                return report.getDataBandByName(getParentName()) as OZBandDataInfo;
             case 21:
                 OZBand parent = report.getDataBandByName(getParentName());
                 if (parent == null)
@@ -655,7 +655,7 @@ class OZContainer : OZCBaseComponent
     {
         OZCBaseComponent comp;
         string bandName;
-        zgmZ group = XBYq();
+        OZBandDataInfo group = XBYq();
         if (group == null)
         {
             bandName = getName();

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class OZDataBand : OZBand, zgmZ
+	internal class OZDataBand : OZBand, OZBandDataInfo
 	{		
 		/// <summary>
 		/// Separator that joins band and field names into one attribute string; setDataBandName,
@@ -550,7 +550,7 @@ using System.Xml.Serialization;
 
 
 		//_@E[]
-		public zgmZ findSourceInDetail(String odi_key, String dset_name,
+		public OZBandDataInfo findSourceInDetail(String odi_key, String dset_name,
 				String field_name) {
 			// Depth-first search: listed bands in order first, then child subreport objects; the
 			// first match wins.
@@ -561,7 +561,7 @@ using System.Xml.Serialization;
 			}
 
 			OZCBaseComponent elm;
-			zgmZ g, fs = null;
+			OZBandDataInfo g, fs = null;
 			int cnt = find_list.size();
 			for (int i = 0; i < cnt; ++i) {
 				elm = find_list.get(i);

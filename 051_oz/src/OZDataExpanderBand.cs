@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail class that have header and footer.
 	/// </summary>
 	//_@JaFinalClass
-	internal class OZDataExpanderBand : OZBand, zgmZ
+	internal class OZDataExpanderBand : OZBand, OZBandDataInfo
 	{		
 		/// <summary>
 		/// Same separator as the other band classes, so SUBDATALIST strings move between them
@@ -404,7 +404,7 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public zgmZ findSourceInDetail(String odi_key, String dset_name,
+		public OZBandDataInfo findSourceInDetail(String odi_key, String dset_name,
 				String field_name) {
 			// Only listed components found through xaNbQ are searched, then child subreports; the
 			// first match wins.
@@ -415,7 +415,7 @@ using System.Xml.Serialization;
 			}
 		
 			OZCBaseComponent elm;
-			zgmZ g, fs;
+			OZBandDataInfo g, fs;
 			int cnt = find_list.size();
 
 			for (int i = 0; i < cnt; ++i) {

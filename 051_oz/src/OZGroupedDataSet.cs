@@ -2735,7 +2735,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				sortedByGDS = true;
 				filterFieldSortState = (bau != 0) ? -1 : 0;
 			}
-			catch (zZxZ wgex)
+			catch (OZBindStoppedException wgex)
 			{
 				sortedByGDS = true;
 				filterFieldSortState = (bau != 0) ? -1 : 0;
@@ -2825,7 +2825,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				// (-1).
 				filterFieldSortState = -1;
 			}
-			catch (zZxZ wgex)
+			catch (OZBindStoppedException wgex)
 			{
 				filterFieldSortState = tmp_bak;
 				throw wgex;

@@ -238,7 +238,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 57: {
-                                comp = new zBmZ(this, ins, version);
+                                comp = new OZSignPad(this, ins, version);
                             }
                             break;
                         case 82: {
@@ -440,7 +440,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 57: {
-                                comp = new zBmZ(this, ins, version, props);
+                                comp = new OZSignPad(this, ins, version, props);
                             }
                             break;
                         case 82: {
@@ -698,7 +698,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         // pageNumber is at least 1.
         this.pageNumber = Math.Max(1, index);
         this.pageFilePath = string.Format("{0}/{1}_{2}/", myPath, this.vIndex / 200 * 200, (this.vIndex / 200 + 1) * 200);
-        if (!bPageQueBundle && !zTuZ.CreateFullPath(this.pageFilePath)) {
+        if (!bPageQueBundle && !FileUtil.CreateFullPath(this.pageFilePath)) {
             zyuZ.println_debug("error in temporary saving of page file");
         }
         this.pageFilePath = this.pageFilePath + "ozpage_" + this.vIndex + "_" + this.hIndex;
@@ -2100,7 +2100,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             this.AddToZipMap(strFileName, subFolderPath);
         }
         else if (!zyuZ.IsEmpty(subFolderPath)) {
-            zTuZ.CreateFullPath(strPath + subFolderPath);
+            FileUtil.CreateFullPath(strPath + subFolderPath);
             return subFolderPath + strFileName;
         }
         return strFileName;
@@ -3273,10 +3273,10 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             }
         }
         else if (pAddComp.getType() == 57) {
-            OZList<zBmZ> SArray = ((zBmZ)pAddComp).XL8q();
+            OZList<OZSignPad> SArray = ((OZSignPad)pAddComp).XL8q();
             int cnt = SArray.GetCount();
             for (int i = 0; i < cnt; ++i) {
-                zBmZ pChild = SArray.GetAt(i);
+                OZSignPad pChild = SArray.GetAt(i);
                 if (this.xKSbQ != null && pChild.xFcbQ == this) {
                     int idx = this.xKSbQ.indexOf(pChild);
                     if (idx < 0) {
@@ -3476,7 +3476,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 break;
             case 57: {
-                    cInput = new zBmZ(this);
+                    cInput = new OZSignPad(this);
                 }
                 break;
             case 82: {

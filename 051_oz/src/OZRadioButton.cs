@@ -17,7 +17,6 @@ using OZRadioBox = OZRadioGroup;
 using OZRadioButtonBase = oz.util.ui.plaf.RadioButton;
 using OZRadioButtonUiPara = zxnZ;
 using OZRect2 = IntRect;
-using OZRect2D = z4BZ;
 
 /// <summary>
 /// Radio button whose face is rendered by the report item itself into an image, so it looks the

@@ -681,7 +681,7 @@ partial class OZReportForm : OZContainer {
         return groupInfo;
     }
 
-    private void _CopyGroupInfo(OZBand myBand, zgmZ pRegionParentDataBand,
+    private void _CopyGroupInfo(OZBand myBand, OZBandDataInfo pRegionParentDataBand,
         OZList<GroupingInfo> list, GroupingInfo groupInfo)
     {
 
@@ -750,7 +750,7 @@ partial class OZReportForm : OZContainer {
 
         OZList<GroupingInfo> infoList;
         OZBand pNextBand;
-        zgmZ pRegionParentDataBand = pParent != null
+        OZBandDataInfo pRegionParentDataBand = pParent != null
             ? pParent.XBYq()
             : null;
 
@@ -783,7 +783,7 @@ partial class OZReportForm : OZContainer {
                 if (pNextBand == null
                     && pParent != null)
                 {
-                    zgmZ pTmp = pParent.XBYq();
+                    OZBandDataInfo pTmp = pParent.XBYq();
 
                     if (pTmp != null)
                     {

@@ -134,10 +134,10 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
 				}
 			}
-			// Every call ends by throwing zZxZ, including calls for index 0. The report.bind in
+			// Every call ends by throwing OZBindStoppedException, including calls for index 0. The report.bind in
 			// makeBook_Fixed catches it, so binding stops after the first page and later pages are
 			// bound on demand.
-			throw new zZxZ();
+			throw new OZBindStoppedException();
     	}
     }
 
@@ -175,7 +175,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 			}
 			}
 			// The throw stops bind_ after this one page. Bind_Fix_A_Page catches and ignores it.
-			throw new zZxZ();
+			throw new OZBindStoppedException();
 		}
 		public void finish() {}
 
@@ -1334,7 +1334,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     /// <summary>
     /// Full bind. It resets data sources, runs the binding script, fires the bind event, builds
-    /// pages in the layout chosen by the flags, and then releases binding state. A zZxZ abort is
+    /// pages in the layout chosen by the flags, and then releases binding state. A OZBindStoppedException abort is
     /// rethrown only after cleanup.
     /// </summary>
     public void makeBook(zZfZ listener)
@@ -1375,7 +1375,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         _OnEvent(xZHbQ);
 
-        zZxZ abortException = null;
+        OZBindStoppedException abortException = null;
         OZList<OZList<OZPage>> allBind = null;
         try {
             // A PDF page, or a report type other than 2 without a large bundle, uses single-report
@@ -1395,7 +1395,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 }
                 listener.finish();
             }
-        } catch (zZxZ e) {
+        } catch (OZBindStoppedException e) {
             abortException = e;
         }
         // The state in xuWbQ is cleared after every bind, including an aborted one.
@@ -1559,7 +1559,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                              // The fixed listener throws after the first page, so the catch is the
                              // normal path.
                              report.bind(false, pDC, (z7hZ) Xilbq(), 1, m_largeBundle, true, xHVbQ);
-                         }catch (zZxZ){
+                         }catch (OZBindStoppedException){
                              //무시
                          }
                         
@@ -1631,7 +1631,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             // With no report to bind, finish is called here because no bind call will call it.
             if (reportCount < 1)
                 info.finish();
-        } catch (zZxZ abex) {
+        } catch (OZBindStoppedException abex) {
             throw abex;
         }
 
@@ -2416,7 +2416,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
                 try {
                     firstPageReport.bind_(page, pPDC, pBindInfo);
-                } catch (zZxZ) {
+                } catch (OZBindStoppedException) {
                     //무시
                 } catch (System.Exception) {
                 }
@@ -3228,7 +3228,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 								|| val.Length > 17 && val.Substring(0, 17).Equals("data:image/ozdpi,")) {
 							// image대로
 						} else {
-							if (val != ((zBmZ)inputComp).XX8q() && val != ((zBmZ)inputComp).XY8q()) {
+							if (val != ((OZSignPad)inputComp).XX8q() && val != ((OZSignPad)inputComp).XY8q()) {
 								val = X9kbq().TryBase64(val, "image");
 							}
 						}

@@ -20,7 +20,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 	private oz.viewer.frame.OZCMainFrame mainFrame;
 	private oz.viewer.view.OZCViewerReportView reportView;
 	private OZList<PageCompVector> pageCompVectors;
-	private zPiZ selection;
+	private CompSelectionVector selection;
 	private OZColor editModeColor;
 	private System.Windows.Input.Cursor currentCursor;
 	private System.Windows.Input.Cursor lastCursor;
@@ -72,7 +72,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		this.rButtonPressed = this.ignoreDrag = false;
 		this.editMode = false;
 		this.currentComp = null;
-		this.selection = new zPiZ();
+		this.selection = new CompSelectionVector();
 		this.chartEditMode = z7lZ.XhYq();
 		this.addMemoMode = 0;
 		this.memoAllowed = true;

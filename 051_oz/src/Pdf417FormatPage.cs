@@ -1,6 +1,6 @@
 
 using BarcodeComp = LabelComponent;
-using CompCollection = zPiZ;
+using CompCollection = CompSelectionVector;
 using CompLabel = ChartLabelComponent;
 using IntegerValue = OZWPFViewer_Lib.OZInteger;
 using ObjectUtil = JavaStringMethods;

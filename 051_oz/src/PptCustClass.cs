@@ -48,12 +48,12 @@ internal class PptCustClass
     private PptCustClass() { }
 
     /// <summary>
-    /// Builds the anchor from the four fields of the given rectangle in the order the z4BZ
+    /// Builds the anchor from the four fields of the given rectangle in the order the OZRect2D
     /// constructor takes them.
     /// </summary>
-    public z4BZ getAnchorRect(zbjZ rect)
+    public OZRect2D getAnchorRect(zbjZ rect)
     {
-        return new z4BZ(rect.xCibQ, rect.xFibQ, rect.xDibQ, rect.xEibQ);
+        return new OZRect2D(rect.xCibQ, rect.xFibQ, rect.xDibQ, rect.xEibQ);
     }
 
     public Object SlideShow_create()
@@ -401,7 +401,7 @@ internal class PptCustClass
     }
 
     // common ---------------------------------------------------------------
-    private void Shape_setAnchor(Shape shape, z4BZ anchor_)
+    private void Shape_setAnchor(Shape shape, OZRect2D anchor_)
     {
         // A shape inside a group carries a child anchor, a top-level shape a client anchor; the
         // FLAG_CHILD bit of the Sp record decides which is written.
@@ -479,7 +479,7 @@ internal class PptCustClass
     public void Table_setAnchor(Object param1, double x, double y, double w, double h)
     {
         zbjZ rect = new zbjZ(x, y, x + w, y + h);
-        z4BZ anchor_ = getAnchorRect(rect);
+        OZRect2D anchor_ = getAnchorRect(rect);
         Shape shape = (Table)param1;
         EscherContainerRecord spContainer = shape.getSpContainer();
         // The table's group record is taken as the first child of its container; the anchor and
@@ -515,7 +515,7 @@ internal class PptCustClass
     public void TableCell_setRect(Object param1, double x, double y, double w, double h)
     {
         zbjZ rect = new zbjZ(x, y, x + w, y + h);
-        z4BZ anchor_ = getAnchorRect(rect);
+        OZRect2D anchor_ = getAnchorRect(rect);
         Shape shape = (Shape)param1;
         EscherContainerRecord spContainer = shape.getSpContainer();
         EscherSpRecord escherSpRecord = (EscherSpRecord)shape.getSpContainer().GetChildById(EscherSpRecord.RECORD_ID);

@@ -161,7 +161,7 @@ internal class ShapeProp : zNBZ
 	/// Reads the first shape as the reference and compares every other shape against it.
 	/// Precondition: the list is non-empty, because index 0 is read without a check.
 	/// </summary>
-	public void initProperty(zPiZ list)
+	public void initProperty(CompSelectionVector list)
 	{
 		m_nFirstObjectType = list.getOZCCompAt(0).getType();
 
@@ -334,7 +334,7 @@ internal class ShapeProp : zNBZ
 	/// user-action recording is on, it also collects the old and new values into JSON and sends
 	/// them as one "ChangeComp" command.
 	/// </summary>
-	public void updateProperty(zPiZ list)
+	public void updateProperty(CompSelectionVector list)
 	{
 		z5mZ pObject;
 

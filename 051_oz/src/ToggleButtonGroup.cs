@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using RadioButtonWrapper = z2BZ;
+using RadioButtonWrapper = UIRadioButton;
 
 
 class ToggleButtonGroup {

@@ -152,7 +152,7 @@ internal class UIComponent
         setSize(width, height);
     }
 
-    public void setBounds(z4BZ r)
+    public void setBounds(OZRect2D r)
     {
         setBounds(r.xT3Q, r.xU3Q, r.xQrQ, r.xRrQ);
     }
@@ -160,9 +160,9 @@ internal class UIComponent
     /// <summary>
     /// The position and size, as setBounds takes them.
     /// </summary>
-    public z4BZ XFtcq()
+    public OZRect2D XFtcq()
     {
-        return new z4BZ(getX(), getY(), getWidth(), getHeight());
+        return new OZRect2D(getX(), getY(), getWidth(), getHeight());
     }
 
     /// <summary>

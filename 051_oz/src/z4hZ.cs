@@ -399,7 +399,7 @@ internal class z4hZ : OZGroupedDataSet {
 
 	public override bool _nextRow(int gds) {
 		if (this.x63Q.xKVbQ) {
-			throw new zZxZ();
+			throw new OZBindStoppedException();
 		}
 		if (xs4Q == null) {
 			updateFields();
@@ -756,7 +756,7 @@ internal class z4hZ : OZGroupedDataSet {
 				// getFetchedRowCount use it directly. A cancel exception puts the old mode back
 				// and throws it again.
 				xJ4Q = (-1);
-			} catch (zZxZ ex) {
+			} catch (OZBindStoppedException ex) {
 				xJ4Q = keep;
 				throw ex;
 			} catch (System.Exception) {

@@ -642,7 +642,7 @@ using System.Linq;
                 return false;
 
             if (x63Q.xKVbQ)
-                throw new zZxZ();
+                throw new OZBindStoppedException();
 
             if (xs4Q == null)
             {

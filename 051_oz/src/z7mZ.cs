@@ -159,7 +159,7 @@ using System.Xml.Serialization;
 			GroupingInfo grouping;
 			OZBand masterExpander;
 
-			zgmZ f; 
+			OZBandDataInfo f; 
 
 			// The parent's source is used only when it has a dataset name, an ODI name and a
 			// nonzero GDS index; otherwise f is null and no index is assigned.
@@ -278,13 +278,13 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public zgmZ findSourceInDetail(String odi_key, String dset_name,
+		public OZBandDataInfo findSourceInDetail(String odi_key, String dset_name,
 				String field_name) {
 			
 			OZList<OZBand> find_list = new OZList<OZBand>();
 			this.getComponentsByName<OZBand>(X62q(), find_list);
 
-			zgmZ g, fs;
+			OZBandDataInfo g, fs;
 			OZBand elm;
 			int cnt = find_list.size();
 			for (int i5 = 0; i5 < cnt; ++i5) {

@@ -216,7 +216,7 @@ internal class z9hZ
     /// or expander instead of the enclosing one), then searches the details of the first owner and
     /// of the last master reached, then the template.
     /// </summary>
-    private static IReportDataSource getDataSource_(OZReportTemplate pTemplate, zgmZ currentParent, string odi_key, string dset_name, string field_name, ref int gds)
+    private static IReportDataSource getDataSource_(OZReportTemplate pTemplate, OZBandDataInfo currentParent, string odi_key, string dset_name, string field_name, ref int gds)
     {
         IReportDataSource ret = null;
         if (pTemplate.getDataSourcesByName(dset_name).size() < 1)
@@ -224,8 +224,8 @@ internal class z9hZ
             gds = 0;
             return null;
         }
-        zgmZ base_ = currentParent;
-        zgmZ upperLocal = null;
+        OZBandDataInfo base_ = currentParent;
+        OZBandDataInfo upperLocal = null;
         while (currentParent != null)
         {
             ret = currentParent.getDataSource();
@@ -280,7 +280,7 @@ internal class z9hZ
         currentParent = base_;
         if (currentParent != null)
         {
-            zgmZ detail = currentParent.findSourceInDetail(odi_key, dset_name, field_name);
+            OZBandDataInfo detail = currentParent.findSourceInDetail(odi_key, dset_name, field_name);
             if (detail != null)
             {
                 ret = detail.getDataSource();

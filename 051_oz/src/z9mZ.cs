@@ -146,7 +146,7 @@ using System.Xml.Serialization;
 		}
 
 		//_@E[]
-		public zgmZ findSourceInDetail(String odi_key, String dset_name,
+		public OZBandDataInfo findSourceInDetail(String odi_key, String dset_name,
 				String field_name) {
 			// Without a resolved report there is nothing to search and the result is null.
 			if (this.subReport != null) {

@@ -15,7 +15,7 @@ internal class zEiZ : zNBZ
 {
     private OZCMainFrame m_parent;
     private OZCChartResource m_chartRes;
-    private zPiZ m_selection;
+    private CompSelectionVector m_selection;
     private OZList<string> m_classTypes = new OZList<string>();
     private CChartResSubKeys m_subKeys;
     private JComboBox m_classBox;
@@ -71,7 +71,7 @@ internal class zEiZ : zNBZ
         m_chartRes = res;
     }
 
-    public void setSelectionList(zPiZ list)
+    public void setSelectionList(CompSelectionVector list)
     {
         m_selection = list;
     }

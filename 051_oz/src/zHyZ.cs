@@ -333,7 +333,7 @@ internal class zHyZ {
 		string text = path + "codepage.cpmap";
 		zHyZ map = new zHyZ();
 		map.loadCodePageFiles(path);
-		zTuZ.RemoveFile(text);
+		FileUtil.RemoveFile(text);
 		zOnZ b = new zOnZ(text, 257);
 		map.write(b);
 		b.Flush();

@@ -157,7 +157,7 @@ internal class zKrZ : IDisposable
               this.subFolderPath = zyuZ.Replace(this.subFolderPath, "\\", "/");
             baseFile2 = str;
             prefixName1 = page.GetExportFileName(str, fileNameMap, this.directoryPath, 2048);
-            if (zTuZ.IsExist(this.directoryPath + prefixName1 + ".hml") && !zTuZ.RemoveFile(this.directoryPath + prefixName1 + ".hml"))
+            if (FileUtil.IsExist(this.directoryPath + prefixName1 + ".hml") && !FileUtil.RemoveFile(this.directoryPath + prefixName1 + ".hml"))
             {
               OZCMessage.Showerrmsg(1020090000, 1020090003);
               validPages.RemoveAll();
@@ -167,7 +167,7 @@ internal class zKrZ : IDisposable
           }
           else
           {
-            if (isLast && zTuZ.IsExist(this.directoryPath + baseFile2 + ".hml") && !zTuZ.RemoveFile(this.directoryPath + baseFile2 + ".hml"))
+            if (isLast && FileUtil.IsExist(this.directoryPath + baseFile2 + ".hml") && !FileUtil.RemoveFile(this.directoryPath + baseFile2 + ".hml"))
             {
               OZCMessage.Showerrmsg(1020090000, 1020090003);
               validPages.RemoveAll();

@@ -1929,13 +1929,13 @@ internal class zLrZ
 						strFileName = oOZUrlItem.xHlbQ; 
 						// Local files that do not exist blank the name. The moniker open below
 						// then fails, and the rendered fallback is used.
-						if( zTuZ.IsExist(strFileName) == false ) {
+						if( FileUtil.IsExist(strFileName) == false ) {
 							strFileName = "";
 						}
 					}
 					else if( moniker == 5 ) {
 						strFileName = oOZUrlItem.xHlbQ;
-						if( zTuZ.IsExist(strFileName) == false ) {
+						if( FileUtil.IsExist(strFileName) == false ) {
 							strFileName = "";
 						}
 					}

@@ -582,8 +582,8 @@ internal class zNrZ : IDisposable {
                             // A file already present under the new name is removed first. If
                             // removal fails, the export stops before any markup for that file is
                             // produced.
-                            if (zTuZ.IsExist(fileDir + fileName + fileExt) &&
-                                !zTuZ.RemoveFile(fileDir + fileName + fileExt)) {
+                            if (FileUtil.IsExist(fileDir + fileName + fileExt) &&
+                                !FileUtil.RemoveFile(fileDir + fileName + fileExt)) {
                                 OZCMessage.Showerrmsg(1020090000, 1020090003);
                                 pages.RemoveAll();
                                 return false;
@@ -599,8 +599,8 @@ internal class zNrZ : IDisposable {
                     if (!newFileStarted) {
                         // The stale file is deleted only when this page will trigger the write,
                         // that is when lastPage is set.
-                        if (lastPage && zTuZ.IsExist(fileDir + fileName + fileExt) &&
-                            !zTuZ.RemoveFile(fileDir + fileName + fileExt)) {
+                        if (lastPage && FileUtil.IsExist(fileDir + fileName + fileExt) &&
+                            !FileUtil.RemoveFile(fileDir + fileName + fileExt)) {
                             OZCMessage.Showerrmsg(1020090000, 1020090003);
                             pages.RemoveAll();
                             return false;

@@ -485,7 +485,7 @@ internal class zTmZ : zYlZ, ILabel
                 break;
             case "MULTILINE":
                 if (this is OZTextBoxComponent) { ((OZTextBoxComponent)this).setMultiLine(s_isTrue(v)); return true; }
-                if (this is zBmZ) { ((zBmZ)this).setMultiLine(s_isTrue(v)); return true; }
+                if (this is OZSignPad) { ((OZSignPad)this).setMultiLine(s_isTrue(v)); return true; }
                 break;
             case "BUTTONTYPE":
                 if (this is ButtonComponent) { ((ButtonComponent)this).setBtnType(zyuZ._ttoi(v)); return true; }
@@ -612,7 +612,7 @@ internal class zTmZ : zYlZ, ILabel
                 break;
             case "MULTILINE":
                 if (this is OZTextBoxComponent) return ((OZTextBoxComponent)this).isMultiLine();
-                if (this is zBmZ) return ((zBmZ)this).XG8q();
+                if (this is OZSignPad) return ((OZSignPad)this).XG8q();
                 break;
             case "BUTTONTYPE":
                 if (this is ButtonComponent) return new zwxZ(((ButtonComponent)this).Xb6q());

@@ -123,7 +123,7 @@ class zYmZ : OZBand
     /// <summary>
     /// Searches only type-42 children and returns the first match, or null.
     /// </summary>
-    public zgmZ findSourceInDetail(string odi_key, string dset_name,
+    public OZBandDataInfo findSourceInDetail(string odi_key, string dset_name,
         string field_name)
     {
         OZCBaseComponent comp;
@@ -136,7 +136,7 @@ class zYmZ : OZBand
 
             if (comp.getType() == 42)
             {
-                zgmZ d_source = ((OZReportForm)comp).findSourceInDetail(odi_key,
+                OZBandDataInfo d_source = ((OZReportForm)comp).findSourceInDetail(odi_key,
                     dset_name, field_name);
 
                 if (d_source != null)

@@ -195,7 +195,7 @@ internal class zjpZ : IDisposable
             if (m_pOpt.IsSaveByHtml())
             {
                 WriteToFile(m_strBaseName, m_mapStyleInfo, m_mapSheets, m_mapImages);
-                zTuZ.RemoveDirectory(m_strFilesDir);
+                FileUtil.RemoveDirectory(m_strFilesDir);
             }
             else
             {
@@ -758,7 +758,7 @@ internal class zjpZ : IDisposable
                                         // previous split name. The scratch folder is removed
                                         // afterwards.
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
-                                        zTuZ.RemoveDirectory(m_strFilesDir);
+                                        FileUtil.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
                                         m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                         m_mapSheets = new JavaMap<string, string>();
@@ -968,7 +968,7 @@ internal class zjpZ : IDisposable
                                 m_strFilesDir = string.Format("{0}\\{1}.files"
                                     , m_strExportDir
                                     , strName);
-                                zTuZ.CreateFullPath(m_strFilesDir);
+                                FileUtil.CreateFullPath(m_strFilesDir);
                                 file = string.Format("{0}.files/Sheet{1}", strName, m_nSheetNo);
                             }
                             // ApplyPageQueue must run before chkRow, so the page content that is
@@ -1331,7 +1331,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             m_pHtmlWriter3 = null;
                                         }
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
-                                        zTuZ.RemoveDirectory(m_strFilesDir);
+                                        FileUtil.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
                                         m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                         m_mapSheets = new JavaMap<string, string>();
@@ -1375,7 +1375,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             if (zyuZ.isEmpty(m_strFilesDir))
                             {
                                 m_strFilesDir = string.Format("{0}\\{1}.files", m_strExportDir, strName);
-                                zTuZ.CreateFullPath(m_strFilesDir);
+                                FileUtil.CreateFullPath(m_strFilesDir);
                                 file = string.Format("{0}.files/Sheet{1}", strName, m_nSheetNo);
                             }
                             // A file holds at most 4096 page sheets. After that, the archive is
@@ -1384,7 +1384,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             if (page > 4096)
                             {
                                 WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
-                                zTuZ.RemoveDirectory(m_strFilesDir);
+                                FileUtil.RemoveDirectory(m_strFilesDir);
                                 m_pFileList.add(m_strFile);
                                 m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                 m_mapSheets = new JavaMap<string, string>();
@@ -1412,7 +1412,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 strName = zyuZ.substr(newBaseName, 0, index);
                                 strFile = m_strFile;
                                 m_strFilesDir = string.Format("{0}\\{1}.files", m_strExportDir, strName);
-                                zTuZ.CreateFullPath(m_strFilesDir);
+                                FileUtil.CreateFullPath(m_strFilesDir);
                                 // page restarts at 1 for the new file, because the current page
                                 // becomes its first sheet and page++ runs at the end of this
                                 // branch.
@@ -1718,7 +1718,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             m_pHtmlWriter3 = null;
                                         }
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
-                                        zTuZ.RemoveDirectory(m_strFilesDir);
+                                        FileUtil.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
                                         m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                         m_mapSheets = new JavaMap<string, string>();
@@ -1762,7 +1762,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             if (zyuZ.isEmpty(m_strFilesDir))
                             {
                                 m_strFilesDir = string.Format("{0}\\{1}.files", m_strExportDir, strName);
-                                zTuZ.CreateFullPath(m_strFilesDir);
+                                FileUtil.CreateFullPath(m_strFilesDir);
                                 file = string.Format("{0}.files/Sheet{1}", strName, m_nSheetNo);
                             }
                             // The same 4096-sheet file limit and "-n" file naming apply as in the
@@ -1770,7 +1770,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             if (index2 > 4096)
                             {
                                 WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
-                                zTuZ.RemoveDirectory(m_strFilesDir);
+                                FileUtil.RemoveDirectory(m_strFilesDir);
                                 m_pFileList.add(m_strFile);
                                 m_mapStyleInfo = new JavaMap<string, zPqZ>();
                                 m_mapSheets = new JavaMap<string, string>();
@@ -1796,7 +1796,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 strName = zyuZ.substr(newBaseName, 0, index);
                                 strFile = m_strFile;
                                 m_strFilesDir = string.Format("{0}\\{1}.files", m_strExportDir, strName);
-                                zTuZ.CreateFullPath(m_strFilesDir);
+                                FileUtil.CreateFullPath(m_strFilesDir);
                                 index2 = 1;
                                 string sheetTitle = "";
                                 // GetTotalHPageAt is asked for row h. Here h is the horizontal
@@ -2001,7 +2001,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
         if (!m_bSaveOneFile)
         {
             WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
-            zTuZ.RemoveDirectory(m_strFilesDir);
+            FileUtil.RemoveDirectory(m_strFilesDir);
             m_pFileList.Add(m_strFile);
         }
         else

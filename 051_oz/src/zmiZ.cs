@@ -158,7 +158,7 @@ internal class zmiZ : FormatPage
 		// follows the Character bit and bTT follows the Line bit, so each box can show a mixed
 		// state on its own.
 		bool bClip = true, bWordWrap = true, bWordWrapType = true, bMLT = true, bTT = true;
-		zPiZ comps = parent.XZzq();
+		CompSelectionVector comps = parent.XZzq();
 		int size = comps.size(), i;
 		for (i = 0; i < size; i++)
 		{
@@ -432,7 +432,7 @@ internal class zmiZ : FormatPage
 			reportname = frame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
 			modiJs.setAttribute("reportname", reportname);
 		}
-		zPiZ comps = parent.XZzq();
+		CompSelectionVector comps = parent.XZzq();
 		int size = comps.size(), i;
 		for (i = 0; i < size; i++)
 		{

@@ -66,7 +66,7 @@ class zonZ :  JComboBox, zpnZ
             base.setSelectedIndex(this.component.Xo7q());
         }
 
-        base.setBounds(new z4BZ((double)rect.xCibQ, (double)rect.xEibQ, (double)rect.XaEq(), (double)rect.XWDq()));
+        base.setBounds(new OZRect2D((double)rect.xCibQ, (double)rect.xEibQ, (double)rect.XaEq(), (double)rect.XWDq()));
 
         int compoentOrientation = this.component.Xi7q();
         // Orientation value 1 is right-to-left, so Left and Right alignment are swapped to keep

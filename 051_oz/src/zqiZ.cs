@@ -454,7 +454,7 @@ internal class zqiZ : FormatPage
     bool sameTextIndent = true;
     // Every item is compared with the dialog's label, not with its neighbours. A property counts
     // as shared only if no item differs from the label.
-    zPiZ comps = parent.XZzq();
+    CompSelectionVector comps = parent.XZzq();
     int count = comps.size();
     for ( int i = 0; i < count; i++ )
     {
@@ -718,7 +718,7 @@ internal class zqiZ : FormatPage
       string displayNameForTree = mainFrame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
       json.setAttribute( "reportname", displayNameForTree );
     }
-    zPiZ comps = parent.XZzq();
+    CompSelectionVector comps = parent.XZzq();
     int count = comps.size();
     for ( int i = 0; i < count; i++ )
     {

@@ -230,9 +230,9 @@ internal class zquZ : System.IDisposable
                     lastMainWordFileName = pageInfo.GetExportFileName(tempComp, pMapBookMark, folderPath, 8);
                     // An existing file of the same name is removed first. If it cannot be removed,
                     // the whole export stops.
-                    if (zTuZ.IsExist(folderPath + lastMainWordFileName + fileExtension))
+                    if (FileUtil.IsExist(folderPath + lastMainWordFileName + fileExtension))
                     {
-                        if (!zTuZ.RemoveFile(folderPath + lastMainWordFileName + fileExtension))
+                        if (!FileUtil.RemoveFile(folderPath + lastMainWordFileName + fileExtension))
                         {
                             OZCMessage.Showerrmsg(1020090000, 1020090003);
                             pVectorPageInfo.RemoveAll();
@@ -247,9 +247,9 @@ internal class zquZ : System.IDisposable
                 {
                     if (lastPage)
                     {
-                        if (zTuZ.IsExist(folderPath + lastSubFolderPath + fileExtension))
+                        if (FileUtil.IsExist(folderPath + lastSubFolderPath + fileExtension))
                         {
-                            if (!zTuZ.RemoveFile(folderPath + lastSubFolderPath + fileExtension))
+                            if (!FileUtil.RemoveFile(folderPath + lastSubFolderPath + fileExtension))
                             {
                                 OZCMessage.Showerrmsg(1020090000, 1020090003);
                                 pVectorPageInfo.RemoveAll();

@@ -68,7 +68,7 @@ class zrnZ : UIPanel, zpnZ
         // the newline rule for the current mode.
         this.SetWindowText(component.getCaption());
 
-        this.setBounds(new z4BZ((double)rect.xCibQ, (double)rect.xEibQ, (double)rect.XaEq(), (double)rect.XWDq()));
+        this.setBounds(new OZRect2D((double)rect.xCibQ, (double)rect.xEibQ, (double)rect.XaEq(), (double)rect.XWDq()));
         this.x51bQ.setVisible(true);
 
         // Single-line fields and password fields take this branch; only a multi-line plain field

@@ -43,7 +43,7 @@ internal class zunZ: UISpinner, zpnZ
         setBackground(new OZColor(component.getFillColor()));
         setForeground(new OZColor(component.getTextColor()));
 
-        setBounds(new z4BZ(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
+        setBounds(new OZRect2D(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
 
         zmCZ model = new zmCZ();
         model.xYxdQ = component.XEKq();

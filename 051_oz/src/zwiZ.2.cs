@@ -285,7 +285,7 @@ internal class zwiZ : FormatPage {
         bool sameTextPosition = true;
         bool sameRotation = true;
         bool sameErrorOption = true;
-        zPiZ items = parent.XZzq();
+        CompSelectionVector items = parent.XZzq();
         // Each selected item is compared with the reference label from GetLabel. A field is shown
         // only when every item agrees. Otherwise its string stays empty, and an empty field later
         // means "leave unchanged" in applyValues. With no items, every flag stays true and the
@@ -499,7 +499,7 @@ internal class zwiZ : FormatPage {
             reportName = mainFrame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
             userAction.setAttribute("reportname", reportName);
         }
-        zPiZ items = parent.XZzq();
+        CompSelectionVector items = parent.XZzq();
         for (int count = items.size(), index = 0; index < count; index++) {
             LabelComponent item = (LabelComponent)items.getOZCCompAt(index);
             // Items that report themselves unchangeable are skipped entirely. They are neither

@@ -73,7 +73,7 @@ internal class zxiZ : FormatPage
 		// The combo shows a style only when every selected item has the same IMGSTYLE as the label
 		// item; otherwise nothing is selected and imageStyle keeps its previous value.
 		bool sameStyle = true;
-		zPiZ comps = parent.XZzq();
+		CompSelectionVector comps = parent.XZzq();
 		int count = comps.size();
 		for (int i = 0; i < count; i++)
 		{
@@ -193,7 +193,7 @@ internal class zxiZ : FormatPage
 			string displayNameForTree = mainFrame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
 			oZCJson.setAttribute("reportname", (object)displayNameForTree);
 		}
-		zPiZ comps = parent.XZzq();
+		CompSelectionVector comps = parent.XZzq();
 		int num = comps.size();
 		for (int i = 0; i < num; i++)
 		{

@@ -88,7 +88,7 @@ internal class zziZ : FormatPage
 
 		// A field is prefilled only if every selected item has the same value as the reference
 		// label; otherwise it stays blank.
-		zPiZ pSelectionList = pDialog.XZzq();
+		CompSelectionVector pSelectionList = pDialog.XZzq();
 		int cntItem = pSelectionList.size();
 		for(int i = 0 ; i < cntItem ; i++)
 		{
@@ -159,7 +159,7 @@ internal class zziZ : FormatPage
 
 		string strAttrName;
 		string strAttrValue = "";
-		zPiZ pSelectionList = pDialog.XZzq();
+		CompSelectionVector pSelectionList = pDialog.XZzq();
 		int cntItem = pSelectionList.size();
 		for(int i = 0 ; i < cntItem ; i++)
 		{

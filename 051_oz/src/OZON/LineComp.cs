@@ -261,9 +261,9 @@ namespace OZON
         /// Reports the text-layout pieces this line occupies. Rows snap down to multiples of 5, and
         /// horizontal pieces use kind 1 while vertical ones use kind 2.
         /// </summary>
-        public override void getTxtComps(zzhZ pDC, OZList<zinZ> comps)
+        public override void getTxtComps(zzhZ pDC, OZList<TextExportItem> comps)
         {
-            zinZ txtComp;
+            TextExportItem txtComp;
             int top;
             int bottomRow;
             int row;
@@ -276,7 +276,7 @@ namespace OZON
                         {
                             break;
                         }
-                        txtComp = new zinZ(1);
+                        txtComp = new TextExportItem(1);
                         txtComp.xk1bQ = getLeft();
                         txtComp.xl1bQ = getWidth();
                         // The cast truncates toward zero. A top of 12.7 gives row 10, but a top of
@@ -303,7 +303,7 @@ namespace OZON
                         // added.
                         for (row = top; row <= bottomRow; row += 5)
                         {
-                            txtComp = new zinZ(2);
+                            txtComp = new TextExportItem(2);
                             txtComp.xk1bQ = getLeft();
                             txtComp.xj1bQ = row;
                             txtComp.xrrbQ = Xrmbq();
@@ -327,7 +327,7 @@ namespace OZON
                             }
                             for (row = top; row <= bottomRow; row += 5)
                             {
-                                txtComp = new zinZ(2);
+                                txtComp = new TextExportItem(2);
                                 txtComp.xk1bQ = getLeft();
                                 txtComp.xj1bQ = row;
                                 txtComp.xrrbQ = Xrmbq();
@@ -338,7 +338,7 @@ namespace OZON
                         {
                             // A diagonal wider than it is tall becomes one horizontal piece, as in
                             // case 1.
-                            txtComp = new zinZ(1);
+                            txtComp = new TextExportItem(1);
                             txtComp.xk1bQ = getLeft();
                             txtComp.xl1bQ = getWidth();
                             txtComp.xj1bQ = (int)(getTop() / 5.0) * 5;

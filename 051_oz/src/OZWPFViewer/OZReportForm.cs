@@ -690,13 +690,13 @@ using System.Drawing.Printing;
             int j = 0;
             int rpt_limit_bottom = 0;
 
-            // zZxZ is passed up unchanged. Any other failure getting the first label page ends
+            // OZBindStoppedException is passed up unchanged. Any other failure getting the first label page ends
             // with false.
             try
             {
                 labels = ct.getLabels(j++);
             }
-            catch (zZxZ e1)
+            catch (OZBindStoppedException e1)
             {
                 throw e1;
             }
@@ -899,7 +899,7 @@ using System.Drawing.Printing;
                     }
                 }
             }
-            catch (zZxZ e1)
+            catch (OZBindStoppedException e1)
             {
                 throw e1;
             }

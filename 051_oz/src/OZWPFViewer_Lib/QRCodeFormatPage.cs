@@ -106,7 +106,7 @@ namespace OZWPFViewer_Lib
 			bool changerecc = true;
 			bool changemargin = true;    
 			
-			zPiZ parentOZChartEditor = parent.XZzq();
+			CompSelectionVector parentOZChartEditor = parent.XZzq();
 			int nCompSize = parentOZChartEditor.size();
 			for ( int nCompIndex = 0; nCompIndex < nCompSize; nCompIndex++ )
 			{
@@ -206,7 +206,7 @@ namespace OZWPFViewer_Lib
             	changedesc.setAttribute("reportname", reportName);
 		    }
 
-			zPiZ oZCList = oZChartEditor.XZzq();
+			CompSelectionVector oZCList = oZChartEditor.XZzq();
 
 			int nCompSize = oZCList.size();
 			for ( int nCompIndex = 0; nCompIndex < nCompSize; nCompIndex++ )

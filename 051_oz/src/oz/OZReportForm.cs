@@ -587,12 +587,12 @@ using oz.client.util;
         /// matches dset_name. An empty odi_key matches any ODI name. Panels, embedded reports and
         /// every other type delegate to their own search. Matrix vertical subbands are skipped.
         /// </summary>
-        public zgmZ findSourceInDetail(string odi_key, string dset_name, string field_name)
+        public OZBandDataInfo findSourceInDetail(string odi_key, string dset_name, string field_name)
         {
             OZBand item;
             for(int i=0; i< xkUbQ.size();i++)
             {
-                zgmZ result = null;
+                OZBandDataInfo result = null;
                 item = xkUbQ.get(i);
                 switch (item.getType())
                 {

@@ -145,7 +145,7 @@ namespace ozActiveX
             }
 
             string owner_name = "";
-            zgmZ mandatoryBand;
+            OZBandDataInfo mandatoryBand;
             // With no owner band the type is 200, which takes the default branch: a total over
             // tmpDataSet at index gds.
             int bandType = m_pOwnerBand == null ? 200 : m_pOwnerBand.getType();
@@ -212,11 +212,11 @@ namespace ozActiveX
                     {
                         //verify this band is a child of mastered band
                         int m2 = 0;
-                        zgmZ mandatoryBand2 = getBandByDataSetName(
+                        OZBandDataInfo mandatoryBand2 = getBandByDataSetName(
                             m_pOwnerBand.getPReport(), tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), owner_name, ref m2);
                         if (mandatoryBand2 == null)
                         {
-                            zgmZ sourceDetail;
+                            OZBandDataInfo sourceDetail;
                             if (bandType == 11)
                             {
                                 sourceDetail = ((z7mZ)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
@@ -238,7 +238,7 @@ namespace ozActiveX
                         }
                     }
 
-                    OZList<zgmZ> bandPath = new OZList<zgmZ>();
+                    OZList<OZBandDataInfo> bandPath = new OZList<OZBandDataInfo>();
                     findBandPath(m_pOwnerBand.getPReport(), bandPath, tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), owner_name);
                     // No path gives a total over the given dataset. One band gives a total over
                     // that band's own dataset and GDS index, which can differ from tmpDataSet and
@@ -252,7 +252,7 @@ namespace ozActiveX
                     }
                     else if (bandPath.GetSize() < 2)
                     {
-                        zgmZ mandatoryBand1 = bandPath.get(0);
+                        OZBandDataInfo mandatoryBand1 = bandPath.get(0);
 
                         mandatoryBand1.getDataSource().clearDistinctValues();
                         w.doJobTotal(mandatoryBand1.getDataSource(), mandatoryBand1.getGDSIndex(),
@@ -273,11 +273,11 @@ namespace ozActiveX
         }
 
         private void findBandPath(OZReportForm pReport,
-            OZList<zgmZ> bandPath, string odi_key,
+            OZList<OZBandDataInfo> bandPath, string odi_key,
             string dataSetName, string ownerName)
         {
             int nMasterDetailRelation = 0;
-            zgmZ midBand = getBandByDataSetName(
+            OZBandDataInfo midBand = getBandByDataSetName(
                 pReport,
                 odi_key, dataSetName, ownerName, ref nMasterDetailRelation);
 
@@ -320,7 +320,7 @@ namespace ozActiveX
             }
 
             bandPath.Add(midBand);
-            zgmZ t = midBand;
+            OZBandDataInfo t = midBand;
 
             // The walk prepends masters, so the finished path runs from the outermost master down
             // to midBand at the end. Relation 1 or -2 stops at once and leaves a one-band path.
@@ -332,7 +332,7 @@ namespace ozActiveX
                 (t.getName() != ownerName || ((OZCBaseComponent)t).getPReport() != pReport)) //Owner는 currentOwner의 조상이므로, currentOwner에 도달하지 못한 경우만.
             {
                 //find master
-                zgmZ MasterTw1 = getBandByName(((OZCBaseComponent)t).getPReport(), t.getMasterName());
+                OZBandDataInfo MasterTw1 = getBandByName(((OZCBaseComponent)t).getPReport(), t.getMasterName());
                 if (MasterTw1 != null) //i.e. Detail/Multi-column-group
                 {
                     bandPath.InsertAt(0, MasterTw1);
@@ -370,7 +370,7 @@ namespace ozActiveX
         /// This builds the same key form as InitDataOwners. It returns null when the key is absent
         /// or maps to null.
         /// </summary>
-        private zgmZ getBandByName(OZReportForm pReport, string name)
+        private OZBandDataInfo getBandByName(OZReportForm pReport, string name)
         {
             if (pReport != null)
             {
@@ -379,7 +379,7 @@ namespace ozActiveX
 
             if (m_pDataOwners.containsKey(name))
             {
-                zgmZ o = (zgmZ)m_pDataOwners.get(name);
+                OZBandDataInfo o = (OZBandDataInfo)m_pDataOwners.get(name);
                 if (o != null) return o;
             }
             return null;
@@ -392,13 +392,13 @@ namespace ozActiveX
         /// call InitDataOwners, which replaces m_boDataOwners, adds to m_pDataOwners and sets the
         /// absolute-band flag.
         /// </summary>
-        private zgmZ getBandByDataSetName(
+        private OZBandDataInfo getBandByDataSetName(
             OZReportForm pReport,
             string odi_key, string dataSetName, string ownerName,
             ref int nMasterDetailRelation)
         {
             nMasterDetailRelation = -1;
-            zgmZ twB = getBandByName(pReport, ownerName);
+            OZBandDataInfo twB = getBandByName(pReport, ownerName);
             if (twB != null)
             {
                 if (JavaStringMethods.equals(twB.getODIName(), odi_key) &&
@@ -407,19 +407,19 @@ namespace ozActiveX
                     nMasterDetailRelation = 0;
                     return twB;
                 }
-                zgmZ mockBand = (zgmZ)twB.findSourceInDetail(odi_key, dataSetName, "");
+                OZBandDataInfo mockBand = (OZBandDataInfo)twB.findSourceInDetail(odi_key, dataSetName, "");
                 if (mockBand != null)
                 {
                     InitDataOwners((OZContainer)mockBand);
                     nMasterDetailRelation = 2;
                     return mockBand;
                 }
-                zgmZ twB2 = twB;
+                OZBandDataInfo twB2 = twB;
                 // The master walk follows master names first and falls back to the parent band's
                 // connected child. It ends when neither exists.
                 while (twB2 != null)
                 {
-                    zgmZ masterB = getBandByName(((OZCBaseComponent)twB2).getPReport(), twB2.getMasterName());
+                    OZBandDataInfo masterB = getBandByName(((OZCBaseComponent)twB2).getPReport(), twB2.getMasterName());
                     if (masterB != null)
                     {
                         if (JavaStringMethods.equals(masterB.getODIName(), odi_key) &&
@@ -455,7 +455,7 @@ namespace ozActiveX
                     // there returns -2.
                     if (twB2 != null)
                     {
-                        mockBand = (zgmZ)twB2.findSourceInDetail(odi_key, dataSetName, "");
+                        mockBand = (OZBandDataInfo)twB2.findSourceInDetail(odi_key, dataSetName, "");
                         if (mockBand != null)
                         {
                             InitDataOwners((OZContainer)mockBand);
@@ -474,7 +474,7 @@ namespace ozActiveX
                 return null;
             for (i = 0; i < m_boDataOwners.length(); ++i)
             {
-                twB = (zgmZ)(m_boDataOwners.get(i));
+                twB = (OZBandDataInfo)(m_boDataOwners.get(i));
                 if (twB != null &&
                     JavaStringMethods.equals(twB.getODIName(), odi_key) &&
                     JavaStringMethods.equals(twB.getDataSourceName(), dataSetName) &&
@@ -485,7 +485,7 @@ namespace ozActiveX
             }
             for (i = 0; i < m_boDataOwners.length(); ++i)
             {
-                twB = (zgmZ)(m_boDataOwners.get(i));
+                twB = (OZBandDataInfo)(m_boDataOwners.get(i));
                 if (twB != null &&
                     JavaStringMethods.equals(twB.getODIName(), odi_key) &&
                     JavaStringMethods.equals(twB.getDataSourceName(), dataSetName))

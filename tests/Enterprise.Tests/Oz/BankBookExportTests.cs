@@ -3,7 +3,7 @@ extern alias OzEngine;
 using System.Reflection;
 using Xunit;
 using Book = OzEngine::oz.viewer.opt.ZKnzBook;
-using Piece = OzEngine::zinZ;
+using Piece = OzEngine::TextExportItem;
 using Row = OzEngine::oz.viewer.opt.ZBuz;
 
 namespace Enterprise.Tests.Oz

@@ -101,7 +101,7 @@ namespace Enterprise.Tests.Oz
         {
             string path = "";
 
-            Assert.Null(OzEngine::zBmZ.GetSignPath(value, ref path));
+            Assert.Null(OzEngine::OZSignPad.GetSignPath(value, ref path));
         }
 
         [Fact]

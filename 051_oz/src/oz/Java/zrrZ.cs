@@ -113,7 +113,7 @@ namespace OZ.Java
         {
             imgPath += "/";
         }
-        zTuZ.CreateFullPath(imgPath);	// not include fileName
+        FileUtil.CreateFullPath(imgPath);	// not include fileName
 
         this.imgPath = imgPath;          // filepath contains img subdir
 		// ==========================
@@ -177,7 +177,7 @@ namespace OZ.Java
 		{
 			imgPath += "/";
 		}
-		zTuZ.CreateFullPath(imgPath);	// not include fileName
+		FileUtil.CreateFullPath(imgPath);	// not include fileName
 
 		// filepath contains img subdir
 		// ==========================

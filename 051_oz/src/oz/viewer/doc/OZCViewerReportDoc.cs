@@ -2875,8 +2875,8 @@ namespace oz.viewer.doc {
 						// sign image. Other values not matching either stored value go through
 						// TryBase64 as an image.
 						if (JavaStringMethods.length(strValue) > 13 && JavaStringMethods.substring(strValue, 0, 13).CompareTo("data:image/oz") == 0) {
-							strValue = ((zBmZ) w).getSignImage(true);
-						} else if (!JavaStringMethods.equals(strValue, ((zBmZ) w).XX8q()) && !JavaStringMethods.equals(strValue, ((zBmZ) w).XY8q())) {
+							strValue = ((OZSignPad) w).getSignImage(true);
+						} else if (!JavaStringMethods.equals(strValue, ((OZSignPad) w).XX8q()) && !JavaStringMethods.equals(strValue, ((OZSignPad) w).XY8q())) {
 							strValue = GetRepositoryAgent().TryBase64(strValue, "image");
 						}
 

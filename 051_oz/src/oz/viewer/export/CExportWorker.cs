@@ -42,7 +42,7 @@ using OZCViewerReport = OZReportTemplate;
 using OZReportPageSize = OZSize;
 using OZReportPageMargin = oz.@internal.OZRect;
 using OZProcessUtil = OZSystemInfo;
-using OZFile = zTuZ;
+using OZFile = FileUtil;
 using ZipOutputStream = ICSharpCode.SharpZipLib.Zip.ZipOutputStream;
 using ZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 

@@ -402,7 +402,7 @@ internal class PptExporter : IDisposable
       {
         if (this.pptOption.IsSaveByHtml())
         {
-          zTuZ.RemoveDirectory(this.filesDirectory);
+          FileUtil.RemoveDirectory(this.filesDirectory);
           string strFileName = this.baseName;
           strFileName = zauZ.convertUnicode(strFileName);
           if (this.firstPage != null && this.imageMap != null)

@@ -7,6 +7,6 @@ namespace oz.viewer.opt
     internal class ZBuz
     {
         public int m_cls;
-        public OZList<zinZ> m_compA = new OZList<zinZ>();
+        public OZList<TextExportItem> m_compA = new OZList<TextExportItem>();
     }
 }

@@ -6,7 +6,7 @@ using oz.viewer.report;
 using Microsoft.Win32;
 using System.Windows.Controls;
 using ZVmzPage = OZPage;
-using ZInzText = zinZ;
+using ZInzText = TextExportItem;
 using ZKuzString = TextBuilder;
 using ZYhzPartialDraw = OZCanvasDC;
 using ZL9zComponent = OZCBaseComponent;

@@ -2092,7 +2092,7 @@ namespace oz.viewer.ozz
                                 }
                                 break;
                             case 57:
-                                zBmZ imageDef = (zBmZ)item;
+                                OZSignPad imageDef = (OZSignPad)item;
                                 ds.writeString(imageDef.getParamName());
                                 ds.writeBoolean(imageDef.isSendable() && !imageDef.isReadOnly());
                                 ds.writeString(imageDef.getFormCompName(ver));

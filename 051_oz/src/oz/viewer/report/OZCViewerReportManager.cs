@@ -344,7 +344,7 @@ namespace oz.viewer.report
 			{
 				m_Template.makeBook(pTarget);
 			}
-			catch (zZxZ)
+			catch (OZBindStoppedException)
 			{
 				m_Template.xKVbQ = false;
 				pTarget.finish();

@@ -38,7 +38,7 @@ namespace oz.viewer.thread
 					m_template.makeBook(particial);
 				}
 			}
-			catch (zZxZ err)
+			catch (OZBindStoppedException err)
 			{
 				try
 				{
@@ -84,7 +84,7 @@ namespace oz.viewer.thread
 				{
 				}
 			}
-			// Reached on every path. After a zZxZ error the flag is cleared here a second time.
+			// Reached on every path. After a OZBindStoppedException error the flag is cleared here a second time.
 			m_pManager.SetThreadRunning(false);
 		}
 	}

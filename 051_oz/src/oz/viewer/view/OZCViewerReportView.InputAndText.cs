@@ -11,7 +11,7 @@ namespace oz.viewer.view
 {
     using OZCViewerInputComp = global::valnolin.client.data.forminput.InputComponent;
     using OZCViewerRadioInputComp = global::OZInputRadioButton;
-    using OZCViewerSignComp = global::zBmZ;
+    using OZCViewerSignComp = global::OZSignPad;
     using OZCViewerComponent = global::OZCBaseComponent;
     using OZConstLib = global::InputComponentTypes;
     using Util = global::zyuZ;

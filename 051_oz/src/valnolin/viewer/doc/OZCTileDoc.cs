@@ -330,7 +330,7 @@ namespace oz.viewer.doc
                 tileCur.SetState(1);
             }
             // Scrolls the view so the current 16 by 16 tile is visible.
-            m_pView.scrollRectToVisible(new z4BZ(tileCur.GetPoint().xT3Q, tileCur.GetPoint().xU3Q, 16, 16));
+            m_pView.scrollRectToVisible(new OZRect2D(tileCur.GetPoint().xT3Q, tileCur.GetPoint().xU3Q, 16, 16));
         }
         public bool SetCurrentPage(int index)
         {

@@ -340,7 +340,7 @@ namespace oz.viewer.report {
                         return new OZComboBox(p);
                     case 536:
                     case 566:   // sign pad
-                        return new zBmZ(p);
+                        return new OZSignPad(p);
                     case 537:
                     case 567:   // voice recorder
                         return new VoiceRecorderShape(p);

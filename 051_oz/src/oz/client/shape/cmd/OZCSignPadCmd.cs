@@ -2,7 +2,6 @@ using System;
 using oz.cframework.cp.io;
 using OZUtil = zyuZ;
 using OZStringUtil = JavaStringMethods;
-using OZSignPad = zBmZ;
 using OZVPath = PathRecord;
 using OZVPathGraphics = StrokeJsonWriter;
 using OZVPathParser = oz.viewer.util.ImageRenderer;

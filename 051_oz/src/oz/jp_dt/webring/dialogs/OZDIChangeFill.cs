@@ -19,12 +19,12 @@ namespace oz.jp_dt.webring.dialogs
     using OZCLabel = ChartLabelComponent;
     using OZCNormalComp = LabelComponent;
     using OZColorDialog = zKBZ;
-    using OZCompList = zPiZ;
+    using OZCompList = CompSelectionVector;
     using OZCUIFunc = InputComponentTypes;
     using OZDIPropPropty = FormatPage;
     using OZGroupBox = UIPanel;
     using OZLabel = UILabel;
-    using OZRadioButton = z2BZ;
+    using OZRadioButton = UIRadioButton;
     using OZRect = IntRect;
     using OZSpinner = UISpinner;
 

@@ -15,7 +15,7 @@ namespace oz.viewer.ui.dlg
 	using CBorderFactory = zrBZ;
 	using OZLabel = UILabel;
 	using OZButtonGroup = ButtonGroup;
-	using OZRadioButton = z2BZ;
+	using OZRadioButton = UIRadioButton;
 	using zString = zyuZ;
     /// <summary>
     /// Export settings tab. Controls are read back into the m_check* fields by UpdateData(true),

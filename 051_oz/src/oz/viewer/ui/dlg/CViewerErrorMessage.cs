@@ -14,7 +14,7 @@ namespace oz.viewer.ui.dlg
 	using Button = oz.viewer.ui.item.ButtonItem;
 	using ScrollPane = oz.viewer.ui.item.ScrollPaneItem;
 	using OZSystem = zyuZ;
-	using OZRect = z4BZ;
+	using OZRect = OZRect2D;
 	using CStringResource = oz.viewer.res.CStringResource;
 	using OZCMainFrame = oz.viewer.frame.OZCMainFrame;
 	using OZUIConst = oz.viewer.ui.item.OZUIConst;

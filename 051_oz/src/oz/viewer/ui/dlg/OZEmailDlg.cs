@@ -184,22 +184,22 @@ class OZEmailDlg : zNBZ
 		// label height plus the editor height. For example, 20 + 120 lifts everything by 140.
 		if (!m_pOpt.GetShowBodyEditor ()) {
 
-			z4BZ tmp_r = IDC_STATIC_CONTENT.XFtcq ();
+			OZRect2D tmp_r = IDC_STATIC_CONTENT.XFtcq ();
 			IDC_STATIC_CONTENT.setVisible (false);
 
-			z4BZ tmp_r2 = IDC_CONTENTS_EDIT_sp.XFtcq ();
+			OZRect2D tmp_r2 = IDC_CONTENTS_EDIT_sp.XFtcq ();
 			IDC_CONTENTS_EDIT_sp.setVisible (false);
 
 			var h = tmp_r.xRrQ + tmp_r2.xRrQ;
 
-			z4BZ rcButton = IDC_EMAIL_OPTION.XFtcq ();
-			z4BZ rcOk = IDOK.XFtcq ();
-			z4BZ rcCancel = IDCANCEL.XFtcq ();
+			OZRect2D rcButton = IDC_EMAIL_OPTION.XFtcq ();
+			OZRect2D rcOk = IDOK.XFtcq ();
+			OZRect2D rcCancel = IDCANCEL.XFtcq ();
 			IDC_EMAIL_OPTION.setBounds (rcButton.xT3Q, rcButton.xU3Q - h, rcButton.xQrQ, rcButton.xRrQ);
 			IDOK.setBounds (rcOk.xT3Q, rcOk.xU3Q - h, rcOk.xQrQ, rcOk.xRrQ);
 			IDCANCEL.setBounds (rcCancel.xT3Q, rcCancel.xU3Q - h, rcCancel.xQrQ, rcCancel.xRrQ);
 
-			z4BZ rcWindow = this.XFtcq ();
+			OZRect2D rcWindow = this.XFtcq ();
 
 			this.setBounds (rcWindow.xT3Q, rcWindow.xU3Q, rcWindow.xQrQ, rcWindow.xRrQ - h);
 		}

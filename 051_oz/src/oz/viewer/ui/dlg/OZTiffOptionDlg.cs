@@ -42,19 +42,19 @@ namespace oz.viewer.ui.dlg
 			// Adding the three encoding buttons to one group makes them mutually exclusive, so
 			// OnApply can treat "neither G3 nor G4" as JPG.
 			ButtonGroup groupEncoding = new ButtonGroup();
-			m_ctrlG3 = new z2BZ();
+			m_ctrlG3 = new UIRadioButton();
 			m_ctrlG3.setText(OZUIConst.getResource("tiff.save.option.encoding.G3"));
 			m_ctrlG3.setBounds(30, 22, 50, 20);
 			panel.add(m_ctrlG3);
 			groupEncoding.add(m_ctrlG3);
 			
-			m_ctrlG4 = new z2BZ();
+			m_ctrlG4 = new UIRadioButton();
 			m_ctrlG4.setText(OZUIConst.getResource("tiff.save.option.encoding.G4"));
 			m_ctrlG4.setBounds(140, 22, 50, 20);
 			panel.add(m_ctrlG4);
 			groupEncoding.add(m_ctrlG4);
 			
-			m_ctrlJPG = new z2BZ();
+			m_ctrlJPG = new UIRadioButton();
 			m_ctrlJPG.setText(OZUIConst.getResource("tiff.save.option.encoding.JPG"));
 			m_ctrlJPG.setBounds(250, 22, 50, 20);
 			panel.add(m_ctrlJPG);
@@ -458,9 +458,9 @@ namespace oz.viewer.ui.dlg
 
 
 		// 符号化方式
-		private z2BZ m_ctrlG3;
-		private z2BZ m_ctrlG4;
-		private z2BZ m_ctrlJPG;
+		private UIRadioButton m_ctrlG3;
+		private UIRadioButton m_ctrlG4;
+		private UIRadioButton m_ctrlJPG;
 		
 		// 複数ページ
 		public OZCheckBox m_ctrlSaveMultiPage;

@@ -364,7 +364,7 @@ namespace oz.viewer.ui.item
                 return new OZCheckBox(uiel);
             }
             if (uiel is System.Windows.Controls.RadioButton) {
-                return new z2BZ(uiel);
+                return new UIRadioButton(uiel);
             }
             if (uiel is System.Windows.Controls.TextBox) {
                 return new zcCZ(uiel);

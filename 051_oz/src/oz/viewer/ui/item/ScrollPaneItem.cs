@@ -163,7 +163,7 @@ namespace oz.viewer.ui.item
         /// <summary>
         /// Only the two offsets of r are used; its size is ignored.
         /// </summary>
-        internal void scrollRectToVisible(z4BZ r)
+        internal void scrollRectToVisible(OZRect2D r)
         {
             scrollViewer.ScrollToHorizontalOffset(r.xT3Q);
             scrollViewer.ScrollToVerticalOffset(r.xU3Q);

@@ -101,7 +101,7 @@ namespace oz.viewer.ui.util
             if (!(oz.cframework.cp.io.Environment.s_beForm && m_component.isTransparent()))
                 sCaption = sCaption.Replace("_", "__");
             setText(sCaption);
-            setBounds(new z4BZ(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
+            setBounds(new OZRect2D(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
             setVerticalAlignment(toVerticalAlignment());
             setHorizontalAlignment(toHorizontalAlignment());
             setForeground(new OZColor(m_component.getTextColor()));

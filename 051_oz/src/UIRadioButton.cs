@@ -1,5 +1,5 @@
-global using JRadioButton = z2BZ;
-global using RadioButtonItem = z2BZ;
+global using JRadioButton = UIRadioButton;
+global using RadioButtonItem = UIRadioButton;
 
 using System.Windows;
 using System.Windows.Controls;
@@ -8,11 +8,11 @@ using System.Windows.Media;
 /// <summary>
 /// A radio button; those put in one ButtonGroup exclude each other.
 /// </summary>
-internal class z2BZ : OZAbstractButton
+internal class UIRadioButton : OZAbstractButton
 {
     public RadioButton radioButton;
 
-    public z2BZ()
+    public UIRadioButton()
     {
         ViewerContext.InvokeUI(() =>
         {
@@ -25,7 +25,7 @@ internal class z2BZ : OZAbstractButton
     /// <summary>
     /// Wraps an existing control; the cast throws if it is not a RadioButton.
     /// </summary>
-    public z2BZ(UIElement ui)
+    public UIRadioButton(UIElement ui)
     {
         radioButton = (RadioButton)ui;
     }

@@ -3,7 +3,7 @@ using common.io;
 using oz.client.util;
 using oz.api;
 
-internal class zBmZ : zUmZ {
+internal class OZSignPad : zUmZ {
 
 /* ----------------------------------------------------------------------------- */
 /* 상수 선언 */
@@ -51,7 +51,7 @@ public const int x6PbQ = 13;
 public const int x7PbQ = 113;
 private string m_strValue;
 private bool m_bUserInput;
-public zBmZ(OZContainer p) : base(p) {
+public OZSignPad(OZContainer p) : base(p) {
 	setType(57);
 	m_strValue = "";
 
@@ -96,7 +96,7 @@ public zBmZ(OZContainer p) : base(p) {
 /// The copy does not carry over the user-input flag. CSS state 1 is worked out again from the
 /// copied value.
 /// </summary>
-public zBmZ(zBmZ comp, OZContainer p) : base(comp, p) {
+public OZSignPad(OZSignPad comp, OZContainer p) : base(comp, p) {
 	m_strValue = comp.m_strValue;
 	m_bUserInput = false;
 	if(zyuZ.IsEmpty(m_strValue))
@@ -105,14 +105,14 @@ public zBmZ(zBmZ comp, OZContainer p) : base(comp, p) {
 		removeCSSState(1);
 }
 
-public zBmZ(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
+public OZSignPad(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
 }
 
 /// <summary>
 /// Each block below is read only from streams at or above its version. Older streams get the same
 /// defaults as the plain constructor, so the settings map always holds every key the getters use.
 /// </summary>
-public zBmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
+public OZSignPad(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
 	m_bUserInput = false;
 	m_strValue = ins.readString();
 	if(props == null) {
@@ -316,7 +316,7 @@ public zBmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty
 
 public override OZCBaseComponent Clone(OZContainer p) {
 	XMbbq();
-	zBmZ retValue = new zBmZ(this, p);
+	OZSignPad retValue = new OZSignPad(this, p);
 	return retValue;
 }
 
@@ -1151,8 +1151,8 @@ public void setMultiscreenIgnoreLastSignInputMode(bool b) {
 /// Returns every type-57 component on the page that shares this group name. With no group name,
 /// only this component is returned.
 /// </summary>
-public OZList<zBmZ> XL8q() {
-	OZList<zBmZ> result = new OZList<zBmZ>();
+public OZList<OZSignPad> XL8q() {
+	OZList<OZSignPad> result = new OZList<OZSignPad>();
 	string str_group_name = XC7q();
 	if(zyuZ.IsEmpty(str_group_name)) {
 		result.Add(this);
@@ -1161,8 +1161,8 @@ public OZList<zBmZ> XL8q() {
 	OZList<OZCBaseComponent> arComp = xFcbQ.X5Zq();
 	for(int ni = 0; ni < arComp.size(); ni++) {
 		OZCBaseComponent compi = arComp.get(ni);
-		if(compi.getType() == 57 && JavaStringMethods.equals(str_group_name, ((zBmZ)compi).XC7q())) {
-			result.Add((zBmZ)compi);
+		if(compi.getType() == 57 && JavaStringMethods.equals(str_group_name, ((OZSignPad)compi).XC7q())) {
+			result.Add((OZSignPad)compi);
 		}
 	}
 	return result;

@@ -1,5 +1,4 @@
-global using FileUtil = zTuZ;
-global using OZCFile = zTuZ;
+global using OZCFile = FileUtil;
 
 using System;
 using System.IO;
@@ -8,7 +7,7 @@ using System.IO;
 /// Files and folders of the viewer's working area: each call answers true when it did its job
 /// (or there was nothing to do) and false when the file system refused.
 /// </summary>
-internal class zTuZ
+internal class FileUtil
 {
     public static bool IsExist(string path)
     {

@@ -5,9 +5,9 @@ using System;
 /// binding from wherever it is, and the binder thread that catches it finishes the pages made so
 /// far.
 /// </summary>
-internal class zZxZ : Exception
+internal class OZBindStoppedException : Exception
 {
-    public zZxZ()
+    public OZBindStoppedException()
         : base("report binding stopped")
     {
     }

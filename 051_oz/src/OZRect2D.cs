@@ -2,14 +2,14 @@
 /// A rectangle: left (xT3Q), top (xU3Q), width (xQrQ) and height (xRrQ), also read as x, y,
 /// width and height.
 /// </summary>
-internal class z4BZ
+internal class OZRect2D
 {
     public double xT3Q;
     public double xU3Q;
     public double xQrQ;
     public double xRrQ;
 
-    public z4BZ(double x, double y, double width, double height)
+    public OZRect2D(double x, double y, double width, double height)
     {
         xT3Q = x;
         xU3Q = y;

@@ -4,7 +4,7 @@
 /// (a multiple of 5 for rules and marks), xk1bQ its x, xl1bQ the width of a rule, xrrbQ the
 /// thickness of a rule or mark and xObbQ the text.
 /// </summary>
-internal class zinZ
+internal class TextExportItem
 {
     // The kinds: a rule, a border mark, text from its x, text centred on its x, text ending at
     // its x.
@@ -28,7 +28,7 @@ internal class zinZ
     public double m_th { get { return xrrbQ; } }
     public string m_txt { get { return xObbQ; } }
 
-    public zinZ(int cls)
+    public TextExportItem(int cls)
     {
         m_cls = cls;
     }

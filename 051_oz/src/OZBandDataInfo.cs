@@ -1,7 +1,7 @@
 /// <summary>
 /// A band bound to a data set: the data bands and groups that components take their rows from.
 /// </summary>
-internal interface zgmZ
+internal interface OZBandDataInfo
 {
     string getName();
     string getODIName();
@@ -12,5 +12,5 @@ internal interface zgmZ
     /// <summary>
     /// The band among this one and its details whose data set holds the given field, or null.
     /// </summary>
-    zgmZ findSourceInDetail(string odi_key, string dset_name, string field_name);
+    OZBandDataInfo findSourceInDetail(string odi_key, string dset_name, string field_name);
 }

@@ -2,10 +2,10 @@
 /// Selection list that keeps m_isSingleImage in step with every add and remove; clearing operations
 /// reset it directly.
 /// </summary>
-internal class zPiZ : PageCompVector {
+internal class CompSelectionVector : PageCompVector {
     bool m_isSingleImage;
 
-    public zPiZ() : base(null, true) {
+    public CompSelectionVector() : base(null, true) {
     }
 
     public bool XMBq() {
