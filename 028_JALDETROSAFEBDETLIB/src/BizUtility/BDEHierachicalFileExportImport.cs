@@ -303,8 +303,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
                 retVal += ",";
             }
             rowIndex++;
-            String strVal = retVal.Remove(retVal.Length - 1, 1);
-            return strVal;
+            return retVal.Remove(retVal.Length - 1, 1);
         }
         public override string ParseOutTXT(object[] line)
         {
@@ -621,8 +620,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             }
             rowIndex++;
             //drop last ','
-            String outVal = retVal.Remove(retVal.Length-1, 1);
-            return outVal;
+            return retVal.Remove(retVal.Length-1, 1);
         }
         public override string ParseOutTXT(object[] line)
         {

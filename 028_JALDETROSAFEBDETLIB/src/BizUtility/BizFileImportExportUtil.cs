@@ -201,10 +201,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             }
 
             p.FileName= fileName;
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-
-
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
 
         public FileProcessorResult WriteTXTFile<P, C, TOPTAIL>(BDETopTailExportImportModel TopTailExportImportModel, TopTailSelected selected, TOPTAIL topVo, String fileName)
@@ -242,10 +239,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             }
 
             p.FileName = fileName;
-            FileProcessorResult retVal = p.WriteTXTFile(importExportModel.ParentNames);
-
-
-            return retVal;
+            return p.WriteTXTFile(importExportModel.ParentNames);
         }
 
         /// <summary>
@@ -260,8 +254,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
 
        /// <summary>
@@ -282,8 +275,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             p.SetTopLIneForExport(headName);
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
         /// <summary>
         /// TXT 파일을 저장한다.
@@ -297,8 +289,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteTXTFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteTXTFile(importExportModel.ParentNames);
         }
 
         /// <summary>
@@ -315,8 +306,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
 
         /// <summary>
@@ -334,8 +324,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             p.SetTopLIneForExport(headName);
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
 
         /// <summary>
@@ -350,8 +339,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteTXTFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteTXTFile(importExportModel.ParentNames);
         }
         /// <summary>
         /// CSV 파일을 저장한다.
@@ -370,8 +358,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
         public FileProcessorResult WriteCSVFile2<P>(String fileName, String headName)
         {
@@ -381,8 +368,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
             p.SetTopLIneForExport(headName);
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteCSVFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteCSVFile(importExportModel.ParentNames);
         }
         /// <summary>
         /// TXT 파일을 저장한다.
@@ -399,8 +385,7 @@ namespace JALDETRO.SAFE.BDE.TLIB.BizUtility
 
             p.FileName = fileName;
 
-            FileProcessorResult retVal = p.WriteTXTFile(importExportModel.ParentNames);
-            return retVal;
+            return p.WriteTXTFile(importExportModel.ParentNames);
         }
     }
 }
