@@ -1,5 +1,5 @@
 
-class CssFontProperty : zjzZ
+class CssFontProperty : ContentList
 {
     /// <summary>
     /// デフォルトコンストラクタ

@@ -57,7 +57,7 @@ internal class DataModuleConverter
         }
 
         hms.XHsq();
-        OZList<zTgZ> dataFields = iMetaSet.XMsq();
+        OZList<OZDataField> dataFields = iMetaSet.XMsq();
         OZList<zjgZ> hcDataFields = new OZList<zjgZ>();
         // A null field list from the source gives an empty list, not null, on the copy.
         if (dataFields != null)
@@ -69,7 +69,7 @@ internal class DataModuleConverter
         }
 
         hms.SetDataFields(hcDataFields);
-        OZList<zTgZ> calcFields = iMetaSet.XLsq();
+        OZList<OZDataField> calcFields = iMetaSet.XLsq();
         OZList<zjgZ> hcCalcFields = new OZList<zjgZ>();
         if (calcFields != null)
         {
@@ -82,7 +82,7 @@ internal class DataModuleConverter
         hms.SetCalcFields(hcCalcFields);
     }
 
-    private zjgZ GetHCField(int dataSetType, zTgZ fld)
+    private zjgZ GetHCField(int dataSetType, OZDataField fld)
     {
         int type = fld.Xjtq();
         int fieldType = fld.Xitq();

@@ -6,7 +6,7 @@ internal class FlowBlock
 {
     private DrawingFont font;
     private zbjZ padding;
-    private zjzZ parent;
+    private ContentList parent;
     private string domElementName;
     private string styleSheet;
 
@@ -64,12 +64,12 @@ internal class FlowBlock
         padding = new zbjZ(left, top, right, bottom);
     }
 
-    public zjzZ GetParent()
+    public ContentList GetParent()
     {
         return parent;
     }
 
-    public void SetParent(zjzZ value)
+    public void SetParent(ContentList value)
     {
         parent = value;
     }
@@ -119,7 +119,7 @@ internal class FlowBlock
 /// A region: blocks in order, with an optional table, alignments (-1 while unset: then the
 /// enclosing region's value counts), a background, a text indent and, for a list item, its number.
 /// </summary>
-internal class zjzZ : FlowBlock
+internal class ContentList : FlowBlock
 {
     private zezZ table;
     private int verticalAlignment;
@@ -138,11 +138,11 @@ internal class zjzZ : FlowBlock
     /// </summary>
     public int xsKQ;
 
-    public zjzZ() : this(null)
+    public ContentList() : this(null)
     {
     }
 
-    public zjzZ(DrawingFont font) : base(font)
+    public ContentList(DrawingFont font) : base(font)
     {
         table = null;
         verticalAlignment = -1;
@@ -159,7 +159,7 @@ internal class zjzZ : FlowBlock
     protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
-        zjzZ region = (zjzZ)obj;
+        ContentList region = (ContentList)obj;
         verticalAlignment = region.verticalAlignment;
         horizontalAlignment = region.horizontalAlignment;
         hasBackground = region.hasBackground;
@@ -170,7 +170,7 @@ internal class zjzZ : FlowBlock
 
     public override FlowBlock Clone()
     {
-        zjzZ clone = new zjzZ(Xgkcq());
+        ContentList clone = new ContentList(Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }
@@ -340,7 +340,7 @@ internal class zjzZ : FlowBlock
 /// <summary>
 /// The root region of a flow document.
 /// </summary>
-internal class FlowRootRegion : zjzZ
+internal class FlowRootRegion : ContentList
 {
     public FlowRootRegion() : this(null)
     {
@@ -487,7 +487,7 @@ internal class FlowTextRun : FlowBlock
     /// </summary>
     public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
     {
-        zjzZ region = new zjzZ(Xgkcq());
+        ContentList region = new ContentList(Xgkcq());
         region.Add(Clone());
         return region.MeasureHeight(width, dc, wordWrap, spacing, wrapSpace);
     }

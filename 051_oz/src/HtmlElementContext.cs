@@ -42,7 +42,7 @@ internal class HtmlElementContext
     /// The push counts record how many entries this element added to the shared stacks, so exactly
     /// that many can be popped when the element ends.
     /// </summary>
-    public void PushRegion(zjzZ region)
+    public void PushRegion(ContentList region)
     {
         regionPushCount++;
         regionStack.Push(region);

@@ -2051,11 +2051,11 @@ public override void makeCrossRef(){
             if(x2ubQ!=null){
                 int gdx=x6ubQ;
                 // When the named set is the owner's, the owner's index is used. Otherwise the
-                // index from z9hZ.getDataSource is kept only if that call resolves to the same
+                // index from OZDataSourceFinder.getDataSource is kept only if that call resolves to the same
                 // set, and a negative index becomes 0 except for type 7.
                 if(getOwnerDataSource(ref gdx)!=x2ubQ){
                     IReportDataSource rds=null;int rgds=0;
-                    rds=z9hZ.getDataSource( xmjbQ,null,0,this,
+                    rds=OZDataSourceFinder.getDataSource( xmjbQ,null,0,this,
                             getODIName(),dataset_name,"",ref rgds);
                     if(cpty!=7 && rgds<0) rgds=0;
                     if(x2ubQ==rds) x6ubQ=rgds;

@@ -1,6 +1,6 @@
 using System;
 
-class NativeModuleRender : zZfZ, System.IDisposable {
+class NativeModuleRender : IBookTarget, System.IDisposable {
     private OZList<OZList<OZPage>> boundRows;
     private zzhZ deviceContext;
 

@@ -25,7 +25,7 @@ partial class OZBand : OZContainer
     protected string xStbQ = "";
     public OZList<T_Component> xTtbQ = new OZList<T_Component>();
     public OZList<OZList<OZList<OZPage>>> xUtbQ = new OZList<OZList<OZList<OZPage>>>();
-    public z5uZ xXtbQ;
+    public IntIntMap xXtbQ;
     public IntMap<IntRect> xYtbQ;
     public z3uZ xVtbQ = new z3uZ();
     public z3uZ xWtbQ = new z3uZ();
@@ -48,7 +48,7 @@ partial class OZBand : OZContainer
         xMtbQ = 0;
         xNtbQ = false;
         xOtbQ = false;
-        xXtbQ = new z5uZ();
+        xXtbQ = new IntIntMap();
         xYtbQ = new IntMap<IntRect>();
     }
     public OZBand(OZBand comp, OZContainer p)

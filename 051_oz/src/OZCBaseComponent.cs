@@ -1621,7 +1621,7 @@ internal partial class OZCBaseComponent
         {
             name = "oz.client.shape.cmd.OZCGanttBarCmd";
         }
-        else if (type == 44 && comp.XDYq() is zanZ)
+        else if (type == 44 && comp.XDYq() is OZTableComponent)
         {
             name = "oz.client.shape.cmd.OZCTableLabelCmd";
         }
@@ -1632,7 +1632,7 @@ internal partial class OZCBaseComponent
         else if (comp is OZBand)
         {
             name = comp is OZDataBand ? "oz.client.shape.cmd.OZCDataBandCmd"
-                : comp is z9mZ ? "oz.client.shape.cmd.OZCSubReportBandCmd"
+                : comp is OZSubReportBand ? "oz.client.shape.cmd.OZCSubReportBandCmd"
                 : comp is OZDataExpanderBand ? "oz.client.shape.cmd.OZCDataExpanderBandCmd"
                 : comp is z7mZ ? "valnolin.client.shape.cmd.OZCSideBandCmd"
                 : comp is zYmZ ? "oz.client.shape.cmd.OZCPDFPageCmd"

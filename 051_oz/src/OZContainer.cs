@@ -135,9 +135,9 @@ class OZContainer : OZCBaseComponent
         for (; index < count; index++)
         {
             OZCBaseComponent found;
-            if (xvKbQ.get(index) is zanZ)
+            if (xvKbQ.get(index) is OZTableComponent)
             {
-                found = ((zanZ)xvKbQ.get(index)).getComponentByName(name);
+                found = ((OZTableComponent)xvKbQ.get(index)).getComponentByName(name);
                 if (found != null)
                 {
                     return found;
@@ -291,7 +291,7 @@ class OZContainer : OZCBaseComponent
     /// get a common left/top edge and a width/height reaching the common far edge. Does nothing
     /// when the map of auto-sized tables is empty.
     /// </summary>
-    public void _ProcessMaxSize(z5uZ staticTableAutoMap)
+    public void _ProcessMaxSize(IntIntMap staticTableAutoMap)
     {
         if (staticTableAutoMap.size() < 1)
         {

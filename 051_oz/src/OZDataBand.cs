@@ -569,7 +569,7 @@ using System.Xml.Serialization;
 				// grouped source.
 				if(elm.getType() == SubReportBandType)
 				{
-					fs = ((z9mZ)elm).findSourceInDetail(odi_key, dset_name, field_name);
+					fs = ((OZSubReportBand)elm).findSourceInDetail(odi_key, dset_name, field_name);
 					if (fs != null) {
 						return fs;
 					}
@@ -662,7 +662,7 @@ using System.Xml.Serialization;
 					for (int i6 = 0; i6 < cnt; ++i6) {
 						elm2 = find_list.get(i6);
 						if (elm2.getType() == SubReportBandType) {
-							((z9mZ) elm2).detailGPSet(ds.getODIName(),
+							((OZSubReportBand) elm2).detailGPSet(ds.getODIName(),
 									ds.getDataSourceName(), index,
 									hcIndex, detail_cum_rows,
 									detail_hc_cum_rows);

@@ -150,7 +150,7 @@ internal class OZGanttComponent : OZContainer
         if (dataSet == null)
         {
             int v = 0;
-            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as OZGroupedDataSet;
+            dataSet = OZDataSourceFinder.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as OZGroupedDataSet;
             groupIndex = v < 0 ? 0 : v;
             return;
         }

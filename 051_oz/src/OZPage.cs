@@ -112,7 +112,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                 }
                 else {
                     IntMap<OZProperty> dic = new IntMap<OZProperty>();
-                    z5uZ dic2 = new z5uZ();
+                    IntIntMap dic2 = new IntIntMap();
                     // These two ints are the 0 and 1 that writePage writes before the property
                     // table. They are read and ignored.
                     ins.readInt();

@@ -45,7 +45,7 @@ internal partial class OZReportForm : OZContainer
             xRTbQ = false;
         }
         double startTop = xvUbQ.getTop();
-        z5uZ tableColumns = new z5uZ();
+        IntIntMap tableColumns = new IntIntMap();
         int key = 0;
         bool is_changed_caption = false;
         bool is_autosizeBand = false;
@@ -149,7 +149,7 @@ internal partial class OZReportForm : OZContainer
                            band.getYOffset(compMem.XsYq()))
                         ? val
                         : ((compMem.getTop() + compMem.getHeight()) - y) - band.getYOffset(compMem.XsYq());
-                    if (!setTablePage2((zanZ) compMem, ozds, gds, myHBand, parents, band,
+                    if (!setTablePage2((OZTableComponent) compMem, ozds, gds, myHBand, parents, band,
                         ref pIsHorzPageMasterFixed))
                     {
                         if (oldTopSet == xvUbQ.getTop())

@@ -274,7 +274,7 @@ internal partial class OZReportForm : OZContainer
 
                     if (dBand.getType() == 77)
                     {
-                        ((z9mZ)dBand).detailGPSet(ds.getODIName(), ds.getDataSourceName(), dsIndex, hcIndex, cumulativeRows, dCentry);//此处自动带公式取值
+                        ((OZSubReportBand)dBand).detailGPSet(ds.getODIName(), ds.getDataSourceName(), dsIndex, hcIndex, cumulativeRows, dCentry);//此处自动带公式取值
                     }
                     else
                     {

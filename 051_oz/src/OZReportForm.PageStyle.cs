@@ -609,7 +609,7 @@ internal partial class OZReportForm : OZContainer
         return pages;
     }
 
-    virtual  public void bind(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, int _pageCounter, bool largeBundle, bool bLastDoc, zZfZ l)
+    virtual  public void bind(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, int _pageCounter, bool largeBundle, bool bLastDoc, IBookTarget l)
     {
         xULbQ=largeBundle;
         xBUbQ=bLastDoc;
@@ -617,7 +617,7 @@ internal partial class OZReportForm : OZContainer
         bind_(bImmediatelyPage,sysSource,_pageCounter,0,1,l,"","");
     }
 
-    virtual  protected   bool bind_(bool bImmediatelyPage, z7hZ sysSource, int _pageCounter, int _pageIndex, int _pageNum, zZfZ l, string strParentODIName, string strParentDataSetName)
+    virtual  protected   bool bind_(bool bImmediatelyPage, z7hZ sysSource, int _pageCounter, int _pageIndex, int _pageNum, IBookTarget l, string strParentODIName, string strParentDataSetName)
     {
         xbUbQ=l;
         xETbQ=sysSource;
@@ -647,7 +647,7 @@ internal partial class OZReportForm : OZContainer
         return startBinding(strParentODIName,strParentDataSetName,bImmediatelyPage);
     }
 
-    internal    void bind_(OZPage page, zzhZ pDC, zZfZ l)
+    internal    void bind_(OZPage page, zzhZ pDC, IBookTarget l)
     {
         xmjbQ.Set_DC(pDC);
         xbUbQ=l;

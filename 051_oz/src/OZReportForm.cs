@@ -81,7 +81,7 @@ partial class OZReportForm : OZContainer {
 
     private OZList<OZPage> xIObQ;
 
-    private zZfZ xbUbQ;
+    private IBookTarget xbUbQ;
 
     private int xcUbQ;
 

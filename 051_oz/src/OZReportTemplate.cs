@@ -39,7 +39,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		public int nRow_in_first_page;
 		public OZGroupedDataSet dataset;
 		public int nGDS;
-    	public OZFixBindInfo(zZfZ parent, zzhZ pDC)	: base(parent, pDC){
+    	public OZFixBindInfo(IBookTarget parent, zzhZ pDC)	: base(parent, pDC){
     		m_template = null;
     		row_cnt_in_apage = 0;
     		nLastBandHeigth = -1;
@@ -145,7 +145,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 	/// One-shot bind listener used by Bind_Fix_A_Page. It moves the bound objects into page
 	/// coordinates and then aborts, so only a single page is bound.
 	/// </summary>
-	private class OZCBindMaker_APage : zZfZ, IDisposable {
+	private class OZCBindMaker_APage : IBookTarget, IDisposable {
 		public OZReportTemplate m_pOZCReportTemplate;
 		public void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd) {
 			OZList<OZCBaseComponent> threadDataAll = new OZList<OZCBaseComponent>();
@@ -423,7 +423,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 	public JSONObject xZWbQ;
 
     public JSONObject x1WbQ;
-    public z5uZ x2WbQ;
+    public IntIntMap x2WbQ;
 
     /**
      * 입력 컴포넌트 목록이 바뀌어 이름 캐시를 다시 만들어야 하는지 여부
@@ -574,7 +574,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         // The history id map exists only when backed-up input data and at least one input history
         // revision are present. Otherwise getHistoryID returns -1 and setHistoryID does nothing.
         if (Xwkbq().m_inputLoadData_Backup != null && Xwkbq().m_InputHistoryRevisions.GetCount() > 0) {
-            x2WbQ = new z5uZ();
+            x2WbQ = new IntIntMap();
             return;
         }
 		x2WbQ = null;
@@ -1057,7 +1057,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         try {
             IReportDataSource pDS = null;
             int rowIdx = 0;
-            pDS = z9hZ.getDataSource(this, null, 0, null, strA, strB, strC, ref rowIdx);
+            pDS = OZDataSourceFinder.getDataSource(this, null, 0, null, strA, strB, strC, ref rowIdx);
             if (pDS == null)
                 return false;
 
@@ -1242,7 +1242,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Rebuilds pages from stored bytes. Keys must be "0" to "n-1", and each page is passed to the
     /// listener as index 0.
     /// </summary>
-    public void makePages(zZfZ listener)
+    public void makePages(IBookTarget listener)
     {
     	if (m_pages == null)
              return;
@@ -1272,7 +1272,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 // pages that refer to that map.
                 if (m_pagesBundled) {
                     IntMap<OZProperty> map = new IntMap<OZProperty>();
-                    z5uZ parentMap = new z5uZ();
+                    IntIntMap parentMap = new IntIntMap();
                     int cntPages = input.readInt();
                     int numOfPathMap = input.readInt();
                     for (int j = 0; j < numOfPathMap; j++) {
@@ -1337,7 +1337,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// pages in the layout chosen by the flags, and then releases binding state. A OZBindStoppedException abort is
     /// rethrown only after cleanup.
     /// </summary>
-    public void makeBook(zZfZ listener)
+    public void makeBook(IBookTarget listener)
     {
         ResetDataSources();
 
@@ -1433,7 +1433,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
      *
      * 이상의 조건을 만족해야 true가 리턴될 수 있다.
      */
-    private bool makeBook_Fixed(OZReportForm report, zzhZ pDC, zZfZ listener) {
+    private bool makeBook_Fixed(OZReportForm report, zzhZ pDC, IBookTarget listener) {
         // Fixed-row binding applies only to exactly one visible data band of type 4 with positive
         // height and a data set. Rows per page are computed from the page body, and only the first
         // page is bound now.
@@ -1575,7 +1575,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// The "fixed" report (case-insensitive name) tries fixed-row binding first, except under the
     /// server API, with PDF pages or with a large bundle.
     /// </summary>
-    private void makeBook_One(zzhZ pDC, zZfZ listener) {
+    private void makeBook_One(zzhZ pDC, IBookTarget listener) {
         OZContainer report = (OZContainer) xvKbQ.get(0);
 
         if (!oz.api.OZReportAPI.isServerAPI() && !m_hasPDFPage && !m_largeBundle &&

@@ -13,7 +13,7 @@ class ReportBand : OZContainer {
   protected OZList<String> headerDummyExpanderNames = null;
   protected OZList<String> footerDummyExpanderNames = null;
   public z7mZ expander = null;
-  public z5uZ tableAutoMap;
+  public IntIntMap tableAutoMap;
   public IntMap<IntRect> tableAllMap;
   public OZList<T_Component> itemList = new OZList<T_Component>();
   public OZList<OZList<OZList<OZPage>>> cellLists = new OZList<OZList<OZList<OZPage>>>();
@@ -33,7 +33,7 @@ class ReportBand : OZContainer {
     expander = null;
     emptyDataBand = false;
     validRowExist = false;
-    tableAutoMap = new z5uZ();
+    tableAutoMap = new IntIntMap();
     tableAllMap = new IntMap<IntRect>();
   } // end ReportBand()
 

@@ -11,7 +11,6 @@ using PageState = zwzZ;
 using DrawContext = zzhZ;
 using ContentGenerator = zbzZ;
 using LayoutRect = oz.@internal.OZRect;
-using ContentList = zjzZ;
 using ObjectGrid = zrzZ;
 using SizeInfoList = OZList<zVyZ>;
 using ColumnStateList = OZList<zXyZ>;

@@ -46,7 +46,7 @@ internal class XlsBook
   private bool bookProtected;
   private z4pZ workbook;
   private zMpZ optionsDialog;
-  public  z5uZ paletteIndexMap = new z5uZ();
+  public  IntIntMap paletteIndexMap = new IntIntMap();
   private bool backup;
   private bool refreshAll;
   private zsoZ fonts;

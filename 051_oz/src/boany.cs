@@ -656,7 +656,7 @@ internal class TableCell {
     private double height;
     private int heightMode;
 
-    private zjzZ content;
+    private ContentList content;
     private string styleSheet;
 
     /// <summary>
@@ -786,11 +786,11 @@ internal class TableCell {
         return heightMode;
     }
 
-    public zjzZ GetContent() {
+    public ContentList GetContent() {
         return content;
     }
 
-    public void SetContent(zjzZ block) {
+    public void SetContent(ContentList block) {
         content = block;
     }
 
@@ -837,7 +837,7 @@ internal class TableCell {
     // The names the table layout gives the same members.
     public static TableCell xHjdQ => NullCell;
     public static TableCell xMkdQ => EmptyCell;
-    public zjzZ Xpkcq() => GetContent();
+    public ContentList Xpkcq() => GetContent();
     public int Xrkcq() => GetRowSpan();
     public int Xokcq() => GetColSpan();
     public bool XSlcq() => GetWrap();
@@ -858,21 +858,21 @@ internal class BlockIterator {
     /// <summary>
     /// Wraps a block list with an index and does no bounds checks of its own.
     /// </summary>
-    private zjzZ blocks;
+    private ContentList blocks;
     private int current;
 
     /// <summary>
     /// Starts at the first block.
     /// </summary>
-    public BlockIterator(zjzZ reg) : this(reg, 0) {
+    public BlockIterator(ContentList reg) : this(reg, 0) {
     }
 
-    public BlockIterator(zjzZ reg, int cur) {
+    public BlockIterator(ContentList reg, int cur) {
         blocks = reg;
         current = cur;
     }
 
-    public zjzZ GetBlocks() {
+    public ContentList GetBlocks() {
         return blocks;
     }
 

@@ -78,7 +78,7 @@ internal class zNvZ : ReportScriptNode {
                 int dataIndex = 0;
                 int startIndex = -1;
                 int endIndex = -1;
-                dataSource = z9hZ.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
+                dataSource = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
 
                 if (dataSource == null) {
                     // In design mode a missing dataset yields zero instead of an error, so a
@@ -193,7 +193,7 @@ internal class zOvZ : ReportScriptNode {
                 IReportDataSource dataSource = null;
                 int dataIndex = 0;
                 string argument = "";
-                dataSource = z9hZ.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
+                dataSource = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
 
                 if (dataSource == null) {
                     if (xgbQ.xH8cQ) {
@@ -289,7 +289,7 @@ internal class zPvZ : ReportScriptNode {
                 int dataIndex = 0;
                 int startIndex = -1;
                 int endIndex = -1;
-                dataSource = z9hZ.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
+                dataSource = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
 
                 if (dataSource == null) {
                     if (xgbQ.xH8cQ) {
@@ -383,7 +383,7 @@ internal class zQvZ : ReportScriptNode {
 
                 IReportDataSource dataSource = null;
                 int dataIndex = 0;
-                dataSource = z9hZ.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
+                dataSource = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ, xgbQ.xo8cQ, xgbQ.xp8cQ, xgbQ.xzcbQ, xDZbQ, xl7cQ, "", ref dataIndex);
 
                 if (dataSource == null) {
                     if (xgbQ.xH8cQ) {

@@ -4,15 +4,15 @@
 /// keeps the position of the report being bound on its template, and gives the drawing context
 /// the binder measures with.
 /// </summary>
-internal class z2fZ : zZfZ
+internal class z2fZ : IBookTarget
 {
-    private readonly zZfZ m_parent;
+    private readonly IBookTarget m_parent;
     private readonly zzhZ m_pDC;
     private double m_reportXPos;
     private double m_reportYPos;
     private int m_rowCount;
 
-    public z2fZ(zZfZ parent, zzhZ pDC)
+    public z2fZ(IBookTarget parent, zzhZ pDC)
     {
         m_parent = parent;
         m_pDC = pDC;

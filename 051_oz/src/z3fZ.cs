@@ -6,7 +6,7 @@ using oz.viewer.report;
 /// it (table of contents, drawing, the end-bind scripts). Pages are measured on a drawing context
 /// made from the template's font settings.
 /// </summary>
-internal class z3fZ : zZfZ
+internal class z3fZ : IBookTarget
 {
     protected OZCViewerReportManager m_pManager;
     protected OZReportTemplate m_template;

@@ -6,7 +6,7 @@
 internal class z3yZ
 {
     private DrawingItem content;
-    private zjzZ cloneContent;
+    private ContentList cloneContent;
     private int originalRowIndex;
     private int colSpan = 1;
     private int rowSpan = 1;
@@ -22,8 +22,8 @@ internal class z3yZ
     public void SetContent(DrawingItem value) { content = value; }
     public DrawingItem Xpkcq() { return content; }
 
-    public void SetCloneContent(zjzZ value) { cloneContent = value; }
-    public zjzZ Xnkcq() { return cloneContent; }
+    public void SetCloneContent(ContentList value) { cloneContent = value; }
+    public ContentList Xnkcq() { return cloneContent; }
 
     public void SetOriginalRowIndex(int value) { originalRowIndex = value; }
 

@@ -1,21 +1,21 @@
 internal class z4gZ
 {
-    public void SetDataFields(OZList<zTgZ> flds)
+    public void SetDataFields(OZList<OZDataField> flds)
     {
         this.dataFields = flds;
     }
 
-    public void SetCalcFields(OZList<zTgZ> flds)
+    public void SetCalcFields(OZList<OZDataField> flds)
     {
         this.calcFields = flds;
     }
 
-    public OZList<zTgZ> XMsq()
+    public OZList<OZDataField> XMsq()
     {
         return this.dataFields;
     }
 
-    public OZList<zTgZ> XLsq()
+    public OZList<OZDataField> XLsq()
     {
         return this.calcFields;
     }
@@ -28,14 +28,14 @@ internal class z4gZ
         int m = dis.readInt();
         if (m != 0)
         {
-            this.dataFields = new OZList<zTgZ>();
+            this.dataFields = new OZList<OZDataField>();
             if (this.dataFields == null)
             {
                 throw new java.io.IOException("out of memory");
             }
             for (int i = 0; i < m; i++)
             {
-                zTgZ f = new zTgZ();
+                OZDataField f = new OZDataField();
                 f.Read(dis);
                 this.dataFields.push(f);
             }
@@ -43,10 +43,10 @@ internal class z4gZ
         int n = dis.readInt();
         if (n != 0)
         {
-            this.calcFields = new OZList<zTgZ>();
+            this.calcFields = new OZList<OZDataField>();
             for (int j = 0; j < n; j++)
             {
-                zTgZ f = new zTgZ();
+                OZDataField f = new OZDataField();
                 f.Read(dis);
                 this.calcFields.push(f);
             }
@@ -64,7 +64,7 @@ internal class z4gZ
             dos.writeInt(n);
             for (int i = 0; i < n; i++)
             {
-                zTgZ f = this.dataFields.@get(i);
+                OZDataField f = this.dataFields.@get(i);
                 f.Write(dos);
             }
         }
@@ -78,7 +78,7 @@ internal class z4gZ
             dos.writeInt(n);
             for (int i = 0; i < n; i++)
             {
-                zTgZ f = this.calcFields.@get(i);
+                OZDataField f = this.calcFields.@get(i);
                 f.Write(dos);
             }
         }
@@ -89,6 +89,6 @@ internal class z4gZ
     }
 
 
-    private OZList<zTgZ> dataFields;
-    private OZList<zTgZ> calcFields;
+    private OZList<OZDataField> dataFields;
+    private OZList<OZDataField> calcFields;
 }

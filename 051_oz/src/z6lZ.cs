@@ -76,7 +76,7 @@ class z6lZ:z7lZ
     public z6lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
-		xeEbQ = new zxkZ(xlmbQ, ins, version);
+		xeEbQ = new ChartRootUnitShape(xlmbQ, ins, version);
 		// Plot size is the element size minus the left and right (or top and bottom) borders, plus
 		// one. For example, width 200 with borders 2 and 3 gives 200 - 2 - 3 + 1 = 196.
 		xeEbQ.setWidthNHeight(xQrQ - getBorderLeft().XGCq() - getBorderRight().XGCq() + 1d, xRrQ - getBorderTop().XGCq() - getBorderBottom().XGCq() + 1d);
@@ -190,7 +190,7 @@ class z6lZ:z7lZ
 		if (xlmbQ.XFSq())
 		{
 			OZChartItem l_component = null;
-			l_component = ((zxkZ) xeEbQ).xrmbQ.findCompByPos(x, y);
+			l_component = ((ChartRootUnitShape) xeEbQ).xrmbQ.findCompByPos(x, y);
 			if (l_component != null)
 			{
 				// Items of chart type 20 never show their own label tooltip, and neither does any
@@ -322,7 +322,7 @@ class z6lZ:z7lZ
 		if (xlmbQ.XESq())
 		{
 			OZChartItem l_component = null;
-			l_component = ((zxkZ) xeEbQ).xrmbQ.findCompByPos(p_x - xCibQ, p_y - xEibQ);
+			l_component = ((ChartRootUnitShape) xeEbQ).xrmbQ.findCompByPos(p_x - xCibQ, p_y - xEibQ);
 			if (l_component != null)
 			{
 				OZLinkOption l_component_LinkOpt = l_component._getLinkOpt();
@@ -385,7 +385,7 @@ class z6lZ:z7lZ
 			return null;
 		}
 		OZChartItem l_component = null;
-		l_component = ((zxkZ) xeEbQ).xrmbQ.findLabelByPos(p_x - xCibQ, p_y - xEibQ);
+		l_component = ((ChartRootUnitShape) xeEbQ).xrmbQ.findLabelByPos(p_x - xCibQ, p_y - xEibQ);
 		if (l_component == null)
 		{
 			return null;

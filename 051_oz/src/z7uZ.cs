@@ -9,7 +9,7 @@ internal class z7uZ {
 
 	private static JavaMap<string, int> nameToLcid;
 
-	private static z5uZ lcidToCodePage;
+	private static IntIntMap lcidToCodePage;
 
 	static z7uZ() {
 		nameToLcid = new JavaMap<string, int>();
@@ -155,7 +155,7 @@ internal class z7uZ {
 				lcidToName.put(pair.Value, pair.Key);
 			}
 		}
-		lcidToCodePage = new z5uZ();
+		lcidToCodePage = new IntIntMap();
 		// Only these LCIDs have a code page listed; getCodePage returns 1252 for any other.
 		lcidToCodePage.put(1033, 1252);//ENGLISH + United States			US		
 		lcidToCodePage.put(2057, 1252);//ENGLISH + United Kingdom			GB

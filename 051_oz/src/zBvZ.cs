@@ -121,7 +121,7 @@ internal class zBvZ : ReportScriptNode {
         if (comp is OZBand) return ((OZBand) comp).isAutoSize();
         if (comp is OZBand) return ((OZBand) comp).isAutoSize();
         if (comp is CrosstabComponent) return ((CrosstabComponent) comp).isAutoSize();
-        if (comp is zanZ) return ((zanZ) comp).isAutoSize();
+        if (comp is OZTableComponent) return ((OZTableComponent) comp).isAutoSize();
         return ((LabelComponent) comp).isAutoSize();
       case 'm':
         return ((LabelComponent) comp).isAndSymbol();

@@ -25,7 +25,7 @@ internal class zHyZ {
 
 	public int[] xKhdQ = new int[65536];
 
-	private readonly z5uZ codePageSlots = new z5uZ();
+	private readonly IntIntMap codePageSlots = new IntIntMap();
 
 	private OZList<FontLink> fontLinks = new OZList<FontLink>();
 

@@ -48,7 +48,7 @@ class zVvZ : ReportScriptNode
             // With no data context the field lookup is skipped, so nType and nFlag stay 0 and ds
             // stays null when passed on.
             if(xgbQ.xmjbQ!=null ){
-                ds = z9hZ.getDataSource(xgbQ.xmjbQ , xgbQ.xo8cQ , xgbQ.xp8cQ , xgbQ.xzcbQ , xDZbQ , xl7cQ , x1jQ , ref nFlag);
+                ds = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ , xgbQ.xo8cQ , xgbQ.xp8cQ , xgbQ.xzcbQ , xDZbQ , xl7cQ , x1jQ , ref nFlag);
                 if(ds == null ){
                     // When this evaluator flag is set, a missing dataset yields a placeholder
                     // value instead of an error.
@@ -72,7 +72,7 @@ class zVvZ : ReportScriptNode
                     }
                 }
             }
-            xgbQ.xn8cQ.push(z9hZ.getdata(xgbQ.xzcbQ , xgbQ.xqQ , x1jQ , ds , nFlag , nType , xlQ , xe8cQ)) ;
+            xgbQ.xn8cQ.push(OZDataSourceFinder.getdata(xgbQ.xzcbQ , xgbQ.xqQ , x1jQ , ds , nFlag , nType , xlQ , xe8cQ)) ;
         }
     }
 }

@@ -3,10 +3,10 @@
 /// report-information entry, and bind events are forwarded so a pending PDF page number can be
 /// stamped on the next bound row.
 /// </summary>
-class zXmZ : OZReportForm, zZfZ, System.IDisposable
+class zXmZ : OZReportForm, IBookTarget, System.IDisposable
 {
 
-    private zZfZ bindListener;
+    private IBookTarget bindListener;
     private int pendingPdfPage;
 
     private OZList<oz.viewer.report.OZCViewerReportInformation> reportInfos
@@ -143,7 +143,7 @@ class zXmZ : OZReportForm, zZfZ, System.IDisposable
     }
 
     protected override bool bind_(bool bImmediatelyPage, z7hZ sysSource,
-        int _pageCounter, int _pageIndex, int _pageNum, zZfZ l,
+        int _pageCounter, int _pageIndex, int _pageNum, IBookTarget l,
         string strParentODIName, string strParentDataSetName)
     {
 

@@ -27,7 +27,7 @@ internal class zZyZ {
 	/// Returns a fresh root holding the whole document; bAlwaysFontTag makes every attribute count
 	/// as differing, so each block gets explicit font markup.
 	/// </summary>
-	public static TagElement Generate(zjzZ document, bool bAlwaysFontTag, bool bHtmlCompatibility) {
+	public static TagElement Generate(ContentList document, bool bAlwaysFontTag, bool bHtmlCompatibility) {
 		TagElement root = new zHzZ();
 		zZyZ.ProcessRegion(document, document, root, bAlwaysFontTag, bHtmlCompatibility);
 		return root;
@@ -38,7 +38,7 @@ internal class zZyZ {
 	/// document root through all recursion, so relative font sizes are always measured against the
 	/// document font.
 	/// </summary>
-	private static void ProcessRegion(zjzZ region, zjzZ rootRegion, TagElement element, bool bAlwaysFontTag, bool bHtmlCompatibility) {
+	private static void ProcessRegion(ContentList region, ContentList rootRegion, TagElement element, bool bAlwaysFontTag, bool bHtmlCompatibility) {
 		TagElement current = element;
 		string regionTag = region.Xrlcq();
 		if (JavaStringMethods.equals(regionTag, "DIV")) {
@@ -180,7 +180,7 @@ internal class zZyZ {
 						}
 					}
 				}
-				zjzZ subRegion = block as zjzZ;
+				ContentList subRegion = block as ContentList;
 				if (subRegion != null) {
 					// Only a sub-region with a tag name and at least one block gets its own
 					// element; otherwise its blocks are written directly into current.
@@ -291,12 +291,12 @@ internal class zZyZ {
 		return result;
 	}
 
-	public static bool CompareFont(zjzZ region, FlowBlock block, int fontAttribute, bool bAlwaysFontTag) {
+	public static bool CompareFont(ContentList region, FlowBlock block, int fontAttribute, bool bAlwaysFontTag) {
 		// Always false when bAlwaysFontTag is set, so every attribute is written out.
 		return !bAlwaysFontTag && zZyZ.GetFontAttribute(region, fontAttribute).Equals(zZyZ.GetFontAttribute(block, fontAttribute));
 	}
 
-	public static TagElement ApplyFontStyle(TagElement childElement, zjzZ region, FlowBlock block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
+	public static TagElement ApplyFontStyle(TagElement childElement, ContentList region, FlowBlock block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
 		TagElement result;
 		if (!zZyZ.CompareFont(region, block, fontAttribute, bAlwaysFontTag)) {
 			// A differing boolean attribute whose block value prints as "False" adds no tag; it
@@ -313,7 +313,7 @@ internal class zZyZ {
 		return result;
 	}
 
-	public static void ProcessTable(zezZ flowTable, zjzZ rootRegion, TagElement parent, bool bAlwaysFontTag) {
+	public static void ProcessTable(zezZ flowTable, ContentList rootRegion, TagElement parent, bool bAlwaysFontTag) {
 		TagElement tableElement = new TagElement("table");
 		if (JavaStringMethods.length(flowTable.GetStyleSheet()) > 0) {
 			tableElement.XVncq().put("style", flowTable.GetStyleSheet());

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// Lays a flow document (a zjzZ region) out into pages of lines (TextPage) of a given width and
+/// Lays a flow document (a ContentList region) out into pages of lines (TextPage) of a given width and
 /// height, one page a call, going on where the previous page stopped. Text wraps at blanks and
 /// around CJK characters (only at blanks when flag 4 of xMMbQ is set; flag 2 drops the blanks at a
 /// wrap point), a word wider than the line is cut by characters, breaks end lines, list marks and
@@ -102,7 +102,7 @@ internal class zbzZ
         }
     }
 
-    private readonly zjzZ document;
+    private readonly ContentList document;
     private readonly zzhZ dc;
     private readonly bool keepContent;
     private readonly double wrapSpace;
@@ -117,7 +117,7 @@ internal class zbzZ
     private int next;
     private int nextOffset;
     private TableLayout pendingTable;
-    private readonly HashSet<zjzZ> startedRegions = new HashSet<zjzZ>();
+    private readonly HashSet<ContentList> startedRegions = new HashSet<ContentList>();
 
     // the page being laid out
     private TextPage page;
@@ -136,7 +136,7 @@ internal class zbzZ
     private int lineStartOffset;
     private OZList<Piece> linePieces;
 
-    public zbzZ(zjzZ document, zzhZ dc, bool keepContent, double wrapSpace)
+    public zbzZ(ContentList document, zzhZ dc, bool keepContent, double wrapSpace)
     {
         this.document = document;
         this.dc = dc;
@@ -150,7 +150,7 @@ internal class zbzZ
     /// <summary>
     /// The document being laid out.
     /// </summary>
-    public zjzZ Xhlcq()
+    public ContentList Xhlcq()
     {
         return document;
     }
@@ -170,13 +170,13 @@ internal class zbzZ
     public TextPage Generate(double width, double height, bool wordWrap, double wrapSpace, double spacing)
     {
         TextPage result = null;
-        zjzZ content = null;
+        ContentList content = null;
         GeneratePage(0, width, height, wordWrap, wrapSpace, spacing, ref result, ref content);
         return result;
     }
 
     public bool GeneratePage(int pageIndex, double width, double height, bool wordWrap, double wrapSpace, double spacing,
-        ref TextPage result, ref zjzZ content)
+        ref TextPage result, ref ContentList content)
     {
         return GeneratePage(pageIndex, width, height, wordWrap, wrapSpace, spacing, ref result, ref content, false, height);
     }
@@ -187,7 +187,7 @@ internal class zbzZ
     /// page (the page is given empty); else a page always takes at least its first line.
     /// </summary>
     public bool GeneratePage(int pageIndex, double width, double height, bool wordWrap, double wrapSpace, double spacing,
-        ref TextPage result, ref zjzZ content, bool bCheckNext, double nextPageHeight)
+        ref TextPage result, ref ContentList content, bool bCheckNext, double nextPageHeight)
     {
         EnsureItems();
         if (IsFinalGenerate(wrapSpace))
@@ -406,7 +406,7 @@ internal class zbzZ
 
     private void StartLine(Item it, int index, int offset)
     {
-        zjzZ region = it.block.GetParent();
+        ContentList region = it.block.GetParent();
         line = new DrawingLine(it.block.Xgkcq());
         lineWidth = 0;
         lineStartItem = index;
@@ -418,7 +418,7 @@ internal class zbzZ
         if (region != null)
         {
             line.SetHorizontalAlignment(region.Xckcq());
-            for (zjzZ r = region; r != null && r != document.GetParent(); r = r.GetParent())
+            for (ContentList r = region; r != null && r != document.GetParent(); r = r.GetParent())
             {
                 if (r.HasBackground())
                 {
@@ -436,7 +436,7 @@ internal class zbzZ
     private double Indent(FlowBlock block, bool firstLine)
     {
         double indent = 0;
-        for (zjzZ r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
+        for (ContentList r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
         {
             indent += r.Xhkcq().left;
             if (firstLine && !startedRegions.Contains(r))
@@ -450,7 +450,7 @@ internal class zbzZ
     private double RightIndent(FlowBlock block)
     {
         double indent = 0;
-        for (zjzZ r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
+        for (ContentList r = block.GetParent(); r != null && r != document.GetParent(); r = r.GetParent())
         {
             indent += r.Xhkcq().right;
         }
@@ -527,8 +527,8 @@ internal class zbzZ
         {
             Piece p = linePieces.GetAt(k);
             pagePieces.Add(p);
-            zjzZ region = items.GetAt(p.item).block.GetParent();
-            for (zjzZ r = region; r != null && r != document.GetParent(); r = r.GetParent())
+            ContentList region = items.GetAt(p.item).block.GetParent();
+            for (ContentList r = region; r != null && r != document.GetParent(); r = r.GetParent())
             {
                 startedRegions.Add(r);
             }
@@ -540,10 +540,10 @@ internal class zbzZ
     /// The part of the document the page holds: the regions around its pieces, copied, with the
     /// pieces in them (the words of a block joined into one text block).
     /// </summary>
-    private zjzZ BuildContent()
+    private ContentList BuildContent()
     {
-        Dictionary<zjzZ, zjzZ> copies = new Dictionary<zjzZ, zjzZ>();
-        zjzZ root = (zjzZ)document.Clone();
+        Dictionary<ContentList, ContentList> copies = new Dictionary<ContentList, ContentList>();
+        ContentList root = (ContentList)document.Clone();
         copies[document] = root;
         FlowBlock lastSource = null;
         FlowTextRun lastText = null;
@@ -551,7 +551,7 @@ internal class zbzZ
         {
             Piece p = pagePieces.GetAt(k);
             Item it = items.GetAt(p.item);
-            zjzZ region = CopyRegion(it.block.GetParent(), copies, root);
+            ContentList region = CopyRegion(it.block.GetParent(), copies, root);
             if (it.kind == KIND_TEXT)
             {
                 string text = it.text.Substring(p.start, p.end - p.start);
@@ -584,19 +584,19 @@ internal class zbzZ
         return root;
     }
 
-    private static zjzZ CopyRegion(zjzZ region, Dictionary<zjzZ, zjzZ> copies, zjzZ root)
+    private static ContentList CopyRegion(ContentList region, Dictionary<ContentList, ContentList> copies, ContentList root)
     {
         if (region == null)
         {
             return root;
         }
-        zjzZ copy;
+        ContentList copy;
         if (copies.TryGetValue(region, out copy))
         {
             return copy;
         }
-        zjzZ parent = CopyRegion(region.GetParent(), copies, root);
-        copy = (zjzZ)region.Clone();
+        ContentList parent = CopyRegion(region.GetParent(), copies, root);
+        copy = (ContentList)region.Clone();
         parent.Add(copy);
         copies[region] = copy;
         return copy;
@@ -615,14 +615,14 @@ internal class zbzZ
         }
     }
 
-    private void Collect(zjzZ region)
+    private void Collect(ContentList region)
     {
         for (int k = 0; k < region.GetCount(); k++)
         {
             FlowBlock block = region.GetBlock(k);
-            if (block is zjzZ)
+            if (block is ContentList)
             {
-                Collect((zjzZ)block);
+                Collect((ContentList)block);
             }
             else if (block is FlowTextRun)
             {

@@ -516,7 +516,7 @@ internal class zcmZ : OZContainer
             int v = 0;
             IReportDataSource dataSource = null;
             v = 0;
-            dataSource = z9hZ.getDataSource(xmjbQ, ozds, gds, (OZContainer) this, odiName, X1sq(), "", ref v);
+            dataSource = OZDataSourceFinder.getDataSource(xmjbQ, ozds, gds, (OZContainer) this, odiName, X1sq(), "", ref v);
 
             if ((object) dataSet == (object) dataSource)
             {

@@ -21,7 +21,7 @@ internal class zdxZ : ReportScriptNode
 		IReportDataSource ds;
 		int i = 0;
 
-	    ds = z9hZ.getDataSource(xgbQ.xmjbQ,xgbQ.xo8cQ,xgbQ.xp8cQ,xgbQ.xzcbQ, dsnQ, tableQ,"", ref i);
+	    ds = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ,xgbQ.xo8cQ,xgbQ.xp8cQ,xgbQ.xzcbQ, dsnQ, tableQ,"", ref i);
 
 		if (ds == null)
 		{

@@ -385,7 +385,7 @@ internal class zfnZ : zoxZ
 			int rowIndex = 0;
 			int gdsIndex = 0;
 			OZGroupedDataSet gInst = exp.m_pOwnerBand.getJScriptDataSource(ref gdsIndex);
-			IReportDataSource tempDs = z9hZ.getDataSource(exp.m_pReport, gInst, gdsIndex, exp.m_pOwnerBand, exp.odi_key, dataSetName, columnName, ref rowIndex);
+			IReportDataSource tempDs = OZDataSourceFinder.getDataSource(exp.m_pReport, gInst, gdsIndex, exp.m_pOwnerBand, exp.odi_key, dataSetName, columnName, ref rowIndex);
 			type = VAL_F;
 			if (tempDs == null)
 			{

@@ -143,7 +143,7 @@ class ztsZ : IDisposable {
 	private int chkRow(OZPage page,double l_margin, double t_margin) {
 		OZList<OZCBaseComponent> cv = page.X5Zq();
 		OZCBaseComponent comp;
-		z5uZ map = new z5uZ();
+		IntIntMap map = new IntIntMap();
 		int row_pos = -1,row=-1;
         for (int vecSize = cv.size(), i = 0; i < vecSize; i++) {
             comp = cv.@get(i);

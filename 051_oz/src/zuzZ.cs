@@ -3,16 +3,16 @@
 /// </summary>
 internal class zuzZ
 {
-    private OZList<zjzZ> regions = new OZList<zjzZ>();
+    private OZList<ContentList> regions = new OZList<ContentList>();
 
     public zuzZ()
     {
         regions.setLength(0);
     }
 
-    public zjzZ Xcncq() { return regions.get(regions.length() - 1); }
-    public zjzZ Xbncq() { return regions.get(0); }
-    public void Push(zjzZ region) { regions.push(region); }
+    public ContentList Xcncq() { return regions.get(regions.length() - 1); }
+    public ContentList Xbncq() { return regions.get(0); }
+    public void Push(ContentList region) { regions.push(region); }
     public void Pop() { regions.pop(); }
-    public zjzZ XXmcq() { return Xcncq(); }
+    public ContentList XXmcq() { return Xcncq(); }
 }

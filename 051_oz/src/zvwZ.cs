@@ -174,8 +174,8 @@ internal class zvwZ:ReportScriptNode {
 						((OZBand)comp).setAutoSize(bflag);
 					}else if(  comp is CrosstabComponent){
 						((CrosstabComponent)comp).setAutoSize(bflag);
-					}else if(  comp is zanZ){
-						((zanZ)comp).setAutoSize(bflag);
+					}else if(  comp is OZTableComponent){
+						((OZTableComponent)comp).setAutoSize(bflag);
 					}else{
 						((zYlZ)comp).setAutoSize(bflag);
 					}

@@ -787,7 +787,7 @@ using System.Drawing.Printing;
         /// Builds a table and places it like setCTPage2. labels holds vertical pages, each a list
         /// of horizontal pages, each a list of cells.
         /// </summary>
-        private bool setTablePage2(zanZ table, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
+        private bool setTablePage2(OZTableComponent table, OZGroupedDataSet ozds, int gds, OZBand myHBand, OZList<OZBand> parents, OZBand dataBand, ref bool pIsHorzPageMasterFixed)
         {
             OZList<OZList<OZList<LabelComponent>>> labels = null;
 

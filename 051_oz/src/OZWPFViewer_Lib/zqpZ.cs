@@ -222,7 +222,7 @@ using OZWPFViewer_Lib;
         {
             OZList<OZCBaseComponent> vComp = page.X5Zq();
             OZCBaseComponent o_comp;
-            z5uZ rows = new z5uZ();
+            IntIntMap rows = new IntIntMap();
             int top, height, i, cmax;
             for (i = 0, cmax = vComp.size(); i < cmax; i++)
             {

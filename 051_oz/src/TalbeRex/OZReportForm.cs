@@ -155,7 +155,7 @@ using System.Windows.Media.Effects;
             }
             double left = this.xvUbQ.getLeft();
             double top = this.xvUbQ.getTop();
-            z5uZ cellGroups = new z5uZ();
+            IntIntMap cellGroups = new IntIntMap();
             int firstRow = 0;
             bool captionChanged = false;
             bool cellsMerged = false;
@@ -580,8 +580,8 @@ using System.Windows.Media.Effects;
                     case 41:
                         if (!bAddExp)
                         {
-                            ((zanZ)comp).setUpDataSet(ozds, gds);
-                            ((zanZ)comp).XdLq();
+                            ((OZTableComponent)comp).setUpDataSet(ozds, gds);
+                            ((OZTableComponent)comp).XdLq();
                         }
                         continue;
                     case 46:

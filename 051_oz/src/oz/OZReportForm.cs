@@ -648,7 +648,7 @@ using oz.client.util;
                         }
                         break;
                     case BandEmbeddedReport:
-                        result = ((z9mZ)item).findSourceInDetail(odi_key, dset_name, field_name);
+                        result = ((OZSubReportBand)item).findSourceInDetail(odi_key, dset_name, field_name);
                         if (result != null)
                         {
                             return result;
@@ -725,7 +725,7 @@ using oz.client.util;
                         ((zYmZ)item).detailGPSet(odi_key, dset_name, master_index, master_hcIndex, index, hcIndex);
                         break;
                     case BandEmbeddedReport:
-                        ((z9mZ)item).detailGPSet(odi_key, dset_name, master_index, master_hcIndex, index, hcIndex);
+                        ((OZSubReportBand)item).detailGPSet(odi_key, dset_name, master_index, master_hcIndex, index, hcIndex);
                         break;
                     default:
                         ((z7mZ)item).detailGPSet(odi_key, dset_name, index, hcIndex);
@@ -791,7 +791,7 @@ using oz.client.util;
                         }
                         break;
                     case BandEmbeddedReport:
-                        if (((z9mZ)item).find_detailGPSet(odi_key, dset_name))
+                        if (((OZSubReportBand)item).find_detailGPSet(odi_key, dset_name))
                         {
                             return true;
                         }
@@ -814,7 +814,7 @@ using oz.client.util;
         /// <summary>
         /// Marks this device as a sub-report and records the band that embeds it.
         /// </summary>
-        public void setIsSubReport(z9mZ pBand)
+        public void setIsSubReport(OZSubReportBand pBand)
         {
             xCUbQ = true;
             xDcQ = pBand;
@@ -842,36 +842,36 @@ using oz.client.util;
                     newPageAutoAdd(xvUbQ.Xlabq() + 1);
                     xQTbQ = true;
                     xRTbQ = true;
-                    OZReportForm sub_report = ((z9mZ)iband).XLmbq();
+                    OZReportForm sub_report = ((OZSubReportBand)iband).XLmbq();
                     if (sub_report != null)
                     {
                         // The clone is installed on the band only while binding runs, then the
                         // template sub-report is put back. This keeps the template unchanged for
                         // the next use.
                         OZReportForm sub_device = (OZReportForm)sub_report.Clone(iband);
-                        ((z9mZ)iband).SetSubReport(sub_device);
+                        ((OZSubReportBand)iband).SetSubReport(sub_device);
                         sub_device.xULbQ = xULbQ;
                         sub_device.bind_(xLSbQ, xETbQ, xAUbQ, xJTbQ, xITbQ, xbUbQ, "", "");
                         // This is the same as xAUbQ = sub_device.xAUbQ + 1.
                         xAUbQ += sub_device.xAUbQ - xAUbQ + 1;
                         xETbQ.setString(zyuZ._toString(xAUbQ), 3);
-                        ((z9mZ)iband).SetSubReport(sub_report);
+                        ((OZSubReportBand)iband).SetSubReport(sub_report);
                     }
                 }
                 else
                 {
-                    OZReportForm sub_report = ((z9mZ)iband).XLmbq();
+                    OZReportForm sub_report = ((OZSubReportBand)iband).XLmbq();
                     if (sub_report != null)
                     {
                         OZReportForm sub_device = (OZReportForm)sub_report.Clone(iband);
-                        ((z9mZ)iband).SetSubReport(sub_device);
+                        ((OZSubReportBand)iband).SetSubReport(sub_device);
 
                         double oldTop = xvUbQ.getTop();
                         sub_device.xULbQ = xULbQ;
                         NativeModuleRender dummy_device = new NativeModuleRender();
                         sub_device.bind_(true, xETbQ, 1, 0, 1, dummy_device, "", "");
                         OZList<OZList<OZPage>> dp_page_list = dummy_device.XTqq();
-                        ((z9mZ)iband).SetSubReport(sub_report);
+                        ((OZSubReportBand)iband).SetSubReport(sub_report);
                         if (dp_page_list.size() < 1)
                             return true;
                         OZList<OZPage> ppage_list = dp_page_list.get(0);

@@ -73,7 +73,7 @@ namespace ozActiveX
 
             m_bFindFromAbsoluteBand = true;
             m_boDataOwners = new OZList<OZCBaseComponent>();
-            z9hZ.getDataOwners(m_boDataOwners, _parent);
+            OZDataSourceFinder.getDataOwners(m_boDataOwners, _parent);
 
             m_boDataOwners.length();//to display
 
@@ -223,7 +223,7 @@ namespace ozActiveX
                             }
                             else if (bandType == 77)
                             {
-                                sourceDetail = ((z9mZ)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
+                                sourceDetail = ((OZSubReportBand)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
                             }
                             else
                             {
@@ -520,7 +520,7 @@ namespace ozActiveX
             IReportDataSource ds = null;
             int gds = 0;
 
-            ds = z9hZ.getDataSource(m_pReport, null, 0, m_pOwnerBand, odi_key, dataSetName, "", ref gds);
+            ds = OZDataSourceFinder.getDataSource(m_pReport, null, 0, m_pOwnerBand, odi_key, dataSetName, "", ref gds);
 
             // An unknown dataset reports an error and yields 0.
             if (ds == null)
@@ -623,7 +623,7 @@ namespace ozActiveX
             IReportDataSource ds = null;
             int gds = 0;
 
-            ds = z9hZ.getDataSource(m_pReport, null, 0, m_pOwnerBand, odi_key, dataSetName, "", ref gds);
+            ds = OZDataSourceFinder.getDataSource(m_pReport, null, 0, m_pOwnerBand, odi_key, dataSetName, "", ref gds);
 
             if (ds == null)
             {

@@ -128,7 +128,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void TablesAndCrossTabsBindByTheirDataModuleAndDataSet()
         {
-            var table = New<OzEngine::zanZ>();
+            var table = New<OzEngine::OZTableComponent>();
             Assert.True(table.setAttr("ODINAME", "deposits"));
             Assert.True(table.setAttr("DATASETNAME", "balance"));
             Assert.Equal("deposits", table.getODIName());

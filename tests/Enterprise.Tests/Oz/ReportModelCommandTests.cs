@@ -209,7 +209,7 @@ namespace Enterprise.Tests.Oz
                 case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.zpmZ); code = 47; break;
                 case "table label":
                     type = typeof(OzEngine::LabelComponent);
-                    parent = (OzEngine::OZContainer)FormatterServices.GetUninitializedObject(typeof(OzEngine::zanZ));
+                    parent = (OzEngine::OZContainer)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZTableComponent));
                     break;
                 case "label": type = typeof(OzEngine::LabelComponent); break;
                 default: type = typeof(OzEngine::OZBand); code = 6; break;

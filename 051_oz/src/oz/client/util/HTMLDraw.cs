@@ -158,7 +158,7 @@ namespace oz.client.util
             paginator.xMMbQ = pLabel.getWordWrapType();
 
             TextPage fixPage = null;
-            zjzZ truncPage = null;
+            ContentList truncPage = null;
 
             double rHeight = h1;
             int i = 0;
@@ -218,7 +218,7 @@ namespace oz.client.util
             paginator.xMMbQ = pLabel.getWordWrapType();
 
             TextPage fixPage = null;
-            zjzZ truncPage = null;
+            ContentList truncPage = null;
 
             if (paginator.GeneratePage(0, w, 100000, isWordWrap, pLabel.getWrapSpace(), pLabel.getSpacing(), ref fixPage, ref truncPage))
             {

@@ -26,10 +26,8 @@ using ComponentTypes = InputComponentTypes;
 using DebugLog = ViewerException;
 using ZButton = UIComponent;
 using ReportComponent = OZCBaseComponent;
-using IntIntMap = z5uZ;
 using InflateInputStream = zCdZ;
 using BookTarget = z3fZ;
-using IBookTarget = zZfZ;
 using SplitUtil = StringUtil;
 
 namespace oz.viewer.report

@@ -21,7 +21,7 @@ namespace oz.viewer.thread
 
 		public override void run()
 		{
-			zZfZ particial = null;
+			IBookTarget particial = null;
 			particial = new z3fZ(m_pManager, m_template, m_busethread);
 
 			try

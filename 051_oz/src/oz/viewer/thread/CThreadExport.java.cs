@@ -25,7 +25,7 @@ namespace oz.viewer.thread
 
 		public override void run()
 		{
-			zZfZ particial = new z5fZ(m_pManager, m_pWorker);
+			IBookTarget particial = new z5fZ(m_pManager, m_pWorker);
 
 			// Data-only export skips building the book. Exceptions from Export are caught
 			// here, so the flag reset below runs in every case.

@@ -27,7 +27,7 @@ namespace oz.viewer.thread
 		// 젤 먼저 실행되는 부분이다.
 		public override void run()
 		{
-			zZfZ particial = new z4fZ(m_pManager, m_pWorker, m_strDisplayName);
+			IBookTarget particial = new z4fZ(m_pManager, m_pWorker, m_strDisplayName);
 			try
 			{
 				m_template.makeBook(particial);

@@ -49,7 +49,6 @@ using CVariablePair = DataSetMaxRow;
 using OZDICollection = zZgZ;
 using MetaSet = z4gZ;
 using OZDSArray = zUgZ;
-using OZDataField = zTgZ;
 using OZEngineException = OZException;
 using OZJsFunction = ScriptFunction;
 using OZThrowException = Jint.Runtime.JavaScriptException;

@@ -153,7 +153,7 @@ namespace oz.viewer.report {
                     // OZCTTITLESHAPE: the pivot's label, then the labels of its summaries
                     return code == 402 ? new OZCrossTabShape(m_crossTab) : null;
                 }
-                if (owner is zanZ && (code == 252 || code == 253)) {
+                if (owner is OZTableComponent && (code == 252 || code == 253)) {
                     // TD, TR: the cells and rows of a table hold the table's labels
                     return owner;
                 }
@@ -260,7 +260,7 @@ namespace oz.viewer.report {
                     case 5:     // OZSIDEBAND
                         return new z7mZ(report);
                     case 35:    // OZSUBREPORTBAND
-                        return new z9mZ(report);
+                        return new OZSubReportBand(report);
                     case 933:   // OZGROUPBAND
                         return new zsmZ(report);
                     case 701:   // OZEXPANDER
@@ -318,7 +318,7 @@ namespace oz.viewer.report {
                     case 501:   // OZCHART
                         return new OZChartComponent(p);
                     case 514:   // OZTABLE
-                        return new zanZ(p);
+                        return new OZTableComponent(p);
                     case 801:   // OZGANTT
                         return new OZGanttComponent(p);
                     case 802:   // OZGTBAR

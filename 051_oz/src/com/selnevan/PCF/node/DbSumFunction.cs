@@ -32,7 +32,7 @@ namespace com.selnevan.PCF.node
                     IReportDataSource rowSep = null;
 
                     int i = 0;
-                    rowSep = z9hZ.getDataSource(xgbQ.xmjbQ,
+                    rowSep = OZDataSourceFinder.getDataSource(xgbQ.xmjbQ,
                         xgbQ.xo8cQ,
                         xgbQ.xp8cQ,
                         xgbQ.xzcbQ, odiName, dataSetName, "", ref i);

@@ -406,7 +406,7 @@
             double d1 = double.NaN;
             double d2 = double.NaN;
 
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName("P");
 
             string s1 = e.XZmcq().GetValue("align");
@@ -914,7 +914,7 @@
 
         private static void ProcessElement_Table(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
 
             zezZ table = new zezZ(e.Xlubq().XXmcq());
 
@@ -1060,7 +1060,7 @@
         /// </summary>
         private static void ProcessElement_TR(HtmlElementContext e)
         {
-            zjzZ blk = e.X8mcq().Xcncq();
+            ContentList blk = e.X8mcq().Xcncq();
 
             zezZ tbl = blk.XOlcq();
 
@@ -1102,7 +1102,7 @@
 
         private static void process_cell(HtmlElementContext e, zezZ table, TableCell cell)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             cell.SetContent(blk);
 
             string s1 = e.XZmcq().GetValue("align");
@@ -1262,7 +1262,7 @@
         /// </summary>
         private static void ProcessElement_TD(HtmlElementContext e)
         {
-            zjzZ blk = e.X8mcq().Xcncq();
+            ContentList blk = e.X8mcq().Xcncq();
 
             zezZ tbl = blk.XOlcq();
 
@@ -1285,7 +1285,7 @@
         /// </summary>
         private static void ProcessElement_TH(HtmlElementContext e)
         {
-            zjzZ blk = e.X8mcq().Xcncq();
+            ContentList blk = e.X8mcq().Xcncq();
 
             zezZ tbl = blk.XOlcq();
 
@@ -1312,7 +1312,7 @@
         /// </summary>
         private static void ProcessElement_Div(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(xQkdQ);
 
             if (!e.XZmcq().XVncq().containsKey("align"))
@@ -1344,7 +1344,7 @@
         /// </summary>
         private static void ProcessElement_UL(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(x1kdQ);
 
             if (!IsListElement(e.XZmcq().GetParent()))
@@ -1371,7 +1371,7 @@
         /// </summary>
         private static void ProcessElement_OL(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(x2kdQ);
 
             if (!IsListElement(e.XZmcq().GetParent()))
@@ -1449,7 +1449,7 @@
                 e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), true));
             }
 
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(x3kdQ);
 
             e.X8mcq().XXmcq().Add(blk);
@@ -1493,7 +1493,7 @@
 
         private static void ProcessElement_DL(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(x5kdQ);
 
             // A DL nested inside a list element is indented 30 instead of starting with a
@@ -1522,7 +1522,7 @@
 
         private static void ProcessElement_DT(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(x4kdQ);
             e.X8mcq().XXmcq().Add(blk);
 
@@ -1532,7 +1532,7 @@
 
         private static void ProcessElement_DD(HtmlElementContext e)
         {
-            zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+            ContentList blk = new ContentList(e.Xlubq().XXmcq());
             blk.SetDomElementName(x6kdQ);
             blk.SetPadding(30, 0, 0, 0);
             e.X8mcq().XXmcq().Add(blk);
@@ -1684,7 +1684,7 @@
 
             if (!zyuZ.IsEmpty(css))
             {
-                zjzZ blk = new zjzZ(e.Xlubq().XXmcq());
+                ContentList blk = new ContentList(e.Xlubq().XXmcq());
                 blk.SetDomElementName(xeldQ);
                 e.X8mcq().XXmcq().Add(blk);
 

@@ -195,13 +195,13 @@ namespace oz.application.script.scriptobj
             // The meta fields are built once per group from the first set seen. Later sets with
             // the same name reuse them and must have the same field layout.
             if(metaset.XMsq() == null) {
-                OZList<zTgZ> fieldList = new OZList<zTgZ>();
+                OZList<OZDataField> fieldList = new OZList<OZDataField>();
                 OZList<string> fieldName = new OZList<string>();
                 pHCDM.getFieldName(fieldName);
 
                 for (int j = 0; j < fieldName.GetCount(); j++)
                 {
-                    zTgZ metafield = new zTgZ();
+                    OZDataField metafield = new OZDataField();
                     metafield.SetFieldName(fieldName.GetAt(j));
                     metafield.SetFieldType(types.GetAt(j));
                     fieldList.AddTail(metafield);

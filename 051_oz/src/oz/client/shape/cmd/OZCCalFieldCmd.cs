@@ -290,7 +290,7 @@ namespace oz.client.shape.cmd
             {
                 // Reads the field at rowIndex with its declared type, then converts the result
                 // with OZObjectToVariant. Any failure in the read or the conversion yields null.
-                return z9hZ.OZObjectToVariant(z9hZ.getdata(null, fieldName, fieldName, pDataSource, rowIndex, pDataSource.getFieldType(pDataSource.getFieldIndex(fieldName)),0, 0 ));
+                return OZDataSourceFinder.OZObjectToVariant(OZDataSourceFinder.getdata(null, fieldName, fieldName, pDataSource, rowIndex, pDataSource.getFieldType(pDataSource.getFieldIndex(fieldName)),0, 0 ));
             }
             catch (OZScriptException)
             {

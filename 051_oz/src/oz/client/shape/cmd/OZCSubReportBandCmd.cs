@@ -1,4 +1,3 @@
-using OZSubReportBand = z9mZ;
 namespace oz.client.shape.cmd
 {
   /// <summary>

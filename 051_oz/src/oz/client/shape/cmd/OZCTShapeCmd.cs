@@ -4,7 +4,6 @@ using OZComponent = OZCBaseComponent;
 using OZShapeComp = OZCrossTabShape;
 using OZDataSource = IReportDataSource;
 using OZDataSetComp = OZGroupedDataSet;
-using OZDataSourceFinder = z9hZ;
 namespace oz.client.shape.cmd
 {
   class OZCTShapeCmd : OZCOneCmd

@@ -1,6 +1,5 @@
 using System;
 using EBrowserTypes = zyuZ;
-using OZTableComponent = zanZ;
 using OZInteger = OZWPFViewer_Lib.OZInteger;
 using OZTableBodyObject = LabelComponent;
 

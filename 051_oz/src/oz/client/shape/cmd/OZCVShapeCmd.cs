@@ -288,7 +288,7 @@ namespace oz.client.shape.cmd
                             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                             int aTestJSArrInd = 0;
                             ScriptDataSource aTestJSDS = ((OZCBaseComponent)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
-                            aTestDS = z9hZ.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
+                            aTestDS = OZDataSourceFinder.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
                             // Compares references, not contents. Only the exact data source object
                             // that belongs to this shape selects the item index.
                             if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
@@ -344,7 +344,7 @@ namespace oz.client.shape.cmd
                             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                             int aTestJSArrInd = 0;
                             ScriptDataSource aTestJSDS = ((OZCBaseComponent)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
-                            aTestDS = z9hZ.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
+                            aTestDS = OZDataSourceFinder.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aTestODIName, aTestTableName, aTestColName, ref aTestODIType);
                             if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                             {
                                 return ((OZCCompCmd.IsDataSetValueNull_s(key, (OZCBaseComponent)m_pComp, ((OZCBaseComponent)m_pComp).xmjbQ, bIgnoreGrouping, ((OZVectorShape)m_pComp).getDataRowIndex())));
@@ -373,7 +373,7 @@ namespace oz.client.shape.cmd
                 ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow((int)E_JSEvent.E_JSEVT_DATASOURCE);
                 int aTestJSArrInd = 0;
                 ScriptDataSource aTestJSDS = ((OZCBaseComponent)m_pComp).getJScriptDataSource(ref aTestJSArrInd);
-                aTestDS = z9hZ.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aDSKEY, aColName, "", ref aTestODIType);
+                aTestDS = OZDataSourceFinder.getDataSource(((OZCBaseComponent)m_pComp).xmjbQ, aTestJSDS, aTestJSArrInd, (OZCBaseComponent)m_pComp, aDSKEY, aColName, "", ref aTestODIType);
                 if ((aTestDS != null) && ((Object)aTestJSDS == (Object)aTestDS))
                 {
                     return ((OZVectorShape)m_pComp).getDataRowIndex();

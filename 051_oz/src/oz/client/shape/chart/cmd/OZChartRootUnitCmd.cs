@@ -3,7 +3,7 @@ using Block3D_GRAPH = Scene3D;
 using Block3D_GRAPH_2DTYPE = zXjZ;
 using Z3DLabelShape = OZChartLabel;
 using ZBlock_BACKBOARD = OZChartItem;
-using ZChartRootUnitShape = zxkZ;
+using ZChartRootUnitShape = ChartRootUnitShape;
 using ZStringUtil = zyuZ;
 
 namespace oz.client.shape.chart.cmd

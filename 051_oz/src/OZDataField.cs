@@ -1,4 +1,4 @@
-internal class zTgZ
+internal class OZDataField
 {
     public   const    int   xkMQ        = 1;
     public   const    int   xlMQ        = 2;

@@ -1,6 +1,6 @@
 /// <summary>
 /// A map from int to int.
 /// </summary>
-internal class z5uZ : JavaMap<int, int>
+internal class IntIntMap : JavaMap<int, int>
 {
 }

@@ -3,7 +3,7 @@ using oz.client.util;
 using common.io;
 using System;
 
-class zxkZ : zOlZ
+class ChartRootUnitShape : zOlZ
 {
     private bool deleteProp;
 
@@ -33,12 +33,12 @@ class zxkZ : zOlZ
 
     protected ScriptHost xqmbQ;
 
-    public zxkZ(ChartProperty p, OZDefaultChartModel m)
+    public ChartRootUnitShape(ChartProperty p, OZDefaultChartModel m)
         : this(p, m, false)
     {
     }
 
-    public zxkZ(ChartProperty p, OZDefaultChartModel m, bool deleteProperty)
+    public ChartRootUnitShape(ChartProperty p, OZDefaultChartModel m, bool deleteProperty)
     {
         model = m;
         chartProperty = p;
@@ -57,7 +57,7 @@ class zxkZ : zOlZ
     /// <summary>
     /// Copying clones the model but not the drawn shapes; they are rebuilt on the next paint.
     /// </summary>
-    public zxkZ(ChartProperty p, zxkZ comp)
+    public ChartRootUnitShape(ChartProperty p, ChartRootUnitShape comp)
     {
         model = comp.model.Clone();
         deleteProp = true;
@@ -78,7 +78,7 @@ class zxkZ : zOlZ
     /// The stream layout is an int model type, then the model body, then the last mouse X and Y as
     /// floats. This must match writeMe. A type outside 1-5, 11 and 12 leaves model null.
     /// </summary>
-    public zxkZ(ChartProperty p, CJDataInputStream ins, int version)
+    public ChartRootUnitShape(ChartProperty p, CJDataInputStream ins, int version)
     {
         chartProperty = p;
         int modelType = ins.readInt();
@@ -252,7 +252,7 @@ class zxkZ : zOlZ
 
     public zOlZ copyMe(ChartProperty p)
     {
-        return new zxkZ(p, this);
+        return new ChartRootUnitShape(p, this);
     }
 
     public ChartProperty GetChartProperty()

@@ -5,7 +5,7 @@ using System;
 /// field's value as a script value, list the data owners of a band, and turn a script value into
 /// the value a script command returns.
 /// </summary>
-internal class z9hZ
+internal class OZDataSourceFinder
 {
     /// <summary>
     /// Reads field_name of ods at the current row of group gds as a script value of the given SQL
@@ -384,7 +384,7 @@ internal class z9hZ
                 bandLoc.getComponentsByType<OZCBaseComponent>(14, rt);
                 return true;
             case 77:
-                OZReportForm p = ((z9mZ)bandLoc).XLmbq();
+                OZReportForm p = ((OZSubReportBand)bandLoc).XLmbq();
                 if (p != null)
                 {
                     p.getComponentsByType<OZCBaseComponent>(4, rt);

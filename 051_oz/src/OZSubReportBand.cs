@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class z9mZ : OZBand
+	internal class OZSubReportBand : OZBand
 	{
 		// ~Section Constructors ===================================================
 
@@ -20,7 +20,7 @@ using System.Xml.Serialization;
 		//_@CO
 		private  OZReportForm subReport = null;
 
-		public z9mZ(OZContainer p) : base(p)
+		public OZSubReportBand(OZContainer p) : base(p)
 		{
 		}
 
@@ -28,7 +28,7 @@ using System.Xml.Serialization;
 		/// The resolved report is shared with the source, so the clone points at the same report
 		/// object.
 		/// </summary>
-		public z9mZ(z9mZ comp, OZContainer p) : base(comp, p)
+		public OZSubReportBand(OZSubReportBand comp, OZContainer p) : base(comp, p)
 		{	
 			this.masterName = comp.masterName;
 			this.subReportName = comp.subReportName;
@@ -42,7 +42,7 @@ using System.Xml.Serialization;
 
 		public override OZCBaseComponent Clone(OZContainer p)
 		{
-			z9mZ newZdz = new z9mZ(this, p);
+			OZSubReportBand newZdz = new OZSubReportBand(this, p);
 			return newZdz;
 		}
 

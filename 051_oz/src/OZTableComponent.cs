@@ -6,7 +6,7 @@
 /// goes on in the next page area when a row no longer fits, with the header again on every page
 /// when the titles are fixed (FIXTITLE).
 /// </summary>
-internal class zanZ : OZContainer
+internal class OZTableComponent : OZContainer
 {
     private string odiName = "";
     private string dataSourceName = "";
@@ -51,7 +51,7 @@ internal class zanZ : OZContainer
     /// <summary>
     /// A new table has titles, thin solid borders and no fixed rows.
     /// </summary>
-    public zanZ(OZContainer p)
+    public OZTableComponent(OZContainer p)
         : base(p)
     {
         setType(41);
@@ -77,7 +77,7 @@ internal class zanZ : OZContainer
     /// <summary>
     /// Copy constructor: the children are cloned by the base; the bound data set is shared.
     /// </summary>
-    public zanZ(zanZ comp, OZContainer p)
+    public OZTableComponent(OZTableComponent comp, OZContainer p)
         : base(comp, p)
     {
         odiName = comp.odiName;
@@ -115,7 +115,7 @@ internal class zanZ : OZContainer
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        return new zanZ(this, p);
+        return new OZTableComponent(this, p);
     }
 
     //=========================================================================
@@ -331,7 +331,7 @@ internal class zanZ : OZContainer
         if (dataSet == null)
         {
             int v = 0;
-            dataSet = z9hZ.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as OZGroupedDataSet;
+            dataSet = OZDataSourceFinder.getDataSource(xmjbQ, ozds, gds, this, odiName, dataSourceName, "", ref v) as OZGroupedDataSet;
             groupIndex = v < 0 ? 0 : v;
             return;
         }
