@@ -1,4 +1,4 @@
-// The parameter list of a data request is ParameterList (ParameterList); the client classes name it so too.
+// The parameter list of a data request is ParameterList; the client classes name it so too.
 global using ParamList = ParameterList;
 global using CJParameterModelList = ParameterList;
 global using CJParameterSource = ParameterList;

@@ -308,7 +308,7 @@ internal class zUgZ : InputDataSet
     }
 
     /// <summary>
-    /// Same layout per type code as fillDataToStream, but written to a IDataOutput stream; the two must be
+    /// Same layout per type code as fillDataToStream, but written to an IDataOutput stream; the two must be
     /// changed together.
     /// </summary>
     public static void fillDataToDMStream(IDataOutput oStream, int type, String value, bool bForceBase64)

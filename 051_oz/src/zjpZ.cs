@@ -10,7 +10,7 @@ using common.io.file;
 
 /// <summary>
 /// Exports the report's pages to spreadsheet output in one of two forms. The first form is a native
-/// workbook written through a IExcelWriter instance. The second is a single-file web-archive workbook
+/// workbook written through an IExcelWriter instance. The second is a single-file web-archive workbook
 /// assembled from per-sheet HTML parts. Pages are placed on sheets column by column (match mode 2),
 /// one page per sheet row-first (sub mode 1), or one page per sheet column-first. A new file is
 /// started whenever a page reports a split file name.
