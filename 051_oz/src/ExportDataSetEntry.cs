@@ -12,14 +12,14 @@ internal class ExportDataSetEntry {
     private bool notExportableSets;
 
     private oz.cframework.cp.client.OZDataSet ozDataSet;
-    private zHmZ joinDataSet;
+    private JoinDataSetItem joinDataSet;
 
     public bool XM2bq() {
         return notExportableSets;
     }
 
     public ExportDataSetEntry(OZGroupedDataSet scDataSet, bool bNotExportableSets,
-                           oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet) {
+                           oz.cframework.cp.client.OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet) {
         haveDetails = false;
         this.scDataSet = scDataSet;
         // scDataSet must not be null, since it is dereferenced right away.
@@ -72,7 +72,7 @@ internal class ExportDataSetEntry {
         return ozDataSet;
     }
 
-    public zHmZ XI2bq() {
+    public JoinDataSetItem XI2bq() {
         return joinDataSet;
     }
 }

@@ -165,7 +165,7 @@ internal class FormatChangeFontPage : FormatPage
         UIPanel jPanel1 = new UIPanel();
 
         jPanel1.setLayout(null);
-        jPanel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.fontEffect.label")));
+        jPanel1.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.fontEffect.label")));
         jPanel1.setBounds(7, 110, 300, 105);
         this.add(jPanel1);
 
@@ -230,7 +230,7 @@ internal class FormatChangeFontPage : FormatPage
         jPanel1 = new UIPanel();
 
         jPanel1.setLayout(null);
-        jPanel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.fontOption.label")));
+        jPanel1.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.fontOption.label")));
         jPanel1.setBounds(317, 110, 140, 105);
         this.add(jPanel1);
 

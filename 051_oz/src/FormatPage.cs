@@ -32,7 +32,7 @@ internal abstract class FormatPage : UIPanel
 	{
 		xr6Q = new UIPanel();
 		xr6Q.setLayout(null);
-		xr6Q.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.preview"))); //$NON-NLS-1$
+		xr6Q.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("chart.format.change.preview"))); //$NON-NLS-1$
 	}
 
 	public void SetParent(FormatSheet parent)

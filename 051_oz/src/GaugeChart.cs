@@ -107,8 +107,8 @@ internal class GaugeChart : zNjZ
         double lineGap = 4d;
         double sideTop = centerY - (height / 2d + lineGap);
         double sideBottom = centerY + (height / 2d + lineGap);
-        OZList<zplZ> leftScaleLabels = new OZList<zplZ>();
-        OZList<zplZ> rightScaleLabels = new OZList<zplZ>();
+        OZList<ChartLabelLeader> leftScaleLabels = new OZList<ChartLabelLeader>();
+        OZList<ChartLabelLeader> rightScaleLabels = new OZList<ChartLabelLeader>();
         double dirX;
         double dirY;
         zbjZ tick;
@@ -250,14 +250,14 @@ internal class GaugeChart : zNjZ
                             points.Add(new zajZ(centerX - width / 2d - lineGap, centerY + (height / 2d + lineGap) * dirY));
                             label.setLeft(centerX - width / 2d - labelGap - lineGap - label.getWidth());
                             label.setTop(centerY + (height / 2d + lineGap) * dirY - label.getHeight() / 2d);
-                            leftScaleLabels.Add(new zplZ(label, points, null, zyuZ.RGB(0, 0, 0)));
+                            leftScaleLabels.Add(new ChartLabelLeader(label, points, null, zyuZ.RGB(0, 0, 0)));
                         }
                         else
                         {
                             points.Add(new zajZ(centerX + width / 2d + lineGap, centerY + (height / 2d + lineGap) * dirY));
                             label.setLeft(centerX + width / 2d + labelGap + lineGap);
                             label.setTop(centerY + (height / 2d + lineGap) * dirY - label.getHeight() / 2d);
-                            rightScaleLabels.Add(new zplZ(label, points, null, zyuZ.RGB(0, 0, 0)));
+                            rightScaleLabels.Add(new ChartLabelLeader(label, points, null, zyuZ.RGB(0, 0, 0)));
                         }
                     }
                 }
@@ -422,14 +422,14 @@ internal class GaugeChart : zNjZ
                                 points.Add(new zajZ(centerX - width / 2d - lineGap, centerY + (height / 2d + lineGap) * dirY));
                                 label.setLeft(centerX - width / 2d - labelGap - lineGap - label.getWidth());
                                 label.setTop(centerY + (height / 2d + lineGap) * dirY - label.getHeight() / 2d);
-                                leftScaleLabels.Add(new zplZ(label, points, null, zyuZ.RGB(0, 0, 0)));
+                                leftScaleLabels.Add(new ChartLabelLeader(label, points, null, zyuZ.RGB(0, 0, 0)));
                             }
                             else
                             {
                                 points.Add(new zajZ(centerX + width / 2d + lineGap, centerY + (height / 2d + lineGap) * dirY));
                                 label.setLeft(centerX + width / 2d + labelGap + lineGap);
                                 label.setTop(centerY + (height / 2d + lineGap) * dirY - label.getHeight() / 2d);
-                                rightScaleLabels.Add(new zplZ(label, points, null, zyuZ.RGB(0, 0, 0)));
+                                rightScaleLabels.Add(new ChartLabelLeader(label, points, null, zyuZ.RGB(0, 0, 0)));
                             }
                         }
                     }
@@ -468,8 +468,8 @@ internal class GaugeChart : zNjZ
                 }
             }
         }
-        OZList<zplZ> leftValueLabels = new OZList<zplZ>();
-        OZList<zplZ> rightValueLabels = new OZList<zplZ>();
+        OZList<ChartLabelLeader> leftValueLabels = new OZList<ChartLabelLeader>();
+        OZList<ChartLabelLeader> rightValueLabels = new OZList<ChartLabelLeader>();
         bool showTooltip = xlmbQ.XaYq();
         int index = -1;
         int step = 1;
@@ -557,14 +557,14 @@ internal class GaugeChart : zNjZ
                         points.Add(new zajZ(centerX - width / 2d - lineGap, centerY + (height / 2d + lineGap) * dirY));
                         label.setLeft(centerX - width / 2d - labelGap - lineGap - label.getWidth());
                         label.setTop(centerY + (height / 2d + lineGap) * dirY - label.getHeight() / 2d);
-                        leftValueLabels.Add(new zplZ(label, points, needle, lineColor));
+                        leftValueLabels.Add(new ChartLabelLeader(label, points, needle, lineColor));
                     }
                     else
                     {
                         points.Add(new zajZ(centerX + width / 2d + lineGap, centerY + (height / 2d + lineGap) * dirY));
                         label.setLeft(centerX + width / 2d + labelGap + lineGap);
                         label.setTop(centerY + (height / 2d + lineGap) * dirY - label.getHeight() / 2d);
-                        rightValueLabels.Add(new zplZ(label, points, needle, lineColor));
+                        rightValueLabels.Add(new ChartLabelLeader(label, points, needle, lineColor));
                     }
                 }
             }

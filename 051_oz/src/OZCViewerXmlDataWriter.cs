@@ -134,7 +134,7 @@ class OZCViewerXmlDataWriter : IDisposable
                 }
             }
             oz.cframework.cp.client.OZDataSet pOdiSet = null;
-            zHmZ pJoinDataSet = null;
+            JoinDataSetItem pJoinDataSet = null;
             if (odi != null && odi.getType() == 2)
             {
                 OZList<oz.cframework.cp.client.OZServiceDataInfo> alOdi = odi.xFMbQ;
@@ -170,9 +170,9 @@ class OZCViewerXmlDataWriter : IDisposable
                 {
                     string ods = m_template.xVVbQ.xbNbQ.GetAt(ii);
                     object o = m_template.xVVbQ.xDMbQ.@get(ods);
-                    if (o != null && o is zHmZ)
+                    if (o != null && o is JoinDataSetItem)
                     {
-                        pJoinDataSet = (zHmZ)o;
+                        pJoinDataSet = (JoinDataSetItem)o;
                     }
                 }
             }
@@ -230,7 +230,7 @@ class OZCViewerXmlDataWriter : IDisposable
             wp.setGroupPosition(0, 0);
             OZGroupedDataSet hcSet = wp.Xf1q();
             oz.cframework.cp.client.OZDataSet odiSet = wp.XK2bq();
-            zHmZ joinSet = wp.XI2bq();
+            JoinDataSetItem joinSet = wp.XI2bq();
             // A set with no rows still gets its description and an empty DATASET element.
             if (hcSet.nextRow(0))
             {
@@ -289,7 +289,7 @@ class OZCViewerXmlDataWriter : IDisposable
             {
                 ExportDataSetEntry childWrap = childList.ElementAt(ix);
                 oz.cframework.cp.client.OZDataSet odiSet = childWrap.XK2bq();
-                zHmZ joinSet = childWrap.XI2bq();
+                JoinDataSetItem joinSet = childWrap.XI2bq();
                 if (!childWrap.XM2bq())
                 {
                     childWrap.setGroupPosition(cumval, hcomval);
@@ -389,7 +389,7 @@ class OZCViewerXmlDataWriter : IDisposable
     /// Writes the field list of a set once; a second call with the same name and master finds the
     /// header already present and returns.
     /// </summary>
-    private void writeHeader(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeHeader(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet)
     {
         string strTmpStr, strTmp;
         int fieldCnt = hcSet.getFieldCount();
@@ -487,7 +487,7 @@ class OZCViewerXmlDataWriter : IDisposable
         }
         m_infoXml.Append("</FIELDINFO></DATASETINFO>");
     }
-    private void writeASet(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeASet(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet)
     {
         writeHeader(hcSet, ozDataSet, pJoinDataSet);
         int cnt = hcSet.getRowCount(0);

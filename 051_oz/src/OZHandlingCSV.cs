@@ -165,7 +165,7 @@ class OZHandlingCSV : IDisposable
                     }
                 }
                 OZDataSet @set = null;
-                zHmZ joinSet = null;
+                JoinDataSetItem joinSet = null;
                 if (odi != null && odi.getType() == 2)
                 {
 
@@ -200,9 +200,9 @@ class OZHandlingCSV : IDisposable
                         {
                             string name = m_pTemplate.xVVbQ.xbNbQ.GetAt(idx);
                             DataSetItem dbc = m_pTemplate.xVVbQ.xDMbQ.get(name);
-                            if (dbc != null && dbc is zHmZ)
+                            if (dbc != null && dbc is JoinDataSetItem)
                             {
-                                joinSet = (zHmZ)dbc;
+                                joinSet = (JoinDataSetItem)dbc;
                             }
                         }
                     }
@@ -263,7 +263,7 @@ class OZHandlingCSV : IDisposable
             wrapper.setGroupPosition(0, 0);
             OZGroupedDataSet hcSet = wrapper.Xf1q();
             OZDataSet ds = wrapper.XK2bq();
-            zHmZ pJoinSet = wrapper.XI2bq();
+            JoinDataSetItem pJoinSet = wrapper.XI2bq();
             // Only sets that have a first row and are not flagged as not exportable are written.
             if (hcSet.nextRow(0) && !wrapper.XM2bq())
             {
@@ -310,7 +310,7 @@ class OZHandlingCSV : IDisposable
             {
                 ExportDataSetEntry pNWrapper = pList.ElementAt(i);
                 OZDataSet ds = pNWrapper.XK2bq();
-                zHmZ pJoinSet2 = pNWrapper.XI2bq();
+                JoinDataSetItem pJoinSet2 = pNWrapper.XI2bq();
                 if (!pNWrapper.XM2bq())
                 {
                     pNWrapper.setGroupPosition(iMasterCurRow, iHcMasterCurRow);
@@ -476,7 +476,7 @@ class OZHandlingCSV : IDisposable
     /// HashCommon의 필드이름을 받아 csv로 출력한다.
     /// </summary>
     /// <param name="hcSet">필드를 출력할 HashCommon</param>
-    private void writeHeader(OZGroupedDataSet hcSet, OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeHeader(OZGroupedDataSet hcSet, OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet)
     {
         m_strBuffer = new StringBuilder();
         this.m_bFirstHeader = true;
@@ -629,7 +629,7 @@ class OZHandlingCSV : IDisposable
     /// HashCommon을 받아 출력한다
     /// </summary>
     /// <param name="set">출력할 HashCommon</param>
-    private void writeASet(OZGroupedDataSet set, OZDataSet ozDataSet, zHmZ pJoinDataSet)
+    private void writeASet(OZGroupedDataSet set, OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet)
     {
         writeHeader(set, ozDataSet, pJoinDataSet);
         // Writes the header once, then every row, advancing the cursor after each.

@@ -929,8 +929,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                     continue;
 
                 DataSetItem fmzEntry = (DataSetItem) xVVbQ.xDMbQ.get(dsName);
-                if (fmzEntry is zHmZ) {
-                    zHmZ fmzEntryPL = (zHmZ)fmzEntry;
+                if (fmzEntry is JoinDataSetItem) {
+                    JoinDataSetItem fmzEntryPL = (JoinDataSetItem)fmzEntry;
                     OZGroupedDataSet fActiveDataSource = getDataSourceByName(fmzEntryPL.Xgabq(), fmzEntryPL.Xfabq());
 
                     if (fActiveDataSource == null) {
@@ -1157,8 +1157,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         if (odiName.Equals("ExtendedData"))
         {
             DataSetItem fmzEntry = (DataSetItem) xVVbQ.xDMbQ.get(dsName);
-            if (fmzEntry != null && fmzEntry is zHmZ) {
-                return getMasterSetName(((zHmZ)fmzEntry).Xgabq(), ((zHmZ)fmzEntry).Xfabq());
+            if (fmzEntry != null && fmzEntry is JoinDataSetItem) {
+                return getMasterSetName(((JoinDataSetItem)fmzEntry).Xgabq(), ((JoinDataSetItem)fmzEntry).Xfabq());
             }
             return "";
         } else {

@@ -208,10 +208,10 @@ internal class OZViewerDesignEventHandler : zLiZ
 					if (type == 52)
 					{
 						zUmZ uicomp = (zUmZ)comp;
-						if (((zViZ)wcomp).XlCq() != null && ((OZInputRadioButton)uicomp).IsCorrectGroup(name, page))
+						if (((InputControlTracker)wcomp).XlCq() != null && ((OZInputRadioButton)uicomp).IsCorrectGroup(name, page))
 						{
-							((OZRadioButton)((zViZ)wcomp).XlCq()).setSelected(((OZInputRadioButton)uicomp).Xx6q());
-							((OZRadioButton)((zViZ)wcomp).XlCq()).repaint();
+							((OZRadioButton)((InputControlTracker)wcomp).XlCq()).setSelected(((OZInputRadioButton)uicomp).Xx6q());
+							((OZRadioButton)((InputControlTracker)wcomp).XlCq()).repaint();
 						}
 					}
 				}
@@ -2398,7 +2398,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 	}
 
-	private void UpdateTooltipText(string str_tip, zViZ comp)
+	private void UpdateTooltipText(string str_tip, InputControlTracker comp)
 	{
 		comp.UpdateUIToolTipText(str_tip);
 	}
@@ -4073,9 +4073,9 @@ internal class OZViewerDesignEventHandler : zLiZ
 				OZCBaseComponent ref_comp = (OZCBaseComponent)pComp.X4Bq();
 				if (InputComponentTypes.isOneICType(ref_comp.getType()))
 				{
-					if (((zViZ)pComp).XlCq() != null)
+					if (((InputControlTracker)pComp).XlCq() != null)
 					{
-						((zViZ)pComp).ReposControl(offset, scale);
+						((InputControlTracker)pComp).ReposControl(offset, scale);
 					}
 				}
 
@@ -4136,25 +4136,25 @@ internal class OZViewerDesignEventHandler : zLiZ
 			rect.xDibQ = (int) zyuZ._round((comp.getWidth() + comp.getLeft()) * scale);
 			rect.xFibQ = (int) zyuZ._round((comp.getHeight() + comp.getTop()) * scale);
 			rect.OffsetRect(new IntPoint((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
-			uicomp = new zViZ(page, comp);
+			uicomp = new InputControlTracker(page, comp);
 			wCompVector.add(uicomp);
 			rt = wCompVector.TryHighlight(wCompVector.size() - 1, uicomp, comp.xmjbQ.Xtlbq());
 			if (bInputStopState == false)
 			{
-				((zViZ)uicomp).Create(rect, this.reportView);
-				((zViZ)uicomp).SetFont(scale);
+				((InputControlTracker)uicomp).Create(rect, this.reportView);
+				((InputControlTracker)uicomp).SetFont(scale);
 				try
 				{
 					string mTip = comp.getTooltip(0, 0);
-					this.UpdateTooltipText(mTip, (zViZ)uicomp);
+					this.UpdateTooltipText(mTip, (InputControlTracker)uicomp);
 				}
 				catch (System.Exception e)
 				{
 					ViewerException.printStackTrace_Debug(e);
 				}
-				if (((zViZ)uicomp).XlCq() != null)
+				if (((InputControlTracker)uicomp).XlCq() != null)
 				{
-					((zViZ)uicomp).ReposControl(offset, scale);
+					((InputControlTracker)uicomp).ReposControl(offset, scale);
 				}
 			}
 			break;
@@ -4566,7 +4566,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 					if (InputComponentTypes.getDynamicTypeIC(this.currentComp.X4Bq().getType()) == 8)
 					{
-						((zViZ)this.currentComp).XmCq();
+						((InputControlTracker)this.currentComp).XmCq();
 					}
 				}
 			}, null);
@@ -5097,21 +5097,21 @@ internal class OZViewerDesignEventHandler : zLiZ
 					if (unchecked((object)tempComp) != unchecked((object)pComp))
 					{
 						// get last IC component except current IC
-						if (InputComponentTypes.isOneICType(tempComp.getType()) && ((zViZ)uiComp).XlCq() != null)
+						if (InputComponentTypes.isOneICType(tempComp.getType()) && ((InputControlTracker)uiComp).XlCq() != null)
 						{
-							lastIC = ((zViZ)uiComp).XlCq();
+							lastIC = ((InputControlTracker)uiComp).XlCq();
 						}
 						continue;
 					}
 					if ((type & 4080) != 0)
 					{
-						tempComp = ((zViZ)uiComp).X4Bq();
+						tempComp = ((InputControlTracker)uiComp).X4Bq();
 						bool bVisible = tempComp.IsMultiScreenVisible(tempComp.xmjbQ.Xwlbq());
 						if (bVisible == false)
 						{
-							((zViZ)uiComp).XhCq();
+							((InputControlTracker)uiComp).XhCq();
 						}
-						else if (((zViZ)uiComp).XlCq() == null)
+						else if (((InputControlTracker)uiComp).XlCq() == null)
 						{
 							if (bVisible && !bInputStopState)
 							{
@@ -5123,32 +5123,32 @@ internal class OZViewerDesignEventHandler : zLiZ
 								rect.xDibQ = (int) zyuZ._round((tempComp.getWidth() + tempComp.getLeft()) * scale);
 								rect.xFibQ = (int) zyuZ._round((tempComp.getHeight() + tempComp.getTop()) * scale);
 								rect.OffsetRect(new IntPoint((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
-								((zViZ)uiComp).Create(rect, this.reportView);
-								if (((zViZ)uiComp).XlCq() != null)
+								((InputControlTracker)uiComp).Create(rect, this.reportView);
+								if (((InputControlTracker)uiComp).XlCq() != null)
 								{
 									if (lastIC != null)
 									{
-										this.reportView.thisPanel.setComponentZOrder(((zViZ)uiComp).XlCq(), this.reportView.thisPanel.getComponentZOrder(lastIC) + 1);
+										this.reportView.thisPanel.setComponentZOrder(((InputControlTracker)uiComp).XlCq(), this.reportView.thisPanel.getComponentZOrder(lastIC) + 1);
 									}
 									else
 									{
-										this.reportView.thisPanel.setComponentZOrder(((zViZ)uiComp).XlCq(), 0);
+										this.reportView.thisPanel.setComponentZOrder(((InputControlTracker)uiComp).XlCq(), 0);
 									}
 								}
-								((zViZ)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
+								((InputControlTracker)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
 							}
 						}
-						((zViZ)uiComp).XmCq();
+						((InputControlTracker)uiComp).XmCq();
 					}
 					if ((type & 15) != 0)
 					{
 						type |= 50331648;
-						((zViZ)uiComp).XoCq();
+						((InputControlTracker)uiComp).XoCq();
 					}
 					if ((type & 61440) != 0)
 					{
 						type |= 16777216;
-						((zViZ)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
+						((InputControlTracker)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
 					}
 					bool bChanged = false;
 					if ((type & 16777216) != 0)
@@ -5378,7 +5378,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 				if (InputComponentTypes.isOneICType(comp.getType()))
 				{
 					bool bNew = comp.xmjbQ.Xtlbq();
-					((zViZ)ui).UpdateInputEnable(bNew && comp.IsMultiScreenEnable(bInput));
+					((InputControlTracker)ui).UpdateInputEnable(bNew && comp.IsMultiScreenEnable(bInput));
 
 					if (pMyPgCompVector.TryHighlight(j, ui, bNew))
 					{
@@ -5434,7 +5434,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 							if (isRightMode)
 							{
 								bool bVisible = tempComp.IsMultiScreenVisible(tempComp.xmjbQ.Xwlbq());
-								if (((zViZ)uiComp).XlCq() == null)
+								if (((InputControlTracker)uiComp).XlCq() == null)
 								{
 									if (bVisible)
 									{
@@ -5446,16 +5446,16 @@ internal class OZViewerDesignEventHandler : zLiZ
 										rect.xDibQ = (int) zyuZ._round((tempComp.getWidth() + tempComp.getLeft()) * scale);
 										rect.xFibQ = (int) zyuZ._round((tempComp.getHeight() + tempComp.getTop()) * scale);
 										rect.OffsetRect(new IntPoint((int) zyuZ._round(offset.xT3Q * scale), (int) zyuZ._round(offset.xU3Q * scale)));
-										((zViZ)uiComp).Create(rect, this.reportView);
+										((InputControlTracker)uiComp).Create(rect, this.reportView);
 
-										((zViZ)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
-										((zViZ)uiComp).XmCq();
+										((InputControlTracker)uiComp).ReposControl(this.reportView.getOffset(uiComp.X5Bq()), this.reportView.getScale(uiComp.X5Bq()));
+										((InputControlTracker)uiComp).XmCq();
 									}
 								}
 							}
 							else
 							{
-								((zViZ)uiComp).XhCq();
+								((InputControlTracker)uiComp).XhCq();
 							}
 						}
 						break;
@@ -5481,7 +5481,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 						switch (pCompTemp.getType())
 						{
 							case 54:
-								return (((zViZ)ui).GetTextSelection(type));
+								return (((InputControlTracker)ui).GetTextSelection(type));
 							default:
 								return (-1);
 						} // switch
@@ -5509,7 +5509,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 						switch (pCompTemp.getType())
 						{
 							case 54:
-								((zViZ)ui).SetTextSelection(start, len);
+								((InputControlTracker)ui).SetTextSelection(start, len);
 								return;
 						} // switch
 						return;

@@ -241,10 +241,10 @@ internal class PieChartPainter : OZChart_basic {
 		rect.xFibQ -= brimSize;
 
 		int res;
-		OZList<zplZ> vLeft = new OZList<zplZ> ();
-		OZList<zplZ> vRight = new OZList<zplZ> ();
-		OZList<zplZ> vLeft_Second = new OZList<zplZ> ();
-		OZList<zplZ> vRight_Second = new OZList<zplZ> ();
+		OZList<ChartLabelLeader> vLeft = new OZList<ChartLabelLeader> ();
+		OZList<ChartLabelLeader> vRight = new OZList<ChartLabelLeader> ();
+		OZList<ChartLabelLeader> vLeft_Second = new OZList<ChartLabelLeader> ();
+		OZList<ChartLabelLeader> vRight_Second = new OZList<ChartLabelLeader> ();
 		// tHeight is the height of the full ellipse. When only part of it shows, ratio < 1 makes
 		// it taller than the frame, and offset moves the centre so the visible part fills the
 		// frame.
@@ -632,13 +632,13 @@ internal class PieChartPainter : OZChart_basic {
 							CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295)));
 						label.setLeft (CJ_XPOS - frame.XaEq () / 2 - dx - dy - label.getWidth ());
 						label.setTop (CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295) - label.getHeight () / 2);
-						vLeft.push (new zplZ (label, arrPoly, tcomp, labelColor));
+						vLeft.push (new ChartLabelLeader (label, arrPoly, tcomp, labelColor));
 					} else {
 						arrPoly.push (new zajZ (CJ_XPOS + frame.XaEq () / 2 + dy, 
 							CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295)));
 						label.setLeft (CJ_XPOS + frame.XaEq () / 2 + dx + dy);
 						label.setTop (CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295) - label.getHeight () / 2);
-						vRight.push (new zplZ (label, arrPoly, tcomp, labelColor));
+						vRight.push (new ChartLabelLeader (label, arrPoly, tcomp, labelColor));
 					}
 				}
 			}
@@ -751,13 +751,13 @@ internal class PieChartPainter : OZChart_basic {
 							CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295)));
 				  		label.setLeft (CJ_XPOS - frame.XaEq () / 2 - dx - dy - label.getWidth ());
 				  		label.setTop (CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295) - label.getHeight () / 2);
-						vLeft_Second.push (new zplZ (label, arrPoly, tcomp, labelColor));
+						vLeft_Second.push (new ChartLabelLeader (label, arrPoly, tcomp, labelColor));
 					} else {
 						arrPoly.push (new zajZ (CJ_XPOS + frame.XaEq () / 2 + dy, 
 							CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295)));
 				  		label.setLeft (CJ_XPOS + frame.XaEq () / 2 + dx + dy);
 				  		label.setTop (CJ_YPOS + -(tHeight / 2 + dy) * Math.Sin (CJ_ANGLE2 * 0.017453292519943295) - label.getHeight () / 2);
-						vRight_Second.push (new zplZ (label, arrPoly, tcomp, labelColor));
+						vRight_Second.push (new ChartLabelLeader (label, arrPoly, tcomp, labelColor));
 					}
 				}
 				xrmbQ.xkpbQ.Add(label);
@@ -1052,7 +1052,7 @@ internal class PieChartPainter : OZChart_basic {
 		offsetRef = -offsetRef / ratioRef;
 	}
 
-	protected void sortComps (OZList<zplZ> v) {
+	protected void sortComps (OZList<ChartLabelLeader> v) {
 		sortComps (v, 0, -1);
 	}
 	
@@ -1060,13 +1060,13 @@ internal class PieChartPainter : OZChart_basic {
 	/// Insertion sort by label top. Passing 0 and -1 means the whole list. Among equal tops, a
 	/// later item goes before an earlier one.
 	/// </summary>
-	protected void sortComps (OZList<zplZ>  v, int left, int right) {
+	protected void sortComps (OZList<ChartLabelLeader>  v, int left, int right) {
 		if (v == null) return;
 		if (left == 0 && right == -1) right = v.length () - 1;
 
 		int CJ_COUNTA;
 		for (int CJ_COUNTB = left + 1; CJ_COUNTB <= right; CJ_COUNTB++) {
-			zplZ vTmp = v.@get (CJ_COUNTB);
+			ChartLabelLeader vTmp = v.@get (CJ_COUNTB);
 			double nTop = vTmp.xA8Q.getTop ();
 			for (CJ_COUNTA = CJ_COUNTB; CJ_COUNTA > left && v.@get (CJ_COUNTA - 1).xA8Q.getTop () >= nTop; CJ_COUNTA--)
 				;
@@ -1081,12 +1081,12 @@ internal class PieChartPainter : OZChart_basic {
 	/// Separates the labels on one side vertically, then completes each leader line with a fourth
 	/// point at the label's inner middle. Every entry must already have exactly three points.
 	/// </summary>
-	protected void ProcessSideLabel (OZList<zplZ>  arr, double nMinBound, double nMaxBound, bool bIsLeft) {
+	protected void ProcessSideLabel (OZList<ChartLabelLeader>  arr, double nMinBound, double nMaxBound, bool bIsLeft) {
 		int nSize = arr.length ();
 	
 		// Only called with a non-empty list. A single label needs no separating.
 		if (nSize < 2) {
-			zplZ ss = arr.GetAt (0);
+			ChartLabelLeader ss = arr.GetAt (0);
 			if (bIsLeft) ss.xvrbQ.push (new zajZ (ss.xA8Q.getLeft () + ss.xA8Q.getWidth (), 
 				ss.xA8Q.getTop () + ss.xA8Q.getHeight() / 2));
 			else ss.xvrbQ.push (new zajZ (ss.xA8Q.getLeft (), ss.xA8Q.getTop () + ss.xA8Q.getHeight() / 2));
@@ -1131,7 +1131,7 @@ internal class PieChartPainter : OZChart_basic {
 		}
 
 		for (int re = 0; re < nSize; re++) {
-			zplZ ss = arr.GetAt (re);
+			ChartLabelLeader ss = arr.GetAt (re);
 			if (bIsLeft) ss.xvrbQ.Add (new zajZ (ss.xA8Q.getLeft () + ss.xA8Q.getWidth (), ss.xA8Q.getTop () + ss.xA8Q.getHeight () / 2));
 			else ss.xvrbQ.Add (new zajZ (ss.xA8Q.getLeft (), ss.xA8Q.getTop () + ss.xA8Q.getHeight () / 2));
 			zajZ[] apt = new zajZ[4];
@@ -1183,7 +1183,7 @@ internal class PieChartPainter : OZChart_basic {
 	}
 
 
-	private void my_loop (OZList<zplZ> arr, int nIndex, int nIndex_top, int nIndex_bottom, double nMinBound, 
+	private void my_loop (OZList<ChartLabelLeader> arr, int nIndex, int nIndex_top, int nIndex_bottom, double nMinBound, 
 		double nMaxBound) {
 		
 		OZChartLabel nComp = arr.GetAt (nIndex).xA8Q;
@@ -1228,7 +1228,7 @@ internal class PieChartPainter : OZChart_basic {
 	/// too small. The first label stops at nMinBound. It returns how far it really moved. The
 	/// request passed to the next label is cut to whole units.
 	/// </summary>
-	private double my_pushToTop (OZList<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
+	private double my_pushToTop (OZList<ChartLabelLeader> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
 		OZChartLabel nComp = arr.GetAt (nIndex).xA8Q;
 		if (nIndex == 0) {
 			nNeedSize = zyuZ.__min (nComp.getTop () - nMinBound, nNeedSize);
@@ -1253,7 +1253,7 @@ internal class PieChartPainter : OZChart_basic {
 	/// <summary>
 	/// Mirror of my_pushToTop going downward. The last label stops at nMaxBound.
 	/// </summary>
-	private double my_pushToBottom (OZList<zplZ> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
+	private double my_pushToBottom (OZList<ChartLabelLeader> arr, int nIndex, double nNeedSize, double nMinBound, double nMaxBound) {
 		OZChartLabel nComp = arr.GetAt (nIndex).xA8Q;
 		if (nIndex == arr.length () - 1) {
 			nNeedSize = zyuZ.__min (nMaxBound - nComp.getTop () - nComp.getHeight (), nNeedSize);

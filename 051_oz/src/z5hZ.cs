@@ -15,7 +15,7 @@ using System.Linq;
         private OZGroupedDataSet rightSet;
         private OZList<IntPoint> joinRows;
         private OZList<OZList<IntPoint>> joinRowsByGroup;
-        private zHmZ joinMeta;
+        private JoinDataSetItem joinMeta;
         /* per output field :
          * first  > 0 : index of the left DataSet field + 1
          * first  < 0 : -(index of the right DataSet field + 1)
@@ -40,7 +40,7 @@ using System.Linq;
         public JavaMap<long, double> x94Q;
         public JavaMap<long, decimal?> xa5Q;
 
-        public z5hZ(OZReportTemplate pReportTemplate, zHmZ meta, OZGroupedDataSet pLeftSet, OZGroupedDataSet pRightSet, string odi, string dataSet, int gds_cnt)
+        public z5hZ(OZReportTemplate pReportTemplate, JoinDataSetItem meta, OZGroupedDataSet pLeftSet, OZGroupedDataSet pRightSet, string odi, string dataSet, int gds_cnt)
             : base(pReportTemplate, odi, dataSet, gds_cnt)
         {
             concurrentJoin = null;

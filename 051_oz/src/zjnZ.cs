@@ -105,10 +105,10 @@ internal class zjnZ:PathConsumer
 		} else {
 			// The previous stroke must be drawn before these buffers are replaced.
 			flushStroke();
-			m_px = new zZuZ();
-			m_py = new zZuZ();
-			m_cx = new zZuZ();
-			m_cy = new zZuZ();
+			m_px = new FloatList();
+			m_py = new FloatList();
+			m_cx = new FloatList();
+			m_cy = new FloatList();
 			m_px.Add(m_tx + x * m_sx);
 			m_py.Add(m_ty + y * m_sy);
 			m_cx.Add(m_tx + x * m_sx);
@@ -240,7 +240,7 @@ internal class zjnZ:PathConsumer
 				if(m_mode > 0 && m_mode < 16) {
 					//record pressure
 					checkBrush(true);
-					zZuZ thick_ = new zZuZ();
+					FloatList thick_ = new FloatList();
 					if((m_mode & 15) == 1) {
 						calcThickWithPressure(m_width,thick_,m_pressures);
 					} else {
@@ -296,13 +296,13 @@ internal class zjnZ:PathConsumer
 				} else if(m_mode > 0 && m_mode > 16) {
 					//not record pressure but have multi-track
 					checkBrush(true);
-					zZuZ thick_ = new zZuZ();
+					FloatList thick_ = new FloatList();
 					if((m_mode & 15) == 1) {
 						calcThickWithPressure(m_width,thick_,m_pressures);
 					} else {
 						calcThickWithTime(m_width,thick_,m_px,m_py,m_times);
 					}
-					zZuZ p = new zZuZ();
+					FloatList p = new FloatList();
 					--pt;
 					if(m_dc != null && m_dc is OZCanvasDC) {
 						testPath2((float) ((OZCanvasDC)m_dc).get_dc_scale(),pt,m_px,m_py,m_cx,m_cy,thick_,p);
@@ -504,7 +504,7 @@ internal class zjnZ:PathConsumer
 		}
 	}
 	//##########################################################################
-	public static void calcThickWithPressure(float thick,zZuZ thick_,IntArray pressure_)
+	public static void calcThickWithPressure(float thick,FloatList thick_,IntArray pressure_)
 	{
 		for(int len = pressure_.GetCount(),i = 0;i < len;++i) {
 			float ight = pressure_.GetAt(i);
@@ -520,7 +520,7 @@ internal class zjnZ:PathConsumer
 		}
 	}
 	//##########################################################################
-	public static void calcThickWithTime(float thick,zZuZ thick_,zZuZ sx_,zZuZ sy_,OZList<long> time_)
+	public static void calcThickWithTime(float thick,FloatList thick_,FloatList sx_,FloatList sy_,OZList<long> time_)
 	{
 		int nLen = sx_.GetCount();
 		// A single point gets the neutral half-width.
@@ -592,11 +592,11 @@ internal class zjnZ:PathConsumer
 		}
 	}
 	//##########################################################################
-	public static void testPath(int nLen,zZuZ sx_,
-		zZuZ sy_,
-		zZuZ cx_,
-		zZuZ cy_,
-		zZuZ thick_,
+	public static void testPath(int nLen,FloatList sx_,
+		FloatList sy_,
+		FloatList cx_,
+		FloatList cy_,
+		FloatList thick_,
 		float[] cpx_,
 		float[] cpy_,
 		float[] qx_,
@@ -734,12 +734,12 @@ internal class zjnZ:PathConsumer
 		}
 	}
 	//##########################################################################
-	public static void testPath2(float scale,int nLen,zZuZ sx_,
-		zZuZ sy_,
-		zZuZ cx_,
-		zZuZ cy_,
-		zZuZ thick_,
-		zZuZ p)
+	public static void testPath2(float scale,int nLen,FloatList sx_,
+		FloatList sy_,
+		FloatList cx_,
+		FloatList cy_,
+		FloatList thick_,
+		FloatList p)
 	{
 		double r;
 		float thick1, thick2;
@@ -888,10 +888,10 @@ internal class zjnZ:PathConsumer
 	private float m_lastX;
 	private float m_lastY;
 	private int m_drawState;
-	private zZuZ m_px;
-	private zZuZ m_py;
-	private zZuZ m_cx;
-	private zZuZ m_cy;
+	private FloatList m_px;
+	private FloatList m_py;
+	private FloatList m_cx;
+	private FloatList m_cy;
 	private OZList<long> m_times;
 	private IntArray m_pressures;
 	private LinePen m_pen;

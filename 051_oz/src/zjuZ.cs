@@ -141,7 +141,7 @@ class zjuZ : System.IDisposable {
 						}
 					}
 					oz.cframework.cp.client.OZDataSet dataSet = null;
-					zHmZ pJoinDataSet = null;
+					JoinDataSetItem pJoinDataSet = null;
 					if(odi != null && odi.getType() == 2) {
 						OZList<oz.cframework.cp.client.OZServiceDataInfo> arrServiceDataInfo = odi.xFMbQ;
 						for(int ii = 0; ii < arrServiceDataInfo.size(); ii++) {
@@ -164,8 +164,8 @@ class zjuZ : System.IDisposable {
 					} else if(template.xVVbQ != null && i < template.xVVbQ.xbNbQ.GetCount()) {
 						String names = template.xVVbQ.xbNbQ.GetAt(i);
 						DataSetItem hm = template.xVVbQ.xDMbQ.@get(names);
-						if(hm != null && hm is zHmZ) {
-							pJoinDataSet = (zHmZ) hm;
+						if(hm != null && hm is JoinDataSetItem) {
+							pJoinDataSet = (JoinDataSetItem) hm;
 						}
 					}
 					prepHcSet = dsList.@get(dataSetNames.GetAt(i));
@@ -222,7 +222,7 @@ class zjuZ : System.IDisposable {
 			if(bAdd && !master.XM2bq()) {
 				if(!master.XH2bq()) {
 					oz.cframework.cp.client.OZDataSet dataSet = master.XK2bq();
-					zHmZ pJoinDataSet = master.XI2bq();
+					JoinDataSetItem pJoinDataSet = master.XI2bq();
 					depth = 0;
 					writeASet(set, dataSet, pJoinDataSet);
 				} else {
@@ -232,7 +232,7 @@ class zjuZ : System.IDisposable {
 					for(int i = 0; i < rowCnt; i++) {
 						depth = 0;
 						oz.cframework.cp.client.OZDataSet dataSet = master.XK2bq();
-						zHmZ pJoinDataSet = master.XI2bq();
+						JoinDataSetItem pJoinDataSet = master.XI2bq();
 						writeHeader(set, dataSet, pJoinDataSet);
 						writeFields(set);
 						// Recurses before advancing the master cursor, so the detail position is
@@ -264,7 +264,7 @@ class zjuZ : System.IDisposable {
 					OZGroupedDataSet set = child.Xf1q();
 					if(set.nextRow(0)) {
 						oz.cframework.cp.client.OZDataSet dataSet = child.XK2bq();
-						zHmZ pJoinDataSet = child.XI2bq();
+						JoinDataSetItem pJoinDataSet = child.XI2bq();
 						if(child.XH2bq()) {
 							int setCount = set.getRowCount(0);
 							for(int i = 0; i < setCount; i++) {
@@ -370,7 +370,7 @@ class zjuZ : System.IDisposable {
 		hasWrittenData = true;
 	}
 
-	private void writeHeader(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet)
+	private void writeHeader(OZGroupedDataSet hcSet, oz.cframework.cp.client.OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet)
 	{
 		string strFieldName, strDescription;
 
@@ -461,7 +461,7 @@ class zjuZ : System.IDisposable {
 		}
 	}
 
-	private void writeASet(OZGroupedDataSet set, oz.cframework.cp.client.OZDataSet ozDataSet, zHmZ pJoinDataSet) {
+	private void writeASet(OZGroupedDataSet set, oz.cframework.cp.client.OZDataSet ozDataSet, JoinDataSetItem pJoinDataSet) {
 		writeHeader(set, ozDataSet, pJoinDataSet);
 		int rowCount = set.getRowCount(0);
 		for(int j=0; j<rowCount; j++)

@@ -66,7 +66,7 @@ internal class zmiZ : FormatPage
 			
 			xy6Q = new UIPanel();
 			xy6Q.setLayout(null);
-			xy6Q.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), CStringResource.GetStringResource("3186")));
+			xy6Q.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), CStringResource.GetStringResource("3186")));
 			xy6Q.setBounds(30, 70, 250, 80);
 			add(xy6Q);
 			

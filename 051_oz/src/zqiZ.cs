@@ -121,7 +121,7 @@ internal class zqiZ : FormatPage
     setLayout( null );
     UIPanel panel = new UIPanel();
     panel.setLayout( null );
-    panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label1" ) ) );
+    panel.setBorder( BorderFactory.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label1" ) ) );
     panel.setBounds( 7.0, 5.0, 190.0, 70.0 );
     @add( ( UIComponent )panel );
     UILabel label = new UILabel();
@@ -188,7 +188,7 @@ internal class zqiZ : FormatPage
     panel.@add( ( UIComponent )this.vAlignJustifyButton );
     panel = new UIPanel();
     panel.setLayout( null );
-    panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), "" ) );
+    panel.setBorder( BorderFactory.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), "" ) );
     panel.setBounds( 202.0, 5.0, 260.0, 70.0 );
     @add( ( UIComponent )panel );
     label = new UILabel();
@@ -209,7 +209,7 @@ internal class zqiZ : FormatPage
     panel.@add( ( UIComponent )this.textIndentSpinner );
     panel = new UIPanel();
     panel.setLayout( null );
-    panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label5" ) ) );
+    panel.setBorder( BorderFactory.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label5" ) ) );
     panel.setBounds( 7.0, 80.0, 190.0, 165.0 );
     @add( ( UIComponent )panel );
     buttonGroup = new ButtonGroup();
@@ -263,7 +263,7 @@ internal class zqiZ : FormatPage
     panel.@add( ( UIComponent )this.hStretchOffButton );
     panel = new UIPanel();
     panel.setLayout( null );
-    panel.setBorder( zrBZ.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label6" ) ) );
+    panel.setBorder( BorderFactory.createTitledBorder( oz.viewer.ui.item.OZUIConst.edgeBorder(), oz.viewer.ui.item.OZUIConst.getResource( "para.attr.dlg.label6" ) ) );
     panel.setBounds( 202.0, 80.0, 260.0, 165.0 );
     @add( ( UIComponent )panel );
     label = new UILabel();

@@ -5,8 +5,8 @@ using System.Collections;
 class ztsZ : IDisposable {
 	protected const int ImageExtCount = 8;
 	protected OZList<zrsZ> compRanges;
-	protected zZuZ posX;
-	protected zZuZ posY;
+	protected FloatList posX;
+	protected FloatList posY;
 	protected OZList<zepZ> cells;
 	protected OZList<zfpZ> removedCells;
 	protected oz.viewer.opt.OZCViewerOptMht mhtOption;
@@ -190,8 +190,8 @@ class ztsZ : IDisposable {
 			posY = null;
 
 		}
-		posX = new zZuZ();
-		posY = new zZuZ();
+		posX = new FloatList();
+		posY = new FloatList();
 		int pos1 = -1;
 		float prev_pos = -10000;
 		System.Collections.Generic.IEnumerator<float> enum0 = Y.Keys.GetEnumerator();

@@ -357,7 +357,7 @@ namespace oz.viewer.frame
 		/// </summary>
 		public void SetOutBorderStyle( Boolean useOutBorder) {
 			if(!useOutBorder) {
-                System.Windows.Controls.Border nullborder = zrBZ.XJscq();
+                System.Windows.Controls.Border nullborder = BorderFactory.XJscq();
                 this.thisPanel.setBorder( nullborder );
                 ((UIComponent) this.m_wndContainer).setBorder( nullborder );
                 this.m_pWndTreeBar.setBorder( nullborder );

@@ -165,7 +165,7 @@ namespace oz.viewer.report {
                 }
                 if (owner is DataSetSummary) {
                     if (code == 224) {
-                        return new zHmZ();
+                        return new JoinDataSetItem();
                     }
                     return IsDataSet(code) ? new DataSetItem() : null;
                 }

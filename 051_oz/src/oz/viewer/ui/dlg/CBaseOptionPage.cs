@@ -12,7 +12,7 @@ namespace oz.viewer.ui.dlg
 	using OZTextField = UITextField;
 	using OZPassword = OZ.WPF.PasswordFieldComponent;
 	using OZPanel = UIPanel;
-	using CBorderFactory = zrBZ;
+	using CBorderFactory = BorderFactory;
 	using OZLabel = UILabel;
 	using OZButtonGroup = ButtonGroup;
 	using OZRadioButton = UIRadioButton;

@@ -1234,7 +1234,7 @@ namespace oz.viewer.ui.dlg
 
 			UIPanel panelBorder0 = new UIPanel();
 			panelBorder0.setLayout(null);
-			var pBorder = zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("margin.text"));
+			var pBorder = BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("margin.text"));
 			panelBorder0.setBorder(pBorder);
 			panelBorder0.setBounds(7, 7, 288, 145);
 			this.add(panelBorder0);
@@ -1287,7 +1287,7 @@ namespace oz.viewer.ui.dlg
 			// UnitConversion
 			panelBorder0 = new UIPanel();
 			panelBorder0.setLayout(null);
-			pBorder = zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("use.unit.text"));
+			pBorder = BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("use.unit.text"));
 			panelBorder0.setBorder(pBorder);
 			panelBorder0.setBounds(7, 159, 288, 60);
 			this.add(panelBorder0);
@@ -1306,7 +1306,7 @@ namespace oz.viewer.ui.dlg
 			panelBorder0 = new UIPanel();
 			panelBorder0.setLayout(null);
 
-			pBorder = zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("margin.option.text"));
+			pBorder = BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("margin.option.text"));
 			panelBorder0.setBorder(pBorder);
 			panelBorder0.setBounds(7, 226, 288, 50);
 			this.add(panelBorder0);

@@ -90,7 +90,7 @@ namespace oz.viewer.ui.dlg
             QLabel spinnerlabel;
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label22")));
+            sheetPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label22")));
             sheetPanel.setBounds(7, 0, 365 + revision_width, 50);
             add(sheetPanel);
 
@@ -122,7 +122,7 @@ namespace oz.viewer.ui.dlg
             //---------------Grid Lines------------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.labe131")));
+            sheetPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.labe131")));
             // The two half-width panels each take half of the extra width so together they match
             // the full-width panels.
             sheetPanel.setBounds(7, 55, 180 + revision_width / 2, 50);
@@ -137,7 +137,7 @@ namespace oz.viewer.ui.dlg
             //---------------Fit to Cell----------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label33")));
+            sheetPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label33")));
             sheetPanel.setBounds(193 + revision_width / 2, 55, 180 + revision_width / 2, 50);
             add(sheetPanel);
             
@@ -150,7 +150,7 @@ namespace oz.viewer.ui.dlg
             //---------------Zoom----------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label35")));
+            sheetPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label35")));
             sheetPanel.setBounds(7, 110, 365 + revision_width, 50);
             add(sheetPanel);
             
@@ -167,7 +167,7 @@ namespace oz.viewer.ui.dlg
             //---------------Freeze Panes----------------
             sheetPanel = new JPanel();
             sheetPanel.setLayout(null);
-            sheetPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label37")));
+            sheetPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label37")));
             sheetPanel.setBounds(7, 165, 365 + revision_width, 50);            
             add(sheetPanel);
 

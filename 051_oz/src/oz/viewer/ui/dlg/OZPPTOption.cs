@@ -37,7 +37,7 @@ namespace oz.viewer.ui.dlg
 
             UIPanel grouping_Option = new UIPanel();
             grouping_Option.setLayout(null);
-            grouping_Option.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("hangul.option.dlg.table.save.type")));
+            grouping_Option.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("hangul.option.dlg.table.save.type")));
             grouping_Option.setBounds(7, 5, 365 + revision_width, 55);
             add(grouping_Option);
 

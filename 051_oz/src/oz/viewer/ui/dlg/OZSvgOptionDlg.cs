@@ -34,7 +34,7 @@ namespace oz.viewer.ui.dlg
 
             UIPanel panel1 = new UIPanel();
             panel1.setLayout(null);
-            panel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label1")));
+            panel1.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label1")));
             panel1.setBounds(7, 5, 360 + revision_width, 50);
 		    add(panel1);
 

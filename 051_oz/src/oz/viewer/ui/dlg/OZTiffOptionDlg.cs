@@ -36,7 +36,7 @@ namespace oz.viewer.ui.dlg
 			// 符号化方式
 			UIPanel panel = new UIPanel();
 			panel.setLayout(null);
-			panel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("tiff.save.option.encoding.type")));
+			panel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("tiff.save.option.encoding.type")));
 			panel.setBounds(7, 5, 360 + revision_width, 50);
 			add(panel);
 			// Adding the three encoding buttons to one group makes them mutually exclusive, so
@@ -63,7 +63,7 @@ namespace oz.viewer.ui.dlg
 			// 複数ページ
 			panel = new UIPanel();
 			panel.setLayout(null);
-			panel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label1")));
+			panel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("excel.option.dlg.label1")));
 			panel.setBounds(7, 65, 360 + revision_width, 50);
 			add(panel);
 			

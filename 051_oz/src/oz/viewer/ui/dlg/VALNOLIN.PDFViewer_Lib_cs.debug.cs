@@ -219,7 +219,7 @@ namespace oz.viewer.ui.dlg
 			m_ctrlPageStyle.setHorizontalAlignment(JLabel.CENTER);
 			m_ctrlPageStyle.setVerticalAlignment(JLabel.V_CENTER);
 			m_ctrlPageStyle.setOpaque(true);
-			m_ctrlPageStyle.setBorder(zrBZ.createLineBorder(OZColor.xtwdQ, 1));
+			m_ctrlPageStyle.setBorder(BorderFactory.createLineBorder(OZColor.xtwdQ, 1));
 			m_ctrlPageStyle.setBackground(OZColor.White);
 			m_ctrlPageStyle.setBounds(270, 20, 170, 115);
 			grpDividePage.add(m_ctrlPageStyle);

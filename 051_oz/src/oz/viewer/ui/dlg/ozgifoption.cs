@@ -37,7 +37,7 @@ namespace oz.viewer.ui.dlg
             {
                 tmpPanel1.setLayout(null);
                 
-                tmpPanel1.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("jpg.option.dlg.save.tab.ratio")));
+                tmpPanel1.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("jpg.option.dlg.save.tab.ratio")));
             }
             tmpPanel1.setBounds(7, 5, 365 + revision_width, 55);
             add(tmpPanel1);

@@ -69,7 +69,7 @@ namespace oz.viewer.ui.item
         {
             this.defaultLayout = false;
             controller = m;
-            this.setBorder(zrBZ.XJscq());
+            this.setBorder(BorderFactory.XJscq());
             this.setFloatable(false);
         }
 

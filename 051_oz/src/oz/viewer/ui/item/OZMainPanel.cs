@@ -25,7 +25,7 @@ namespace oz.viewer.ui.item {
 		
         public OZMainPanel(OZCMainFrameController controller, IContainer container) {
 			this.controller = controller;
-			setBorder(zrBZ.XJscq());
+			setBorder(BorderFactory.XJscq());
 			// Has no effect, because setOrientation in the base pane is empty.
 			setOrientation(0);
 			setLeftComponent(null);

@@ -93,7 +93,7 @@ namespace oz.viewer.ui.item {
         public oz.viewer.view.OZCPagesEdit m_wndEditPages = new oz.viewer.view.OZCPagesEdit();
         public OZToolBar(oz.viewer.frame.OZCMainFrameController m) {
             this.controller = m;
-            this.setBorder(zrBZ.XJscq());
+            this.setBorder(BorderFactory.XJscq());
 
             this.setFloatable(false); 
         }

@@ -68,19 +68,19 @@ namespace oz.viewer.ui.item
             return null;
         }
         public static System.Windows.Controls.Border edgeBorder() {
-            return zrBZ.createEtchedBorder(1);
+            return BorderFactory.createEtchedBorder(1);
         }
         public static System.Windows.Controls.Border noEdgeBorder() {
-            return zrBZ.createEtchedBorder(0);
+            return BorderFactory.createEtchedBorder(0);
         }
         public static System.Windows.Controls.Border blackBorder() {
-            return zrBZ.createLineBorder(new OZColor(0, 0, 0), 1);
+            return BorderFactory.createLineBorder(new OZColor(0, 0, 0), 1);
         }
         public static System.Windows.Controls.Border blueBorder() {
-            return zrBZ.createLineBorder(new OZColor(0, 0, 255), 1);
+            return BorderFactory.createLineBorder(new OZColor(0, 0, 255), 1);
         }
         public static System.Windows.Controls.Border yellowBorder() {
-            return zrBZ.createLineBorder(new OZColor(255, 255, 0), 1);
+            return BorderFactory.createLineBorder(new OZColor(255, 255, 0), 1);
         }
         public static string getResource(string key) {
             return oz.viewer.res.CResourceLoader.bundle.getString(key);

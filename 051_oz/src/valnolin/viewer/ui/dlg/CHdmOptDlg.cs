@@ -70,7 +70,7 @@ namespace oz.viewer.ui.dlg
 
             UIPanel pPanel = new UIPanel();
             pPanel.setLayout(null);
-            pPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.type.label")));
+            pPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.type.label")));
             pPanel.setBounds(7, 5, 283, 100);
             add(pPanel);
 
@@ -109,7 +109,7 @@ namespace oz.viewer.ui.dlg
 
             pPanel = new UIPanel();
             pPanel.setLayout(null);
-            pPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.path.label")));
+            pPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.path.label")));
             pPanel.setBounds(7, 110, 283, 70);
             add(pPanel);
 
@@ -139,7 +139,7 @@ namespace oz.viewer.ui.dlg
 
             pPanel = new UIPanel();
             pPanel.setLayout(null);
-            pPanel.setBorder(zrBZ.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.method.label")));
+            pPanel.setBorder(BorderFactory.createTitledBorder(OZUIConst.edgeBorder(), OZUIConst.getResource("save.method.label")));
             pPanel.setBounds(7, 185, 283, 50);
             add(pPanel);
 

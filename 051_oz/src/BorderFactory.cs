@@ -1,12 +1,11 @@
-global using BorderFactory = zrBZ;
-global using OZBorderFactory = zrBZ;
-global using UIBorderFactory = zrBZ;
+global using OZBorderFactory = BorderFactory;
+global using UIBorderFactory = BorderFactory;
 using System.Windows.Controls;
 using oz.viewer.ui.item;
 using System.Windows;
 
-// class: zrBZ
-internal class zrBZ 
+// class: BorderFactory
+internal class BorderFactory 
 {
 	public const int xzvdQ = 0;
 
@@ -105,4 +104,4 @@ internal class zrBZ
                 };
 		return border;
 	}
-} // end of class zrBZ
+} // end of class BorderFactory

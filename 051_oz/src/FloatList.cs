@@ -1,9 +1,9 @@
 /// <summary>
 /// A list of float values with no extra members.
 /// </summary>
-class zZuZ : OZList<float>
+class FloatList : OZList<float>
 {
-    public zZuZ()
+    public FloatList()
     {
     }
 }

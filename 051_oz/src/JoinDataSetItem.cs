@@ -2,7 +2,7 @@
 /// A data set entry that joins two data sets: the left and right data sources (ODI and set
 /// name), the key fields matched on each side, the join type and the fields of the result.
 /// </summary>
-internal class zHmZ : DataSetItem
+internal class JoinDataSetItem : DataSetItem
 {
     /// <summary>Key field names of the left and of the right set, matched pairwise.</summary>
     public OZList<string> xFQbQ = new OZList<string>();

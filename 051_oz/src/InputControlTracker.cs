@@ -11,12 +11,12 @@ using oz.viewer.view;
 /// the page, refreshed from the component and enabled by the input state. Check boxes (53) and
 /// date-time pickers have no control of their own here; the report paints them.
 /// </summary>
-internal class zViZ : CompSelectionTracker
+internal class InputControlTracker : CompSelectionTracker
 {
     private UIComponent control;
     private OZCViewerReportView view;
 
-    public zViZ(OZPage pPage, OZCBaseComponent comp) : base(pPage, comp)
+    public InputControlTracker(OZPage pPage, OZCBaseComponent comp) : base(pPage, comp)
     {
     }
 

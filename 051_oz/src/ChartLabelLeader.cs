@@ -1,11 +1,11 @@
-class zplZ
+class ChartLabelLeader
 {
     public OZChartLabel xA8Q;
     public OZList<zajZ> xvrbQ;
     public zolZ xyrbQ;
     public int xocbQ;
 
-    public zplZ()
+    public ChartLabelLeader()
     {
         xA8Q = null;
         xvrbQ = null;
@@ -16,14 +16,14 @@ class zplZ
     /// Both list constructors wrap the points in a new OZList, so the caller keeps its own
     /// collection.
     /// </summary>
-    public zplZ(OZChartLabel cl, zajZ[] p, zolZ shape, int color)
+    public ChartLabelLeader(OZChartLabel cl, zajZ[] p, zolZ shape, int color)
     {
         xA8Q = cl;
         xvrbQ = new OZList<zajZ>(p);
         xyrbQ = shape;
         xocbQ = color;
     }
-    public zplZ(OZChartLabel cl, OZList<zajZ> p, zolZ shape, int color)
+    public ChartLabelLeader(OZChartLabel cl, OZList<zajZ> p, zolZ shape, int color)
     {
         xA8Q = cl;
         xvrbQ = new OZList<zajZ>(p);
@@ -34,7 +34,7 @@ class zplZ
     /// Shares the point list with the source rather than copying it, unlike the other constructors,
     /// so later edits to one object's points show in both.
     /// </summary>
-    public zplZ(zplZ c)
+    public ChartLabelLeader(ChartLabelLeader c)
     {
         this.xA8Q = c.xA8Q;
         this.xvrbQ = c.xvrbQ;
