@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Exports pages one after another into a single sheet, offsetting each page by the height of what
 /// has been placed before.
 /// </summary>
-internal class ExcelContinuousExporter : zspZ
+internal class ExcelContinuousExporter : ExcelEdgeGridExporter
 {
 	private int m_nTotalHeight;
 

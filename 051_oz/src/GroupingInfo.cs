@@ -5,12 +5,12 @@
 /// processed (-1 before the first), the saved values of calculated fields and the data-field
 /// list kept for this grouping (x44Q).
 /// </summary>
-internal class GroupingInfo : zWhZ
+internal class GroupingInfo : DataSetSortInfo
 {
     public int gds;
     public OZList<string> groupFields = new OZList<string>();
     public IntArray groupFields_index = new IntArray();
-    public z8hZ orderByInfo;
+    public MasterLinkInfo orderByInfo;
     public bool reorderingDetail;
     public int row_processing_at;
     public int current_group_index = -1;
@@ -23,7 +23,7 @@ internal class GroupingInfo : zWhZ
     public OZList<string> xn4Q => myGroupOrderTypes;
     public int xW4Q { get => gds; set => gds = value; }
     public OZList<string> xY4Q => groupFields;
-    public z8hZ xZ4Q { get => orderByInfo; set => orderByInfo = value; }
+    public MasterLinkInfo xZ4Q { get => orderByInfo; set => orderByInfo = value; }
     public int x24Q { get => row_processing_at; set => row_processing_at = value; }
     public int x34Q { get => current_group_index; set => current_group_index = value; }
 

@@ -19,7 +19,7 @@ internal abstract partial class OZGroupedDataSet
 	public bool xI4Q { get => sortedByGDS; set => sortedByGDS = value; }
 	public int xJ4Q { get => filterFieldSortState; set => filterFieldSortState = value; }
 	public int xK4Q { get => filterFieldIndex; set => filterFieldIndex = value; }
-	public zWhZ xM4Q { get => sortSettingList; set => sortSettingList = value; }
+	public DataSetSortInfo xM4Q { get => sortSettingList; set => sortSettingList = value; }
 	public OZGroupedDataSet xN4Q { get => m_MasterDataSource; set => m_MasterDataSource = value; }
 
 	/// <summary>

@@ -23,7 +23,7 @@ internal abstract partial class OZGroupedDataSet : DS
 	protected int filterFieldSortState;
 	protected int filterFieldIndex;
 	protected string filterCondition;
-	protected zWhZ sortSettingList;
+	protected DataSetSortInfo sortSettingList;
 	protected OZGroupedDataSet m_MasterDataSource;
 
 	public abstract bool isDetail();
@@ -1869,7 +1869,7 @@ internal abstract partial class OZGroupedDataSet : DS
 
 		myGroupFieldCnt = OrderByInfo.groupFields.GetCount();
 		//정렬 데이터 읽기
-		z8hZ orderByInfo = null;
+		MasterLinkInfo orderByInfo = null;
 		int masterGroupIndex = -1;
 		int bk_masterGroupIndex = -1;
 		int masterRowIndex = -1;
@@ -2500,7 +2500,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			String tmp, scm_;
 			int j;
 			bool is_ascending = true;
-			sortSettingList = new zWhZ();
+			sortSettingList = new DataSetSortInfo();
 			for (int i = 0; i < ss_.Length; i ++)
 			{
 				tmp = ss_[i];
@@ -2549,7 +2549,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		// An empty setting list makes setDataSetSortSetting and setHcgSortInfo run for a filter
 		// even when there is no sort.
 		if (sortSettingList == null)
-			sortSettingList = new zWhZ();
+			sortSettingList = new DataSetSortInfo();
 	}
 
 	protected void setDataSetSortSetting()

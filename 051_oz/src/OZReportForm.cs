@@ -626,7 +626,7 @@ partial class OZReportForm : OZContainer {
     private void MakeUMD(OZDataBand pDataBand, GroupingInfo groupInfo,
         JavaMap<String, OZList<GroupingInfo>> groupingInfosMap, OZDataBand pMasterBand)
     {
-        z8hZ umdInfo = new z8hZ();
+        MasterLinkInfo umdInfo = new MasterLinkInfo();
         // The UMD record is attached to the group before it is filled, so the group always refers
         // to this instance.
         groupInfo.xZ4Q = umdInfo;

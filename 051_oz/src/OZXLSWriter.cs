@@ -322,7 +322,7 @@ internal class OZXLSWriter : IExcelWriter
     /// </summary>
     public void SetHorizPagebreak(int nRow)
     {
-        ztoZ pageBreak = PageSetup().XIvbq().Add();
+        XlsPageBreak pageBreak = PageSetup().XIvbq().Add();
         pageBreak.xg5bQ = nRow - 1;
         pageBreak.xh5bQ = -1;
         pageBreak.xi5bQ = 254;

@@ -131,7 +131,7 @@ internal class OZXmlParser {
         // text node is harmless on other node types. Each attribute is added by its qualified
         // name, in document order.
         if (parser.IsStartElement()) {
-            z4CZ attributeList = new z4CZ();
+            OZSAXAttributes attributeList = new OZSAXAttributes();
             uri = parser.NamespaceURI;
             name = parser.Name;
             if (parser.HasAttributes) {

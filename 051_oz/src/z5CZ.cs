@@ -1,7 +1,6 @@
 // The viewer's files name the XML event handler OZSAXHandler, its attribute list OZSAXAttributes
 // and the parser OZSAXParser.
 global using OZSAXHandler = z5CZ;
-global using OZSAXAttributes = z4CZ;
 global using OZSAXParser = OZXmlParser;
 
 /// <summary>
@@ -10,7 +9,7 @@ global using OZSAXParser = OZXmlParser;
 /// </summary>
 internal interface z5CZ
 {
-    void startElement(string namespaceURI, string localName, string qName, z4CZ attrs);
+    void startElement(string namespaceURI, string localName, string qName, OZSAXAttributes attrs);
 
     void endElement(string namespaceURI, string localName, string qName);
 

@@ -58,11 +58,11 @@ internal class zjpZ : IDisposable
     private OZList<string> m_sheetFiles = new OZList<string>();
     private OZList<string> m_sheetNames = new OZList<string>();
     private OZList<string> m_sheetXml = new OZList<string>();
-    private zspZ m_pExcelWriter1;
+    private ExcelEdgeGridExporter m_pExcelWriter1;
     private zqpZ m_pExcelWriter2;
     private ExcelGridExporter m_pExcelWriter3;
-    private zopZ m_pHtmlWriter1;
-    private zmpZ m_pHtmlWriter2;
+    private WebArchiveEdgeGridExporter m_pHtmlWriter1;
+    private WebArchiveSheetExporter m_pHtmlWriter2;
     private zppZ m_pHtmlWriter3;
     private IExcelWriter m_pExcel;
     /// <summary>
@@ -629,13 +629,13 @@ internal class zjpZ : IDisposable
                     }
                     else
                     {
-                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                     }
                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                 }
                 else if (m_nSaveMode == 2)
                 {
-                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                 }
                 else if (m_nSaveMode == 3)
                 {
@@ -785,13 +785,13 @@ internal class zjpZ : IDisposable
                                             }
                                             else
                                             {
-                                                m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                                m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                             }
                                             m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                         }
                                         else if (m_nSaveMode == 2)
                                         {
-                                            m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                            m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
@@ -945,13 +945,13 @@ internal class zjpZ : IDisposable
                                     }
                                     else
                                     {
-                                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
@@ -1110,13 +1110,13 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
@@ -1351,13 +1351,13 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             }
                                             else
                                             {
-                                                m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                                m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                             }
                                             m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                         }
                                         else if (m_nSaveMode == 2)
                                         {
-                                            m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                            m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
@@ -1460,7 +1460,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pHtmlWriter1.makeExcel(comp
@@ -1468,7 +1468,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter2.makeExcel(comp
 , topmargin1, leftmargin1, flag);
                                 }
@@ -1561,7 +1561,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pHtmlWriter1.makeExcel(comp
@@ -1569,7 +1569,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter2.makeExcel(comp
 , topmargin1, leftmargin1, flag);
                                 }
@@ -1738,13 +1738,13 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             }
                                             else
                                             {
-                                                m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                                m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                             }
                                             m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                         }
                                         else if (m_nSaveMode == 2)
                                         {
-                                            m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                            m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
@@ -1836,7 +1836,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pHtmlWriter1.makeExcel(comp
@@ -1844,7 +1844,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter2.makeExcel(comp
 , topmargin2, leftmargin2, flag);
                                 }
@@ -1932,7 +1932,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pHtmlWriter1 = new zopZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new WebArchiveEdgeGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     m_pHtmlWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pHtmlWriter1.makeExcel(comp
@@ -1940,7 +1940,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pHtmlWriter2 = new zmpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter2 = new WebArchiveSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter2.makeExcel(comp
 , topmargin2, leftmargin2, flag);
                                 }
@@ -2091,7 +2091,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                     }
                     else
                     {
-                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                     }
                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                 }
@@ -2250,7 +2250,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             }
                                             else
                                             {
-                                                m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                                m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                             }
                                             m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                         }
@@ -2381,7 +2381,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                 }
@@ -2496,7 +2496,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                 }
@@ -2778,7 +2778,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             }
                                             else
                                             {
-                                                m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                                m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                             }
                                             m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                         }
@@ -2862,7 +2862,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pExcelWriter1.makeExcel(component2
@@ -2947,7 +2947,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pExcelWriter1.makeExcel(component2
@@ -3169,7 +3169,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                             }
                                             else
                                             {
-                                                m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                                m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                             }
                                             m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                         }
@@ -3249,7 +3249,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pExcelWriter1.makeExcel(component2
@@ -3335,7 +3335,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                     }
                                     else
                                     {
-                                        m_pExcelWriter1 = new zspZ(m_pOpt, m_pFrame, m_bXlsx);
+                                        m_pExcelWriter1 = new ExcelEdgeGridExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     }
                                     m_pExcelWriter1.setAllowDis(m_pOpt.GetCellMinWidth(), m_pOpt.GetCellMinHeight());
                                     m_pExcelWriter1.makeExcel(component2

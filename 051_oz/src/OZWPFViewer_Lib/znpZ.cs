@@ -5,7 +5,7 @@ using OZWPFViewer_Lib;
     /// Places page items on one shared grid and keeps a running row offset so that each later page
     /// is stacked below the rows already placed.
     /// </summary>
-    class znpZ : zopZ
+    class znpZ : WebArchiveEdgeGridExporter
     {
         private int rowOffset;
         private int prevRowOffset;

@@ -4,7 +4,7 @@ using OZWPFViewer_Lib;
     /// Grid builder that snaps item positions to columns and rows independently, grouping positions
     /// within the snap distance.
     /// </summary>
-    class zppZ : zmpZ
+    class zppZ : WebArchiveSheetExporter
     {
         private zWuZ columnPositions;
 

@@ -12,18 +12,18 @@ namespace OZWPFViewer_Lib
         {
             owner = AOwner;
         }
-        public ztoZ GetItem(int Index)
+        public XlsPageBreak GetItem(int Index)
         {
-            return ((ztoZ)xN4bQ.get(Index));
+            return ((XlsPageBreak)xN4bQ.get(Index));
         }
         public zEoZ Xfyq()
         {
             return owner;
         }
-        public ztoZ Add()
+        public XlsPageBreak Add()
         {
-            return new ztoZ(this);
+            return new XlsPageBreak(this);
         }
-        public ztoZ getItems(int Index) { return GetItem(Index); }
+        public XlsPageBreak getItems(int Index) { return GetItem(Index); }
     }
 }

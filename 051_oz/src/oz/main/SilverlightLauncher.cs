@@ -71,7 +71,7 @@ namespace oz.main
             this.m_pControl = pControl;
         }
 
-        public void CreateFrame(zPBZ frame)
+        public void CreateFrame(FrameWindow frame)
         {
             this.pFrame = new OZCMainFrame();
             this.pFrame.SetApp(frame);
@@ -79,7 +79,7 @@ namespace oz.main
             this.pFrame.SetInformation(this.m_pMi);
         }
 
-        private zPBZ CreateViewFrame(zPBZ frame, bool isVisible, String title)
+        private FrameWindow CreateViewFrame(FrameWindow frame, bool isVisible, String title)
         {
             pFrame.SetApp(frame);
             if (frame != null)
@@ -205,7 +205,7 @@ namespace oz.main
         /// report and its children, then finishes direct printing or export. Returns null if
         /// CreateFrame has not been called.
         /// </summary>
-        public OZCMainFrame LoadEmbeddedAable(OZWebBrowser pIWeb, bool bAllowMultiFrame, zPBZ pApp, bool bOZZ)
+        public OZCMainFrame LoadEmbeddedAable(OZWebBrowser pIWeb, bool bAllowMultiFrame, FrameWindow pApp, bool bOZZ)
         {
             if (pFrame == null)
             {

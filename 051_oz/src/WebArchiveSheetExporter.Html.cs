@@ -6,13 +6,13 @@ using System.Text;
 /// sheet part (a table, cell styles shared through the style map) into the sheet map under the
 /// part's path.
 /// </summary>
-internal class zmpZ : zqpZ
+internal class WebArchiveSheetExporter : zqpZ
 {
     /// <summary>The folder of the workbook's parts.</summary>
     public string xoccQ;
     private string sheetFileName;
 
-    public zmpZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, string strSaveDir, string strSheetFileName)
+    public WebArchiveSheetExporter(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, string strSaveDir, string strSheetFileName)
         : base(pExcel, pFrame, false)
     {
         xoccQ = strSaveDir;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// The attributes of one element, by qualified name, in document order.
 /// </summary>
-internal class z4CZ
+internal class OZSAXAttributes
 {
     private readonly List<string> names = new List<string>();
     private readonly List<string> values = new List<string>();

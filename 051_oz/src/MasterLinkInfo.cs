@@ -4,7 +4,7 @@
 /// field, own field) with their indexes once resolved, whether all master rows are used, and the
 /// join state (master row group, rows matched so far, a new detail pending).
 /// </summary>
-internal class z8hZ
+internal class MasterLinkInfo
 {
     public OZGroupedDataSet dataSource;
     public string xD5Q;

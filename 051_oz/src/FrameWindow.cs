@@ -1,7 +1,6 @@
-global using FrameWindow = zPBZ;
-global using UIAppFrame = zPBZ;
-global using ViewerApplication = zPBZ;
-global using ReportFrameHost = zPBZ;
+global using UIAppFrame = FrameWindow;
+global using ViewerApplication = FrameWindow;
+global using ReportFrameHost = FrameWindow;
 
 using System;
 using System.Windows;
@@ -12,7 +11,7 @@ using System.Windows.Media;
 /// A top-level window of the viewer (a frame): its content fills it, a menu bar may stand on top,
 /// and the listeners given to addWindowListener hear it close.
 /// </summary>
-internal class zPBZ : UIComponent
+internal class FrameWindow : UIComponent
 {
     private Window m_window;
     private DockPanel m_root;

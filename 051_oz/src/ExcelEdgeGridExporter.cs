@@ -4,7 +4,7 @@
 /// an item takes the cells between its edges. Items are written into their first cell, the cells
 /// they span are merged, and the column widths and row heights follow the line spacing.
 /// </summary>
-internal class zspZ : zqpZ
+internal class ExcelEdgeGridExporter : zqpZ
 {
     /// <summary>Column lines (left positions), xtccQ of them.</summary>
     protected zWuZ xqccQ;
@@ -14,7 +14,7 @@ internal class zspZ : zqpZ
     protected int xuccQ;
     protected OZSize reportSize;
 
-    public zspZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, bool bXlsx)
+    public ExcelEdgeGridExporter(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, bool bXlsx)
         : base(pExcel, pFrame, bXlsx)
     {
     }

@@ -3,12 +3,12 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Page break entry with three public integer fields.
     /// </summary>
-    class ztoZ : zloZ
+    class XlsPageBreak : zloZ
     {
         public int xg5bQ;
         public int xh5bQ;
         public int xi5bQ;
-        public ztoZ(zkoZ collection) : base(collection)
+        public XlsPageBreak(zkoZ collection) : base(collection)
         {
         }
     }

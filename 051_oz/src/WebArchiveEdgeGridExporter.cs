@@ -3,13 +3,13 @@
 /// of the mode 1 sheet writer and written as one HTML sheet part, each item spanning the columns
 /// and rows between its edges.
 /// </summary>
-internal class zopZ : zspZ
+internal class WebArchiveEdgeGridExporter : ExcelEdgeGridExporter
 {
     /// <summary>The folder of the workbook's parts.</summary>
     public string xoccQ;
     private string sheetFileName;
 
-    public zopZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, string strSaveDir, string strSheetFileName)
+    public WebArchiveEdgeGridExporter(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, string strSaveDir, string strSheetFileName)
         : base(pExcel, pFrame, false)
     {
         xoccQ = strSaveDir;
@@ -60,7 +60,7 @@ internal class zopZ : zspZ
             colSpans[i] = spanOf(cell.xzbcQ, cell.xAbcQ);
             rowSpans[i] = spanOf(cell.xBbcQ, cell.xCbcQ);
         }
-        zmpZ.writeSheet(xFbcQ, xlccQ, xI3bQ, pManager, pMapStyleInfo, pMapSheets, xoccQ, sheetFileName, pSheetXml,
+        WebArchiveSheetExporter.writeSheet(xFbcQ, xlccQ, xI3bQ, pManager, pMapStyleInfo, pMapSheets, xoccQ, sheetFileName, pSheetXml,
             strTitleRows, strTitleColumns, bPageOrder, widths, heights, colSpans, rowSpans);
     }
 }

@@ -3,7 +3,7 @@
 /// and kind ("Normal", "None", ...), the sort settings worked out from them, and per top-level
 /// group the sorted row indexes (null until that group is sorted).
 /// </summary>
-internal class zWhZ
+internal class DataSetSortInfo
 {
     public OZList<string> myGroupFields = new OZList<string>();
     public OZList<string> myGroupOrders = new OZList<string>();
@@ -19,9 +19,9 @@ internal class zWhZ
     /// A copy with lists of its own, so a data set made from another one sorts and caches its rows
     /// without touching the first one's lists.
     /// </summary>
-    public zWhZ Xgxq()
+    public DataSetSortInfo Xgxq()
     {
-        zWhZ copy = new zWhZ();
+        DataSetSortInfo copy = new DataSetSortInfo();
         copy.myGroupFields.Copy(myGroupFields);
         copy.myGroupOrders.Copy(myGroupOrders);
         copy.myGroupOrderTypes.Copy(myGroupOrderTypes);
