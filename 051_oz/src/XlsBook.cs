@@ -8,7 +8,7 @@ internal class XlsBook
   public int XQCq() { return getVersion(); }
   public zsoZ XABbq() { return getFonts(); }
   public XlsFormatCollection XBBbq() { return getFormats(); }
-  public zeoZ XmBbq() { return getAreaNames(); }
+  public XlsDefinedNames XmBbq() { return getAreaNames(); }
   public zzoZ XGBbq() { return getExternNames(); }
   public z4pZ XVBbq() { return getWorkbook(); }
   public zMpZ XIBbq() { return getOptionsDialog(); }
@@ -67,7 +67,7 @@ internal class XlsBook
   private int pictureOptions;
   private zDoZ pictures;
   private zzoZ externNames;
-  private zeoZ areaNames;
+  private XlsDefinedNames areaNames;
   private zwoZ fileCharts;
   private object extraObject;
   private zZpZ bookRecords;
@@ -119,7 +119,7 @@ internal class XlsBook
     // Adds one format entry at construction, so the format list is never empty until Clear runs.
     this.formats.Add();
     this.externNames = new zzoZ();
-    this.areaNames = new zeoZ(this, null, this.formulaContext);
+    this.areaNames = new XlsDefinedNames(this, null, this.formulaContext);
     this.bookRecords = new zZpZ();
     this.fileCharts = new zwoZ();
     this.sheets = new XlsSheetCollection(this);
@@ -805,11 +805,11 @@ internal class XlsBook
   {
     this.isMac = value;
   }
-  public zeoZ getAreaNames()
+  public XlsDefinedNames getAreaNames()
   {
     return this.areaNames;
   }
-  public void setAreaNames(zeoZ value)
+  public void setAreaNames(XlsDefinedNames value)
   {
     this.areaNames = value;
   }

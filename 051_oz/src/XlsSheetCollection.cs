@@ -5,14 +5,14 @@
     /// </summary>
     internal class XlsSheetCollection : zkoZ
     {
-        public zPpZ x56bQ;
+        public XlsSharedStringTable x56bQ;
         public zzpZ x66bQ;
         protected XlsBook xq4bQ;
 
         public XlsSheetCollection(XlsBook AOwner)
         {
             xq4bQ = AOwner;
-            x56bQ = new zPpZ();
+            x56bQ = new XlsSharedStringTable();
             x66bQ = new zzpZ();
         }
 
@@ -102,7 +102,7 @@
             SetBufSize(value);
         }
 
-        public zPpZ Xzzbq()
+        public XlsSharedStringTable Xzzbq()
         {
             return x56bQ;
         }

@@ -50,9 +50,9 @@ internal class zHoZ : zloZ
 
     private readonly zEoZ pageSetup;
     private readonly znoZ columnFormats = new znoZ();
-    private readonly zyoZ mergedCells;
+    private readonly XlsMergedCellCollection mergedCells;
     private readonly zpoZ validations;
-    private readonly zBoZ notes;
+    private readonly XlsNoteCollection notes;
     private readonly XlsShapes shapes;
     private readonly XlsSheetPictures pictures;
     private readonly zkoZ charts = new zkoZ();
@@ -62,9 +62,9 @@ internal class zHoZ : zloZ
     {
         name = zyuZ.StringToMBString("Sheet" + (getIndex() + 1));
         pageSetup = new zEoZ(this);
-        mergedCells = new zyoZ(this);
+        mergedCells = new XlsMergedCellCollection(this);
         validations = new zpoZ(this, null);
-        notes = new zBoZ(this);
+        notes = new XlsNoteCollection(this);
         shapes = new XlsShapes(this);
         pictures = new XlsSheetPictures(this, collection.getOwner() == null ? null : collection.getOwner().getPictures());
     }
@@ -127,9 +127,9 @@ internal class zHoZ : zloZ
 
     public zEoZ XLxbq() { return pageSetup; }
     public znoZ Xwxbq() { return columnFormats; }
-    public zyoZ XJxbq() { return mergedCells; }
+    public XlsMergedCellCollection XJxbq() { return mergedCells; }
     public zpoZ XUxbq() { return validations; }
-    public zBoZ XTxbq() { return notes; }
+    public XlsNoteCollection XTxbq() { return notes; }
     public XlsShapes XSxbq() { return shapes; }
     public XlsSheetPictures XKxbq() { return pictures; }
     /// <summary>The sheet's charts and form controls in the drawing layer.</summary>

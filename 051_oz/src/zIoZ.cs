@@ -5,7 +5,7 @@ using NPOI.HSSF.Record;
 /// line (colour, style, type, width, drawn or not), the crop of each side and an optional
 /// transparent colour.
 /// </summary>
-internal class zIoZ : zboZ
+internal class zIoZ : XlsDrawingObject
 {
     private byte[] pictureName;
     private XlsPicture picture;

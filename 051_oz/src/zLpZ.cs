@@ -29,11 +29,11 @@ internal class zLpZ
 
     private XlsSheetPictures pictures;
     private XlsShapes shapes;
-    private zBoZ notes;
+    private XlsNoteCollection notes;
     private zkoZ charts;
     private zkoZ controls;
 
-    public zLpZ(XlsSheetPictures Pictures, XlsShapes Shapes, zBoZ Notes, zkoZ Charts, zkoZ Controls)
+    public zLpZ(XlsSheetPictures Pictures, XlsShapes Shapes, XlsNoteCollection Notes, zkoZ Charts, zkoZ Controls)
     {
         pictures = Pictures;
         shapes = Shapes;

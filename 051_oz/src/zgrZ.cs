@@ -8,7 +8,7 @@ internal class zgrZ	//class OZXLSXStreamWriterRelationship
 	/// </summary>
 	private int fileId;
 
-	public OZList<zfrZ> xkDcQ = new OZList<zfrZ>();	//關係集合
+	public OZList<PackageRelationship> xkDcQ = new OZList<PackageRelationship>();	//關係集合
 
 	public zgrZ()
 	{
@@ -20,7 +20,7 @@ internal class zgrZ	//class OZXLSXStreamWriterRelationship
 	/// </summary>
 	public int AddRelation(int relationType, string target)
 	{
-		xkDcQ.AddTail(new zfrZ(fileId, relationType, target));
+		xkDcQ.AddTail(new PackageRelationship(fileId, relationType, target));
 		return fileId++;
 	}
 

@@ -111,7 +111,7 @@ class zhrZ
     {
         WriteToStream("<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">");
 
-        foreach (zfrZ iter in relship.xkDcQ)
+        foreach (PackageRelationship iter in relship.xkDcQ)
         {
             WRITE_RELATIONSHIP(iter.XlHbq(), iter.XNJbq(), iter.XOJbq());
         }
@@ -122,7 +122,7 @@ class zhrZ
     public void WRITE_RELATIONSHIP(int id, int type, string target)
     {
         TextBuilder temp_sb = new TextBuilder();
-        string typeString = zfrZ.GetTypeString(type);
+        string typeString = PackageRelationship.GetTypeString(type);
 
         // The id number is prefixed with "rId", so id 3 is written as rId3.
         temp_sb.write("<Relationship Id=\"rId");

@@ -1,5 +1,5 @@
 /// <summary>
-/// An entry of the shared string table (zPpZ): the hash of its bytes, the reference count, the
+/// An entry of the shared string table (XlsSharedStringTable): the hash of its bytes, the reference count, the
 /// type flags (bit 0 wide characters, bit 3 formatting runs, bit 2 an extra data block), the
 /// length in characters and the stored bytes.
 /// </summary>

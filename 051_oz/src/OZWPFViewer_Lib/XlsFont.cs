@@ -8,13 +8,13 @@ using OZWPFViewer_Lib;
     class XlsFont : zloZ
     {
         private String name;
-        private zroZ fontData;
+        private XlsFontData fontData;
         private int usageCount;
         public XlsFont(zkoZ collection) : base(collection)
         {
             usageCount = 1;
             name = "Arial";
-            fontData = new zroZ();
+            fontData = new XlsFontData();
             fontData.x73bQ = 10;
             fontData.xc5bQ = 8;
             fontData.xd5bQ = 0;
@@ -25,8 +25,8 @@ using OZWPFViewer_Lib;
         {
             // Copies the source's font data, so later setters change this font alone. The usage
             // count is not copied.
-            zroZ source = ((XlsFont)Source).fontData;
-            fontData = new zroZ { xb5bQ = source.xb5bQ, xc5bQ = source.xc5bQ, x73bQ = source.x73bQ, xd5bQ = source.xd5bQ, xe5bQ = source.xe5bQ, xf5bQ = source.xf5bQ };
+            XlsFontData source = ((XlsFont)Source).fontData;
+            fontData = new XlsFontData { xb5bQ = source.xb5bQ, xc5bQ = source.xc5bQ, x73bQ = source.x73bQ, xd5bQ = source.xd5bQ, xe5bQ = source.xe5bQ, xf5bQ = source.xf5bQ };
             name = ((XlsFont)Source).name;
         }
 

@@ -34,7 +34,7 @@ namespace OZWPFViewer_Lib
             }
             for (int a = 0; a < Xptbq().getCount(); a++)
             {
-                zxoZ b = ((zyoZ)Xptbq()).getItems(a);
+                zxoZ b = ((XlsMergedCellCollection)Xptbq()).getItems(a);
                 IntRect c = b.Xyubq();
                 if (c.PtInRect(new IntPoint(col1, row1)) || c.PtInRect(new IntPoint(col2 - 1, row2 - 1)))
                 {

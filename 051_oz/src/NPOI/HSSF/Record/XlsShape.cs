@@ -3,7 +3,7 @@ namespace NPOI.HSSF.Record
     /// <summary>
     /// A drawn shape anchored near a cell, with line, fill and arrow settings.
     /// </summary>
-    internal class XlsShape : zboZ
+    internal class XlsShape : XlsDrawingObject
 	{
 		private string name;
 

@@ -5,11 +5,11 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Merged cell collection. Every Add also indexes the range by its bottom row for lookup.
     /// </summary>
-    class zyoZ : zkoZ
+    class XlsMergedCellCollection : zkoZ
     {
         protected zHoZ xq4bQ;
         zOoZ regions = new zOoZ();
-        public zyoZ(zHoZ AOwner)
+        public XlsMergedCellCollection(zHoZ AOwner)
         {
             xq4bQ = AOwner;
         }

@@ -6,7 +6,7 @@ using common.io;
 /// This is the shared string table. It keeps each distinct string once with a reference count, and
 /// writes the strings out in records whose size is capped by the value set through setMaxBufSize.
 /// </summary>
-internal class zPpZ : IDisposable
+internal class XlsSharedStringTable : IDisposable
 {
 	/// <summary>
 	/// This is the total number of add calls. It counts duplicates too, so it can be larger than
@@ -44,7 +44,7 @@ internal class zPpZ : IDisposable
 	/// </summary>
 	public bool x4kcQ = true;
 
-	public zPpZ()
+	public XlsSharedStringTable()
 	{
 		x8kcQ = false;
 		x6kcQ = 0;

@@ -3,7 +3,7 @@
 /// to, its formula bytes, and the object it stands for when it is not a NAME record of its own
 /// (null for a plain name).
 /// </summary>
-internal class zeoZ : zkoZ
+internal class XlsDefinedNames : zkoZ
 {
     /// <summary>
     /// One defined name.
@@ -32,7 +32,7 @@ internal class zeoZ : zkoZ
     private object parent;
     private zypZ formulaContext;
 
-    public zeoZ(XlsBook AOwner, object Parent, zypZ FormulaContext)
+    public XlsDefinedNames(XlsBook AOwner, object Parent, zypZ FormulaContext)
     {
         owner = AOwner;
         parent = Parent;

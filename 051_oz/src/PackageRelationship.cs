@@ -2,13 +2,13 @@
 /// One package relationship entry, holding an id number, a type code for GetTypeString, and a
 /// target path.
 /// </summary>
-class zfrZ
+class PackageRelationship
 {
     private int relId = 0;
     private int relType;
     private string relTarget = "";
 
-    public zfrZ(int rid, int type, string target)
+    public PackageRelationship(int rid, int type, string target)
     {
         relId = rid;
         relType = type;

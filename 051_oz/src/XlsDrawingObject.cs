@@ -4,7 +4,7 @@
 /// cell. xi4bQ is set once the anchor is placed explicitly, so an object placed next to a cell
 /// keeps it; xh4bQ is the picture the object shows (-1 for none).
 /// </summary>
-internal class zboZ : zloZ
+internal class XlsDrawingObject : zloZ
 {
     public int x93bQ;
     public int xa4bQ;
@@ -18,7 +18,7 @@ internal class zboZ : zloZ
     private int col2Offset;
     private int row2Offset;
 
-    public zboZ(zkoZ Collection)
+    public XlsDrawingObject(zkoZ Collection)
         : base(Collection)
     {
     }
@@ -61,7 +61,7 @@ internal class zboZ : zloZ
     /// </summary>
     public override void Assign(zloZ item)
     {
-        zboZ source = (zboZ)item;
+        XlsDrawingObject source = (XlsDrawingObject)item;
         x93bQ = source.x93bQ;
         xa4bQ = source.xa4bQ;
         xd4bQ = source.xd4bQ;

@@ -5,26 +5,26 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Note collection. The owner is ignored and Xfyq returns null.
     /// </summary>
-    class zBoZ : zkoZ
+    class XlsNoteCollection : zkoZ
     {
-        public zBoZ(zHoZ AOwner)
+        public XlsNoteCollection(zHoZ AOwner)
         {
         }
         public override int GetCount()
         {
             return xN4bQ.size();
         }
-        public zAoZ GetNote(int Index)
+        public XlsNote GetNote(int Index)
         {
-            return ((zAoZ)xN4bQ.get(Index));
+            return ((XlsNote)xN4bQ.get(Index));
         }
         public XlsSheetCollection Xfyq()
         {
             return null;
         }
-        public zAoZ Add()
+        public XlsNote Add()
         {
-            return new zAoZ(this);
+            return new XlsNote(this);
         }
         /// <summary>
         /// Always returns 0, whatever RowCol is passed.
@@ -33,7 +33,7 @@ namespace OZWPFViewer_Lib
         {
             return 0;
         }
-        public zAoZ getItems(int Index) { return GetNote(Index); }
+        public XlsNote getItems(int Index) { return GetNote(Index); }
         public override int getCount() { return GetCount(); }
     }
 }

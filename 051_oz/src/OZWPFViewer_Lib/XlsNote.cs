@@ -3,9 +3,9 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Cell note entry with no fields of its own.
     /// </summary>
-    class zAoZ : zloZ
+    class XlsNote : zloZ
     {
-        public zAoZ(zkoZ Collection) : base(Collection)
+        public XlsNote(zkoZ Collection) : base(Collection)
         {
         }
     }
