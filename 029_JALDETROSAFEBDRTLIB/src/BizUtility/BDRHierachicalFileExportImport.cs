@@ -296,8 +296,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
             rowIndex++;
             // Removes the trailing comma. An empty line makes ExportString empty, and Remove then
             // throws ArgumentOutOfRangeException.
-            string strTmp2 = ExportString.Remove(ExportString.Length - 1, 1);
-             return strTmp2;
+            return ExportString.Remove(ExportString.Length - 1, 1);
         }
 
 

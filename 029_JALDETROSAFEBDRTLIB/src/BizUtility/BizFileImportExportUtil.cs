@@ -176,9 +176,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 			}
 
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -227,9 +225,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 			}
 
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteTXTFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteTXTFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -240,9 +236,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						   = new BDRHierachicalFileExportImport<P, C>(gridToProcess, importExportModel);
 			FileProcessor writeProcessor = new FileProcessor(bizIOUtil, typeof(P), typeof(C[]));
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -257,9 +251,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 			writeProcessor.SetTopLIneForExport(headName);
 			writeProcessor.FileName = fileName;
 
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -270,9 +262,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						   = new BDRHierachicalFileExportImport<P, C>(gridToProcess, importExportModel);
 			FileProcessor writeProcessor = new FileProcessor(bizIOUtil, typeof(P), typeof(C[]));
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteTXTFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteTXTFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -286,9 +276,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						   = new BDRHierachicalFileExportImport<P>(gridToProcess, importExportModel);
 			FileProcessor writeProcessor = new FileProcessor(bizIOUtil, typeof(P));
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -302,9 +290,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 			writeProcessor.SetTopLIneForExport(headName);
 			writeProcessor.FileName = fileName;
 
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -315,9 +301,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						   = new BDRHierachicalFileExportImport<P>(gridToProcess, importExportModel);
 			FileProcessor writeProcessor = new FileProcessor(bizIOUtil, typeof(P));
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteTXTFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteTXTFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -331,9 +315,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						   = new BDRHierachicalFileExportImport<P>(voList, importExportModel);
 			FileProcessor writeProcessor = new FileProcessor(bizIOUtil, typeof(P));
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -347,9 +329,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 			writeProcessor.SetTopLIneForExport(headName);
 			writeProcessor.FileName = fileName;
 
-			FileProcessorResult fpr = writeProcessor.WriteCSVFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteCSVFile(importExportModel.ParentNames);
 			#endregion
 		}
 
@@ -361,9 +341,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 						   = new BDRHierachicalFileExportImport<P>(voList, importExportModel);
 			FileProcessor writeProcessor = new FileProcessor(bizIOUtil, typeof(P));
 			writeProcessor.FileName = fileName;
-			FileProcessorResult fpr = writeProcessor.WriteTXTFile(importExportModel.ParentNames);
-
-			return fpr;
+			return writeProcessor.WriteTXTFile(importExportModel.ParentNames);
 			#endregion
 		}
 		#endregion
@@ -752,8 +730,7 @@ namespace JALDETRO.SAFE.BDR.TLIB.BizUtility
 			rowIndex++;
 
 			// Drops the trailing comma added after the last field.
-			String s = output.Remove(output.Length - 1, 1);
-			return s;
+			return output.Remove(output.Length - 1, 1);
 			#endregion
 		}
 
