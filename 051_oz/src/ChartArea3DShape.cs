@@ -248,7 +248,7 @@ internal class ChartArea3DShape : ChartSeriesShape
 				{
 					if (xlmbQ.XMRq() || pDC.isChartAreaFiguresAtGrayScale())
 					{
-						zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), r, true, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : nBrightColor, pDC.isChartAreaFiguresAtGrayScale() ? 255 : nAlpha, xlmbQ.X5Nq());
+						OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), r, true, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : nBrightColor, pDC.isChartAreaFiguresAtGrayScale() ? 255 : nAlpha, xlmbQ.X5Nq());
 					}
 					else
 					{
@@ -297,7 +297,7 @@ internal class ChartArea3DShape : ChartSeriesShape
 			}
 			if (xlmbQ.XMRq() || pDC.isChartAreaFiguresAtGrayScale())
 			{
-				zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), xXpbQ, bDraw, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : xZ3Q, pDC.isChartAreaFiguresAtGrayScale() ? 255 : nAlpha, xlmbQ.X5Nq());
+				OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), xXpbQ, bDraw, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : xZ3Q, pDC.isChartAreaFiguresAtGrayScale() ? 255 : nAlpha, xlmbQ.X5Nq());
 			}
 			else if (bDraw)
 			{
@@ -327,7 +327,7 @@ internal class ChartArea3DShape : ChartSeriesShape
 			{
 				if (xlmbQ.XMRq())
 				{
-					zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), xZpbQ, true, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : zyuZ.darker(xZ3Q), pDC.isChartAreaFiguresAtGrayScale() ? 255 : nAlpha, xlmbQ.X5Nq());
+					OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), xZpbQ, true, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : zyuZ.darker(xZ3Q), pDC.isChartAreaFiguresAtGrayScale() ? 255 : nAlpha, xlmbQ.X5Nq());
 				}
 				else
 				{

@@ -152,7 +152,7 @@
 				if (xlmbQ.XMRq() || pDC.isChartAreaFiguresAtGrayScale())
 				{
 					// Grayscale output uses a white, opaque pattern in place of the series color.
-					zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), polygon
+					OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), polygon
 						, fillPlain, pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : xZ3Q, pDC.isChartAreaFiguresAtGrayScale
 						() ? 255 : alpha, xlmbQ.X5Nq());
 				}

@@ -4,10 +4,10 @@
 /// </summary>
 internal class DataModuleConverter
 {
-    private zVgZ inputModule;
+    private DataModuleBase inputModule;
     private ReportDataModule hcModule;
 
-    public DataModuleConverter(zVgZ iDataModule, ReportDataModule hcDataModule)
+    public DataModuleConverter(DataModuleBase iDataModule, ReportDataModule hcDataModule)
     {
         inputModule = iDataModule;
         hcModule = hcDataModule;
@@ -22,7 +22,7 @@ internal class DataModuleConverter
         // with its fields copied before any data set is added.
         for (int groupIndex = 0; groupIndex < inputModule.XJtq(); groupIndex++)
         {
-            zZgZ group = inputModule.GetDataSetGrp(groupIndex);
+            OZDataSetGroup group = inputModule.GetDataSetGrp(groupIndex);
             DataSetGroup hcGroup = PGCntServFactoryHelper.GetInstance(17, group.XStq());
             hcGroup.setProtocolName(group.GetProtocolName());
             hcGroup.SetMasterSetName(group.X4sq());

@@ -6,7 +6,7 @@ using OZWPFViewer_Lib;
 /// </summary>
 internal class DataModuleFactory
 {
-    public static zVgZ GetInstance(int type)
+    public static DataModuleBase GetInstance(int type)
     {
         switch (type)
         {

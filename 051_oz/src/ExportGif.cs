@@ -67,7 +67,7 @@ internal class ExportGif {
 		OZList<IntPoint> tmpValidPage;
 		try {
 			validPage = new OZList<string>();
-			tmpValidPage = zNrZ.getValidPageNum(m_viewerOpt, m_viewerReportManager, validPage,
+			tmpValidPage = CViewerHwpExporter.getValidPageNum(m_viewerOpt, m_viewerReportManager, validPage,
 					2097152);
 			if (tmpValidPage == null) {
 				OZCMessage.Showerrmsg(1020040000, 1020220001);

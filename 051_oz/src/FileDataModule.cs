@@ -2,7 +2,7 @@
 /// Data module whose raw row data lives in a file; when no name is given a generated file name in a
 /// working directory is used.
 /// </summary>
-internal class FileDataModule : zVgZ
+internal class FileDataModule : DataModuleBase
 {
     private string filePath;
     private int bufferSize = 4096;
@@ -50,7 +50,7 @@ internal class FileDataModule : zVgZ
             int position = xsMQ.size();
             for (int i = 0; i < xtMQ.GetCount(); i++)
             {
-                zZgZ group = xtMQ.GetAt(i);
+                OZDataSetGroup group = xtMQ.GetAt(i);
                 position += group.ReadRecords(dis, position);
             }
 
@@ -59,7 +59,7 @@ internal class FileDataModule : zVgZ
 
         for (int i = 0; i < xtMQ.GetCount(); i++)
         {
-            zZgZ group = xtMQ.GetAt(i);
+            OZDataSetGroup group = xtMQ.GetAt(i);
             group.ReadRecords(dis);
         }
     }

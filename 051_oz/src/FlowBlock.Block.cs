@@ -121,7 +121,7 @@ internal class FlowBlock
 /// </summary>
 internal class ContentList : FlowBlock
 {
-    private zezZ table;
+    private TableObject table;
     private int verticalAlignment;
     private int horizontalAlignment;
     private bool hasBackground;
@@ -276,12 +276,12 @@ internal class ContentList : FlowBlock
     /// <summary>
     /// The table the region holds, null for none.
     /// </summary>
-    public zezZ XOlcq()
+    public TableObject XOlcq()
     {
         return table;
     }
 
-    public void SetTable(zezZ value)
+    public void SetTable(TableObject value)
     {
         table = value;
     }

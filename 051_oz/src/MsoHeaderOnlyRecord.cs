@@ -7,15 +7,15 @@ internal class MsoHeaderOnlyRecord : zToZ
     }
 
     /// <summary>
-    /// Size is z9oZ.XJzbq() alone, so this record has no body past what WriteMSOHeader emits.
+    /// Size is MSOHeader.XJzbq() alone, so this record has no body past what WriteMSOHeader emits.
     /// </summary>
     public override int Size()
     {
-        return z9oZ.XJzbq();
+        return MSOHeader.XJzbq();
     }
 
     public override void Write(zQpZ Stream)
     {
-        this.WriteMSOHeader(z8oZ.xPacQ, XKzbq(), Stream);
+        this.WriteMSOHeader(MSORecordType.xPacQ, XKzbq(), Stream);
     }
 }

@@ -8,16 +8,16 @@ internal class MsoSingleChildRecord : zToZ
 
     public override int Size()
     {
-        return (z7oZ.XJzbq() + z9oZ.XJzbq());
+        return (z7oZ.XJzbq() + MSOHeader.XJzbq());
     }
 
     public override void Write(zQpZ Stream)
     {
         z7oZ child = new z7oZ();
         child.xyacQ = 3;
-        child.xzacQ = z8oZ.xAacQ;
+        child.xzacQ = MSORecordType.xAacQ;
         // The header must precede the child, since Size counts both parts.
-        this.WriteMSOHeader(z8oZ.xXacQ, XKzbq(), Stream);
+        this.WriteMSOHeader(MSORecordType.xXacQ, XKzbq(), Stream);
         child.write(Stream);
     }
 }

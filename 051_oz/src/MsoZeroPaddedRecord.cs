@@ -8,14 +8,14 @@ internal class MsoZeroPaddedRecord : zToZ
 
     public override int Size()
     {
-        // Size is 16 bytes plus z9oZ.XJzbq(), matching the 16-byte ZeroPadding written after the
+        // Size is 16 bytes plus MSOHeader.XJzbq(), matching the 16-byte ZeroPadding written after the
         // header.
-        return (0x10 + z9oZ.XJzbq());
+        return (0x10 + MSOHeader.XJzbq());
     }
 
     public override void Write(zQpZ Stream)
     {
-        this.WriteMSOHeader(z8oZ.x9acQ, XKzbq(), Stream);
+        this.WriteMSOHeader(MSORecordType.x9acQ, XKzbq(), Stream);
         // XKzbq() must not exceed 16, the length of ZeroPadding.
         Stream.Write(ZeroPadding, 0, XKzbq());
     }

@@ -5,7 +5,6 @@ using OZChartTypeNode = ChartDataPoint;
 using OZDC = zzhZ;
 using OZPoint = oz.@internal.OZPoint;
 using OZColorUtil = zyuZ;
-using OZPatternPainter = zcBZ;
 using System;
 
 /// <summary>객체에 대한 정보를 관리하는 차트 구분자 클래스</summary>

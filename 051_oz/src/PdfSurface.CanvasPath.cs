@@ -171,7 +171,7 @@ internal partial class PdfSurface : zzhZ {
 		xkQ.Clip();
 		xkQ.NewPath();
 		// The pattern box reaches down by the thickness so that the moved-down arc is covered.
-		zcBZ.drawPattern(this, style, left, top, right - left, thick + bottom - top, false, zyuZ.RGB(255, 255, 255), 255, c);
+		OZPatternPainter.drawPattern(this, style, left, top, right - left, thick + bottom - top, false, zyuZ.RGB(255, 255, 255), 255, c);
 		xkQ.GStateRestore();
 	}
 
@@ -201,7 +201,7 @@ internal partial class PdfSurface : zzhZ {
 		xkQ.ClosePath();
 		xkQ.Clip();
 		xkQ.NewPath();
-		zcBZ.drawPattern(this, style, left, top, right - left, bottom - top, false, zyuZ.RGB(255, 255, 255), 255, c);
+		OZPatternPainter.drawPattern(this, style, left, top, right - left, bottom - top, false, zyuZ.RGB(255, 255, 255), 255, c);
 		xkQ.GStateRestore();
 	}
 

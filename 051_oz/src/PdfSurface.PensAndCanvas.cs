@@ -465,7 +465,7 @@ internal partial class PdfSurface : zzhZ
     {
         IntPoint[] pp = this.stoz_pp_close(pol.XkJq(), pol.getSize());
         zglZ src_pol = new zglZ(pp, pp.Length);
-        zcBZ.drawPattern(this, style, this.stoz_x(cx), this.stoz_y(cy), this.stoz_x(ex), this.stoz_y(ey), src_pol, this.stoz(size));
+        OZPatternPainter.drawPattern(this, style, this.stoz_x(cx), this.stoz_y(cy), this.stoz_x(ex), this.stoz_y(ey), src_pol, this.stoz(size));
     }
 
     public override void Polygon_Core(IntPoint[] lpPoints, int nCount)

@@ -20,7 +20,7 @@ internal abstract class ReportDataModule
     /// <summary>The report stream kind for a file cached module (HCDataModuleFactory's type 3).</summary>
     public const int REPORT_FILE = 3;
 
-    public abstract void InitBatchReportStream(zVgZ idm);
+    public abstract void InitBatchReportStream(DataModuleBase idm);
     public abstract void InitRTReportStream();
     public abstract int GetType();
     public abstract void SetAddress(string p, int v, string t, int notHiddenListCount);

@@ -12,7 +12,7 @@ internal class ReportDataSet : zDgZ
 
     private string typeName(int type)
     {
-        return zthZ.javaSQLTypeToString(type);
+        return JavaSQLTypes.javaSQLTypeToString(type);
     }
 
     public TreeMapImpl<zRgZ> xBLQ;

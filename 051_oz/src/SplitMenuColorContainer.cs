@@ -1,7 +1,5 @@
 // The record's base, header, stream and record types are the engine's drawing record types.
 using MSORecord = zToZ;
-using MSOHeader = z9oZ;
-using MSORecordType = z8oZ;
 using RecordStream = NPOI.HSSF.Record.XlsStream;
 
 internal class SplitMenuColorContainer : MSORecord

@@ -1,5 +1,4 @@
 using System;
-using TableObject = zezZ;
 using TableParagraph = FlowBlock;
 using CellContent = TextPage;
 using SizeInfo = zVyZ;

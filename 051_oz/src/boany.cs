@@ -495,7 +495,7 @@ internal class HtmlEntityUtil {
 
 // Table row
 internal class TableRow {
-    private zezZ owner;
+    private TableObject owner;
 
     private bool hasBackColor;
     private int backColor;
@@ -537,7 +537,7 @@ internal class TableRow {
         return instance;
     }
 
-    public zezZ GetOwner() {
+    public TableObject GetOwner() {
         return owner;
     }
 

@@ -14,17 +14,17 @@ internal class z1oZ : zToZ
 
     public override int Size()
     {
-        return z9oZ.XJzbq() + 24;
+        return MSOHeader.XJzbq() + 24;
     }
 
     /// <summary>
-    /// Shape ids start at z8oZ.ShapeIdBase; the shapes saved and the cluster's shape count also
+    /// Shape ids start at MSORecordType.ShapeIdBase; the shapes saved and the cluster's shape count also
     /// count the group shape.
     /// </summary>
     public override void Write(zQpZ Stream)
     {
-        WriteMSOHeader(z8oZ.RecordDgg, XKzbq(), Stream);
-        Stream.recordUInt(z8oZ.ShapeIdBase + shapes);
+        WriteMSOHeader(MSORecordType.RecordDgg, XKzbq(), Stream);
+        Stream.recordUInt(MSORecordType.ShapeIdBase + shapes);
         Stream.recordUInt(2);
         Stream.recordUInt(shapes + 1);
         Stream.recordUInt(1);

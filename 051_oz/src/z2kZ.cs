@@ -50,7 +50,7 @@ class z2kZ : BarDataShape
         // In grayscale mode a pattern on white stands in for the fill colour, and the border is
         // forced to black.
         if (xlmbQ.XMRq() || pDC.isChartAreaFiguresAtGrayScale())
-            zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(x6pbQ), xcqbQ.xCibQ, xcqbQ.xEibQ, xcqbQ.XaEq(), xcqbQ.XWDq(), pDC.isChartAreaFiguresAtGrayScale(), pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : xZ3Q,
+            OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(x6pbQ), xcqbQ.xCibQ, xcqbQ.xEibQ, xcqbQ.XaEq(), xcqbQ.XWDq(), pDC.isChartAreaFiguresAtGrayScale(), pDC.isChartAreaFiguresAtGrayScale() ? zyuZ.RGB(255, 255, 255) : xZ3Q,
                 pDC.isChartAreaFiguresAtGrayScale() ? 255 : t, xlmbQ.X5Nq());
         if (xlmbQ.X3Rq() || pDC.isChartAreaFiguresAtGrayScale())
         {

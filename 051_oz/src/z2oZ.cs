@@ -18,13 +18,13 @@ internal class z2oZ : zToZ
 
     public override int Size()
     {
-        return z9oZ.XJzbq() + 6 * properties.size();
+        return MSOHeader.XJzbq() + 6 * properties.size();
     }
 
     public override void Write(zQpZ Stream)
     {
         instance = properties.size();
-        WriteMSOHeader(z8oZ.RecordOpt, XKzbq(), Stream);
+        WriteMSOHeader(MSORecordType.RecordOpt, XKzbq(), Stream);
         for (int i = 0; i < properties.size(); i++)
         {
             Stream.recordWord(properties.get(i)[0]);

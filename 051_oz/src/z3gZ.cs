@@ -2,7 +2,7 @@
 /// A data module kept in memory (module kind 2): its address, groups and row positions are read
 /// like a file module's, and the raw rows go to a memory stream instead of a file.
 /// </summary>
-internal class z3gZ : zVgZ
+internal class z3gZ : DataModuleBase
 {
     public z3gZ()
     {

@@ -93,7 +93,7 @@ internal class zEyZ
         {
             return null;
         }
-        zVgZ idmv = DataModuleFactory.GetInstance(1);
+        DataModuleBase idmv = DataModuleFactory.GetInstance(1);
         idmv.Read(dIn);
         ReportDataModule newIdm = HCDataModuleFactory.GetInstance(1);
         new DataModuleConverter(idmv, newIdm).Convert();

@@ -14,7 +14,7 @@ internal class zHgZ : ztgZ
     /// The rows the server sends after the module are written to a new file of the module's, which
     /// every data set reads.
     /// </summary>
-    public override void InitBatchReportStream(zVgZ idm)
+    public override void InitBatchReportStream(DataModuleBase idm)
     {
         FileDataModule module = (FileDataModule)idm;
         module.SetOutputFileName(new zsgZ().CreateFileName(zEyZ.Xzicq()));

@@ -75,7 +75,7 @@ internal class zKgZ : ztgZ
     /// <summary>
     /// Opens the memory the rows go to and gives every data set of every page a reader on it.
     /// </summary>
-    public override void InitBatchReportStream(zVgZ idm)
+    public override void InitBatchReportStream(DataModuleBase idm)
     {
         xqLQ = 17;
         zkhZ memory = new zkhZ();

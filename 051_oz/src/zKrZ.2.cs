@@ -69,7 +69,7 @@ internal class zKrZ : IDisposable
 
   public bool XJpbq()
   {
-    OZList<IntPoint> validPages = zNrZ.getValidPageNum(this.hwpOpt, this.reportManager, null, 2048);
+    OZList<IntPoint> validPages = CViewerHwpExporter.getValidPageNum(this.hwpOpt, this.reportManager, null, 2048);
     if (validPages == null)
     {
       OZCMessage.Showerrmsg(1020040000, 1020220001);

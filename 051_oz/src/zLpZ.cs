@@ -6,7 +6,7 @@ using OZWPFViewer_Lib;
 /// written as one MSODRAWING record holding its shape container (shape, properties, cell anchor,
 /// client data). The first record also opens the drawing container, the drawing record and the
 /// group container with its group shape, whose lengths span every object's container. Shape ids
-/// start at z8oZ.ShapeIdBase; the group shape is one below.
+/// start at MSORecordType.ShapeIdBase; the group shape is one below.
 /// </summary>
 internal class zLpZ
 {
@@ -93,7 +93,7 @@ internal class zLpZ
 
     private int ObjectSize(int Index)
     {
-        return z9oZ.XJzbq() + SpSize + Properties(ShapeAt(Index)).Size() + ClientAnchorSize + ClientData().Size();
+        return MSOHeader.XJzbq() + SpSize + Properties(ShapeAt(Index)).Size() + ClientAnchorSize + ClientData().Size();
     }
 
     /// <summary>
@@ -101,12 +101,12 @@ internal class zLpZ
     /// </summary>
     private int PatriarchSize()
     {
-        return z9oZ.XJzbq() + new MsoZeroPaddedRecord(1, 0).Size() + SpSize;
+        return MSOHeader.XJzbq() + new MsoZeroPaddedRecord(1, 0).Size() + SpSize;
     }
 
     private static void WriteHeader(zQpZ writer, int version, int instance, int type, int length)
     {
-        z9oZ header = new z9oZ();
+        MSOHeader header = new MSOHeader();
         header.xyacQ = version + (instance << 4);
         header.xzacQ = type;
         header.xAacQ = length;
@@ -134,27 +134,27 @@ internal class zLpZ
         int length = ObjectSize(Index);
         if (Index == 0)
         {
-            length += z9oZ.XJzbq() + DgSize + z9oZ.XJzbq() + PatriarchSize();
+            length += MSOHeader.XJzbq() + DgSize + MSOHeader.XJzbq() + PatriarchSize();
         }
         writer.WriteHeader(XlsConstants.xMfcQ, length);
         if (Index == 0)
         {
             int groupLength = PatriarchSize() + objects;
-            WriteHeader(writer, 15, 0, RecordDgContainer, DgSize + z9oZ.XJzbq() + groupLength);
+            WriteHeader(writer, 15, 0, RecordDgContainer, DgSize + MSOHeader.XJzbq() + groupLength);
             WriteHeader(writer, 0, 1, RecordDg, 8);
             writer.recordUInt(count + 1);
-            writer.recordUInt(z8oZ.ShapeIdBase + count - 1);
+            writer.recordUInt(MSORecordType.ShapeIdBase + count - 1);
             WriteHeader(writer, 15, 0, RecordSpgrContainer, groupLength);
-            WriteHeader(writer, 15, 0, RecordSpContainer, PatriarchSize() - z9oZ.XJzbq());
+            WriteHeader(writer, 15, 0, RecordSpContainer, PatriarchSize() - MSOHeader.XJzbq());
             new MsoZeroPaddedRecord(1, 0).Write(writer);
-            WriteSp(writer, 0, z8oZ.ShapeIdBase - 1, FlagGroup | FlagPatriarch);
+            WriteSp(writer, 0, MSORecordType.ShapeIdBase - 1, FlagGroup | FlagPatriarch);
         }
         XlsShape shape = ShapeAt(Index);
         z2oZ opt = Properties(shape);
-        WriteHeader(writer, 15, 0, RecordSpContainer, ObjectSize(Index) - z9oZ.XJzbq());
-        WriteSp(writer, shape == null ? 0 : shape.getShape(), z8oZ.ShapeIdBase + Index, FlagHaveAnchor | FlagHaveSpt);
+        WriteHeader(writer, 15, 0, RecordSpContainer, ObjectSize(Index) - MSOHeader.XJzbq());
+        WriteSp(writer, shape == null ? 0 : shape.getShape(), MSORecordType.ShapeIdBase + Index, FlagHaveAnchor | FlagHaveSpt);
         opt.Write(writer);
-        WriteHeader(writer, 0, 0, RecordClientAnchor, ClientAnchorSize - z9oZ.XJzbq());
+        WriteHeader(writer, 0, 0, RecordClientAnchor, ClientAnchorSize - MSOHeader.XJzbq());
         writer.recordWord(0);
         writer.recordWord(shape == null ? 0 : shape.xa4bQ);
         writer.recordWord(shape == null ? 0 : shape.GetCol1Offset());

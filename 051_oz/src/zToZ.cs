@@ -18,7 +18,7 @@ internal class zToZ
     /// </summary>
     protected void WriteMSOHeader(int FBT, int Len, zQpZ Stream)
     {
-        z9oZ header = new z9oZ();
+        MSOHeader header = new MSOHeader();
         header.xyacQ = version + (instance << 4);
         header.xzacQ = FBT;
         header.xAacQ = Len;
@@ -30,7 +30,7 @@ internal class zToZ
     /// </summary>
     public virtual int Size()
     {
-        return z9oZ.XJzbq();
+        return MSOHeader.XJzbq();
     }
 
     public virtual void Write(zQpZ Stream)
@@ -43,6 +43,6 @@ internal class zToZ
     /// </summary>
     public int XKzbq()
     {
-        return Size() - z9oZ.XJzbq();
+        return Size() - MSOHeader.XJzbq();
     }
 }

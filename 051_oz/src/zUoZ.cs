@@ -19,7 +19,7 @@ internal class zUoZ : zToZ
 
     public override int Size()
     {
-        return picture.getSize() + z8oZ.BlipHeaderSize + z9oZ.XJzbq();
+        return picture.getSize() + MSORecordType.BlipHeaderSize + MSOHeader.XJzbq();
     }
 
     public override void Write(zQpZ Stream)
@@ -45,8 +45,8 @@ internal class zUoZ : zToZ
             default:
                 return;
         }
-        WriteMSOHeader(z8oZ.RecordBlipFirst + kind, picture.getSize() + z8oZ.BlipHeaderSize, Stream);
-        byte[] header = new byte[z8oZ.BlipHeaderSize];
+        WriteMSOHeader(MSORecordType.RecordBlipFirst + kind, picture.getSize() + MSORecordType.BlipHeaderSize, Stream);
+        byte[] header = new byte[MSORecordType.BlipHeaderSize];
         // Metafiles take their id from the picture's checksum.
         if (kind == XlsPicture.BlipEmf || kind == XlsPicture.BlipWmf)
         {

@@ -20,7 +20,7 @@ internal class zVoZ : zUoZ
     /// </summary>
     public override int Size()
     {
-        return 36 + z9oZ.XJzbq();
+        return 36 + MSOHeader.XJzbq();
     }
 
     /// <summary>
@@ -34,11 +34,11 @@ internal class zVoZ : zUoZ
         if (!isDummy)
         {
             kind = picture.getPictType();
-            blipSize = picture.getSize() + z8oZ.BlipHeaderSize + z9oZ.XJzbq();
+            blipSize = picture.getSize() + MSORecordType.BlipHeaderSize + MSOHeader.XJzbq();
             refCount = picture.getRefCount();
             instance = kind;
         }
-        WriteMSOHeader(z8oZ.RecordBlipStoreEntry, picture.getSize() + z8oZ.BlipHeaderSize + XKzbq() + z9oZ.XJzbq(), Stream);
+        WriteMSOHeader(MSORecordType.RecordBlipStoreEntry, picture.getSize() + MSORecordType.BlipHeaderSize + XKzbq() + MSOHeader.XJzbq(), Stream);
         Stream.recordByte(kind);
         Stream.recordByte(kind);
         for (int i = 0; i < 16; i++)

@@ -20,7 +20,7 @@ internal class zYoZ : zToZ
 
     public override int Size()
     {
-        int size = z9oZ.XJzbq();
+        int size = MSOHeader.XJzbq();
         for (int i = 0; i < children.size(); i++)
         {
             size += children.get(i).Size();

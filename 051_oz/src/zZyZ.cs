@@ -62,8 +62,8 @@ internal class zZyZ {
 		// and style wrappers never enclose the next block.
 		for (int i = 0; i < region.GetCount(); i = i + 1) {
 			FlowBlock block = region.GetBlock(i);
-			if (block is zezZ) {
-				zZyZ.ProcessTable((zezZ)((object)block), rootRegion, element, bAlwaysFontTag);
+			if (block is TableObject) {
+				zZyZ.ProcessTable((TableObject)((object)block), rootRegion, element, bAlwaysFontTag);
 			}
 			else if (!(block is ListItemMark)) {
 				current = element;
@@ -313,7 +313,7 @@ internal class zZyZ {
 		return result;
 	}
 
-	public static void ProcessTable(zezZ flowTable, ContentList rootRegion, TagElement parent, bool bAlwaysFontTag) {
+	public static void ProcessTable(TableObject flowTable, ContentList rootRegion, TagElement parent, bool bAlwaysFontTag) {
 		TagElement tableElement = new TagElement("table");
 		if (JavaStringMethods.length(flowTable.GetStyleSheet()) > 0) {
 			tableElement.XVncq().put("style", flowTable.GetStyleSheet());

@@ -35,7 +35,7 @@ internal class zbzZ
         public int item;
         public int start;
         public int end;
-        public zezZ table;
+        public TableObject table;
     }
 
     /// <summary>
@@ -381,9 +381,9 @@ internal class zbzZ
         TableLayout layout = pendingTable;
         if (layout == null)
         {
-            layout = new TableLayout((zezZ)it.block);
+            layout = new TableLayout((TableObject)it.block);
             layout.SetWordMethod(dc, wordWrap, wrapSpace, spacing);
-            layout.SetArea(pageWidth - Indent((zezZ)it.block, false) - RightIndent((zezZ)it.block), pageHeight);
+            layout.SetArea(pageWidth - Indent((TableObject)it.block, false) - RightIndent((TableObject)it.block), pageHeight);
         }
         double gap = page.GetCount() > 0 ? wrapSpace : 0;
         z5yZ table = null;
@@ -484,7 +484,7 @@ internal class zbzZ
         linePieces.Add(new Piece { item = index, start = start, end = end });
     }
 
-    private void AddWholeItem(int index, zezZ table)
+    private void AddWholeItem(int index, TableObject table)
     {
         pagePieces.Add(new Piece { item = index, start = 0, end = 0, table = table });
     }
@@ -572,7 +572,7 @@ internal class zbzZ
             lastText = null;
             if (it.kind == KIND_TABLE)
             {
-                zezZ table = p.table ?? (zezZ)it.block.Clone();
+                TableObject table = p.table ?? (TableObject)it.block.Clone();
                 region.SetTable(table);
                 region.Add(table);
             }
@@ -643,7 +643,7 @@ internal class zbzZ
             {
                 items.Add(new Item { kind = KIND_IMAGE, block = block });
             }
-            else if (block is zezZ)
+            else if (block is TableObject)
             {
                 items.Add(new Item { kind = KIND_TABLE, block = block });
             }

@@ -2996,7 +2996,7 @@ internal class zduZ : zzhZ {
 		IntPoint[] rPoints = stoz_pp_close(p.XkJq(), p.getSize(), ref rtCount);
 
 		zglZ polygon = new zglZ(rPoints, rtCount);
-		zcBZ.drawPattern(this, style, zyuZ.UNIT_ROUND(cx), zyuZ.UNIT_ROUND(cy), zyuZ.UNIT_ROUND(ex), zyuZ.UNIT_ROUND(ey),
+		OZPatternPainter.drawPattern(this, style, zyuZ.UNIT_ROUND(cx), zyuZ.UNIT_ROUND(cy), zyuZ.UNIT_ROUND(ex), zyuZ.UNIT_ROUND(ey),
 				polygon, zyuZ.UNIT_ROUND(size));
 	}
 
@@ -6262,7 +6262,7 @@ internal class zduZ : zzhZ {
 
         // The pattern is drawn inside the clip shaped like the arc band, with its height extended
         // by thick to cover the band.
-        zcBZ.drawPattern(this, style, left, top, right - left, thick + bottom - top, false, zyuZ.RGB(255, 255, 255),
+        OZPatternPainter.drawPattern(this, style, left, top, right - left, thick + bottom - top, false, zyuZ.RGB(255, 255, 255),
                 255, c);
 
         m_writer.write("</g>\n");
@@ -6312,7 +6312,7 @@ internal class zduZ : zzhZ {
         str += (">\n");
         m_writer.write(str);
 
-        zcBZ.drawPattern(this, style, left, top, right - left, bottom - top, false, zyuZ.RGB(255, 255, 255), 255, c);
+        OZPatternPainter.drawPattern(this, style, left, top, right - left, bottom - top, false, zyuZ.RGB(255, 255, 255), 255, c);
 
         m_writer.write("</g>\n");
     }

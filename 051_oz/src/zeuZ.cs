@@ -151,7 +151,7 @@ internal class zeuZ : IPaintDelegate
 		if (singlePage)
 		{
 			OZList<string> strPageVector = new OZList<string>();
-			OZList<IntPoint> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, strPageVector, 512);
+			OZList<IntPoint> vVisiblePage = CViewerHwpExporter.getValidPageNum(svgOpt, reportManager, strPageVector, 512);
 			if (vVisiblePage == null)
 			{
 				OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -187,7 +187,7 @@ internal class zeuZ : IPaintDelegate
 		}
 		else
 		{
-			OZList<IntPoint> vVisiblePage = zNrZ.getValidPageNum(svgOpt, reportManager, null, 512);
+			OZList<IntPoint> vVisiblePage = CViewerHwpExporter.getValidPageNum(svgOpt, reportManager, null, 512);
 			if (vVisiblePage == null)
 			{
 				OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -44,7 +44,7 @@ class zflZ : z2kZ {
                         xZ3Q, temp, color_rgb);
 
         if (xlmbQ.XMRq() || pDC.isChartAreaFiguresAtGrayScale()) {
-            zcBZ.drawPattern(pDC,
+            OZPatternPainter.drawPattern(pDC,
                            xlmbQ.getSeriesArea(x6pbQ), (xcqbQ.xCibQ),
                            (xcqbQ.xEibQ), (xcqbQ.XaEq()),
                             (xcqbQ.XWDq()), pDC.isChartAreaFiguresAtGrayScale(),

@@ -394,7 +394,7 @@ internal class zjpZ : IDisposable
             }
         }
         OZList<IntPoint> validPageNum =
-            zNrZ.getValidPageNum(m_pOpt, m_pManager
+            CViewerHwpExporter.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
         {
@@ -437,7 +437,7 @@ internal class zjpZ : IDisposable
             }
         }
         OZList<IntPoint> validPageNum =
-            zNrZ.getValidPageNum(m_pOpt, m_pManager
+            CViewerHwpExporter.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
         {
@@ -478,7 +478,7 @@ internal class zjpZ : IDisposable
             }
         }
         OZList<IntPoint> validPageNum =
-            zNrZ.getValidPageNum(m_pOpt, m_pManager
+            CViewerHwpExporter.getValidPageNum(m_pOpt, m_pManager
 , null, ((m_bXlsx && !m_pOpt.IsSaveByHtml()) ? 524288 : 4));
         if (validPageNum == null)
         {

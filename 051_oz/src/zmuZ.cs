@@ -109,7 +109,7 @@ internal class zmuZ : System.IDisposable
 			nLimitRow = 0;
 		}
 		// The page filter flag depends on the keep-form setting, then on CSV versus text.
-		OZList<IntPoint> vVisiblePage = zNrZ.getValidPageNum(txtOpt, reportManager, null, txtOpt.IsKeepForm() ? 131072 : bCSV ? 128 : 64);
+		OZList<IntPoint> vVisiblePage = CViewerHwpExporter.getValidPageNum(txtOpt, reportManager, null, txtOpt.IsKeepForm() ? 131072 : bCSV ? 128 : 64);
 		if (vVisiblePage == null)
 		{
 			OZCMessage.Showerrmsg(1020040000, 1020220001);

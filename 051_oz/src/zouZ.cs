@@ -149,7 +149,7 @@ class zouZ : System.IDisposable
                 {
                     pageIndex = this.pageCount;
                 }
-                validPageNum = zNrZ.getValidPageNum(this.options, this.reportManager, null, 1024);
+                validPageNum = CViewerHwpExporter.getValidPageNum(this.options, this.reportManager, null, 1024);
                 if (validPageNum == null)
                 {
                     oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -264,7 +264,7 @@ class zouZ : System.IDisposable
                 // Receives one file-name suffix per valid page, used to tell apart pages that
                 // share the base file name.
                 OZList<string> pageSuffixes = new OZList<string>();
-                validPageNum = zNrZ.getValidPageNum(this.options, this.reportManager, pageSuffixes, 1024);
+                validPageNum = CViewerHwpExporter.getValidPageNum(this.options, this.reportManager, pageSuffixes, 1024);
                 if (validPageNum == null)
                 {
                     oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -130,7 +130,7 @@ class zqrZ : IDisposable
             {
                 String strSplitedFileName = "";/*< 出力ファイル名(フルパス、開始ページのファイル名となり2以降のページのhtmlファイル名重複チェックに利用）*/
                 OZList<String> pageOffsetHash = new OZList<String>();
-                OZList<IntPoint> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, pageOffsetHash, PAGE_TYPE_HTML);
+                OZList<IntPoint> vPageList = CViewerHwpExporter.getValidPageNum(exportOption, reportManager, pageOffsetHash, PAGE_TYPE_HTML);
                 if (vPageList == null)
                 {
                     oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);
@@ -239,7 +239,7 @@ class zqrZ : IDisposable
                 }
                 else
                 {
-                    OZList<IntPoint> vPageList = zNrZ.getValidPageNum(exportOption, reportManager, null, PAGE_TYPE_HTML);
+                    OZList<IntPoint> vPageList = CViewerHwpExporter.getValidPageNum(exportOption, reportManager, null, PAGE_TYPE_HTML);
                     if (vPageList == null)
                     {
                         oz.viewer.error.OZCMessage.Showerrmsg(1020040000, 1020220001);

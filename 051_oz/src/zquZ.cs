@@ -113,7 +113,7 @@ internal class zquZ : System.IDisposable
     /// </summary>
     bool makeWordmlFiles()//make wordml
     {
-        OZList<IntPoint> pVectorPageInfo = zNrZ.getValidPageNum(wordOption, reportManager, null, 8);
+        OZList<IntPoint> pVectorPageInfo = CViewerHwpExporter.getValidPageNum(wordOption, reportManager, null, 8);
         if (pVectorPageInfo == null)
         {
             OZCMessage.Showerrmsg(1020040000, 1020220001);

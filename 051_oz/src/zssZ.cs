@@ -129,7 +129,7 @@ internal class zssZ : IDisposable
     }
     else
     {
-      OZList<IntPoint> validPageNum = zNrZ.getValidPageNum(this.mhtOpt, this.reportManager, null, 65536);
+      OZList<IntPoint> validPageNum = CViewerHwpExporter.getValidPageNum(this.mhtOpt, this.reportManager, null, 65536);
       if (validPageNum == null)
       {
         OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -11,7 +11,7 @@ internal abstract class ztgZ : ReportDataModule {
 	private bool bindingComplete;
 	protected z9fZ xnLQ = new z9fZ();
 	protected OZList<DataSetGroup> xoLQ = new OZList<DataSetGroup>();
-	public abstract override void InitBatchReportStream(zVgZ idm);
+	public abstract override void InitBatchReportStream(DataModuleBase idm);
 	public abstract override void InitRTReportStream();
 	public abstract override int GetType();
 	public override void SetAddress(string p, int v, string t, int notHiddenListCount) {

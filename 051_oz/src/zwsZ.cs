@@ -126,7 +126,7 @@ internal class zwsZ
 		try
 		{
 			fileNameOnPage = new OZList<string>();
-			OZList<IntPoint> total = zNrZ.getValidPageNum(m_pOpt, m_pManager, fileNameOnPage, 0);
+			OZList<IntPoint> total = CViewerHwpExporter.getValidPageNum(m_pOpt, m_pManager, fileNameOnPage, 0);
 			if (total == null)
 			{
 				//エラーメッセージ

@@ -102,7 +102,7 @@ using Microsoft.Win32.SafeHandles;
 	
 				// The pattern covers the bounding box plus the thickness, and the clip limits it
 				// to the band.
-				zcBZ.drawPattern(this, style, left, top, right - left, (thick - top + bottom),
+				OZPatternPainter.drawPattern(this, style, left, top, right - left, (thick - top + bottom),
 					false, zyuZ.RGB(255, 255, 255), 255, c);
 
 				
@@ -178,7 +178,7 @@ using Microsoft.Win32.SafeHandles;
 				this.xlZQ = null;
 	
 				
-				zcBZ.drawPattern(this, style, left, top, (right - left), (bottom - top),
+				OZPatternPainter.drawPattern(this, style, left, top, (right - left), (bottom - top),
 					false, zyuZ.RGB(255, 255, 255), 255, c);
 				
 				

@@ -1076,7 +1076,7 @@ using System.Windows.Media.Effects;
         {
             IntPoint[] cjt = stoz_pp_close(p.XkJq(), p.getSize());
             zglZ pp = new zglZ(cjt, cjt.Length);
-            zcBZ.drawPattern(this, style, stoz_x(cx), stoz_y(cy), stoz_x(ex), stoz_y(ey), pp, stoz(size));
+            OZPatternPainter.drawPattern(this, style, stoz_x(cx), stoz_y(cy), stoz_x(ex), stoz_y(ey), pp, stoz(size));
         }
     }
 

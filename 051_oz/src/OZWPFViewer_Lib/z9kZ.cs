@@ -539,7 +539,7 @@ using OZWPFViewer_Lib;
                         }
                         if (bIsPattenBkg || pDC.isChartAreaFiguresAtGrayScale())
                         {
-                            zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), startFace, false,
+                            OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), startFace, false,
                                 newColor, 255, xlmbQ.X5Nq());
                         }
                         //border
@@ -569,7 +569,7 @@ using OZWPFViewer_Lib;
                         }
                         if (bIsPattenBkg || pDC.isChartAreaFiguresAtGrayScale())
 						{
-                            zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), endFace, false,
+                            OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), endFace, false,
                                 newColor, 255, xlmbQ.X5Nq());
 						}
                         //border
@@ -601,7 +601,7 @@ using OZWPFViewer_Lib;
                         }
 						if (bIsPattenBkg || pDC.isChartAreaFiguresAtGrayScale())
 						{
-                            zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), endFace, false,
+                            OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), endFace, false,
                                 newColor, 255, xlmbQ.X5Nq());
 						}
                         //border
@@ -631,7 +631,7 @@ using OZWPFViewer_Lib;
                         }
                         if (bIsPattenBkg || pDC.isChartAreaFiguresAtGrayScale())
                         {
-                            zcBZ.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), startFace, false,
+                            OZPatternPainter.drawPattern(pDC, xlmbQ.getSeriesArea(xHQ), startFace, false,
                                 newColor, 255, xlmbQ.X5Nq());
                         }
                         //border

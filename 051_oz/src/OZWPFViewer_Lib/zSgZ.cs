@@ -3,7 +3,7 @@ using OZWPFViewer_Lib;
     /// <summary>
     /// Holds a raw data body of xpLQ bytes in the memory stream xsMQ, copied in and out in chunks.
     /// </summary>
-    class zSgZ : zVgZ
+    class zSgZ : DataModuleBase
     {
         /**
 		 * Buffer size is 4096 bytes

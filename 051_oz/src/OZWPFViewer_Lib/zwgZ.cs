@@ -14,7 +14,7 @@ using OZWPFViewer_Lib;
         /// All data sets on every page share the one input stream, so each must read its part in
         /// the same order as it was written.
         /// </summary>
-        public override void InitBatchReportStream(zVgZ idm)
+        public override void InitBatchReportStream(DataModuleBase idm)
         {
             // xqLQ is set before any read, so it is already 17 if the setup throws.
             xqLQ = 17;

@@ -28,7 +28,6 @@ using CViewerWordExporter = zquZ;
 using CViewerPPTExporter = PptExporter;
 using CViewerTextExporter = zmuZ;
 using CViewerHtmlExport = zqrZ;
-using CViewerHwpExporter = zNrZ;
 using CViewerHwp97Exporter = zKrZ;
 using CViewerMhtExport = zssZ;
 using CViewerEFormXmlExport = oz.viewer.dlg.OZCViewerExportEForm_XmlDlg;

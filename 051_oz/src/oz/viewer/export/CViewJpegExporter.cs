@@ -61,7 +61,7 @@ namespace oz.viewer.export
 			try
 			{
 				OZList<string> docIds = new OZList<string>();
-				OZList<IntPoint> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, docIds, 256);
+				OZList<IntPoint> pages = CViewerHwpExporter.getValidPageNum(m_pOpt, m_pManager, docIds, 256);
 				if (pages == null)
 				{
 					OZCMessage.Showerrmsg(1020040000, 1020220001);

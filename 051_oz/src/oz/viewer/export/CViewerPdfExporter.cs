@@ -72,7 +72,7 @@ namespace oz.viewer.export
 			}
 			try
 			{
-				OZList<IntPoint> pages = zNrZ.getValidPageNum(m_pOpt, m_pManager, null, OZCBaseComponent.EXPORT_PDF);
+				OZList<IntPoint> pages = CViewerHwpExporter.getValidPageNum(m_pOpt, m_pManager, null, OZCBaseComponent.EXPORT_PDF);
 				if (pages == null)
 				{
 					OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -309,7 +309,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportPpt()
     {
-        OZList<IntPoint> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
+        OZList<IntPoint> pages = CViewerHwpExporter.getValidPageNum(this.pptOption, this.reportManager, null, 16);
         if (pages == null)
         {
             OZCMessage.Showerrmsg(1020120000, 1020220001);
@@ -443,7 +443,7 @@ internal class PptExporter : IDisposable
     /// </summary>
     private bool ExportHtml()
     {
-      OZList<IntPoint> pages = zNrZ.getValidPageNum(this.pptOption, this.reportManager, null, 16);
+      OZList<IntPoint> pages = CViewerHwpExporter.getValidPageNum(this.pptOption, this.reportManager, null, 16);
       if (pages == null)
       {
         OZCMessage.Showerrmsg(1020120000, 1020220001);

@@ -916,7 +916,7 @@
         {
             ContentList blk = new ContentList(e.Xlubq().XXmcq());
 
-            zezZ table = new zezZ(e.Xlubq().XXmcq());
+            TableObject table = new TableObject(e.Xlubq().XXmcq());
 
             blk.SetTable(table);
             table.SetDomElementName(x7kdQ);
@@ -1062,7 +1062,7 @@
         {
             ContentList blk = e.X8mcq().Xcncq();
 
-            zezZ tbl = blk.XOlcq();
+            TableObject tbl = blk.XOlcq();
 
             if (tbl != null)
             {
@@ -1100,7 +1100,7 @@
             }
         }
 
-        private static void process_cell(HtmlElementContext e, zezZ table, TableCell cell)
+        private static void process_cell(HtmlElementContext e, TableObject table, TableCell cell)
         {
             ContentList blk = new ContentList(e.Xlubq().XXmcq());
             cell.SetContent(blk);
@@ -1264,7 +1264,7 @@
         {
             ContentList blk = e.X8mcq().Xcncq();
 
-            zezZ tbl = blk.XOlcq();
+            TableObject tbl = blk.XOlcq();
 
             if (tbl != null)
             {
@@ -1287,7 +1287,7 @@
         {
             ContentList blk = e.X8mcq().Xcncq();
 
-            zezZ tbl = blk.XOlcq();
+            TableObject tbl = blk.XOlcq();
 
             if (tbl != null)
             {

@@ -24,7 +24,7 @@ namespace oz.application.script.scriptobj
         private const string PROTOCOL_NAME = "ByteArraySet";
         private const int DEFAULT_NOT_HIDDEN_LIST_COUNT = 0;
         private const int DEFAULT_VERSION = 2040;
-        private zVgZ m_MadeIDM = null;
+        private DataModuleBase m_MadeIDM = null;
         private zkjZ m_pRepositoryAgent;
         private OZDataManager m_pDataManager;
         private OZList<ZSOSDMMakerDetailList> hcSetList = new OZList<ZSOSDMMakerDetailList>();
@@ -127,7 +127,7 @@ namespace oz.application.script.scriptobj
             // i holds the count and j is the index. Each type name is mapped to its numeric SQL
             // type code.
             for(int i = fieldType.GetCount(), j = 0 ; j < i ; j++) {
-                fieldTypesInteger.Add(zthZ.stringToJavaSQLType(fieldType[j]) );
+                fieldTypesInteger.Add(JavaSQLTypes.stringToJavaSQLType(fieldType[j]) );
             }
             pHCDM.setFieldType(fieldTypesInteger);
             pHCDM.setMasterSetName("");
@@ -173,15 +173,15 @@ namespace oz.application.script.scriptobj
         /// Writes one data set into dm, creating its group and meta fields the first time, and then
         /// recurses into its detail lists.
         /// </summary>
-        public bool processDM(zVgZ dm, ZSOSDMMakerDataSet setInfo)
+        public bool processDM(DataModuleBase dm, ZSOSDMMakerDataSet setInfo)
         {
             ZSOSDMMakerDetailList pHCDM = setInfo.getDataSetList();
             IntArray types = new IntArray();
             pHCDM.getFieldType(types);
 
-            zZgZ set_group = dm.GetDataSetGrp(pHCDM.getName());
+            OZDataSetGroup set_group = dm.GetDataSetGrp(pHCDM.getName());
             if(set_group == null) {
-                set_group = new zZgZ(pHCDM.getName());
+                set_group = new OZDataSetGroup(pHCDM.getName());
                 set_group.SetProtocolName(PROTOCOL_NAME);
                 set_group.SetDoSign(false);
                 set_group.SetHidden(false);
@@ -511,7 +511,7 @@ namespace oz.application.script.scriptobj
                     return false;
                 }
 
-                zVgZ _dataserObject = null;
+                DataModuleBase _dataserObject = null;
                 if (m_bUseCacheFile == true)
                 {
                     _dataserObject = DataModuleFactory.GetInstance(19);
@@ -526,7 +526,7 @@ namespace oz.application.script.scriptobj
 
                     // Root groups are created here with an empty master name. processDM() reuses a
                     // group that already exists, so it does not overwrite this one.
-                    zZgZ set_group = new zZgZ(pHDSM.getName());
+                    OZDataSetGroup set_group = new OZDataSetGroup(pHDSM.getName());
                     set_group.SetProtocolName(PROTOCOL_NAME);
                     set_group.SetDoSign(false);
                     set_group.SetHidden(false);
@@ -963,12 +963,12 @@ namespace oz.application.script.scriptobj
 
         public string ChangeFieldTypeToString(int type)
         {
-            return zthZ.javaSQLTypeToString(type);
+            return JavaSQLTypes.javaSQLTypeToString(type);
         }
 
         public int ChangeFieldTypeToInt(string name)
         {
-            return zthZ.stringToJavaSQLType(name);
+            return JavaSQLTypes.stringToJavaSQLType(name);
         }
 
         public string GetTempPath()

@@ -3,7 +3,7 @@ using oz.client;
 using oz.client.util;
 using StringUtilit = zyuZ;
 using CJString = JavaStringMethods;
-using SQLTypeUtil = zthZ;
+using SQLTypeUtil = JavaSQLTypes;
 
 namespace oz.cframework.cp.client
 {

@@ -10,7 +10,7 @@ using common.lang;
 using ozcharset = zyuZ;
 using OZJSONObject = JSONParser;
 using IReportStream = ReportDataModule;
-using IDataModule = zVgZ;
+using IDataModule = DataModuleBase;
 using OZDataModule = DataModuleFactory;
 using OZReportStream = HCDataModuleFactory;
 using OZReportAgent = DataModuleConverter;

@@ -5,7 +5,7 @@ using java.io;
 using common.io;
 using common.io.Zip;
 using RuntimeUtil = zyuZ;
-using IDataModule = zVgZ;
+using IDataModule = DataModuleBase;
 using IParameters = ParameterList;
 
 namespace oz.cframework.cp.message

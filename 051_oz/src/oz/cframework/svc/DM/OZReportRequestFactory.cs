@@ -13,7 +13,7 @@ namespace oz.cframework.svc.DM
 
         void SetReadAgentHandler(OZAPIReportReadAgent agent);
 
-        void Set(object conn, CJDataInputStream pIn, zVgZ idm, ReportDataModule result);
+        void Set(object conn, CJDataInputStream pIn, DataModuleBase idm, ReportDataModule result);
 
         void run();
     }
@@ -53,7 +53,7 @@ namespace oz.cframework.svc.DM
         private OZAPIReportReadAgent readAgent;
         private object conn;
         private CJDataInputStream input;
-        private zVgZ dataModule;
+        private DataModuleBase dataModule;
         private ReportDataModule report;
 
         public OZReportRequestHandler(bool realTime, int index, int nID)
@@ -73,7 +73,7 @@ namespace oz.cframework.svc.DM
             readAgent = agent;
         }
 
-        public void Set(object conn, CJDataInputStream pIn, zVgZ idm, ReportDataModule result)
+        public void Set(object conn, CJDataInputStream pIn, DataModuleBase idm, ReportDataModule result)
         {
             this.conn = conn;
             input = pIn;

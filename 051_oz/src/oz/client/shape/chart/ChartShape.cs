@@ -290,7 +290,7 @@ namespace oz.client.shape.chart {
 			};
 			OZShapePolygon pattern = new OZShapePolygon(poi, 4);
 
-			zcBZ.drawPattern(pDC, type, pattern,
+			OZPatternPainter.drawPattern(pDC, type, pattern,
 				pDC.isChartAreaFiguresAtGrayScale() ? fillBackground : true,
 				zyuZ.darker(c), alpha, pa);
 
@@ -301,13 +301,13 @@ namespace oz.client.shape.chart {
 				new zajZ(rect.xDibQ, rect.xEibQ)
 			};
 			OZShapePolygon pattern2 = new OZShapePolygon(poi2, 4);
-			zcBZ.drawPattern(pDC, type, pattern2,
+			OZPatternPainter.drawPattern(pDC, type, pattern2,
 				pDC.isChartAreaFiguresAtGrayScale() ? fillBackground : true,
 				zyuZ.brighter(c), alpha, zyuZ.darker(pa, 3));
 
 			// The front face is painted last so that it covers the seams where it meets the side
 			// faces.
-			zcBZ.drawPattern(pDC, type, rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq(),
+			OZPatternPainter.drawPattern(pDC, type, rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq(),
 					fillBackground, c, alpha, zyuZ.darker(pa, 3));
 		}
 

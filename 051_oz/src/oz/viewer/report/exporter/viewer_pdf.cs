@@ -477,7 +477,7 @@ namespace oz.viewer.report.exporter
             try
             {
                 OZList<string> docids = new OZList<string>();
-                OZList<IntPoint> pageArray = zNrZ.getValidPageNum(opt, pManager, docids, 1048576);
+                OZList<IntPoint> pageArray = CViewerHwpExporter.getValidPageNum(opt, pManager, docids, 1048576);
                 if (pageArray == null)
                 {
                     OZCMessage.Showerrmsg(1020040000, 1020220001);

@@ -165,7 +165,7 @@ internal class ZSOSDMMakerDataSet{
 		var fieldType2 = new List<int>();
 		int n = fieldType.Count;
 		for(int i=0;i<n;i++){
-			fieldType2.Add(zthZ.stringToJavaSQLType(fieldType[i]));
+			fieldType2.Add(JavaSQLTypes.stringToJavaSQLType(fieldType[i]));
 		}
 		detail.setFieldType(fieldType2);
 		detail.setMasterSetName(getName());

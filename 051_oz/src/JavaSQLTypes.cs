@@ -1,7 +1,7 @@
 /// <summary>
 /// Type codes match java.sql.Types values, plus -112 for STRING.
 /// </summary>
-internal sealed class zthZ {
+internal sealed class JavaSQLTypes {
 	public const int xcNQ =  - 6;
 	public const int xdNQ = 5;
 	public const int xeNQ =  - 5;

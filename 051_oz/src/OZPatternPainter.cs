@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// (horizontal and vertical), 6 vertical; 7 to 12 are the same patterns twice as dense; 0 and 13
 /// draw no lines.
 /// </summary>
-internal static class zcBZ
+internal static class OZPatternPainter
 {
     /// <summary>The distance between the hatch lines, in document units.</summary>
     private const double PatternSize = 6.0;

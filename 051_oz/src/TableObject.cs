@@ -2,7 +2,7 @@
 /// Table element holding rows plus frame, rules, borders, colours, spacing and size, all kept as
 /// the integer codes that HtmlAttributeConverter converts to and from attribute text.
 /// </summary>
-internal class zezZ : FlowBlock
+internal class TableObject : FlowBlock
     {
         private double borderWidth = 0;
         private int borderColor = zyuZ.RGB(0, 0, 0);
@@ -29,7 +29,7 @@ internal class zezZ : FlowBlock
         private int rules = 0;
         private int frame = 15790095;
         private OZList<TableRow> rows = new OZList<TableRow>();
-        public zezZ(DrawingFont font) : base(font)
+        public TableObject(DrawingFont font) : base(font)
         {
         }
         /// <summary>
@@ -39,7 +39,7 @@ internal class zezZ : FlowBlock
         /// </summary>
         public override FlowBlock Clone()
         {
-            zezZ tc = new zezZ(Xgkcq());
+            TableObject tc = new TableObject(Xgkcq());
             tc.CopyFrom(this);
 
             tc.frame = frame;

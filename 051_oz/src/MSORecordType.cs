@@ -1,7 +1,7 @@
 /// <summary>
 /// Office drawing record types and values of the workbook's drawing group and its sheets' drawings.
 /// </summary>
-internal static class z8oZ
+internal static class MSORecordType
 {
     /// <summary>The drawing group container.</summary>
     public static readonly int x1acQ = 0xF000;

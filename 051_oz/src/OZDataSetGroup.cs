@@ -1,9 +1,9 @@
-internal class zZgZ
+internal class OZDataSetGroup
 {
     /// <summary>
     /// A new group has empty names, is not hidden, and holds an empty meta set.
     /// </summary>
-    public zZgZ()
+    public OZDataSetGroup()
         : this(string.Empty)
     {
     }
@@ -18,7 +18,7 @@ internal class zZgZ
     private bool doSign;
     private bool hidden;
 
-    public zZgZ(string dataSetName)
+    public OZDataSetGroup(string dataSetName)
     {
         this.hidden = false;
         this.masterSetName = string.Empty;

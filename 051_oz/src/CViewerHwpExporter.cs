@@ -15,7 +15,7 @@ using common.io.@file;
 /// buffers. The ID maps, item lists and bin data are shared by every page of one output file and
 /// are recreated after each write.
 /// </summary>
-internal class zNrZ : IDisposable {
+internal class CViewerHwpExporter : IDisposable {
     // constants
     private const int ExportTypeHwp = 2048;
     /// <summary>
@@ -63,7 +63,7 @@ internal class zNrZ : IDisposable {
     private int sectionCount;
     private int sectionPageCount;
 
-    public zNrZ(OZCViewerOptHwp opt, OZCViewerReportManager pManager, String strFile,
+    public CViewerHwpExporter(OZCViewerOptHwp opt, OZCViewerReportManager pManager, String strFile,
                 OZCMainFrame pFrame,
                 OZList<String> pFileList, bool isConcatPage) {
         this.opt = opt;

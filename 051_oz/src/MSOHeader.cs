@@ -2,7 +2,7 @@
 /// The 8-byte header of an Office drawing record: version and instance, record type, and the
 /// length of the body that follows.
 /// </summary>
-internal class z9oZ
+internal class MSOHeader
 {
     public int xyacQ;
     public int xzacQ;

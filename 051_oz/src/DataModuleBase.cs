@@ -1,4 +1,4 @@
-internal abstract class zVgZ
+internal abstract class DataModuleBase
 {
     public abstract void Read(common.io.CJDataInputStream dis);
 
@@ -15,7 +15,7 @@ internal abstract class zVgZ
     public   const    int   xrMQ = 19;
 
     protected IDataOutput xsMQ;
-    protected OZList<zZgZ> xtMQ = new OZList<zZgZ>();
+    protected OZList<OZDataSetGroup> xtMQ = new OZList<OZDataSetGroup>();
     protected z9fZ xnLQ = new z9fZ();
     protected z2gZ xuMQ = new z2gZ();
     public   const    int   xuKQ     = 1;
@@ -28,7 +28,7 @@ internal abstract class zVgZ
     public const int FILE = xwKQ;
     protected   int      xpLQ;
 
-    public zVgZ()
+    public DataModuleBase()
     {
         this.xsMQ = null;
         this.xpLQ = 0;
@@ -49,7 +49,7 @@ internal abstract class zVgZ
         IDataOutput stream = null;
         for (int i = 0; i < this.XJtq(); i++)
         {
-            zZgZ dsg = this.GetDataSetGrp(i);
+            OZDataSetGroup dsg = this.GetDataSetGrp(i);
             for (int j = 0; j < dsg.XTtq(); j++)
             {
                 InputDataSet ids = dsg.GetDataSet(j);
@@ -95,7 +95,7 @@ internal abstract class zVgZ
     /// <summary>
     /// Hidden groups are dropped here, so they are never read back, counted or written.
     /// </summary>
-    public void AddDataSetGrp(zZgZ idsg)
+    public void AddDataSetGrp(OZDataSetGroup idsg)
     {
         if (!idsg.X3sq())
         {
@@ -106,7 +106,7 @@ internal abstract class zVgZ
     /// <summary>
     /// An index past the end gives null rather than throwing; a negative index is not checked here.
     /// </summary>
-    public zZgZ GetDataSetGrp(int index)
+    public OZDataSetGroup GetDataSetGrp(int index)
     {
         if (index >= this.xtMQ.GetCount())
         {
@@ -114,9 +114,9 @@ internal abstract class zVgZ
         }
         return this.xtMQ.GetAt(index);
     }
-    public zZgZ GetDataSetGrp(string name)
+    public OZDataSetGroup GetDataSetGrp(string name)
     {
-        zZgZ idsg;
+        OZDataSetGroup idsg;
         for (int i = 0; i < this.xtMQ.GetCount(); i++)
         {
             idsg = this.xtMQ.GetAt(i);
@@ -140,7 +140,7 @@ internal abstract class zVgZ
         int n = 0;
         for (int i = 0; i < this.xtMQ.GetCount(); i++)
         {
-            zZgZ dsg = this.xtMQ.GetAt(i);
+            OZDataSetGroup dsg = this.xtMQ.GetAt(i);
             for (int j = 0; j < dsg.XTtq(); j++)
             {
                 InputDataSet ids = dsg.GetDataSet(j);
@@ -179,7 +179,7 @@ internal abstract class zVgZ
         int dataSetCount = dis.readInt();
         for (int i = 0; i < dataSetCount; i++)
         {
-            zZgZ dsg = new zZgZ();
+            OZDataSetGroup dsg = new OZDataSetGroup();
             dsg.ReadHeader(dis, this.xuMQ);
             this.xtMQ.Add(dsg);
         }
@@ -189,7 +189,7 @@ internal abstract class zVgZ
     {
         for (int i = 0; i < this.xtMQ.GetCount(); i++)
         {
-            zZgZ dsg = this.xtMQ.GetAt(i);
+            OZDataSetGroup dsg = this.xtMQ.GetAt(i);
             dsg.ReadRecords(dis);
         }
     }
@@ -209,7 +209,7 @@ internal abstract class zVgZ
         dos.writeInt(n);
         for (int i = 0; i < n; i++)
         {
-            zZgZ dsg = this.xtMQ.GetAt(i);
+            OZDataSetGroup dsg = this.xtMQ.GetAt(i);
             dsg.WriteHeader(dos);
         }
     }
@@ -218,7 +218,7 @@ internal abstract class zVgZ
     {
         for (int i = 0; i < this.xtMQ.GetCount(); i++)
         {
-            zZgZ dsg = this.xtMQ.GetAt(i);
+            OZDataSetGroup dsg = this.xtMQ.GetAt(i);
             dsg.WriteRecords(dos);
         }
     }
@@ -252,7 +252,7 @@ internal abstract class zVgZ
     {
         for (int i = 0; i < this.xtMQ.GetCount(); i++)
         {
-            zZgZ dsg = this.xtMQ.GetAt(i);
+            OZDataSetGroup dsg = this.xtMQ.GetAt(i);
             if (dsg.XTtq() > 0)
             {
                 InputDataSet ids = dsg.GetDataSet(0);                
