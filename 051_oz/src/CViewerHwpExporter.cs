@@ -54,7 +54,7 @@ internal class CViewerHwpExporter : IDisposable {
     private JavaMap<string, int> idMap3;
     private OZList<ztrZ> itemList2;
     private JavaMap<string, int> idMap4;
-    private OZList<zSrZ> itemList3;
+    private OZList<HwpParaShape> itemList3;
     private bool saveOneFile;
     private int pageCounter;
     private bool isConcatPage;
@@ -112,7 +112,7 @@ internal class CViewerHwpExporter : IDisposable {
         idMap3 = new JavaMap<string, int>();
         itemList2 = new OZList<ztrZ>();
         idMap4 = new JavaMap<string, int>();
-        itemList3 = new OZList<zSrZ>();
+        itemList3 = new OZList<HwpParaShape>();
     }
 
     public void Dispose() {

@@ -42,7 +42,7 @@ internal class DataModuleConverter
         return true;
     }
 
-    private void MetaSetCopy(string protocolName, z4gZ iMetaSet, zMgZ hms)
+    private void MetaSetCopy(string protocolName, MetaSet iMetaSet, zMgZ hms)
     {
         int dataSetType;
         // Only the exact protocol name "ByteArraySet" selects byte array fields (1); any other

@@ -634,7 +634,7 @@ partial class HwpmlPageWriter
 
 		nPCnt = xbJcQ.size();
 		xbJcQ.put(strKey, nPCnt);
-		xcJcQ.AddTail(new zSrZ(nPCnt, (int)fHeight, nHorzAlign, nUpperMargin, nLowerMargin, nIndent));
+		xcJcQ.AddTail(new HwpParaShape(nPCnt, (int)fHeight, nHorzAlign, nUpperMargin, nLowerMargin, nIndent));
 		return nPCnt;
 	}
 

@@ -36,7 +36,7 @@ internal partial class HwpmlPageWriter
     private OZList<ztrZ> xaJcQ;
 
     private JavaMap<string, int> xbJcQ;
-    private OZList<zSrZ> xcJcQ;
+    private OZList<HwpParaShape> xcJcQ;
 
     private double xNJcQ;
     private double xOJcQ;
@@ -75,7 +75,7 @@ internal partial class HwpmlPageWriter
             JavaMap<string, int> pBorderMap,
             OZList<ztrZ> pBorderList,
             JavaMap<string, int> pParaMap,
-            OZList<zSrZ> pParaList,
+            OZList<HwpParaShape> pParaList,
 
             OZCViewerReportInformation pInfo,
             bool firstPage,

@@ -47,11 +47,11 @@ using OZWPFViewer.viewer;
         private string m_szValue;
         private string m_szEditValue;
         //图像过滤器，可选
-        private zGlZ m_imageFilter = null;
+        private OZIFImage m_imageFilter = null;
         //身份证件扫描过滤器，可选
-        private zFlZ m_IDScanFilter = null;
+        private OZIFIDScan m_IDScanFilter = null;
         //印章提取过滤器，可选
-        private zKlZ m_SealScanFilter = null;
+        private OZIFSealScan m_SealScanFilter = null;
 
         /// <summary>
         /// Builds an empty picture field: type 82, no value, default image style 17, pick mode 3,
@@ -613,7 +613,7 @@ using OZWPFViewer.viewer;
         /**
          * 取表单图像过滤器
          */
-        public zGlZ XZ6q()
+        public OZIFImage XZ6q()
         {
             // Resolves the image filter by name, caching the result; a name that matches nothing
             // or is not of type 304 yields null without clearing the cache.
@@ -627,14 +627,14 @@ using OZWPFViewer.viewer;
             int type = pFilter.getType();
             if (type != 304) return null;
 
-            m_imageFilter = (zGlZ)pFilter;
+            m_imageFilter = (OZIFImage)pFilter;
 
             return m_imageFilter;
         }
         /**
          * 取表单的身份证扫描过滤器
          */
-        public zFlZ XW6q()
+        public OZIFIDScan XW6q()
         {
             // Same lookup as XZ6q, but it accepts only type 305.
             string strFilterName = XX6q();
@@ -647,7 +647,7 @@ using OZWPFViewer.viewer;
             int type = pFilter.getType();
             if (type != 305) return null;
 
-            m_IDScanFilter = (zFlZ)pFilter;
+            m_IDScanFilter = (OZIFIDScan)pFilter;
 
             return m_IDScanFilter;
         }
@@ -669,7 +669,7 @@ using OZWPFViewer.viewer;
         /**
         * 取表单的印章提取过滤器
         */
-        public zKlZ X46q()
+        public OZIFSealScan X46q()
         {
             // Same lookup as XZ6q, but it accepts only type 306.
             string strFilterName = X56q();
@@ -682,7 +682,7 @@ using OZWPFViewer.viewer;
             int type = pFilter.getType();
             if (type != 306) return null;
 
-            m_SealScanFilter = (zKlZ)pFilter;
+            m_SealScanFilter = (OZIFSealScan)pFilter;
 
             return m_SealScanFilter;
         }
@@ -731,7 +731,7 @@ using OZWPFViewer.viewer;
             // otherwise, or for a null or empty stream, it returns an empty string.
             string strBase64 = "";
             if (stream == null || stream.GetLength() == 0) return strBase64;
-            zGlZ sFilter = XZ6q();
+            OZIFImage sFilter = XZ6q();
             // The filter's MaxDPI overrides the form-wide limit only when it is positive; a limit
             // of 0 disables scaling.
             int nMaxDPI = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().GetImagePickerMaxDPI();

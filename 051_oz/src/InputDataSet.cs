@@ -23,18 +23,18 @@ internal class InputDataSet
     protected int xyMQ;
     protected int xBMQ;
     private int recordIndex;
-    private z4gZ metaSet;
+    private MetaSet metaSet;
     private bool mustDelete;
     /// <summary>The set's id inside its group.</summary>
     protected int xCMQ;
 
-    public InputDataSet() : this((z4gZ)null)
+    public InputDataSet() : this((MetaSet)null)
     {
     }
 
     protected string xAMQ = "";
 
-    public InputDataSet(z4gZ m)
+    public InputDataSet(MetaSet m)
     {
         metaSet = m;
         State = StateWrite;
@@ -222,12 +222,12 @@ internal class InputDataSet
 
     }
 
-    public z4gZ GetMetaSet()
+    public MetaSet GetMetaSet()
     {
         return metaSet;
     }
 
-    public void SetMetaSet(z4gZ meta)
+    public void SetMetaSet(MetaSet meta)
     {
         metaSet = meta;
     }

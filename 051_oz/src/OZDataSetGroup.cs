@@ -14,7 +14,7 @@ internal class OZDataSetGroup
 
     OZList<InputDataSet> dataSets = new OZList<InputDataSet>();
 
-    private z4gZ metaSet;
+    private MetaSet metaSet;
     private bool doSign;
     private bool hidden;
 
@@ -23,7 +23,7 @@ internal class OZDataSetGroup
         this.hidden = false;
         this.masterSetName = string.Empty;
         this.setName = dataSetName;
-        this.metaSet = new z4gZ();
+        this.metaSet = new MetaSet();
     }
 
     public string XStq()
@@ -56,7 +56,7 @@ internal class OZDataSetGroup
         this.masterSetName = name;
     }
 
-    public void SetMetaSet(z4gZ m)
+    public void SetMetaSet(MetaSet m)
     {
         this.metaSet = m;
     }
@@ -76,7 +76,7 @@ internal class OZDataSetGroup
         return this.dataSets.GetCount();
     }
 
-    public z4gZ GetMetaSet()
+    public MetaSet GetMetaSet()
     {
         return this.metaSet;
     }
@@ -139,7 +139,7 @@ internal class OZDataSetGroup
         this.protocolName = dis.readUTF2();
         this.masterSetName = dis.readUTF2();
 
-        ((z4gZ)this.metaSet).Read(dis);
+        ((MetaSet)this.metaSet).Read(dis);
         int type;
 
         // Only "ByteArraySet" maps to kind 1; any other protocol name maps to kind 2.
@@ -191,7 +191,7 @@ internal class OZDataSetGroup
         dos.writeUTF2(this.setName);
         dos.writeUTF2(this.protocolName);
         dos.writeUTF2(this.masterSetName);
-        ((z4gZ)this.metaSet).Write(dos);
+        ((MetaSet)this.metaSet).Write(dos);
 
         dos.writeInt(this.dataSets.GetCount());
         for (int i = 0; i < this.dataSets.GetCount(); i++)

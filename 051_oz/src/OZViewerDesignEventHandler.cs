@@ -313,15 +313,15 @@ internal class OZViewerDesignEventHandler : zLiZ
 				}
 				if (isGet)
 				{
-					buf.write(zwyZ.JavaURLEncode(name, "UTF8"));
+					buf.write(URLUtil.JavaURLEncode(name, "UTF8"));
 					buf.writeChar('=');
-					buf.write(zwyZ.JavaURLEncode(inputList.getValue(i), "UTF8"));
+					buf.write(URLUtil.JavaURLEncode(inputList.getValue(i), "UTF8"));
 				}
 				else
 				{
-					buf.write(zwyZ.URLEncode(name));
+					buf.write(URLUtil.URLEncode(name));
 					buf.writeChar('=');
-					buf.write(zwyZ.URLEncode(inputList.getValue(i)));
+					buf.write(URLUtil.URLEncode(inputList.getValue(i)));
 				}
 			}
 		}

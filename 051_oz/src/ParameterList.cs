@@ -3,7 +3,7 @@ global using OZParamStack = ParameterList;
 using System.Collections.Generic;
 using System.Text;
 using TextUtil = zyuZ;
-using UrlCodec = zwyZ;
+using UrlCodec = URLUtil;
 
 
 /// <summary>

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using AppletBase = zDBZ;
+using AppletBase = OZCApplet;
 
 internal class ReportApplet : AppletBase
 {

@@ -57,7 +57,7 @@ internal class WordMLPageWriter
         JavaMap<string, int> pCharMap, ImageRegistry pImageList, JavaMap<string, string> pImageNames,
         JavaMap<string, OZSize> pImageSizes, OZList<ZOneFontInfo> pCharList, HwpIndexSet pHwpVal, OZCMainFrame pFrame,
         JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
-        OZList<zSrZ> pParaList, TextBuilder headerContents, TextBuilder footerContents, bool gatherHeaderFooter,
+        OZList<HwpParaShape> pParaList, TextBuilder headerContents, TextBuilder footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)
     {
         opt = pOpt;

@@ -1,7 +1,7 @@
     /// <summary>
     /// Seal scan filter (type 306): a processing mode and the images before and after processing.
     /// </summary>
-    class zKlZ : OZInputFilter
+    class OZIFSealScan : OZInputFilter
     {
         //处理类型
         public const int SEALSCAN_PROCESS_TYPE_NORMAL = 0;//不使用，保留
@@ -39,7 +39,7 @@
          * 构造函数
          * 
          */
-        public zKlZ(OZContainer p)
+        public OZIFSealScan(OZContainer p)
             : base(p)
         {
             // Type 306 is the value ImagePickerComponent.getSealScanFilter checks for before casting to this

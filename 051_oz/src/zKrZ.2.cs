@@ -22,7 +22,7 @@ internal class zKrZ : IDisposable
   private JavaMap<string, int> paraShapeMap;
   private OZList<ztrZ> binItemList;
   private JavaMap<string, int> styleMap;
-  private OZList<zSrZ> tabDefList;
+  private OZList<HwpParaShape> tabDefList;
   private bool saveOneFile;
   private int pageNumber;
   private OutputStreamWriter bodyWriter;
@@ -64,7 +64,7 @@ internal class zKrZ : IDisposable
     this.paraShapeMap = new JavaMap<string, int>();
     this.binItemList = new OZList<ztrZ>();
     this.styleMap = new JavaMap<string, int>();
-    this.tabDefList = new OZList<zSrZ>();
+    this.tabDefList = new OZList<HwpParaShape>();
   }
 
   public bool XJpbq()

@@ -49,14 +49,14 @@ internal class zLrZ
 	private JavaMap<string, int> borderMap;
 	private OZList<ztrZ> borderList;
 	private JavaMap<string, int> paraMap;
-	private OZList<zSrZ> paraList;
+	private OZList<HwpParaShape> paraList;
 	private bool isFirstPage;
 
 	
 	public zLrZ(OZPage page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
 		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, ImageRegistry pImageList, OZList<ZOneFontInfo> pCharList, 
 		HwpIndexSet p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
-		JavaMap<string, int> pParaMap, OZList<zSrZ> pParaList, bool firstPage)
+		JavaMap<string, int> pParaMap, OZList<HwpParaShape> pParaList, bool firstPage)
 	{
 		this.optHwp97 = pOptHwp97;
 		this.writer = mem_writer;

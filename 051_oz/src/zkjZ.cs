@@ -2771,7 +2771,7 @@ internal class zkjZ
 			// set. The read path at 2706 applies the same test, so keys and content stay
 			// consistent.
 			text = ((!flag2 || item_type == 30001) ? getCacheKey(bCrypt: false, info, item_category, item_name, bODI_Instance, bCompress) : getCacheKey(bCrypt: true, info, item_category, item_name, bODI_Instance, bCompress));
-			text = zwyZ.URLEncode(text);
+			text = URLUtil.URLEncode(text);
 			common.io.cache.CCacheFile cCacheFile = new common.io.cache.CCacheFile();
 			if (cCacheFile.open(text, "r"))
 			{
@@ -2926,7 +2926,7 @@ internal class zkjZ
 					text2 = "/" + text2;
 				}
 				string text3 = ((!flag2 || item_types.@get(i) == 30001) ? getCacheKey(bCrypt: false, info, text2, text, bODI_Instance, bCompresses.@get(i)) : getCacheKey(bCrypt: true, info, text2, text, bODI_Instance, bCompresses.@get(i)));
-				text3 = zwyZ.URLEncode(text3);
+				text3 = URLUtil.URLEncode(text3);
 				cacheKeys.Add(text3);
 				common.io.cache.CCacheFile cCacheFile = new common.io.cache.CCacheFile();
 				if (cCacheFile.open(text3, "r"))

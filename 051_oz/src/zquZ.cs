@@ -37,7 +37,7 @@ internal class zquZ : System.IDisposable
     JavaMap<string, int> bookMarkEndNoteFileInfo;
     OZList<ztrZ> noteItemList;
     JavaMap<string, int> noteIndexMap;
-    OZList<zSrZ> shapeItemList;
+    OZList<HwpParaShape> shapeItemList;
     bool isConcatPage;
     bool isSaveOneFile;
 
@@ -597,7 +597,7 @@ internal class zquZ : System.IDisposable
         noteItemList = new OZList<ztrZ>();
 
         noteIndexMap = new JavaMap<string, int>();
-        shapeItemList = new OZList<zSrZ>();
+        shapeItemList = new OZList<HwpParaShape>();
 
         headerContents = new TextBuilder();
         footerContents = new TextBuilder();

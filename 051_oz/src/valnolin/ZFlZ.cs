@@ -4,7 +4,7 @@ using common.io;
     /// ID-card scan filter (type 305): it holds the shoot action, ID info, choice prompts and the
     /// masked and unmasked image strings.
     /// </summary>
-    class zFlZ : OZInputFilter
+    class OZIFIDScan : OZInputFilter
     {
         public const int SHOOTACTION_CAMERA = 0; //使用摄像头拍摄
         public const int SHOOTACTION_IMPORT = 1; //导入文件
@@ -25,7 +25,7 @@ using common.io;
         * 
         * @param p
         */
-        public zFlZ(OZContainer p)
+        public OZIFIDScan(OZContainer p)
             : base(p)
         {
             // Type 305 is the value ImagePickerComponent.getIDScanFilter checks for before casting to this class.

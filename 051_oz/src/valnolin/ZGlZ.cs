@@ -2,7 +2,7 @@
     /// Image filter settings (type 304): a maximum DPI for downscaling, a JPEG quality and an edit
     /// type.
     /// </summary>
-    class zGlZ : OZInputFilter
+    class OZIFImage : OZInputFilter
     {
         public const int IMG_FILTER_MAXDPI = 0;
         public const int IMG_FILTER_JPGQUALITY = 1;
@@ -12,7 +12,7 @@
         public const int OZC_IMAGEFILTER_JPGQUALITY = 2229855;
         public const int OZC_IMAGEFILTER_EDITTYPE = 2229856;
 
-        public zGlZ(OZContainer p)
+        public OZIFImage(OZContainer p)
             : base(p)
         {
             setType(304);

@@ -6,7 +6,7 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// Rules of the engine's obfuscated global classes that run without WPF: the URL encoding of
-    /// parameter values (zwyZ), with its base64 form and its fall-back when the character set is
+    /// parameter values (URLUtil), with its base64 form and its fall-back when the character set is
     /// not known; the zlib page data the pages are written and read with (zDdZ, zCdZ); the box of a
     /// group of vector shapes (ShapeGroup).
     /// </summary>
@@ -21,7 +21,7 @@ namespace Enterprise.Tests.Oz
         [InlineData("abc", "base64/no-such-charset", "YWJj")]
         public void AParameterValueIsUrlEncodedInItsCharacterSet(string value, string encoding, string expected)
         {
-            Assert.Equal(expected, OzEngine::zwyZ.JavaURLEncode(value, encoding));
+            Assert.Equal(expected, OzEngine::URLUtil.JavaURLEncode(value, encoding));
         }
 
         // Compressed page data (files above version 3013) is zlib data; a stream without the zlib

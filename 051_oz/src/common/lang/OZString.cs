@@ -21,10 +21,10 @@ namespace common.lang
 
         public static byte[] StringToMBString(string s) { return zyuZ.StringToMBString(s); }
 
-        public static string URLEncode(string s) { return zwyZ.URLEncode(s); }
+        public static string URLEncode(string s) { return URLUtil.URLEncode(s); }
 
-        public static string URLEncode2(string s) { return zwyZ.URLEncode2(s); }
+        public static string URLEncode2(string s) { return URLUtil.URLEncode2(s); }
 
-        public static string JavaURLEncode(string s, string enc) { return zwyZ.JavaURLEncode(s, enc); }
+        public static string JavaURLEncode(string s, string enc) { return URLUtil.JavaURLEncode(s, enc); }
     }
 }

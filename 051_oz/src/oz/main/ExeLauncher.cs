@@ -25,14 +25,14 @@ namespace oz.main
         public OZCViewerOptAll m_pOptAll;
         public bool m_bDirect;
         private OZCViewerInformation mi;
-        private zDBZ m_pControl;
+        private OZCApplet m_pControl;
         private CNotifierToEvent m_pNotifier;
         public String m_strparam_tobe_sent;
         String m_strparam;
         private int m_iEvent;
         String m_str_param;
 
-        public ExeLauncher(zDBZ pControl, OZCViewerInformation pmi, String str_param)
+        public ExeLauncher(OZCApplet pControl, OZCViewerInformation pmi, String str_param)
         {
             this.m_pControl = pControl;
             m_iEvent = 0;

@@ -1,5 +1,5 @@
 using System;
-using ParameterProvider = zDBZ;
+using ParameterProvider = OZCApplet;
 using RepositoryAgent = zkjZ;
 using RepositoryAgentProperties = @internal.model.worker.CJEntryParamRepository;
 using CRuntime = zyuZ;

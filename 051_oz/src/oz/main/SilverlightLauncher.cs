@@ -34,7 +34,7 @@ namespace oz.main
 
         public OZCMainFrame pFrame;
 
-        private zDBZ m_pControl;
+        private OZCApplet m_pControl;
 
         static SilverlightLauncher()
         {
@@ -58,7 +58,7 @@ namespace oz.main
             }
         }
 
-        public SilverlightLauncher(zDBZ pControl, OZCViewerInformation pInfo, String str_param)
+        public SilverlightLauncher(OZCApplet pControl, OZCViewerInformation pInfo, String str_param)
         {
             this.m_pOptAll = null;
 

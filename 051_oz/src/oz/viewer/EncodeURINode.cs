@@ -25,7 +25,7 @@ namespace oz.viewer
         // does not include the value.
         if (a is string) {
           string sURI = "";
-          sURI = zwyZ.URLEncode2((string)a);
+          sURI = URLUtil.URLEncode2((string)a);
           parser.stack.push(sURI);
           return;
         }

@@ -22,7 +22,7 @@ namespace @internal.model.worker
 
 		protected CJOZAttributeList paramList = new CJOZAttributeList();
 
-		protected zDBZ paramProvider = null;
+		protected OZCApplet paramProvider = null;
 		protected JavaMap<string, string> paramMap = null;
 		protected JavaMap<string, string> rawParams = new JavaMap<string, string>();
 		
@@ -237,7 +237,7 @@ namespace @internal.model.worker
 			paramList.trace();
 		}
 
-		public void InitParam(zDBZ pPx)
+		public void InitParam(OZCApplet pPx)
 		{
 			InitParam(pPx, true);
 		}
@@ -246,7 +246,7 @@ namespace @internal.model.worker
 		/// The source is only set while _InitParamCore runs and is cleared afterwards, so later
 		/// lookups never reach it.
 		/// </summary>
-		public void InitParam(zDBZ pPx, bool bIgnoreBefore)
+		public void InitParam(OZCApplet pPx, bool bIgnoreBefore)
 		{
 			paramMap = null;
 			paramProvider = pPx;

@@ -71,7 +71,7 @@ namespace oz.viewer.frame
 			oz.viewer.param.reader.CIReader pReader;
 			oz.viewer.param.OZCViewerParameter _param = new oz.viewer.param.OZCViewerParameter();
 			oz.viewer.param.reader.CCombinedReader pCombinedReader = new oz.viewer.param.reader.CCombinedReader(this.mi.GetPath(), str_param, mi.getParamMap());
-			pCombinedReader.SetParam((zDBZ)null, str_param, str_delimiter);
+			pCombinedReader.SetParam((OZCApplet)null, str_param, str_delimiter);
 			pReader = pCombinedReader;
 
 

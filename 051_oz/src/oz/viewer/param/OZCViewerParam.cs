@@ -3,7 +3,7 @@ using oz.viewer.opt;
 using oz.viewer.param.reader;
 using oz.viewer.app;
 using OZCStringUtil = JavaStringMethods;
-using OZCParamMap = zDBZ;
+using OZCParamMap = OZCApplet;
 
 
 namespace oz.viewer.param { 

@@ -47,7 +47,6 @@ using ViewerDataValue = HCDataModuleFactory;
 using CConstantEnum = oz.cframework.cp.client.OZDataModuleType;
 using CVariablePair = DataSetMaxRow;
 using OZDICollection = OZDataSetGroup;
-using MetaSet = z4gZ;
 using OZDSArray = zUgZ;
 using OZEngineException = OZException;
 using OZJsFunction = ScriptFunction;

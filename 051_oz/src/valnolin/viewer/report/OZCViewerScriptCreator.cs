@@ -222,11 +222,11 @@ namespace oz.viewer.report {
                     case 554:
                         return new BarcodeScanFilterComp(m_template);
                     case 555:
-                        return new zGlZ(m_template);
+                        return new OZIFImage(m_template);
                     case 556:
-                        return new zFlZ(m_template);
+                        return new OZIFIDScan(m_template);
                     case 557:
-                        return new zKlZ(m_template);
+                        return new OZIFSealScan(m_template);
                     case 558:
                         return new NFCScanFilterShape(m_template);
                     case 901:   // OZFONTDESC

@@ -301,7 +301,7 @@ namespace oz.application.script.scriptobj
         {
 			// An empty or null encoding argument falls back to UTF-8.
 			string	encoding = OZCUtil.ChangeType_Bstr(null, _encoding, "UTF-8");
-			return zwyZ.JavaURLEncode(s,encoding);
+			return URLUtil.JavaURLEncode(s,encoding);
         }
 
         /// <summary>  This API generate a format character string according to the value entered in the second parameter from 

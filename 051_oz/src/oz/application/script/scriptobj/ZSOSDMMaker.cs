@@ -191,7 +191,7 @@ namespace oz.application.script.scriptobj
                 dm.AddDataSetGrp(set_group);
             }
             //Metaset이 없는 경우
-            z4gZ metaset = set_group.GetMetaSet();
+            MetaSet metaset = set_group.GetMetaSet();
             // The meta fields are built once per group from the first set seen. Later sets with
             // the same name reuse them and must have the same field layout.
             if(metaset.XMsq() == null) {

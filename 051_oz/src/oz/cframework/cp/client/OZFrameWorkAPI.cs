@@ -14,7 +14,6 @@ using OZRepositoryResponseItem = oz.cframework.cp.message.repositoryex.OZReposit
 using OZRepositoryRequestCategory = oz.cframework.cp.message.repositoryex.OZRepositoryRequestCategory;
 using OZRepositoryResponseCategory = oz.cframework.cp.message.repositoryex.OZRepositoryResponseCategory;
 using OZLogger = zyuZ;
-using URLUtil = zwyZ;
 using oz.cframework.errorcode;
 
 namespace oz.cframework.cp.client

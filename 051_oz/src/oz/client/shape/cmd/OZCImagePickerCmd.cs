@@ -255,7 +255,7 @@ namespace oz.client.shape.cmd
 			}
 
 			// Returns a scripting handle for the filter object, or null when the picker has none.
-			zGlZ filter = ((ImagePickerComponent)m_pComp).XZ6q();
+			OZIFImage filter = ((ImagePickerComponent)m_pComp).XZ6q();
 			if (filter != null)
 			{
 				return filter.GetIDispatchImpl(true);
@@ -289,7 +289,7 @@ namespace oz.client.shape.cmd
 				return null;
 			}
 
-			zFlZ filter = ((ImagePickerComponent)m_pComp).XW6q();
+			OZIFIDScan filter = ((ImagePickerComponent)m_pComp).XW6q();
 			if (filter != null)
 			{
 				return filter.GetIDispatchImpl(true);
@@ -322,7 +322,7 @@ namespace oz.client.shape.cmd
 			{
 				return null;
 			}
-			zKlZ filter = ((ImagePickerComponent)m_pComp).X46q();
+			OZIFSealScan filter = ((ImagePickerComponent)m_pComp).X46q();
 			if (filter != null)
 			{
 				return filter.GetIDispatchImpl(true);

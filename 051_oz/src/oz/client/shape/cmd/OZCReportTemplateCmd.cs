@@ -24,10 +24,7 @@ using OZUIComponent = valnolin.client.data.forminput.InputComponent;
 using OZInputFormText = LabelComponent;
 using OZPageComponent = OZPage;
 using OZIFBarcodeScan = BarcodeScanFilterComp;
-using OZIFIDScan = zFlZ;
-using OZIFImage = zGlZ;
 using OZIFNumberText = NumberFilterShape;
-using OZIFSealScan = zKlZ;
 using OZIFStringText = PatternStringFilter;
 using OZIFNFCScan = NFCScanFilterShape;
 

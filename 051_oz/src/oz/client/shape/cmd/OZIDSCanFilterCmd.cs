@@ -14,7 +14,7 @@ namespace oz.client.shape.cmd {
                 return;
             }
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-            ((zFlZ)m_pComp).setIDInfo((string)str);
+            ((OZIFIDScan)m_pComp).setIDInfo((string)str);
             ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
@@ -22,7 +22,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return "";
             }
-            return ((zFlZ)m_pComp).XPJq();
+            return ((OZIFIDScan)m_pComp).XPJq();
         }
 
         public void SetChoiceTitle(string str) {
@@ -30,7 +30,7 @@ namespace oz.client.shape.cmd {
                 return;
             }
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-            ((zFlZ)m_pComp).setChoiceTitle((string)str);
+            ((OZIFIDScan)m_pComp).setChoiceTitle((string)str);
             ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
@@ -38,7 +38,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return "";
             }
-            return ((zFlZ)m_pComp).XOJq();
+            return ((OZIFIDScan)m_pComp).XOJq();
         }
 
         public void SetChoiceItems(string str) {
@@ -46,7 +46,7 @@ namespace oz.client.shape.cmd {
                 return;
             }
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(4122);
-            ((zFlZ)m_pComp).setChoiceItems((string)str);
+            ((OZIFIDScan)m_pComp).setChoiceItems((string)str);
             ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
 
@@ -54,7 +54,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return "";
             }
-            return ((zFlZ)m_pComp).XNJq();
+            return ((OZIFIDScan)m_pComp).XNJq();
         }
 
         public void SetShootAction(string str) {
@@ -65,11 +65,11 @@ namespace oz.client.shape.cmd {
             // Matching ignores case. An unknown name leaves the action unchanged, though the page
             // is still redrawn.
             if (zyuZ.CompareNoCase(str, "Default") == 0) {
-                ((zFlZ)m_pComp).setShootAction(0);
+                ((OZIFIDScan)m_pComp).setShootAction(0);
             } else if (zyuZ.CompareNoCase(str, "ForceShoot") == 0) {
-                ((zFlZ)m_pComp).setShootAction(1);
+                ((OZIFIDScan)m_pComp).setShootAction(1);
             } else if (zyuZ.CompareNoCase(str, "Refocusing") == 0) {
-                ((zFlZ)m_pComp).setShootAction(2);
+                ((OZIFIDScan)m_pComp).setShootAction(2);
             }
             ((OZCBaseComponent)m_pComp).UpdatePage(false);
         }
@@ -82,7 +82,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) {
                 return "";
             }
-            int action = ((zFlZ)m_pComp).XRJq();
+            int action = ((OZIFIDScan)m_pComp).XRJq();
             string result;
             int value = action;
             switch (value) {

@@ -10,12 +10,12 @@ namespace oz.client.shape.cmd {
         /// There is no null check on the component here, unlike SetEditType.
         /// </summary>
         public void SetMaxDPI(int nVal) {
-            ((zGlZ)m_pComp).setMaxDPI((int)nVal);
+            ((OZIFImage)m_pComp).setMaxDPI((int)nVal);
             ((OZCBaseComponent)m_pComp).UpdatePage(false, 0x30010);
         }
 
         public int GetMaxDPI() {
-            return ((zGlZ)m_pComp).X2Jq();
+            return ((OZIFImage)m_pComp).X2Jq();
         }
 
         /// <summary>
@@ -25,12 +25,12 @@ namespace oz.client.shape.cmd {
             if (nVal < 0 || nVal > 100) {
                 return;
             }
-            ((zGlZ)m_pComp).setJPGQuality((int)nVal);
+            ((OZIFImage)m_pComp).setJPGQuality((int)nVal);
             ((OZCBaseComponent)m_pComp).UpdatePage(false, 0x30010);
         }
 
         public int GetJPGQuality() {
-            return ((zGlZ)m_pComp).X1Jq();
+            return ((OZIFImage)m_pComp).X1Jq();
         }
 
         /// <summary>
@@ -42,11 +42,11 @@ namespace oz.client.shape.cmd {
                 return;
             }
             if (zyuZ.CompareNoCase(str, "Disable") == 0) {
-                ((zGlZ)m_pComp).setEditType(0);
+                ((OZIFImage)m_pComp).setEditType(0);
             } else if (zyuZ.CompareNoCase(str, "Enable") == 0) {
-                ((zGlZ)m_pComp).setEditType(1);
+                ((OZIFImage)m_pComp).setEditType(1);
             } else if (zyuZ.CompareNoCase(str, "EditOnly") == 0) {
-                ((zGlZ)m_pComp).setEditType(2);
+                ((OZIFImage)m_pComp).setEditType(2);
             }
             ((OZCBaseComponent)m_pComp).UpdatePage(false, 0x30010);
         }
@@ -59,7 +59,7 @@ namespace oz.client.shape.cmd {
                 return "";
             }
             string result = "";
-            int editType = ((zGlZ)m_pComp).XZJq();
+            int editType = ((OZIFImage)m_pComp).XZJq();
             if (editType == 0) {
                 result = "Disable";
             } else if (editType == 1) {

@@ -31,12 +31,12 @@ namespace oz.client.shape.cmd
             (((OZCBaseComponent)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(4122);
             // Names are matched without regard to case. An unknown name changes nothing but still
             // redraws the page.
-            if ((zyuZ.CompareNoCase(str, "None") == 0)) (((zKlZ)m_pComp)).setImageProcessType(0);
-            else if ((zyuZ.CompareNoCase(str, "BlackAndWhite") == 0)) (((zKlZ)m_pComp)).setImageProcessType(1);
-            else if ((zyuZ.CompareNoCase(str, "BlackAndBlank") == 0)) (((zKlZ)m_pComp)).setImageProcessType(2);
-            else if ((zyuZ.CompareNoCase(str, "Grayscale") == 0)) (((zKlZ)m_pComp)).setImageProcessType(3);
-            else if ((zyuZ.CompareNoCase(str, "RedAndWhite") == 0)) (((zKlZ)m_pComp)).setImageProcessType(4);
-            else if ((zyuZ.CompareNoCase(str, "RedAndBlank") == 0)) (((zKlZ)m_pComp)).setImageProcessType(5);
+            if ((zyuZ.CompareNoCase(str, "None") == 0)) (((OZIFSealScan)m_pComp)).setImageProcessType(0);
+            else if ((zyuZ.CompareNoCase(str, "BlackAndWhite") == 0)) (((OZIFSealScan)m_pComp)).setImageProcessType(1);
+            else if ((zyuZ.CompareNoCase(str, "BlackAndBlank") == 0)) (((OZIFSealScan)m_pComp)).setImageProcessType(2);
+            else if ((zyuZ.CompareNoCase(str, "Grayscale") == 0)) (((OZIFSealScan)m_pComp)).setImageProcessType(3);
+            else if ((zyuZ.CompareNoCase(str, "RedAndWhite") == 0)) (((OZIFSealScan)m_pComp)).setImageProcessType(4);
+            else if ((zyuZ.CompareNoCase(str, "RedAndBlank") == 0)) (((OZIFSealScan)m_pComp)).setImageProcessType(5);
 
             (((OZCBaseComponent)m_pComp)).UpdatePage(false);
         }
@@ -46,7 +46,7 @@ namespace oz.client.shape.cmd
             if (m_pComp == null) return "";
             // This mapping must mirror the one in SetImageProcessType. Codes outside 0 to 5 return
             // an empty string.
-            int nValue = (((zKlZ)m_pComp)).XpKq();
+            int nValue = (((OZIFSealScan)m_pComp)).XpKq();
             if (nValue == 0) return "None";
             if (nValue == 1) return "BlackAndWhite";
             if (nValue == 2) return "BlackAndBlank";
@@ -60,14 +60,14 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null) return "";
             (((OZCBaseComponent)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
-            return (((zKlZ)m_pComp)).XqKq();
+            return (((OZIFSealScan)m_pComp)).XqKq();
         }
 
         public string GetPreprocessingImage()
         {
             if (m_pComp == null) return "";
             (((OZCBaseComponent)m_pComp)).xmjbQ.ThrowJSEventExcuteAllow(131072);
-            return (((zKlZ)m_pComp)).XrKq();
+            return (((OZIFSealScan)m_pComp)).XrKq();
         }
     }
 }

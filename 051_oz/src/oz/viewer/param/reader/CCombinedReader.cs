@@ -1,4 +1,4 @@
-using ParameterProvider = zDBZ;
+using ParameterProvider = OZCApplet;
 
 namespace oz.viewer.param.reader
 {

@@ -1,6 +1,6 @@
 using System;
 using common.io;
-using ParameterProvider = zDBZ;
+using ParameterProvider = OZCApplet;
 using DebugUtil = oz.viewer.common.COZSystemError;
 
 namespace oz.viewer.param.reader

@@ -2,7 +2,7 @@
 /// One collected paragraph shape of the HWP saver's PARASHAPELIST: its Id, fixed line spacing,
 /// alignment code, left and right margins and first-line indent.
 /// </summary>
-internal class zSrZ
+internal class HwpParaShape
 {
     public int Id;
     public int LineSpacing;
@@ -11,7 +11,7 @@ internal class zSrZ
     public int RightMargin;
     public int Indent;
 
-    public zSrZ(int id, int lineSpacing, int align, int leftMargin, int rightMargin, int indent)
+    public HwpParaShape(int id, int lineSpacing, int align, int leftMargin, int rightMargin, int indent)
     {
         Id = id;
         LineSpacing = lineSpacing;

@@ -1,6 +1,6 @@
 using System;
 
-internal class zwyZ
+internal class URLUtil
 {
     private static readonly byte[] UnsafeChars;
     private static readonly byte[] UnsafeCharsStrict;
@@ -98,7 +98,7 @@ internal class zwyZ
         return zyuZ.MBStringToString(outBuffer.XwCq());
     }
 
-    static zwyZ()
+    static URLUtil()
     {
         UnsafeChars = zyuZ.StringToMBString("\"<>%\\^`+$,@:;/!#?");
         // Same as UnsafeChars plus '[', ']', '=' and '&'.

@@ -1,4 +1,4 @@
-internal class z4gZ
+internal class MetaSet
 {
     public void SetDataFields(OZList<OZDataField> flds)
     {
