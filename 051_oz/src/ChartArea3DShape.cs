@@ -377,7 +377,7 @@ internal class zvlZ : ChartPointMarker
 		if (r != null)
 		{
 			double b = xlmbQ.XJPq();
-			xlqbQ = new znlZ(r.xDibQ, r.xFibQ, b, b);
+			xlqbQ = new EllipseRegion(r.xDibQ, r.xFibQ, b, b);
 		}
 
 		x7pbQ = tEr_pos;

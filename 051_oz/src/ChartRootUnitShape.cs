@@ -15,7 +15,7 @@ class ChartRootUnitShape : zOlZ
 
     private bool rotate3D;
 
-    private zAkZ tooltipStore;
+    private ChartToolTipStore tooltipStore;
 
     private double lastMouseX;
 
@@ -337,7 +337,7 @@ class ChartRootUnitShape : zOlZ
     private void createShapes()
     {
         xrmbQ = new ChartLayers(chartProperty.X7Rq());
-        tooltipStore = new zAkZ();
+        tooltipStore = new ChartToolTipStore();
     }
 
     private bool paintBasic(zzhZ pDC, double x, double y, double xExtend)

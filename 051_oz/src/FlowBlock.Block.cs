@@ -287,7 +287,7 @@ internal class ContentList : FlowBlock
     }
 
     /// <summary>
-    /// Mode 0: the widest line, a break (zhzZ) ending each line, plus the horizontal padding. Mode
+    /// Mode 0: the widest line, a break (FlowLineBreak) ending each line, plus the horizontal padding. Mode
     /// 1 with word wrap: 5, the region can be wrapped down to nearly nothing; without word wrap as
     /// mode 0. Other modes: 0.
     /// </summary>
@@ -307,7 +307,7 @@ internal class ContentList : FlowBlock
                     for (int i = 0; i < blocks.GetCount(); i++)
                     {
                         FlowBlock block = blocks.GetAt(i);
-                        if (block is zhzZ)
+                        if (block is FlowLineBreak)
                         {
                             maxWidth = System.Math.Max(maxWidth, curWidth);
                             curWidth = 0;
@@ -363,18 +363,18 @@ internal class FlowRootRegion : ContentList
 /// XIlcq is set for the breaks the document adds itself (spacers around paragraphs and lists),
 /// which give no BR when the document is written back.
 /// </summary>
-internal class zhzZ : FlowBlock
+internal class FlowLineBreak : FlowBlock
 {
     private double height;
     private bool generated;
 
-    public zhzZ(double height) : base(null)
+    public FlowLineBreak(double height) : base(null)
     {
         this.height = height;
         generated = true;
     }
 
-    public zhzZ(DrawingFont font, bool generated) : base(font)
+    public FlowLineBreak(DrawingFont font, bool generated) : base(font)
     {
         height = double.NaN;
         this.generated = generated;
@@ -383,13 +383,13 @@ internal class zhzZ : FlowBlock
     protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
-        height = ((zhzZ)obj).height;
-        generated = ((zhzZ)obj).generated;
+        height = ((FlowLineBreak)obj).height;
+        generated = ((FlowLineBreak)obj).generated;
     }
 
     public override FlowBlock Clone()
     {
-        zhzZ clone = new zhzZ(Xgkcq(), generated);
+        FlowLineBreak clone = new FlowLineBreak(Xgkcq(), generated);
         clone.CopyFrom(this);
         return clone;
     }

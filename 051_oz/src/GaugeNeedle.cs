@@ -5,7 +5,7 @@
 internal class GaugeNeedle : zolZ
 {
     protected double needleAngle;
-    protected znlZ tipMarker;
+    protected EllipseRegion tipMarker;
 
     public GaugeNeedle(int i, double tic, zbjZ r, int c, ChartProperty p, ChartDataPoint t) : base(i, r, c, p, t, 0)
     {
@@ -36,13 +36,13 @@ internal class GaugeNeedle : zolZ
         switch (xlmbQ.XcOq())
         {
             case 1:
-                tipMarker = new znlZ(centerX + width / 2d * dirX, centerY + height / 2d * dirY, markerSize, markerSize);
+                tipMarker = new EllipseRegion(centerX + width / 2d * dirX, centerY + height / 2d * dirY, markerSize, markerSize);
                 break;
             case 0:
-                tipMarker = new znlZ(centerX + (width * (1d - thickness / 2d) / 2d) * dirX, centerY + (height * (1d - thickness / 2d) / 2d) * dirY, markerSize, markerSize);
+                tipMarker = new EllipseRegion(centerX + (width * (1d - thickness / 2d) / 2d) * dirX, centerY + (height * (1d - thickness / 2d) / 2d) * dirY, markerSize, markerSize);
                 break;
             case 2:
-                tipMarker = new znlZ(centerX + (width * (1d - thickness) / 2d) * dirX, centerY + (height * (1d - thickness) / 2d) * dirY, markerSize, markerSize);
+                tipMarker = new EllipseRegion(centerX + (width * (1d - thickness) / 2d) * dirX, centerY + (height * (1d - thickness) / 2d) * dirY, markerSize, markerSize);
                 break;
         }
     }

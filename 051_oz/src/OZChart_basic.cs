@@ -39,7 +39,7 @@ class OZChart_basic
 	/// <summary>
 	/// Y축 라벨 정보를 가지고 있는 객체
 	/// </summary>
-	protected zAkZ xEmbQ;
+	protected ChartToolTipStore xEmbQ;
 
 	/// <summary>
 	/// 그리기 대상
@@ -105,7 +105,7 @@ class OZChart_basic
 		OZDefaultChartModel m,
 		ChartProperty p,
 		ChartLayers s,
-		zAkZ t)
+		ChartToolTipStore t)
 	{
 		aChartModel = m;
 		xlmbQ = p;

@@ -94,7 +94,7 @@ internal class OZXLSWriter : IExcelWriter
 
     // Sheets ---------------------------------------------------------------------------------
 
-    private zHoZ Sheet()
+    private XlsSheet Sheet()
     {
         return book.getCurrentSheetItem();
     }
@@ -109,7 +109,7 @@ internal class OZXLSWriter : IExcelWriter
     /// </summary>
     public int AddSheet(string SheetName)
     {
-        zHoZ sheet = book.getSheets().Add();
+        XlsSheet sheet = book.getSheets().Add();
         sheet.setName(zyuZ.StringToMBString(SheetName));
         book.setCurrentSheet(sheet.getIndex());
         return sheet.getIndex();

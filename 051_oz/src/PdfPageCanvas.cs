@@ -992,7 +992,7 @@ class PdfPageCanvas
 
         for (int i = 0; i < m_Annots.size(); i++)
         {
-            if (!(m_Annots.@get(i) is zCtZ))
+            if (!(m_Annots.@get(i) is PdfFormGroup))
             {
                 m_Annots.@get(i).Save();
             }

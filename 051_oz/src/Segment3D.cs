@@ -219,7 +219,7 @@ class Segment3D:Shape3D {
     y = (projected[4] + projected[16]) / 2 - wMarkerSize;
     // The hit box is a square of side 2 * marker size centred on the anchor, shifted up and left
     // by one marker size, the same spot paintSelected draws.
-    znlZ rect = new znlZ(x + w / 2, y + h / 2, w / 2, h / 2);
+    EllipseRegion rect = new EllipseRegion(x + w / 2, y + h / 2, w / 2, h / 2);
     if (rect.contains(X, Y)) {
       return this;
     }
@@ -238,7 +238,7 @@ class Segment3D:Shape3D {
     h = wMarkerSize * 2;
     x = (projected[3] + projected[15]) / 2 - wMarkerSize;
     y = (projected[4] + projected[16]) / 2 - wMarkerSize;
-    znlZ rect2 = new znlZ(x + w / 2, y + h / 2, w / 2, h / 2);
+    EllipseRegion rect2 = new EllipseRegion(x + w / 2, y + h / 2, w / 2, h / 2);
     return rect2.checkInRect(rect);
   }
   public override string getToolTip() {

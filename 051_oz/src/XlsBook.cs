@@ -16,7 +16,7 @@ internal class XlsBook
   public zZpZ XSBbq() { return getBookRecords(); }
   public zwoZ XBxbq() { return getFileCharts(); }
   public zDoZ XKBbq() { return getPictures(); }
-  public zHoZ XlBbq() { return getCurrentSheetItem(); }
+  public XlsSheet XlBbq() { return getCurrentSheetItem(); }
   public IntArray xBdcQ { get { return paletteColors; } }
   public string X3ubq() { return getFilename(); }
   public string XTBbq() { return getUserName(); }
@@ -605,7 +605,7 @@ internal class XlsBook
   {
     this.currentSheet = value;
   }
-  public zHoZ getCurrentSheetItem()
+  public XlsSheet getCurrentSheetItem()
   {
     // Uses currentSheet, which starts at -1, so the current sheet must be set before this is
     // called.

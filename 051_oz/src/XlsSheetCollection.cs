@@ -16,9 +16,9 @@
             x66bQ = new zzpZ();
         }
 
-        public zHoZ GetSheet(int Index)
+        public XlsSheet GetSheet(int Index)
         {
-            return (zHoZ)xN4bQ.get(Index);
+            return (XlsSheet)xN4bQ.get(Index);
         }
 
         protected XlsBook Xfyq()
@@ -62,13 +62,13 @@
             Add();
         }
 
-        public zHoZ Add()
+        public XlsSheet Add()
         {
             try
             {
                 // A failed sheet construction is logged and reported as null, so callers must
                 // check the result.
-                return new zHoZ(this);
+                return new XlsSheet(this);
             }
             catch (Exception e)
             {
@@ -112,7 +112,7 @@
             return Xfyq();
         }
 
-        public zHoZ getItems(int Index)
+        public XlsSheet getItems(int Index)
         {
             return GetSheet(Index);
         }

@@ -107,7 +107,7 @@ internal abstract class ShapeElement : ShapeCommand
         int opcode = ShapeCommand.readByte(stream); //op code
         // Text, revision and attribute records carry no leading bounding box, so the reader must
         // skip the four floats exactly where the writers skip them.
-        if (!_isTextOp(opcode) && opcode != ztCZ.OP_REVISION && opcode != ztCZ.OP_ATTRIBUTE)
+        if (!_isTextOp(opcode) && opcode != ShapeOpCode.OP_REVISION && opcode != ShapeOpCode.OP_ATTRIBUTE)
         {
             shape.xN3Q = ShapeCommand.readFloat(stream); //left
             shape.xO3Q = ShapeCommand.readFloat(stream); //top
@@ -121,19 +121,19 @@ internal abstract class ShapeElement : ShapeCommand
         shape.xBAdQ = (opcode & 0x80) != 0; //erased flag
         switch (shape.xrAdQ)
         {
-            case ztCZ.OP_SHAPE:
-            case ztCZ.OP_TYPED_SHAPE:
+            case ShapeOpCode.OP_SHAPE:
+            case ShapeOpCode.OP_TYPED_SHAPE:
                 shape.x4zdQ = ShapeCommand.readInt(stream); //Color
                 shape.x5zdQ = ShapeCommand.readInt(stream); //penIndex
                 break;
-            case ztCZ.OP_ROUNDRECT:
+            case ShapeOpCode.OP_ROUNDRECT:
                 shape.x4zdQ = ShapeCommand.readInt(stream); //Color
                 shape.x5zdQ = ShapeCommand.readInt(stream); //penIndex
                 shape.xR3Q = ShapeCommand.readFloat(stream); //corner x
                 shape.xS3Q = ShapeCommand.readFloat(stream); //corner y
                 break;
-            case ztCZ.OP_POLYGON:
-            case ztCZ.OP_POLYLINE:
+            case ShapeOpCode.OP_POLYGON:
+            case ShapeOpCode.OP_POLYLINE:
                 shape.x4zdQ = ShapeCommand.readInt(stream); //Color
                 shape.x5zdQ = ShapeCommand.readInt(stream); //penIndex
                 len = ShapeCommand.readInt(stream);
@@ -162,7 +162,7 @@ internal abstract class ShapeElement : ShapeCommand
                     len -= size;
                 }
                 break;
-            case ztCZ.OP_SHADED_CHILD:
+            case ShapeOpCode.OP_SHADED_CHILD:
                 // The field order is a flag byte, then an optional nested shape, then the stream
                 // id. This matches ShapeGroup.write.
                 shape.xCAdQ = ShapeCommand.readByte(stream) == 1;
@@ -173,25 +173,25 @@ internal abstract class ShapeElement : ShapeCommand
                 }
                 shape.xdAdQ = ShapeCommand.readInt(stream); //refStreamId
                 break;
-            case ztCZ.OP_IMAGEL:
+            case ShapeOpCode.OP_IMAGEL:
                 // The data is read into the array already held in xP2cQ, so that array must exist
                 // with the right length before the call. The read is not checked for a short
                 // count.
                 byte[] imageData = (byte[])shape.xP2cQ;
                 stream.Read(imageData, 0, imageData.Length);
                 break;
-            case ztCZ.OP_REVISION:
+            case ShapeOpCode.OP_REVISION:
                 shape.xNzdQ = ShapeCommand.readInt(stream);
                 break;
-            case ztCZ.OP_GLYPHS:
+            case ShapeOpCode.OP_GLYPHS:
                 break;
-            case ztCZ.OP_GRADIENT:
+            case ShapeOpCode.OP_GRADIENT:
                 shape.xFQ = ShapeCommand.readInt(stream); //type
                 shape.xbAdQ = ShapeCommand.readInt(stream); //color1
                 shape.xcAdQ = ShapeCommand.readInt(stream); //color2
                 break;
-            case ztCZ.OP_GLYPH:
-            case ztCZ.OP_SMALL_TEXT:
+            case ShapeOpCode.OP_GLYPH:
+            case ShapeOpCode.OP_SMALL_TEXT:
                 shape.x2zdQ = ShapeCommand.readInt(stream); //fontIndex
                 // For text records, left and top hold the anchor x and y instead of a bounding
                 // box.
@@ -200,14 +200,14 @@ internal abstract class ShapeElement : ShapeCommand
                 shape.x3zdQ = ShapeCommand.readFloat(stream); //orientation
                 shape.xzhQ = ShapeCommand.readShort(stream);
                 break;
-            case ztCZ.OP_LARGE_TEXT:
+            case ShapeOpCode.OP_LARGE_TEXT:
                 shape.x2zdQ = ShapeCommand.readInt(stream); //fontIndex
                 shape.xN3Q = ShapeCommand.readFloat(stream); //x
                 shape.xO3Q = ShapeCommand.readFloat(stream); //y
                 shape.x3zdQ = ShapeCommand.readFloat(stream); //orientation
                 shape.xhPbQ = ShapeCommand.readString(stream);
                 break;
-            case ztCZ.OP_ATTRIBUTE:
+            case ShapeOpCode.OP_ATTRIBUTE:
                 shape.xOzdQ = ShapeCommand.readInt(stream);
                 break;
             default:
@@ -219,7 +219,7 @@ internal abstract class ShapeElement : ShapeCommand
 
     private static bool _isTextOp(int opCode)
     {
-        return opCode == ztCZ.OP_GLYPH || opCode == ztCZ.OP_GLYPHS || opCode == ztCZ.OP_SMALL_TEXT || opCode == ztCZ.OP_LARGE_TEXT;
+        return opCode == ShapeOpCode.OP_GLYPH || opCode == ShapeOpCode.OP_GLYPHS || opCode == ShapeOpCode.OP_SMALL_TEXT || opCode == ShapeOpCode.OP_LARGE_TEXT;
     }
 
     public override int write(zrCZ source, ShapeStream stream)
@@ -406,7 +406,7 @@ internal class ShapeGroup : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_SHADED_CHILD;
+        return ShapeOpCode.OP_SHADED_CHILD;
     }
 
     public void add(ShapeElement shape)
@@ -538,7 +538,7 @@ internal class zECZ : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_GLYPHS;
+        return ShapeOpCode.OP_GLYPHS;
     }
 
     public void set(float x, float y)
@@ -591,7 +591,7 @@ internal class PenCommand : ResourceCommand
 
     public override int getOpCode()
     {
-        return ztCZ.OP_PENL;
+        return ShapeOpCode.OP_PENL;
     }
 
     /// <summary>
@@ -678,7 +678,7 @@ internal class FontCommand : ResourceCommand
 
     public override int getOpCode()
     {
-        return ztCZ.OP_FONT;
+        return ShapeOpCode.OP_FONT;
     }
 
     public bool setFontName(string value)
@@ -884,7 +884,7 @@ internal class zVCZ : zTCZ
 
     public zVCZ()
     {
-        xrAdQ = ztCZ.OP_ROUNDRECT;
+        xrAdQ = ShapeOpCode.OP_ROUNDRECT;
     }
 
     /// <summary>
@@ -924,7 +924,7 @@ internal class zFCZ : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_GRADIENT;
+        return ShapeOpCode.OP_GRADIENT;
     }
 
     /// <summary>
@@ -966,7 +966,7 @@ internal class zHCZ : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_IMAGEL;
+        return ShapeOpCode.OP_IMAGEL;
     }
 
     /// <summary>
@@ -1012,7 +1012,7 @@ internal class zDCZ : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_GLYPH;
+        return ShapeOpCode.OP_GLYPH;
     }
 
     /// <summary>
@@ -1064,7 +1064,7 @@ internal class zACZ : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_SMALL_TEXT;
+        return ShapeOpCode.OP_SMALL_TEXT;
     }
 
     public void set(int fontIndex, float x, float y, float orientation, char value)
@@ -1114,7 +1114,7 @@ internal class z3CZ : ShapeElement
 
     public override int getOpCode()
     {
-        return ztCZ.OP_LARGE_TEXT;
+        return ShapeOpCode.OP_LARGE_TEXT;
     }
 
     public void set(int fontIndex, float x, float y, float orientation, string value)
@@ -1144,7 +1144,7 @@ internal class z3CZ : ShapeElement
 /// <summary>
 /// 指令码
 /// </summary>
-internal class ztCZ
+internal class ShapeOpCode
 {
     /// <summary>
     /// OP_PATH equals the default opcode 63 returned by ShapeElement.getOpCode, so a plain shape is written

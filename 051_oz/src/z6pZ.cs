@@ -1060,7 +1060,7 @@ class z6pZ
 	protected void WriteColumnInfos()
 	{
 		int i;
-		zHoZ Sheet = workbook.XQBbq().getItems(sheetIndex);
+		XlsSheet Sheet = workbook.XQBbq().getItems(sheetIndex);
 
 
 		ziqZ COLINFO = new ziqZ();
@@ -1147,7 +1147,7 @@ class z6pZ
 		int i, Index, NotesCount;
 		zLpZ MSODrawing = null;
 		zcqZ Obj = new zcqZ();
-		zHoZ Sheet = workbook.XQBbq().getItems(sheetIndex);
+		XlsSheet Sheet = workbook.XQBbq().getItems(sheetIndex);
 		// The drawing helper is created only when at least one of the five object lists is
 		// non-empty. The loops below call MSODrawing for every item in XTxbq and XSxbq, and both
 		// of those lists are part of this sum, so the helper exists whenever a loop body runs.
@@ -1210,7 +1210,7 @@ class z6pZ
 
 	protected void WriteWindow2()
 	{
-		zHoZ Sheet = workbook.XQBbq().getItems(sheetIndex);
+		XlsSheet Sheet = workbook.XQBbq().getItems(sheetIndex);
 		if (workbook.XQCq() < 32)
 		{
 			throw new OZReportException("NOT_SUPPORT");

@@ -7,7 +7,7 @@ internal class zJjZ : zKjZ {
     private oz.client.util.OZChartModel1 engine => xNmbQ;
     private ChartProperty chart => xlmbQ;
     private ChartLayers graphObject => xrmbQ;
-    private zAkZ eventHandler => xEmbQ;
+    private ChartToolTipStore eventHandler => xEmbQ;
     private double tRectGapLeft => xPnbQ;
     private double tRectGapRight => xQnbQ;
     private double tRectGapTop => xZmbQ;
@@ -23,7 +23,7 @@ internal class zJjZ : zKjZ {
     private double maxValue => xmnbQ;
     private double minValue => xPmbQ;
 
-    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, zAkZ t)
+    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
         : base(pDC, m, p, s, t) {
     }
 

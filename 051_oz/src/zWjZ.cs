@@ -329,7 +329,7 @@ internal class zWjZ : Shape3D
         minX = (xuobQ[12] + xuobQ[15]) / 2 - dWidth;
         minY = (xuobQ[13] + xuobQ[16]) / 2 - dWidth;
 
-        znlZ rectangle = new znlZ(minX + width / 2, minY + height / 2, width / 2, height / 2);
+        EllipseRegion rectangle = new EllipseRegion(minX + width / 2, minY + height / 2, width / 2, height / 2);
         if (rectangle.contains(X, Y))
         {
             return this;
@@ -360,7 +360,7 @@ internal class zWjZ : Shape3D
 
         minX = (xuobQ[12] + xuobQ[15]) / 2 - dWidth;
         minY = (xuobQ[13] + xuobQ[16]) / 2 - dWidth;
-        znlZ rectangle = new znlZ(minX + width / 2, minY + height / 2, width / 2, height / 2);
+        EllipseRegion rectangle = new EllipseRegion(minX + width / 2, minY + height / 2, width / 2, height / 2);
         return rectangle.checkInRect(rect);
     }
 

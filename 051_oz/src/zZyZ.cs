@@ -237,8 +237,8 @@ internal class zZyZ {
 				else if (block is FlowTextRun) {
 					zZyZ.ProcessTextBlock((FlowTextRun)((object)block), current);
 				}
-				else if (block is zhzZ) {
-					zhzZ lineBreak = (zhzZ)((object)block);
+				else if (block is FlowLineBreak) {
+					FlowLineBreak lineBreak = (FlowLineBreak)((object)block);
 					// Line breaks for which this flag is true produce no br element.
 					if (!lineBreak.XIlcq()) {
 						TagElement breakElement = new TagElement("br");

@@ -12,7 +12,7 @@ internal class PdfAcroForm : PdfFormField
 
 	private OZList<PdfFont> fonts = new OZList<PdfFont>();
 
-	private JavaMap<string, zCtZ> forms = new JavaMap<string, zCtZ>();
+	private JavaMap<string, PdfFormGroup> forms = new JavaMap<string, PdfFormGroup>();
 
 	public OZList<PdfRadioGroup> xvVcQ = new OZList<PdfRadioGroup>();
 
@@ -50,7 +50,7 @@ internal class PdfAcroForm : PdfFormField
 		document.writeLine(">>", 2);
 		document.XZVbq();
 		document.X1Vbq();
-		foreach (zCtZ form in forms.Values)
+		foreach (PdfFormGroup form in forms.Values)
 		{
 			form.Save();
 		}
@@ -60,7 +60,7 @@ internal class PdfAcroForm : PdfFormField
 			document.write("/SigFlags 1", 11);
 		}
 		document.write("/Fields [", 9);
-		foreach (zCtZ form in forms.Values)
+		foreach (PdfFormGroup form in forms.Values)
 		{
 			document.write(zyuZ.valueOf((object)form.xZVcQ));
 			document.write(" 0 R ", 5);
@@ -124,7 +124,7 @@ internal class PdfAcroForm : PdfFormField
 	/// Splits at the first dot and resolves the rest recursively. Returns null if the top-level
 	/// group is missing.
 	/// </summary>
-	public zCtZ GetForm(string FormName)
+	public PdfFormGroup GetForm(string FormName)
 	{
 		string formName = FormName;
 		string subFormName = "";
@@ -134,7 +134,7 @@ internal class PdfAcroForm : PdfFormField
 			formName = zyuZ.left(FormName, dotIndex);
 			subFormName = FormName.Substring(dotIndex + 1);
 		}
-		zCtZ form = null;
+		PdfFormGroup form = null;
 		if (forms.containsKey(formName))
 		{
 			form = forms.get(formName);
@@ -153,7 +153,7 @@ internal class PdfAcroForm : PdfFormField
 	/// <summary>
 	/// Creates any missing groups along the path. New groups are tied to page 0.
 	/// </summary>
-	public zCtZ AddForm(string FormName)
+	public PdfFormGroup AddForm(string FormName)
 	{
 		string formName = FormName;
 		string subFormName = "";
@@ -163,7 +163,7 @@ internal class PdfAcroForm : PdfFormField
 			formName = zyuZ.left(FormName, dotIndex);
 			subFormName = FormName.Substring(dotIndex + 1);
 		}
-		zCtZ form = null;
+		PdfFormGroup form = null;
 		if (forms.containsKey(formName))
 		{
 			form = forms.get(formName);
@@ -172,7 +172,7 @@ internal class PdfAcroForm : PdfFormField
 		{
 			return form;
 		}
-		form = new zCtZ(document.getPage(0), formName);
+		form = new PdfFormGroup(document.getPage(0), formName);
 		forms.put(formName, form);
 		if (zyuZ.IsEmpty(subFormName))
 		{
@@ -194,7 +194,7 @@ internal class PdfAcroForm : PdfFormField
 		{
 			formName = zyuZ.left(FieldName, dotIndex);
 		}
-		zCtZ form = GetForm(formName);
+		PdfFormGroup form = GetForm(formName);
 		if (form == null)
 		{
 			form = AddForm(formName);
@@ -222,7 +222,7 @@ internal class PdfAcroForm : PdfFormField
 			{
 				Dest.Add(fields.getControl(i));
 			}
-			foreach (zCtZ form in forms.Values)
+			foreach (PdfFormGroup form in forms.Values)
 			{
 				if (Recursive)
 				{
@@ -235,7 +235,7 @@ internal class PdfAcroForm : PdfFormField
 			}
 			return;
 		}
-		zCtZ namedForm = GetForm(FormName);
+		PdfFormGroup namedForm = GetForm(FormName);
 		if (namedForm != null)
 		{
 			namedForm.GetFields("", Dest, Recursive);

@@ -260,7 +260,7 @@ internal class zbzZ
                     }
                 case KIND_BREAK:
                     {
-                        zhzZ br = (zhzZ)it.block;
+                        FlowLineBreak br = (FlowLineBreak)it.block;
                         if (line != null && line.GetCount() > 0)
                         {
                             if (!EndLine(ref i, ref off))
@@ -631,7 +631,7 @@ internal class zbzZ
                     items.Add(new Item { kind = KIND_TEXT, block = block, text = word });
                 }
             }
-            else if (block is zhzZ)
+            else if (block is FlowLineBreak)
             {
                 items.Add(new Item { kind = KIND_BREAK, block = block });
             }

@@ -292,8 +292,8 @@ internal class zfkZ : Shape3D
 		double cx = (xuobQ[12] + xuobQ[15]) / 2.0d - size;
 		double cy = (xuobQ[13] + xuobQ[16]) / 2.0d - size;
 
-		// With cx = 10 and size 3 this is znlZ(13, cy + 3, 3, 3).
-		znlZ rect = new znlZ((cx - width / 2.0d) + width, (cy - height / 2.0d) + height, width / 2.0d, height / 2.0d);
+		// With cx = 10 and size 3 this is EllipseRegion(13, cy + 3, 3, 3).
+		EllipseRegion rect = new EllipseRegion((cx - width / 2.0d) + width, (cy - height / 2.0d) + height, width / 2.0d, height / 2.0d);
 		if(rect.contains(X, Y))
 		{
 			return this;
@@ -321,7 +321,7 @@ internal class zfkZ : Shape3D
 		double cx = (xuobQ[12] + xuobQ[15]) / 2.0d - size;
 		double cy = (xuobQ[13] + xuobQ[16]) / 2.0d - size;
 
-		znlZ rectZ = new znlZ((cx - width / 2.0d) + width, (cy - height / 2.0d) + height, width / 2.0d, height / 2.0d);
+		EllipseRegion rectZ = new EllipseRegion((cx - width / 2.0d) + width, (cy - height / 2.0d) + height, width / 2.0d, height / 2.0d);
 		return rectZ.checkInRect(rect);
 	}
 

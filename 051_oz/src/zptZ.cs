@@ -1,6 +1,6 @@
 /// <summary>
 /// Ordered list of controls; the same control may be added more than once here, since only
-/// zCtZ.AddField checks for duplicates.
+/// PdfFormGroup.AddField checks for duplicates.
 /// </summary>
 internal class zptZ
 {

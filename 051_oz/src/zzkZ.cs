@@ -4,12 +4,12 @@
 		/// Tooltip hit-testing goes through this region, built from the rectangle passed to the
 		/// constructor.
 		/// </summary>
-		protected znlZ toolTipRegion;
+		protected EllipseRegion toolTipRegion;
 
 		public zzkZ(ChartDataPoint c, zbjZ r)
 			: base(c)
 		{
-			toolTipRegion = new znlZ(r);
+			toolTipRegion = new EllipseRegion(r);
 		}
 
 		public override bool containsToolTip(double X, double Y)

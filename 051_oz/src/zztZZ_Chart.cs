@@ -613,10 +613,10 @@ class ChartLayers
 		return this.xEpbQ;
 	}
 }
-class zAkZ
+class ChartToolTipStore
 {
 	private OZList<IChartToolTip> xEmbQ;
-	public zAkZ()
+	public ChartToolTipStore()
 	{
 	}
 	public void insertToolTip(int nIndex, IChartToolTip tooltip)

@@ -344,7 +344,7 @@
 
 			// The box spans one widen in each direction around the anchor midpoint. For example,
 			// with widen 4 it is 8 by 8.
-			znlZ rect = new znlZ(l_dbX + l_dbW / 2, l_dbY + l_dbH / 2, l_dbW / 2, l_dbH / 2);
+			EllipseRegion rect = new EllipseRegion(l_dbX + l_dbW / 2, l_dbY + l_dbH / 2, l_dbW / 2, l_dbH / 2);
 			if (rect.contains(X, Y))
 			{
 				return this;
@@ -373,7 +373,7 @@
 			l_dbX = (xuobQ[3] + xuobQ[15]) / 2 - widen;
 			l_dbY = (xuobQ[4] + xuobQ[16]) / 2 - widen;
 
-			znlZ l_znlZ = new znlZ(l_dbX + l_dbW / 2, l_dbY + l_dbH / 2, l_dbW / 2, l_dbH / 2);
+			EllipseRegion l_znlZ = new EllipseRegion(l_dbX + l_dbW / 2, l_dbY + l_dbH / 2, l_dbW / 2, l_dbH / 2);
 			return l_znlZ.checkInRect(rect);
 		}
 

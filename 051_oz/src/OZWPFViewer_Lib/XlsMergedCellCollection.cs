@@ -7,9 +7,9 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class XlsMergedCellCollection : zkoZ
     {
-        protected zHoZ xq4bQ;
+        protected XlsSheet xq4bQ;
         zOoZ regions = new zOoZ();
-        public XlsMergedCellCollection(zHoZ AOwner)
+        public XlsMergedCellCollection(XlsSheet AOwner)
         {
             xq4bQ = AOwner;
         }
@@ -18,7 +18,7 @@ namespace OZWPFViewer_Lib
         {
             return ((zxoZ)xN4bQ.get(Index));
         }
-        protected zHoZ Xfyq()
+        protected XlsSheet Xfyq()
         {
             return xq4bQ;
         }

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class XlsNoteCollection : zkoZ
     {
-        public XlsNoteCollection(zHoZ AOwner)
+        public XlsNoteCollection(XlsSheet AOwner)
         {
         }
         public override int GetCount()

@@ -6,7 +6,7 @@ using OZWPFViewer_Lib;
     /// </summary>
     class zEoZ
     {
-        private zHoZ sheet;
+        private XlsSheet sheet;
         private int scalingFactor;
         private int startingPage;
         private int options;
@@ -29,7 +29,7 @@ using OZWPFViewer_Lib;
         private int resolution;
         private int fitWidth;
         private int fitHeight;
-        public zEoZ(zHoZ Parent)
+        public zEoZ(XlsSheet Parent)
         {
             sheet = Parent;
             setStartingPage(1);
@@ -154,7 +154,7 @@ using OZWPFViewer_Lib;
             return row1 + ":" + row2;
         }
 
-        protected zHoZ Xfyq()
+        protected XlsSheet Xfyq()
         {
             return sheet;
         }

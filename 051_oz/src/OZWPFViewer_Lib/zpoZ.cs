@@ -7,8 +7,8 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class zpoZ : zkoZ
     {
-        protected zHoZ xq4bQ;
-        public zpoZ(zHoZ AOwner, Object GetNameMethod)
+        protected XlsSheet xq4bQ;
+        public zpoZ(XlsSheet AOwner, Object GetNameMethod)
         {
 
         }
@@ -16,7 +16,7 @@ namespace OZWPFViewer_Lib
         {
             return null;
         }
-        protected zHoZ Xfyq()
+        protected XlsSheet Xfyq()
         {
             return xq4bQ;
         }

@@ -43,7 +43,7 @@ namespace OZWPFViewer_Lib
 				double size = xlmbQ.XJPq();
 				// A square hit box centred on the segment's end point, sized by the shared shape
 				// size.
-				xlqbQ = new znlZ(r.xDibQ, r.xFibQ, size, size);
+				xlqbQ = new EllipseRegion(r.xDibQ, r.xFibQ, size, size);
 			}
 			topErrorPos = tEr_pos;
 			bottomErrorPos = bEr_pos;

@@ -5,7 +5,7 @@
 		protected int lastNegativeSeries;
 
 		public zwjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty
-			 p, ChartLayers s, zAkZ t)
+			 p, ChartLayers s, ChartToolTipStore t)
 			: base(pDC, m, p, s, t)
 		{
 			// Stacked and percent modes get a value of 2 here; plain area gets 0.

@@ -7,9 +7,9 @@ namespace NPOI.HSSF.Record
 	/// </summary>
 	internal class XlsShapes :  zkoZ
 	{
-		protected zHoZ owner;
+		protected XlsSheet owner;
 
-		public XlsShapes(zHoZ AOwner)
+		public XlsShapes(XlsSheet AOwner)
 		{
 			owner = AOwner;
 		}
@@ -19,7 +19,7 @@ namespace NPOI.HSSF.Record
 			return (XlsShape)xN4bQ.get(Index);
 		}
 
-		protected zHoZ GetOwner()
+		protected XlsSheet GetOwner()
 		{
 			return owner;
 		}

@@ -7,13 +7,13 @@ namespace NPOI.HSSF.Record
 	/// </summary>
 	internal class XlsSheetPictures :  zkoZ
 	{
-		protected zHoZ owner;
+		protected XlsSheet owner;
 
 		protected XlsPictures xlsPictures;
 
 		protected OZList<zIoZ> pictureList = new OZList<zIoZ>();
 
-		public XlsSheetPictures(zHoZ AOwner, XlsPictures XLSPictures)
+		public XlsSheetPictures(XlsSheet AOwner, XlsPictures XLSPictures)
 		{
 			owner = AOwner;
 			xlsPictures = XLSPictures;
@@ -25,7 +25,7 @@ namespace NPOI.HSSF.Record
 			return (zIoZ)xN4bQ.get(Index);
 		}
 
-		protected zHoZ GetOwner()
+		protected XlsSheet GetOwner()
 		{
 			return owner;
 		}

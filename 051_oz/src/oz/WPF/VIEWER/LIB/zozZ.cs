@@ -517,14 +517,14 @@
 
             if (!double.IsNaN(d1))
             {
-                e.X8mcq().XXmcq().Add(new zhzZ(d1));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(d1));
             }
 
             e.X8mcq().XXmcq().Add(blk);
 
             if (!double.IsNaN(d2))
             {
-                e.X8mcq().XXmcq().Add(new zhzZ(d2));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(d2));
             }
 
             blk.SetStyleSheet(GetReGenStyle(e));
@@ -538,11 +538,11 @@
             if (e.X2mcq())
             {
                 DrawingFont brFont = new DrawingFont();
-                e.X8mcq().XXmcq().Add(new zhzZ(brFont, false));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(brFont, false));
             }
             else
             {
-                e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), false));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(e.Xlubq().XXmcq(), false));
             }
         }
 
@@ -1330,7 +1330,7 @@
             if (e.X8mcq().XXmcq().GetCount() <= 0
             || !(e.X8mcq().XXmcq().GetBlock(e.X8mcq().XXmcq().GetCount() - 1) is ListItemMark))
             {
-                e.X8mcq().XXmcq().Add(new zhzZ(0.0));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(0.0));
             }
 
             e.X8mcq().XXmcq().Add(blk);
@@ -1352,11 +1352,11 @@
                 if (e.X2mcq())
                 {
                     DrawingFont ulFont = new DrawingFont();
-                    e.X8mcq().XXmcq().Add(new zhzZ(ulFont, true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(ulFont, true));
                 }
                 else
                 {
-                    e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(e.Xlubq().XXmcq(), true));
                 }
             }
 
@@ -1379,11 +1379,11 @@
                 if (e.X2mcq())
                 {
                     DrawingFont olFont = new DrawingFont();
-                    e.X8mcq().XXmcq().Add(new zhzZ(olFont, true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(olFont, true));
                 }
                 else
                 {
-                    e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(e.Xlubq().XXmcq(), true));
                 }
             }
 
@@ -1431,22 +1431,22 @@
                 if (e.X2mcq())
                 {
                     DrawingFont f = new DrawingFont();
-                    e.X8mcq().XXmcq().Add(new zhzZ(f, true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(f, true));
                 }
                 else
                 {
-                    e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(e.Xlubq().XXmcq(), true));
                 }
             }
 
             if (e.X2mcq())
             {
                 DrawingFont brFont = new DrawingFont();
-                e.X8mcq().XXmcq().Add(new zhzZ(brFont, true));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(brFont, true));
             }
             else
             {
-                e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), true));
+                e.X8mcq().XXmcq().Add(new FlowLineBreak(e.Xlubq().XXmcq(), true));
             }
 
             ContentList blk = new ContentList(e.Xlubq().XXmcq());
@@ -1507,11 +1507,11 @@
                 if (e.X2mcq())
                 {
                     DrawingFont dlFont = new DrawingFont();
-                    e.X8mcq().XXmcq().Add(new zhzZ(dlFont, true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(dlFont, true));
                 }
                 else
                 {
-                    e.X8mcq().XXmcq().Add(new zhzZ(e.Xlubq().XXmcq(), true));
+                    e.X8mcq().XXmcq().Add(new FlowLineBreak(e.Xlubq().XXmcq(), true));
                 }
             }
 

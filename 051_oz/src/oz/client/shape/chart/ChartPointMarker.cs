@@ -6,7 +6,7 @@ namespace oz.client.shape.chart {
 	/// </summary>
 	internal class ChartPointMarker : BarDataShape {
 		protected double xHrbQ;
-		public znlZ xlqbQ = null;
+		public EllipseRegion xlqbQ = null;
 		
 		protected bool xIrbQ;
 
@@ -20,7 +20,7 @@ namespace oz.client.shape.chart {
 			if (poi != null) {
 				double size = xlmbQ.XJPq();
 				// The hit-test ellipse is square, with both dimensions set to the same size.
-				xlqbQ = new znlZ(poi.xT3Q, poi.xU3Q, size, size);
+				xlqbQ = new EllipseRegion(poi.xT3Q, poi.xU3Q, size, size);
 			}
 
 			x9pbQ = true;

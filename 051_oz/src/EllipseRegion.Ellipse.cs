@@ -1,14 +1,14 @@
 /// <summary>
 /// An ellipse a chart piece is picked by: its center (xT3Q, xU3Q) and its radii (xtrbQ, xurbQ).
 /// </summary>
-internal class znlZ
+internal class EllipseRegion
 {
     public double xT3Q;
     public double xU3Q;
     public double xtrbQ;
     public double xurbQ;
 
-    public znlZ(double cx, double cy, double rx, double ry)
+    public EllipseRegion(double cx, double cy, double rx, double ry)
     {
         xT3Q = cx;
         xU3Q = cy;
@@ -19,7 +19,7 @@ internal class znlZ
     /// <summary>
     /// The ellipse inscribed in the rectangle.
     /// </summary>
-    public znlZ(zbjZ r) : this((r.xCibQ + r.xDibQ) / 2, (r.xEibQ + r.xFibQ) / 2, r.XaEq() / 2, r.XWDq() / 2)
+    public EllipseRegion(zbjZ r) : this((r.xCibQ + r.xDibQ) / 2, (r.xEibQ + r.xFibQ) / 2, r.XaEq() / 2, r.XWDq() / 2)
     {
     }
 

@@ -1,12 +1,12 @@
 /// <summary>
 /// Named group of fields written as a field node with /Kids; nested groups come from dotted names.
 /// </summary>
-internal class zCtZ : PdfFormField
+internal class PdfFormGroup : PdfFormField
 {
     private string formName;
     private zptZ fields;
 
-    public zCtZ(PdfPageCanvas owner, string strFormName) : base(owner, strFormName)
+    public PdfFormGroup(PdfPageCanvas owner, string strFormName) : base(owner, strFormName)
     {
         this.fields = new zptZ();
         this.formName = strFormName;
@@ -28,7 +28,7 @@ internal class zCtZ : PdfFormField
     /// Walks a dotted path such as "a.b.c", creating groups that are missing. Returns null if a
     /// part of the path names something that is not a group.
     /// </summary>
-    public zCtZ AddForm(string FormName)
+    public PdfFormGroup AddForm(string FormName)
     {
         string strA = FormName;
         string strB = "";
@@ -38,15 +38,15 @@ internal class zCtZ : PdfFormField
             strA = JavaStringMethods.substring(FormName, 0, index);
             strB = FormName.Substring(index + 1);
         }
-        zCtZ item = null;
+        PdfFormGroup item = null;
         for (int i = 0; i < this.fields.getCount(); i++)
         {
             PdfFormField pControl = this.fields.getControl(i);
             if (JavaStringMethods.equals(pControl.getName(), strA))
             {
-                if (pControl is zCtZ)
+                if (pControl is PdfFormGroup)
                 {
-                    item = (zCtZ) pControl;
+                    item = (PdfFormGroup) pControl;
                 }
                 if (item != null)
                 {
@@ -57,7 +57,7 @@ internal class zCtZ : PdfFormField
         }
         if (item == null)
         {
-            item = new zCtZ(base.getOwner(), strA);
+            item = new PdfFormGroup(base.getOwner(), strA);
             item.setParent(this);
             this.fields.Add(item);
         }
@@ -72,7 +72,7 @@ internal class zCtZ : PdfFormField
     /// Looks up a dotted path without creating anything; returns null if any part is missing or is
     /// not a group.
     /// </summary>
-    public zCtZ GetForm(string FormName)
+    public PdfFormGroup GetForm(string FormName)
     {
         string strA = FormName;
         string strB = "";
@@ -82,17 +82,17 @@ internal class zCtZ : PdfFormField
             strA = JavaStringMethods.substring(FormName, 0, index);
             strB = FormName.Substring(index + 1);
         }
-        zCtZ zctz = null;
+        PdfFormGroup zctz = null;
         for (int i = 0; i < this.fields.getCount(); i++)
         {
             PdfFormField pControl = this.fields.getControl(i);
             if (JavaStringMethods.equals(pControl.getName(), strA))
             {
-                if (!(pControl is zCtZ))
+                if (!(pControl is PdfFormGroup))
                 {
                     break;
                 }
-                zctz = (zCtZ) pControl;
+                zctz = (PdfFormGroup) pControl;
                 break;
             }
         }
@@ -118,9 +118,9 @@ internal class zCtZ : PdfFormField
             for (int i = 0; i < this.fields.getCount(); i++)
             {
                 PdfFormField pControl = this.fields.getControl(i);
-                if ((pControl is zCtZ) && (Recursive != false))
+                if ((pControl is PdfFormGroup) && (Recursive != false))
                 {
-                    zCtZ zctz = (zCtZ) pControl;
+                    PdfFormGroup zctz = (PdfFormGroup) pControl;
                     zctz.GetFields("", Dest, Recursive);
                     continue;
                 }
@@ -129,7 +129,7 @@ internal class zCtZ : PdfFormField
         }
         else
         {
-            zCtZ zctz2 = this.GetForm(FormName);
+            PdfFormGroup zctz2 = this.GetForm(FormName);
             if (zctz2 != null)
             {
                 zctz2.GetFields("", Dest, Recursive);
@@ -146,7 +146,7 @@ internal class zCtZ : PdfFormField
         PdfFile lOwner = base.getOwner().getOwner();
         for (int i = 0; i < this.fields.getCount(); i++)
         {
-            if (this.fields.getControl(i) is zCtZ)
+            if (this.fields.getControl(i) is PdfFormGroup)
             {
                 this.fields.getControl(i).Save();
             }

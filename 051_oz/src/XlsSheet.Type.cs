@@ -10,7 +10,7 @@ using OZWPFViewer_Lib;
 /// writer asks for them; StreamWriteCells and StreamWriteMergedCells write the cell and
 /// MERGEDCELLS records.
 /// </summary>
-internal class zHoZ : zloZ
+internal class XlsSheet : zloZ
 {
     private const int RECORD_NUMBER = 0x203;
     private const int RECORD_LABEL = 0x204;
@@ -58,7 +58,7 @@ internal class zHoZ : zloZ
     private readonly zkoZ charts = new zkoZ();
     private readonly zkoZ controls = new zkoZ();
 
-    public zHoZ(XlsSheetCollection collection) : base(collection)
+    public XlsSheet(XlsSheetCollection collection) : base(collection)
     {
         name = zyuZ.StringToMBString("Sheet" + (getIndex() + 1));
         pageSetup = new zEoZ(this);
@@ -177,7 +177,7 @@ internal class zHoZ : zloZ
     /// <summary>
     /// Takes the row heights of source.
     /// </summary>
-    public void CopyRows(zHoZ source)
+    public void CopyRows(XlsSheet source)
     {
         rowHeights.Clear();
         foreach (int row in source.rowHeights.Keys)
