@@ -1,11 +1,11 @@
 /// <summary>
 /// A font face: properties (none) and the font name as a length-prefixed UTF-16 string.
 /// </summary>
-internal class z2rZ : HwpRecord
+internal class FaceName : HwpRecord
 {
     private string fontName = "";
 
-    public z2rZ(HwpRecord parent) : base(parent)
+    public FaceName(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_FACE_NAME);
     }

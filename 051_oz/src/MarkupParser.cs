@@ -9,7 +9,7 @@ class MarkupParser
 	// 파서의 작동옵션
 	private  string markupData;//구문 분석을 할 마크업 데이터
 	private  bool trim;
-	private  zMzZ parseNodeHandler;//파싱시 ParseNode Callback함수
+	private  IMarkupNodeHandler parseNodeHandler;//파싱시 ParseNode Callback함수
 	private  bool useNormalizeText;		
 
 	/// <summary>
@@ -140,7 +140,7 @@ class MarkupParser
 	{
 		return markupData;
 	}
-	public void SetEvent_ParseNode(zMzZ eventHandler)
+	public void SetEvent_ParseNode(IMarkupNodeHandler eventHandler)
 	{
 		parseNodeHandler = eventHandler;
 	}

@@ -46,7 +46,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     double leftInDoc;
     double doublePageHeight;
     bool thumbnailMarker;
-    public zAnZ xISbQ;
+    public PageCommentLayer xISbQ;
     public zrCZ xJSbQ;
     public OZList<zUmZ> xKSbQ;
     bool immediatePage;

@@ -44,7 +44,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 	private bool pressOutsidePage;
 	private oz.viewer.res.OZCChartResource chartResource;
 	private string lastTooltip;
-	public zMiZ xbbbQ;
+	public LabelCaptionEditor xbbbQ;
 	private oz.viewer.ui.item.OZContextMenu contextMenu;
 	private OZPage memoPage;
 	private int selStartPage;
@@ -4242,7 +4242,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 					{
 
 						IntRect pgRect = (this.GetPageRect(page));
-						foundCompVector.xLcbQ = (new zAnZ(page, this.reportView, pgRect));
+						foundCompVector.xLcbQ = (new PageCommentLayer(page, this.reportView, pgRect));
 						bool bIs = !commOpt.IsInputMode();
 						if (bIs)
 						{
@@ -5341,7 +5341,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 					if (pMyPgCompVector.xLcbQ == null)
 					{
 						IntRect pgRect = (this.GetPageRect(pMyPgCompVector.X5Bq()));
-						pMyPgCompVector.xLcbQ = (new zAnZ(pMyPgCompVector.X5Bq(), this.reportView, pgRect));
+						pMyPgCompVector.xLcbQ = (new PageCommentLayer(pMyPgCompVector.X5Bq(), this.reportView, pgRect));
 					}
 					bool bIs = !commOpt.IsInputMode();
 					if (bIs)

@@ -6,7 +6,7 @@ internal class PageCompVector {
         private bool selectionMode;
         protected OZPage xFcbQ;
         private IntArray tabOrder; // null
-        public zAnZ xLcbQ; // null
+        public PageCommentLayer xLcbQ; // null
 
         public PageCompVector(OZPage pPage) : this(pPage, false) {
         }

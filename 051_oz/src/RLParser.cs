@@ -4,7 +4,7 @@ using System;
 /// Collects object streams and the string table from the RL markup, then interprets the streams
 /// breadth-first from the page's start stream.
 /// </summary>
-class RLParser : zWCZ, zMzZ
+class RLParser : zWCZ, IMarkupNodeHandler
 {
 
 	//////////////////////////////////////////////////////////////////

@@ -10,7 +10,7 @@ internal class XlsBook
   public XlsFormatCollection XBBbq() { return getFormats(); }
   public XlsDefinedNames XmBbq() { return getAreaNames(); }
   public zzoZ XGBbq() { return getExternNames(); }
-  public z4pZ XVBbq() { return getWorkbook(); }
+  public Window1Record XVBbq() { return getWorkbook(); }
   public zMpZ XIBbq() { return getOptionsDialog(); }
   public zDpZ XyBbq() { return getBookExtras(); }
   public zZpZ XSBbq() { return getBookRecords(); }
@@ -44,7 +44,7 @@ internal class XlsBook
   private XlsSheetCollection sheets;
   private int codepage;
   private bool bookProtected;
-  private z4pZ workbook;
+  private Window1Record workbook;
   private zMpZ optionsDialog;
   public  IntIntMap paletteIndexMap = new IntIntMap();
   private bool backup;
@@ -105,7 +105,7 @@ internal class XlsBook
     this.strFalse = zyuZ.StringToMBString("FALSE");
     this.codepage = 1200;
     this.saveRecalc = true;
-    this.workbook = new z4pZ();
+    this.workbook = new Window1Record();
     // Fixed workbook settings written for a new book. Callers can replace the whole object through
     // setWorkbook.
     this.workbook.xZ9bQ = 56;
@@ -677,11 +677,11 @@ internal class XlsBook
   {
     this.sheets = value;
   }
-  public z4pZ getWorkbook()
+  public Window1Record getWorkbook()
   {
     return this.workbook;
   }
-  public void setWorkbook(z4pZ value)
+  public void setWorkbook(Window1Record value)
   {
     this.workbook = value;
   }

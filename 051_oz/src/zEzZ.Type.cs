@@ -5,7 +5,7 @@
 /// unless the tag closes itself or is a line break; an end tag closes the innermost open element
 /// of that name. Comments are dropped.
 /// </summary>
-internal class zEzZ : zMzZ
+internal class zEzZ : IMarkupNodeHandler
 {
     public void execute(MarkupParser sender, ParserNode node, object state)
     {

@@ -19,7 +19,7 @@ public class zRrZ
     private zGrZ sectionDef;
     private zUrZ binData;
     private zWrZ borderFill;
-    private z2rZ faceName;
+    private FaceName faceName;
     private HwpCharShape charShape;
     private zdsZ paraShape;
     private int sectionCount;
@@ -378,7 +378,7 @@ public class zRrZ
         FieldStartCtrl endFieldCtrlData = new FieldStartCtrl(paraInst.XGvbq());
 
         zYrZ bookmarkInfo = new zYrZ(beginFieldCtrlData);
-        zErZ bookmarkData = bookmarkInfo.XXPbq();
+        ParameterSet bookmarkData = bookmarkInfo.XXPbq();
         zDrZ bookmarkStringData = bookmarkData.XJLbq();
         bookmarkStringData.setStringData(name);
 
@@ -1038,7 +1038,7 @@ public class zRrZ
     /// </summary>
     public void beginFace(string fontName)
     {
-        faceName = new z2rZ(null);
+        faceName = new FaceName(null);
         faceName.setFontName(fontName);
     }
 

@@ -1,16 +1,16 @@
 /// <summary>
-/// The data of a bookmark field: a control data record holding one parameter set (zErZ).
+/// The data of a bookmark field: a control data record holding one parameter set (ParameterSet).
 /// </summary>
 internal class zYrZ : HwpRecord
 {
-    private zErZ parameterSet = new zErZ();
+    private ParameterSet parameterSet = new ParameterSet();
 
     public zYrZ(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_CTRL_DATA);
     }
 
-    public zErZ XXPbq()
+    public ParameterSet XXPbq()
     {
         return parameterSet;
     }
@@ -25,7 +25,7 @@ internal class zYrZ : HwpRecord
 /// A parameter set: the set id (0x021B, a bookmark's), the item count and its one item, the
 /// bookmark name (zDrZ).
 /// </summary>
-internal class zErZ : StreamWritable
+internal class ParameterSet : StreamWritable
 {
     private zDrZ name = new zDrZ();
 

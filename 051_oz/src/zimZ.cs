@@ -7,16 +7,16 @@ using System;
 /// </summary>
 internal class zimZ
 {
-    public zimZ() : this((z1lZ) null) { }
+    public zimZ() : this((LabelDefaults) null) { }
 
     /// <summary>
-    /// A null resource is replaced with a new z1lZ, so labelResource is never null and the getters
+    /// A null resource is replaced with a new LabelDefaults, so labelResource is never null and the getters
     /// can always fall back to it.
     /// </summary>
-    public zimZ(z1lZ labelRsc)
+    public zimZ(LabelDefaults labelRsc)
     {
         if (labelRsc == null)
-            labelRsc = new z1lZ();
+            labelRsc = new LabelDefaults();
         labelResource = labelRsc;
     }
 
@@ -690,7 +690,7 @@ internal class zimZ
     double frameColorLeft = Double.NaN, frameColorTop = Double.NaN, frameColorRight = Double.NaN, frameColorBottom = Double.NaN;
     double bgColor = Double.NaN;
     double gradientColor = Double.NaN;
-    z1lZ labelResource;
+    LabelDefaults labelResource;
     /// <summary>
     /// This default matches a tab count of 4. Keep both defaults in step, because only setTabCount
     /// updates them together.

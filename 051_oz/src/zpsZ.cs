@@ -39,7 +39,7 @@ internal class zosZ : StreamWritable
     private int sectionCount;
     private IdMappings idMappings;
     private OZList<zUrZ> binDataList = new OZList<zUrZ>();
-    private OZList<z2rZ> faceNames = new OZList<z2rZ>();
+    private OZList<FaceName> faceNames = new OZList<FaceName>();
     private OZList<zWrZ> borderFills = new OZList<zWrZ>();
     private OZList<HwpCharShape> charShapes = new OZList<HwpCharShape>();
     private OZList<zdsZ> paraShapes = new OZList<zdsZ>();
@@ -66,7 +66,7 @@ internal class zosZ : StreamWritable
         sectionCount = value;
     }
 
-    public int addFaceName(z2rZ face)
+    public int addFaceName(FaceName face)
     {
         face.setParent(idMappings);
         faceNames.Add(face);

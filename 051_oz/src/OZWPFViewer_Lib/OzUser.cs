@@ -57,8 +57,8 @@ namespace OZWPFViewer_Lib
 
         }
 
-        static readonly JavaMap<string, zCnZ> s_interfaceCache = new JavaMap<string, zCnZ>();
-        zCnZ m_userInterface;
+        static readonly JavaMap<string, UserComponentMethods> s_interfaceCache = new JavaMap<string, UserComponentMethods>();
+        UserComponentMethods m_userInterface;
         /// <summary>
         /// Method lookups per component class are shared across all wrappers through a static cache
         /// keyed by the runtime type name, so reflection runs once per class.
@@ -82,7 +82,7 @@ namespace OZWPFViewer_Lib
                     }
                 }
 
-                m_userInterface = new zCnZ(m_userObject.GetType());
+                m_userInterface = new UserComponentMethods(m_userObject.GetType());
 
                 lock (s_interfaceCache)
                 {

@@ -1,7 +1,7 @@
 /// <summary>
 /// Receives the nodes the markup parser finds, in document order.
 /// </summary>
-internal interface zMzZ
+internal interface IMarkupNodeHandler
 {
     void execute(MarkupParser sender, ParserNode node, object state);
 }

@@ -2,7 +2,7 @@
 /// The workbook window as the WINDOW1 record stores it: position, size, display flags and the
 /// index of the active sheet.
 /// </summary>
-internal class z4pZ
+internal class Window1Record
 {
     public int xAscQ;
     public int xBscQ;

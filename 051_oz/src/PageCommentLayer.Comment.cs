@@ -12,7 +12,7 @@ using oz.viewer.view;
 /// the strokes it crosses, and the component pens outline or fill a component chosen with
 /// SelectComp.
 /// </summary>
-internal class zAnZ
+internal class PageCommentLayer
 {
     private OZPage page;
     private OZCViewerReportView view;
@@ -21,7 +21,7 @@ internal class zAnZ
     private Polyline liveStroke;
     private OZList<zajZ> strokePoints;
 
-    public zAnZ(OZPage page, OZCViewerReportView view, IntRect rect)
+    public PageCommentLayer(OZPage page, OZCViewerReportView view, IntRect rect)
     {
         this.page = page;
         this.view = view;

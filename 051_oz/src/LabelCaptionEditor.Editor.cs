@@ -7,7 +7,7 @@ using System.Windows.Input;
 /// panel. Escape drops the edit; leaving the box or XDBq takes the text into the label (line breaks
 /// as "\n") and marks it edited, and a frame that asks for user actions is told of the change.
 /// </summary>
-internal class zMiZ
+internal class LabelCaptionEditor
 {
     private LabelComponent comp;
     private IntRect rect;
@@ -16,7 +16,7 @@ internal class zMiZ
     private TextBox box;
     private bool created;
 
-    public zMiZ(LabelComponent comp)
+    public LabelCaptionEditor(LabelComponent comp)
     {
         this.comp = comp;
     }
@@ -187,8 +187,8 @@ internal class zMiZ
 /// </summary>
 internal static class zNiZ
 {
-    public static zMiZ Create(LabelComponent comp)
+    public static LabelCaptionEditor Create(LabelComponent comp)
     {
-        return new zMiZ(comp);
+        return new LabelCaptionEditor(comp);
     }
 }

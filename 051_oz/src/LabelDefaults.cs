@@ -7,7 +7,7 @@
 /// word wrap (wrap type 1), no automatic font size, no margins, the "Dialog" font at 10 points,
 /// and a gradient of type 6 towards white, off.
 /// </summary>
-internal class z1lZ
+internal class LabelDefaults
 {
     public string XYLq() { return "false"; }
     public string XILq() { return zTmZ.changeEffectToString(1); }

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     /// The methods a user component class (oz.ucomp.*) offers, looked up once by name and number of
     /// parameters; a method the class does not have stays null and its call is left out.
     /// </summary>
-    class zCnZ
+    class UserComponentMethods
     {
         /// <summary>setWorkPath(path)</summary>
         public MethodInfo xJ2bQ;
@@ -40,7 +40,7 @@ namespace OZWPFViewer_Lib
         /// <summary>splitBind(canvas, caption, firstHeight, nextHeight, width)</summary>
         public MethodInfo xX2bQ;
 
-        public zCnZ(Type userType)
+        public UserComponentMethods(Type userType)
         {
             xJ2bQ = Find(userType, "setWorkPath", 1);
             xK2bQ = Find(userType, "setOCXPath", 1);
