@@ -234,7 +234,7 @@ class FontFinder
         // The whole file is copied from offset 0, so a collection file is returned complete rather
         // than as one face.
         OZMemoryStream outstm = new OZMemoryStream();
-        zOnZ fis = new zOnZ(strTTCDirectory, 16);
+        OZFileStream fis = new OZFileStream(strTTCDirectory, 16);
         try
         {
             outstm.WriteStream(fis, 0, fis.GetLength());

@@ -4,7 +4,7 @@
 /// </summary>
 internal class HtmlElementContext
 {
-    private zozZ generator;
+    private HtmlBlockBuilder generator;
     private TagElement element;
     private zDzZ preNode;
     private zDzZ nextNode;
@@ -18,7 +18,7 @@ internal class HtmlElementContext
     private bool htmlFontSizeCompatibility;
 
     private JavaMap<string, string> properties = new JavaMap<string, string>();
-    public HtmlElementContext(zozZ generator, TagElement element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
+    public HtmlElementContext(HtmlBlockBuilder generator, TagElement element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
     {
         this.generator = generator;
         this.element = element;
@@ -33,7 +33,7 @@ internal class HtmlElementContext
         htmlFontSizeCompatibility = bHtmlFontSizeCompatibility;
     }
 
-    public zozZ X1mcq() { return generator; }
+    public HtmlBlockBuilder X1mcq() { return generator; }
     public TagElement XZmcq() { return element; }
     public zDzZ X5mcq() { return preNode; }
     public zDzZ X4mcq() { return nextNode; }

@@ -711,7 +711,7 @@ using OZWPFViewer.viewer;
             // Reads the whole file into memory and encodes it; when encoding yields nothing, for
             // example because no downscale was needed, the file name is returned unchanged.
             string strBase64 = "";
-            zOnZ fs = new zOnZ(strFileName, 16);
+            OZFileStream fs = new OZFileStream(strFileName, 16);
             byte[] bkey = new byte[fs.GetLength()];
             fs.Read(bkey, 0, fs.GetLength());
             OZMemoryStream datas = new OZMemoryStream();

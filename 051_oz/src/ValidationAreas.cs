@@ -1,6 +1,6 @@
 using System;
 /// <summary>
-/// Collection of cell areas that belong to one DataValidation. Items are zcoZ instances kept in the
+/// Collection of cell areas that belong to one DataValidation. Items are ValidationArea instances kept in the
 /// base list xN4bQ.
 /// </summary>
 internal class ValidationAreas : zkoZ
@@ -10,20 +10,20 @@ internal class ValidationAreas : zkoZ
   {
     this.owner = AOwner;
   }
-  private zcoZ GetArea(int Index)
+  private ValidationArea GetArea(int Index)
   {
-    return (zcoZ)this.xN4bQ.get(Index);
+    return (ValidationArea)this.xN4bQ.get(Index);
   }
   protected DataValidation getOwner()
   {
     return this.owner;
   }
   /// <summary>
-  /// Creates a zcoZ bound to this collection and returns it.
+  /// Creates a ValidationArea bound to this collection and returns it.
   /// </summary>
-  public zcoZ Add()
+  public ValidationArea Add()
   {
-    return new zcoZ(this);
+    return new ValidationArea(this);
   }
   public override void Clear()
   {
@@ -33,7 +33,7 @@ internal class ValidationAreas : zkoZ
   {
     base.Delete(Index);
   }
-  public zcoZ getItems(int Index)
+  public ValidationArea getItems(int Index)
   {
     return this.GetArea(Index);
   }

@@ -1375,7 +1375,7 @@ class z6pZ
 				writer.WWord(TheObject.XSFq().getCount());
 				for (int j = 0; j < TheObject.XSFq().getCount(); j++)
 				{
-					zcoZ item = TheObject.XSFq().getItems(j);
+					ValidationArea item = TheObject.XSFq().getItems(j);
 					writer.WWord(item.X4qbq());
 					writer.WWord(item.X6qbq());
 					writer.WWord(item.XYqbq());

@@ -334,7 +334,7 @@ internal class zHyZ {
 		zHyZ map = new zHyZ();
 		map.loadCodePageFiles(path);
 		FileUtil.RemoveFile(text);
-		zOnZ b = new zOnZ(text, 257);
+		OZFileStream b = new OZFileStream(text, 257);
 		map.write(b);
 		b.Flush();
 		b.Dispose();

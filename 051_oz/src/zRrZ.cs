@@ -1378,7 +1378,7 @@ public class zRrZ
                 // When there is no in-memory data, the item is read from its source path instead.
                 if (inputStream == null && !(zyuZ.IsEmpty(binDataInst.XCPbq())))
                 {
-                    var file = new zOnZ(binDataInst.XCPbq(), 0x10);
+                    var file = new OZFileStream(binDataInst.XCPbq(), 0x10);
 
                     inputStream = new OZMemoryStream();
                     inputStream.WriteStream(file, 0, file.GetLength());

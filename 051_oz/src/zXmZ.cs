@@ -345,7 +345,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
                     global::System.IntPtr hdc = pDC.GetSafeMyHdc();
 
                     float scale = (float)pDC.get_dc_scale();
-                    bool printing = pDC is zAhZ;
+                    bool printing = pDC is OZCPageDC;
                     doc_manager.RenderPage(
                             pdf_doc, pageNo, hdc, printing, scale,
                             (float)pDC.get_x_dc_offset(),

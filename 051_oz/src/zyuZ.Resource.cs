@@ -59,6 +59,6 @@ internal static partial class zyuZ
         {
             return null;
         }
-        return new zOnZ(file, 0);
+        return new OZFileStream(file, 0);
     }
 }

@@ -355,7 +355,7 @@ namespace OZWPFViewer_Lib
             }
             else
             {
-                if (pDC is zAhZ)
+                if (pDC is OZCPageDC)
                 {
                     // print
                     try

@@ -23,7 +23,7 @@ using OZWPFViewer_Lib;
         private int row2;
         private int col1;
         private int col2;
-        private zuoZ horizPagebreaks;
+        private XlsHorizontalPageBreaks horizPagebreaks;
         private zMoZ vertPagebreaks;
         private int paperSize;
         private int resolution;
@@ -49,7 +49,7 @@ using OZWPFViewer_Lib;
             row2 = -1;
             col1 = -1;
             col2 = -1;
-            horizPagebreaks = new zuoZ(this);
+            horizPagebreaks = new XlsHorizontalPageBreaks(this);
             vertPagebreaks = new zMoZ(this);
             resolution = 600;
             fitWidth = 1;
@@ -207,8 +207,8 @@ using OZWPFViewer_Lib;
         public void setRowsOnEachPage(string value) { SetRowsOnEachPage(value); }
         public string Xzvbq() { return GetColsOnEachPage(); }
         public void setColsOnEachPage(string value) { SetColsOnEachPage(value); }
-        public zuoZ XIvbq() { return horizPagebreaks; }
-        public void setHorizPagebreaks(zuoZ value) { horizPagebreaks = value; }
+        public XlsHorizontalPageBreaks XIvbq() { return horizPagebreaks; }
+        public void setHorizPagebreaks(XlsHorizontalPageBreaks value) { horizPagebreaks = value; }
         public zMoZ XTvbq() { return vertPagebreaks; }
         public void setVertPagebreaks(zMoZ value) { vertPagebreaks = value; }
         public int XOvbq() { return resolution; }

@@ -83,7 +83,7 @@ namespace oz.client.util
             }
 
             DrawingFont style = new DrawingFont();
-            zozZ converter = new zozZ();
+            HtmlBlockBuilder converter = new HtmlBlockBuilder();
 
             OZCFont OZFont = pLabel.getOZFont();
             style.SetFontName(OZFont.getName());

@@ -12,7 +12,7 @@ namespace oz.viewer.print
 		private OZCPrintIntensiveOpt m_pInOpt;
 
 		// device dependent image.
-		private zAhZ m_pDC;
+		private OZCPageDC m_pDC;
 
 		// 하나의 페이지를 전체 페이지의 분수 단위로 조각내서 보여주는 페이지를 말한다.
 		private double mxoff, myoff; // 조각 위치의 오프셋.
@@ -32,7 +32,7 @@ namespace oz.viewer.print
 		private zajZ[] mp;
 
 		//
-		public OZCPrintIntensive(OZCPrintIntensiveOpt pInOpt, zAhZ pDC)
+		public OZCPrintIntensive(OZCPrintIntensiveOpt pInOpt, OZCPageDC pDC)
 		{
 			// Both fields must be set before InitVariables, which reads the options and the device
 			// to build the layout.

@@ -18,7 +18,7 @@ namespace oz.viewer.print
 		}
 
 		//
-		public void InitVariables(zAhZ pDC, OZCPrintPage pPage)
+		public void InitVariables(OZCPageDC pDC, OZCPrintPage pPage)
 		{
 			OZPage page = pPage.getPage();
 			oz.viewer.report.OZCViewerReportInformation report = page.GetReportInformation();

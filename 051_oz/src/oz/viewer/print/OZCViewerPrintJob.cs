@@ -13,7 +13,6 @@ using oz.viewer.opt;
 
 namespace oz.viewer.print
 {
-	using OZCPageDC = zAhZ;
 	using OZCSize = IntSize;
 
 	/// <summary>

@@ -5,10 +5,10 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Collection of horizontal page breaks, owned by a page setup.
     /// </summary>
-    class zuoZ : zkoZ
+    class XlsHorizontalPageBreaks : zkoZ
     {
         private zEoZ owner;
-        public zuoZ(zEoZ AOwner)
+        public XlsHorizontalPageBreaks(zEoZ AOwner)
         {
             owner = AOwner;
         }

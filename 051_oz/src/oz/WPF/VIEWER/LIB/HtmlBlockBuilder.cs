@@ -2,7 +2,7 @@
     /// Walks an HTML element tree depth-first and builds layout blocks. It uses a font stack for
     /// inherited text style and a region stack for the container that receives new blocks.
     /// </summary>
-    class zozZ
+    class HtmlBlockBuilder
     {
         #region constant parameter
 
@@ -180,7 +180,7 @@
 
         #region Constructor
 
-        public zozZ()
+        public HtmlBlockBuilder()
         {
             xCjdQ = -1;
         }
@@ -589,7 +589,7 @@
             /*
              * 解析出来的style属性保存于hash
              */
-            zozZ.HtmlStyleParser hsp = new zozZ.HtmlStyleParser(code);
+            HtmlBlockBuilder.HtmlStyleParser hsp = new HtmlBlockBuilder.HtmlStyleParser(code);
 
             while (hsp.Read())
             {
@@ -612,7 +612,7 @@
                 JavaMap<string, string> htStyle = e.XYmcq();
                 TextBuilder writer = new TextBuilder();
 
-                zozZ.HtmlStyleParser hsp = new zozZ.HtmlStyleParser(s1);
+                HtmlBlockBuilder.HtmlStyleParser hsp = new HtmlBlockBuilder.HtmlStyleParser(s1);
 
                 while (hsp.Read())
                 {
@@ -1759,7 +1759,7 @@
         /// Children of the skipped tags are never visited, so their text and nested elements
         /// produce no output.
         /// </summary>
-        static zozZ()
+        static HtmlBlockBuilder()
         {
             _skippedTags = new JavaMap<string, int>();
             _elementHandlers = CreateElementHandlers();

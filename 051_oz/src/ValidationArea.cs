@@ -1,20 +1,20 @@
 /// <summary>
 /// A cell area a data validation covers, from (col1, row1) to (col2, row2).
 /// </summary>
-internal class zcoZ : zloZ
+internal class ValidationArea : zloZ
 {
     private int col1;
     private int row1;
     private int col2;
     private int row2;
 
-    public zcoZ(zkoZ Collection) : base(Collection)
+    public ValidationArea(zkoZ Collection) : base(Collection)
     {
     }
 
     public override void Assign(zloZ Source)
     {
-        zcoZ a = (zcoZ)Source;
+        ValidationArea a = (ValidationArea)Source;
         if (a == null)
         {
             throw new OZReportException("Can only assign a validation area");

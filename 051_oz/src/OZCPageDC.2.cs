@@ -7,7 +7,7 @@ using System.Printing;
 /// Maps report coordinates in points (1/72 inch) to device pixels of a printer or canvas, and draws
 /// alpha-blended fills and gradients as tiles over what already lies beneath.
 /// </summary>
-class zAhZ : OZCanvasDC
+class OZCPageDC : OZCanvasDC
 {
     /// <summary>
     /// GDI GetDeviceCaps indices: LOGPIXELSX/Y give device dots per inch, PHYSICALOFFSETX/Y give
@@ -43,7 +43,7 @@ class zAhZ : OZCanvasDC
 
     int m_backgroundAlphaDpi;
 
-    public zAhZ(AlternativeFontManager pAlterManager, bool bAntialiasing, bool bFitToMinimumDpi, Graphics graphics, int n_dctype, int fontdpi = 72)
+    public OZCPageDC(AlternativeFontManager pAlterManager, bool bAntialiasing, bool bFitToMinimumDpi, Graphics graphics, int n_dctype, int fontdpi = 72)
         : base(pAlterManager, true, bAntialiasing, graphics, 3, 0, fontdpi, 72, 1, null, n_dctype)
     {
         m_reserved1     = false;
@@ -77,7 +77,7 @@ class zAhZ : OZCanvasDC
         xJZQ = false;
         m_backgroundAlphaDpi = 0;
     }
-    public zAhZ(bool bAntialiasing, bool bFitToMinimumDpi)
+    public OZCPageDC(bool bAntialiasing, bool bFitToMinimumDpi)
         : base(null, null, bAntialiasing, 3, 0, 72, 72, 1)
     {
         xF2Q = 2;

@@ -9,7 +9,7 @@ using common.io.file;
 /// -1 there is no window, and the file pointer is the logical position. Otherwise the logical
 /// position is bufferStart plus the window's own position.
 /// </summary>
-internal class zOnZ : OZStreamBase
+internal class OZFileStream : OZStreamBase
 {
 	public const int xm3bQ = 1;
 
@@ -28,7 +28,7 @@ internal class zOnZ : OZStreamBase
 	/// becomes "rw". Flag 16 is not tested here. An IOException while opening is rethrown as OZReportException
 	/// carrying the file name.
 	/// </summary>
-	public zOnZ(string lpszFileName, int nOpenFlags)
+	public OZFileStream(string lpszFileName, int nOpenFlags)
 	{
 		try
 		{
@@ -377,7 +377,7 @@ internal class OZMemoryStream : OZStreamBase
 	}
 
 	/// <summary>
-	/// Returns the backing array itself, which may be longer than GetLength. zOnZ reads file data
+	/// Returns the backing array itself, which may be longer than GetLength. OZFileStream reads file data
 	/// directly into it.
 	/// </summary>
 	public byte[] XWpbq()
