@@ -47,8 +47,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
       if (this.SpinBehavior == SpinBehavior.Wrap)
         return this.Range(TimeSpanHelper.AddTicksPreservingSign(this.DisplayValue.Value, -increment));
 
-      int lastTicks = (int)(10000000L - increment);
-      int ticks = (int)(this.DisplayValue.Value.Ticks % 10000000L);
+      int lastTicks = (int)(TimeSpanHelper.TicksPerSecond - increment);
+      int ticks = (int)(this.DisplayValue.Value.Ticks % TimeSpanHelper.TicksPerSecond);
       if (ticks != 0) {
         TimeSpan newValue = this.SetTicks(ticks - increment);
         if (newValue != this.DisplayValue)
@@ -65,7 +65,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 
     private TimeSpan SetTicks(int ticks) {
       TimeSpan timeSpan = this.EffectiveValue.Value;
-      return this.Range(TimeSpanHelper.AddTicksPreservingSign(timeSpan, ticks - (int)(timeSpan.Ticks % 10000000L)));
+      return this.Range(TimeSpanHelper.AddTicksPreservingSign(timeSpan, ticks - (int)(timeSpan.Ticks % TimeSpanHelper.TicksPerSecond)));
     }
 
     private TimeSpan? GetIncrementValue() {
@@ -78,8 +78,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
       if (this.SpinBehavior == SpinBehavior.Wrap)
         return this.Range(TimeSpanHelper.AddTicksPreservingSign(this.DisplayValue.Value, increment));
 
-      int lastTicks = (int)(10000000L - increment);
-      int ticks = (int)(this.DisplayValue.Value.Ticks % 10000000L);
+      int lastTicks = (int)(TimeSpanHelper.TicksPerSecond - increment);
+      int ticks = (int)(this.DisplayValue.Value.Ticks % TimeSpanHelper.TicksPerSecond);
       if (ticks != lastTicks) {
         TimeSpan newValue = this.SetTicks(ticks + increment);
         if (newValue != this.DisplayValue)
@@ -95,7 +95,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
     }
     
     private int GetSmallTickIncrement() {
-      return (int)(10000000 / System.Math.Pow(10, this.MaxDigits));
+      return (int)(TimeSpanHelper.TicksPerSecond / System.Math.Pow(10, this.MaxDigits));
     }
 
     private static void AreTrailingZerosRemovedPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args) {
@@ -122,7 +122,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
       while (i-- > 0)
         value = value * 10;
 
-      value = (int)((long)value % 10000000);
+      value = (int)((long)value % TimeSpanHelper.TicksPerSecond);
       if ((value < 0))
         return false;
 

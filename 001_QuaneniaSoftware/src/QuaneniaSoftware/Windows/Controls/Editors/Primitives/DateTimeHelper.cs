@@ -494,10 +494,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
             else second = source.Value.Second;
 
             if ((editableParts & DateTimeEditableParts.Ticks) != 0)
-                ticks = (int)(target.Value.Ticks % 10000000);
+                ticks = (int)(target.Value.Ticks % TimeSpanHelper.TicksPerSecond);
             else if (source == null)
                 ticks = 0;
-            else ticks = (int)(source.Value.Ticks % 10000000);
+            else ticks = (int)(source.Value.Ticks % TimeSpanHelper.TicksPerSecond);
 
             DateTime date = new DateTime(year, month, day, hour, minute, second);
             if (ticks != 0)

@@ -262,7 +262,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
                     this.textLine = textFormatter.FormatLine(
                         textSource,
                         0,
-                        3578000.0,
+                        UnboundedExtent,
                         new ParagraphProperties(textRunProperties),
                         null);
                 }
