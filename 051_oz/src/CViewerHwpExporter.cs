@@ -52,7 +52,7 @@ internal class CViewerHwpExporter : IDisposable {
     private ImageRegistry binData;
     private OZCMainFrame mainFrame;
     private JavaMap<string, int> idMap3;
-    private OZList<ztrZ> itemList2;
+    private OZList<HwpBorderFillInfo> itemList2;
     private JavaMap<string, int> idMap4;
     private OZList<HwpParaShape> itemList3;
     private bool saveOneFile;
@@ -110,7 +110,7 @@ internal class CViewerHwpExporter : IDisposable {
         itemList1 = new OZList<ZOneFontInfo>();
         binData = new ImageRegistry();
         idMap3 = new JavaMap<string, int>();
-        itemList2 = new OZList<ztrZ>();
+        itemList2 = new OZList<HwpBorderFillInfo>();
         idMap4 = new JavaMap<string, int>();
         itemList3 = new OZList<HwpParaShape>();
     }

@@ -281,7 +281,7 @@ class StyleSheetWriter : zhrZ
 
     //----------------------------
     // write style sheet to stream
-    public void WriteDocument(zdrZ workbook)
+    public void WriteDocument(XLSXWorkbook workbook)
     {
         XUJbq();
 

@@ -38,7 +38,7 @@ partial class HwpmlPageWriter
 				nBinItem = x9IcQ.size();
 				x9IcQ.put(strKey, nBinItem);
 				xaJcQ.AddTail(
-					new ztrZ(nBinItem, 13d, 13d, 13d, 13d, 0, 0, 0, 0, 0, false, false)
+					new HwpBorderFillInfo(nBinItem, 13d, 13d, 13d, 13d, 0, 0, 0, 0, 0, false, false)
 				);
 			}
 		}
@@ -583,7 +583,7 @@ partial class HwpmlPageWriter
 		nFCnt = x9IcQ.size();
 		x9IcQ.put(strKey, nFCnt);
 		xaJcQ.AddTail(
-			new ztrZ(nFCnt, b_left, b_top,	b_right, b_bottom,
+			new HwpBorderFillInfo(nFCnt, b_left, b_top,	b_right, b_bottom,
 							  fillcolor, b_lcolor, b_tcolor, b_rcolor, b_bcolor,
 							  bShowLine, bTransparent,
 							  szTTStyle, szTRStyle, szBLStyle, szBRStyle,

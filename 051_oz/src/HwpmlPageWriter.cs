@@ -33,7 +33,7 @@ internal partial class HwpmlPageWriter
     private OZCMainFrame xc3Q;
     private OZCViewerReportManager xaKQ;
     private JavaMap<string, int> x9IcQ;
-    private OZList<ztrZ> xaJcQ;
+    private OZList<HwpBorderFillInfo> xaJcQ;
 
     private JavaMap<string, int> xbJcQ;
     private OZList<HwpParaShape> xcJcQ;
@@ -73,7 +73,7 @@ internal partial class HwpmlPageWriter
             OZCMainFrame pFrame,
 
             JavaMap<string, int> pBorderMap,
-            OZList<ztrZ> pBorderList,
+            OZList<HwpBorderFillInfo> pBorderList,
             JavaMap<string, int> pParaMap,
             OZList<HwpParaShape> pParaList,
 

@@ -1,6 +1,6 @@
 using System;
 
-internal class MsoHeaderOnlyRecord : zToZ
+internal class MsoHeaderOnlyRecord : MSORecord
 {
     public MsoHeaderOnlyRecord(int Version, int Instance) : base(Version, Instance)
     {

@@ -1,6 +1,6 @@
 using System;
 
-internal class MsoSingleChildRecord : zToZ
+internal class MsoSingleChildRecord : MSORecord
 {
     public MsoSingleChildRecord(int Version, int Instance) : base(Version, Instance)
     {

@@ -1,6 +1,6 @@
 using System;
 
-internal class MsoZeroPaddedRecord : zToZ
+internal class MsoZeroPaddedRecord : MSORecord
 {
     public MsoZeroPaddedRecord(int Version, int Instance) : base(Version, Instance)
     {

@@ -1605,7 +1605,7 @@ internal partial class OZCBaseComponent
     {
         string name;
         int type = comp.getType();
-        if (comp is zRmZ)
+        if (comp is NoteComponent)
         {
             name = "oz.client.shape.cmd.OZCNoteCmd";
         }

@@ -202,7 +202,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 86: {
-                                comp = new zKmZ(this, ins, version);
+                                comp = new OZCMemoArrow(this, ins, version);
                             }
                             break;
                         case 83: {
@@ -404,7 +404,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 86: {
-                                comp = new zKmZ(this, ins, version, props);
+                                comp = new OZCMemoArrow(this, ins, version, props);
                             }
                             break;
                         case 83: {

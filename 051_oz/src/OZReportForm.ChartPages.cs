@@ -291,15 +291,15 @@ internal partial class OZReportForm : OZContainer
                     }
                     else
                     {
-                        ((zRmZ) compMem).setNoteBottomMemory(bandHeight - ((zRmZ) compMem).Xmbbq() - ((zRmZ) compMem).Xlbbq());
+                        ((NoteComponent) compMem).setNoteBottomMemory(bandHeight - ((NoteComponent) compMem).Xmbbq() - ((NoteComponent) compMem).Xlbbq());
                         double noteTopOffset = band.getYOffset(compMem.XsYq());
-                        ((zRmZ) compMem).setNoteTopMemory(((zRmZ) compMem).Xmbbq() + band.getYOffset(compMem.XsYq()));
+                        ((NoteComponent) compMem).setNoteTopMemory(((NoteComponent) compMem).Xmbbq() + band.getYOffset(compMem.XsYq()));
                         val = (val >=
                                ((compMem.getTop() + compMem.getHeight()) - y) -
                                band.getYOffset(compMem.XsYq()))
                             ? val
                             : ((compMem.getTop() + compMem.getHeight()) - y) - band.getYOffset(compMem.XsYq());
-                        if (!setNotePage((zRmZ) compMem, ozds, gds, myHBand, parents, band.isAutoSize(),
+                        if (!setNotePage((NoteComponent) compMem, ozds, gds, myHBand, parents, band.isAutoSize(),
                             noteTopOffset, bNoneAutoSizeFuncOnBand))
                         {
                             if (oldTopSet == xvUbQ.getTop())

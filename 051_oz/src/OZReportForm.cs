@@ -745,7 +745,7 @@ partial class OZReportForm : OZContainer {
 
         String strLastGroupName = "";
         int iLastDetailType = 0;
-        zsmZ pLastDetail = null;
+        OZGroupBand pLastDetail = null;
         GroupingInfo pLastGroupInfo = null;
 
         OZList<GroupingInfo> infoList;
@@ -983,7 +983,7 @@ partial class OZReportForm : OZContainer {
             {
                 // A type 75 band is a detail that takes over the grouping role of the data band
                 // named as its parent. It inherits that band's ODI and data source names.
-                zsmZ detail = (zsmZ)(object)band;
+                OZGroupBand detail = (OZGroupBand)(object)band;
                 String masterName = band.getParentName();
 
                 pNextBand = getDataBandByName(masterName);

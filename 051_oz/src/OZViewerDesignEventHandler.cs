@@ -1679,9 +1679,9 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 		else if (strUserAction == "AddArrow")
 		{
-			comp = (new zKmZ(curPage));
+			comp = (new OZCMemoArrow(curPage));
 			oz.viewer.opt.OZCViewerOptArrow pOpt = this.reportView.GetDocument().GetOptAll().GetOptArrow();
-			this.ChangeArrowProperties((zKmZ)comp, pOpt);
+			this.ChangeArrowProperties((OZCMemoArrow)comp, pOpt);
 		}
 		else if (strUserAction == "AddRectangle")
 		{
@@ -5255,7 +5255,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 	}
 
-	private void ChangeArrowProperties(zKmZ pArrow, oz.viewer.opt.OZCViewerOptArrow pOpt)
+	private void ChangeArrowProperties(OZCMemoArrow pArrow, oz.viewer.opt.OZCViewerOptArrow pOpt)
 	{
 		pArrow.setArrowSize(pOpt.GetArrowSize());
 		pArrow.setArrowDirection(pOpt.GetArrowType());

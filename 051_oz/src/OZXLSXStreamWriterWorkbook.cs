@@ -73,7 +73,7 @@ internal class OZXLSXStreamWriterWorkbook : zhrZ
 	}
 
 
-	public void WriteDocument(zdrZ workbook)
+	public void WriteDocument(XLSXWorkbook workbook)
 	{//要讓ms excel能識別，不能隨便加標簽（jxl有加額外的unKnow標簽，excel不能識別直接就提錯報，認為文件損壞了），字體格式等對應的id，一定要從各自的集合中按順序來
 		XUJbq();
 

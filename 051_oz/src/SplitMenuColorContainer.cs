@@ -1,5 +1,4 @@
 // The record's base, header, stream and record types are the engine's drawing record types.
-using MSORecord = zToZ;
 using RecordStream = NPOI.HSSF.Record.XlsStream;
 
 internal class SplitMenuColorContainer : MSORecord

@@ -56,7 +56,7 @@ internal class WordMLPageWriter
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
         JavaMap<string, int> pCharMap, ImageRegistry pImageList, JavaMap<string, string> pImageNames,
         JavaMap<string, OZSize> pImageSizes, OZList<ZOneFontInfo> pCharList, HwpIndexSet pHwpVal, OZCMainFrame pFrame,
-        JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList, JavaMap<string, int> pParaMap,
+        JavaMap<string, int> pBorderMap, OZList<HwpBorderFillInfo> pBorderList, JavaMap<string, int> pParaMap,
         OZList<HwpParaShape> pParaList, TextBuilder headerContents, TextBuilder footerContents, bool gatherHeaderFooter,
         double headerMargin, double footerMargin, bool hasHeaderFooterMargin)
     {

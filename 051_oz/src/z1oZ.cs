@@ -2,7 +2,7 @@
 /// The drawing group record (Dgg): the highest shape id, the cluster count, the shapes and
 /// drawings saved, and one cluster (drawing 1) that uses all the shapes.
 /// </summary>
-internal class z1oZ : zToZ
+internal class z1oZ : MSORecord
 {
     private int shapes;
 

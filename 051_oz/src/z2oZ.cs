@@ -2,7 +2,7 @@
 /// The Office drawing property table (OPT): property ids with their 4-byte values. The record's
 /// instance is the number of properties.
 /// </summary>
-internal class z2oZ : zToZ
+internal class z2oZ : MSORecord
 {
     private OZList<int[]> properties = new OZList<int[]>();
 

@@ -5,7 +5,7 @@ using oz.viewer.report;
 /// Binds a report for printing without a preview: the bound rows go to the report manager, and
 /// when the binding ends the print worker prints them.
 /// </summary>
-internal class z4fZ : z3fZ
+internal class z4fZ : BookTarget
 {
     private CPrintWorker m_pWorker;
     private string m_strDisplayName;

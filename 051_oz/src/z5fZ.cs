@@ -5,7 +5,7 @@ using oz.viewer.report;
 /// Binds a report for export without a preview: the bound rows go to the report manager, and
 /// when the binding ends the export worker writes them out.
 /// </summary>
-internal class z5fZ : z3fZ
+internal class z5fZ : BookTarget
 {
     private CExportWorker m_pWorker;
 

@@ -20,7 +20,7 @@ internal class zKrZ : IDisposable
   private ImageRegistry headerInfo;
   private OZCMainFrame mainFrame;
   private JavaMap<string, int> paraShapeMap;
-  private OZList<ztrZ> binItemList;
+  private OZList<HwpBorderFillInfo> binItemList;
   private JavaMap<string, int> styleMap;
   private OZList<HwpParaShape> tabDefList;
   private bool saveOneFile;
@@ -62,7 +62,7 @@ internal class zKrZ : IDisposable
     this.borderFillList = new OZList<ZOneFontInfo>();
     this.headerInfo = new ImageRegistry();
     this.paraShapeMap = new JavaMap<string, int>();
-    this.binItemList = new OZList<ztrZ>();
+    this.binItemList = new OZList<HwpBorderFillInfo>();
     this.styleMap = new JavaMap<string, int>();
     this.tabDefList = new OZList<HwpParaShape>();
   }

@@ -47,7 +47,7 @@ internal class zLrZ
 	private ImageRegistry imageList;
 	private bool hasTable;
 	private JavaMap<string, int> borderMap;
-	private OZList<ztrZ> borderList;
+	private OZList<HwpBorderFillInfo> borderList;
 	private JavaMap<string, int> paraMap;
 	private OZList<HwpParaShape> paraList;
 	private bool isFirstPage;
@@ -55,7 +55,7 @@ internal class zLrZ
 	
 	public zLrZ(OZPage page, StringBuilder mem_writer, OZCViewerOptHwp97 pOptHwp97, OZList<string> pFileList, JavaMap<string, int> pMapBookMark,
 		JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap, ImageRegistry pImageList, OZList<ZOneFontInfo> pCharList, 
-		HwpIndexSet p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<ztrZ> pBorderList,
+		HwpIndexSet p, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap, OZList<HwpBorderFillInfo> pBorderList,
 		JavaMap<string, int> pParaMap, OZList<HwpParaShape> pParaList, bool firstPage)
 	{
 		this.optHwp97 = pOptHwp97;
@@ -2451,7 +2451,7 @@ internal class zLrZ
 		else {
 			borderIndex = borderMap.size();
 			borderMap.put(boderMapKey, borderIndex);
-			borderList.AddTail(new ztrZ(borderIndex, 13, 13, 13, 13, 0, 0, 0, 0, 0, false, false));
+			borderList.AddTail(new HwpBorderFillInfo(borderIndex, 13, 13, 13, 13, 0, 0, 0, 0, 0, false, false));
 		}
 		
   		string strText = "";
@@ -2695,7 +2695,7 @@ internal class zLrZ
 		else {
 			borderIndex = borderMap.size();
 			borderMap.put(boderMapKey, borderIndex);
-			borderList.AddTail(new ztrZ(borderIndex, bltWidth, btTopWidth, brRightWidth, bbBottomWidth,
+			borderList.AddTail(new HwpBorderFillInfo(borderIndex, bltWidth, btTopWidth, brRightWidth, bbBottomWidth,
 				fillColor, ltColor, btColor, brColor, bbColor, 
 				showDevideLine, noColor));
 			return borderIndex;

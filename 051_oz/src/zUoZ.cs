@@ -5,7 +5,7 @@ using NPOI.HSSF.Record;
 /// picture's bytes. Its record type and instance follow the picture's kind (EMF, WMF, JPEG, PNG,
 /// DIB); a picture of another kind writes nothing.
 /// </summary>
-internal class zUoZ : zToZ
+internal class zUoZ : MSORecord
 {
     protected XlsPicture picture;
     protected bool picsInMem;

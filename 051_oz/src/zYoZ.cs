@@ -2,10 +2,10 @@
 /// An Office drawing container record: its children are written after its header, and its
 /// length is theirs together.
 /// </summary>
-internal class zYoZ : zToZ
+internal class zYoZ : MSORecord
 {
     private int recordType;
-    private OZList<zToZ> children = new OZList<zToZ>();
+    private OZList<MSORecord> children = new OZList<MSORecord>();
 
     public zYoZ(int Version, int Instance, int ID)
         : base(Version, Instance)
@@ -13,7 +13,7 @@ internal class zYoZ : zToZ
         recordType = ID;
     }
 
-    public void AddChild(zToZ Child)
+    public void AddChild(MSORecord Child)
     {
         children.add(Child);
     }

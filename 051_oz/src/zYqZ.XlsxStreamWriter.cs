@@ -22,7 +22,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 
 	private zJDZ writeStream;
 
-	private void WriteContentTypes(zdrZ workbook)
+	private void WriteContentTypes(XLSXWorkbook workbook)
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
@@ -51,7 +51,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		writeStream.XcAcq();
 	}
 
-	private void WriteWorkbook(zdrZ workbook)
+	private void WriteWorkbook(XLSXWorkbook workbook)
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
@@ -64,7 +64,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		writeStream.XcAcq();
 	}
 
-	private void WriteWorkbookRels(zdrZ workbook)
+	private void WriteWorkbookRels(XLSXWorkbook workbook)
 	{
 		zgrZ relship = new zgrZ();
 
@@ -94,7 +94,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		writeStream.XcAcq();
 	}
 
-	private void WriteSharedStrings(zdrZ workbook)
+	private void WriteSharedStrings(XLSXWorkbook workbook)
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
@@ -107,7 +107,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		writeStream.XcAcq();
 	}
 
-	private void WriteSheetRels(zdrZ workbook)
+	private void WriteSheetRels(XLSXWorkbook workbook)
 	{
 		int i;
 		for(i=0; i<workbook.XdJbq(); i++)
@@ -158,7 +158,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		}
 	}
 
-	private void WriteSheets(zdrZ workbook)
+	private void WriteSheets(XLSXWorkbook workbook)
 	{
 		int i;
 		for(i=0; i<workbook.XdJbq(); i++)
@@ -177,7 +177,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		}
 	}
 
-	private void WriteDrawingRels(zdrZ workbook)
+	private void WriteDrawingRels(XLSXWorkbook workbook)
 	{
 		int nSheetCount = workbook.XdJbq();
 		int i;
@@ -213,7 +213,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		}
 	}
 
-	private void WriteDrawings(zdrZ workbook)
+	private void WriteDrawings(XLSXWorkbook workbook)
 	{
 		int nSheetCount = workbook.XdJbq();
 		int i;
@@ -236,7 +236,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		}
 	}
 
-	private void WriteImageFiles(zdrZ workbook)
+	private void WriteImageFiles(XLSXWorkbook workbook)
 	{
 		JavaMap<string, StringEntry> imgs = workbook.X8Ibq();
 		System.Collections.Generic.Dictionary<string, StringEntry>.Enumerator itor = imgs.GetEnumerator();
@@ -263,7 +263,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
         }//end while
     }
 
-	private void WriteStyles(zdrZ workbook)
+	private void WriteStyles(XLSXWorkbook workbook)
 	{
 		OZMemoryStream stream = new OZMemoryStream();
 
@@ -276,7 +276,7 @@ internal class zYqZ	//class OZXLSXStreamWriter
 		writeStream.XcAcq();
 	}
 
-	public void Save(string fileName, System.Collections.Hashtable pMemExportFileMap, zdrZ workbook)
+	public void Save(string fileName, System.Collections.Hashtable pMemExportFileMap, XLSXWorkbook workbook)
 	{
 		try
 		{

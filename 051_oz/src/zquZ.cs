@@ -35,7 +35,7 @@ internal class zquZ : System.IDisposable
     ImageRegistry drawCache;
     oz.viewer.frame.OZCMainFrame mainFrame;
     JavaMap<string, int> bookMarkEndNoteFileInfo;
-    OZList<ztrZ> noteItemList;
+    OZList<HwpBorderFillInfo> noteItemList;
     JavaMap<string, int> noteIndexMap;
     OZList<HwpParaShape> shapeItemList;
     bool isConcatPage;
@@ -594,7 +594,7 @@ internal class zquZ : System.IDisposable
         storedDataInfo = new JavaMap<string, OZSize>();
 
         bookMarkEndNoteFileInfo = new JavaMap<string, int>();
-        noteItemList = new OZList<ztrZ>();
+        noteItemList = new OZList<HwpBorderFillInfo>();
 
         noteIndexMap = new JavaMap<string, int>();
         shapeItemList = new OZList<HwpParaShape>();

@@ -45,7 +45,7 @@ internal class zunZ: UISpinner, zpnZ
 
         setBounds(new OZRect2D(rect.xCibQ, rect.xEibQ, rect.XaEq(), rect.XWDq()));
 
-        zmCZ model = new zmCZ();
+        SpinnerNumberModel model = new SpinnerNumberModel();
         model.xYxdQ = component.XEKq();
         model.setMaximum(component.getMaxVal());
         model.setMinimum(component.getMinVal());

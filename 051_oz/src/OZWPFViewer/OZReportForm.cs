@@ -421,7 +421,7 @@ using System.Drawing.Printing;
             return ret;
         }
 
-        private bool setNotePage(zRmZ nt, OZGroupedDataSet ozds, int gds, OZBand myHBand,
+        private bool setNotePage(NoteComponent nt, OZGroupedDataSet ozds, int gds, OZBand myHBand,
             OZList<OZBand> parents, bool bandAutosize, double ntYOffset)
         {
             return setNotePage(nt, ozds, gds, myHBand, parents, bandAutosize, ntYOffset, false);
@@ -432,7 +432,7 @@ using System.Drawing.Printing;
         /// uses the data-band offsets; later pieces use the offsets of following pages. A null
         /// piece marks a page break.
         /// </summary>
-        private bool setNotePage(zRmZ nt, OZGroupedDataSet ozds, int gds, OZBand myHBand,
+        private bool setNotePage(NoteComponent nt, OZGroupedDataSet ozds, int gds, OZBand myHBand,
             OZList<OZBand> parents, bool bandAutosize, double ntYOffset, bool bNoneAutoSizeFuncOnBand)
         {
             // heightOfDataBand is the room left on the current page; heightOfNoteDataBand is the

@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Compression;
 // The workbook, its formats, fonts, fills, borders, cells and shared strings, and the package
 // writer are the engine's export types.
-using XLSXWorkbook = zdrZ;
 using XLSXFormat = CellFormat;
 using XLSXFont = ExcelFont;
 using XLSXFill = ExcelFill;

@@ -546,7 +546,7 @@ using System.Windows.Media.Effects;
                         }
                     case 45:
                         {
-                            zRmZ note = (zRmZ)comp;
+                            NoteComponent note = (NoteComponent)comp;
                             note.setBindCaption();
                             note.Xqbbq();
                             // Notes on bands of types 1 and 9 do not remember their top and

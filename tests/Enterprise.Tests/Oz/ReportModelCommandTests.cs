@@ -203,7 +203,7 @@ namespace Enterprise.Tests.Oz
             OzEngine::OZContainer parent = null;
             switch (kind)
             {
-                case "note": type = typeof(OzEngine::zRmZ); code = 45; break;
+                case "note": type = typeof(OzEngine::NoteComponent); code = 45; break;
                 case "crosstab": type = typeof(OzEngine::CrosstabComponent); code = 33; break;
                 case "region": type = typeof(OzEngine::T_Component); code = 42; break;
                 case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.zpmZ); code = 47; break;

@@ -1,9 +1,9 @@
 // A piece of the HWP saver HwpmlPageWriter: its writer is the text buffer TextBuilder, its border/fill and paragraph
-// entries are ztrZ and HwpParaShape, and the components it checks are OZCBaseComponent and the image label LabelComponent.
+// entries are HwpBorderFillInfo and HwpParaShape, and the components it checks are OZCBaseComponent and the image label LabelComponent.
 using System;
 using oz.viewer.opt;
 using HwpWriter = TextBuilder;
-using HBORDERFILLINFO = ztrZ;
+using HBORDERFILLINFO = HwpBorderFillInfo;
 using HFONTSETTING = HwpParaShape;
 using OZCRptComp = OZCBaseComponent;
 using OZCImage = LabelComponent;

@@ -155,7 +155,7 @@ namespace oz.viewer.report
 				}
 				else if (component.getType() == TYPE_CROSSTABLE_FIELD)
 				{
-					zKmZ field = (zKmZ)component;
+					OZCMemoArrow field = (OZCMemoArrow)component;
 					strxml.Add(field.GetXmlString(page));
 				}
 				else if (component.getType() == TYPE_BAND)

@@ -27,7 +27,6 @@ using DebugLog = ViewerException;
 using ZButton = UIComponent;
 using ReportComponent = OZCBaseComponent;
 using InflateInputStream = zCdZ;
-using BookTarget = z3fZ;
 using SplitUtil = StringUtil;
 
 namespace oz.viewer.report

@@ -22,7 +22,7 @@ namespace oz.viewer.thread
 		public override void run()
 		{
 			IBookTarget particial = null;
-			particial = new z3fZ(m_pManager, m_template, m_busethread);
+			particial = new BookTarget(m_pManager, m_template, m_busethread);
 
 			try
 			{
@@ -56,7 +56,7 @@ namespace oz.viewer.thread
 				try
 				{
 					ViewerException.printStackTrace_Debug(err);
-					((z3fZ)(object)particial).SetBindError(true);
+					((BookTarget)(object)particial).SetBindError(true);
 					particial.finish();
 					OZCMessage.Showerrmsg(1020050000, 1020070003, OZCMessage.GetErrorMessage(err));
 				}
@@ -69,7 +69,7 @@ namespace oz.viewer.thread
 				try
 				{
 					ViewerException.printStackTrace_Debug(err);
-					((z3fZ)(object)particial).SetBindError(true);
+					((BookTarget)(object)particial).SetBindError(true);
 					particial.finish();
 					if (ViewerException.isOutOfMemoryError(err)) // 결과 Tree 문서가 너무 큰 경우 문제점 이동
 					{

@@ -7,7 +7,6 @@ using OZCLabel = LabelComponent;
 using OZCBand = OZContainer;
 using OZCMemoLabel = oz.viewer.highextends.OZMemoLabelShape;
 using OZCMemoLine = OZXMemoLine;
-using OZCMemoArrow = zKmZ;
 using OZCMemoRectangle = OZXMemoRectangle;
 using OZCMemoCircle = OZXMemoCircle;
 

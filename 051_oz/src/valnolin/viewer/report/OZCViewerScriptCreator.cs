@@ -262,7 +262,7 @@ namespace oz.viewer.report {
                     case 35:    // OZSUBREPORTBAND
                         return new OZSubReportBand(report);
                     case 933:   // OZGROUPBAND
-                        return new zsmZ(report);
+                        return new OZGroupBand(report);
                     case 701:   // OZEXPANDER
                     case 702:   // OZDATAEXPANDER
                         return new OZDataExpanderBand(report);
@@ -306,7 +306,7 @@ namespace oz.viewer.report {
                     case 820:   // OZTABLESTATIC
                         return new LabelComponent(p);
                     case 316:   // OZNOTE
-                        return new zRmZ(p);
+                        return new NoteComponent(p);
                     case 401:   // OZCROSSTAB
                         return new CrosstabComponent(p);
                     case 406:   // OZCROSSTAB2

@@ -1,6 +1,5 @@
 using System;
 using OZCmdMgr = zyuZ;
-using OZGroupBand = zsmZ;
 using OZStringSplitter = StringUtil;
 using OZStrUtil = JavaStringMethods;
 

@@ -1,4 +1,3 @@
-using NoteComponent = zRmZ;
 
 namespace oz.client.shape.cmd
 {

@@ -1,7 +1,6 @@
 namespace oz.viewer.ui.dlg
 {
 	using JSpinner = UISpinner;
-	using SpinnerNumberModel = zmCZ;
 	using TextUtil = zyuZ;
 	using System;
 	using System.Collections;

@@ -18,8 +18,7 @@ namespace oz.viewer.ui.dlg
 	using TextField = UITextField;
 	using QLabel = UILabel;
 	using CNumberBox = UISpinner;
-	using SpinnerModel = zmCZ;
-	using SpinnerNumberModel = zmCZ;
+	using SpinnerModel = SpinnerNumberModel;
 	using ComboBox = oz.util.ui.JComboBox;
     /// <summary>
     /// Spreadsheet export page for fit-to-page size, grid lines, shrink-to-fit, zoom and frozen

@@ -297,7 +297,7 @@ namespace oz.viewer.ui.dlg
 			}
 			
 			// 大きさ(倍率)
-			zmCZ spinModel = new zmCZ();
+			SpinnerNumberModel spinModel = new SpinnerNumberModel();
             // The ratio spinner accepts 10 to 1000 percent, for example 100 for original size.
             spinModel.setMaximum(1000d);
             spinModel.setMinimum(10d);

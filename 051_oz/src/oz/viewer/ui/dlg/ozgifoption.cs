@@ -82,7 +82,7 @@ namespace oz.viewer.ui.dlg
 		{
 			// The zoom spinner is limited to 10 through 1000 percent. Setting 0 here is replaced
 			// right after by the saved zoom.
-			zmCZ m_spinnerPrintRatio = new zmCZ();
+			SpinnerNumberModel m_spinnerPrintRatio = new SpinnerNumberModel();
 			
 			m_spinnerPrintRatio.setMaximum(1000);
 			m_spinnerPrintRatio.setMinimum(10);
@@ -92,7 +92,7 @@ namespace oz.viewer.ui.dlg
 			m_editPrintRatio.Xkucq();
 			m_editPrintRatio.setValue(m_pOpt.GetZoom());
 			// This spinner is never attached to any control.
-			zmCZ spinnerCreateFile = new zmCZ();
+			SpinnerNumberModel spinnerCreateFile = new SpinnerNumberModel();
 			spinnerCreateFile.setMaximum(100);
 			spinnerCreateFile.setMinimum(0);
 			spinnerCreateFile.setValue(0);

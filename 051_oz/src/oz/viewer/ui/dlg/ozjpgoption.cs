@@ -10,7 +10,7 @@ namespace oz.viewer.ui.dlg {
 	using ZTF_SPINNERNUMBER = UISpinner;
 	using ZTF_LABEL = UILabel;
 	using MyJPanel = UIPanel;
-	using ACUINumberModel = zmCZ;
+	using ACUINumberModel = SpinnerNumberModel;
     /// <summary>
     /// Export property page for JPEG output, with a zoom ratio and a compression quality, both in
     /// percent.

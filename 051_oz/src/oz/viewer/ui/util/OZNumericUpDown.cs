@@ -3,17 +3,17 @@ using System;
 namespace oz.viewer.ui.util
 {
     /// <summary>
-    /// Numeric up/down whose formatting and parsing are delegated to a zmCZ model, created on
+    /// Numeric up/down whose formatting and parsing are delegated to a SpinnerNumberModel model, created on
     /// demand when none is set.
     /// </summary>
     class OZNumericUpDown : NumericUpDown
     {
-        zmCZ model = null;
+        SpinnerNumberModel model = null;
 
-        public zmCZ getModel()
+        public SpinnerNumberModel getModel()
         {
             if (model == null){
-                model = new zmCZ();
+                model = new SpinnerNumberModel();
                 model.setTarget(this);
             }
             return model;
@@ -23,7 +23,7 @@ namespace oz.viewer.ui.util
         /// The model's value is applied before Maximum and Minimum, so it is set against the
         /// previous range.
         /// </summary>
-        public void setModel(zmCZ model)
+        public void setModel(SpinnerNumberModel model)
         {
             this.model = model;
             m_bAllowEmpty = model.xYxdQ;

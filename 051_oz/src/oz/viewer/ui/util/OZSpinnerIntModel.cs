@@ -6,7 +6,7 @@ namespace oz.viewer.ui.util
 	/// <summary>
 	/// A spinner model that parses input as a whole number and formats it back.
 	/// </summary>
-	internal class OZSpinnerIntModel:zmCZ
+	internal class OZSpinnerIntModel:SpinnerNumberModel
 	{
 		public override string formatValue(double value)
 		{

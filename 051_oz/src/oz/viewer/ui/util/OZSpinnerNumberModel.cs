@@ -1,4 +1,4 @@
-using SpinnerModel = zmCZ;
+using SpinnerModel = SpinnerNumberModel;
 using CStdLib = zyuZ;
 using System;
 

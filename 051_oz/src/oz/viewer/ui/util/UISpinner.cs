@@ -125,11 +125,11 @@ using System.Windows.Input;
             }
         }
             
-        public void setModel(zmCZ model)
+        public void setModel(SpinnerNumberModel model)
         {
             m_spinner.setModel(model);
         }
-        public zmCZ getModel()
+        public SpinnerNumberModel getModel()
         {
             return m_spinner.getModel();
         }

@@ -6,7 +6,7 @@ using oz.viewer.report;
 /// it (table of contents, drawing, the end-bind scripts). Pages are measured on a drawing context
 /// made from the template's font settings.
 /// </summary>
-internal class z3fZ : IBookTarget
+internal class BookTarget : IBookTarget
 {
     protected OZCViewerReportManager m_pManager;
     protected OZReportTemplate m_template;
@@ -14,11 +14,11 @@ internal class z3fZ : IBookTarget
     private bool m_bBindError;
     private zzhZ m_pDC;
 
-    public z3fZ(OZCViewerReportManager pManager, OZReportTemplate template) : this(pManager, template, true)
+    public BookTarget(OZCViewerReportManager pManager, OZReportTemplate template) : this(pManager, template, true)
     {
     }
 
-    public z3fZ(OZCViewerReportManager pManager, OZReportTemplate template, bool busethread)
+    public BookTarget(OZCViewerReportManager pManager, OZReportTemplate template, bool busethread)
     {
         m_pManager = pManager;
         m_template = template;

@@ -2,12 +2,12 @@
 /// An Office drawing (Escher) record: a version and an instance, and a body written after the
 /// 8-byte header (version and instance, record type, body length).
 /// </summary>
-internal class zToZ
+internal class MSORecord
 {
     protected int version;
     protected int instance;
 
-    public zToZ(int Version, int Instance)
+    public MSORecord(int Version, int Instance)
     {
         version = Version;
         instance = Instance;

@@ -1,6 +1,6 @@
 using System;
 
-class zRmZ : LabelComponent
+class NoteComponent : LabelComponent
 {
 	private double topMargin;
 	private double bottomMargin;
@@ -8,7 +8,7 @@ class zRmZ : LabelComponent
 	private double noteTopMemory;
 	private double noteHeightMemory;
 	private double noteBottomMemory;
-	public zRmZ(OZContainer p)
+	public NoteComponent(OZContainer p)
 		: base(p)
 	{
 		// A new note field starts with both margins at 10, UTF-8 and auto size on.
@@ -21,7 +21,7 @@ class zRmZ : LabelComponent
 		noteBottomMemory = 0;
 		setAutoSize(true);
 	}
-	public zRmZ(zRmZ comp, OZContainer p)
+	public NoteComponent(NoteComponent comp, OZContainer p)
 		: base(comp, p)
 	{
 		topMargin = comp.topMargin;
@@ -37,7 +37,7 @@ class zRmZ : LabelComponent
 	public override OZCBaseComponent Clone(OZContainer p)
 	{
 		XMbbq();
-		zRmZ c = new zRmZ(this, p);
+		NoteComponent c = new NoteComponent(this, p);
 		return c;
 	}
 	//ノートフィールドの「上」メモリを設定

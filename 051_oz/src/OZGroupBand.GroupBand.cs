@@ -1,10 +1,10 @@
-class zsmZ : OZDataBand
+class OZGroupBand : OZDataBand
 {
 	protected OZList<string> xMObQ;	//グループ化フィールド名リスト
 	protected OZList<string> xNObQ;	//グループ化フィールドの昇順降順状態
 	protected OZList<string> xOObQ;	//グループ化フィールドのタイプ(改ﾍﾟｰｼﾞ有無/番号付け/番号付け解除)
 
-	public zsmZ(OZContainer p)
+	public OZGroupBand(OZContainer p)
 		: base(p)
 	{
 	}
@@ -12,7 +12,7 @@ class zsmZ : OZDataBand
 	/// The copy shares the three lists with comp rather than copying them, so a later add on one
 	/// list shows in both objects.
 	/// </summary>
-	public zsmZ(zsmZ comp, OZContainer p)
+	public OZGroupBand(OZGroupBand comp, OZContainer p)
 		: base(comp, p)
 	{
 		xMObQ = comp.xMObQ;
@@ -21,7 +21,7 @@ class zsmZ : OZDataBand
 	}
 	public override OZCBaseComponent Clone(OZContainer p)
 	{
-		zsmZ c = new zsmZ(this, p);
+		OZGroupBand c = new OZGroupBand(this, p);
 		return c;
 	}
 	//グループ化フィールド設定

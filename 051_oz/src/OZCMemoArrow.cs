@@ -10,7 +10,7 @@ using common.io;
 /// Arrow annotation whose move, edit and change rights are withdrawn once its last edit revision is
 /// protected by the document.
 /// </summary>
-internal class zKmZ : zXlZ {
+internal class OZCMemoArrow : zXlZ {
     private const  string TAG_NAME  = "OZMEMOARROW";
     private const  string SPACE     = " ";
     private const  string EQUAL     = "=";
@@ -21,7 +21,7 @@ internal class zKmZ : zXlZ {
         
     private bool          m_bProtected = false;
 
-    public zKmZ(OZContainer p) : base(p) {
+    public OZCMemoArrow(OZContainer p) : base(p) {
         setMovable(true);
         setChangeable(true);
             
@@ -97,10 +97,10 @@ internal class zKmZ : zXlZ {
         return sb.ToString(); 
     }
 
-    public zKmZ(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
+    public OZCMemoArrow(OZContainer p, CJDataInputStream ins, int version) : this(p, ins, version, null) {
     }
 
-    public zKmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
+    public OZCMemoArrow(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props) : base(p, ins, version, props) {
         if (props == null) {
             // Streams older than 7083 carry no revision field, so reading one would consume the
             // next object's data.

@@ -2,7 +2,7 @@
 /// Number model for the spin box; when a target control is set, step, maximum and minimum are
 /// pushed to it as they change.
 /// </summary>
-internal class zmCZ
+internal class SpinnerNumberModel
 {
     private double stepSize = 1.0;
     private double maximum;

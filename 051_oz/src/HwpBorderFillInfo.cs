@@ -2,7 +2,7 @@
 /// One border/fill entry of the HWP saver's BORDERFILLLIST: the four border widths, colours and
 /// line types, the fill colour, the diagonal, and the image brush (BinItem -1 when there is none).
 /// </summary>
-internal class ztrZ
+internal class HwpBorderFillInfo
 {
     public int Id;
     public double LeftWidth;
@@ -23,7 +23,7 @@ internal class ztrZ
     public int BinItem = -1;
     public string ImageMode = "";
 
-    public ztrZ(int id, double leftWidth, double topWidth, double rightWidth, double bottomWidth,
+    public HwpBorderFillInfo(int id, double leftWidth, double topWidth, double rightWidth, double bottomWidth,
         int faceColor, int leftColor, int topColor, int rightColor, int bottomColor,
         bool hasDiagonal, bool isEmptyFill)
     {
@@ -41,7 +41,7 @@ internal class ztrZ
         IsEmptyFill = isEmptyFill;
     }
 
-    public ztrZ(int id, double leftWidth, double topWidth, double rightWidth, double bottomWidth,
+    public HwpBorderFillInfo(int id, double leftWidth, double topWidth, double rightWidth, double bottomWidth,
         int faceColor, int leftColor, int topColor, int rightColor, int bottomColor,
         bool hasDiagonal, bool isEmptyFill,
         string leftType, string topType, string rightType, string bottomType,

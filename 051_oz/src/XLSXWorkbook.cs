@@ -8,7 +8,7 @@ using common.io.file;
 /// Holds all workbook state for export. Fonts, formats, fills and borders are deduplicated through
 /// the hash maps, and the list position is the style index written out.
 /// </summary>
-internal class zdrZ	//class OZXLSXWorkbook
+internal class XLSXWorkbook	//class OZXLSXWorkbook
 {
 	bool	bIsWorkbookProtected;
 	bool	bIsWorkbookR1C1Mode;
@@ -74,7 +74,7 @@ internal class zdrZ	//class OZXLSXWorkbook
 	public int GetFontCount() { return X2Ibq(); }
 	public int AddFormat() { return XRIbq(); }
 
-	public zdrZ()
+	public XLSXWorkbook()
 	{
 		bIsWorkbookProtected = false;
 		bIsWorkbookR1C1Mode = false;
