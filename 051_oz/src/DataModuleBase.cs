@@ -16,7 +16,7 @@ internal abstract class DataModuleBase
 
     protected IDataOutput xsMQ;
     protected OZList<OZDataSetGroup> xtMQ = new OZList<OZDataSetGroup>();
-    protected z9fZ xnLQ = new z9fZ();
+    protected DataModuleStreamHeader xnLQ = new DataModuleStreamHeader();
     protected z2gZ xuMQ = new z2gZ();
     public   const    int   xuKQ     = 1;
     public   const    int   xvKQ     = 2;
@@ -160,7 +160,7 @@ internal abstract class DataModuleBase
         this.xnLQ.SetAddress(p, v, t, notHiddenListCount);
     }
 
-    public z9fZ GetAddress()
+    public DataModuleStreamHeader GetAddress()
     {
         return this.xnLQ;
     }

@@ -15,7 +15,7 @@ internal class DataModuleConverter
 
     public bool Convert()
     {
-        z9fZ address = inputModule.GetAddress();
+        DataModuleStreamHeader address = inputModule.GetAddress();
         hcModule.SetAddress(address.Xorq(), address.Xhcq(), address.Xprq(), address.Xnrq());
         hcModule.SetBodySize(inputModule.XHtq());
         // Each input group becomes one viewer group created as type 17 under the group's name,

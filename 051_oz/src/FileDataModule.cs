@@ -13,7 +13,7 @@ internal class FileDataModule : DataModuleBase
 
     public FileDataModule(string fileName)
     {
-        zsgZ nameGenerator = new zsgZ();
+        SpoolFileManager nameGenerator = new SpoolFileManager();
         if (fileName != null && !JavaStringMethods.equals("", fileName))
         {
             filePath = fileName;

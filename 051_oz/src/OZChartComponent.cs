@@ -395,7 +395,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
             }
         }
         OZList<OZList<OZCBaseComponent>> lv = null;
-        zTjZ builder = new zTjZ(this, xlmbQ);
+        ChartDataBuilder builder = new ChartDataBuilder(this, xlmbQ);
         // The builder reads rows through the cursor placed above. Moving the rewind below this
         // call would build the series from the wrong rows.
         lv = builder.makeChartData(dataSource, groupIndex);

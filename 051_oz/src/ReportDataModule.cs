@@ -24,7 +24,7 @@ internal abstract class ReportDataModule
     public abstract void InitRTReportStream();
     public abstract int GetType();
     public abstract void SetAddress(string p, int v, string t, int notHiddenListCount);
-    public abstract z9fZ GetAddress();
+    public abstract DataModuleStreamHeader GetAddress();
     public abstract void ReadAddress(common.io.CJDataInputStream dis);
     public abstract DataBuffer GetInputStream();
     public abstract DataSetGroup GetSetListByAliasID(int id);

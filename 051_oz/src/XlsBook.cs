@@ -11,8 +11,8 @@ internal class XlsBook
   public XlsDefinedNames XmBbq() { return getAreaNames(); }
   public zzoZ XGBbq() { return getExternNames(); }
   public Window1Record XVBbq() { return getWorkbook(); }
-  public zMpZ XIBbq() { return getOptionsDialog(); }
-  public zDpZ XyBbq() { return getBookExtras(); }
+  public XlsCalcOptions XIBbq() { return getOptionsDialog(); }
+  public WorkbookExtraStreams XyBbq() { return getBookExtras(); }
   public zZpZ XSBbq() { return getBookRecords(); }
   public zwoZ XBxbq() { return getFileCharts(); }
   public zDoZ XKBbq() { return getPictures(); }
@@ -45,7 +45,7 @@ internal class XlsBook
   private int codepage;
   private bool bookProtected;
   private Window1Record workbook;
-  private zMpZ optionsDialog;
+  private XlsCalcOptions optionsDialog;
   public  IntIntMap paletteIndexMap = new IntIntMap();
   private bool backup;
   private bool refreshAll;
@@ -71,7 +71,7 @@ internal class XlsBook
   private zwoZ fileCharts;
   private object extraObject;
   private zZpZ bookRecords;
-  private zDpZ bookExtras;
+  private WorkbookExtraStreams bookExtras;
   private bool preserveMacros;
   private bool readOnly;
   private int currentSheet;
@@ -95,7 +95,7 @@ internal class XlsBook
     // Overwrites XlsConstants.xHjcQ with the contents of XlsConstants.xGjcQ. These are static arrays, so every
     // XlsBook shares them, and ClearCells repeats the same copy.
     Array.Copy(XlsConstants.xGjcQ, 0, XlsConstants.xHjcQ, 0, XlsConstants.xHjcQ.Length);
-    this.bookExtras = new zDpZ();
+    this.bookExtras = new WorkbookExtraStreams();
     this.isMac = false;
     this.pictureOptions = 1;
     this.pictures = new zDoZ(this);
@@ -113,7 +113,7 @@ internal class XlsBook
     this.workbook.xAscQ = 100;
     this.workbook.xCscQ = 10000;
     this.workbook.xDscQ = 7000;
-    this.optionsDialog = new zMpZ();
+    this.optionsDialog = new XlsCalcOptions();
     this.fonts = new zsoZ(this);
     this.formats = new XlsFormatCollection(this, this.fonts);
     // Adds one format entry at construction, so the format list is never empty until Clear runs.
@@ -441,7 +441,7 @@ internal class XlsBook
   {
     this.fileCharts = value;
   }
-  public zDpZ getBookExtras()
+  public WorkbookExtraStreams getBookExtras()
   {
     return this.bookExtras;
   }
@@ -685,11 +685,11 @@ internal class XlsBook
   {
     this.workbook = value;
   }
-  public zMpZ getOptionsDialog()
+  public XlsCalcOptions getOptionsDialog()
   {
     return this.optionsDialog;
   }
-  public void setOptionsDialog(zMpZ value)
+  public void setOptionsDialog(XlsCalcOptions value)
   {
     this.optionsDialog = value;
   }

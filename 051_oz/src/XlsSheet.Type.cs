@@ -49,7 +49,7 @@ internal class XlsSheet : zloZ
     private int firstRow, lastRow = -1, firstCol, lastCol = -1;
 
     private readonly zEoZ pageSetup;
-    private readonly znoZ columnFormats = new znoZ();
+    private readonly XlsColumnFormatCollection columnFormats = new XlsColumnFormatCollection();
     private readonly XlsMergedCellCollection mergedCells;
     private readonly zpoZ validations;
     private readonly XlsNoteCollection notes;
@@ -126,7 +126,7 @@ internal class XlsSheet : zloZ
     public int XPqbq() { return lastCol; }
 
     public zEoZ XLxbq() { return pageSetup; }
-    public znoZ Xwxbq() { return columnFormats; }
+    public XlsColumnFormatCollection Xwxbq() { return columnFormats; }
     public XlsMergedCellCollection XJxbq() { return mergedCells; }
     public zpoZ XUxbq() { return validations; }
     public XlsNoteCollection XTxbq() { return notes; }

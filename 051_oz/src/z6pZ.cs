@@ -874,7 +874,7 @@ class z6pZ
 		{
 			return;
 		}
-		zBqZ ListVerticalPageBreak = new zBqZ();
+		PageBreaksRecord ListVerticalPageBreak = new PageBreaksRecord();
 		if (workbook.XQCq() >= 32)
 		{
 			int i;
@@ -909,7 +909,7 @@ class z6pZ
 		{
 			return;
 		}
-		zBqZ ListHorizontalPageBreak = new zBqZ();
+		PageBreaksRecord ListHorizontalPageBreak = new PageBreaksRecord();
 		if (workbook.XQCq() >= 32)
 		{
 			int i;

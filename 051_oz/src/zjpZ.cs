@@ -686,7 +686,7 @@ internal class zjpZ : IDisposable
                             {
                                 m_bLandscape = !info
                                     .GetOrientation();
-                                m_nPaperSize = zgpZ
+                                m_nPaperSize = XlsPaperSizes
                                     .xxbcQ[info
                                     .GetPaperType()];
                             }
@@ -2139,7 +2139,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             {
                                 m_bLandscape = !info
                                     .GetOrientation();
-                                m_nPaperSize = zgpZ
+                                m_nPaperSize = XlsPaperSizes
                                     .xxbcQ[info
                                     .GetPaperType()];
                             }
@@ -2657,7 +2657,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             {
                                 m_bLandscape = !info
                                     .GetOrientation();
-                                m_nPaperSize = zgpZ
+                                m_nPaperSize = XlsPaperSizes
                                     .xxbcQ[info
                                     .GetPaperType()];
                             }
@@ -3050,7 +3050,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                             {
                                 m_bLandscape = !info
                                     .GetOrientation();
-                                m_nPaperSize = zgpZ
+                                m_nPaperSize = XlsPaperSizes
                                     .xxbcQ[info
                                     .GetPaperType()];
                             }

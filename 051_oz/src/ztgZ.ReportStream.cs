@@ -9,7 +9,7 @@ internal abstract class ztgZ : ReportDataModule {
 	protected IDataOutput xsLQ;
 	protected DataBuffer xtLQ;
 	private bool bindingComplete;
-	protected z9fZ xnLQ = new z9fZ();
+	protected DataModuleStreamHeader xnLQ = new DataModuleStreamHeader();
 	protected OZList<DataSetGroup> xoLQ = new OZList<DataSetGroup>();
 	public abstract override void InitBatchReportStream(DataModuleBase idm);
 	public abstract override void InitRTReportStream();
@@ -17,7 +17,7 @@ internal abstract class ztgZ : ReportDataModule {
 	public override void SetAddress(string p, int v, string t, int notHiddenListCount) {
 		xnLQ.SetAddress(p, v, t, notHiddenListCount);
 	}
-	public override z9fZ GetAddress() {
+	public override DataModuleStreamHeader GetAddress() {
 		return xnLQ;
 	}
 	public override void ReadAddress(common.io.CJDataInputStream dis) {

@@ -116,7 +116,7 @@ namespace Enterprise.Tests.Oz
             captions.Add(Strings("two and a half"));
             captions.Add(Strings("seven"));
 
-            OzEngine::zTjZ.sort_For_X(values, names, captions, null, null);
+            OzEngine::ChartDataBuilder.sort_For_X(values, names, captions, null, null);
 
             Assert.Equal(new[] { 2.5, 7, 10 }, new[] { double.Parse(names.GetAt(0)), double.Parse(names.GetAt(1)), double.Parse(names.GetAt(2)) });
             Assert.Equal(new[] { 25.0, 70, 100 }, new[] { values.GetAt(0).GetAt(0), values.GetAt(1).GetAt(0), values.GetAt(2).GetAt(0) });

@@ -53,7 +53,7 @@ namespace NPOI.HSSF.Record
 
         private int maxRecSize;
 
-        private zDpZ extraObjects;
+        private WorkbookExtraStreams extraObjects;
 
         private bool saveVBA;
 
@@ -541,13 +541,13 @@ namespace NPOI.HSSF.Record
             }
         }
 
-        public zDpZ getExtraObjects()
+        public WorkbookExtraStreams getExtraObjects()
         {
             return extraObjects;
         }
 
         
-        public void setExtraObjects(zDpZ value)
+        public void setExtraObjects(WorkbookExtraStreams value)
         {
             extraObjects = value;
         }

@@ -5,10 +5,10 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// Collection of column formats. Items are looked up by position in the underlying list.
     /// </summary>
-    class znoZ : zkoZ
+    class XlsColumnFormatCollection : zkoZ
     {
         protected XlsSheetCollection xq4bQ;
-        public znoZ()
+        public XlsColumnFormatCollection()
         {
         }
         private zmoZ GetColumnFormat(int Index)

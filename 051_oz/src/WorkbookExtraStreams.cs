@@ -2,7 +2,7 @@
 /// Extra streams of the workbook file (a macro project and the like), each a path in the
 /// compound file and its bytes; the stream writer adds them beside the workbook stream.
 /// </summary>
-internal class zDpZ
+internal class WorkbookExtraStreams
 {
     private readonly OZList<string> names = new OZList<string>();
     private readonly OZList<byte[]> contents = new OZList<byte[]>();

@@ -2,7 +2,7 @@
 /// The HORIZONTALPAGEBREAKS or VERTICALPAGEBREAKS record from version 32 on: the number of breaks
 /// and, for each, the row (or column) before which it falls and the range it spans.
 /// </summary>
-internal class zBqZ
+internal class PageBreaksRecord
 {
     /// <summary>
     /// One break: its position, then the first and last row or column it covers.
@@ -21,7 +21,7 @@ internal class zBqZ
     /// </summary>
     public Item[] xGtcQ = new Item[1370];
 
-    public zBqZ()
+    public PageBreaksRecord()
     {
         for (int i = 0; i < xGtcQ.Length; i++)
         {

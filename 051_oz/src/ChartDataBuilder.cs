@@ -3,7 +3,7 @@
 /// per key, then walks the Y and X key levels to emit pages of chart shapes. The fields below hold
 /// per-call state, so one instance must not build two charts at once.
 /// </summary>
-internal class zTjZ {
+internal class ChartDataBuilder {
     private int rowCount;
     private bool hasCaptions;
     private bool hasExtraValues;
@@ -33,7 +33,7 @@ internal class zTjZ {
     private int topErrorOffset;
     private int bottomErrorOffset;
     
-    public zTjZ(OZChartComponent container, ChartProperty property) {
+    public ChartDataBuilder(OZChartComponent container, ChartProperty property) {
         rowCount = 0;
         hasCaptions = false;
         hasTopError = false;

@@ -2,7 +2,7 @@
 /// The address a data module stream starts with: its mark (e.g. "OZBINDEDDATAMODULE"), version,
 /// tag and the number of set lists that are not hidden.
 /// </summary>
-internal class z9fZ
+internal class DataModuleStreamHeader
 {
     private string prefix = "";
     private int version;

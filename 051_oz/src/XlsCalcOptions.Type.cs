@@ -3,7 +3,7 @@
 /// none), precision as displayed, the external-link values flag and the calculation mode (0
 /// manual, 1 automatic, -1 automatic but tables).
 /// </summary>
-internal class zMpZ
+internal class XlsCalcOptions
 {
     private int showObjects = 0;
     private bool precisionAsDisplayed = false;

@@ -2,7 +2,7 @@
 /// Manages one spool file at a time; creating a new name keeps the previous one in oldFileName so
 /// Delete can remove it.
 /// </summary>
-internal class zsgZ {
+internal class SpoolFileManager {
 	/// <summary>
 	/// Default limit is 1 GiB (1073741824 bytes); CheckValidSize refuses appends that would reach
 	/// it.
