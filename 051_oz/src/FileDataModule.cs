@@ -27,7 +27,7 @@ internal class FileDataModule : DataModuleBase
         // The file-backed stream is opened once at construction, so rows can be written at once.
         if (xsMQ == null)
         {
-            xsMQ = new zqhZ(filePath);
+            xsMQ = new RowDataFileWriter(filePath);
         }
     }
 

@@ -9,11 +9,11 @@ internal class XlsBook
   public zsoZ XABbq() { return getFonts(); }
   public XlsFormatCollection XBBbq() { return getFormats(); }
   public XlsDefinedNames XmBbq() { return getAreaNames(); }
-  public zzoZ XGBbq() { return getExternNames(); }
+  public XlsExternalReferences XGBbq() { return getExternNames(); }
   public Window1Record XVBbq() { return getWorkbook(); }
   public XlsCalcOptions XIBbq() { return getOptionsDialog(); }
   public WorkbookExtraStreams XyBbq() { return getBookExtras(); }
-  public zZpZ XSBbq() { return getBookRecords(); }
+  public XlsRawRecords XSBbq() { return getBookRecords(); }
   public zwoZ XBxbq() { return getFileCharts(); }
   public zDoZ XKBbq() { return getPictures(); }
   public XlsSheet XlBbq() { return getCurrentSheetItem(); }
@@ -66,11 +66,11 @@ internal class XlsBook
   private bool useDefaultColorPalette;
   private int pictureOptions;
   private zDoZ pictures;
-  private zzoZ externNames;
+  private XlsExternalReferences externNames;
   private XlsDefinedNames areaNames;
   private zwoZ fileCharts;
   private object extraObject;
-  private zZpZ bookRecords;
+  private XlsRawRecords bookRecords;
   private WorkbookExtraStreams bookExtras;
   private bool preserveMacros;
   private bool readOnly;
@@ -99,7 +99,7 @@ internal class XlsBook
     this.isMac = false;
     this.pictureOptions = 1;
     this.pictures = new zDoZ(this);
-    this.funcArgSeparator = zJpZ.xlecQ;
+    this.funcArgSeparator = XlsDefaults.xlecQ;
     this.writeDefaultData = true;
     this.strTrue = zyuZ.StringToMBString("TRUE");
     this.strFalse = zyuZ.StringToMBString("FALSE");
@@ -118,9 +118,9 @@ internal class XlsBook
     this.formats = new XlsFormatCollection(this, this.fonts);
     // Adds one format entry at construction, so the format list is never empty until Clear runs.
     this.formats.Add();
-    this.externNames = new zzoZ();
+    this.externNames = new XlsExternalReferences();
     this.areaNames = new XlsDefinedNames(this, null, this.formulaContext);
-    this.bookRecords = new zZpZ();
+    this.bookRecords = new XlsRawRecords();
     this.fileCharts = new zwoZ();
     this.sheets = new XlsSheetCollection(this);
     this.extraObject = null;
@@ -298,13 +298,13 @@ internal class XlsBook
   }
   private void SetFuncArgSeparator(string Value)
   {
-    // Null restores the separator default from zJpZ.xlecQ.
+    // Null restores the separator default from XlsDefaults.xlecQ.
     if (Value != null)
     {
       this.funcArgSeparator = Value;
       return;
     }
-    this.funcArgSeparator = zJpZ.xlecQ;
+    this.funcArgSeparator = XlsDefaults.xlecQ;
   }
   /// <summary>
   /// Resets the palette along with the cells. The cached colour-to-slot map and the colour list
@@ -425,11 +425,11 @@ internal class XlsBook
   {
     return this.formulaContext;
   }
-  public zzoZ getExternNames()
+  public XlsExternalReferences getExternNames()
   {
     return this.externNames;
   }
-  public zZpZ getBookRecords()
+  public XlsRawRecords getBookRecords()
   {
     return this.bookRecords;
   }

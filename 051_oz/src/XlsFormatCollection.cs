@@ -34,7 +34,7 @@ using java.io;
             {
                 ByteArrayOutputStream A = new ByteArrayOutputStream();
                 A.write(0);
-                zyuZ.writeMultiByte(A, zJpZ.xmecQ[i]);
+                zyuZ.writeMultiByte(A, XlsDefaults.xmecQ[i]);
                 xM4bQ.add(A.toByteArray());
             }
         }

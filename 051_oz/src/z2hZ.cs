@@ -28,7 +28,7 @@ internal class z2hZ : z4hZ
 				{
 					throw new OZReportException(strDataSourceName + " '" + name + "' has no field_type");
 				}
-				cols.Add(new zVhZ(name, types.get(name)));
+				cols.Add(new OneRowSourceField(name, types.get(name)));
 				rowDataList.Add(reader.ElementAt(i).xzhQ);
 			}
 			// Calculated fields come after the parameters and have no stored value.
@@ -43,7 +43,7 @@ internal class z2hZ : z4hZ
 			ParameterList reader = pReportTemplate.Xalbq();
 			for (int i = 0; i < reader.XDrq(); i++)
 			{
-				cols.Add(new zVhZ(reader.ElementAt(i).xqQ, Types.VARCHAR));
+				cols.Add(new OneRowSourceField(reader.ElementAt(i).xqQ, Types.VARCHAR));
 				rowDataList.Add(reader.ElementAt(i).xzhQ);
 			}
 		}

@@ -354,7 +354,7 @@ class z6pZ
 				// The first 50 slots are written only when their text differs from the built-in
 				// entry at the same index in xmecQ. From index 50 on, every entry is written.
 				// Entries shorter than 2 bytes are always skipped.
-				if (i >= 50 || !zyuZ.CompareByteArray((byte[]) workbook.XBBbq().Xitbq().get(i), zyuZ.StringToMBString(zJpZ.xmecQ[i])))
+				if (i >= 50 || !zyuZ.CompareByteArray((byte[]) workbook.XBBbq().Xitbq().get(i), zyuZ.StringToMBString(XlsDefaults.xmecQ[i])))
 				{
 					Item = (byte[]) workbook.XBBbq().Xitbq().get(i);
 					if (workbook.XQCq() > 8)
@@ -527,7 +527,7 @@ class z6pZ
 	{
 		int i, j, SBM;
 
-		zzoZ Externs = workbook.XGBbq();
+		XlsExternalReferences Externs = workbook.XGBbq();
 		// If there are entries in XmBbq, a supporting-book entry plus an extern-sheet entry is
 		// added before anything is written. This way the counts and lists written by
 		// WriteExternCount and WriteExternSheets include it. The extern list keeps one such pair;
@@ -583,7 +583,7 @@ class z6pZ
 	{
 		int i;
 
-		zzoZ Externs = workbook.XGBbq();
+		XlsExternalReferences Externs = workbook.XGBbq();
 		for (i = 0; i < Externs.XTubq(); i++)
 		{
 			byte[] Buf = z3pZ.ToMultibyte1bHeader(Externs.getWorkbookNames(i).getName());

@@ -33,20 +33,20 @@ internal class z7hZ : z4hZ
 	}
 	private void init()
 	{
-		cols.Add(new zVhZ("Date", Types.VARCHAR));
-		cols.Add(new zVhZ("Time", Types.VARCHAR));
-		cols.Add(new zVhZ("Date/Time", Types.VARCHAR));
-		cols.Add(new zVhZ("Page_Number", Types.VARCHAR));
-		cols.Add(new zVhZ("Total_Page", Types.VARCHAR));
-		cols.Add(new zVhZ("Page_Of_Total", Types.VARCHAR));
-		cols.Add(new zVhZ("Created_Date", Types.VARCHAR));
-		cols.Add(new zVhZ("Created_Time", Types.VARCHAR));
-		cols.Add(new zVhZ("Created_Date/Time", Types.VARCHAR));
-		cols.Add(new zVhZ("User_Name", Types.VARCHAR));
-		cols.Add(new zVhZ("User_ID", Types.VARCHAR));
-		cols.Add(new zVhZ("Creator_Name", Types.VARCHAR));
-		cols.Add(new zVhZ("Creator_ID", Types.VARCHAR));
-		cols.Add(new zVhZ("Location_Address", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Date", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Time", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Date/Time", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Page_Number", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Total_Page", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Page_Of_Total", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Created_Date", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Created_Time", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Created_Date/Time", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("User_Name", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("User_ID", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Creator_Name", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Creator_ID", Types.VARCHAR));
+		cols.Add(new OneRowSourceField("Location_Address", Types.VARCHAR));
 		string creatorName = "";
 		string creatorID = "";
 		string userName = "";

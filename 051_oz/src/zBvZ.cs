@@ -201,7 +201,7 @@ internal class zBvZ : ReportScriptNode {
         if (comp is OZDataExpanderBand) return ((OZDataExpanderBand) comp).getAttr("DATASET");
         return "";
       case 'r':
-        return ((zYlZ) comp).XPKq();
+        return ((AutoSizeComponent) comp).XPKq();
       }
       break;
     case 'e':
@@ -469,7 +469,7 @@ internal class zBvZ : ReportScriptNode {
       case 't':
         return new zwxZ(((OZBand) comp).getRepeatNum());
       case 'r':
-        return ((zYlZ) comp).XQKq();
+        return ((AutoSizeComponent) comp).XQKq();
       }
       break;
     case 's':

@@ -18,14 +18,14 @@ internal class zHgZ : ztgZ
     {
         FileDataModule module = (FileDataModule)idm;
         module.SetOutputFileName(new SpoolFileManager().CreateFileName(zEyZ.Xzicq()));
-        xsLQ = new zqhZ(module.GetFileName());
+        xsLQ = new RowDataFileWriter(module.GetFileName());
         InitSDMStream(module);
     }
 
     public void InitSDMStream(FileDataModule idm)
     {
         xqLQ = 17;
-        zlhZ lDis = new zlhZ(new zphZ(idm.GetFileName()));
+        zlhZ lDis = new zlhZ(new RowDataFileReader(idm.GetFileName()));
         for (int i = 0; i < xoLQ.GetCount(); ++i)
         {
             DataSetGroup lPage = xoLQ.GetAt(i);
@@ -49,7 +49,7 @@ internal class zHgZ : ztgZ
     {
         xqLQ = 16;
         string fileName = new SpoolFileManager().CreateFileName(zEyZ.Xzicq());
-        xsLQ = new zqhZ(fileName);
-        xtLQ = new zlhZ(new zphZ(fileName));
+        xsLQ = new RowDataFileWriter(fileName);
+        xtLQ = new zlhZ(new RowDataFileReader(fileName));
     }
 }

@@ -7,7 +7,7 @@ using common.io;
 /// colours, borders, alignment, wrapping, stretch, margins and text effects, all kept in the
 /// property map xmKbQ, and the text layout, which LabelDraw does on the lines cached in x2RbQ.
 /// </summary>
-internal class zTmZ : zYlZ, ILabel
+internal class zTmZ : AutoSizeComponent, ILabel
 {
     /// <summary>Line break that CRLFtoLF turns into "\n".</summary>
     protected const string xYRbQ = "\r\n";

@@ -13,7 +13,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 	public zlhZ(zrhZ p) : base((java.io.InputStream)p) {
 		streamType = 2;
 	}
-	public zlhZ(zphZ f) : base((java.io.InputStream)f) {
+	public zlhZ(RowDataFileReader f) : base((java.io.InputStream)f) {
 		streamType = 3;
 	}
 	public byte[] GetBytes() {
@@ -23,7 +23,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 		} if (streamType == 2) {
 			return ((zrhZ)_in).GetBytes();
 		} if (streamType == 3) {
-			return ((zphZ)_in).GetBytes();
+			return ((RowDataFileReader)_in).GetBytes();
 		} throw new java.io.IOException("not support type.");
 	}
 	public byte[] GetBytes(int off, int length) {
@@ -32,7 +32,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 		} if (streamType == 2) {
 			return ((zrhZ)_in).GetBytes(off, length);
 		} if (streamType == 3) {
-			return ((zphZ)_in).GetBytes(off, length);
+			return ((RowDataFileReader)_in).GetBytes(off, length);
 		} throw new java.io.IOException("not support type.");
 	}
 	public void Reset() {
@@ -47,7 +47,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 		} if (streamType == 2) {
 			return ((zrhZ)_in).SetPos(pos, len);
 		} if (streamType == 3) {
-			return ((zphZ)_in).SetPos(pos, len);
+			return ((RowDataFileReader)_in).SetPos(pos, len);
 		} return false;
 	}
 	public void PrintInfo(java.io.PrintStream os) {
@@ -61,7 +61,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 		// File-backed streams copy themselves; the other kinds are duplicated through a full
 		// buffer copy so the copy does not share bytes with this stream.
 		if (streamType == 3) {
-			return ((zphZ)_in).CopyInput();
+			return ((RowDataFileReader)_in).CopyInput();
 		} byte[] source = GetBytes();
 		byte[] copy = new byte[source.Length];
 		System.Array.Copy(source, 0, copy, 0, source.Length);

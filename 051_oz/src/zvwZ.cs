@@ -167,7 +167,7 @@ internal class zvwZ:ReportScriptNode {
 				case 'i':
 					bflag= StrToBool(comp,attr,value,line,column);
 					// Each component family has its own setAutoSize. A component that is none of
-					// the first four is cast to zYlZ, so it must be of that type.
+					// the first four is cast to AutoSizeComponent, so it must be of that type.
 					if(  comp is OZBand){
 						((OZBand)comp).setAutoSize(bflag);
 					}else if(  comp is OZBand){
@@ -177,7 +177,7 @@ internal class zvwZ:ReportScriptNode {
 					}else if(  comp is OZTableComponent){
 						((OZTableComponent)comp).setAutoSize(bflag);
 					}else{
-						((zYlZ)comp).setAutoSize(bflag);
+						((AutoSizeComponent)comp).setAutoSize(bflag);
 					}
 					return;
 				case 'm':
@@ -346,8 +346,8 @@ internal class zvwZ:ReportScriptNode {
 					// the list format the component stores.
 					split=StringUtil.split(",",JavaStringMethods.toString(value));
 					tstr=StringUtil.join("#%$oz*&^",split);
-					if(  comp is zYlZ  ){
-						((zYlZ)comp).setAutoBottomList(tstr);
+					if(  comp is AutoSizeComponent  ){
+						((AutoSizeComponent)comp).setAutoBottomList(tstr);
 					}
 					return;
 				}
@@ -860,8 +860,8 @@ internal class zvwZ:ReportScriptNode {
 				case 'r':		// rightlist
 					split=StringUtil.split(",",JavaStringMethods.toString(value));
 					tstr=StringUtil.join("#%$oz*&^",split);
-					if(  comp is zYlZ  ){
-						((zYlZ)comp).setAutoRightList(tstr);
+					if(  comp is AutoSizeComponent  ){
+						((AutoSizeComponent)comp).setAutoRightList(tstr);
 					}
 					return;
 				}
@@ -1410,8 +1410,8 @@ internal class zvwZ:ReportScriptNode {
 					bflag= StrToBool(comp,attr,value,line,column);
 					if(  comp is OZBand ){
 						((OZBand)comp).setAutoSize(bflag);
-					}else if(  comp is zYlZ ){
-						((zYlZ)comp).setAutoSize(bflag);
+					}else if(  comp is AutoSizeComponent ){
+						((AutoSizeComponent)comp).setAutoSize(bflag);
 					}
 					return;
 				}

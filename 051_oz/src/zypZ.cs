@@ -27,7 +27,7 @@ internal class zypZ
         /// Separator placed between function arguments when encoding. It can be replaced through
         /// setFuncArgSeparator, for example for locales that use ';'.
         /// </summary>
-        private string funcArgSeparator = zJpZ.xlecQ;
+        private string funcArgSeparator = XlsDefaults.xlecQ;
         private int excelVersion = 32;
         /// <summary>
         /// Words written for the logical constants. They default to the spreadsheet's English names

@@ -5,12 +5,12 @@ using OZWPFViewer_Lib;
     /// Workbook name and external reference table: the defined names, the EXTERNSHEET references
     /// and the supporting books they point at.
     /// </summary>
-    class zzoZ
+    class XlsExternalReferences
     {
         private OZList<z5pZ> names = new OZList<z5pZ>();
         private OZList<zBpZ> externSheets = new OZList<zBpZ>();
         private OZList<z1pZ> supBooks = new OZList<z1pZ>();
-        public zzoZ()
+        public XlsExternalReferences()
         {
         }
         public void XVubq()

@@ -4,10 +4,10 @@ using System.IO;
 /// A data set's record bytes read from the file a file data module writes its rows to. The file
 /// is opened shared, so it may still be open for writing.
 /// </summary>
-internal sealed class zphZ : java.io.InputStream {
+internal sealed class RowDataFileReader : java.io.InputStream {
 	private readonly string fileName;
 	private readonly FileStream file;
-	public zphZ(string fileName) {
+	public RowDataFileReader(string fileName) {
 		this.fileName = fileName;
 		file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
 	}
@@ -59,7 +59,7 @@ internal sealed class zphZ : java.io.InputStream {
 	/// A stream of its own on the same file, at the same position.
 	/// </summary>
 	public DataBuffer CopyInput() {
-		zphZ copy = new zphZ(fileName);
+		RowDataFileReader copy = new RowDataFileReader(fileName);
 		copy.file.Position = file.Position;
 		return new zlhZ(copy);
 	}

@@ -2,11 +2,11 @@
 /// A named field whose value the owning one-row data source holds. Its type is 1, which keeps it
 /// off the calculated-field path (type 2); its field type is the JDBC type it was made with.
 /// </summary>
-internal class zVhZ : z1hZ
+internal class OneRowSourceField : z1hZ
 {
     private string fieldName;
 
-    public zVhZ(string name, int type)
+    public OneRowSourceField(string name, int type)
         : base(type)
     {
         fieldName = name;

@@ -6,13 +6,13 @@ using common.io;
 /// (CJDataOutputStream); any written range can be read back from the file. The file is shared so
 /// the data sets can read it while it is still open.
 /// </summary>
-internal class zqhZ : IDataOutput
+internal class RowDataFileWriter : IDataOutput
 {
     private readonly string fileName;
     private readonly FileStream file;
     private readonly CJDataOutputStream output;
 
-    public zqhZ(string fileName)
+    public RowDataFileWriter(string fileName)
     {
         this.fileName = fileName;
         // Unbuffered, so what is written is at once in the file for the data sets reading it.

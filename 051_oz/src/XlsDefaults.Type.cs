@@ -2,7 +2,7 @@
 /// Workbook defaults: the separator between function arguments, and the 50 built-in number
 /// formats in the order of their format indices (the table NPOI keeps for the same file format).
 /// </summary>
-internal static class zJpZ
+internal static class XlsDefaults
 {
     public static readonly string xlecQ = ",";
 

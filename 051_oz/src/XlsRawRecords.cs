@@ -1,7 +1,7 @@
 /// <summary>
 /// Workbook records carried as they are (their bodies), written back in the workbook globals.
 /// </summary>
-internal class zZpZ : zkoZ
+internal class XlsRawRecords : zkoZ
 {
     /// <summary>
     /// One record body.

@@ -1,6 +1,6 @@
 using System.Text;
 
-class zYlZ : OZCBaseComponent {
+class AutoSizeComponent : OZCBaseComponent {
     public const int xttbQ = 0;
 
     public const int xutbQ = 1;
@@ -21,28 +21,28 @@ class zYlZ : OZCBaseComponent {
 
     public const int xCtbQ = 51;
 
-    public zYlZ(OZContainer p) : this(p, false) {
+    public AutoSizeComponent(OZContainer p) : this(p, false) {
     }
 
-    public zYlZ(OZContainer p, bool bIgnoreProp) : base(p, bIgnoreProp) {
+    public AutoSizeComponent(OZContainer p, bool bIgnoreProp) : base(p, bIgnoreProp) {
         this.setAutoSize(false);
         this.setAutoSmaller(false);
         this.setAutoRightList("");
         this.setAutoBottomList("");
     }
 
-    public zYlZ(zYlZ comp, OZContainer p) : base(comp, p) {
+    public AutoSizeComponent(AutoSizeComponent comp, OZContainer p) : base(comp, p) {
     }
 
 
-    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version)
+    public AutoSizeComponent(OZContainer p, common.io.CJDataInputStream ins, int version)
         : this(p, ins, version, null) {
     }
 
-    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : this(p, ins, version, props, false) {
+    public AutoSizeComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props) : this(p, ins, version, props, false) {
     }
 
-    public zYlZ(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
+    public AutoSizeComponent(OZContainer p, common.io.CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp) : base(p, ins, version, props, bIgnoreProp) {
         // Streams without these keys still get the same defaults as a new element.
         if (!this.xmKbQ.ContainKey(xmFbQ)) {
             this.setAutoRightList("");
