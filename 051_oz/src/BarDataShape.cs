@@ -3,7 +3,7 @@
 /// label position 10 only, a leader line. Subclasses supply the geometry for hit testing and
 /// painting.
 /// </summary>
-internal class BarDataShape : zzlZ, IChartToolTip
+internal class BarDataShape : ChartDataShape, IChartToolTip
 {
     protected const int VerticalDirection = 1;
 

@@ -1612,7 +1612,7 @@ internal class ChartDataBuilder {
             model.setYTitle_L2(valueFields.GetAt(0));
         else
             model.setYTitle_L2(yTitle);
-        subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+        subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
         return subChartShapes;
     }
     
@@ -1863,7 +1863,7 @@ internal class ChartDataBuilder {
                 model.setYTitle_R2(valueLabels.GetAt(vIndex));
             else
                 model.setYTitle_R2(yTitle);
-            subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+            subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
         }
         return subChartShapes;
     }
@@ -2088,7 +2088,7 @@ internal class ChartDataBuilder {
                     model.setYTitle_R2(valueLabels.GetAt(vIndex));
                 else
                     model.setYTitle_R2(yTitle);
-                subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+                subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
             }
         }
         return subChartShapes;
@@ -2272,7 +2272,7 @@ internal class ChartDataBuilder {
             if(rightCols.length() < 1)
                 rightCols = null;
             model.setRightColVector(rightCols);
-            subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+            subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
         }
         return subChartShapes;
     }
@@ -2404,7 +2404,7 @@ internal class ChartDataBuilder {
             model.setYTitle_L(yTitle);
             yTitle = chartProperty.XdRq();
             model.setYTitle_L2(yTitle);
-            subChartShapes.Add(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+            subChartShapes.Add(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
         }
         return subChartShapes;
     }
@@ -2559,7 +2559,7 @@ internal class ChartDataBuilder {
                 if(rightCols.length() < 1)
                     rightCols = null;
                 model.setRightColVector(rightCols);
-                subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+                subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
             }
         }
         return subChartShapes;
@@ -2842,7 +2842,7 @@ internal class ChartDataBuilder {
             if(rightCols.GetCount() < 1)
                 rightCols = null;
             model.setRightColVector(rightCols);
-            subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+            subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
         }
         return subChartShapes;
     }
@@ -3023,7 +3023,7 @@ internal class ChartDataBuilder {
                         if(rightCols.length() < 1)
                             rightCols = null;
                         model.setRightColVector(rightCols);
-                        subChartShapes.push(new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
+                        subChartShapes.push(new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true));
                     }
                 }
             }
@@ -3128,7 +3128,7 @@ internal class ChartDataBuilder {
         chartProperty.setShowData(false);
         chartProperty.setToolTipThick(0);
         chartProperty.setXValueType(1);
-        return new z6lZ((zOlZ)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true);
+        return new OZPageChart((IChartCore)new ChartRootUnitShape(chartProperty.Clone(chartContainer.XDYq()), (oz.client.util.OZDefaultChartModel)model, true), chartContainer, chartContainer.XDYq(), true);
     }
     
     /// <summary>

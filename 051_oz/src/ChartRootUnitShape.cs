@@ -3,7 +3,7 @@ using oz.client.util;
 using common.io;
 using System;
 
-class ChartRootUnitShape : zOlZ
+class ChartRootUnitShape : IChartCore
 {
     private bool deleteProp;
 
@@ -250,7 +250,7 @@ class ChartRootUnitShape : zOlZ
         clearShapes();
     }
 
-    public zOlZ copyMe(ChartProperty p)
+    public IChartCore copyMe(ChartProperty p)
     {
         return new ChartRootUnitShape(p, this);
     }

@@ -4,7 +4,7 @@ using oz.client.shape.cmd;
 /// Shape wrapping a child collection of chart shapes; it paints and hit-tests them only when xKqbQ
 /// is set.
 /// </summary>
-internal class ChartSeriesShape: zzlZ
+internal class ChartSeriesShape: ChartDataShape
 {
 	public bool xKqbQ;
 	public OZChartItemList xLqbQ;

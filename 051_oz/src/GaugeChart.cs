@@ -52,7 +52,7 @@ internal class GaugeChart : zNjZ
         drawPieGraph(d, startAngle, arcAngle);
     }
 
-    protected override zzlZ drawPieSeries(int series, zbjZ frame, int startAngle, int arcAngle, double vLabel, bool isTopLabel, double ratio, double offset)
+    protected override ChartDataShape drawPieSeries(int series, zbjZ frame, int startAngle, int arcAngle, double vLabel, bool isTopLabel, double ratio, double offset)
     {
         double thickness = xlmbQ.XjOq() / 100d;
         bool reversed = xlmbQ.XORq();

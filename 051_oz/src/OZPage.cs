@@ -178,7 +178,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 34: {
-                                comp = new z6lZ(this, ins, version);
+                                comp = new OZPageChart(this, ins, version);
                             }
                             break;
                         case 61: {
@@ -380,7 +380,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
                             }
                             break;
                         case 34: {
-                                comp = new z6lZ(this, ins, version, props);
+                                comp = new OZPageChart(this, ins, version, props);
                             }
                             break;
                         case 61: {
@@ -1578,7 +1578,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             for (int i = 0; i < q; ++i) {
                 OZCBaseComponent tmp = this.xvKbQ.get(i);
                 if (tmp.getType() == 34) {
-                    ((z6lZ)tmp).setStyle(nStyle);
+                    ((OZPageChart)tmp).setStyle(nStyle);
                 }
             }
         }

@@ -73,7 +73,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		this.editMode = false;
 		this.currentComp = null;
 		this.selection = new CompSelectionVector();
-		this.chartEditMode = z7lZ.XhYq();
+		this.chartEditMode = OZPageChartBase.XhYq();
 		this.addMemoMode = 0;
 		this.memoAllowed = true;
 		this.isMoving = false;
@@ -648,10 +648,10 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 	private void onChartEdit(string function, IntPoint p, System.Windows.Input.ModifierKeys flag)
 	{
-		z6lZ chart;
+		OZPageChart chart;
 		try
 		{
-			chart = (z6lZ)(this.selection.getOZCCompAt(0));
+			chart = (OZPageChart)(this.selection.getOZCCompAt(0));
 		}
 		catch (System.Exception e)
 		{
@@ -1459,7 +1459,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			{
 				OZCBaseComponent chmp = selectedChart.X4Bq();
 				zbjZ tbounds2 = (this.reportView.translateBounds(selectedChart.X5Bq(), new zbjZ(rect.xCibQ, rect.xEibQ, rect.xDibQ, rect.xFibQ)));
-				OZLinkOption tLinkOpt = (((z6lZ)chmp).getLinkOpt(tbounds2));
+				OZLinkOption tLinkOpt = (((OZPageChart)chmp).getLinkOpt(tbounds2));
 				if (tLinkOpt != null)
 				{
 					if (97 == tLinkOpt.getType())
@@ -3002,8 +3002,8 @@ internal class OZViewerDesignEventHandler : zLiZ
 			else if (selectionType == 3)
 			{
 				OZCBaseComponent groupComp = this.selection.getElementAt(0).X4Bq();
-				z6lZ chart = (z6lZ)groupComp;
-				bool bStat = z7lZ.XhYq();
+				OZPageChart chart = (OZPageChart)groupComp;
+				bool bStat = OZPageChartBase.XhYq();
 				if (bStat)
 				{
 					this.contextMenu.CheckMenuItem(1, true);
@@ -4765,17 +4765,17 @@ internal class OZViewerDesignEventHandler : zLiZ
 	{
 		bool bStat = true;
 		OZCBaseComponent comp = this.selection.getElementAt(0).X4Bq();
-		z6lZ chart = (z6lZ)comp;
-		bStat = z7lZ.XhYq();
+		OZPageChart chart = (OZPageChart)comp;
+		bStat = OZPageChartBase.XhYq();
 		if (bStat == false)
 		{
-			z7lZ.setEditMode(true);
+			OZPageChartBase.setEditMode(true);
 			this.setChartEditMode(true);
 			oz.viewer.ui.item.OZContextMenu.MENU_CHARTEDIT.setSelected(true);
 		}
 		else
 		{
-			z7lZ.setEditMode(false);
+			OZPageChartBase.setEditMode(false);
 			this.setChartEditMode(false);
 			oz.viewer.ui.item.OZContextMenu.MENU_CHARTEDIT.setSelected(false);
 		}
@@ -4786,7 +4786,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 			oz.viewer.util.OZCJson tmpActObj = new oz.viewer.util.OZCJson();
 			string curTreeTopItemName = this.reportView.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree();
 			tmpActObj.setAttribute("reportname", curTreeTopItemName);
-			tmpActObj.setAttribute("state", z7lZ.XhYq(), true);
+			tmpActObj.setAttribute("state", OZPageChartBase.XhYq(), true);
 			this.mainFrame.UserActionCommand("ChartEditMode", tmpActObj.GetString());
 		}
 

@@ -174,7 +174,7 @@ internal class PieChartPainter : OZChart_basic {
 		// Centres the whole grid in the target area.
 		double xOffset = (targetSize.xGibQ  - (cols * minimumSize.xGibQ + (cols - 1) * hgap)) / 2;
 		double yOffset = (targetSize.xHibQ  - (rows * minimumSize.xHibQ + (rows - 1) * vgap)) / 2;
-		zzlZ zInfo;
+		ChartDataShape zInfo;
 		for (int i = 0; i < rows; i++) {
 			for (int j = 0; j < extraCols; j++) {
 				if (index > cnt) break;
@@ -194,7 +194,7 @@ internal class PieChartPainter : OZChart_basic {
 		}
 	}
 
-	protected virtual zzlZ drawPieSeries (int series, zbjZ frame, int startAngle, int arcAngle, double vLabel, bool isTopLabel, 
+	protected virtual ChartDataShape drawPieSeries (int series, zbjZ frame, int startAngle, int arcAngle, double vLabel, bool isTopLabel, 
 		double ratio, double offset) {
 		double DoughnutRatio;
 		// Only when XiDq() / 100 is 3 does the doughnut hole ratio apply. The setting is halved

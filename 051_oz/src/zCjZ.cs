@@ -82,7 +82,7 @@ internal class zCjZ : zBjZ
 		for (index = 0; index < seriesCount; index++)
 		{
 			isPrimary = xNmbQ.getLRIndex(index) < 0 ? false : true;
-			zzlZ graph;
+			ChartDataShape graph;
 			if (isPrimary)
 			{
 				graph = basicSeries(bounds, seriesCount, index, primaryTotals, baseX, baseY);
@@ -135,7 +135,7 @@ internal class zCjZ : zBjZ
 	/// Builds one series polygon. Calling this mutates lastDataArr, because the running totals for
 	/// this axis side are summed into it.
 	/// </summary>
-	protected zzlZ basicSeries(OZSize bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
+	protected ChartDataShape basicSeries(OZSize bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);

@@ -75,7 +75,7 @@ internal class zDjZ : zBjZ
 		for (index = 0; index < seriesCount; index++)
 		{
 			isPrimary = xNmbQ.getLRIndex(index) < 0 ? false : true;
-			zzlZ graph;
+			ChartDataShape graph;
 			if (isPrimary)
 			{
 				graph = basicSeries(bounds, seriesCount, index, primaryTotals, baseX, baseY, true, xVnbQ);
@@ -109,7 +109,7 @@ internal class zDjZ : zBjZ
 		}
 	}
 
-	protected zzlZ basicSeries(OZSize bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
+	protected ChartDataShape basicSeries(OZSize bounds, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);
@@ -347,7 +347,7 @@ internal class zDjZ : zBjZ
 			points.Add(new zajZ(tmpY, points.@get(pointCount - 1).xU3Q));
 		}
 		pointCount = points.length();
-		zzlZ result = null;
+		ChartDataShape result = null;
 		// With fewer than two points no side faces can be built, so the series returns null and is
 		// omitted.
 		if (pointCount > 1)

@@ -84,9 +84,9 @@ internal class zEiZ : zNBZ
         for (int i = 0; m_selection != null && i < m_selection.size(); i++)
         {
             OZCBaseComponent comp = m_selection.getElementAt(i).X4Bq();
-            if (comp is z7lZ)
+            if (comp is OZPageChartBase)
             {
-                return ((z7lZ)comp).XiDq();
+                return ((OZPageChartBase)comp).XiDq();
             }
         }
         return -1;
@@ -186,14 +186,14 @@ internal class zEiZ : zNBZ
         for (int i = 0; i < m_selection.size(); i++)
         {
             OZCBaseComponent comp = m_selection.getElementAt(i).X4Bq();
-            if (!(comp is z7lZ) || ((z7lZ)comp).XiDq() == style)
+            if (!(comp is OZPageChartBase) || ((OZPageChartBase)comp).XiDq() == style)
             {
                 continue;
             }
-            ((z7lZ)comp).setStyle(style);
-            if (comp is z6lZ)
+            ((OZPageChartBase)comp).setStyle(style);
+            if (comp is OZPageChart)
             {
-                ((z6lZ)comp).XbYq().reMake();
+                ((OZPageChart)comp).XbYq().reMake();
             }
             comp.UpdatePage(true);
         }

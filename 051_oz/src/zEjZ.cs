@@ -137,7 +137,7 @@ class zEjZ : zBjZ {
         OZList<OZChartItem> ab_comps = new OZList<OZChartItem>();
         BoolArrayList ac_minus = new BoolArrayList();
 
-        zzlZ view;
+        ChartDataShape view;
         int i_s_size = count;
         for (i = 0; i < i_s_size; ++i) {
             oz_LRIndex = xNmbQ.getLRIndex(i) >= 0 ? 1 : 0;
@@ -214,7 +214,7 @@ class zEjZ : zBjZ {
         }
     }
 
-    #region[] zzlZ  basicSeries()
+    #region[] ChartDataShape  basicSeries()
 
     /// <summary>
     /// Lays out every category of one series and returns the series view that matches the pattern
@@ -222,7 +222,7 @@ class zEjZ : zBjZ {
     /// positions from and tmpY is the value-axis origin. The two accumulators are shared across
     /// series of the same LR group and are updated in place.
     /// </summary>
-    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, BoolArrayList ac_minus) {
+    protected ChartDataShape basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, BoolArrayList ac_minus) {
         int index = xNmbQ.getLRIndex(series);
         reSetV(index);
         int oz_LRIndex = xNmbQ.getLRIndex(series) >= 0 ? 1 : 0;
@@ -796,7 +796,7 @@ class zEjZ : zBjZ {
         }
         return null;
     }
-    #endregion[] zzlZ  basicSeries()
+    #endregion[] ChartDataShape  basicSeries()
 
     /// <summary>
     /// Both side gaps include seriesGap so the bars in value mode are not clipped at the plot

@@ -57,7 +57,7 @@ internal class zJjZ : zKjZ {
             return;
 
         Double seriesWidth = this.chart.XpNq();
-        zzlZ tmpSeries = null;
+        ChartDataShape tmpSeries = null;
 
         for (int series = 0; series < seriesCount; series++) {
             // Series are laid out back to front: series 0 is offset furthest, by (count - 1)
@@ -86,7 +86,7 @@ internal class zJjZ : zKjZ {
         Double widthZ = (d.xGibQ - xGmbQ.xDibQ - xGmbQ.xCibQ - this.tRectGapLeft - this.tRectGapRight - this.getGapL() - this.getGapR() - this.groupInterval + this.graphObject.xBpbQ) / (seriesCount * 3 - 1);
         double new_thick3D = widthZ * 2;
 
-        zzlZ tmpSeries = null;
+        ChartDataShape tmpSeries = null;
         for (int series = 0; series < seriesCount; series++) {
             double tmpX = xGmbQ.xCibQ + this.tRectGapLeft + this.getGapL() + (new_thick3D + widthZ) * series;
             tmpSeries = this.basicSeries(d, seriesCount, series, tmpX, tmpY, new_thick3D);
@@ -95,7 +95,7 @@ internal class zJjZ : zKjZ {
         }
     }
 
-    protected zzlZ basicSeries(OZSize d, Int32 count, Int32 series, Double tmpX, Double tmpY, Double _thick3D) {
+    protected ChartDataShape basicSeries(OZSize d, Int32 count, Int32 series, Double tmpX, Double tmpY, Double _thick3D) {
         Int32 realSeries = this.engine.getLRIndex(series);
         reSetV(realSeries);
         Boolean showToolTip = this.chart.XaYq();

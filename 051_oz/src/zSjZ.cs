@@ -121,7 +121,7 @@ class zSjZ : zKjZ
         BoolArrayList ac_minus = new BoolArrayList();
         for (i = 0; i < columnCount; i++)
         {
-            zzlZ col;
+            ChartDataShape col;
             bool left = xNmbQ.getLRIndex(i) >= 0 ? true : false;
             if (left)
                 col = basicSeries(d, columnCount, i, lastDataArr1, lastDataArr2, basicX, basicY, comps, ac_minus);
@@ -236,7 +236,7 @@ class zSjZ : zKjZ
         }
     }
 
-    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, BoolArrayList ac_minus)
+    protected ChartDataShape basicSeries(OZSize d, int count, int series, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<OZChartItem> comps, BoolArrayList ac_minus)
     {
         int lrIndex = xNmbQ.getLRIndex(series);
         reSetV(lrIndex);

@@ -1,4 +1,4 @@
-	internal class zilZ : zzlZ
+	internal class zilZ : ChartDataShape
 	{
 		protected OZList<zbjZ> points;
 

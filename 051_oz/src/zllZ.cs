@@ -1,4 +1,4 @@
-	internal class zllZ : zzlZ
+	internal class zllZ : ChartDataShape
 	{
 		protected int seriesMark;
 

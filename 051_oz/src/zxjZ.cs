@@ -82,7 +82,7 @@ internal class zxjZ : zKjZ
 			{
 				// Positive-side and negative-side series stack into separate running totals, so
 				// the two sides never add into each other.
-				zzlZ seriesGraph = ((xNmbQ.getLRIndex(i) >= 0) ? basicSeries(d, columnCount, i, lastDataArr, startX, baseY, true, xVnbQ) : basicSeries(d, columnCount, i, lastDataArrNegative, startX, baseY, true, xVnbQ));
+				ChartDataShape seriesGraph = ((xNmbQ.getLRIndex(i) >= 0) ? basicSeries(d, columnCount, i, lastDataArr, startX, baseY, true, xVnbQ) : basicSeries(d, columnCount, i, lastDataArrNegative, startX, baseY, true, xVnbQ));
 				if (seriesGraph != null)
 				{
 					xrmbQ.xopbQ.xsmbQ.push(seriesGraph);
@@ -129,7 +129,7 @@ internal class zxjZ : zKjZ
 				// further back and higher up.
 				double x = xGmbQ.xCibQ + xPnbQ + getGapL() + (thick3D + xtnbQ) * (double)(columnCount - i - 1);
 				double y = d.xHibQ - xGmbQ.xFibQ - xZmbQ - (thick3D + xtnbQ) * (double)(columnCount - i - 1);
-				zzlZ seriesGraph = ((xNmbQ.getLRIndex(i) >= 0) ? basicSeries(d, columnCount, i, lastDataArr, x, y, true, thick3D) : basicSeries(d, columnCount, i, lastDataArrNegative, x, y, true, thick3D));
+				ChartDataShape seriesGraph = ((xNmbQ.getLRIndex(i) >= 0) ? basicSeries(d, columnCount, i, lastDataArr, x, y, true, thick3D) : basicSeries(d, columnCount, i, lastDataArrNegative, x, y, true, thick3D));
 				if (seriesGraph != null)
 				{
 					xrmbQ.xopbQ.Add(seriesGraph);
@@ -160,7 +160,7 @@ internal class zxjZ : zKjZ
 			for (int i = 0; i < columnCount; i++)
 			{
 				double x = xGmbQ.xCibQ + xPnbQ + getGapL() + (tmpX + gap) * (double)i;
-				zzlZ seriesGraph = ((xNmbQ.getLRIndex(i) >= 0) ? basicSeries(d, columnCount, i, lastDataArr, x, tmpY, true, tmpX) : basicSeries(d, columnCount, i, lastDataArrNegative, x, tmpY, true, tmpX));
+				ChartDataShape seriesGraph = ((xNmbQ.getLRIndex(i) >= 0) ? basicSeries(d, columnCount, i, lastDataArr, x, tmpY, true, tmpX) : basicSeries(d, columnCount, i, lastDataArrNegative, x, tmpY, true, tmpX));
 				if (seriesGraph != null)
 				{
 					xrmbQ.xopbQ.Add(seriesGraph);
@@ -169,7 +169,7 @@ internal class zxjZ : zKjZ
 		}
 	}
 
-	protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
+	protected ChartDataShape basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY, bool drawTop, double _thick3D)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);
@@ -415,7 +415,7 @@ internal class zxjZ : zKjZ
 			points.push(new zajZ(points.get(totalPoints - 1).xT3Q, tmpY));
 		}
 		totalPoints = points.length();
-		zzlZ result = null;
+		ChartDataShape result = null;
 		// A series with fewer than two outline points yields null, and callers skip it.
 		if (totalPoints > 1)
 		{
@@ -488,7 +488,7 @@ internal class zxjZ : zKjZ
 		return result;
 	}
 
-	protected zzlZ basicSeries_Line(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D)
+	protected ChartDataShape basicSeries_Line(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D)
 	{
 		int lrIndex = xNmbQ.getLRIndex(series);
 		reSetV(lrIndex);

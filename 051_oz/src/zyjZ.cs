@@ -252,7 +252,7 @@ internal class zyjZ : zKjZ {
             for(var i = 0 ; i < count ; i++) {
                 var bBarChartStyle_1ValueTogether = new OZList<IChartToolTip>();
                 bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
-                zzlZ graph;
+                ChartDataShape graph;
                 if(bLPlot == true) {// R:true L:false
                     graph = basicSeries(d, count, i, a, b, d1, tmpY, tmpX, bBarChartStyle_1ValueTogether, specialCheck);
                 }
@@ -304,7 +304,7 @@ internal class zyjZ : zKjZ {
                 var kind = xlmbQ.getCustomStyle_ToInt(i);
                 if(kind == 4) {
                     bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
-                    zzlZ graph;
+                    ChartDataShape graph;
                     if(bLPlot == true) {// R:true L:false
                         graph = basicSeries(d, count, i, a, b, d1, tmpY, tmpX, bBarChartStyle_1ValueTogether, null);
                     }
@@ -334,7 +334,7 @@ internal class zyjZ : zKjZ {
                 var kind = xlmbQ.getCustomStyle_ToInt(i);
                 if(kind == 8) {
                     bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
-                    zzlZ graph;
+                    ChartDataShape graph;
                     if(bLPlot == true) {// R:true L:false
                         graph = basicSeries(d, count, i, a, b, d1, tmpY, tmpX, bBarChartStyle_1ValueTogether, null);
                     }
@@ -363,7 +363,7 @@ internal class zyjZ : zKjZ {
                 var kind = xlmbQ.getCustomStyle_ToInt(i);
                 if(kind == 1) {
                     bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
-                    zzlZ graph;
+                    ChartDataShape graph;
                     if(bLPlot == true) {// R:true L:false
                         graph = basicSeries(d, count, i, a, b, d1, tmpY, tmpX, bBarChartStyle_1ValueTogether, null);
                     }
@@ -393,7 +393,7 @@ internal class zyjZ : zKjZ {
                 if(kind == 4) continue;
                 if(kind == 8) continue;
                 bool bLPlot = (xNmbQ.getLRIndex(i) < 0) ? false : true;
-                zzlZ graph = null;
+                ChartDataShape graph = null;
                 if(bLPlot == true) {
                     graph = basicSeries(d, count, i, a, null, null, tmpY, tmpX, bBarChartStyle_1ValueTogether, null);
                 }
@@ -416,7 +416,7 @@ internal class zyjZ : zKjZ {
     /// lastDataArr2 hold separate positive and negative totals. It returns null for styles that
     /// have no graph type.
     /// </summary>
-    protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<IChartToolTip> tooltips, IntArray specialCheck) {
+    protected ChartDataShape basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, OZList<IChartToolTip> tooltips, IntArray specialCheck) {
         var binCnt = xlmbQ.getCustomBarCnt(count);
         var binCnt_area = xlmbQ.getCustomAreaCnt(count);
         var binCnt_step = xlmbQ.getCustomStepCnt(count);

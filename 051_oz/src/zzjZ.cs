@@ -98,7 +98,7 @@ class zzjZ : zKjZ {
         // compute their own offset.
         double tmpX = 0 + xGmbQ.xCibQ + xPnbQ + getGapL();
         double tmpY = d.xHibQ - xGmbQ.xFibQ - xZmbQ;
-        zzlZ ans;
+        ChartDataShape ans;
         for (int j = 0; j < n; j++)
         {
             switch (xlmbQ.getCustomStyle_ToClass(j)) {
@@ -144,7 +144,7 @@ class zzjZ : zKjZ {
         // 240. n is at least 1 here, so the divisor is at least 2.
         double thickA = (d.xGibQ - xGmbQ.xDibQ - xGmbQ.xCibQ - xPnbQ - xQnbQ - getGapL() - getGapR() - xVnbQ) / (3 * n - 1);
         double _thick3D = thickA * 2;
-        zzlZ ans;
+        ChartDataShape ans;
         for (int j = 0; j < n; j++) {
             switch (xlmbQ.getCustomStyle_ToClass(j)) {
                 case 41:
@@ -178,7 +178,7 @@ class zzjZ : zKjZ {
     /// Builds one object per row for a bar series and wraps them in a group object matching the
     /// style. Returns null for styles without a group type.
     /// </summary>
-    protected zzlZ basicSeries_Bar(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
+    protected ChartDataShape basicSeries_Bar(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
         int i = xNmbQ.getLRIndex(series);
         reSetV(i);
 
@@ -478,7 +478,7 @@ class zzjZ : zKjZ {
     /// Builds the filled polygon of an area series, the side faces between neighbouring points, the
     /// two end faces, and a hidden label object for each row.
     /// </summary>
-    protected zzlZ basicSeries_Area(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
+    protected ChartDataShape basicSeries_Area(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
         int i = xNmbQ.getLRIndex(series);
         reSetV(i);
 
@@ -642,7 +642,7 @@ class zzjZ : zKjZ {
         }
 
         pointCount = points.length();
-        zzlZ ans = null;
+        ChartDataShape ans = null;
         // At least two points are needed for an outline; otherwise nothing is drawn and null is
         // returned.
         if (pointCount > 1) {
@@ -708,7 +708,7 @@ class zzjZ : zKjZ {
     /// Builds the segments of a line series and a label or marker object for each row, then wraps
     /// them in a group object chosen by style.
     /// </summary>
-    protected zzlZ basicSeries_Line(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
+    protected ChartDataShape basicSeries_Line(OZSize d, int count, int series, double tmpX, double tmpY, double _thick3D) {
         int i = xNmbQ.getLRIndex(series);
         reSetV(i);
 

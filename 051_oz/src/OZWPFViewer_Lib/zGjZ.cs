@@ -84,7 +84,7 @@ using OZWPFViewer_Lib;
 			for (int series = 0; series < columnCount; series++)
 			{
 				int lrIndex = xNmbQ.getLRIndex(series);
-				zzlZ graph;
+				ChartDataShape graph;
 				if (lrIndex >= 0)
 				{
 					// Positive and negative LR series keep separate running totals, so each side
@@ -117,7 +117,7 @@ using OZWPFViewer_Lib;
 		/// <param name="tmpX">base position of the category axis</param>
 		/// <param name="tmpY">base position of the value axis</param>
 		/// <returns>graph of the series</returns>
-		protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
+		protected ChartDataShape basicSeries(OZSize d, int count, int series, zWuZ lastDataArr, double tmpX, double tmpY)
 		{
 			int lrIndex = xNmbQ.getLRIndex(series);
 			// Resets the value scale for this series' LR side before any position is computed.

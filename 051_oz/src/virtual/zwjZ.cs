@@ -81,7 +81,7 @@
 			for (int series = 0; series < columnCount; series++)
 			{
 				bool positive = xNmbQ.getLRIndex(series) < 0 ? false : true;
-				zzlZ shape;
+				ChartDataShape shape;
 				if (positive)
 				{
 					shape = basicSeries(d, columnCount, series, positiveSums, originX, originY);
@@ -130,7 +130,7 @@
 			}
 		}
 
-		protected zzlZ basicSeries(OZSize d, int count, int series, zWuZ
+		protected ChartDataShape basicSeries(OZSize d, int count, int series, zWuZ
 			 lastDataArr, double tmpX, double tmpY)
 		{
 			int lrIndex = xNmbQ.getLRIndex(series);

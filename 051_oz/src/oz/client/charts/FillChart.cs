@@ -355,7 +355,7 @@ namespace oz.client.charts
             this.xrmbQ.xopbQ.xsmbQ = new OZList<OZChartItem>();
             this.xrmbQ.xopbQ.xsmbQ.SetCount(nSeriesCount);
 
-            zzlZ pSD;
+            ChartDataShape pSD;
 
             if (this.xlmbQ.XARq() || this.xlmbQ.X4Rq())
             {
@@ -609,7 +609,7 @@ namespace oz.client.charts
         /// custom arrays carry stack totals between series and are updated here. specialCheck holds
         /// per-series style codes for custom sums, or null.
         /// </summary>
-        protected zzlZ basicSeries(OZSize pDC, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, IntArray specialCheck)
+        protected ChartDataShape basicSeries(OZSize pDC, int count, int series, zWuZ lastDataArr, zWuZ lastDataArr1, zWuZ lastDataArr2, double tmpX, double tmpY, IntArray specialCheck)
         {
             int nBarCount = this.xlmbQ.getCustomBarCnt(count);
             int nAreaCnt = this.xlmbQ.getCustomAreaCnt(count);

@@ -407,8 +407,8 @@ internal partial class HwpmlPageWriter
                     {
                         if(InputComponentTypes.getDynamicType(comp.getType()) == 3)
                         {
-                            ((z6lZ)comp).paintBackground(canvasG, 0f, 0f);
-                            ((z6lZ)comp).paintContents(canvasG, 0f, 0f);
+                            ((OZPageChart)comp).paintBackground(canvasG, 0f, 0f);
+                            ((OZPageChart)comp).paintContents(canvasG, 0f, 0f);
                         }
                         else
                         {
@@ -446,8 +446,8 @@ internal partial class HwpmlPageWriter
                 {
                     if(InputComponentTypes.getDynamicType(comp.getType()) == 3)
                     {
-                        ((z6lZ)comp).paintBackground(canvasG, 0, 0);
-                        ((z6lZ)comp).paintContents(canvasG, 0, 0);
+                        ((OZPageChart)comp).paintBackground(canvasG, 0, 0);
+                        ((OZPageChart)comp).paintContents(canvasG, 0, 0);
                     }
                     else
                     {

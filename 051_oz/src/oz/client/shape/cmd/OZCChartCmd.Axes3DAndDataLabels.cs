@@ -21,8 +21,8 @@ namespace oz.client.shape.cmd {
             str = vc.CMD_Check_String(str);
             if (m_pComp != null) {
                 int from = 0;
-                if (m_pComp is z6lZ) {
-                    from = ((z6lZ)m_pComp).XtMq();
+                if (m_pComp is OZPageChart) {
+                    from = ((OZPageChart)m_pComp).XtMq();
                 } else {
                     from = ((OZChartComponent)m_pComp).XtMq();
                 }
@@ -76,8 +76,8 @@ namespace oz.client.shape.cmd {
                 }
 
                 // m_pComp must be an OZCChart or an OZCLegend. Anything else fails on the cast.
-                if (m_pComp is z6lZ) {
-                    ((z6lZ)m_pComp).setGradientType(gradientType);
+                if (m_pComp is OZPageChart) {
+                    ((OZPageChart)m_pComp).setGradientType(gradientType);
                 } else {
                     ((OZChartComponent)m_pComp).setGradientType(gradientType);
                 }
@@ -199,8 +199,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         private OZCChartProperty getChartProperty() {
             if (m_pComp == null) return null;
-            if (m_pComp is z6lZ) {
-                return ((z6lZ)m_pComp).XbYq().GetChartProperty();
+            if (m_pComp is OZPageChart) {
+                return ((OZPageChart)m_pComp).XbYq().GetChartProperty();
             } else {
                 return ((OZChartComponent)m_pComp).xlmbQ;
             }
@@ -215,7 +215,7 @@ namespace oz.client.shape.cmd {
             if (m_pComp == null) return false;
             bool b = false;
             ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
-            if (!(m_pComp is z6lZ)) {
+            if (!(m_pComp is OZPageChart)) {
                 b = ((OZChartComponent)m_pComp).XDMq();
             }
             return b;
@@ -228,7 +228,7 @@ namespace oz.client.shape.cmd {
         public void SetShowEmptyChart(bool b) {
             if (m_pComp == null) return;
             ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
-            if (!(m_pComp is z6lZ)) {
+            if (!(m_pComp is OZPageChart)) {
                 ((OZChartComponent)m_pComp).setShowEmptyChart(b);
             }
         }
@@ -238,8 +238,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public String GetODIName() {
             if (m_pComp == null) return "";
-            if (m_pComp is z6lZ) {
-                return ((z6lZ)m_pComp).getODIName();
+            if (m_pComp is OZPageChart) {
+                return ((OZPageChart)m_pComp).getODIName();
             } else {
                 return ((OZChartComponent)m_pComp).getODIName();
             }
@@ -250,8 +250,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public String GetDataSetName() {
             if (m_pComp == null) return "";
-            if (m_pComp is z6lZ) {
-                return ((z6lZ)m_pComp).getDataSourceName();
+            if (m_pComp is OZPageChart) {
+                return ((OZPageChart)m_pComp).getDataSourceName();
             } else {
                 return ((OZChartComponent)m_pComp).getDataSourceName();
             }
@@ -342,7 +342,7 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public bool IsFixPosition() {
             if (m_pComp == null) return false;
-            if (m_pComp is z6lZ) return false;
+            if (m_pComp is OZPageChart) return false;
             return ((OZChartComponent)m_pComp).XCMq();
         }
 
@@ -353,7 +353,7 @@ namespace oz.client.shape.cmd {
         public void SetFixPosition(bool b) {
             if (m_pComp == null) return;
             ((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteAllow(26);
-            if (m_pComp is z6lZ) return;
+            if (m_pComp is OZPageChart) return;
             ((OZChartComponent)m_pComp).setFixedPosition(b);
         }
 
@@ -435,8 +435,8 @@ namespace oz.client.shape.cmd {
         /// </summary>
         public void reMake() {
             if (m_pComp == null) return;
-            if (m_pComp is z6lZ) {
-                ((z6lZ)m_pComp).XbYq().reMake();
+            if (m_pComp is OZPageChart) {
+                ((OZPageChart)m_pComp).XbYq().reMake();
                 ((OZCBaseComponent)m_pComp).UpdatePage(true);
             }
         }

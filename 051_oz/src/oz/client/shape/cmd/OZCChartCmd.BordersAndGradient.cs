@@ -319,9 +319,9 @@ namespace oz.client.shape.cmd
 			}
 			// With no chart, 0.0 is returned, which is the same as a real zero-width border.
 			double drawTop = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				drawTop = ((z6lZ) m_pComp).getBorderTop().XGCq();
+				drawTop = ((OZPageChart) m_pComp).getBorderTop().XGCq();
 			}
 			else
 			{
@@ -340,12 +340,12 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			// Each non-z6lZ component is cast to OZChartComponent, so every component reaching this class
+			// Each non-OZPageChart component is cast to OZChartComponent, so every component reaching this class
 			// must be one of the two types. The plain thickness is wrapped in a new OZBorderThick,
 			// and nothing is redrawn here.
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderTop(new OZBorderThick(f));
+				((OZPageChart) m_pComp).setBorderTop(new OZBorderThick(f));
 			}
 			else
 			{
@@ -364,9 +364,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double drawLeft = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				drawLeft = ((z6lZ) m_pComp).getBorderLeft().XGCq();
+				drawLeft = ((OZPageChart) m_pComp).getBorderLeft().XGCq();
 			}
 			else
 			{
@@ -385,9 +385,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderLeft(new OZBorderThick(f));
+				((OZPageChart) m_pComp).setBorderLeft(new OZBorderThick(f));
 			}
 			else
 			{
@@ -406,9 +406,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double drawBottom = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				drawBottom = ((z6lZ) m_pComp).getBorderBottom().XGCq();
+				drawBottom = ((OZPageChart) m_pComp).getBorderBottom().XGCq();
 			}
 			else
 			{
@@ -427,9 +427,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderBottom(new OZBorderThick(f));
+				((OZPageChart) m_pComp).setBorderBottom(new OZBorderThick(f));
 			}
 			else
 			{
@@ -448,9 +448,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double drawRight = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				drawRight = ((z6lZ) m_pComp).getBorderRight().XGCq();
+				drawRight = ((OZPageChart) m_pComp).getBorderRight().XGCq();
 			}
 			else
 			{
@@ -469,9 +469,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderRight(new OZBorderThick(f));
+				((OZPageChart) m_pComp).setBorderRight(new OZBorderThick(f));
 			}
 			else
 			{
@@ -703,9 +703,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).getBorderBottom().XJnq();
+				bt = ((OZPageChart) m_pComp).getBorderBottom().XJnq();
 			}
 			else
 			{
@@ -726,9 +726,9 @@ namespace oz.client.shape.cmd
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// ChangeVariantToBorderThick converts the script value; unlike SetDrawBottom, which
 			// takes a plain double, this accepts any object.
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
+				((OZPageChart) m_pComp).setBorderBottom(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
@@ -747,9 +747,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).getBorderLeft().XJnq();
+				bt = ((OZPageChart) m_pComp).getBorderLeft().XJnq();
 			}
 			else
 			{
@@ -768,9 +768,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
+				((OZPageChart) m_pComp).setBorderLeft(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
@@ -789,9 +789,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).getBorderTop().XJnq();
+				bt = ((OZPageChart) m_pComp).getBorderTop().XJnq();
 			}
 			else
 			{
@@ -810,9 +810,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
+				((OZPageChart) m_pComp).setBorderTop(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
@@ -831,9 +831,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).getBorderRight().XJnq();
+				bt = ((OZPageChart) m_pComp).getBorderRight().XJnq();
 			}
 			else
 			{
@@ -852,9 +852,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
+				((OZPageChart) m_pComp).setBorderRight(ChangeVariantToBorderThick(v));
 			}
 			else
 			{
@@ -873,9 +873,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).XfMq().XJnq();
+				bt = ((OZPageChart) m_pComp).XfMq().XJnq();
 			}
 			else
 			{
@@ -897,9 +897,9 @@ namespace oz.client.shape.cmd
 			f = CmdUtil.CMD_Check_String(f);
 			// The raw pattern string is passed to BorderDash unparsed. The getters read it back
 			// through getThickAsStr.
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashBottom(new OZStrokeDash(f));
+				((OZPageChart) m_pComp).setBorderDashBottom(new OZStrokeDash(f));
 			}
 			else
 			{
@@ -918,9 +918,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).XgMq().XJnq();
+				bt = ((OZPageChart) m_pComp).XgMq().XJnq();
 			}
 			else
 			{
@@ -940,9 +940,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashLeft(new OZStrokeDash(f));
+				((OZPageChart) m_pComp).setBorderDashLeft(new OZStrokeDash(f));
 			}
 			else
 			{
@@ -961,9 +961,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).XmMq().XJnq();
+				bt = ((OZPageChart) m_pComp).XmMq().XJnq();
 			}
 			else
 			{
@@ -983,9 +983,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashTop(new OZStrokeDash(f));
+				((OZPageChart) m_pComp).setBorderDashTop(new OZStrokeDash(f));
 			}
 			else
 			{
@@ -1004,9 +1004,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			string bt = "";
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				bt = ((z6lZ) m_pComp).XlMq().XJnq();
+				bt = ((OZPageChart) m_pComp).XlMq().XJnq();
 			}
 			else
 			{
@@ -1026,9 +1026,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashRight(new OZStrokeDash(f));
+				((OZPageChart) m_pComp).setBorderDashRight(new OZStrokeDash(f));
 			}
 			else
 			{
@@ -1047,9 +1047,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZPageChart) m_pComp).setBorderDashOffsetBottom(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
@@ -1068,9 +1068,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZPageChart) m_pComp).setBorderDashOffsetLeft(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
@@ -1089,9 +1089,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZPageChart) m_pComp).setBorderDashOffsetTop(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
@@ -1110,9 +1110,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			f = CmdUtil.CMD_Check_String(f);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
+				((OZPageChart) m_pComp).setBorderDashOffsetRight(StrUtil.length(f) > 0? CmdUtil._ttof(f):double.NaN);
 			}
 			else
 			{
@@ -1131,9 +1131,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setUseGradient(val);
+				((OZPageChart) m_pComp).setUseGradient(val);
 			}
 			else
 			{
@@ -1151,9 +1151,9 @@ namespace oz.client.shape.cmd
 			{
 				return false;
 			}
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				return ((z6lZ) m_pComp).XEMq();
+				return ((OZPageChart) m_pComp).XEMq();
 			}
 			return ((OZChartComponent) m_pComp).XEMq();
 		}
@@ -1169,9 +1169,9 @@ namespace oz.client.shape.cmd
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = CmdUtil.CMD_Check_String(str);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
+				((OZPageChart) m_pComp).setGradientColor(ColorUtil.RGBFromString(str));
 			}
 			else
 			{
@@ -1189,9 +1189,9 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				return ColorUtil.RGBToString(((z6lZ) m_pComp).XsMq());
+				return ColorUtil.RGBToString(((OZPageChart) m_pComp).XsMq());
 			}
 			return ColorUtil.RGBToString(((OZChartComponent) m_pComp).XsMq());
 		}
@@ -1421,9 +1421,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				tmp =((z6lZ) m_pComp).XiMq();
+				tmp =((OZPageChart) m_pComp).XiMq();
 			}
 			else
 			{
@@ -1444,9 +1444,9 @@ namespace oz.client.shape.cmd
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			// Unlike the string overload, this one always stores the number as given and then
 			// redraws with UpdatePage(true); the string overloads do not redraw.
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetLeft(f);
+				((OZPageChart) m_pComp).setBorderDashOffsetLeft(f);
 			}
 			else
 			{
@@ -1465,9 +1465,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				tmp = ((z6lZ) m_pComp).XkMq();
+				tmp = ((OZPageChart) m_pComp).XkMq();
 			}
 			else
 			{
@@ -1486,9 +1486,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetTop(f);
+				((OZPageChart) m_pComp).setBorderDashOffsetTop(f);
 			}
 			else
 			{
@@ -1507,9 +1507,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				tmp = ((z6lZ) m_pComp).XjMq();
+				tmp = ((OZPageChart) m_pComp).XjMq();
 			}
 			else
 			{
@@ -1528,9 +1528,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetRight(f);
+				((OZPageChart) m_pComp).setBorderDashOffsetRight(f);
 			}
 			else
 			{
@@ -1549,9 +1549,9 @@ namespace oz.client.shape.cmd
 				return 0.0;
 			}
 			double tmp = 0.0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				tmp = ((z6lZ) m_pComp).XhMq();
+				tmp = ((OZPageChart) m_pComp).XhMq();
 			}
 			else
 			{
@@ -1570,9 +1570,9 @@ namespace oz.client.shape.cmd
 				return ;
 			}
 			((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				((z6lZ) m_pComp).setBorderDashOffsetBottom(f);
+				((OZPageChart) m_pComp).setBorderDashOffsetBottom(f);
 			}
 			else
 			{
@@ -1592,9 +1592,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			int i = 0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				i = ((z6lZ) m_pComp).XtMq();
+				i = ((OZPageChart) m_pComp).XtMq();
 			}
 			else
 			{
@@ -1657,9 +1657,9 @@ namespace oz.client.shape.cmd
 				// GetGradientType go through getChartProperty(); both paths must refer to the same
 				// value for direction and type to stay consistent.
 				int i = 0;
-				if (m_pComp is z6lZ)
+				if (m_pComp is OZPageChart)
 				{
-					i = ((z6lZ) m_pComp).XtMq();
+					i = ((OZPageChart) m_pComp).XtMq();
 				}
 				else
 				{
@@ -1713,9 +1713,9 @@ namespace oz.client.shape.cmd
 				// Example: current type 2 (Left_Right, offset 0) with "Slash" gives 0 + 4 = 4,
 				// which is LeftTop_BottomRight in SetGradientType's table.
 				j = j + direction;
-				if (m_pComp is z6lZ)
+				if (m_pComp is OZPageChart)
 				{
-					((z6lZ) m_pComp).setGradientType(j);
+					((OZPageChart) m_pComp).setGradientType(j);
 				}
 				else
 				{
@@ -1735,9 +1735,9 @@ namespace oz.client.shape.cmd
 				return "";
 			}
 			int i = 0;
-			if (m_pComp is z6lZ)
+			if (m_pComp is OZPageChart)
 			{
-				i = ((z6lZ) m_pComp).XtMq();
+				i = ((OZPageChart) m_pComp).XtMq();
 			}
 			else
 			{

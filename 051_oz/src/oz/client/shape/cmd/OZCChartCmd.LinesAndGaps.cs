@@ -431,11 +431,11 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
                 // Only the left line colour is read, so this reports a single side even when the
                 // four sides differ.
-                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getLeftLineColor()));
             }
             else
             {
@@ -454,12 +454,12 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             // The type test must come before the casts. Any component that is not an OZC6Comp is
             // cast to OZC3Comp.
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                ((z6lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
-                ((z6lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
-                ((z6lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
-                ((z6lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
@@ -478,9 +478,9 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getLeftLineColor()));
+                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getLeftLineColor()));
             }
             else
             {
@@ -498,9 +498,9 @@ namespace oz.client.shape.cmd
             ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
             // Any component that is not an OZC6Comp is cast to OZC3Comp.
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                ((z6lZ)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
@@ -512,9 +512,9 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getRightLineColor()));
+                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getRightLineColor()));
             }
             else
             {
@@ -530,9 +530,9 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                ((z6lZ)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
@@ -544,9 +544,9 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getTopLineColor()));
+                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getTopLineColor()));
             }
             else
             {
@@ -562,9 +562,9 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                ((z6lZ)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
             }
             else
             {
@@ -576,9 +576,9 @@ namespace oz.client.shape.cmd
         {
             if (this.m_pComp == null)
                 return "";
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((z6lZ)this.m_pComp).getBottomLineColor()));
+                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getBottomLineColor()));
             }
             else
             {
@@ -594,9 +594,9 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)this.m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            if (this.m_pComp is z6lZ)
+            if (this.m_pComp is OZPageChart)
             {
-                ((z6lZ)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
             }
             else
             {

@@ -62,14 +62,14 @@ namespace oz.client.shape.cmd
 
         /// <summary>
         /// Returns the chart's visual unit as a script object, or null for an empty binding or a
-        /// non-z6lZ component.
+        /// non-OZPageChart component.
         /// </summary>
         public object GetChartRootUnit()
         {
             if (m_pComp == null)
                 return null;
 
-            if (m_pComp is z6lZ)
+            if (m_pComp is OZPageChart)
             {
                 // Repaints a pending remake first, so the script sees the current visual tree
                 // rather than a stale one.
@@ -77,7 +77,7 @@ namespace oz.client.shape.cmd
                 ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(26);
                 // The permission check runs before the object is handed out, so a denied call
                 // never exposes the unit.
-                return ((z6lZ)m_pComp).XbYq().GetIDispatchImpl(true);
+                return ((OZPageChart)m_pComp).XbYq().GetIDispatchImpl(true);
             }
             return null;
         }
@@ -86,13 +86,13 @@ namespace oz.client.shape.cmd
         /// </summary>
         void RefreshChart()
         {
-            if ((m_pComp is z6lZ) && (((z6lZ)m_pComp).XbYq().isRemake() == true))
+            if ((m_pComp is OZPageChart) && (((OZPageChart)m_pComp).XbYq().isRemake() == true))
             {
                 // Binds the chart's drawing on the report's current drawing context, when it has one.
                 zzhZ pDC = ((OZCBaseComponent)m_pComp).xmjbQ.Xikbq();
                 if (pDC != null)
                 {
-                    ((z6lZ)m_pComp).paintMySelf_Bind(pDC);
+                    ((OZPageChart)m_pComp).paintMySelf_Bind(pDC);
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace oz.client.shape.cmd
         }
 
         /// <summary>
-        /// Any component that is not a z6lZ is cast to OZChartComponent, so only those two types may
+        /// Any component that is not a OZPageChart is cast to OZChartComponent, so only those two types may
         /// be bound here.
         /// </summary>
         public string GetTopLeftBorderRadius()
@@ -290,8 +290,8 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is z6lZ)
-                str = ((z6lZ)m_pComp).XpMq().XJnq();
+            if (m_pComp is OZPageChart)
+                str = ((OZPageChart)m_pComp).XpMq().XJnq();
             else
                 str = ((OZChartComponent)m_pComp).XpMq().XJnq();
             return str;
@@ -307,8 +307,8 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is z6lZ)
-                ((z6lZ)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is OZPageChart)
+                ((OZPageChart)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
                 ((OZChartComponent)m_pComp).setBorderRadiusTopLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
@@ -318,8 +318,8 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is z6lZ)
-                str = ((z6lZ)m_pComp).XqMq().XJnq();
+            if (m_pComp is OZPageChart)
+                str = ((OZPageChart)m_pComp).XqMq().XJnq();
             else
                 str = ((OZChartComponent)m_pComp).XqMq().XJnq();
             return str;
@@ -330,8 +330,8 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is z6lZ)
-                ((z6lZ)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is OZPageChart)
+                ((OZPageChart)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
                 ((OZChartComponent)m_pComp).setBorderRadiusTopRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
@@ -341,8 +341,8 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is z6lZ)
-                str = ((z6lZ)m_pComp).XoMq().XJnq();
+            if (m_pComp is OZPageChart)
+                str = ((OZPageChart)m_pComp).XoMq().XJnq();
             else
                 str = ((OZChartComponent)m_pComp).XoMq().XJnq();
             return str;
@@ -353,8 +353,8 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is z6lZ)
-                ((z6lZ)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is OZPageChart)
+                ((OZPageChart)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
                 ((OZChartComponent)m_pComp).setBorderRadiusBottomRight(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
@@ -364,8 +364,8 @@ namespace oz.client.shape.cmd
             if (m_pComp == null)
                 return "";
             string str = "";
-            if (m_pComp is z6lZ)
-                str = ((z6lZ)m_pComp).XnMq().XJnq();
+            if (m_pComp is OZPageChart)
+                str = ((OZPageChart)m_pComp).XnMq().XJnq();
             else
                 str = ((OZChartComponent)m_pComp).XnMq().XJnq();
             return str;
@@ -376,8 +376,8 @@ namespace oz.client.shape.cmd
                 return;
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteDeny(832);
 
-            if (m_pComp is z6lZ)
-                ((z6lZ)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
+            if (m_pComp is OZPageChart)
+                ((OZPageChart)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
             else
                 ((OZChartComponent)m_pComp).setBorderRadiusBottomLeft(OZCCompCmd.ChangeVariantToBorderRadius(v));
         }
@@ -422,7 +422,7 @@ namespace oz.client.shape.cmd
         }
         /// <summary>
         /// The write permission is checked before the type test, and the alias is only set for
-        /// non-z6lZ components.
+        /// non-OZPageChart components.
         /// </summary>
         public void SetValueFieldDisplayName(int i, string s)
         {
@@ -431,8 +431,8 @@ namespace oz.client.shape.cmd
             s = zString.CMD_Check_String(s);
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
-            // For a single z6lZ the alias is never changed, so this call does nothing.
-            if (m_pComp is z6lZ)
+            // For a single OZPageChart the alias is never changed, so this call does nothing.
+            if (m_pComp is OZPageChart)
                 return;
 
             getChartProperty().setValueFieldAlias(i, s);

@@ -1315,8 +1315,8 @@ namespace oz.client.shape.cmd
 
 			// A 3D chart also takes the title through its painter model, so both are updated
 			// before the redraw.
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setTitle(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setTitle(str);
 
 			reMake();
 		}
@@ -1353,8 +1353,8 @@ namespace oz.client.shape.cmd
 			// The 3D painter model is updated as well, as in SetTopTitle.
 			getChartProperty().setBottomTitle(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setBottomTitle(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setBottomTitle(str);
 
 			reMake();
 		}
@@ -1391,8 +1391,8 @@ namespace oz.client.shape.cmd
 			// The 3D model setter for this title is setXTitle.
 			getChartProperty().setXItemTitle(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setXTitle(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setXTitle(str);
 
 			reMake();
 		}
@@ -1429,8 +1429,8 @@ namespace oz.client.shape.cmd
 			// The 3D model setter for this title is setXTitle2.
 			getChartProperty().setXItemTitle2(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setXTitle2(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setXTitle2(str);
 
 			reMake();
 		}
@@ -1467,8 +1467,8 @@ namespace oz.client.shape.cmd
 			// The 3D model setter for this title is setYTitle_L.
 			getChartProperty().setYSeriesTitle(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setYTitle_L(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setYTitle_L(str);
 
 			reMake();
 		}
@@ -1505,8 +1505,8 @@ namespace oz.client.shape.cmd
 			// The 3D model setter for this title is setYTitle_R.
 			getChartProperty().setYSeriesTitle2(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setYTitle_R(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setYTitle_R(str);
 
 			reMake();
 		}
@@ -1543,8 +1543,8 @@ namespace oz.client.shape.cmd
 			// The 3D model setter for this title is setYTitle_L2.
 			getChartProperty().setYSeriesTitle3(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setYTitle_L2(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setYTitle_L2(str);
 
 			reMake();
 		}
@@ -1581,8 +1581,8 @@ namespace oz.client.shape.cmd
 			// The 3D model setter for this title is setYTitle_R2.
 			getChartProperty().setYSeriesTitle4(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setYTitle_R2(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setYTitle_R2(str);
 
 			reMake();
 		}
@@ -1792,8 +1792,8 @@ namespace oz.client.shape.cmd
 			// A 3D chart also receives the legend title through its painter model.
 			getChartProperty().setLegendTitle(str);
 
-			if (m_pComp is z6lZ)
-				((z6lZ)m_pComp).XbYq().getModel().setLegendTitle(str);
+			if (m_pComp is OZPageChart)
+				((OZPageChart)m_pComp).XbYq().getModel().setLegendTitle(str);
 
 			reMake();
 		}

@@ -47,19 +47,19 @@ namespace oz.client.shape.cmd
 			{
 				iStyle = ChartProperty.xcEbQ.get(strStyle);
 			}
-			// Charts shown on a page (z7lZ) keep their own style, so it is read and
+			// Charts shown on a page (OZPageChartBase) keep their own style, so it is read and
 			// written there; any other chart stores it in the chart property. Getters and setters
 			// must pick the same branch, or a set style would never read back.
-			if(m_pComp is z7lZ)
+			if(m_pComp is OZPageChartBase)
 			{
 				// Returning when the style is unchanged avoids a redraw that would change nothing.
 				// The -1 test also rejects unknown names, so an unknown name never overwrites a
 				// valid style.
-				if(iStyle == ((z7lZ) m_pComp).XiDq() || iStyle == -1)
+				if(iStyle == ((OZPageChartBase) m_pComp).XiDq() || iStyle == -1)
 				{
 					return;
 				}
-				((z7lZ) m_pComp).setStyle(iStyle);
+				((OZPageChartBase) m_pComp).setStyle(iStyle);
 			}
 			else
 			{
@@ -87,9 +87,9 @@ namespace oz.client.shape.cmd
 			// reach the caller.
 			int iStyle = 0;
 			string strStyle = "";
-			if(m_pComp is z7lZ)
+			if(m_pComp is OZPageChartBase)
 			{
-				iStyle = ((z7lZ) m_pComp).XiDq();
+				iStyle = ((OZPageChartBase) m_pComp).XiDq();
 				// A stored style number that has no name in the number-to-name table is reported
 				// as "" instead of failing. So SetChartStyle(GetChartStyle()) does nothing for
 				// such a style.

@@ -1582,7 +1582,7 @@ namespace oz.ozchart.widget.layout
 			{
 				lastDataArr.set(my, 0.0);
 			}
-			zzlZ series;
+			ChartDataShape series;
 			for (my = 0; my < count; my++)
 			{
 				series = basicSeries(count, my, lastDataArr, centerX, centerY, startAngle);
@@ -1598,7 +1598,7 @@ namespace oz.ozchart.widget.layout
 		/// each. Returns null unless the data-label position is one of the polygon settings (6, 7,
 		/// 16, 17, 26, 27).
 		/// </summary>
-		protected zzlZ basicSeries(int count, int series, zWuZ lastDataArr, double centerX, double centerY, int startAngle)
+		protected ChartDataShape basicSeries(int count, int series, zWuZ lastDataArr, double centerX, double centerY, int startAngle)
 		{
 			int rowCount = xNmbQ.getRowCount();
 			bool isInteractive = xlmbQ.XaYq();

@@ -4,10 +4,10 @@ using common.io;
 /// The drawing core of a chart shown on a page: it keeps the chart property, sizes, styles and
 /// paints the chart, answers tooltips and takes the mouse.
 /// </summary>
-internal interface zOlZ
+internal interface IChartCore
 {
     ChartProperty GetChartProperty();
-    zOlZ copyMe(ChartProperty p);
+    IChartCore copyMe(ChartProperty p);
     void setWidthNHeight(double width, double height);
     bool isRemake();
     void ApplyRemake(zzhZ pDC, double x, double y);

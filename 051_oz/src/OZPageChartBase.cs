@@ -5,9 +5,9 @@ using common.io;
 
 /*
  *
- * Source File Name:   z7lZ
+ * Source File Name:   OZPageChartBase
  */
-class z7lZ : OZCBaseComponent
+class OZPageChartBase : OZCBaseComponent
 {
     #region Filed
     /*
@@ -19,9 +19,9 @@ class z7lZ : OZCBaseComponent
 	#region Region
 	/*
 	 *
-	 *Source File Name:   z7lZ
+	 *Source File Name:   OZPageChartBase
 	 */
-    protected zOlZ xeEbQ;
+    protected IChartCore xeEbQ;
     protected Boolean xUubQ;
     protected int xWubQ;
     protected int xXubQ;
@@ -34,15 +34,15 @@ class z7lZ : OZCBaseComponent
 	#region Constructor
 	/*
 	 *
-	 *Source File Name:   z7lZ
+	 *Source File Name:   OZPageChartBase
 	 */
-	public z7lZ(zOlZ core_, OZChartComponent c, OZContainer p)
+	public OZPageChartBase(IChartCore core_, OZChartComponent c, OZContainer p)
         : this(core_, c, p, false)
     {
         
     }
 
-    public z7lZ(zOlZ core_, OZChartComponent c, OZContainer p, Boolean deleteProperty)
+    public OZPageChartBase(IChartCore core_, OZChartComponent c, OZContainer p, Boolean deleteProperty)
         : base(p)
     {
         xeEbQ = core_;
@@ -111,7 +111,7 @@ class z7lZ : OZCBaseComponent
         xeEbQ.setWidthNHeight((xQrQ - getBorderLeft().XGCq() - getBorderRight().XGCq()) + 1.0d, (xRrQ - getBorderTop().XGCq() - getBorderBottom().XGCq()) + 1.0d);
     }
 
-    public z7lZ(z7lZ comp, OZContainer p)
+    public OZPageChartBase(OZPageChartBase comp, OZContainer p)
         : base(comp, p)
     {
         xUubQ = comp.xUubQ;
@@ -124,13 +124,13 @@ class z7lZ : OZCBaseComponent
         xeEbQ = comp.xeEbQ.copyMe(xlmbQ);
     }
 
-    public z7lZ(OZContainer p, CJDataInputStream ins, int version)
+    public OZPageChartBase(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
         
     }
 
-    public z7lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
+    public OZPageChartBase(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
         if (props == null)
@@ -281,7 +281,7 @@ class z7lZ : OZCBaseComponent
     #region Method
     /*
      * 
-     * Source File Name:   z7lZ.setClip
+     * Source File Name:   OZPageChartBase.setClip
      */
     public override void setClip(Boolean b)
     {
@@ -290,7 +290,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.isClip
+     * Source File Name:   OZPageChartBase.isClip
      */
     public override Boolean isClip()
     {
@@ -299,7 +299,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setLeftLineColor
+     * Source File Name:   OZPageChartBase.setLeftLineColor
      */
     public void setLeftLineColor(int color)
     {
@@ -308,7 +308,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.getLeftLineColor
+     * Source File Name:   OZPageChartBase.getLeftLineColor
      */
     public int getLeftLineColor()
     {
@@ -317,7 +317,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setRightLineColor
+     * Source File Name:   OZPageChartBase.setRightLineColor
      */
     public void setRightLineColor(int color)
     {
@@ -326,7 +326,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.getRightLineColor
+     * Source File Name:   OZPageChartBase.getRightLineColor
      */
     public int getRightLineColor()
     {
@@ -335,7 +335,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setTopLineColor
+     * Source File Name:   OZPageChartBase.setTopLineColor
      */
     public void setTopLineColor(int color)
     {
@@ -344,7 +344,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.getTopLineColor
+     * Source File Name:   OZPageChartBase.getTopLineColor
      */
     public int getTopLineColor()
     {
@@ -353,7 +353,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setBottomLineColor
+     * Source File Name:   OZPageChartBase.setBottomLineColor
      */
     public void setBottomLineColor(int color)
     {
@@ -362,7 +362,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.getBottomLineColor
+     * Source File Name:   OZPageChartBase.getBottomLineColor
      */
     public int getBottomLineColor()
     {
@@ -371,7 +371,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setFillColor
+     * Source File Name:   OZPageChartBase.setFillColor
      */
     public override void setFillColor(int color)
     {
@@ -380,7 +380,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.getFillColor
+     * Source File Name:   OZPageChartBase.getFillColor
      */
     public override int getFillColor()
     {
@@ -389,7 +389,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setEditMode
+     * Source File Name:   OZPageChartBase.setEditMode
      */
     public static void setEditMode(Boolean b)
     {
@@ -398,7 +398,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.XhYq
+     * Source File Name:   OZPageChartBase.XhYq
      */
     public static Boolean XhYq()
     {
@@ -407,7 +407,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.paintMySelf_Bind
+     * Source File Name:   OZPageChartBase.paintMySelf_Bind
      */
     public void paintMySelf_Bind(zzhZ pDC)
     {
@@ -427,7 +427,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.paintMySelf
+     * Source File Name:   OZPageChartBase.paintMySelf
      */
     public override void paintMySelf(zzhZ pDC, double x, double y)
     {
@@ -438,7 +438,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.paintBackground
+     * Source File Name:   OZPageChartBase.paintBackground
      */
     public void paintBackground(zzhZ pDC, double x, double y)
     {
@@ -488,7 +488,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.paintContents
+     * Source File Name:   OZPageChartBase.paintContents
      */
     public virtual void paintContents(zzhZ pDC, double x, double y)
     {
@@ -528,7 +528,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.paintFrame
+     * Source File Name:   OZPageChartBase.paintFrame
      */
     public void paintFrame(zzhZ pDC, double x, double y)
     {
@@ -537,7 +537,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setHeight
+     * Source File Name:   OZPageChartBase.setHeight
      */
     public override void setHeight(double height)
     {
@@ -547,7 +547,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setWidth
+     * Source File Name:   OZPageChartBase.setWidth
      */
     public override void setWidth(double width)
     {
@@ -557,7 +557,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setWidthNHeight
+     * Source File Name:   OZPageChartBase.setWidthNHeight
      */
     public void setWidthNHeight(double width, double height)
     {
@@ -568,7 +568,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setShowData
+     * Source File Name:   OZPageChartBase.setShowData
      */
     public void setShowData(Boolean b)
     {
@@ -578,7 +578,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.setStyle
+     * Source File Name:   OZPageChartBase.setStyle
      */
     public void setStyle(int s)
     {
@@ -588,7 +588,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.XiDq
+     * Source File Name:   OZPageChartBase.XiDq
      */
     public int XiDq()
     {
@@ -597,7 +597,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.getStyleString
+     * Source File Name:   OZPageChartBase.getStyleString
      */
     public String getStyleString(int nValue)
     {
@@ -611,7 +611,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.XeSq
+     * Source File Name:   OZPageChartBase.XeSq
      */
     public Boolean XeSq()
     {
@@ -620,7 +620,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.IsR3D
+     * Source File Name:   OZPageChartBase.IsR3D
      */
     public Boolean IsR3D()
     {
@@ -629,7 +629,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.mouseClicked
+     * Source File Name:   OZPageChartBase.mouseClicked
      */
     public void mouseClicked(IntPoint p, int clickCount, Boolean isShiftDown)
     {
@@ -642,7 +642,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.mousePressed
+     * Source File Name:   OZPageChartBase.mousePressed
      */
     public void mousePressed(IntPoint p)
     {
@@ -655,7 +655,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.mouseDragged
+     * Source File Name:   OZPageChartBase.mouseDragged
      */
     public void mouseDragged(IntPoint p)
     {
@@ -668,7 +668,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.writeMe
+     * Source File Name:   OZPageChartBase.writeMe
      */
     public override void writeMe(CJDataOutputStream os, int version)
     {
@@ -707,7 +707,7 @@ class z7lZ : OZCBaseComponent
 
     /*
      * 
-     * Source File Name:   z7lZ.writeMeEx
+     * Source File Name:   OZPageChartBase.writeMeEx
      */
     public override void writeMeEx(CJDataOutputStream os, IntMap<OZProperty> props, int version)
     {
@@ -721,7 +721,7 @@ class z7lZ : OZCBaseComponent
         xlmbQ.writeMe(os, version);
         for (int i = 0; i < 13; i++)
         {
-            (xlmbQ.xTzbQ.GetAt(i) as z7lZ).writeMeEx(os, props, version);
+            (xlmbQ.xTzbQ.GetAt(i) as OZPageChartBase).writeMeEx(os, props, version);
         }
     }
 

@@ -1,11 +1,11 @@
-class zzlZ:ChartShape {
+class ChartDataShape:ChartShape {
     public int xZ3Q;
     protected int xHQ;
     
     /// <summary>
     /// Stores c in xZ3Q and i in xHQ.
     /// </summary>
-    public zzlZ(int i, int c, ChartProperty p): base(p) {
+    public ChartDataShape(int i, int c, ChartProperty p): base(p) {
         xZ3Q = c;
         xHQ = i;
     }

@@ -3,9 +3,9 @@ using System;
 using common;
 using common.io;
 
-class z6lZ:z7lZ
+class OZPageChart:OZPageChartBase
 {
-	public z6lZ(zOlZ core_, OZChartComponent c, OZContainer p):this(core_, c, p, false)
+	public OZPageChart(IChartCore core_, OZChartComponent c, OZContainer p):this(core_, c, p, false)
 	{
 	}
 	
@@ -18,7 +18,7 @@ class z6lZ:z7lZ
 	/// 
 	private string labelTooltipScript = "";
 	
-	public z6lZ(zOlZ core_, OZChartComponent c, OZContainer p, bool deleteProperty):base(core_, c, p, deleteProperty)
+	public OZPageChart(IChartCore core_, OZChartComponent c, OZContainer p, bool deleteProperty):base(core_, c, p, deleteProperty)
 	{
 		setType(34);
 		if (c != null)
@@ -61,19 +61,19 @@ class z6lZ:z7lZ
     /// <summary>
     /// The copy shares the two script strings with the original.
     /// </summary>
-    public z6lZ(z6lZ comp, OZContainer p)
-        : base((z7lZ)comp, p)
+    public OZPageChart(OZPageChart comp, OZContainer p)
+        : base((OZPageChartBase)comp, p)
     {
         odiTooltipScript = comp.odiTooltipScript;
         labelTooltipScript = comp.labelTooltipScript;
     }
 
-    public z6lZ(OZContainer p, CJDataInputStream ins, int version)
+    public OZPageChart(OZContainer p, CJDataInputStream ins, int version)
         : this(p, ins, version, null)
     {
     }
 
-    public z6lZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
+    public OZPageChart(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props)
         : base(p, ins, version, props)
     {
 		xeEbQ = new ChartRootUnitShape(xlmbQ, ins, version);
@@ -171,14 +171,14 @@ class z6lZ:z7lZ
         }
     }
 	
-	public zOlZ XbYq()
+	public IChartCore XbYq()
 	{
 		return xeEbQ;
 	}
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        z6lZ compMap = new z6lZ(this, p);
+        OZPageChart compMap = new OZPageChart(this, p);
         return compMap;
     }
 	
@@ -233,7 +233,7 @@ class z6lZ:z7lZ
 	{
 		// An R3D chart is never linkable while the shared flag xdEbQ is set, whatever scripts it
 		// has.
-		if (z7lZ.xdEbQ && xeEbQ.IsR3D())
+		if (OZPageChartBase.xdEbQ && xeEbQ.IsR3D())
 		{
 			return false;
 		}
