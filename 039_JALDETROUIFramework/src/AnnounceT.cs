@@ -226,8 +226,7 @@ namespace JALDETRO.UIFramework
 		{
 			get
 			{
-				string errorString = null;
-				return errorString;
+				return null;
 			}
 		}
 		

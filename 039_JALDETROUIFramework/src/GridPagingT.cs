@@ -239,9 +239,7 @@ namespace JALDETRO.UIFramework {
 
         public virtual string Error {
             get {
-                string result = null;
-
-                return result;
+                return null;
             }
         }
 

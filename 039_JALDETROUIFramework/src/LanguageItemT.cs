@@ -248,8 +248,7 @@ namespace JALDETRO.UIFramework
 		{
 			get
 			{
-				string errorString = null;
-				return errorString;
+				return null;
 			}
 		}
 		

@@ -418,9 +418,7 @@ namespace JALDETRO.UIFramework {
 
         public virtual string Error {
             get {
-                string result = null;
-
-                return result;
+                return null;
             }
         }
 

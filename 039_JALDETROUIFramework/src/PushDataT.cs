@@ -394,8 +394,7 @@ namespace JALDETRO.UIFramework
 		{
 			get
 			{
-				string errorString = null;
-				return errorString;
+				return null;
 			}
 		}
 		

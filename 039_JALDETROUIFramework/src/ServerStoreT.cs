@@ -206,8 +206,7 @@ namespace JALDETRO.UIFramework
 		{
 			get
 			{
-				string errorString = null;
-				return errorString;
+				return null;
 			}
 		}
 		

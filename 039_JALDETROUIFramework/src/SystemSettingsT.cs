@@ -336,8 +336,7 @@ namespace JALDETRO.UIFramework
 		{
 			get
 			{
-				string errorString = null;
-				return errorString;
+				return null;
 			}
 		}
 		
