@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-class DrawingWriter : zhrZ
+class DrawingWriter : XlsxPartWriter
 {
     public DrawingWriter(OZStreamBase stream)
         : base(stream)
@@ -272,7 +272,7 @@ class DrawingWriter : zhrZ
         WriteToStream("</a:solidFill>");
     }
 }
-class StyleSheetWriter : zhrZ
+class StyleSheetWriter : XlsxPartWriter
 {
     public StyleSheetWriter(OZStreamBase stream)
         : base(stream)

@@ -1,7 +1,7 @@
 /////////////////////////////////// 導出 ///////////////////////////////////
 
 
-internal class OZXLSXStreamWriterRelationships : zhrZ
+internal class OZXLSXStreamWriterRelationships : XlsxPartWriter
 {
 	public OZXLSXStreamWriterRelationships(OZStreamBase stream)
         : base(stream)

@@ -1,7 +1,7 @@
 /////////////////////////////////// 導出 ///////////////////////////////////
 
 
-internal class OZXLSXStreamWriterTypes : zhrZ
+internal class OZXLSXStreamWriterTypes : XlsxPartWriter
 {
 	public OZXLSXStreamWriterTypes(OZStreamBase stream)
         : base(stream)

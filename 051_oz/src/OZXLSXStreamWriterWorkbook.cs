@@ -1,7 +1,7 @@
 using System;
 
 
-internal class OZXLSXStreamWriterWorkbook : zhrZ
+internal class OZXLSXStreamWriterWorkbook : XlsxPartWriter
 {
 	public OZXLSXStreamWriterWorkbook(OZStreamBase stream)
         : base(stream)

@@ -7,7 +7,6 @@ using MergeArea = CellRange;
 using XlsxShape = z8qZ;
 using CellAnchor = zTqZ;
 using XlsxStream = OZStreamBase;
-using XlsxPartWriter = zhrZ;
 using ExtendedAnchor = zXqZ;
 using AnchorProperties = z6qZ;
 using XlsxHelper = ExportUtil;

@@ -1,5 +1,5 @@
 /// <summary>
-/// One cell of a laid-out table page (z5yZ): the content placed in it (Xpkcq) and the copy of the
+/// One cell of a laid-out table page (LayoutTable): the content placed in it (Xpkcq) and the copy of the
 /// content still to place on later pages (Xnkcq), the row of the source table it comes from, its
 /// spans (1 each by default), alignments, background and border colours, and its style sheet.
 /// </summary>

@@ -386,7 +386,7 @@ internal class zbzZ
             layout.SetArea(pageWidth - Indent((TableObject)it.block, false) - RightIndent((TableObject)it.block), pageHeight);
         }
         double gap = page.GetCount() > 0 ? wrapSpace : 0;
-        z5yZ table = null;
+        LayoutTable table = null;
         bool more = layout.GenerateFixedTable2(pageHeight - usedHeight - gap, ref table);
         if (table != null)
         {

@@ -260,7 +260,7 @@ internal class zssZ : IDisposable
       int htmlEnd = htmlStart >= 0 ? content.IndexOf("------=_NextPart_", htmlStart) : -1;
       if (htmlStart >= 0 && htmlEnd < 0)
         htmlEnd = JavaStringMethods.length(content);
-      if (!zqrZ.CheckOnlyAsciiCharacter(this.password))
+      if (!CViewerHtmlExport.CheckOnlyAsciiCharacter(this.password))
         this.password = "";
       if (JavaStringMethods.length(this.password) != 0)
       {
@@ -283,8 +283,8 @@ internal class zssZ : IDisposable
           template = this.templateTags;
         string source = JavaStringMethods.substring(content, htmlStart, htmlEnd);
         source = source.Replace("=3D", "=");
-        encrypted = zqrZ.EncryptContents(source, this.password);
-        template = template.Replace("unescape('<!-- Do not edit this line -->", "unescape('" + zqrZ.HashPasswordKey(this.password));
+        encrypted = CViewerHtmlExport.EncryptContents(source, this.password);
+        template = template.Replace("unescape('<!-- Do not edit this line -->", "unescape('" + CViewerHtmlExport.HashPasswordKey(this.password));
         template = template.Replace("value=\"<!-- Do not edit this line -->", "value=\"" + encrypted);
         template = template.Replace("=", "=3D");
         content = JavaStringMethods.substring(content, 0, htmlStart) + template + "\n\n" + JavaStringMethods.substring(content, htmlEnd, JavaStringMethods.length(content));

@@ -3,7 +3,7 @@
 /// (xMldQ), the next source row to place (xNldQ), the height left on the page (xOldQ), the layout
 /// rows used on it (xQldQ), and whether a row-spanning cell goes on to the next page (xRldQ).
 /// </summary>
-internal class zwzZ
+internal class PageState
 {
     public int xMldQ;
     public int xNldQ;

@@ -9,7 +9,7 @@ using System.IO;
 using java.io;
 using System.Windows;
 
-class zqrZ : IDisposable
+class CViewerHtmlExport : IDisposable
 {
     private const int PAGE_TYPE_HTML = 32;/*< HTML出力のページ種別*/
 
@@ -49,7 +49,7 @@ class zqrZ : IDisposable
     /// <param name="opt">Exportパラメータのクラス</param>
     /// <param name="pManager">システムのreportManagerのポインタ</param>
     /// <param name="strFile">エクスポート実行ファイル名</param>
-    public zqrZ(OZCViewerOptHtml opt, zr.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<String> pFileList)
+    public CViewerHtmlExport(OZCViewerOptHtml opt, zr.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<String> pFileList)
     {
         mainFrame = pFrame;
         exportOption = opt;

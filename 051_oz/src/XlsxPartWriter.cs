@@ -1,4 +1,4 @@
-class zhrZ
+class XlsxPartWriter
 {
     /// <summary>
     /// Index 0 holds 'Z' because a remainder of 0 in base 26 stands for the 26th letter; 1 to 25
@@ -10,7 +10,7 @@ class zhrZ
 
     protected OZStreamBase xw3bQ;
 
-    public zhrZ(OZStreamBase stream)
+    public XlsxPartWriter(OZStreamBase stream)
     {
         this.xw3bQ = stream;
         UniHeaderWrite(this.xw3bQ);

@@ -9,7 +9,7 @@ using System.IO;
 /// <summary>
 /// レポートの各ページをバイナリファイルに出力する。
 /// </summary>
-internal class zwsZ
+internal class CViewerOpzExport
 {
 	private oz.viewer.opt.OZCViewerOptOpz m_pOpt = null;
 	private oz.viewer.report.OZCViewerReportManager m_pManager = null;
@@ -25,7 +25,7 @@ internal class zwsZ
 	/// split into directory (with trailing '/') and base name. For example, " C:\out\rep.opz "
 	/// gives "C:/out/" and "rep".
 	/// </summary>
-	public zwsZ(oz.viewer.opt.OZCViewerOptOpz opt, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList)
+	public CViewerOpzExport(oz.viewer.opt.OZCViewerOptOpz opt, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList)
 	{
 		m_pOpt = opt;
 		m_pManager = pManager;

@@ -2,7 +2,7 @@
 /// Bordered table. The column and row size arrays set the logical size, and a growable grid holds
 /// the cells.
 /// </summary>
-internal class z5yZ : DrawingItem
+internal class LayoutTable : DrawingItem
 {
     private const double PixelsToPoints = 0.75;
     private double borderWidth;
@@ -198,13 +198,13 @@ internal class z5yZ : DrawingItem
     {
         base.OnCopy(result);
     }
-    public z5yZ() : this(null) { }
+    public LayoutTable() : this(null) { }
 
-    private zrzZ cellGrid = new zrzZ();
+    private ObjectGrid cellGrid = new ObjectGrid();
     private zWuZ columnWidths = new zWuZ();
     private zWuZ rowHeights = new zWuZ();
     private IntArray rowModes = new IntArray();
-    public z5yZ(DrawingFont font) : base(font, false)
+    public LayoutTable(DrawingFont font) : base(font, false)
     {
         hasBackColor = false;
         borderWidth = 0;
@@ -221,7 +221,7 @@ internal class z5yZ : DrawingItem
     /// </summary>
     public override DrawingItem Clone()
     {
-        z5yZ result = new z5yZ(Xgkcq());
+        LayoutTable result = new LayoutTable(Xgkcq());
         result.hasBackColor = hasBackColor;
         result.borderWidth = borderWidth;
         result.tableCellSpacing = tableCellSpacing;

@@ -8,7 +8,7 @@ using zKnZ = oz.viewer.opt.ZKnzBook;
 /// Exports pages as plain text or CSV, starting a new file on each group change or whenever the CSV
 /// row limit is exceeded.
 /// </summary>
-internal class zmuZ : System.IDisposable
+internal class CViewerTextExporter : System.IDisposable
 {
 
 	private OZCViewerOptTxt txtOpt = null; //!< OZCViewerOptTxt 인스턴스
@@ -37,7 +37,7 @@ internal class zmuZ : System.IDisposable
 
 	protected bool disposed;
 
-	public zmuZ(OZCViewerOptTxt pTxt, OZCViewerReportManager pManager, string strFile, string type, OZCMainFrame pFrame, OZList<string> pFileList)
+	public CViewerTextExporter(OZCViewerOptTxt pTxt, OZCViewerReportManager pManager, string strFile, string type, OZCMainFrame pFrame, OZList<string> pFileList)
 	{
 		txtOpt = pTxt;
 		reportManager = pManager;

@@ -2,14 +2,14 @@
 /// Jagged grid of objects, stored as rows of columns. It grows on Set and returns null or false
 /// outside its bounds.
 /// </summary>
-internal class zrzZ
+internal class ObjectGrid
 {
     public int xLbbQ;
     public int xMbbQ;
 
-    public zrzZ() : this(0, 0) { }
+    public ObjectGrid() : this(0, 0) { }
     public OZList<OZList<object>> xAldQ = new OZList<OZList<object>>();
-    public zrzZ(int height, int width)
+    public ObjectGrid(int height, int width)
     {
         SetSize(height, width);
     }

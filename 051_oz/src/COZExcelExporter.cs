@@ -15,7 +15,7 @@ using common.io.file;
 /// one page per sheet row-first (sub mode 1), or one page per sheet column-first. A new file is
 /// started whenever a page reports a split file name.
 /// </summary>
-internal class zjpZ : IDisposable
+internal class COZExcelExporter : IDisposable
 {
     private OZCViewerOptExcel m_pOpt;
     private OZCViewerReportManager m_pManager;
@@ -112,7 +112,7 @@ internal class zjpZ : IDisposable
     /// Captures options and splits the target path into folder, base name and extension. It also
     /// strips characters that a sheet name may not contain.
     /// </summary>
-    public zjpZ
+    public COZExcelExporter
         (
           OZCViewerOptExcel pExcel,
           OZCViewerReportManager pManager,
