@@ -2,7 +2,7 @@
 /// Base for one-dimensional barcodes: keeps the input characters and the buffers filled while
 /// encoding.
 /// </summary>
-internal class Barcode1D : zIfZ
+internal class Barcode1D : ILinearBarcodeEncoder
 {
     protected string pattern;
     protected int options;

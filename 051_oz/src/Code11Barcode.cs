@@ -1,7 +1,7 @@
 /// <summary>
 /// Barcode for digits and '-', with one or two optional check characters.
 /// </summary>
-internal class Code11Barcode : zMfZ
+internal class Code11Barcode : SymbolBarcode
 {
     public Code11Barcode(int i) : base(i)
     {

@@ -3,7 +3,7 @@
 /// 0x100000) writes any ASCII character as one or two Code 39 characters; the MOD flag appends the
 /// modulo 43 check character.
 /// </summary>
-internal class Code39Barcode : zMfZ
+internal class Code39Barcode : SymbolBarcode
 {
     private const int Extended = 0x100000;
     private const string Set = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";

@@ -3,7 +3,7 @@
 /// character and a closing bar. The full type (flag 0x100000) writes any ASCII character with the
 /// shift characters; the MOD flag appends the two check characters C and K (modulo 47).
 /// </summary>
-internal class Code93Barcode : zMfZ
+internal class Code93Barcode : SymbolBarcode
 {
     private const int Full = 0x100000;
     // The four shift characters ($) (%) (/) (+) are held as the codes 1 to 4.

@@ -1135,7 +1135,7 @@ public virtual void paintContents(zzhZ pDC, double x,double y){
 /// </summary>
 private void paintBarcode(zzhZ pDC, double x, double y) {
 
-    zIfZ pBar=(zIfZ)x2RbQ;
+    ILinearBarcodeEncoder pBar=(ILinearBarcodeEncoder)x2RbQ;
      // The barcode object is cached in x2RbQ. setData errors are swallowed so the cell still
      // paints its placeholders.
      if(pBar==null){
@@ -1386,7 +1386,7 @@ private void paintBarcode(zzhZ pDC, double x, double y) {
 /// 60 plus each gap whose position is not 0. Example: margins 10, old-style patterns totalling 95,
 /// scale 2 give 20+190 = 210 wide; gaps of 4 and 4 give 68 high.
 /// </summary>
-private void   getBarSize(OZSize dimension,zIfZ pBar){
+private void   getBarSize(OZSize dimension,ILinearBarcodeEncoder pBar){
     dimension.xGibQ=getBarMargins()*2;
     dimension.xHibQ=60;
 
@@ -1695,7 +1695,7 @@ private OZSize autoSizeOffSet_Image(zzhZ pDC, int at){
 /// keeps the cell size, and the 16/32 rules are the same as for images.
 /// </summary>
 private OZSize autoSizeOffSet_Barcode(zzhZ pDC, int at){
-    zIfZ pBar=(zIfZ)x2RbQ;
+    ILinearBarcodeEncoder pBar=(ILinearBarcodeEncoder)x2RbQ;
     if(pBar==null){
         pBar=zLfZ.newInstance(getBarStyle());
         x2RbQ=pBar;

@@ -1,4 +1,4 @@
-internal class MsiBarcode:zMfZ
+internal class MsiBarcode:SymbolBarcode
 {
 	public MsiBarcode(int i):base(i){}
 	protected override void checkData()

@@ -1,4 +1,4 @@
-internal class NumericWidthBarcode:zMfZ
+internal class NumericWidthBarcode:SymbolBarcode
 {
 	public NumericWidthBarcode(int i):base(i){}
 	public override string getFormat()

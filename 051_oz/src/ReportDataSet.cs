@@ -390,8 +390,8 @@ internal class ReportDataSet : zDgZ
         ByteArrayStream buffer = new ByteArrayStream();
         dis.read(buffer);
         buffer.setPosition(0);
-        zjhZ bais = new zjhZ(buffer.XW6bq());
-        zlhZ is1 = new zlhZ(bais);
+        SeekableByteArrayInputStream bais = new SeekableByteArrayInputStream(buffer.XW6bq());
+        RowDataInputStream is1 = new RowDataInputStream(bais);
         this.SetInputStream(is1);
         this.isSet = true;
     }

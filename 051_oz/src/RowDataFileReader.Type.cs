@@ -61,6 +61,6 @@ internal sealed class RowDataFileReader : java.io.InputStream {
 	public DataBuffer CopyInput() {
 		RowDataFileReader copy = new RowDataFileReader(fileName);
 		copy.file.Position = file.Position;
-		return new zlhZ(copy);
+		return new RowDataInputStream(copy);
 	}
 }

@@ -4,7 +4,7 @@
 /// second in the spaces) and OPC, drawn as interleaved. The MOD flag appends a modulo 10 check
 /// digit: weights 3 and 1 from the right, or for OPC the 2-1-2 weights from the left.
 /// </summary>
-internal class TwoOfFiveBarcode : zMfZ
+internal class TwoOfFiveBarcode : SymbolBarcode
 {
     private const int Standard = 16;
     private const int Industrial = 17;

@@ -25,7 +25,7 @@ internal class zHgZ : ztgZ
     public void InitSDMStream(FileDataModule idm)
     {
         xqLQ = 17;
-        zlhZ lDis = new zlhZ(new RowDataFileReader(idm.GetFileName()));
+        RowDataInputStream lDis = new RowDataInputStream(new RowDataFileReader(idm.GetFileName()));
         for (int i = 0; i < xoLQ.GetCount(); ++i)
         {
             DataSetGroup lPage = xoLQ.GetAt(i);
@@ -50,6 +50,6 @@ internal class zHgZ : ztgZ
         xqLQ = 16;
         string fileName = new SpoolFileManager().CreateFileName(zEyZ.Xzicq());
         xsLQ = new RowDataFileWriter(fileName);
-        xtLQ = new zlhZ(new RowDataFileReader(fileName));
+        xtLQ = new RowDataInputStream(new RowDataFileReader(fileName));
     }
 }

@@ -7,8 +7,8 @@ internal class zLfZ : BarcodeTypes {
     /// The full code, flags included, goes to the handler's constructor. Any unlisted code,
     /// including zero or a negative value, throws OZReportException, so null is never returned.
     /// </summary>
-    public static zIfZ newInstance( int i ) {
-        zIfZ instance = null;
+    public static ILinearBarcodeEncoder newInstance( int i ) {
+        ILinearBarcodeEncoder instance = null;
         switch ( i ) {
             case 1: instance = new Code11Barcode( i ); break;
             case 2: instance = new Code39Barcode( i ); break;

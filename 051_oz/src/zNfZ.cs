@@ -3,7 +3,7 @@
 /// begin and end with one of them is framed by 'A'. The MOD flag puts the modulo 16 check
 /// character before the stop character.
 /// </summary>
-internal class zNfZ : zMfZ
+internal class zNfZ : SymbolBarcode
 {
     private const string Set = "0123456789-$:/.+ABCD";
 

@@ -4,7 +4,7 @@
 /// The format holds the symbol values: start, data, the modulo 103 check symbol when the MOD flag
 /// is set, and stop.
 /// </summary>
-internal class zPfZ : zMfZ
+internal class zPfZ : SymbolBarcode
 {
     private const int SetA = 21;
     private const int SetB = 22;

@@ -4,7 +4,7 @@
 /// computed one); with an add-on its digits come last. The format has one symbol per guard, digit,
 /// add-on gap and add-on separator.
 /// </summary>
-internal class zYfZ : zMfZ
+internal class zYfZ : SymbolBarcode
 {
     private const int Ean8 = 5;
     private const int Ean13 = 6;

@@ -20,11 +20,11 @@ using OZWPFViewer_Lib;
             xqLQ = 17;
             ByteArrayStream lByteArray = ((zSgZ)idm).GetBytes();
             lByteArray.setPosition(0);
-            zjhZ lByteArrayInputStream = new zjhZ(lByteArray.XW6bq());
+            SeekableByteArrayInputStream lByteArrayInputStream = new SeekableByteArrayInputStream(lByteArray.XW6bq());
             lByteArray = null;
             if (lByteArrayInputStream == null)
                 throw new common.io.CJIOException("out of memory");
-            zlhZ lDis = new zlhZ(lByteArrayInputStream);
+            RowDataInputStream lDis = new RowDataInputStream(lByteArrayInputStream);
             if (lDis == null)
                 throw new common.io.CJIOException("out of memory");
             DataSetGroup lPage = null;

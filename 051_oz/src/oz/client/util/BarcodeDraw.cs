@@ -29,7 +29,7 @@ namespace oz.client.util {
         /// of all the modules: one module is the scale, or barsWidth shared out when the scale is
         /// 0.
         /// </summary>
-        public static void paintBarBasic(zzhZ pDC, LabelComponent comp, zIfZ pBar, double x, double y, zbjZ rt, double barsWidth,
+        public static void paintBarBasic(zzhZ pDC, LabelComponent comp, ILinearBarcodeEncoder pBar, double x, double y, zbjZ rt, double barsWidth,
                                          double barcodex, double barcodey, double barDataGap) {
             string modules = modulesOf(pBar);
             if (modules.Length == 0)
@@ -61,7 +61,7 @@ namespace oz.client.util {
         /// Bars stacked from the top at 90 degrees and from the bottom at 270; they take the width
         /// of rt less barDataGap on the side of the data text, which is drawn turned at barcodex.
         /// </summary>
-        public static void paintBarRotation(zzhZ pDC, LabelComponent comp, zIfZ pBar, double x, double y, zbjZ rt, double barsWidth,
+        public static void paintBarRotation(zzhZ pDC, LabelComponent comp, ILinearBarcodeEncoder pBar, double x, double y, zbjZ rt, double barsWidth,
                                             double barcodex, double barcodey, double barDataGap) {
             string modules = modulesOf(pBar);
             if (modules.Length == 0)
@@ -100,7 +100,7 @@ namespace oz.client.util {
         /// All the modules of the barcode: the patterns of its symbols one after another, or the
         /// whole pattern for the encoders that give it at once.
         /// </summary>
-        private static string modulesOf(zIfZ pBar) {
+        private static string modulesOf(ILinearBarcodeEncoder pBar) {
             if (!pBar.isOld())
                 return pBar.getPatternAt(-1);
             System.Text.StringBuilder sb = new System.Text.StringBuilder();

@@ -4,7 +4,7 @@
 /// symbol of the format; the others give the whole pattern at index -1. In a pattern '1' is a bar
 /// module and '0' a space; '4' and '3' are a tall and a short bar (heights coded barcodes).
 /// </summary>
-internal interface zIfZ
+internal interface ILinearBarcodeEncoder
 {
     string getFormat();
 

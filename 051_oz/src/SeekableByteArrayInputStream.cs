@@ -1,8 +1,8 @@
 /// <summary>
 /// Byte-array stream that exposes its buffer and lets the read position be set directly.
 /// </summary>
-internal sealed class zjhZ : java.io.ByteArrayInputStream {
-	public zjhZ(byte[] b) : base(b) {
+internal sealed class SeekableByteArrayInputStream : java.io.ByteArrayInputStream {
+	public SeekableByteArrayInputStream(byte[] b) : base(b) {
 	}
 	public bool SetPos(int p, int len) {
 		// Refuses a position whose range would pass the valid byte count.

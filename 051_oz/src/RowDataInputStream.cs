@@ -2,35 +2,35 @@
 /// Wraps one of three stream kinds; streamType records which, so casts of _in match the constructor
 /// used.
 /// </summary>
-internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
+internal sealed class RowDataInputStream : common.io.CJDataInputStream, DataBuffer {
 	public const int x4MQ = 1;
 	public const int x5MQ = 2;
 	public const int x6MQ = 3;
 	private int streamType = -1;
-	public zlhZ(zjhZ b) : base((java.io.InputStream)b) {
+	public RowDataInputStream(SeekableByteArrayInputStream b) : base((java.io.InputStream)b) {
 		streamType = 1;
 	}
-	public zlhZ(zrhZ p) : base((java.io.InputStream)p) {
+	public RowDataInputStream(RowDataMemoryReader p) : base((java.io.InputStream)p) {
 		streamType = 2;
 	}
-	public zlhZ(RowDataFileReader f) : base((java.io.InputStream)f) {
+	public RowDataInputStream(RowDataFileReader f) : base((java.io.InputStream)f) {
 		streamType = 3;
 	}
 	public byte[] GetBytes() {
 		if (streamType == 1) {
 			// Returns the underlying buffer, not a copy.
-			return ((zjhZ)_in).GetBytes();
+			return ((SeekableByteArrayInputStream)_in).GetBytes();
 		} if (streamType == 2) {
-			return ((zrhZ)_in).GetBytes();
+			return ((RowDataMemoryReader)_in).GetBytes();
 		} if (streamType == 3) {
 			return ((RowDataFileReader)_in).GetBytes();
 		} throw new java.io.IOException("not support type.");
 	}
 	public byte[] GetBytes(int off, int length) {
 		if (streamType == 1) {
-			return ((zjhZ)_in).GetBytes(off, length);
+			return ((SeekableByteArrayInputStream)_in).GetBytes(off, length);
 		} if (streamType == 2) {
-			return ((zrhZ)_in).GetBytes(off, length);
+			return ((RowDataMemoryReader)_in).GetBytes(off, length);
 		} if (streamType == 3) {
 			return ((RowDataFileReader)_in).GetBytes(off, length);
 		} throw new java.io.IOException("not support type.");
@@ -38,14 +38,14 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 	public void Reset() {
 		// Only paged streams have a reset; the other kinds ignore it.
 		if (streamType == 2) {
-			((zrhZ)_in).Reset();
+			((RowDataMemoryReader)_in).Reset();
 		}
 	}
 	public bool SetPos(int pos, int len) {
 		if (streamType == 1) {
-			return ((zjhZ)_in).SetPos(pos, len);
+			return ((SeekableByteArrayInputStream)_in).SetPos(pos, len);
 		} if (streamType == 2) {
-			return ((zrhZ)_in).SetPos(pos, len);
+			return ((RowDataMemoryReader)_in).SetPos(pos, len);
 		} if (streamType == 3) {
 			return ((RowDataFileReader)_in).SetPos(pos, len);
 		} return false;
@@ -54,7 +54,7 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 		if (streamType == 1) {
 			return;
 		} if (streamType == 2) {
-			((zrhZ)_in).PrintInfo(os);
+			((RowDataMemoryReader)_in).PrintInfo(os);
 		}
 	}
 	public DataBuffer CopyInput() {
@@ -66,11 +66,11 @@ internal sealed class zlhZ : common.io.CJDataInputStream, DataBuffer {
 		byte[] copy = new byte[source.Length];
 		System.Array.Copy(source, 0, copy, 0, source.Length);
 		if (streamType == 1) {
-			zjhZ byteStream = new zjhZ(copy);
-			return new zlhZ(byteStream);
+			SeekableByteArrayInputStream byteStream = new SeekableByteArrayInputStream(copy);
+			return new RowDataInputStream(byteStream);
 		} if (streamType == 2) {
-			zrhZ pagedStream = new zrhZ(copy);
-			return new zlhZ(pagedStream);
+			RowDataMemoryReader pagedStream = new RowDataMemoryReader(copy);
+			return new RowDataInputStream(pagedStream);
 		} return null;
 	}
 	public void GetBytes(common.io.CJDataOutputStream dos, int off, int length) {

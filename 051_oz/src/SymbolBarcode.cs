@@ -5,7 +5,7 @@
 /// (options, also read as xrIQ) carries the check-character flags xlJQ and xmJQ above its low
 /// 16 bits.
 /// </summary>
-internal abstract class zMfZ : zIfZ
+internal abstract class SymbolBarcode : ILinearBarcodeEncoder
 {
     /// <summary>One check character (MOD variant).</summary>
     protected const int xlJQ = 0x10000;
@@ -17,7 +17,7 @@ internal abstract class zMfZ : zIfZ
     protected string xtJQ = "";
     protected string xuJQ = "";
 
-    protected zMfZ(int i)
+    protected SymbolBarcode(int i)
     {
         options = i;
     }

@@ -1,8 +1,8 @@
 /// <summary>
 /// A data set's record bytes held in memory, read from any position and back from the start.
 /// </summary>
-internal sealed class zrhZ : java.io.ByteArrayInputStream {
-	public zrhZ(byte[] b) : base(b) {
+internal sealed class RowDataMemoryReader : java.io.ByteArrayInputStream {
+	public RowDataMemoryReader(byte[] b) : base(b) {
 	}
 	public bool SetPos(int p, int len) {
 		if ((p + len) > count) {
