@@ -26,7 +26,7 @@ class DrawingWriter : XlsxPartWriter
 
         for (int i = 0; i < sheet.XvIbq(); i++)
         {
-            z8qZ shape = sheet.GetShape(i);
+            XlsxShape shape = sheet.GetShape(i);
             WRITE_TWOCELL_SHAPE(sheet.GetShape(i), shape.XgHbq(), shape.XKHbq());
         }
         WriteToStream("</xdr:wsDr>");
@@ -42,7 +42,7 @@ class DrawingWriter : XlsxPartWriter
 
 
 
-    private void WRITE_TWOCELL_SHAPE(z8qZ shape, zTqZ anchor, zTqZ offset)
+    private void WRITE_TWOCELL_SHAPE(XlsxShape shape, zTqZ anchor, zTqZ offset)
     {
         WriteToStream("<xdr:twoCellAnchor editAs=\"oneCell\">");
         WRITE_ANCHOR(anchor, offset);
@@ -148,7 +148,7 @@ class DrawingWriter : XlsxPartWriter
         WriteToStream(str.XJnq());
     }
 
-    private void WRITE_SHAPE(z8qZ shape)
+    private void WRITE_SHAPE(XlsxShape shape)
     {
         TextBuilder str = new TextBuilder();
         str.write("<xdr:sp><xdr:nvSpPr>");

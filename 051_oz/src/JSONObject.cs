@@ -308,10 +308,10 @@ using System.Text;
                 if (arrayIndex > -1) {
                     value=this.m_map.get(strToken);
                     if (value.getType() != 2) {
-                        value = new z2AZ();
+                        value = new JsonArray();
                         this.m_map.put(strToken, value);
                     }
-                    ((z2AZ)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
+                    ((JsonArray)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
                     return;
                 }
 
@@ -330,9 +330,9 @@ using System.Text;
                 // stay in step for the new entry.
                 this.m_keys.add(strToken);
                 if (arrayIndex > -1) {
-                    value = new z2AZ();
+                    value = new JsonArray();
                     this.m_map.put(strToken, value);
-                    ((z2AZ)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
+                    ((JsonArray)value).putToken(arrayIndex, aryTokens, index + 1, strValue);
                     return;
                 }
                 if (aryTokens.Length - 1 == index) {
@@ -366,7 +366,7 @@ using System.Text;
                 }
                 ((JSONObject)value).selectObjects(aryTokens, index + 1, selects);
             } else if (value_type == 2) {
-                ((z2AZ)value).selectObjects(aryTokens,index, selects);
+                ((JsonArray)value).selectObjects(aryTokens,index, selects);
             }
         }
         /// <summary>
@@ -396,12 +396,12 @@ using System.Text;
                 }
             } else if (value_type == 2) {
                 if (arrayIndex > -1) {
-                    return ((z2AZ)value).selectSingleVar(aryTokens, index, arrayIndex);
+                    return ((JsonArray)value).selectSingleVar(aryTokens, index, arrayIndex);
                 }
                 if (aryTokens.Length == (index + 1)) {
                     return value;
                 }
-                return ((z2AZ)value).selectSingleVar(aryTokens, index, 0);
+                return ((JsonArray)value).selectSingleVar(aryTokens, index, 0);
             } else {
                 if (aryTokens.Length == (index + 1)) {
                     return value;

@@ -1,7 +1,7 @@
 using System.Text;
 
 /// <summary>
-/// Reads JSON values from a text: objects (JSONObject), arrays (z2AZ), quoted strings (JsonStringValue), true and
+/// Reads JSON values from a text: objects (JSONObject), arrays (JsonArray), quoted strings (JsonStringValue), true and
 /// false (JsonBoolean), null (JSONObject.xbvQ) and any other bare literal as text (JSONLiteral).
 /// </summary>
 internal class JSONParser
@@ -133,7 +133,7 @@ internal class JSONParser
                 return new JSONObject(this);
             case '[':
                 X9qcq();
-                return new z2AZ(this);
+                return new JsonArray(this);
         }
         StringBuilder sb = new StringBuilder();
         while (c >= ' ' && ",:]}/\\\"[{;=#".IndexOf(c) < 0)

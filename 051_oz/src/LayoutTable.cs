@@ -106,7 +106,7 @@ internal class LayoutTable : DrawingItem
     /// Cell borders are fixed at 1 and use the table's colors swapped, so cells shade opposite to
     /// the table frame. They are drawn only when the table has a nonzero borderWidth.
     /// </summary>
-    protected void OnDrawCellBorder(z3yZ cell, zzhZ dc, double x, double y, double width, double height)
+    protected void OnDrawCellBorder(LayoutCell cell, zzhZ dc, double x, double y, double width, double height)
     {
         zbjZ rcCell = new zbjZ(x, y, x + width, y + height);
         zbjZ borders = new zbjZ(1, 1, 1, 1);
@@ -123,7 +123,7 @@ internal class LayoutTable : DrawingItem
         }
     }
 
-    protected void OnDrawCell(z3yZ cell, zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    protected void OnDrawCell(LayoutCell cell, zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
         DrawingItem d = cell.Xpkcq();
         if (d != null)
@@ -170,7 +170,7 @@ internal class LayoutTable : DrawingItem
             {
                 if (cellGrid.Contains(i, j))
                 {
-                    z3yZ cell = (z3yZ)cellGrid.Get(i, j);
+                    LayoutCell cell = (LayoutCell)cellGrid.Get(i, j);
                     double cellWidth = GetColSpanWidth(j, cell.Xokcq());
                     double cellHeight = GetRowSpanHeight(i, cell.Xrkcq());
 
@@ -285,7 +285,7 @@ internal class LayoutTable : DrawingItem
         {
             for (int j = 0; j < XJkcq(); j++)
             {
-                z3yZ c = GetCell(i, j);
+                LayoutCell c = GetCell(i, j);
                 if (c != null)
                 {
                     DrawingItem sobj = c.Xpkcq();
@@ -367,7 +367,7 @@ internal class LayoutTable : DrawingItem
         return cellGrid.Contains(y, x);
     }
 
-    public z3yZ AddCell(int y, int x)
+    public LayoutCell AddCell(int y, int x)
     {
         return AddCell(y, x, null);
     }
@@ -375,18 +375,18 @@ internal class LayoutTable : DrawingItem
     /// <summary>
     /// The grid grows to fit y and x, but rowHeights and columnWidths do not.
     /// </summary>
-    public z3yZ AddCell(int y, int x, DrawingItem content)
+    public LayoutCell AddCell(int y, int x, DrawingItem content)
     {
-        z3yZ result = new z3yZ();
+        LayoutCell result = new LayoutCell();
         result.SetContent(content);
 
         cellGrid.Set(y, x, result);
         return result;
     }
 
-    public z3yZ GetCell(int y, int x)
+    public LayoutCell GetCell(int y, int x)
     {
-        return (z3yZ)cellGrid.Get(y, x);
+        return (LayoutCell)cellGrid.Get(y, x);
     }
 
     public void SetBorderWidth(double value) { borderWidth = value; }
@@ -437,7 +437,7 @@ internal class LayoutTable : DrawingItem
             }
             for (int j = 0; j < XJkcq(); j++)
             {
-                z3yZ c = GetCell(i, j);
+                LayoutCell c = GetCell(i, j);
                 if (c != null)
                 {
                     DrawingItem sobj = c.Xpkcq();

@@ -79,7 +79,7 @@ internal partial class OZCanvasDC
     }
 
     /// <summary>Who is told of the text lines drawn; the same as m_fig.</summary>
-    internal zOhZ xqZQ
+    internal TextLineListener xqZQ
     {
         get { return m_fig; }
         set { m_fig = value; }

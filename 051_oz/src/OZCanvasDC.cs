@@ -26,7 +26,7 @@ internal partial class OZCanvasDC:zzhZ
 		protected zyBZ mtb;
 		protected int m_xMove;
 		protected int m_yMove;
-		public zOhZ m_fig;
+		public TextLineListener m_fig;
 		protected System.Windows.Controls.Canvas m_Canvas;
 		protected System.Windows.Controls.Canvas m_Clip;
 		protected LinePen m_Pen;

@@ -3899,7 +3899,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 				}
 			}
 		} else if (rootNode.getType() == 2) {
-			z2AZ arr = (z2AZ) rootNode;
+			JsonArray arr = (JsonArray) rootNode;
 			int len = (int) arr.X46bq();
 			for (int i = 0; i < len; ++i) {
 				JSONValue val = arr.get(i);

@@ -4,7 +4,6 @@ using XlsxCell = CellData;
 using SharedString = StringEntry;
 using MergeTable = z5qZ;
 using MergeArea = CellRange;
-using XlsxShape = z8qZ;
 using CellAnchor = zTqZ;
 using XlsxStream = OZStreamBase;
 using ExtendedAnchor = zXqZ;

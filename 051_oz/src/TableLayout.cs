@@ -4,7 +4,6 @@ using CellContent = TextPage;
 using SizeInfo = zVyZ;
 using CellState = zWyZ;
 using ColumnState = zXyZ;
-using LayoutCell = z3yZ;
 using DrawContext = zzhZ;
 using ContentGenerator = zbzZ;
 using LayoutRect = oz.@internal.OZRect;

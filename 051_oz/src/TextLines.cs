@@ -7,13 +7,13 @@ using Device = OZCanvasDC;
 using Point = oz.@internal.OZPoint;
 using Rect = oz.@internal.OZRect;
 using JsonText = oz.viewer.util.OZCJson;
-using ColorUtils = zduZ;
+using ColorUtils = SvgSurface;
 
     /// <summary>
     /// Holds the laid-out lines in the order they were added; selection indices passed to its
     /// methods are positions in this list.
     /// </summary>
-    class TextLines : zOhZ
+    class TextLines : TextLineListener
     {
         OZList<TextLine> m_lines = new OZList<TextLine>();
 

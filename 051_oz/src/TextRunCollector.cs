@@ -6,7 +6,7 @@ using System.Text;
 /// and gives them as a JSON array: one object a line with its text, position (x, y of the
 /// baseline start), font name, size and style, and colour.
 /// </summary>
-internal class TextRunCollector : zOhZ
+internal class TextRunCollector : TextLineListener
 {
     private readonly OZList<zKhZ> runs = new OZList<zKhZ>();
 

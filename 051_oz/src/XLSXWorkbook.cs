@@ -28,7 +28,7 @@ internal class XLSXWorkbook	//class OZXLSXWorkbook
 	OZList<CellFormat>	formats = new OZList<CellFormat>();	//格式集合
 	OZList<XlsxPicture>	pictures = new OZList<XlsxPicture>();	//图片集合
 	OZList<XlsxPicture>	backgroundPictures = new OZList<XlsxPicture>();	//背景图片集合
-	OZList<z8qZ>	shapes = new OZList<z8qZ>();	//图形集合
+	OZList<XlsxShape>	shapes = new OZList<XlsxShape>();	//图形集合
 	JavaMap<string, StringEntry> sharedStrings = new JavaMap<string, StringEntry>();		//常量字符串集合[key=字符串, value=位置]
 
 	JavaMap<ExcelFont, ExcelFont> m_hashFonts = new JavaMap<ExcelFont, ExcelFont>();			//緩存字體信息, [key=字體信息, value=字體信息]
@@ -56,7 +56,7 @@ internal class XLSXWorkbook	//class OZXLSXWorkbook
 	public CellFormat GetCurrentFormat() { return XVIbq(); }
 	public ExcelFont GetCurrentFont() { return XUIbq(); }
 	public XlsxPicture GetCurrentPicture() { return XWIbq(); }
-	public z8qZ GetCurrentShape() { return XXIbq(); }
+	public XlsxShape GetCurrentShape() { return XXIbq(); }
 	public JavaMap<CellFormat, CellFormat> getCellFormatIndexMap() { return X6Ibq(); }
 	public JavaMap<ExcelFont, ExcelFont> getCellFontIndexMap() { return X3Ibq(); }
 	public JavaMap<ExcelFill, ExcelFill> getCellFillIndexMap() { return XZIbq(); }
@@ -383,7 +383,7 @@ internal class XLSXWorkbook	//class OZXLSXWorkbook
 
 	public int AddShape(int col1, int row1, int col2, int row2, int shapeType)
 	{
-		z8qZ shape = XYIbq().AddShape(col1, row1, col2, row2, shapeType);
+		XlsxShape shape = XYIbq().AddShape(col1, row1, col2, row2, shapeType);
 		shapes.Add(shape);
 
 		m_nCurrentShapeIdx = shapes.GetSize()-1;
@@ -415,7 +415,7 @@ internal class XLSXWorkbook	//class OZXLSXWorkbook
 		return sheets.GetAt(index).XzFbq();
 	}
 
-	public z8qZ GetShape(int index)
+	public XlsxShape GetShape(int index)
 	{
 		return shapes.GetAt(index);
 	}
@@ -489,7 +489,7 @@ internal class XLSXWorkbook	//class OZXLSXWorkbook
 		return pictures.GetAt(m_nCurrentPictureIdx);
 	}
 
-	public z8qZ XXIbq()
+	public XlsxShape XXIbq()
 	{
 		return shapes.GetAt(m_nCurrentShapeIdx);
 	}
@@ -511,7 +511,7 @@ internal class XLSXWorkbook	//class OZXLSXWorkbook
 		pictures.SetAt(m_nCurrentPictureIdx, picture);
 	}
 	
-	public void SetCurrentShape(z8qZ shape)
+	public void SetCurrentShape(XlsxShape shape)
 	{
 		shapes.SetAt(m_nCurrentShapeIdx, shape);
 	}

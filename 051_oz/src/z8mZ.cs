@@ -456,7 +456,7 @@ class z8mZ
                     }
                     else if (attr.getType() == 2)
                     {
-                        z2AZ cMList = (z2AZ)attr;
+                        JsonArray cMList = (JsonArray)attr;
                         JSONObject cStateList;
                         int cObjectSize = cMList.X46bq();
                         JSONValue cObject;

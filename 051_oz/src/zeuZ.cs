@@ -387,7 +387,7 @@ internal class zeuZ : IPaintDelegate
 			body = body + ("\">\n");
 			root.write(body);
 		}
-		zduZ dc = new zduZ(page.Xvfbq(), page.xCSbQ, page.xmjbQ.xQWbQ, root, nWidth, nHeight, 3, mainFrame, defsMap, (page.xmjbQ.X5kbq()), page.xmjbQ.xxWbQ, (page.xmjbQ.Xxkbq()), (page.xmjbQ.X9kbq()));
+		SvgSurface dc = new SvgSurface(page.Xvfbq(), page.xCSbQ, page.xmjbQ.xQWbQ, root, nWidth, nHeight, 3, mainFrame, defsMap, (page.xmjbQ.X5kbq()), page.xmjbQ.xxWbQ, (page.xmjbQ.Xxkbq()), (page.xmjbQ.X9kbq()));
 		dc.SetFrameByLink(svgOpt.IsFrameByLink());
 		page.print(dc, this, 2);
 		if (!singlePage)
@@ -443,7 +443,7 @@ internal class zeuZ : IPaintDelegate
 					string strURL = link.XWnbq();
 					if (!zyuZ.IsEmpty(strURL))
 					{
-						((zduZ)(pDC)).StartLink(strURL, link.XUnbq());
+						((SvgSurface)(pDC)).StartLink(strURL, link.XUnbq());
 						hasLink = true;
 					}
 				}
@@ -453,7 +453,7 @@ internal class zeuZ : IPaintDelegate
 		if (svgOpt.IsSaveAlternativeText() && !zyuZ.IsEmpty(tmp.XqYq()))
 		{
 			hasDescription = true;
-			((zduZ)(pDC)).StartAlternativeText(tmp.XqYq());
+			((SvgSurface)(pDC)).StartAlternativeText(tmp.XqYq());
 		}
 		// Components of this type and kind are drawn as a raster image at the configured DPI,
 		// rather than as vector output.
@@ -480,8 +480,8 @@ internal class zeuZ : IPaintDelegate
 		}
 		// The alternative-text wrapper and the link are closed in the reverse order of opening, so
 		// they nest correctly.
-		if (hasDescription == true) ((zduZ)pDC).Xo2bq();
-		if (hasLink == true) ((zduZ)pDC).Xp2bq();
+		if (hasDescription == true) ((SvgSurface)pDC).Xo2bq();
+		if (hasLink == true) ((SvgSurface)pDC).Xp2bq();
 	}
 
 

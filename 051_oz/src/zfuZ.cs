@@ -125,7 +125,7 @@ internal class zfuZ
 					if (mainFrame.GetDocument().GetOptAll().GetOptApplet().IsShowErrorMessage())
 					{
 						string sTitle = CStringResource.GetStringResource("60012");
-						zWBZ.showMessageDialog(mainFrame.thisPanel, sResource, sTitle, 1);
+						MessageDialog.showMessageDialog(mainFrame.thisPanel, sResource, sTitle, 1);
 					}
 					OZCMessage.OZNotify(zyuZ._toString<int>(1020070001), sResource, "", mainFrame.GetDocument().GetOptAll().GetOptConnection().GetDisplayNameForTree(), mainFrame.GetDocument().GetOptAll().GetOptApplet().IsErrorCommand());
 					zyuZ.SEND_ERROR(sResource);

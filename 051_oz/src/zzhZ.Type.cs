@@ -219,7 +219,7 @@ internal abstract class zzhZ : IDisposable
     private LinePen m_pen;
     private FillBrush m_brush;
     private zbjZ m_clip;
-    private zOhZ m_textLineListener;
+    private TextLineListener m_textLineListener;
 
     protected zzhZ(AlternativeFontManager pAlternativeFontManager, int n_dctype, int nPlainFontSpacing, int fontdpi)
     {
@@ -404,9 +404,9 @@ internal abstract class zzhZ : IDisposable
     public int XKvq() { return xI2Q; }
 
     /// <summary>Sets who is told of each text line drawn; returns the one set before.</summary>
-    public virtual zOhZ SetTextLineListener(zOhZ listener)
+    public virtual TextLineListener SetTextLineListener(TextLineListener listener)
     {
-        zOhZ old = m_textLineListener;
+        TextLineListener old = m_textLineListener;
         m_textLineListener = listener;
         return old;
     }

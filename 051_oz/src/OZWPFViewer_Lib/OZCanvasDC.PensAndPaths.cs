@@ -305,8 +305,8 @@ using Microsoft.Win32.SafeHandles;
 			return this.xVZQ;
 		}
 
-		public override zOhZ SetTextLineListener (zOhZ newTextLineListner) {
-			zOhZ oldTextLineListener = this.xqZQ;
+		public override TextLineListener SetTextLineListener (TextLineListener newTextLineListner) {
+			TextLineListener oldTextLineListener = this.xqZQ;
 			this.xqZQ = newTextLineListner;
 			return oldTextLineListener;
 		}

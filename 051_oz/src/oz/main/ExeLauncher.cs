@@ -327,7 +327,7 @@ namespace oz.main
             }
             catch (System.Exception fnfe)
             {
-                zWBZ.showMessageDialog(null, "Can't create a OZViewer process [" + JavaStringMethods.getMessage(fnfe) + "]", "", 0);
+                MessageDialog.showMessageDialog(null, "Can't create a OZViewer process [" + JavaStringMethods.getMessage(fnfe) + "]", "", 0);
                 ViewerException.printStackTrace_Debug(fnfe);
                 return false;
             }

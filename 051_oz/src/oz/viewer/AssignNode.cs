@@ -60,19 +60,19 @@ namespace oz.viewer
         /* don't delete interpret method. */
         jjtGetChild(1).interpret();
         string lval;
-        zVvZ val;
+        OZVariable val;
         JavaMap<string, object> env;
         object rval = parser.stack.pop();
-        // The target must be a zVvZ node, and any other left side is rejected before lookup.
-        if(! (jjtGetChild(0) is zVvZ)) {
+        // The target must be a OZVariable node, and any other left side is rejected before lookup.
+        if(! (jjtGetChild(0) is OZVariable)) {
           throw new OZScriptException(___wlineNo, __col, 
                                   SCRIPT_ERROR, 
                                   parser.TAG + ":illegal context error occured while type casting: " + rval);
         } else {
-          val = (zVvZ) jjtGetChild(0);
+          val = (OZVariable) jjtGetChild(0);
           lval = val.varname;
           
-          // A GlobalVarNode target writes into parser.globals; every other zVvZ writes into
+          // A GlobalVarNode target writes into parser.globals; every other OZVariable writes into
           // parser.locals.
           if(val is GlobalVarNode) {
             env = parser.globals;
@@ -83,7 +83,7 @@ namespace oz.viewer
           // The symbol must already exist in the chosen scope. A missing key or a null entry falls
           // through to the undefined L-value error.
           if(env.containsKey(lval)) {
-            val = (zVvZ) env.get(lval);
+            val = (OZVariable) env.get(lval);
             if(val != null) {
               try {
                 // The plain codes (1-5) and the VAR_ codes (51-55) pick the same conversion. A

@@ -8,7 +8,7 @@ namespace oz.viewer
     /// Pushes the stored value of a global, not the node itself. Entries in globals must be
     /// GlobalVarNode instances, or the cast below throws.
     /// </summary>
-    internal class GlobalVarNode:zVvZ {
+    internal class GlobalVarNode:OZVariable {
       private const int SCRIPT_ERROR = 2;
 
       public string description;

@@ -4,7 +4,6 @@ using UniString = JavaStringMethods;
 using DeviceContext = zzhZ;
 using LabelModel = ILabel;
 using DoubleSize = OZSize;
-using TextLineListener = zOhZ;
 using SplitUtil = StringUtil;
 
 namespace oz.client.util {

@@ -645,7 +645,7 @@ namespace oz.viewer.doc {
 				// continues.
 				if (!zyuZ.IsEmpty(strParameterError)) {
 					strParameterError = OZCMessage.getFrame().GetViewerResource().GetExceptionMsg(1020010020) + "\n\n" + strParameterError;
-					zVBZ.Show((UIComponent)null, strParameterError, "[WARN] ", System.Windows.MessageBoxButton.OK);
+					MessageDialog.Show((UIComponent)null, strParameterError, "[WARN] ", System.Windows.MessageBoxButton.OK);
 					StringTokenizer st = new StringTokenizer(strParameterError, "\n");
 					while (st.XNnq()) {
 						string v = st.XQnq();
@@ -1122,7 +1122,7 @@ namespace oz.viewer.doc {
 					String strCaption = CStringResource.GetStringResource("60012");
 
 					ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() => {
-						zWBZ.showMessageDialog(m_pFrame.thisPanel,
+						MessageDialog.showMessageDialog(m_pFrame.thisPanel,
 							strMsg,// message
 							strCaption,// caption
 							2);

@@ -906,7 +906,7 @@ namespace oz.viewer.frame
             OZCViewerOptComment pComment = mf.GetGlobalOptAll().GetOptComment();
             if (pComment.IsConfirmClear())
             {
-                MessageBoxResult result = zWBZ.showConfirmDialog(mf.getTopComponent(), CStringResource.GetStringResource("62033"), "", zWBZ.QUESTION_MESSAGE, MessageBoxButton.YesNo);
+                MessageBoxResult result = MessageDialog.showConfirmDialog(mf.getTopComponent(), CStringResource.GetStringResource("62033"), "", MessageDialog.QUESTION_MESSAGE, MessageBoxButton.YesNo);
                 if (result != MessageBoxResult.Yes)
                 {
                     return;

@@ -15,7 +15,7 @@ using oz.viewer.res;
 using Environment = oz.cframework.cp.io.Environment;
 using TimeZone = oz.client.util.TimeZone;
 using OZCUtil = zyuZ;
-using OZDialog = zWBZ;
+using OZDialog = MessageDialog;
 using OZJString = JavaStringMethods;
 using OZCTemplate = OZReportTemplate;
 using CallBackJSFunc = ScriptFunction;

@@ -18,7 +18,7 @@ using DataFieldInfoPackage = OZDataField;
 using DataSetPosInfo = PGPosition;
 using OZRepositoryAgent = zkjZ;
 using OZReportPackageInfo = OZWPFViewer_Lib.OZPFile;
-using JSONArray = z2AZ;
+using JSONArray = JsonArray;
 using JSONTokener = JSONParser;
 
 namespace oz.cframework.cp.client

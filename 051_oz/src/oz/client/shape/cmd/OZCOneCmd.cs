@@ -3504,7 +3504,7 @@ internal class OZCOneCmd : OZCCompCmd
 		// listener set before is put back afterwards. Painting with it captures the text runs
 		// that are returned as JSON.
 		zzhZ g = m_pComp.xmjbQ.Xikbq();
-		zOhZ oldListener = g.SetTextLineListener(collector);
+		TextLineListener oldListener = g.SetTextLineListener(collector);
 		zbjZ pMargin = m_pComp.getMargin();
 		pObj.OnPaint(g, m_pComp.getCaption(), m_pComp, 0, 0, 
 				m_pComp.getWidth(), m_pComp.getHeight(), 

@@ -13,7 +13,6 @@ using ODMParser = JSONParser;
 using ODMData = JSONValue;
 using ODMObject = JSONObject;
 using OZStringDictionary = ParameterList;
-using OZVariable = zVvZ;
 using HDouble = OZWPFViewer_Lib.OZInteger;
 using HFloat = OZWPFViewer_Lib.OZDouble;
 using CDate = OZWPFViewer_Lib.OZDate;

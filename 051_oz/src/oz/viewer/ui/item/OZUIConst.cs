@@ -169,13 +169,13 @@ namespace oz.viewer.ui.item
             return -1;
         }
         public static void sendErrorMessage(UIComponent frame, string msg) {
-            zWBZ.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), zWBZ.ERROR_MESSAGE);
+            MessageDialog.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), MessageDialog.ERROR_MESSAGE);
         }
         public static void sendInfoMessage(UIComponent frame, string msg) {
-            zWBZ.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), zWBZ.INFORMATION_MESSAGE);
+            MessageDialog.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), MessageDialog.INFORMATION_MESSAGE);
         }
         public static void sendWarningMessage(UIComponent frame, string msg) {
-            zWBZ.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), zWBZ.WARNING_MESSAGE);
+            MessageDialog.showMessageDialog(frame, msg, oz.viewer.res.CStringResource.GetStringResource("128"), MessageDialog.WARNING_MESSAGE);
         }
         /// <summary>
         /// Centres on the primary screen only; the position is not clamped, so a window larger than

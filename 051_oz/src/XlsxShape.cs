@@ -2,7 +2,7 @@
 /// A drawing shape held between two cell anchors, with line, fill and arrow settings. Widths are in
 /// EMU, with 12700 EMU to one point.
 /// </summary>
-class z8qZ
+class XlsxShape
 {
     private int id = 0;
     private string shapeName = "";
@@ -33,7 +33,7 @@ class z8qZ
     private int tailArrowLength;
     private int tailArrowWidth;
 
-    public z8qZ(int col1, int row1, int col2, int row2)
+    public XlsxShape(int col1, int row1, int col2, int row2)
         : base()
     {
         id = 0;

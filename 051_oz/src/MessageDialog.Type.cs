@@ -1,9 +1,7 @@
-global using MessageDialog = zWBZ;
-global using OZOptionPane = zWBZ;
-global using NewMessageBox = zWBZ;
-global using DBox = zWBZ;
-global using CMessageBox = zWBZ;
-global using zVBZ = zWBZ;
+global using OZOptionPane = MessageDialog;
+global using NewMessageBox = MessageDialog;
+global using DBox = MessageDialog;
+global using CMessageBox = MessageDialog;
 
 using System.Windows;
 
@@ -11,7 +9,7 @@ using System.Windows;
 /// The viewer's message boxes. The message type picks the icon: error (0, a stop sign),
 /// information (1), warning (2), question (3) or none (-1).
 /// </summary>
-internal class zWBZ
+internal class MessageDialog
 {
     public const int PLAIN_MESSAGE = -1;
 

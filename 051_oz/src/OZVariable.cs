@@ -12,7 +12,7 @@ using System.Windows.Controls;
 /// Expression node that pushes one value onto the evaluator stack, either a named symbol's stored
 /// value or a dataset field value.
 /// </summary>
-class zVvZ : ReportScriptNode
+class OZVariable : ReportScriptNode
 {
     internal bool xq7cQ;
     public object xr7cQ;
@@ -22,12 +22,12 @@ class zVvZ : ReportScriptNode
     public String xl7cQ = "";  // dataset
     public String x1jQ = "";  // field
 
-    public zVvZ(int i)
+    public OZVariable(int i)
         : base(i)
     {
         xq7cQ = false;
     }
-    public zVvZ(OZScriptContext p, int i)
+    public OZVariable(OZScriptContext p, int i)
         : base(p, i)
     {
     }
@@ -35,8 +35,8 @@ class zVvZ : ReportScriptNode
         // Symbol path: the name must already be registered, otherwise evaluation stops with error
         // code 2 naming the symbol.
         if(! xq7cQ){
-            zVvZ n = null;
-            n = (xgbQ.xl8cQ).ContainsKey(xqQ) ? (zVvZ)(xgbQ.xl8cQ).get(xqQ) : null;
+            OZVariable n = null;
+            n = (xgbQ.xl8cQ).ContainsKey(xqQ) ? (OZVariable)(xgbQ.xl8cQ).get(xqQ) : null;
             if(n==null ){
                 throw new OZScriptException(xlQ , xe8cQ , 2 , xgbQ.xqQ + ": undefied symbol: '" + xqQ + "'" );
             }

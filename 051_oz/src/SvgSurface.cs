@@ -7,7 +7,7 @@ using OZWPFViewer.viewer;
 /// most one open text element. The m_bOuterGroupOpen, m_bStyleGroupOpen and m_bTextOpen flags track
 /// which of these are open so that closes are written in reverse order.
 /// </summary>
-internal class zduZ : zzhZ {
+internal class SvgSurface : zzhZ {
 
 	private int m_docIndex;
 
@@ -60,7 +60,7 @@ internal class zduZ : zzhZ {
 	/// </summary>
 	private int m_canvasPathState;
 
-	public zduZ(int nDocDocIndex, int pageIndex, AlternativeFontManager pAlternativeFontManager, TextBuilder writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
+	public SvgSurface(int nDocDocIndex, int pageIndex, AlternativeFontManager pAlternativeFontManager, TextBuilder writer, double width, double height, int n_dctype, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapDefs, int nPlainFontSpacing, int nCompatibility, int fontdpi, zkjZ pRA)
         : base(pAlternativeFontManager, n_dctype, nPlainFontSpacing, fontdpi) {
         
 		this.m_docIndex = nDocDocIndex;
@@ -2821,7 +2821,7 @@ internal class zduZ : zzhZ {
 							java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
 							BufferedImage imgTmp = g_LoadBMPImage(s_bin.XwCq());
 							OZCImageCreator.CreateJPGFile(bos, imgTmp, 100);
-							szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
+							szUrl = "data:image/jpg;base64," + SvgSurface.imgEncCopy(bos.toByteArray());
 							bSaveOK = true;
 						} 
 						catch (Exception) 
@@ -2831,7 +2831,7 @@ internal class zduZ : zzhZ {
 					}
                     
 					if (!bSaveOK)
-						szUrl = "data:image/" + ss + ";base64," + zduZ.imgEncCopy(s_bin.XwCq());
+						szUrl = "data:image/" + ss + ";base64," + SvgSurface.imgEncCopy(s_bin.XwCq());
 
 					s_bin = null;
 				} 
@@ -2843,7 +2843,7 @@ internal class zduZ : zzhZ {
                     {
 						java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
 						OZCImageCreator.CreateJPGFile(bos, image, 100);
-						szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
+						szUrl = "data:image/jpg;base64," + SvgSurface.imgEncCopy(bos.toByteArray());
 					}
                     catch (Exception) 
                     {
@@ -2870,7 +2870,7 @@ internal class zduZ : zzhZ {
                 BufferedImage imgTmp = g_LoadBMPImage(out1.toByteArray());
                 java.io.ByteArrayOutputStream bos = new java.io.ByteArrayOutputStream();
                 OZCImageCreator.CreateJPGFile(bos, imgTmp, 100);
-                szUrl = "data:image/jpg;base64," + zduZ.imgEncCopy(bos.toByteArray());
+                szUrl = "data:image/jpg;base64," + SvgSurface.imgEncCopy(bos.toByteArray());
             }
             catch (Exception)
             {

@@ -3,14 +3,14 @@ using System;
 /// <summary>
 /// A JSON array of values that can be parsed, queried, modified and serialized.
 /// </summary>
-class z2AZ : JSONValue
+class JsonArray : JSONValue
 {
     private OZList<JSONValue> xcsdQ;
 
     /// <summary>
     /// Construct an empty JSONArray.
     /// </summary>
-    public z2AZ()
+    public JsonArray()
         : base(2)
     {
         xcsdQ = new OZList<JSONValue>();
@@ -21,7 +21,7 @@ class z2AZ : JSONValue
     /// </summary>
     /// <param name="x">A JSONTokener</param>
     /// <exception cref="ViewerException">If there is a syntax error.</exception>
-    public z2AZ(JSONParser x)
+    public JsonArray(JSONParser x)
         : base(2)
     {
         xcsdQ = new OZList<JSONValue>();

@@ -3,7 +3,7 @@
 /// content still to place on later pages (Xnkcq), the row of the source table it comes from, its
 /// spans (1 each by default), alignments, background and border colours, and its style sheet.
 /// </summary>
-internal class z3yZ
+internal class LayoutCell
 {
     private DrawingItem content;
     private ContentList cloneContent;
