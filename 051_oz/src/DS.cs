@@ -1545,12 +1545,12 @@ internal class DS : IReportDataSource
     /// into runs of equal values in that key's column and sorts each run by the next key. A range
     /// of one row, or an empty range, is left as it is.
     /// </summary>
-    public void _SortDataSet_Groups(IntArray pIndexMap, int nMinRow, int nMaxRow, OZList<zbiZ> types, int nIndex, String strPreFix)
+    public void _SortDataSet_Groups(IntArray pIndexMap, int nMinRow, int nMaxRow, OZList<DataSetSortKey> types, int nIndex, String strPreFix)
     {
 
         if (nMinRow >= nMaxRow) return;
 
-        zbiZ type = (zbiZ)types.GetAt(nIndex);
+        DataSetSortKey type = (DataSetSortKey)types.GetAt(nIndex);
         // xT3Q packs one sort key. Bits 24-31 hold the data type, bits 0-7 hold the column
         // (0..255), and bits 20-23 hold the ordering. For example, 0x04100003 is a numeric type
         // (4) on column 3, ascending. Any nonzero ordering nibble means ascending.
@@ -1619,7 +1619,7 @@ internal class DS : IReportDataSource
     /// within each run of equal joined keys. Unreadable columns add nothing, but their separator is
     /// still added, so the column positions stay aligned.
     /// </summary>
-    public void _SortDataSet_Join(IntArray pIndexMap, int nMinRow, int nMaxRow, IntArray pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, OZList<zbiZ> types)
+    public void _SortDataSet_Join(IntArray pIndexMap, int nMinRow, int nMaxRow, IntArray pCols, int nCols, bool bAscending, JavaMap<String, int> pListMap, OZList<DataSetSortKey> types)
     {
         OZList<IntPoint> dpStack = new OZList<IntPoint>();
         dpStack.AddTail(new IntPoint(nMinRow, nMaxRow));
@@ -1723,12 +1723,12 @@ internal class DS : IReportDataSource
     /// and then compared in order. A single key goes through _SortDataSet instead, so a one-key
     /// list is limited to the types that method accepts.
     /// </summary>
-    public void _SortDataSet_Multi(IntArray pIndexMap, OZList<zbiZ> types)
+    public void _SortDataSet_Multi(IntArray pIndexMap, OZList<DataSetSortKey> types)
     {
 
         int siz = types.GetCount();
 
-        zbiZ type;
+        DataSetSortKey type;
         int nCol, nType; bool bAscending;
 
         if (siz == 1)
@@ -1951,8 +1951,8 @@ internal class DS : IReportDataSource
     }
     private class DS_SORT_MULTI_ITEM_Compare : OZList<DS_SORT_MULTI_ITEM>.QuickNBubbleSortCompare<DS_SORT_MULTI_ITEM>
     {
-        private OZList<zbiZ> types;
-        public DS_SORT_MULTI_ITEM_Compare(OZList<zbiZ> types)
+        private OZList<DataSetSortKey> types;
+        public DS_SORT_MULTI_ITEM_Compare(OZList<DataSetSortKey> types)
         {
             this.types = types;
         }
@@ -1964,7 +1964,7 @@ internal class DS : IReportDataSource
         public int compare(DS_SORT_MULTI_ITEM nValue1, DS_SORT_MULTI_ITEM nValue2)
         {
             int cmpSize = this.types.GetCount();
-            zbiZ type = null;
+            DataSetSortKey type = null;
             int nType;
             int retVal = 0;
             bool bAscending;

@@ -8,12 +8,12 @@ internal class DataSetSortInfo
     public OZList<string> myGroupFields = new OZList<string>();
     public OZList<string> myGroupOrders = new OZList<string>();
     public OZList<string> myGroupOrderTypes = new OZList<string>();
-    public OZList<zbiZ> sortSettings = new OZList<zbiZ>();
+    public OZList<DataSetSortKey> sortSettings = new OZList<DataSetSortKey>();
     public OZList<IntArray> hcgSortedIds = new OZList<IntArray>();
 
     // The names the data set classes use for the same fields.
     public OZList<IntArray> xo4Q => hcgSortedIds;
-    public OZList<zbiZ> xp4Q => sortSettings;
+    public OZList<DataSetSortKey> xp4Q => sortSettings;
 
     /// <summary>
     /// A copy with lists of its own, so a data set made from another one sorts and caches its rows

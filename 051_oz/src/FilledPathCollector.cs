@@ -22,7 +22,7 @@
         /// Shapes with type codes 66 or 68 are flattened into a point list. Type code 114
         /// contributes its two corner points.
         /// </summary>
-        protected void doEraseShape(z2CZ shape)
+        protected void doEraseShape(ShapeRecord shape)
         {
             // m_isVisible reflects the most recent readyPen or readyFill call.
             if (!this.m_isVisible)
@@ -69,11 +69,11 @@
         protected override void doSetAntialiasing(bool value)
         {
         }
-        protected override void doPath_Path(z2CZ path)
+        protected override void doPath_Path(ShapeRecord path)
         {
             this.doEraseShape(path);
         }
-        protected override void doPath_Rectangle(z2CZ rect)
+        protected override void doPath_Rectangle(ShapeRecord rect)
         {
             this.doEraseShape(rect);
         }
@@ -107,31 +107,31 @@
         protected override void readyFontColor(int color)
         {
         }
-        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        protected override void draw(ShapeRecord shape, bool isStroke, bool isFill)
         {
         }
-        protected override void beginClip(z2CZ clipShape)
+        protected override void beginClip(ShapeRecord clipShape)
         {
         }
-        protected override void endClip(z2CZ clipShape)
+        protected override void endClip(ShapeRecord clipShape)
         {
         }
-        protected override void drawGradient(z2CZ shape)
+        protected override void drawGradient(ShapeRecord shape)
         {
         }
-        protected override void drawImage(z2CZ shape)
+        protected override void drawImage(ShapeRecord shape)
         {
         }
-        protected override void drawGlyph(z2CZ shape)
+        protected override void drawGlyph(ShapeRecord shape)
         {
         }
-        protected override void drawGlyphs(z2CZ shape)
+        protected override void drawGlyphs(ShapeRecord shape)
         {
         }
-        protected override void drawChar(z2CZ shape)
+        protected override void drawChar(ShapeRecord shape)
         {
         }
-        protected override void drawText(z2CZ shape)
+        protected override void drawText(ShapeRecord shape)
         {
         }
         public override void setContext(object context)

@@ -40,7 +40,7 @@ class IntersectEraseRenderer : zvCZ
         /// A shape is marked erased by setting bit 0x80 of its byte at xAAdQ, for example 0x05
         /// becomes 0x85. A shape that is already marked stays unchanged but is still counted.
         /// </summary>
-        protected void doEraseShape(z2CZ shape)
+        protected void doEraseShape(ShapeRecord shape)
         {
             if (ShapeIntersection.isIntersectShape(this.m_x1, this.m_y1, this.m_x2, this.m_y2, shape))
             {
@@ -78,11 +78,11 @@ class IntersectEraseRenderer : zvCZ
         protected override void doSetAntialiasing(bool value)
         {
         }
-        protected override void doPath_Path(z2CZ path)
+        protected override void doPath_Path(ShapeRecord path)
         {
             this.doEraseShape(path);
         }
-        protected override void doPath_Rectangle(z2CZ rect)
+        protected override void doPath_Rectangle(ShapeRecord rect)
         {
             this.doEraseShape(rect);
         }
@@ -98,31 +98,31 @@ class IntersectEraseRenderer : zvCZ
         protected override void readyFontColor(int color)
         {
         }
-        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        protected override void draw(ShapeRecord shape, bool isStroke, bool isFill)
         {
         }
-        protected override void beginClip(z2CZ clipShape)
+        protected override void beginClip(ShapeRecord clipShape)
         {
         }
-        protected override void endClip(z2CZ clipShape)
+        protected override void endClip(ShapeRecord clipShape)
         {
         }
-        protected override void drawGradient(z2CZ shape)
+        protected override void drawGradient(ShapeRecord shape)
         {
         }
-        protected override void drawImage(z2CZ shape)
+        protected override void drawImage(ShapeRecord shape)
         {
         }
-        protected override void drawGlyph(z2CZ shape)
+        protected override void drawGlyph(ShapeRecord shape)
         {
         }
-        protected override void drawGlyphs(z2CZ shape)
+        protected override void drawGlyphs(ShapeRecord shape)
         {
         }
-        protected override void drawChar(z2CZ shape)
+        protected override void drawChar(ShapeRecord shape)
         {
         }
-        protected override void drawText(z2CZ shape)
+        protected override void drawText(ShapeRecord shape)
         {
         }
         public override void setContext(object context)

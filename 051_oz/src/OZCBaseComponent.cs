@@ -1617,7 +1617,7 @@ internal partial class OZCBaseComponent
         {
             name = "oz.client.shape.cmd.OZCRegionCmd";
         }
-        else if (comp is oz.client.shape.cmd.run.zpmZ)
+        else if (comp is oz.client.shape.cmd.run.OZGanttBar)
         {
             name = "oz.client.shape.cmd.OZCGanttBarCmd";
         }
@@ -1634,8 +1634,8 @@ internal partial class OZCBaseComponent
             name = comp is OZDataBand ? "oz.client.shape.cmd.OZCDataBandCmd"
                 : comp is OZSubReportBand ? "oz.client.shape.cmd.OZCSubReportBandCmd"
                 : comp is OZDataExpanderBand ? "oz.client.shape.cmd.OZCDataExpanderBandCmd"
-                : comp is z7mZ ? "valnolin.client.shape.cmd.OZCSideBandCmd"
-                : comp is zYmZ ? "oz.client.shape.cmd.OZCPDFPageCmd"
+                : comp is OZSideBand ? "valnolin.client.shape.cmd.OZCSideBandCmd"
+                : comp is OZPDFPageBand ? "oz.client.shape.cmd.OZCPDFPageCmd"
                 : type == 1 ? "oz.client.shape.cmd.OZCPageHeaderBandCmd"
                 : type == 6 ? "oz.client.shape.cmd.OZCTailBandCmd"
                 : type == 9 ? "oz.client.shape.cmd.OZCPageFooterBandCmd"

@@ -19,7 +19,7 @@ using System.Xml.Serialization;
 		/// The page manager whose expanders and listed components this band looks up by name;
 		/// null when the band has none.
 		/// </summary>
-		public z7mZ xaNbQ;
+		public OZSideBand xaNbQ;
 
 		//_@CO
 		protected bool fixedTitle;

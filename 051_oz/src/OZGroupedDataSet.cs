@@ -1783,7 +1783,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			}
 			info.sortSettings.RemoveAll();
 			info.reorderingDetail = false;
-			OZList<zbiZ> si = info.sortSettings;
+			OZList<DataSetSortKey> si = info.sortSettings;
 			try
 			{
 				int k = info.myGroupFields.GetCount();
@@ -1805,7 +1805,7 @@ internal abstract partial class OZGroupedDataSet : DS
 						int nOpt = makeSortValue(nK, info.myGroupOrders.GetAt(i), info.myGroupOrderTypes.GetAt(i));
 						if (nOpt != 0)
 						{
-							si.InsertAt(0, new zbiZ(nOpt, null));
+							si.InsertAt(0, new DataSetSortKey(nOpt, null));
 							continue;
 						}
 					}
@@ -1814,7 +1814,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					// together, and the detail is marked for reordering.
 					if (nK >= 0 && si.GetCount() > 0)
 					{
-						si.InsertAt(0, new zbiZ(0x10100000 | (0x000000ff & nK), null));
+						si.InsertAt(0, new DataSetSortKey(0x10100000 | (0x000000ff & nK), null));
 						info.reorderingDetail = true;
 					}
 				}
@@ -2569,7 +2569,7 @@ internal abstract partial class OZGroupedDataSet : DS
 				;
 			}
 		}
-		OZList<zbiZ> si = sortSettingList.sortSettings;
+		OZList<DataSetSortKey> si = sortSettingList.sortSettings;
 		// Sort entries are built once. The field names are cleared at the end, so later calls
 		// return early.
 		if (si.GetCount() > 0)
@@ -2598,7 +2598,7 @@ internal abstract partial class OZGroupedDataSet : DS
 					int nOpt = makeSortValue(nK, sortSettingList.myGroupOrders.GetAt(i), sortSettingList.myGroupOrderTypes.GetAt(i));
 					if (nOpt != 0)
 					{
-						si.InsertAt(0, new zbiZ(nOpt, null));
+						si.InsertAt(0, new DataSetSortKey(nOpt, null));
 					}
 				}
 			}
@@ -2672,7 +2672,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		// filterFieldSortState: 0 means no filter, 1 means the filter is applied lazily by
 		// ConvertSrcSort, and -1 means the filtered order is complete in hcgSortedIds.
 		filterFieldSortState = ((filterFieldIndex < 0) ? 0 : 1);
-		OZList<zbiZ> si = sortSettingList.sortSettings;
+		OZList<DataSetSortKey> si = sortSettingList.sortSettings;
 		if (si.GetCount() < 1)
 			return;
 		if (CurrentHCIndex < 0)

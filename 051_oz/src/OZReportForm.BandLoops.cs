@@ -172,7 +172,7 @@ internal partial class OZReportForm : OZContainer
 	/// Paints one horizontal expander band, starting from the left edge. Returns false only when
 	/// the expander step fails; a disabled band counts as success.
 	/// </summary>
-	private bool paintExpandLoop(z7mZ band)
+	private bool paintExpandLoop(OZSideBand band)
 	{
 		band.XdLq();
 		if (band.isEnabled())
@@ -275,11 +275,11 @@ internal partial class OZReportForm : OZContainer
 			{
 				this.setWidth(band.getWidth());
 				this.setHeight(band.getHeight());
-				xtSbQ = GetReportInformation(((zYmZ)band).XAhbq());
+				xtSbQ = GetReportInformation(((OZPDFPageBand)band).XAhbq());
 				// Type 78 resizes the page to the band and starts a new page of that height before
 				// painting it as a dummy band.
 				newPageAutoAdd(band.getHeight());
-				SetPDFPage(((zYmZ)band).XBhbq());
+				SetPDFPage(((OZPDFPageBand)band).XBhbq());
 				xOTbQ = false;
 				setExcondOK = paintDummyBand(band, i == xkUbQ.size() - 1);
 				if (!setExcondOK)
@@ -300,7 +300,7 @@ internal partial class OZReportForm : OZContainer
 				// The flag is held only while the expander paints, so code reached from it can
 				// tell it is inside expander painting.
 				x7TbQ = true;
-				setExcondOK = paintExpandLoop((z7mZ)band);
+				setExcondOK = paintExpandLoop((OZSideBand)band);
 				x7TbQ = false;
 				if (!setExcondOK)
 				{
@@ -882,7 +882,7 @@ internal partial class OZReportForm : OZContainer
 
 
 
-	private void paintHFDummyExpander<T>(OZList<T> list, OZBand phExpander, OZBand pfExpander, z7mZ side) where T : OZCBaseComponent
+	private void paintHFDummyExpander<T>(OZList<T> list, OZBand phExpander, OZBand pfExpander, OZSideBand side) where T : OZCBaseComponent
 	{
 		OZList<T> list2, list3;
 		OZBand tempBand;

@@ -845,7 +845,7 @@ internal partial class OZReportForm : OZContainer
     /// This lays out every expander of the band across pages. The first header expander (type 17)
     /// and the first footer expander (type 18) frame each page, and only one of each is used.
     /// </summary>
-    private bool setExpandComp(z7mZ band)
+    private bool setExpandComp(OZSideBand band)
     {
         //
         //查找展开区域该存在的子展开区域(现在认定所有子展开区域都只存在一个)
@@ -1043,7 +1043,7 @@ internal partial class OZReportForm : OZContainer
     //dsIndex:源头数据索引
     //hcIndex:文
     //parents:上一级区域
-    private bool makeExpanderPage(z7mZ band, OZDataExpanderBand dExpander_rc, int dsIndex, int hcIndex, OZList<OZBand> parents,
+    private bool makeExpanderPage(OZSideBand band, OZDataExpanderBand dExpander_rc, int dsIndex, int hcIndex, OZList<OZBand> parents,
         OZBand phExpander, OZBand pfExpander)
     {
 

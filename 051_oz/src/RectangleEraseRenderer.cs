@@ -54,10 +54,10 @@ class RectangleEraseRenderer : zvCZ
         protected override void doSetAntialiasing(bool value)
         {
         }
-        protected override void doPath_Path(z2CZ path)
+        protected override void doPath_Path(ShapeRecord path)
         {
         }
-        protected override void doPath_Rectangle(z2CZ shape)
+        protected override void doPath_Rectangle(ShapeRecord shape)
         {
             // Once a match has been handled, either erased or refused, later rectangles are
             // ignored.
@@ -97,31 +97,31 @@ class RectangleEraseRenderer : zvCZ
         protected override void readyFontColor(int color)
         {
         }
-        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        protected override void draw(ShapeRecord shape, bool isStroke, bool isFill)
         {
         }
-        protected override void beginClip(z2CZ clipShape)
+        protected override void beginClip(ShapeRecord clipShape)
         {
         }
-        protected override void endClip(z2CZ clipShape)
+        protected override void endClip(ShapeRecord clipShape)
         {
         }
-        protected override void drawGradient(z2CZ shape)
+        protected override void drawGradient(ShapeRecord shape)
         {
         }
-        protected override void drawImage(z2CZ shape)
+        protected override void drawImage(ShapeRecord shape)
         {
         }
-        protected override void drawGlyph(z2CZ shape)
+        protected override void drawGlyph(ShapeRecord shape)
         {
         }
-        protected override void drawGlyphs(z2CZ shape)
+        protected override void drawGlyphs(ShapeRecord shape)
         {
         }
-        protected override void drawChar(z2CZ shape)
+        protected override void drawChar(ShapeRecord shape)
         {
         }
-        protected override void drawText(z2CZ shape)
+        protected override void drawText(ShapeRecord shape)
         {
         }
         public override void setContext(object context)

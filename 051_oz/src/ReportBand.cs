@@ -12,7 +12,7 @@ class ReportBand : OZContainer {
   protected bool validRowExist = false;
   protected OZList<String> headerDummyExpanderNames = null;
   protected OZList<String> footerDummyExpanderNames = null;
-  public z7mZ expander = null;
+  public OZSideBand expander = null;
   public IntIntMap tableAutoMap;
   public IntMap<IntRect> tableAllMap;
   public OZList<T_Component> itemList = new OZList<T_Component>();
@@ -57,7 +57,7 @@ class ReportBand : OZContainer {
     // through one band show in the other. The expander is then replaced when the new parent is of
     // type 11.
     if (p.getType() == 11) // band expander
-      expander = (z7mZ)p;
+      expander = (OZSideBand)p;
   }//end copy constructor
 
   // Is called outside usually (e.g. when a band is cloned for the page flow)

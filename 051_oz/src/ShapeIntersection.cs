@@ -54,7 +54,7 @@ class ShapeIntersection
 		return true;
 	}
 
-	public static bool isIntersectShape(float a1x, float a1y, float a2x, float a2y, z2CZ shape)
+	public static bool isIntersectShape(float a1x, float a1y, float a2x, float a2y, ShapeRecord shape)
 	{
 		float l, r;
 		if( a1x < a2x )

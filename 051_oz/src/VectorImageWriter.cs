@@ -186,7 +186,7 @@ class VectorImageWriter : zvCZ
 
         output.write("</ozvectorimage>");
     }
-    protected override void doGroupShape(z2CZ shape)
+    protected override void doGroupShape(ShapeRecord shape)
     {
         // A non-negative id is rendered first, so the referenced stream exists before this group
         // record points to it.
@@ -214,7 +214,7 @@ class VectorImageWriter : zvCZ
             doPath(shape.xDAdQ);
         }
     }
-    protected override void beginClip(z2CZ clipShape)
+    protected override void beginClip(ShapeRecord clipShape)
     {
         if (clipShape == null)
         {
@@ -222,7 +222,7 @@ class VectorImageWriter : zvCZ
         }
         zyuZ.Xn5bq();
     }
-    protected override void endClip(z2CZ clipShape)
+    protected override void endClip(ShapeRecord clipShape)
     {
         if (clipShape == null)
         {
@@ -230,7 +230,7 @@ class VectorImageWriter : zvCZ
         }
         zyuZ.Xn5bq();
     }
-    protected override void drawGradient(z2CZ shape)
+    protected override void drawGradient(ShapeRecord shape)
     {
         writeOp('a');
         writeFloat(shape.xN3Q);
@@ -241,7 +241,7 @@ class VectorImageWriter : zvCZ
         writeColor(shape.xbAdQ);
         writeColor(shape.xcAdQ);
     }
-    protected override void drawImage(z2CZ shape)
+    protected override void drawImage(ShapeRecord shape)
     {
         zyuZ.Xn5bq();
     }
@@ -249,7 +249,7 @@ class VectorImageWriter : zvCZ
     /// Emits only the text state that changed since the last glyph in this stream: font,
     /// orientation, then position.
     /// </summary>
-    private void settingTexts(z2CZ shape)
+    private void settingTexts(ShapeRecord shape)
     {
         setFont(shape.x2zdQ);
         if (currentItem.orientation != shape.x3zdQ)
@@ -292,27 +292,27 @@ class VectorImageWriter : zvCZ
             }
         }
     }
-    protected override void drawGlyph(z2CZ shape)
+    protected override void drawGlyph(ShapeRecord shape)
     {
         settingTexts(shape);
         writeOp('g');
         writeInt(shape.xzhQ);
     }
-    protected override void drawGlyphs(z2CZ shape)
+    protected override void drawGlyphs(ShapeRecord shape)
     {
         zyuZ.Xn5bq();
     }
-    protected override void drawChar(z2CZ shape)
+    protected override void drawChar(ShapeRecord shape)
     {
         settingTexts(shape);
         writeOp('c');
         writeInt(shape.xzhQ);
     }
-    protected override void drawText(z2CZ shape)
+    protected override void drawText(ShapeRecord shape)
     {
         zyuZ.Xn5bq();
     }
-    protected override void doPath_Path(z2CZ path)
+    protected override void doPath_Path(ShapeRecord path)
     {
         writeOp(path.xrAdQ);
         writeChar(' ');
@@ -322,7 +322,7 @@ class VectorImageWriter : zvCZ
 
         zvCZ.doPath(path.xk3bQ, xiPath);
     }
-    protected override void doPath_Rectangle(z2CZ rect)
+    protected override void doPath_Rectangle(ShapeRecord rect)
     {
         int type = rect.xrAdQ;
 
@@ -397,7 +397,7 @@ class VectorImageWriter : zvCZ
     protected override void doSetAntialiasing(bool value)
     {
     }
-    protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+    protected override void draw(ShapeRecord shape, bool isStroke, bool isFill)
     {
         if (isStroke && isFill)
         {

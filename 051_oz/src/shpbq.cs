@@ -92,7 +92,7 @@ internal abstract class ShapeElement : ShapeCommand
     /// <summary>
     /// 读取图形
     /// </summary>
-    public static bool read(OZStreamBase stream, z2CZ shape)
+    public static bool read(OZStreamBase stream, ShapeRecord shape)
     {
         int filePos = stream.GetPosition();
         if (filePos == stream.GetLength())
@@ -168,7 +168,7 @@ internal abstract class ShapeElement : ShapeCommand
                 shape.xCAdQ = ShapeCommand.readByte(stream) == 1;
                 if (shape.xCAdQ)
                 {
-                    shape.xDAdQ = new z2CZ();
+                    shape.xDAdQ = new ShapeRecord();
                     read(stream, shape.xDAdQ);
                 }
                 shape.xdAdQ = ShapeCommand.readInt(stream); //refStreamId
@@ -278,7 +278,7 @@ internal class zKuZ : zvCZ
     /// untouched. Otherwise the opcode byte at the shape's recorded offset gets its high bit set,
     /// and the writer goes back to where it was.
     /// </summary>
-    protected void doEraseShape(z2CZ shape)
+    protected void doEraseShape(ShapeRecord shape)
     {
         if (!template.CheckRevision_ProtectEdits(this.revision))
         {
@@ -319,12 +319,12 @@ internal class zKuZ : zvCZ
     {
     }
 
-    protected override void doPath_Path(z2CZ path)
+    protected override void doPath_Path(ShapeRecord path)
     {
         doEraseShape(path);
     }
 
-    protected override void doPath_Rectangle(z2CZ rect)
+    protected override void doPath_Rectangle(ShapeRecord rect)
     {
         doEraseShape(rect);
     }
@@ -345,39 +345,39 @@ internal class zKuZ : zvCZ
     {
     }
 
-    protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+    protected override void draw(ShapeRecord shape, bool isStroke, bool isFill)
     {
     }
 
-    protected override void beginClip(z2CZ clipShape)
+    protected override void beginClip(ShapeRecord clipShape)
     {
     }
 
-    protected override void endClip(z2CZ clipShape)
+    protected override void endClip(ShapeRecord clipShape)
     {
     }
 
-    protected override void drawGradient(z2CZ shape)
+    protected override void drawGradient(ShapeRecord shape)
     {
     }
 
-    protected override void drawImage(z2CZ shape)
+    protected override void drawImage(ShapeRecord shape)
     {
     }
 
-    protected override void drawGlyph(z2CZ shape)
+    protected override void drawGlyph(ShapeRecord shape)
     {
     }
 
-    protected override void drawGlyphs(z2CZ shape)
+    protected override void drawGlyphs(ShapeRecord shape)
     {
     }
 
-    protected override void drawChar(z2CZ shape)
+    protected override void drawChar(ShapeRecord shape)
     {
     }
 
-    protected override void drawText(z2CZ shape)
+    protected override void drawText(ShapeRecord shape)
     {
     }
 

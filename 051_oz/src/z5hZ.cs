@@ -1824,12 +1824,12 @@ using System.Linq;
             }
 
 
-            OZList<zbiZ> infos_left = new OZList<zbiZ>();
+            OZList<DataSetSortKey> infos_left = new OZList<DataSetSortKey>();
             for (i = 0; i < indices_left.length(); i++)
             {
                 // Only the low 8 bits of each key field index are kept, so key fields must have an
                 // index below 256 to be sorted on the right column.
-                infos_left.Add(new zbiZ(0x02100000 | (0xFF & indices_left.@get(i)), null));
+                infos_left.Add(new DataSetSortKey(0x02100000 | (0xFF & indices_left.@get(i)), null));
             }
 
             // The release call sits in a finally block, so it runs even when the sort throws.
@@ -1844,10 +1844,10 @@ using System.Linq;
             }
 
 
-            OZList<zbiZ> infos_right = new OZList<zbiZ>();
+            OZList<DataSetSortKey> infos_right = new OZList<DataSetSortKey>();
             for (i = 0; i < indices_right.length(); i++)
             {
-                infos_right.Add(new zbiZ(0x02100000 | (0xFF & indices_right.@get(i)), null));
+                infos_right.Add(new DataSetSortKey(0x02100000 | (0xFF & indices_right.@get(i)), null));
             }
 
             DataSetLock pRightSet_LIM = new DataSetLock(rightSet, 0);

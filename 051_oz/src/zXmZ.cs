@@ -174,7 +174,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
             {
                 setWidth(comp.getWidth());
                 setHeight(comp.getHeight());
-                xtSbQ = GetReportInformation(((zYmZ)comp).XAhbq());
+                xtSbQ = GetReportInformation(((OZPDFPageBand)comp).XAhbq());
                 break;
             }
         }
@@ -255,7 +255,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
         // Each type-78 child is tied to the report-information entry for its size.
         if (o.getType() == 78)
         {
-            ((zYmZ)o).SetPageInReportIndex(addPageInfo(
+            ((OZPDFPageBand)o).SetPageInReportIndex(addPageInfo(
                 o.getWidth(), o.getHeight()));
         }
     }
@@ -266,7 +266,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
 
         if(replaced != null && replaced.getType() == 78)
         {
-            ((zYmZ)replaced).SetPageInReportIndex(addPageInfo(replaced.getWidth(),
+            ((OZPDFPageBand)replaced).SetPageInReportIndex(addPageInfo(replaced.getWidth(),
                 replaced.getHeight()));
         }
         return replaced;

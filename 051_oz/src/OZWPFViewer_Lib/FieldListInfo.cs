@@ -12,7 +12,7 @@ internal class FieldListInfo
 
   public OZList<IntArray> FieldAttributes = new OZList<IntArray>();
 
-  public OZList<zbiZ> FieldItems = new OZList<zbiZ>();
+  public OZList<DataSetSortKey> FieldItems = new OZList<DataSetSortKey>();
 
   public FieldListInfo()
   {

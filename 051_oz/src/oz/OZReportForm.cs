@@ -641,7 +641,7 @@ using oz.client.util;
                     case BandMatrixVSubband:
                         break;
                     case BandPanel:
-                        result = ((zYmZ)item).findSourceInDetail(odi_key, dset_name, field_name);
+                        result = ((OZPDFPageBand)item).findSourceInDetail(odi_key, dset_name, field_name);
                         if (result != null)
                         {
                             return result;
@@ -654,10 +654,10 @@ using oz.client.util;
                             return result;
                         }
                         break;
-                    // Any band type not listed above is cast to z7mZ. A new band type placed in
+                    // Any band type not listed above is cast to OZSideBand. A new band type placed in
                     // xkUbQ must support that cast.
                     default:
-                        result = ((z7mZ)item).findSourceInDetail(odi_key, dset_name, field_name);
+                        result = ((OZSideBand)item).findSourceInDetail(odi_key, dset_name, field_name);
                         if (result != null)
                         {
                             return result;
@@ -722,13 +722,13 @@ using oz.client.util;
                     case BandMatrixVSubband:
                         break;
                     case BandPanel:
-                        ((zYmZ)item).detailGPSet(odi_key, dset_name, master_index, master_hcIndex, index, hcIndex);
+                        ((OZPDFPageBand)item).detailGPSet(odi_key, dset_name, master_index, master_hcIndex, index, hcIndex);
                         break;
                     case BandEmbeddedReport:
                         ((OZSubReportBand)item).detailGPSet(odi_key, dset_name, master_index, master_hcIndex, index, hcIndex);
                         break;
                     default:
-                        ((z7mZ)item).detailGPSet(odi_key, dset_name, index, hcIndex);
+                        ((OZSideBand)item).detailGPSet(odi_key, dset_name, index, hcIndex);
                         break;
                 }
             }
@@ -785,7 +785,7 @@ using oz.client.util;
                     case BandMatrixVSubband:
                         break;
                     case BandPanel:
-                        if (((zYmZ)item).find_detailGPSet(odi_key, dset_name))
+                        if (((OZPDFPageBand)item).find_detailGPSet(odi_key, dset_name))
                         {
                             return true;
                         }
@@ -798,7 +798,7 @@ using oz.client.util;
 
                         break;
                     default:
-                        if (((z7mZ)item).find_detailGPSet(odi_key, dset_name))
+                        if (((OZSideBand)item).find_detailGPSet(odi_key, dset_name))
                         {
                             return true;
                         }

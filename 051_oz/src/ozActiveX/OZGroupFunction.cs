@@ -180,7 +180,7 @@ namespace ozActiveX
                         // found, the owner lists are rebuilt from it.
                         if (bandType == 78)
                         {
-                            mandatoryBand = ((zYmZ)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
+                            mandatoryBand = ((OZPDFPageBand)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
                             if (mandatoryBand != null)
                             {
                                 InitDataOwners(mandatoryBand as OZContainer);
@@ -219,7 +219,7 @@ namespace ozActiveX
                             OZBandDataInfo sourceDetail;
                             if (bandType == 11)
                             {
-                                sourceDetail = ((z7mZ)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
+                                sourceDetail = ((OZSideBand)m_pOwnerBand).findSourceInDetail(tmpDataSet.getODIName(), tmpDataSet.getDataSourceName(), "");
                             }
                             else if (bandType == 77)
                             {

@@ -206,7 +206,7 @@ namespace Enterprise.Tests.Oz
                 case "note": type = typeof(OzEngine::NoteComponent); code = 45; break;
                 case "crosstab": type = typeof(OzEngine::CrosstabComponent); code = 33; break;
                 case "region": type = typeof(OzEngine::T_Component); code = 42; break;
-                case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.zpmZ); code = 47; break;
+                case "gantt bar": type = typeof(OzEngine::oz.client.shape.cmd.run.OZGanttBar); code = 47; break;
                 case "table label":
                     type = typeof(OzEngine::LabelComponent);
                     parent = (OzEngine::OZContainer)FormatterServices.GetUninitializedObject(typeof(OzEngine::OZTableComponent));

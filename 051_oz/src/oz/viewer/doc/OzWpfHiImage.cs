@@ -61,42 +61,42 @@ namespace oz.viewer.doc
             _tmpBrush = null;
         }
 
-        protected override void beginClip(z2CZ clipShape)
+        protected override void beginClip(ShapeRecord clipShape)
         {
             if(clipShape == null) return;
 
             zyuZ.Xn5bq();
         }
 
-        protected override void endClip(z2CZ clipShape)
+        protected override void endClip(ShapeRecord clipShape)
         {
             if (clipShape == null) return;
 
             zyuZ.Xn5bq();
         }
 
-        protected override void drawGradient(z2CZ shape)
+        protected override void drawGradient(ShapeRecord shape)
         {
             oz.client.util.OZGradient.Draw(image, (int)shape.xN3Q, (int)shape.xO3Q, (int)shape.xP3Q, (int)shape.xQ3Q,
                     shape.xFQ, shape.xbAdQ, shape.xcAdQ);
         }
 
-        protected override void drawImage(z2CZ shape)
+        protected override void drawImage(ShapeRecord shape)
         {
             zyuZ.Xn5bq();
         }
 
-        protected override void drawGlyph(z2CZ shape)
+        protected override void drawGlyph(ShapeRecord shape)
         {
             zyuZ.Xn5bq();
         }
 
-        protected override void drawGlyphs(z2CZ shape)
+        protected override void drawGlyphs(ShapeRecord shape)
         {
             zyuZ.Xn5bq();
         }
 
-        protected override void drawChar(z2CZ shape)
+        protected override void drawChar(ShapeRecord shape)
         {
             setFont(shape.x2zdQ);
 
@@ -120,7 +120,7 @@ namespace oz.viewer.doc
             }
         }
 
-        protected override void drawText(z2CZ shape)
+        protected override void drawText(ShapeRecord shape)
         {
             setFont(shape.x2zdQ);
 
@@ -140,7 +140,7 @@ namespace oz.viewer.doc
             }
         }
 
-        protected override void doPath_Path(z2CZ path)
+        protected override void doPath_Path(ShapeRecord path)
         {
              OzPdfPath pDC = new OzPdfPath(image, 0.0f, 0.0f, 1.0f, 1.0f);
 
@@ -150,7 +150,7 @@ namespace oz.viewer.doc
             doPath(path.xk3bQ, pDC);
         }
 
-        protected override void doPath_Rectangle(z2CZ rect)
+        protected override void doPath_Rectangle(ShapeRecord rect)
         {
         }
 
@@ -174,7 +174,7 @@ namespace oz.viewer.doc
         /// pending path. The pen and brush are then restored only if readyPen or readyFill set them
         /// for this shape.
         /// </summary>
-        protected override void draw(z2CZ shape, bool isStroke, bool isFill)
+        protected override void draw(ShapeRecord shape, bool isStroke, bool isFill)
         {
             int shtype = shape.xrAdQ;
             switch (shtype)

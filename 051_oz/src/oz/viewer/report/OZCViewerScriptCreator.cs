@@ -258,7 +258,7 @@ namespace oz.viewer.report {
                     case 4:     // OZDATABAND
                         return new OZDataBand(report);
                     case 5:     // OZSIDEBAND
-                        return new z7mZ(report);
+                        return new OZSideBand(report);
                     case 35:    // OZSUBREPORTBAND
                         return new OZSubReportBand(report);
                     case 933:   // OZGROUPBAND
@@ -267,7 +267,7 @@ namespace oz.viewer.report {
                     case 702:   // OZDATAEXPANDER
                         return new OZDataExpanderBand(report);
                     case 937:   // OZPDFPAGE
-                        return new zYmZ(report);
+                        return new OZPDFPageBand(report);
                 }
                 return null;
             }
@@ -322,7 +322,7 @@ namespace oz.viewer.report {
                     case 801:   // OZGANTT
                         return new OZGanttComponent(p);
                     case 802:   // OZGTBAR
-                        return new oz.client.shape.cmd.run.zpmZ(p);
+                        return new oz.client.shape.cmd.run.OZGanttBar(p);
                     case 531:
                     case 561:   // button
                         return new ButtonComponent(p);

@@ -43,9 +43,9 @@ namespace oz.viewer.util {
 		}
 
 		protected abstract void doSetAntialiasing(bool value);
-		protected abstract void doPath_Path(z2CZ path);	
-		protected abstract void doPath_Rectangle( z2CZ rect );
-		protected abstract void draw(z2CZ shape,bool isStroke, bool isFill);
+		protected abstract void doPath_Path(ShapeRecord path);	
+		protected abstract void doPath_Rectangle( ShapeRecord rect );
+		protected abstract void draw(ShapeRecord shape,bool isStroke, bool isFill);
 
 		protected virtual void onDrawPathBegin(){}
 		protected virtual void onDrawPathEnd(){}
@@ -78,7 +78,7 @@ namespace oz.viewer.util {
 		protected void render(int streamId){
 			if(streamId == -1) return;
 
-			z2CZ shape = new z2CZ();
+			ShapeRecord shape = new ShapeRecord();
 			OZStreamBase stream = image.getStreamView(streamId);
 			if(stream == null) return;
 
@@ -98,7 +98,7 @@ namespace oz.viewer.util {
 		protected void render(int streamId,float x1, float y1, float x2, float y2){
 			if(streamId == -1) return;
 
-			z2CZ shape = new z2CZ();
+			ShapeRecord shape = new ShapeRecord();
 			OZStreamBase stream = image.getStreamView(streamId);
 			if(stream == null) return;
 
@@ -134,7 +134,7 @@ namespace oz.viewer.util {
         /// Codes 'r', 'R' and 'E' take the rectangle path; 'B' and 'D' take the general path; any
         /// other code builds no path.
         /// </summary>
-        protected void doPath(z2CZ shape) {
+        protected void doPath(ShapeRecord shape) {
             int c = shape.xrAdQ;
             if (c == 'r' || c == 'R' || c == 'E') { doPath_Rectangle(shape); }
             else if (c == 'B' || c == 'D') { doPath_Path(shape); }
@@ -173,7 +173,7 @@ namespace oz.viewer.util {
 		/// <summary>
 		/// Bit 2 selects stroke and bit 1 selects fill, so mode 0 calls draw with both false.
 		/// </summary>
-		protected void drawPath(z2CZ shape, int flag) {draw(shape, (flag & 2) != 0, (flag & 1) != 0);}
+		protected void drawPath(ShapeRecord shape, int flag) {draw(shape, (flag & 2) != 0, (flag & 1) != 0);}
 
 		/// <summary>
 		/// readyFont runs only when the font index changes, but readyFontColor runs on every call
@@ -221,7 +221,7 @@ namespace oz.viewer.util {
         /// or stage state and bypass the stage filter; the stage they set applies to the shapes
         /// that follow.
         /// </summary>
-        protected void render(z2CZ shape) {
+        protected void render(ShapeRecord shape) {
 			if (shape.xBAdQ) return;
 
             doSetAntialiasing(antialiasing);
@@ -289,15 +289,15 @@ namespace oz.viewer.util {
 			}
 		}
 
-		protected abstract void beginClip(z2CZ clipShape);
-		protected abstract void endClip(z2CZ clipShape);
+		protected abstract void beginClip(ShapeRecord clipShape);
+		protected abstract void endClip(ShapeRecord clipShape);
 
-		protected abstract void drawGradient(z2CZ shape);
-		protected abstract void drawImage(z2CZ shape);
-		protected abstract void drawGlyph(z2CZ shape);
-		protected abstract void drawGlyphs(z2CZ shape);
-		protected abstract void drawChar(z2CZ shape);
-		protected abstract void drawText(z2CZ shape);
+		protected abstract void drawGradient(ShapeRecord shape);
+		protected abstract void drawImage(ShapeRecord shape);
+		protected abstract void drawGlyph(ShapeRecord shape);
+		protected abstract void drawGlyphs(ShapeRecord shape);
+		protected abstract void drawChar(ShapeRecord shape);
+		protected abstract void drawText(ShapeRecord shape);
 
 		public abstract void setContext(object context);
 
@@ -305,7 +305,7 @@ namespace oz.viewer.util {
         /// The optional clip wraps the child stream render, and endClip must pair with beginClip on
         /// the same xDAdQ shape. A negative child id skips the render but still balances the clip.
         /// </summary>
-        protected virtual void doGroupShape(z2CZ shape){
+        protected virtual void doGroupShape(ShapeRecord shape){
 			if(shape.xCAdQ) beginClip(shape.xDAdQ);
 			if(shape.xdAdQ >= 0) render(shape.xdAdQ);
 			if(shape.xCAdQ) endClip(shape.xDAdQ);

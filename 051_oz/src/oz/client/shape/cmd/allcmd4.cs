@@ -33,7 +33,7 @@ namespace oz.client.shape.cmd
 
             // The node list may be null when no child nodes were ever assigned, so the lookup then
             // falls through to the base class.
-            OZList<OZCBaseComponent> nodes = ((zpmZ)m_pComp).Xj5q();
+            OZList<OZCBaseComponent> nodes = ((OZGanttBar)m_pComp).Xj5q();
 
             if (nodes != null)
 			{
@@ -67,7 +67,7 @@ namespace oz.client.shape.cmd
 
             // Colours are held as packed RGB integers and converted to and from their string form
             // only at this scripting boundary.
-            return zzhZ.RGBToString(((zpmZ)m_pComp).Xk5q());
+            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xk5q());
 		}
 
 		public void SetPlanBarBackgroundColor(string str)
@@ -80,7 +80,7 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((zpmZ)m_pComp).SetPlanBarBackgroundColor( zzhZ.RGBFromString(str) );
+            ((OZGanttBar)m_pComp).SetPlanBarBackgroundColor( zzhZ.RGBFromString(str) );
 						}
 
 		public string GetResultBarBackgroundColor()
@@ -92,7 +92,7 @@ namespace oz.client.shape.cmd
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            return zzhZ.RGBToString(((zpmZ)m_pComp).Xp5q());
+            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xp5q());
 		}
 
 		public void SetResultBarBackgroundColor(string str)
@@ -105,7 +105,7 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((zpmZ)m_pComp).SetResultBarBackgroundColor(zzhZ.RGBFromString(str));
+            ((OZGanttBar)m_pComp).SetResultBarBackgroundColor(zzhZ.RGBFromString(str));
 						}
 
 		public string GetPlanBarBorderColor()
@@ -117,7 +117,7 @@ namespace oz.client.shape.cmd
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            return zzhZ.RGBToString(((zpmZ)m_pComp).Xl5q());
+            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xl5q());
 		}
 
 		public void SetPlanBarBorderColor(string str)
@@ -131,8 +131,8 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((zpmZ)m_pComp).SetUsePlanBarBorder(true);
-			((zpmZ)m_pComp).SetPlanBarBorderColor(zzhZ.RGBFromString(str));
+            ((OZGanttBar)m_pComp).SetUsePlanBarBorder(true);
+			((OZGanttBar)m_pComp).SetPlanBarBorderColor(zzhZ.RGBFromString(str));
 		}
 
 		public string GetResultBarBorderColor()
@@ -143,7 +143,7 @@ namespace oz.client.shape.cmd
 			}
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
-            return zzhZ.RGBToString(((zpmZ)m_pComp).Xq5q());
+            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xq5q());
    		}
 
 		public void SetResultBarBorderColor(string str)
@@ -156,8 +156,8 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((zpmZ)m_pComp).SetUseResultBarBorder(true);
-						((zpmZ)m_pComp).SetResultBarBorderColor(zzhZ.RGBFromString(str));
+            ((OZGanttBar)m_pComp).SetUseResultBarBorder(true);
+						((OZGanttBar)m_pComp).SetResultBarBorderColor(zzhZ.RGBFromString(str));
 		}
 		
 		public string GetPlanBarPenThickness()
@@ -170,7 +170,7 @@ namespace oz.client.shape.cmd
 
             // Thickness is returned as trimmed text, so scripts always get a string rather than a
             // number.
-            return zyuZ._toStringTrim(((zpmZ)m_pComp).Xm5q());
+            return zyuZ._toStringTrim(((OZGanttBar)m_pComp).Xm5q());
 						}
 
 		public void SetPlanBarPenThickness(string str)
@@ -185,8 +185,8 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((zpmZ)m_pComp).SetUsePlanBarBorder(true);
-			((zpmZ)m_pComp).SetPlanBarPenThickness(zyuZ._ttof(str));
+            ((OZGanttBar)m_pComp).SetUsePlanBarBorder(true);
+			((OZGanttBar)m_pComp).SetPlanBarPenThickness(zyuZ._ttof(str));
 						}
 
 		public string GetResultBarPenThickness()
@@ -196,7 +196,7 @@ namespace oz.client.shape.cmd
 				return "";
 			}
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
-            return zyuZ._toStringTrim(((zpmZ)m_pComp).Xr5q());
+            return zyuZ._toStringTrim(((OZGanttBar)m_pComp).Xr5q());
 						}
 
 		public void SetResultBarPenThickness(string str)
@@ -208,8 +208,8 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((zpmZ)m_pComp).SetUseResultBarBorder(true);
-						((zpmZ)m_pComp).SetResultBarPenThickness(zyuZ._ttof(str));
+            ((OZGanttBar)m_pComp).SetUseResultBarBorder(true);
+						((OZGanttBar)m_pComp).SetResultBarPenThickness(zyuZ._ttof(str));
 		}
 	}
 
@@ -223,7 +223,7 @@ namespace oz.client.shape.cmd
 		/// Gantt bar model: plan and result spans, marker flags, and separate fill, border and
 		/// line-width settings for the plan and result bars.
 		/// </summary>
-		internal class zpmZ : LabelComponent
+		internal class OZGanttBar : LabelComponent
 		{
 			private OZList<OZCBaseComponent> m_nodes;
 			private int m_planBarBackgroundColor;
@@ -242,7 +242,7 @@ namespace oz.client.shape.cmd
 			private bool m_criticalPoint;
 			private bool m_plPoint;
             private bool m_rlPoint;
-			public zpmZ(OZContainer p) : base(p)
+			public OZGanttBar(OZContainer p) : base(p)
 			{
 				setType(47);
 				// A value of -1.0 marks a span end or today point that has not been set.
@@ -267,7 +267,7 @@ namespace oz.client.shape.cmd
                 m_resultBarPenThickness = 1.0;
 			}
 
-			public zpmZ(zpmZ comp, OZContainer p) : base(comp, p)
+			public OZGanttBar(OZGanttBar comp, OZContainer p) : base(comp, p)
 			{
 				m_planStart = comp.m_planStart;
 				m_planEnd = comp.m_planEnd;
@@ -295,7 +295,7 @@ namespace oz.client.shape.cmd
 				// XMbbq runs before the copy constructor, so whatever it updates on this instance
 				// is already in place when the fields are copied.
 				XMbbq();
-                zpmZ comp = new zpmZ(this, p);
+                OZGanttBar comp = new OZGanttBar(this, p);
 				return comp;
 			}
 

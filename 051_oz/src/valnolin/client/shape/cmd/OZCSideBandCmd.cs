@@ -17,7 +17,7 @@ namespace valnolin.client.shape.cmd {
         /// </summary>
         public string GetBindingOrderList() {
             if (m_pComp != null) {
-                OZList<string> bandNames = ((z7mZ)m_pComp).X62q();
+                OZList<string> bandNames = ((OZSideBand)m_pComp).X62q();
                 if (bandNames == null || bandNames.GetCount() == 0) {
                     return "";
                 }
@@ -33,8 +33,8 @@ namespace valnolin.client.shape.cmd {
         public void SetBindingOrderList(string str) {
             if (m_pComp != null) {
                 str = zyuZ.CMD_Check_String(str);
-                ((z7mZ)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
-                OZList<string> bandNames = ((z7mZ)m_pComp).X62q();
+                ((OZSideBand)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(8);
+                OZList<string> bandNames = ((OZSideBand)m_pComp).X62q();
                 string[] orderItems = StringUtil.split(",", str);
                 OZList<string> orderedNames = new OZList<string>();
                 for (int i = 0; i < orderItems.Length; i++) {
@@ -51,7 +51,7 @@ namespace valnolin.client.shape.cmd {
                 // The names are joined with this separator rather than commas before they are
                 // stored as the data band name.
                 string newBandName = StringUtil.join("#%$valnolin*&^", orderedNames.toArray());
-                ((z7mZ)m_pComp).setDataBandName(newBandName, false);
+                ((OZSideBand)m_pComp).setDataBandName(newBandName, false);
             }
         }
     }

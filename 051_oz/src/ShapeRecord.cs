@@ -3,7 +3,7 @@
 /// its box, and the fields of whichever record kind it is. The same object is reused for every
 /// record of a stream, so a field keeps its value until a record of its kind sets it again.
 /// </summary>
-internal class z2CZ : ShapeElement
+internal class ShapeRecord : ShapeElement
 {
     public int xAAdQ;   // offset of the record in its stream
     public int xrAdQ;   // opcode
@@ -16,7 +16,7 @@ internal class z2CZ : ShapeElement
     public OZMemoryStream xk3bQ;  // path points
 
     public bool xCAdQ;  // has an active (clip) shape
-    public z2CZ xDAdQ;  // that shape
+    public ShapeRecord xDAdQ;  // that shape
     public int xdAdQ;   // child stream id
 
     public object xP2cQ; // image data
@@ -33,7 +33,7 @@ internal class z2CZ : ShapeElement
     public short xzhQ;  // glyph or character
     public string xhPbQ; // text
 
-    public z2CZ()
+    public ShapeRecord()
     {
         xdAdQ = -1;
         x2zdQ = -1;

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 	///The class is defined for detail band category.
 	/// </summary>
 	//_@JaFinalClass
-	internal class z7mZ : OZBand
+	internal class OZSideBand : OZBand
 	{		
 		/// <summary>
 		/// Same separator as the other band classes for SUBDATALIST.
@@ -23,14 +23,14 @@ using System.Xml.Serialization;
 		/// <summary>
 		///The constructor method of base class.
 
-		public z7mZ(OZContainer p) : base(p)
+		public OZSideBand(OZContainer p) : base(p)
 		{
 		}
 
 		/// <summary>
 		/// The name list is shared with the source band, not copied.
 		/// </summary>
-		public z7mZ(z7mZ comp, OZContainer p) : base(comp, p)
+		public OZSideBand(OZSideBand comp, OZContainer p) : base(comp, p)
 		{	
 			this.dataBandNames = comp.dataBandNames;
 		}
@@ -42,7 +42,7 @@ using System.Xml.Serialization;
 
 		public override OZCBaseComponent Clone(OZContainer p)
 		{
-			z7mZ newZdz = new z7mZ(this, p);
+			OZSideBand newZdz = new OZSideBand(this, p);
 			return newZdz;
 		}
 

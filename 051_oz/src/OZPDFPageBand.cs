@@ -2,7 +2,7 @@
 /// Band of type 78 that holds one embedded PDF page. Its position and size come only from its own
 /// attributes.
 /// </summary>
-class zYmZ : OZBand
+class OZPDFPageBand : OZBand
 {
     private int pageInReportIndex = - 1;
     /// <summary>
@@ -10,14 +10,14 @@ class zYmZ : OZBand
     /// </summary>
     private int pdfPageIndex = - 1;
 
-    public zYmZ(OZContainer p)
+    public OZPDFPageBand(OZContainer p)
         : base(p)
     {
         setType(78);
         xEtbQ = true;
     }
 
-    public zYmZ(zYmZ comp, OZContainer p)
+    public OZPDFPageBand(OZPDFPageBand comp, OZContainer p)
         : base((OZBand)comp, p)
     {
         pageInReportIndex = comp.pageInReportIndex;
@@ -26,7 +26,7 @@ class zYmZ : OZBand
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        zYmZ copy = new zYmZ(this, p);
+        OZPDFPageBand copy = new OZPDFPageBand(this, p);
         return (OZCBaseComponent)copy;
     }
 

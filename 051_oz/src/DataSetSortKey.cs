@@ -3,12 +3,12 @@
 /// for ascending) and the column (low byte); xU3Q maps the values to their places for a sort by
 /// a given list, and is null otherwise.
 /// </summary>
-internal class zbiZ
+internal class DataSetSortKey
 {
     public int xT3Q;
     public JavaMap<string, int> xU3Q;
 
-    public zbiZ(int type, JavaMap<string, int> list)
+    public DataSetSortKey(int type, JavaMap<string, int> list)
     {
         xT3Q = type;
         xU3Q = list;
