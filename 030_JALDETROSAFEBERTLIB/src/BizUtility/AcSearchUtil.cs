@@ -354,9 +354,7 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
         {
             // This returns a new array on each call, so callers may change it without affecting
             // other callers.
-            string[] acMgtOrgSvcCd = new string[] { BERConstants.SVC_COMMON };
-
-            return acMgtOrgSvcCd;
+            return new string[] { BERConstants.SVC_COMMON };
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
         public static IList<CommonCodeT> CommonData(string code)
         {
             ICommonCodeProvider provider = (Application.Current as IApplication).ServiceLocator.GetInstance<ICommonCodeProvider>();
-            IList<CommonCodeT> list = provider.GetCode(code);
-            return list;
+            return provider.GetCode(code);
         }
 
         /// <summary>
@@ -315,8 +314,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
             // with no "=" returns "".
             Hashtable key = GetUidProperty(GetUid(sender));
             if (key.ContainsKey(propertyName) == false) return null;
-            string uidValue = key[propertyName].ToString();
-            return uidValue;
+            return key[propertyName].ToString();
         }
 
         public static object GetControlObject(FrameworkElement framewokrElement, object sender, string propertyName)
@@ -324,8 +322,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
             string controlName = GetUidValue(framewokrElement, sender, propertyName);
             // The Uid value is the x:Name of a control to look up within the given element's
             // namescope.
-            object controlObject = framewokrElement.FindName(controlName);
-            return controlObject;
+            return framewokrElement.FindName(controlName);
         }
 
         /// <summary>
@@ -375,8 +372,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
             String str = fullPathNm;
             // When there is no backslash, n is -1 and the whole string is returned.
             int n = str.LastIndexOf("\\");
-            String nm = str.Substring(n + 1, str.Length - (n + 1));
-            return nm;
+            return str.Substring(n + 1, str.Length - (n + 1));
         }
 
         /// <summary>

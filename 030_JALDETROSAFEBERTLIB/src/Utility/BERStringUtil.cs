@@ -188,8 +188,7 @@ namespace JALDETRO.SAFE.BER.TLIB.Utility
         /// <returns></returns>
         public static string GetIntegerAndChar(String str, String exceptionChar)
         {
-            string s = Regex.Replace(str, @"[^" + exceptionChar + "0-9]", "");
-            return s;
+            return Regex.Replace(str, @"[^" + exceptionChar + "0-9]", "");
         }
 
         /// <summary>
