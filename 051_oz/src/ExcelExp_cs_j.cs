@@ -108,7 +108,7 @@ class DrawingWriter : XlsxPartWriter
         }
 
         // The crop values are written into srcRect as top, bottom, left and right.
-        zXqZ crop = picture.XhHbq();
+        PictureCrop crop = picture.XhHbq();
         str.write("<a:srcRect t=\"");
         str.writeInt(crop.X1Fbq());
         str.write("\" b=\"");

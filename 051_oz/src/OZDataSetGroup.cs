@@ -160,13 +160,13 @@ internal class OZDataSetGroup
         {
             if (bForceNewDataSet)
             {
-                ids = zYgZ.GetInstance(type);
+                ids = InputDataSetFactory.GetInstance(type);
                 this.dataSets.Add(ids);
             }
         }
         for (int i = 0; i < dataCount; i++)
         {
-            ids = zYgZ.GetInstance(type);
+            ids = InputDataSetFactory.GetInstance(type);
             ids.ReadHeader(dis);
             table.Put(ids.XOtq(), ids);
             this.dataSets.Add(ids);

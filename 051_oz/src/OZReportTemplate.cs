@@ -300,7 +300,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private string m_workingFolder;
     private string m_ocxPath;
     private OZList<DataValue> m_fieldValues = new OZList<DataValue>();
-    private JavaMap<string, zClZ> m_pages;
+    private JavaMap<string, StoredReportPage> m_pages;
     private JavaMap<string,int> m_formParamIndexes = new JavaMap<string,int>();
     private JavaMap<string,string> m_reportAttrs = new JavaMap<string,string>();
 	private string m_nameSpace = "";
@@ -1252,7 +1252,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         for (int i = 0; i < size; i++)
         {
             string strKey = i.ToString();
-            zClZ page = m_pages.get(strKey);
+            StoredReportPage page = m_pages.get(strKey);
 
 
             CJDataInputStream input = null;
@@ -2089,13 +2089,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     	return xJVbQ;
     }
 
-    public void SetPages(JavaMap<string, zClZ> pages, bool isBundle)
+    public void SetPages(JavaMap<string, StoredReportPage> pages, bool isBundle)
     {
 		m_pages = pages;
 		m_pagesBundled = isBundle;
     }
 
-    public JavaMap<string, zClZ> X3kbq()
+    public JavaMap<string, StoredReportPage> X3kbq()
     {
         return m_pages;
     }
@@ -2104,18 +2104,18 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Copies non-null pages into the existing map, replacing pages with the same key and keeping
     /// the others.
     /// </summary>
-    public void ClonePages(JavaMap<string, zClZ> pPages)
+    public void ClonePages(JavaMap<string, StoredReportPage> pPages)
     {
         if (pPages == null)
             return;
         if (m_pages == null)
-            m_pages = new JavaMap<string, zClZ>();
+            m_pages = new JavaMap<string, StoredReportPage>();
 
         foreach (String key in pPages.Keys)
         {
-            zClZ aPage = pPages.get(key);
+            StoredReportPage aPage = pPages.get(key);
             if(aPage != null) {
-                zClZ newPage = new zClZ(aPage.XEJq(), aPage.GetLength());
+                StoredReportPage newPage = new StoredReportPage(aPage.XEJq(), aPage.GetLength());
                 m_pages.put(key, newPage);
             }
         }

@@ -2,11 +2,10 @@
 // export types.
 using XlsxCell = CellData;
 using SharedString = StringEntry;
-using MergeTable = z5qZ;
 using MergeArea = CellRange;
 using CellAnchor = zTqZ;
 using XlsxStream = OZStreamBase;
-using ExtendedAnchor = zXqZ;
+using ExtendedAnchor = PictureCrop;
 using AnchorProperties = z6qZ;
 using XlsxHelper = ExportUtil;
 using StringHelper = JavaStringMethods;

@@ -1,6 +1,5 @@
 using PGCntrServ = DataSetGroup;
-using PGImageContent = zOgZ;
-using PGTextContentServ = zzgZ;
+using PGTextContentServ = PGTextContent;
 
 		internal class PGCntServFactoryHelper
 		{

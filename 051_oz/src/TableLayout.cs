@@ -2,7 +2,6 @@ using System;
 using TableParagraph = FlowBlock;
 using CellContent = TextPage;
 using SizeInfo = zVyZ;
-using CellState = zWyZ;
 using ColumnState = zXyZ;
 using DrawContext = zzhZ;
 using ContentGenerator = zbzZ;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using TextLine = zKhZ;
+using TextLine = OZTextLine;
 using Device = OZCanvasDC;
 using Point = oz.@internal.OZPoint;
 using Rect = oz.@internal.OZRect;

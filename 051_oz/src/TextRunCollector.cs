@@ -8,9 +8,9 @@ using System.Text;
 /// </summary>
 internal class TextRunCollector : TextLineListener
 {
-    private readonly OZList<zKhZ> runs = new OZList<zKhZ>();
+    private readonly OZList<OZTextLine> runs = new OZList<OZTextLine>();
 
-    public void addTextLine(zKhZ line)
+    public void addTextLine(OZTextLine line)
     {
         if (line != null)
             runs.Add(line);
@@ -21,7 +21,7 @@ internal class TextRunCollector : TextLineListener
         StringBuilder sb = new StringBuilder("[");
         for (int i = 0; i < runs.GetCount(); i++)
         {
-            zKhZ run = runs.GetAt(i);
+            OZTextLine run = runs.GetAt(i);
             JSONObject o = new JSONObject();
             o.putOnce("text", new JsonStringValue(run.text ?? ""));
             o.putOnce("x", new JSONLiteral(run.x.ToString(CultureInfo.InvariantCulture)));

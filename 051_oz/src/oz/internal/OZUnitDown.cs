@@ -6,7 +6,7 @@ namespace oz.@internal
 	/// <summary>
 	/// This is for UNIT-OBJECT. UNIT-OBJECT is ROTATION DOWN paragraph.
 	/// </summary>
-	internal class OZUnitDown : zKhZ
+	internal class OZUnitDown : OZTextLine
 	{
 		public override double getRad()
 		{

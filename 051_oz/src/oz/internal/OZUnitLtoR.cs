@@ -6,7 +6,7 @@ namespace oz.@internal
 	/// <summary>
 	/// This is for UNIT-OBJECT. UNIT-OBJECT is LEFT-TO-RIGHT paragraph.
 	/// </summary>
-	internal class OZUnitLtoR : zKhZ
+	internal class OZUnitLtoR : OZTextLine
 	{
 		private bool bCheckRtoL;
 		

@@ -6,7 +6,7 @@ namespace oz.@internal
 	/// <summary>
 	/// This is for UNIT-OBJECT. UNIT-OBJECT is ROTATION UP paragraph.
 	/// </summary>
-    internal class OZUnitRotate : zKhZ
+    internal class OZUnitRotate : OZTextLine
 	{
 		private double angle;
 		private bool bCheckRtoL;

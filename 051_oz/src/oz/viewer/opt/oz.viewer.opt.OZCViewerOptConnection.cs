@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using oz.viewer.util;
 using oz.viewer.error;
 using StringImpl = JavaStringMethods;
-using OZCPages = zClZ;
+using OZCPages = StoredReportPage;
 using OZE_NAME = OZSystemInfo;
 using ZByteArray = byte[];
 

@@ -20,7 +20,7 @@ using oz.viewer.ui.dlg;
 using oz.viewer.util;
 using StringFunc = zyuZ;
 using OZStringFunc = JavaStringMethods;
-using OZCViewerReportPage = zClZ;
+using OZCViewerReportPage = StoredReportPage;
 using oz.cframework.cp.client;
 using oz.cframework.cp.client.xml;
 using OZCReportElement = OZDataObject;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Holds merged cell ranges in an ordered map keyed by a 64-bit value built from two coordinates. A
 /// range is kept only if it does not partly overlap one already stored.
 /// </summary>
-internal class z5qZ
+internal class MergeTable
 {
     public OZTreeMap<long, CellRange> xzvcQ = new OZTreeMap<long, CellRange>();
 

@@ -2,7 +2,7 @@
 /// The crop of a picture in a spreadsheet drawing, in thousandths of a percent of each side: top,
 /// bottom, left and right; 0 keeps the whole picture.
 /// </summary>
-internal class zXqZ
+internal class PictureCrop
 {
     private int top;
     private int bottom;

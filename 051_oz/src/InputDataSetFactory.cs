@@ -2,7 +2,7 @@
 /// Makes the data set of an input data module for its kind: 1, a byte-array set (zUgZ); any other
 /// kind, a plain data set that keeps its rows' places in the body.
 /// </summary>
-internal class zYgZ
+internal class InputDataSetFactory
 {
     public static InputDataSet GetInstance(int type)
     {

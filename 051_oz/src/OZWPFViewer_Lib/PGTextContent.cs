@@ -3,15 +3,15 @@ using OZWPFViewer_Lib;
     /// Page of type 0 holding the data sets in xeMQ, with a cursor in xfMQ for stepping through
     /// them.
     /// </summary>
-    class zzgZ : DataSetGroup
+    class PGTextContent : DataSetGroup
     {
         public const int TYPE_DEFAULT = 0;
 
-        public zzgZ() : this((string)null)
+        public PGTextContent() : this((string)null)
         {
 
         }
-        public zzgZ(string name)
+        public PGTextContent(string name)
             : base(name)
         {
         }
@@ -22,7 +22,7 @@ using OZWPFViewer_Lib;
         /// </summary>
         public DataSetGroup Xxsq()
         {
-            DataSetGroup lReturn = new zzgZ();
+            DataSetGroup lReturn = new PGTextContent();
             lReturn.xHLQ = this.xHLQ;
             lReturn.x5LQ = this.x5LQ;
             lReturn.x6LQ = this.x6LQ;

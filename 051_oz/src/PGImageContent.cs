@@ -1,9 +1,9 @@
 /// <summary>
 /// The data sets of an image content (PGCommon.PG_IMAGE), kept as a group like the text content's.
 /// </summary>
-internal class zOgZ : DataSetGroup
+internal class PGImageContent : DataSetGroup
 {
-    public zOgZ(string name) : base(name)
+    public PGImageContent(string name) : base(name)
     {
     }
 

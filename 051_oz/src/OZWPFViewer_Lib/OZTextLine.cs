@@ -2,7 +2,7 @@ using System;
 using OZWPFViewer_Lib;
 
 
-	internal abstract class zKhZ {
+	internal abstract class OZTextLine {
 
 
 		public OZCFont ozFont;
@@ -26,7 +26,7 @@ using OZWPFViewer_Lib;
 		public abstract Double getRad();
 
 		
-		public zKhZ (OZCFont _ozFont, Int32 c, String _cstr, Double _x, Double _y, Double[] _pPos, Double _ascent, double _textsize) {
+		public OZTextLine (OZCFont _ozFont, Int32 c, String _cstr, Double _x, Double _y, Double[] _pPos, Double _ascent, double _textsize) {
 			ozFont = _ozFont;
 			color = c;
 			text = _cstr;

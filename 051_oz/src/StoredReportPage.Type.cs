@@ -5,7 +5,7 @@ using oz.viewer.report;
 /// was read from (makePages rebuilds the page from them). A page read from a page file
 /// (xOrbQ) holds compressed data.
 /// </summary>
-internal class zClZ
+internal class StoredReportPage
 {
     private byte[] m_data;
 
@@ -17,18 +17,18 @@ internal class zClZ
 
     public bool m_bMultiPageFile;
 
-    public zClZ(byte[] data, int length) : this(data, length, 0)
+    public StoredReportPage(byte[] data, int length) : this(data, length, 0)
     {
     }
 
-    public zClZ(byte[] data, int length, int version)
+    public StoredReportPage(byte[] data, int length, int version)
     {
         m_data = data;
         m_nLength = length;
         m_nVersion = version;
     }
 
-    public zClZ(byte[] data, int length, int version, OZCViewerReportInformation information) : this(data, length, version)
+    public StoredReportPage(byte[] data, int length, int version, OZCViewerReportInformation information) : this(data, length, version)
     {
         m_pInformation = information;
     }

@@ -1,18 +1,18 @@
-internal class zWyZ
+internal class CellState
     {
         /// <summary>
         /// EMPTY is one shared instance with public fields, so changing it changes it for every
         /// user.
         /// </summary>
-        public static readonly zWyZ EMPTY = new zWyZ();
+        public static readonly CellState EMPTY = new CellState();
         public zbzZ font;
         public bool UseVert;
         // The names the table layout TableLayout gives the same state: the empty cell, the cell's content
         // generator and whether its content is all placed.
-        public static zWyZ xmjdQ => EMPTY;
+        public static CellState xmjdQ => EMPTY;
         public zbzZ xnjdQ { get => font; set => font = value; }
         public bool xojdQ { get => UseVert; set => UseVert = value; }
-        public zWyZ()
+        public CellState()
         {
             this.UseVert = false;
             this.font = null;
