@@ -5,12 +5,12 @@ internal class CellState
         /// user.
         /// </summary>
         public static readonly CellState EMPTY = new CellState();
-        public zbzZ font;
+        public ContentGenerator font;
         public bool UseVert;
         // The names the table layout TableLayout gives the same state: the empty cell, the cell's content
         // generator and whether its content is all placed.
         public static CellState xmjdQ => EMPTY;
-        public zbzZ xnjdQ { get => font; set => font = value; }
+        public ContentGenerator xnjdQ { get => font; set => font = value; }
         public bool xojdQ { get => UseVert; set => UseVert = value; }
         public CellState()
         {

@@ -331,7 +331,7 @@ internal class ContentList : FlowBlock
     /// </summary>
     public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
     {
-        zbzZ generator = new zbzZ(this, dc, false, 0);
+        ContentGenerator generator = new ContentGenerator(this, dc, false, 0);
         TextPage text = generator.Generate(width, 16777215, wordWrap, wrapSpace, spacing);
         return text == null ? 0 : text.GetHeight(dc, wrapSpace);
     }

@@ -998,7 +998,7 @@ internal class FormatChangeFontPage : FormatPage
     {
         // A picked colour sets applyTextColor so a shared colour is written even when the items
         // started with different colours.
-        zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), fontColorButton.Xvtcq(), new zKBZ.DialogDelegate((OZColor tmpColor) => {
+        OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), fontColorButton.Xvtcq(), new OZColorDialog.DialogDelegate((OZColor tmpColor) => {
             fontColorButton.setBackground(tmpColor);
             applyTextColor = true;
         }), null, new EventHandler((xsender, xe) => apply()));

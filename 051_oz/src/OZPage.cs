@@ -1401,11 +1401,11 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         if (bCompress) {
             common.io.CJDataInputStream dis = null;
             try {
-                // Compressed files above version 3013 use the zCdZ stream. Older ones use
+                // Compressed files above version 3013 use the InflateInputStream stream. Older ones use
                 // GZIPBlockedInputStream.
                 if (versioninfo > 3013) {
                     try {
-                        dis = new common.io.CJDataInputStream(new BufferedInputStream(new common.io.WrapInputStream(new zCdZ(new common.io.OZByteArrayInputStream(buffer_Raw)))));
+                        dis = new common.io.CJDataInputStream(new BufferedInputStream(new common.io.WrapInputStream(new InflateInputStream(new common.io.OZByteArrayInputStream(buffer_Raw)))));
                     }
                     catch (IOException e) {
                         throw new common.io.CJIOException(e);

@@ -1261,7 +1261,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                     // Page data above format 3013 uses a different stream wrapper from older
                     // compressed data.
                     if (page.Xhcq() > 3013) {
-                        input = new CJDataInputStream(new BufferedInputStream(new WrapInputStream(new zCdZ(new ByteArrayInputStream(page.XEJq(), 0, page.GetLength())))));
+                        input = new CJDataInputStream(new BufferedInputStream(new WrapInputStream(new InflateInputStream(new ByteArrayInputStream(page.XEJq(), 0, page.GetLength())))));
                     } else {
                         input = new CJDataInputStream(new GZIPBlockedInputStream(new ByteArrayInputStream(page.XEJq(), 0, page.GetLength())));
                     }

@@ -907,7 +907,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		}
 		else if (zyuZ.CompareNoCase(strMode, "save") == 0)
 		{
-			zOBZ fc = new zOBZ();
+			OZCFileDialog fc = new OZCFileDialog();
 			fc.setFileHidingEnabled(true);
 			fc.setSelectedFile(strOZPFile);
 			fc.setAcceptAllFileFilterUsed(true);
@@ -6082,7 +6082,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 	private string ChooseSaveFile(string defaultName)
 	{
-		zOBZ fc = new zOBZ();
+		OZCFileDialog fc = new OZCFileDialog();
 		fc.setFileHidingEnabled(true);
 		fc.setAcceptAllFileFilterUsed(true);
 		fc.setSelectedFile(defaultName);

@@ -533,7 +533,7 @@ internal class ShapeProp : zNBZ
 	/// </summary>
 	private void SelFillColor()
 	{
-		zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), new OZColor(m_iFillColor),
+		OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), new OZColor(m_iFillColor),
 			delegate(OZColor tmpColor) //OkButtonClicked
 			{
 				m_iFillColor = tmpColor.XF6bq();
@@ -545,7 +545,7 @@ internal class ShapeProp : zNBZ
 
 	private void SelTextColor()
 	{
-		zKBZ.showDialog(this, OZUIConst.getResource("color.text.message"), new OZColor(m_iComp),
+		OZColorDialog.showDialog(this, OZUIConst.getResource("color.text.message"), new OZColor(m_iComp),
 		delegate(OZColor tmpColor) //OkButtonClicked
 		{
 			m_iComp = tmpColor.XF6bq();

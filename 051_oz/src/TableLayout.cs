@@ -2,12 +2,10 @@ using System;
 using TableParagraph = FlowBlock;
 using CellContent = TextPage;
 using SizeInfo = zVyZ;
-using ColumnState = zXyZ;
 using DrawContext = zzhZ;
-using ContentGenerator = zbzZ;
 using LayoutRect = oz.@internal.OZRect;
 using SizeInfoList = OZList<zVyZ>;
-using ColumnStateList = OZList<zXyZ>;
+using ColumnStateList = OZList<ColumnState>;
 using NativeMath = zyuZ;
 using HeightMap = z3uZ;
 

@@ -4,7 +4,7 @@ using System.IO.Compression;
 
 /// <summary>
 /// Writes bytes zlib-compressed to a Java-style output stream: the two-byte zlib header, the raw
-/// deflate data and, when closed, the Adler-32 checksum of the bytes written. zCdZ reads it back.
+/// deflate data and, when closed, the Adler-32 checksum of the bytes written. InflateInputStream reads it back.
 /// </summary>
 internal class zDdZ : Stream
 {

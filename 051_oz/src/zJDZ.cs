@@ -2,7 +2,7 @@
 global using zEDZ = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 
 /// <summary>
-/// Zip archive writer of the workbook writer (zYqZ): PutNextEntry opens an entry, write adds
+/// Zip archive writer of the workbook writer (XLSXWriter): PutNextEntry opens an entry, write adds
 /// bytes to it, XcAcq closes it, Finish writes the central directory and Close closes the stream
 /// beneath.
 /// </summary>

@@ -9,7 +9,6 @@ using XLSXFont = ExcelFont;
 using XLSXFill = ExcelFill;
 using XLSXBorder = CellBorder;
 using XLSXCell = CellData;
-using XLSXWriter = zYqZ;
 using OZExcelString = StringEntry;
 using OZExBook = IExcelWriter;
 using OZZlibUtil = zyuZ;

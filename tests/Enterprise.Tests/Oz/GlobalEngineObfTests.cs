@@ -7,7 +7,7 @@ namespace Enterprise.Tests.Oz
     /// <summary>
     /// Rules of the engine's obfuscated global classes that run without WPF: the URL encoding of
     /// parameter values (URLUtil), with its base64 form and its fall-back when the character set is
-    /// not known; the zlib page data the pages are written and read with (zDdZ, zCdZ); the box of a
+    /// not known; the zlib page data the pages are written and read with (zDdZ, InflateInputStream); the box of a
     /// group of vector shapes (ShapeGroup).
     /// </summary>
     public class GlobalEngineObfTests
@@ -32,7 +32,7 @@ namespace Enterprise.Tests.Oz
         public void CompressedPageDataIsInflated(byte[] data)
         {
             var input = new OzEngine::common.io.CJDataInputStream(new OzEngine::common.io.WrapInputStream(
-                new OzEngine::zCdZ(new OzEngine::java.io.ByteArrayInputStream(data))));
+                new OzEngine::InflateInputStream(new OzEngine::java.io.ByteArrayInputStream(data))));
             byte[] text = new byte[5];
             input.readFully(text);
             Assert.Equal("hello", System.Text.Encoding.ASCII.GetString(text));
@@ -50,7 +50,7 @@ namespace Enterprise.Tests.Oz
             byte[] written = bytes.toByteArray();
             Assert.Equal(0x78, written[0]);
             var input = new OzEngine::common.io.CJDataInputStream(new OzEngine::common.io.WrapInputStream(
-                new OzEngine::zCdZ(new OzEngine::java.io.ByteArrayInputStream(written))));
+                new OzEngine::InflateInputStream(new OzEngine::java.io.ByteArrayInputStream(written))));
             Assert.Equal("page text", input.readUTF());
             Assert.Equal(7086, input.readInt());
         }

@@ -112,7 +112,7 @@ namespace oz.client.util
                 return;
             }
 
-            zbzZ paginator = new zbzZ(m_flowDocument, pDC, false, pLabel.getWrapSpace());
+            ContentGenerator paginator = new ContentGenerator(m_flowDocument, pDC, false, pLabel.getWrapSpace());
             paginator.xMMbQ = pLabel.getWordWrapType();
             
             m_fixedPage = paginator.Generate(w, h, isWordWrap, pLabel.getWrapSpace(), pLabel.getSpacing());
@@ -154,7 +154,7 @@ namespace oz.client.util
             m_flowDocumentChanged = true;
             m_fixedPage = null;
 
-            zbzZ paginator = new zbzZ(m_flowDocument, pDC, true, pLabel.getWrapSpace());
+            ContentGenerator paginator = new ContentGenerator(m_flowDocument, pDC, true, pLabel.getWrapSpace());
             paginator.xMMbQ = pLabel.getWordWrapType();
 
             TextPage fixPage = null;
@@ -214,7 +214,7 @@ namespace oz.client.util
             m_flowDocumentChanged = true;
             m_fixedPage = null;
 
-            zbzZ paginator = new zbzZ(m_flowDocument, pDC, true, pLabel.getWrapSpace());
+            ContentGenerator paginator = new ContentGenerator(m_flowDocument, pDC, true, pLabel.getWrapSpace());
             paginator.xMMbQ = pLabel.getWordWrapType();
 
             TextPage fixPage = null;

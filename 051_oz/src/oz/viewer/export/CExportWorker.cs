@@ -22,8 +22,6 @@ using oz.viewer.print;
 using OZUtil = zyuZ;
 using OZStringWrapper = JavaStringMethods;
 using StringResource = zyuZ;
-using CViewerTiffExporter = zouZ;
-using CViewerWordExporter = zquZ;
 using CViewerPPTExporter = PptExporter;
 using CViewerHwp97Exporter = zKrZ;
 using CViewerMhtExport = zssZ;

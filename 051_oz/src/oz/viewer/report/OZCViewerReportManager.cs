@@ -26,7 +26,6 @@ using ComponentTypes = InputComponentTypes;
 using DebugLog = ViewerException;
 using ZButton = UIComponent;
 using ReportComponent = OZCBaseComponent;
-using InflateInputStream = zCdZ;
 using SplitUtil = StringUtil;
 
 namespace oz.viewer.report

@@ -18,7 +18,6 @@ namespace oz.jp_dt.webring.dialogs
     using OZChartUIParam = FormatSheet;
     using OZCLabel = ChartLabelComponent;
     using OZCNormalComp = LabelComponent;
-    using OZColorDialog = zKBZ;
     using OZCompList = CompSelectionVector;
     using OZCUIFunc = InputComponentTypes;
     using OZDIPropPropty = FormatPage;

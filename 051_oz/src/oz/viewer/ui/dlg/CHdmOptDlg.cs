@@ -14,7 +14,7 @@ using oz.viewer.doc;
 namespace oz.viewer.ui.dlg
 {
 	using JComboBox = oz.util.ui.JComboBox;
-	using OZCFileChooser = zOBZ;
+	using OZCFileChooser = OZCFileDialog;
     /// <summary>
     /// Options dialog for the delimited text export. Controls are created in the constructor, but
     /// the separator and encoding lists are filled and the saved options loaded only when DoModal

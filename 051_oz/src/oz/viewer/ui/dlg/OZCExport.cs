@@ -22,8 +22,7 @@ using OZCTextField = UITextField;
 using OZCButton = oz.viewer.ui.item.ButtonItem;
 using StringList = OZList<string>;
 using OZCTokenizer = StringUtil;
-using OZCFileDialog = zOBZ;
-using JFileChooser_Fields = zOBZ;
+using JFileChooser_Fields = OZCFileDialog;
 using ZipOutputStream = ICSharpCode.SharpZipLib.Zip.ZipOutputStream;
 using ZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 namespace oz.viewer.ui.dlg

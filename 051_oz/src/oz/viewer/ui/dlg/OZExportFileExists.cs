@@ -141,8 +141,8 @@ namespace oz.viewer.ui.dlg
 
             GetFileInformation(str, ref format, ref fileName, ref defaultExt);
 
-            zOBZ fileDlg = null;
-            fileDlg = new zOBZ();
+            OZCFileDialog fileDlg = null;
+            fileDlg = new OZCFileDialog();
 
             fileDlg.setCurrentDirectory(dir);
             fileDlg.setSelectedFile(fileName);

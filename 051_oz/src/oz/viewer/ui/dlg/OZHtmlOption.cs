@@ -16,7 +16,7 @@ namespace oz.viewer.ui.dlg {
 	using MyJPanel = UIPanel;
 	using ZTF_PASSWD = OZ.WPF.PasswordFieldComponent;
 	using ZTF_CHECK = OZCheckBox;
-	using OZCXmlFileChooser = zOBZ;
+	using OZCXmlFileChooser = OZCFileDialog;
 	using OZCJFileChooser = oz.viewer.ui.item.ButtonItem;
     /// <summary>
     /// Export property page for HTML output. OnInitDialog loads the option object into the fields

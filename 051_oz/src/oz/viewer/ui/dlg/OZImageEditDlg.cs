@@ -24,7 +24,7 @@ namespace oz.viewer.ui.dlg
 		private zFBZ			IDC_OK;
 		private zFBZ			IDC_CANCEL;
 		
-		public static readonly zOBZ	fileChooser;
+		public static readonly OZCFileDialog	fileChooser;
 		
         /// <summary>
         /// The chooser is built once and shared by every instance of the dialog, so its
@@ -32,7 +32,7 @@ namespace oz.viewer.ui.dlg
         /// </summary>
         static OZImageEditDlg()
 		{
-			fileChooser = new zOBZ();
+			fileChooser = new OZCFileDialog();
 			fileChooser.setAcceptAllFileFilterUsed(true);
 			string strExts = "Image Files |";
 			// Joins the patterns with ';' and no trailing separator, e.g. "Image Files

@@ -10,7 +10,7 @@ using common.io.file;
 /////////////////////////////////// 導出 ///////////////////////////////////
 
 
-internal class zYqZ	//class OZXLSXStreamWriter
+internal class XLSXWriter	//class OZXLSXStreamWriter
 {
 	private const int RELATION_SHEET_IMAGE = 0;
 	private const int RELATION_WORKSHEET = 1;

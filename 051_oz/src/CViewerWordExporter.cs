@@ -11,7 +11,7 @@ using common.io.file;
 /// Exports report pages as WordML. Page markup is collected in contentList and written out when a
 /// page closes a file, or in Dispose when everything goes into one file.
 /// </summary>
-internal class zquZ : System.IDisposable
+internal class CViewerWordExporter : System.IDisposable
 {
     int pageNumber;
 
@@ -54,7 +54,7 @@ internal class zquZ : System.IDisposable
     TextBuilder headContents = new TextBuilder();
     TextBuilder tailContents = new TextBuilder();
     string subFolderPath = "";
-    public zquZ(oz.viewer.opt.OZCViewerOptWord pWord, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList, bool isConcatPage)
+    public CViewerWordExporter(oz.viewer.opt.OZCViewerOptWord pWord, oz.viewer.report.OZCViewerReportManager pManager, string strFile, oz.viewer.frame.OZCMainFrame pFrame, OZList<string> pFileList, bool isConcatPage)
     {
         mainFrame = pFrame;
         this.isConcatPage = isConcatPage;

@@ -17,7 +17,7 @@ using OZWPFViewer.viewer;
 /// across XJpbq calls and only finished in Dispose, so one instance can collect the pages of
 /// several reports into one file.
 /// </summary>
-class zouZ : System.IDisposable
+class CViewerTiffExporter : System.IDisposable
 {
     private zpuZ tiffWriter;
     protected bool disposed;
@@ -31,7 +31,7 @@ class zouZ : System.IDisposable
     private string baseFileName;
     private int pageCount;
     private bool saveOneFile;
-    public zouZ(OZCViewerOptTiff opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
+    public CViewerTiffExporter(OZCViewerOptTiff opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
     {
         this.pageCount = 0;
         this.options = opt;

@@ -12,7 +12,7 @@ using oz.viewer.util;
     /// Wraps a shared open dialog and a shared save dialog and keeps the settings and last result
     /// for one selection.
     /// </summary>
-    class zOBZ
+    class OZCFileDialog
     {
         public const int  FILES_ONLY       = 0;
         public const int  DIRECTORIES_ONLY = 1;

@@ -6,12 +6,12 @@ using System.IO.Compression;
 /// Reads the inflated bytes of zlib-compressed page and file data (compressed files above version
 /// 3013). The two-byte zlib header is passed over when present; the data is then raw deflate.
 /// </summary>
-internal class zCdZ : Stream
+internal class InflateInputStream : Stream
 {
     private readonly Stream source;
     private readonly DeflateStream inflater;
 
-    public zCdZ(java.io.InputStream input)
+    public InflateInputStream(java.io.InputStream input)
     {
         source = new BufferedStream(new java.io.WrapStream(input));
         int cmf = source.ReadByte();

@@ -6,7 +6,7 @@ using System.Windows.Interop;
 /// window of the given component. OK hands the picked colour to ok, cancelling hands the first
 /// colour to cancel; closed runs after either.
 /// </summary>
-internal class zKBZ
+internal class OZColorDialog
 {
     public delegate void DialogDelegate(OZColor color);
 

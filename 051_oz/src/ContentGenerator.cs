@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// keepContent set, each page also gives the part of the document it holds, as a region of its
 /// own.
 /// </summary>
-internal class zbzZ
+internal class ContentGenerator
 {
     private const int KIND_TEXT = 0;
     private const int KIND_BREAK = 1;
@@ -136,7 +136,7 @@ internal class zbzZ
     private int lineStartOffset;
     private OZList<Piece> linePieces;
 
-    public zbzZ(ContentList document, zzhZ dc, bool keepContent, double wrapSpace)
+    public ContentGenerator(ContentList document, zzhZ dc, bool keepContent, double wrapSpace)
     {
         this.document = document;
         this.dc = dc;
