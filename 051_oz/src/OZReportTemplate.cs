@@ -2071,7 +2071,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     public void SetResourcesToCommonClasses(bool bOver60) {
         String lang = xojbQ.GetOptAll().GetOptGlobal().GetLang();
         if (zyuZ.IsEmpty(lang)) {
-            lang = zxuZ.XA3bq();
+            lang = LocaleUtil.XA3bq();
         }
 
 		// Xdmbq always passes true, so the resource strings are used regardless of language.

@@ -26,7 +26,7 @@ class OZXmlUtil
 		// systemLocale was just set empty, so this branch always runs once at type initialisation.
 		if (JavaStringMethods.length(systemLocale) < 1)
 		{
-			systemLocale = zxuZ.Xy3bq();
+			systemLocale = LocaleUtil.Xy3bq();
 			// Read once, so later culture changes are not picked up.
 			string lang = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
 

@@ -116,7 +116,7 @@ internal abstract class ShapeElement : ShapeCommand
         }
 
         // The low seven bits are the opcode and the high bit is the erased flag set by
-        // zKuZ.doEraseShape. For example, 0xC2 reads as opcode 66 marked as erased.
+        // ShapeEraser.doEraseShape. For example, 0xC2 reads as opcode 66 marked as erased.
         shape.xrAdQ = (opcode & 0x7f); //strip erased flag
         shape.xBAdQ = (opcode & 0x80) != 0; //erased flag
         switch (shape.xrAdQ)
@@ -245,7 +245,7 @@ internal abstract class ShapeElement : ShapeCommand
 /// <summary>
 /// 标记被擦除的图元
 /// </summary>
-internal class zKuZ : zvCZ
+internal class ShapeEraser : zvCZ
 {
     private bool isBlocked;
     private bool isErased;
@@ -253,7 +253,7 @@ internal class zKuZ : zvCZ
     private ShapeStream currentWriter;
     private OZReportTemplate template;
 
-    public zKuZ(OZReportTemplate pTemplate, zrCZ image)
+    public ShapeEraser(OZReportTemplate pTemplate, zrCZ image)
         : base(image)
     {
         template = pTemplate;

@@ -227,7 +227,7 @@ namespace Enterprise.Tests.Oz
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             try
             {
-                Assert.Equal("", OzEngine::zxuZ.Xx3bq());
+                Assert.Equal("", OzEngine::LocaleUtil.Xx3bq());
             }
             finally
             {

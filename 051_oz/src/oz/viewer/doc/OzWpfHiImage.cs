@@ -472,7 +472,7 @@ namespace oz.viewer.doc
         /// </summary>
         public int clear(OZReportTemplate pTemplate)
         {
-            zKuZ pCmd = new zKuZ(pTemplate, this);
+            ShapeEraser pCmd = new ShapeEraser(pTemplate, this);
             
             pCmd.render();
 

@@ -77,7 +77,7 @@ namespace oz.viewer.res {
 		public static byte[] GetXMLResourceByte(String lang, String str_path, 
 								ref int size, int index)
 		{
-			// The lookup order is requested language, then zxuZ.XA3bq(), then zxuZ.Xz3bq(), then
+			// The lookup order is requested language, then LocaleUtil.XA3bq(), then LocaleUtil.Xz3bq(), then
 			// en_us, each tried first under /oz/resource/ and then directly under str_path.
 			String res_name = GetXMLResourceName(lang, str_path, index);
 			byte[] ret = null;
@@ -104,27 +104,27 @@ namespace oz.viewer.res {
 			}
 				
 			//.RES (입력언어아님)
-			res_name = GetXMLResourceName(zxuZ.XA3bq(), str_path, index);
+			res_name = GetXMLResourceName(LocaleUtil.XA3bq(), str_path, index);
 			ret = GetXMLResourceByte(res_name, ref size);
 			if (ret != null)
 				return ret;
 			
 			//현재경로 (입력언어아님)
-			res_name = GetXMLResourceName(zxuZ.XA3bq(), str_path, index, false);
+			res_name = GetXMLResourceName(LocaleUtil.XA3bq(), str_path, index, false);
 			ret = GetXMLResourceByte(res_name, ref size);
 			if (ret != null)
 				return ret;
 			ShowError(res_name);
 							
 			//.RES (기본언어아님)
-			res_name = GetXMLResourceName(zxuZ.Xz3bq(), str_path, index);
+			res_name = GetXMLResourceName(LocaleUtil.Xz3bq(), str_path, index);
 			
 			ret = GetXMLResourceByte(res_name, ref size);
 			if (ret != null)
 				return ret;
 			
 			//현재경로 (기본언어아님)
-			res_name = GetXMLResourceName(zxuZ.Xz3bq(), str_path, index, false);
+			res_name = GetXMLResourceName(LocaleUtil.Xz3bq(), str_path, index, false);
 			ret = GetXMLResourceByte(res_name, ref size);
 			if (ret != null)
 				return ret;

@@ -79,9 +79,9 @@ class OZResourceFileLoader
 	public bool CreateResourceString (string str_path, string strLang)
 	{
 		if (zyuZ.IsEmpty (strLang)) {
-			// An empty language falls back to the value from zxuZ, and a code like "ko_kr" is
+			// An empty language falls back to the value from LocaleUtil, and a code like "ko_kr" is
 			// normalised to "ko_KR".
-			strLang = zxuZ.XA3bq ();
+			strLang = LocaleUtil.XA3bq ();
 		}
 		strLang = zyuZ.Trim (strLang);
 

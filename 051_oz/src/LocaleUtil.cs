@@ -1,6 +1,6 @@
 using System;
 using System.Globalization;
-internal static class zxuZ
+internal static class LocaleUtil
 {
     public static string Xy3bq()
     {
