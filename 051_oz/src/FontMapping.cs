@@ -163,7 +163,7 @@ class FontMapping
 
 
             OZMemoryStream outstm = new OZMemoryStream();
-            zMnZ filter = new zMnZ(outstm);
+            DeflateOutputStream filter = new DeflateOutputStream(outstm);
             filter.Write(bstmCMap, 0, bstmCMap.Length);
             // Flushed before reading so that bytes still buffered in the filter reach outstm.
             filter.Flush();

@@ -509,7 +509,7 @@ internal class OZPdfWriter
         bool deflate = compression == 1;
         if (deflate)
         {
-            zMnZ deflater = new zMnZ(body);
+            DeflateOutputStream deflater = new DeflateOutputStream(body);
             deflater.Write(data, 0, data.Length);
             deflater.Flush();
         }

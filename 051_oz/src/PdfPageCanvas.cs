@@ -1184,7 +1184,7 @@ class PdfPageCanvas
             if (m_AOwner.X9Vbq() == 1)
             {
                 outImp = new OZMemoryStream();
-                zMnZ outStream = new zMnZ(outImp);
+                DeflateOutputStream outStream = new DeflateOutputStream(outImp);
                 WriteToStream(outStream);
                 outStream.Flush();
                 outStream = null;
@@ -1324,7 +1324,7 @@ class PdfPageCanvas
             if (m_AOwner.X9Vbq() == 1)
             {
                 outImp = new OZMemoryStream();
-                zMnZ outStream = new zMnZ(outImp);
+                DeflateOutputStream outStream = new DeflateOutputStream(outImp);
                 WriteToStream(outStream);
                 outStream.Flush();
                 outStream = null;

@@ -233,9 +233,9 @@ internal class PieChartPainter : OZChart_basic {
 		bool isHiLight = xlmbQ.XySq ();
 		int labelHPos = xlmbQ.XbOq ();
 		int labelVPos = xlmbQ.XfOq ();
-		OZList<z9kZ> vRotSide = null;
+		OZList<PieSliceShape> vRotSide = null;
 
-		if (normalRot) vRotSide = new OZList<z9kZ> ();
+		if (normalRot) vRotSide = new OZList<PieSliceShape> ();
 
 		frame.xFibQ -= brimSize;
 		rect.xFibQ -= brimSize;
@@ -411,63 +411,63 @@ internal class PieChartPainter : OZChart_basic {
 				}
 				for (; CJ_YWIDTH < 0; CJ_YWIDTH += 360) {
 				}
-				z9kZ pie;
+				PieSliceShape pie;
 				// In 3D mode a slice that passes 360 degrees is cut into pieces at 0 and 180, so
 				// each rim piece lies on one side of the horizontal axis. Only the first piece
 				// owns the label; the extra pieces get their own ChartDataPoint built from compLabel. The
 				// number passed after hSpace tells which part each piece is.
 				if (dt < 360 && CJ_YWIDTH < 360 && CJ_YWIDTH + dt > 360) {
 					if (CJ_YWIDTH < 180) {
-						pie = new z9kZ (ix, compLabel, rCenter, brimSize, 180, 
+						pie = new PieSliceShape (ix, compLabel, rCenter, brimSize, 180, 
 							180, hSpace, 2, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie);
 						tcomp = pie;
 						label = pie.GetLabel ();
 
-						pie.x7qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x7qbQ = new PieSliceShape (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, (int)CJ_YWIDTH, (int)(180 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x7qbQ);
 
-						pie.x8qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x8qbQ = new PieSliceShape (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, 0, (int)(CJ_YWIDTH + dt - 360), hSpace, 3, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x8qbQ);
 					} else if (CJ_YWIDTH + dt > 540) {
-						pie = new z9kZ (ix, compLabel, rCenter, brimSize, 180, 
+						pie = new PieSliceShape (ix, compLabel, rCenter, brimSize, 180, 
 							(int)(CJ_YWIDTH + dt - 540), hSpace, 3, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie);
 						tcomp = pie;
 						label = pie.GetLabel ();
 
-						pie.x8qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x8qbQ = new PieSliceShape (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, 0, 180, hSpace, 2, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x8qbQ);
 						
-						pie.x7qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x7qbQ = new PieSliceShape (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, (int)CJ_YWIDTH, (int)(360 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x7qbQ);
 					} else {
-						pie = new z9kZ (ix, compLabel, rCenter, brimSize, (int)CJ_YWIDTH, 
+						pie = new PieSliceShape (ix, compLabel, rCenter, brimSize, (int)CJ_YWIDTH, 
 							(int)(360 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie);
 						tcomp = pie;
 						label = pie.GetLabel ();
 
-						pie.x9qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
+						pie.x9qbQ = new PieSliceShape (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 							new zbjZ (rCenter), brimSize, 0, (int)(CJ_YWIDTH + dt - 360), hSpace, 3, xlmbQ.getSeriesColor (first), xlmbQ);
 						vRotSide.push (pie.x9qbQ);
 					}
 				} else if (dt < 360 && CJ_YWIDTH < 180 && CJ_YWIDTH + dt > 180) {
-					pie = new z9kZ (ix, compLabel, rCenter, brimSize, 180, 
+					pie = new PieSliceShape (ix, compLabel, rCenter, brimSize, 180, 
 						(int)(CJ_YWIDTH + dt - 180), hSpace, 3, xlmbQ.getSeriesColor (first), xlmbQ);
 					vRotSide.push (pie);
 					tcomp = pie;
 					label = pie.GetLabel ();
 
-					pie.x7qbQ = new z9kZ (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
+					pie.x7qbQ = new PieSliceShape (ix, new ChartDataPoint (compLabel, true, xlmbQ.XBSq ()), 
 						new zbjZ (rCenter), brimSize, (int)CJ_YWIDTH, (int)(180 - CJ_YWIDTH), hSpace, 1, xlmbQ.getSeriesColor (first), xlmbQ);
 					vRotSide.push (pie.x7qbQ);
 				} else {
-					pie = new z9kZ (ix, compLabel, rCenter, brimSize, (int)CJ_YWIDTH, 
+					pie = new PieSliceShape (ix, compLabel, rCenter, brimSize, (int)CJ_YWIDTH, 
 						(int)dt, hSpace, 0, xlmbQ.getSeriesColor (first), xlmbQ);
 					vRotSide.push (pie);
 					tcomp = pie;
@@ -802,7 +802,7 @@ internal class PieChartPainter : OZChart_basic {
 			// it in that order.
 			sortComps_private (vRotSide);
 			for (int t = 0; t < vRotSide.GetCount (); t++) {
-				z9kZ pie = vRotSide.@get (t);
+				PieSliceShape pie = vRotSide.@get (t);
 				xrmbQ.xppbQ.Add (pie);
 				if (defaultTooltip && pie.IsVisible ()) {
 					xEmbQ.addToolTip (pie);
@@ -1149,17 +1149,17 @@ internal class PieChartPainter : OZChart_basic {
 
 	//----------------------------------- Some Private Methods
 
-	private void sortComps_private (OZList<z9kZ> v) {
+	private void sortComps_private (OZList<PieSliceShape> v) {
 		sortComps_private (v, 0, -1);
 	}
 	
-	private void sortComps_private (OZList<z9kZ>  v, int left, int right) {
+	private void sortComps_private (OZList<PieSliceShape>  v, int left, int right) {
 		if (v == null) return;
 		if (left == 0 && right == -1) right = v.length () - 1;
 
 		int CJ_COUNTA;
 		for (int CJ_COUNTB = left + 1; CJ_COUNTB <= right; CJ_COUNTB++) {
-			z9kZ vTmp = v.@get (CJ_COUNTB);
+			PieSliceShape vTmp = v.@get (CJ_COUNTB);
 			double nTop = vTmp.XgJq();
 			for (CJ_COUNTA = CJ_COUNTB; CJ_COUNTA > left && v.@get (CJ_COUNTA - 1).XgJq() >= nTop; CJ_COUNTA--)
 				;

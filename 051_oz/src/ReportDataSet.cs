@@ -15,7 +15,7 @@ internal class ReportDataSet : zDgZ
         return JavaSQLTypes.javaSQLTypeToString(type);
     }
 
-    public TreeMapImpl<zRgZ> xBLQ;
+    public TreeMapImpl<InsertedRow> xBLQ;
     public TreeMapImpl<OZList<OZList<DataValue>>> xCLQ;
     public TreeMapImpl<OZList<DataValue>> deletedRows;
 
@@ -527,7 +527,7 @@ internal class ReportDataSet : zDgZ
         int cnt = i;
         if (this.xBLQ != null && !this.xBLQ.isEmpty())
         {
-            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            OZTreeMap<int, InsertedRow>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             if (ent == null)
             {
                 ent = this.xBLQ.getMax();
@@ -590,7 +590,7 @@ internal class ReportDataSet : zDgZ
 
         if (this.xBLQ != null && !this.xBLQ.isEmpty())
         {
-            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(n);
+            OZTreeMap<int, InsertedRow>.Entry ent = this.xBLQ.findFirstKeyAfter(n);
             if (ent == null)
             {
                 ent = this.xBLQ.getMax();
@@ -616,7 +616,7 @@ internal class ReportDataSet : zDgZ
     {
         if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            zRgZ tr = this.xBLQ.@get(i);
+            InsertedRow tr = this.xBLQ.@get(i);
             return -1 * tr.xYcQ;
         }
         else
@@ -630,7 +630,7 @@ internal class ReportDataSet : zDgZ
         int nextId = 0;
         if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            OZTreeMap<int, InsertedRow>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             for (; ent != null; ent = this.xBLQ.prevEntry(ent))
             {
                 nextId--;
@@ -661,10 +661,10 @@ internal class ReportDataSet : zDgZ
 
         if (this.xBLQ != null)
         {
-            OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
+            OZTreeMap<int, InsertedRow>.Entry ent = this.xBLQ.findFirstKeyAfter(i);
             for (; ent != null;)
             {
-                OZTreeMap<int, zRgZ>.Entry e2 = ent;
+                OZTreeMap<int, InsertedRow>.Entry e2 = ent;
                 ent = this.xBLQ.nextEntry(ent);
                 this.xBLQ.put(e2.getKey() - 1, e2.getValue());
                 this.xBLQ.Remove(e2.getKey());
@@ -678,13 +678,13 @@ internal class ReportDataSet : zDgZ
     {
         if (this.xBLQ == null)
         {
-            this.xBLQ = new TreeMapImpl<zRgZ>();
+            this.xBLQ = new TreeMapImpl<InsertedRow>();
         }
 
-        OZTreeMap<int, zRgZ>.Entry ent = this.xBLQ.getMax();
+        OZTreeMap<int, InsertedRow>.Entry ent = this.xBLQ.getMax();
         for (; ent != null;)
         {
-            OZTreeMap<int, zRgZ>.Entry e2 = ent;
+            OZTreeMap<int, InsertedRow>.Entry e2 = ent;
             ent = this.xBLQ.prevEntry(ent);
             if (e2.getKey() < i)
             {
@@ -695,7 +695,7 @@ internal class ReportDataSet : zDgZ
             this.xBLQ.Remove(e2.getKey());
         }
 
-        this.xBLQ.put(i, new zRgZ(0, v));
+        this.xBLQ.put(i, new InsertedRow(0, v));
         return true;
     }
 
@@ -725,7 +725,7 @@ internal class ReportDataSet : zDgZ
     {
         if (this.xBLQ != null && this.xBLQ.containsKey(i))
         {
-            zRgZ tr = this.xBLQ.@get(i);
+            InsertedRow tr = this.xBLQ.@get(i);
             return tr.xYcQ;
         }
 
@@ -792,7 +792,7 @@ internal class ReportDataSet : zDgZ
             foreach (int rowIndex in this.xBLQ.Keys)
             {
                 outs.writeInt(rowIndex);
-                zRgZ tr = this.xBLQ.get(rowIndex);
+                InsertedRow tr = this.xBLQ.get(rowIndex);
                 outs.writeInt(tr.xYcQ);
                 outs.writeInt(tr.xhMQ.size());
                 for (int i = 0; i < tr.xhMQ.size(); i++)
@@ -864,7 +864,7 @@ internal class ReportDataSet : zDgZ
         int tmpI, tmpJ;
         if (tmpCnt > 0)
         {
-            this.xBLQ = new TreeMapImpl<zRgZ>();
+            this.xBLQ = new TreeMapImpl<InsertedRow>();
             for (tmpI = 0; tmpI < tmpCnt; tmpI++)
             {
                 rowIndex = ins.readInt();
@@ -877,7 +877,7 @@ internal class ReportDataSet : zDgZ
                     fs.@add(input);
                 }
 
-                this.xBLQ.put(rowIndex, new zRgZ(cId, fs));
+                this.xBLQ.put(rowIndex, new InsertedRow(cId, fs));
             }
         }
 

@@ -979,7 +979,7 @@ internal class z4hZ : OZGroupedDataSet {
 		int idx = _getCurrentRow(0);
 		// A row tracked in xBLQ is edited in place.
 		if ((currentDataSet.xBLQ != null) && currentDataSet.xBLQ.containsKey(nIndex)) {
-			zRgZ cud = currentDataSet.xBLQ.@get(nIndex);
+			InsertedRow cud = currentDataSet.xBLQ.@get(nIndex);
 			cud.xhMQ.@set(nCol, strValue);
 
 			lastMovedIndex = 0;

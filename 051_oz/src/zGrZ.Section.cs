@@ -7,7 +7,7 @@ internal class zGrZ : StreamWritable
 {
     private SectionDefineCtrl sectionDefine;
     private PageDef pageDef;
-    private OZList<z8rZ> pageBackgrounds = new OZList<z8rZ>();
+    private OZList<HwpListHeader> pageBackgrounds = new OZList<HwpListHeader>();
 
     public zGrZ(SectionDefineCtrl sectionDefine)
     {
@@ -33,7 +33,7 @@ internal class zGrZ : StreamWritable
         sectionDefine.setPageBackgroundApplyTypes((byte)type);
     }
 
-    public void addPageBackgroundInfo(z8rZ pageBackground)
+    public void addPageBackgroundInfo(HwpListHeader pageBackground)
     {
         pageBackgrounds.Add(pageBackground);
     }
@@ -59,7 +59,7 @@ internal class zGrZ : StreamWritable
         }
         for (int i = 0; i < pageBackgrounds.GetCount(); i++)
         {
-            z8rZ background = pageBackgrounds.GetAt(i);
+            HwpListHeader background = pageBackgrounds.GetAt(i);
             background.writeToStream(stream);
             OZList<SectionParagraph> list = background.XYQbq();
             for (int n = 0; n < list.GetCount(); n++)

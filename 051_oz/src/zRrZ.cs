@@ -176,14 +176,14 @@ public class zRrZ
     }
 
     /// <summary>
-    /// Pushes two entries, the header/footer control and its z8rZ. endPageHeaderFooter must pop
+    /// Pushes two entries, the header/footer control and its HwpListHeader. endPageHeaderFooter must pop
     /// both.
     /// </summary>
     private void beginPageHeaderFooter(bool isHeader, int pageApplyType)
     {
         beginHeaderFooterCtrl();
         z7rZ g = (z7rZ)getTopObject();
-        z8rZ t = new z8rZ(g);
+        HwpListHeader t = new HwpListHeader(g);
         objectStack.add(t);
         SectionParagraph paraInst = firstParagraph;
         if (isHeader)
@@ -205,7 +205,7 @@ public class zRrZ
     /// </summary>
     private void endPageHeaderFooter()
     {
-        z8rZ g = (z8rZ)getTopObject();
+        HwpListHeader g = (HwpListHeader)getTopObject();
         z7rZ t = (z7rZ)g.XDYq();
         t.addCtrlData(g);
         if (g.XXQbq() <= 0)
@@ -971,7 +971,7 @@ public class zRrZ
 
     public void beginPageShapeParagraph(string text)
     {
-        z8rZ pageBackground = (z8rZ)getTopObject();
+        HwpListHeader pageBackground = (HwpListHeader)getTopObject();
         SectionParagraph para = pageBackground.XWQbq();
         para.XFLbq().addText(text);
         objectStack.add(para);
@@ -1003,11 +1003,11 @@ public class zRrZ
     }
 
     /// <summary>
-    /// Pushes a z8rZ created on the section definition. It needs an open section.
+    /// Pushes a HwpListHeader created on the section definition. It needs an open section.
     /// </summary>
     public void beginPageBackground(int pageApplyType)
     {
-        z8rZ pageBackground = new z8rZ(sectionDef.XGvbq());
+        HwpListHeader pageBackground = new HwpListHeader(sectionDef.XGvbq());
         objectStack.add(pageBackground);
         sectionDef.setPageBackgroundApplyType(pageApplyType);
     }
@@ -1018,7 +1018,7 @@ public class zRrZ
     /// </summary>
     public void XNNbq()
     {
-        z8rZ pageBackground = (z8rZ)getTopObject();
+        HwpListHeader pageBackground = (HwpListHeader)getTopObject();
         sectionDef.addPageBackgroundInfo(pageBackground);
 
         if (pageBackground.XXQbq() <= 0)

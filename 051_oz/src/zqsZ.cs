@@ -12,7 +12,7 @@ internal class zqsZ : StreamWritable
     public SectionParagraph XWQbq()
     {
         SectionParagraph para = new SectionParagraph();
-        z8rZ.append(paragraphs, para);
+        HwpListHeader.append(paragraphs, para);
         para.XGvbq().setFirstParagraph(paragraphs.GetCount() == 1);
         return para;
     }
@@ -47,12 +47,12 @@ internal class zqsZ : StreamWritable
 /// and reference bytes. The paragraphs are written after it by the control that holds the list, on
 /// the list header's own level.
 /// </summary>
-internal class z8rZ : HwpRecord
+internal class HwpListHeader : HwpRecord
 {
     private OZList<SectionParagraph> paragraphs = new OZList<SectionParagraph>();
     private int listProperties;
 
-    public z8rZ(HwpRecord parent) : base(parent)
+    public HwpListHeader(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_LIST_HEADER);
     }
@@ -123,7 +123,7 @@ internal class z8rZ : HwpRecord
 /// A table cell: the list header followed by the cell's address, span, size, inner margins and
 /// border fill id (zHrZ).
 /// </summary>
-internal class HwpTableCell : z8rZ
+internal class HwpTableCell : HwpListHeader
 {
     private zHrZ cellInfo = new zHrZ();
 
@@ -156,7 +156,7 @@ internal class HwpTableCell : z8rZ
 /// The text inside a rectangle: the list header, the four text margins (left, right, top, bottom)
 /// and the text width.
 /// </summary>
-internal class z3rZ : z8rZ
+internal class z3rZ : HwpListHeader
 {
     private short[] margins = new short[4];
     private int textWidth;

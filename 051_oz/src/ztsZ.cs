@@ -4,7 +4,7 @@ using System.Collections;
 
 class ztsZ : IDisposable {
 	protected const int ImageExtCount = 8;
-	protected OZList<zrsZ> compRanges;
+	protected OZList<MhtCompRange> compRanges;
 	protected FloatList posX;
 	protected FloatList posY;
 	protected OZList<zepZ> cells;
@@ -35,7 +35,7 @@ class ztsZ : IDisposable {
 		exportFileList = fileList;
 		columnCount = 0;
 		rowCount = 0;
-		compRanges = new OZList<zrsZ>();
+		compRanges = new OZList<MhtCompRange>();
 		cells = null;
 		posX = null;
 		posY = null;
@@ -89,7 +89,7 @@ class ztsZ : IDisposable {
 		for (int i = 0; i < cv_size; i++) {
 			comp = cv.@get(i);
 			if (comp.XTYq() && !(comp.getWidth() < 0.0) && !(comp.getHeight() < 0.0) && !(comp.getLeft() + comp.getWidth() - l_margin < 0.0) && !(comp.getTop() + comp.getHeight() - t_margin < 0.0) && HwpmlPageWriter.chk_Type(comp, mhtOption)) {
-				zrsZ cr = new zrsZ(comp);
+				MhtCompRange cr = new MhtCompRange(comp);
 				compRangeCount++;
 				c++;
 				// xJbbQ/xKbbQ are left/top and xLbbQ/xMbbQ are width/height. An item that starts
@@ -172,7 +172,7 @@ class ztsZ : IDisposable {
 	private void makeXY() {
 		OZTreeMap<float, int> Y = new OZTreeMap<float, int>();
 		OZTreeMap<float, int> X = new OZTreeMap<float, int>();
-		zrsZ cr;
+		MhtCompRange cr;
 		int i;
 		for (i = 0; i < compRangeCount; i++) {
 			cr = compRanges.GetAt(i);
@@ -227,7 +227,7 @@ class ztsZ : IDisposable {
 		}
 		columnCount = posX.GetCount();
 		rowCount = posY.GetCount();
-		zrsZ cr0;
+		MhtCompRange cr0;
 		int nPosY = 0;
 		for (int j = 0; j < compRangeCount; j++) {
 			cr0 = compRanges.GetAt(j);
@@ -270,7 +270,7 @@ class ztsZ : IDisposable {
 		int nCol_end = -1;
 		int nRow_start = -1;
 		int nRow_end = -1;
-		zrsZ cr;
+		MhtCompRange cr;
 		for (int i_compRange = 0; i_compRange < compRangeCount; i_compRange++) {
 			cr = compRanges.GetAt(i_compRange);
 			cr.xFMcQ.getType();
@@ -328,7 +328,7 @@ class ztsZ : IDisposable {
 		}
 	}
 	private void setCompRange(int index) {
-		zrsZ cr = compRanges.GetAt(index);
+		MhtCompRange cr = compRanges.GetAt(index);
 		int nColStart = cr.xzbcQ;
 		int nColEnd = cr.xAbcQ;
 		int nRowStart = cr.xBbcQ;
@@ -475,7 +475,7 @@ class ztsZ : IDisposable {
 	/// ends in state 2, so writeExcel moves it to the layered list.
 	/// </summary>
 	private void setMaxArea(int index) {
-		zrsZ cr = compRanges.GetAt(index);
+		MhtCompRange cr = compRanges.GetAt(index);
 		float biggestArea = -1;
 		int startX = -1, startY = -1, endX = -1, endY = -1;
 		float widthArea = -1, heightArea = -1;
@@ -571,7 +571,7 @@ class ztsZ : IDisposable {
 		int c = 0;
 		int x_move;
 
-		zrsZ[] compRangeTable = new zrsZ[rowCount * columnCount];
+		MhtCompRange[] compRangeTable = new MhtCompRange[rowCount * columnCount];
 		int k;
 		for (k = 0; k < rowCount * columnCount; k++) {
 			compRangeTable[k] = null;
@@ -590,7 +590,7 @@ class ztsZ : IDisposable {
 
 
 		for (int i = 0; i < nVecCompRange; i++) {
-			zrsZ pcompRange = compRanges.GetAt(i);
+			MhtCompRange pcompRange = compRanges.GetAt(i);
 			if (pcompRange.xDbcQ == 3 && mergeCell == false) {
 				setCompRange(i);
 			}
@@ -1006,11 +1006,11 @@ class ztsZ : IDisposable {
 			bool isMergeTd1 = true;
 			bool hasAutoSize = false;
 			for (int col = 0; col < columnCount; col++) {
-				zrsZ pcompRange = compRangeTable[col * rowCount + row];
+				MhtCompRange pcompRange = compRangeTable[col * rowCount + row];
 				if (pcompRange == null) {
 					int colSpan = 0;
 					for (int nextcol = col + 1; nextcol < columnCount; nextcol++) {
-						zrsZ temp = compRangeTable[nextcol * rowCount + row];
+						MhtCompRange temp = compRangeTable[nextcol * rowCount + row];
 						if (temp != null) {
 							break;
 						} else {
@@ -1226,7 +1226,7 @@ class ztsZ : IDisposable {
 		// layered contents
 		int size1div;
 
-		zrsZ pLayered_item;
+		MhtCompRange pLayered_item;
 
 		size1div = vecLayeredComp.GetCount();
 		for (int i = 0; i < size1div; i++) {
@@ -1243,7 +1243,7 @@ class ztsZ : IDisposable {
 
 		return html.XJnq();
 	}
-	public string overlapImage(zrsZ xlComp, JavaMap<string, string> pMapImages, JavaMap<string, zvsZ> pMapStyleInfo, OZCBaseComponent comp, int z_index) {
+	public string overlapImage(MhtCompRange xlComp, JavaMap<string, string> pMapImages, JavaMap<string, zvsZ> pMapStyleInfo, OZCBaseComponent comp, int z_index) {
 		string strOut = "";
 		byte[] binaryData;
 		if (JavaStringMethods.length(xlComp.xeccQ) == 0) {
@@ -1274,7 +1274,7 @@ class ztsZ : IDisposable {
 	/// Returns the rest of an opening tag plus the image markup. The caller has already written
 	/// "&lt;td ..." or "&lt;div", so the result starts with a style attribute.
 	/// </summary>
-	private string saveImage(zrsZ xlComp, JavaMap<string, string> pMapImages, int nWidth, int nHeight) {
+	private string saveImage(MhtCompRange xlComp, JavaMap<string, string> pMapImages, int nWidth, int nHeight) {
 		string imageSrc = xlComp.xeccQ;
 		imageSrc = imageSrc.Replace("\\", "/");
 		int ma = imageSrc.LastIndexOf('/');
@@ -1438,7 +1438,7 @@ class ztsZ : IDisposable {
 		byte[] cuby = HwpmlPageWriter.s_paintImage(comp, mhtOption.GetImageDpi(), false,false); // to jpg
 		return cuby;
 	}
-	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, zrsZ pComp) {
+	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, MhtCompRange pComp) {
 		return MakeStyleInfo(pMapStyleInfo, pComp, false);
 	}
 
@@ -1447,7 +1447,7 @@ class ztsZ : IDisposable {
 	/// "x&lt;n&gt;" from a global counter. Layered states 1 and 2 add the position, because their
 	/// classes place a div absolutely.
 	/// </summary>
-	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, zrsZ pComp, bool bIgnoreBorder) {
+	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, MhtCompRange pComp, bool bIgnoreBorder) {
 		string strRtn;
 		string textColor = "255,255,255";
 		string fName = "굴림";

@@ -94,14 +94,14 @@ internal class HCFieldSet
       case 1:
       case 12:
       case 2005:
-        return new zogZ(type, fieldType);
+        return new HCStringField(type, fieldType);
       case -4:
       case -3:
       case -2:
       case 2004:
         return new zfgZ(type, fieldType);
       default:
-        return new zogZ(type, fieldType);
+        return new HCStringField(type, fieldType);
     }
   }
 
@@ -141,7 +141,7 @@ internal class HCFieldSet
       case 1:
       case 12:
       case 2005:
-        return new zogZ(type, fieldType);
+        return new HCStringField(type, fieldType);
       case -4:
       case -3:
       case -2:
@@ -157,7 +157,7 @@ internal class HCFieldSet
       case 93:
         return new zrgZ(type, fieldType);
       default:
-        return new zogZ(type, fieldType);
+        return new HCStringField(type, fieldType);
     }
   }
 

@@ -19,7 +19,7 @@ namespace OZWPFViewer_Lib
         {
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
-                zRgZ lRecordInfo = xBLQ.get(currentRowIndex);
+                InsertedRow lRecordInfo = xBLQ.get(currentRowIndex);
                 OZList<DataValue> lDataFields = pDataFieldsArray;
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
@@ -187,7 +187,7 @@ namespace OZWPFViewer_Lib
             int lRealRowIndex = currentRowIndex;
             if (xBLQ != null && xBLQ.containsKey(currentRowIndex))
             {
-                OZTreeMap<int, zRgZ>.Entry lEntry = xBLQ.findFirstKeyAfter(currentRowIndex);
+                OZTreeMap<int, InsertedRow>.Entry lEntry = xBLQ.findFirstKeyAfter(currentRowIndex);
                 if (xBLQ.nextEntry(lEntry) != null)
                     return false;
                 ++lRealRowIndex;

@@ -32,7 +32,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AFieldsTextReadsAsItsTimestampAndTimeInMilliseconds()
         {
-            var field = new OzEngine::zogZ(1, 12);
+            var field = new OzEngine::HCStringField(1, 12);
             field.setNull(false);
             field.setString("2024-03-05 10:20:30.0");
             long withFraction = field.getTimestamp();

@@ -290,7 +290,7 @@ namespace oz.pdfio
             width = img.getWidth();
             height = img.getHeight();
 
-            zMnZ stream = null;
+            DeflateOutputStream stream = null;
             
             z4sZ mask = img.X3Abq();
             // An index mask becomes a colour-key /Mask. An alpha mask becomes a separate
@@ -306,16 +306,16 @@ namespace oz.pdfio
                 hasMask = true;
                 hasSoftMask = true;
                 zGuZ mm = (zGuZ)mask;
-                // The mask bytes go through zMnZ into softMaskData, which matches the /FlateDecode
+                // The mask bytes go through DeflateOutputStream into softMaskData, which matches the /FlateDecode
                 // filter that Save declares for the soft-mask object.
-                stream = new zMnZ(softMaskData);
+                stream = new DeflateOutputStream(softMaskData);
                 stream.Write(mm.XB6bq().XW6bq(), 0, mm.XC6bq());
                 stream.Flush();
                 stream = null;
                 break;
             }
 
-            stream = new zMnZ(imageData);
+            stream = new DeflateOutputStream(imageData);
             stream.Write(img.getData().XW6bq(), 0, img.XSUbq());
             stream.Flush();
             stream = null;
@@ -349,8 +349,8 @@ namespace oz.pdfio
             width = img.getWidth();
             height = img.getHeight();
 
-            zMnZ stream = null;
-            stream = new zMnZ(imageData);
+            DeflateOutputStream stream = null;
+            stream = new DeflateOutputStream(imageData);
             stream.Write(img.getData().XW6bq(), 0, img.XSUbq());
             stream.Flush();
             stream = null;
@@ -385,12 +385,12 @@ namespace oz.pdfio
                  maskColor = ((z2sZ)mask).XQUbq();
              }
 
-            zMnZ psm = new zMnZ(paletteData);
+            DeflateOutputStream psm = new DeflateOutputStream(paletteData);
             psm.Write(img.XUUbq().XW6bq(), 0, img.XVUbq());
             psm.Flush();
 
 
-            zMnZ sm = new zMnZ(imageData);
+            DeflateOutputStream sm = new DeflateOutputStream(imageData);
             sm.Write(img.getData().XW6bq(), 0, img.XSUbq());
             sm.Flush();
 
@@ -515,7 +515,7 @@ namespace oz.pdfio
             p_pDoc.writeLine(zyuZ.valueOf((object)height));
 
             // filterType 1 marks data that is already JPEG (DCTDecode), and 0 marks data deflated
-            // through zMnZ. Any other value falls through to CCITTFax, which none of the Create
+            // through DeflateOutputStream. Any other value falls through to CCITTFax, which none of the Create
             // methods in this class set.
             switch (filterType)
             {

@@ -84,7 +84,7 @@ using viewer.lib;
 			if (document.X9Vbq() == 1) {
 				OZMemoryStream _stream = new OZMemoryStream();
 				try {
-					zMnZ buffer = new zMnZ(_stream);
+					DeflateOutputStream buffer = new DeflateOutputStream(_stream);
 					try {
 						buffer.WriteStream(content, 0, content.GetLength());
 					} catch (System.Exception) {

@@ -5,16 +5,16 @@ using OZWPFViewer_Lib;
     /// Pie chart.
     /// </summary>
 
-    internal class z9kZ : zolZ
+    internal class PieSliceShape : zolZ
     {
         /// <summary>
         /// Linked slices share owner, visibility, tooltip and offset with this slice. In
         /// paintShape, x7qbQ and x8qbQ add their sweeps to this one and x9qbQ adds its sweep, so
         /// one top arc covers the whole group.
         /// </summary>
-        public z9kZ x7qbQ;
-        public z9kZ x8qbQ;
-        public z9kZ x9qbQ;
+        public PieSliceShape x7qbQ;
+        public PieSliceShape x8qbQ;
+        public PieSliceShape x9qbQ;
 
         /// <summary>
         /// Stored in degrees. The constructor normalizes startAngle into 0..359, but startAngle +
@@ -45,7 +45,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Creates a pie slice.
         /// </summary>
-        public z9kZ(int index, ChartDataPoint t,
+        public PieSliceShape(int index, ChartDataPoint t,
             zbjZ r, double thi, int sa, int aa, double circleThick,
             double sp, int c, ChartProperty p)
             : base(index, r, c, p, t, 0)

@@ -1,10 +1,10 @@
 using viewer.lib;
 
-	internal class zMnZ : OZMemoryStream {
+	internal class DeflateOutputStream : OZMemoryStream {
 		//保存附加目标
 		private OZStreamBase target;
 
-		public zMnZ(OZStreamBase stream) {
+		public DeflateOutputStream(OZStreamBase stream) {
 			target = stream;
 		}
 

@@ -3,17 +3,17 @@
 /// of the numeric, boolean, date and time columns below): the typed getters of HCField read it,
 /// the typed setters write it in its text form.
 /// </summary>
-internal class zogZ : zjgZ
+internal class HCStringField : zjgZ
 {
     protected string value = "";
 
-    public zogZ(int type, int fieldType) : base(type, fieldType)
+    public HCStringField(int type, int fieldType) : base(type, fieldType)
     {
     }
 
     public override zjgZ NewInstance(int type, int fieldType)
     {
-        return new zogZ(type, fieldType);
+        return new HCStringField(type, fieldType);
     }
 
     public override string getString()
@@ -142,7 +142,7 @@ internal class zogZ : zjgZ
         {
             return true;
         }
-        zogZ other = obj as zogZ;
+        HCStringField other = obj as HCStringField;
         if (other == null)
         {
             return false;
@@ -209,8 +209,8 @@ internal class zfgZ : zjgZ
     /// </summary>
     public override void readValue(DataBuffer buff)
     {
-        int length = zogZ.ReadInt(buff);
-        data = length > 0 ? zogZ.ReadFully(buff, length) : new byte[0];
+        int length = HCStringField.ReadInt(buff);
+        data = length > 0 ? HCStringField.ReadFully(buff, length) : new byte[0];
         setNull(length <= 0);
     }
 
@@ -240,7 +240,7 @@ internal class zfgZ : zjgZ
 }
 
 /// <summary>A numeric or decimal field.</summary>
-internal class zpgZ : zogZ
+internal class zpgZ : HCStringField
 {
     public zpgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zpgZ(type, fieldType); }
@@ -254,7 +254,7 @@ internal class zpgZ : zogZ
 }
 
 /// <summary>A tiny or small integer field.</summary>
-internal class zngZ : zogZ
+internal class zngZ : HCStringField
 {
     public zngZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zngZ(type, fieldType); }
@@ -268,7 +268,7 @@ internal class zngZ : zogZ
 }
 
 /// <summary>An integer field.</summary>
-internal class zlgZ : zogZ
+internal class zlgZ : HCStringField
 {
     public zlgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zlgZ(type, fieldType); }
@@ -282,7 +282,7 @@ internal class zlgZ : zogZ
 }
 
 /// <summary>A big integer field.</summary>
-internal class zmgZ : zogZ
+internal class zmgZ : HCStringField
 {
     public zmgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zmgZ(type, fieldType); }
@@ -296,7 +296,7 @@ internal class zmgZ : zogZ
 }
 
 /// <summary>A real field.</summary>
-internal class zkgZ : zogZ
+internal class zkgZ : HCStringField
 {
     public zkgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zkgZ(type, fieldType); }
@@ -310,7 +310,7 @@ internal class zkgZ : zogZ
 }
 
 /// <summary>A float or double field.</summary>
-internal class zigZ : zogZ
+internal class zigZ : HCStringField
 {
     public zigZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zigZ(type, fieldType); }
@@ -324,7 +324,7 @@ internal class zigZ : zogZ
 }
 
 /// <summary>A bit field: "TRUE" or "FALSE".</summary>
-internal class zggZ : zogZ
+internal class zggZ : HCStringField
 {
     public zggZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zggZ(type, fieldType); }
@@ -337,7 +337,7 @@ internal class zggZ : zogZ
 }
 
 /// <summary>A date field ("yyyy-MM-dd").</summary>
-internal class zhgZ : zogZ
+internal class zhgZ : HCStringField
 {
     public zhgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zhgZ(type, fieldType); }
@@ -358,7 +358,7 @@ internal class zhgZ : zogZ
 }
 
 /// <summary>A time field ("HH:mm:ss").</summary>
-internal class zqgZ : zogZ
+internal class zqgZ : HCStringField
 {
     public zqgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zqgZ(type, fieldType); }
@@ -379,7 +379,7 @@ internal class zqgZ : zogZ
 }
 
 /// <summary>A timestamp field ("yyyy-MM-dd HH:mm:ss.fff").</summary>
-internal class zrgZ : zogZ
+internal class zrgZ : HCStringField
 {
     public zrgZ(int type, int fieldType) : base(type, fieldType) { }
     public override zjgZ NewInstance(int type, int fieldType) { return new zrgZ(type, fieldType); }

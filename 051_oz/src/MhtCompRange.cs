@@ -4,7 +4,7 @@
 /// (columns xzbcQ to xAbcQ, rows xBbcQ to xCbcQ, -1 while unset), its state xDbcQ (0 placed,
 /// 1 dropped, 2 drawn as a layer, 3 partly shared), its style key xdccQ and its image file xeccQ.
 /// </summary>
-internal class zrsZ
+internal class MhtCompRange
 {
 	public OZCBaseComponent xFMcQ;
 
@@ -22,7 +22,7 @@ internal class zrsZ
 	public string xdccQ = "";
 	public string xeccQ = "";
 
-	public zrsZ(OZCBaseComponent comp)
+	public MhtCompRange(OZCBaseComponent comp)
 	{
 		xFMcQ = comp;
 		xJbbQ = (float)comp.getLeft();
