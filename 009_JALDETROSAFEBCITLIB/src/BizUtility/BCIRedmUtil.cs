@@ -193,8 +193,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
             // The name is the active screen code plus the current time. Example: code "X1" gives
             // "X1_" followed by 14 digits in yyyyMMddHHmmss form. Two calls within the same second
             // give the same name. ue.DataContext must be a TaskView, or the cast throws.
-            string fileName = JALDETROUserInfoUtil.GetActivateCode((TaskView)ue.DataContext) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            return fileName;
+            return JALDETROUserInfoUtil.GetActivateCode((TaskView)ue.DataContext) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss");
         }
         #endregion
 
@@ -207,8 +206,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.BizUtility
         public static string FileProcessTitle(string str)
         {
             // Same format as the view overload, but the caller supplies the code directly.
-            string fileName = str + "_" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            return fileName;
+            return str + "_" + DateTime.Now.ToString("yyyyMMddHHmmss");
         }
 
         #endregion

@@ -80,8 +80,7 @@ namespace JALDETRO.SAFE.BCI.TLIB.Utility
         /// </summary>
         private static string InsertPoint(string value, int scale)
         {
-            string newValue = value.Substring(0, value.Length - scale) + '.' + value.Substring(value.Length - scale, scale);
-            return newValue;
+            return value.Substring(0, value.Length - scale) + '.' + value.Substring(value.Length - scale, scale);
         }
 
         public static ImportResult ReadCSVFile<D>(DependencyObject view, string[] dataFieldsAndFormats, ref IList<D> dataVoCollection, ref UploadSummaryVO uploadSummaryVO)

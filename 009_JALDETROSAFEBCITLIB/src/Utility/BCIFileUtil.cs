@@ -124,18 +124,14 @@ namespace JALDETRO.SAFE.BCI.TLIB.Utility
         public static string FileProcessTitle(FrameworkElement ue)
         {
             // The element's DataContext must be a TaskView, or the cast throws.
-            string strActCode = JALDETROUserInfoUtil.GetActivateCode((JALDETRO.UIFramework.UI.TaskView)ue.DataContext);
-
-            return strActCode;
+            return JALDETROUserInfoUtil.GetActivateCode((JALDETRO.UIFramework.UI.TaskView)ue.DataContext);
         }
 
         public static string ViewTitle(FrameworkElement ue)
         {
             // Same TaskView requirement as FileProcessTitle; returns the view's title, not an
             // activation code.
-            string strActCode = ((JALDETRO.UIFramework.UI.TaskView)ue.DataContext).ViewHost.ViewContext.ViewTitle;
-
-            return strActCode;
+            return ((JALDETRO.UIFramework.UI.TaskView)ue.DataContext).ViewHost.ViewContext.ViewTitle;
         }
     }
 }
