@@ -31,7 +31,7 @@ internal class FormatChangeFontPage : FormatPage
 
     public FontSizeComboBox fontSizeComboBox;
 
-    public zFiZ fontColorButton;
+    public ColorButton fontColorButton;
 
     public OZFontComboBox fontNameComboBox;
 
@@ -132,7 +132,7 @@ internal class FormatChangeFontPage : FormatPage
         jLabel1.setBounds(10, 60, 200, 20);
         this.add(jLabel1);
 
-        fontColorButton = new zFiZ();
+        fontColorButton = new ColorButton();
 
         fontColorButton.addActionListener(new RoutedEventHandler(actionPerformed));
         fontColorButton.setBounds(10, 80, 200, 20);

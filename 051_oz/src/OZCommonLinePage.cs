@@ -16,7 +16,7 @@ using oz.viewer.ui.item;
 using OZBaseComponent = LabelComponent;
 using OZCChartLineType_CBX = oz.util.ui.JComboBox;
 using OZCColor = OZColor;
-using OZCColor_CCD = zFiZ;
+using OZCColor_CCD = ColorButton;
 using OZCColorButton = ImageToggleButton;
 using OZCColorDlg = OZColorDialog;
 using OZCComponent = FormatSheet;

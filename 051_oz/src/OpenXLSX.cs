@@ -6,7 +6,7 @@ using MergeArea = CellRange;
 using CellAnchor = zTqZ;
 using XlsxStream = OZStreamBase;
 using ExtendedAnchor = PictureCrop;
-using AnchorProperties = z6qZ;
+using AnchorProperties = LineSettings;
 using XlsxHelper = ExportUtil;
 using StringHelper = JavaStringMethods;
 using System;

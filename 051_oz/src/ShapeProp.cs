@@ -33,8 +33,8 @@ internal class ShapeProp : zNBZ
 	private OZCMainFrame m_parent;
 	private JComboBox m_colorOpaqueBox;
 	private JComboBox m_colorLineTypeBox;
-	private zFiZ m_btnTxtColor;
-	private zFiZ m_btnFillColor;
+	private ColorButton m_btnTxtColor;
+	private ColorButton m_btnFillColor;
 	private UITextField m_boxLineWidth;
 	private zFBZ m_btnDefOK;
 	private zFBZ m_btnDefCancel;
@@ -70,7 +70,7 @@ internal class ShapeProp : zNBZ
 		OZUIConst.CenterWindow(m_parent, this);
 
 		// TextColor
-		m_btnTxtColor = new zFiZ();
+		m_btnTxtColor = new ColorButton();
 		m_btnTxtColor.setBounds(115, 10, 120, 20);
 		m_btnTxtColor.addActionListener(actionPerformed);
 		add(m_btnTxtColor);
@@ -82,7 +82,7 @@ internal class ShapeProp : zNBZ
 		add(l);
 
 		// FillColor
-		m_btnFillColor = new zFiZ();
+		m_btnFillColor = new ColorButton();
 		m_btnFillColor.setBounds(115, 35, 120, 20);
 		m_btnFillColor.addActionListener(actionPerformed);
 		add(m_btnFillColor);

@@ -3,7 +3,7 @@ using System.Windows.Controls;
 
 namespace oz.jp_dt.webring.dialogs
 {
-    using OZFIComboBox = zFiZ;
+    using OZFIComboBox = ColorButton;
 
     /// <summary>
     /// Colour picker shown as a combo box whose underlying control is a Button; its background

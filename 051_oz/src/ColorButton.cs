@@ -4,7 +4,7 @@ using oz.viewer.ui.item;
 /// A button showing a colour: its face is filled with the colour set last (black until one is set),
 /// and Xvtcq gives that colour back.
 /// </summary>
-internal class zFiZ : ButtonItem
+internal class ColorButton : ButtonItem
 {
     private OZColor m_color = OZColor.Black;
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// Line settings for a border. Width is kept in EMU, with 12700 EMU to one point.
 /// </summary>
-class z6qZ
+class LineSettings
 {
     private int color;
     private int style;
@@ -16,7 +16,7 @@ class z6qZ
     public int GetWeightInPt() { return XcHbq(); }
     public bool GetDrawBorder() { return XaHbq(); }
 
-    public z6qZ()
+    public LineSettings()
     {
         color = 0;
         style = 0;
