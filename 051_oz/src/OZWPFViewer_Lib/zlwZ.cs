@@ -22,7 +22,7 @@ namespace OZWPFViewer_Lib
 			Object r1 = xgbQ.xn8cQ.pop();
 			if(r1 is string && r2 is string)
 			{
-				zLxZ.MsgBox((string)r2, (string)r1);
+				WindowHandleManager.MsgBox((string)r2, (string)r1);
 				return;
 			}
 			throw new OZScriptException(xlQ, xe8cQ, 2, xgbQ.xqQ+":msgBox: argument must be (string, string, bool)");

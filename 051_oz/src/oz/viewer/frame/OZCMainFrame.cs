@@ -23,7 +23,6 @@ using oz.viewer.view;
 using oz.viewer.util;
 using OZReuseDataModule = ReportDataModule;
 using OZZipEntry = ICSharpCode.SharpZipLib.Zip.ZipEntry;
-using WindowHandleManager = zLxZ;
 
 namespace oz.viewer.frame
 {

@@ -1,4 +1,3 @@
-using SpinnerDefaultEditor = zvBZ;
 using Spinner = UISpinner;
 using System.Windows;
 

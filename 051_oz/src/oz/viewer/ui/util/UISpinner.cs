@@ -11,7 +11,7 @@ using System.Windows.Input;
     class UISpinner : UIComponent
     {
         OZNumericUpDown m_spinner = new OZNumericUpDown(); // NumericUpDown;
-        zvBZ m_editor = null;
+        SpinnerDefaultEditor m_editor = null;
 
         public new double getValue()
         {
@@ -67,9 +67,9 @@ using System.Windows.Input;
         /// <summary>
         /// The editor is created lazily on first request and reused afterwards.
         /// </summary>
-        public zvBZ XABq(){
+        public SpinnerDefaultEditor XABq(){
             if (m_editor == null){
-                m_editor = new zvBZ(this);
+                m_editor = new SpinnerDefaultEditor(this);
             }
             return m_editor;
         }
@@ -96,7 +96,7 @@ using System.Windows.Input;
             m_spinner.OZSetValue(value);
         }
 
-        internal void setEditor(zvBZ editor)
+        internal void setEditor(SpinnerDefaultEditor editor)
         {
             m_editor=editor;
         }
@@ -149,7 +149,7 @@ using System.Windows.Input;
 
         public const HorizontalAlignment JTextField_RIGHT = HorizontalAlignment.Right;
 
-        public zvBZ getEditor()
+        public SpinnerDefaultEditor getEditor()
         {
             return XABq();
         }

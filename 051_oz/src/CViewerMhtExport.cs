@@ -7,7 +7,7 @@ using oz.viewer.error;
 using oz.viewer.frame;
 using common.io.@file;
 using common.io;
-internal class zssZ : IDisposable
+internal class CViewerMhtExport : IDisposable
 {
   private string templateTags;
   private string password;
@@ -27,7 +27,7 @@ internal class zssZ : IDisposable
   private ztsZ mhtWriter;
   protected bool disposed;
 
-  public zssZ(OZCViewerOptMht pMht, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
+  public CViewerMhtExport(OZCViewerOptMht pMht, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
   {
     this.mhtOpt = pMht;
     this.reportManager = pManager;

@@ -9,7 +9,7 @@ using OZWPFViewer.viewer;
 /// new file each time the page group changes. Page bodies and shared defs are buffered and written
 /// out by writeFile.
 /// </summary>
-internal class zeuZ : IPaintDelegate
+internal class CViewerSvgExporter : IPaintDelegate
 {
 
 	private OZCViewerOptSvg svgOpt = null;
@@ -54,7 +54,7 @@ internal class zeuZ : IPaintDelegate
 
 	protected bool disposed;
 
-	public zeuZ(OZCViewerOptSvg opt, OZCViewerReportManager pManager, string strFile, bool isZip, OZCMainFrame pFrame, OZList<string> pFileList): base()
+	public CViewerSvgExporter(OZCViewerOptSvg opt, OZCViewerReportManager pManager, string strFile, bool isZip, OZCMainFrame pFrame, OZList<string> pFileList): base()
 	{
 		svgOpt = opt;
 		reportManager = pManager;

@@ -4,7 +4,7 @@ using oz.viewer.frame;
 
 
 
-internal class zLxZ
+internal class WindowHandleManager
 {
     /// <summary>
     /// Holds the frame (weakly) as the viewer's main window, the one MsgBox posts to.

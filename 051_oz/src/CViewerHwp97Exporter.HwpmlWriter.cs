@@ -8,7 +8,7 @@ using oz.viewer.frame;
 using java.io;
 using common.io;
 using common.io.@file;
-internal class zKrZ : IDisposable
+internal class CViewerHwp97Exporter : IDisposable
 {
   protected bool disposed;
   private OZCViewerOptHwp97 hwpOpt;
@@ -36,7 +36,7 @@ internal class zKrZ : IDisposable
   private StringBuilder headBuilder = new StringBuilder();
   private StringBuilder tailBuilder = new StringBuilder();
 
-  public zKrZ(OZCViewerOptHwp97 opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
+  public CViewerHwp97Exporter(OZCViewerOptHwp97 opt, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
   {
     this.hwpOpt = opt;
     this.reportManager = pManager;
