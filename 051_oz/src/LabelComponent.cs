@@ -2678,7 +2678,7 @@ public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
 
 /// <summary>
 /// Field types 91 to 93 are read at the current index, with a negative index read as 0; other types
-/// are read only from z7hZ sets at row 0. -1 means there is no set or the read failed.
+/// are read only from OZSystemDataSource sets at row 0. -1 means there is no set or the read failed.
 /// </summary>
 public long getDate()
 {
@@ -2693,7 +2693,7 @@ public long getDate()
         }
 
         default:
-           if(x2ubQ is z7hZ){
+           if(x2ubQ is OZSystemDataSource){
             return x2ubQ.getDate(0,XWbbq());
 
            }

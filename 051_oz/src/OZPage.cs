@@ -1612,7 +1612,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         this.setNeedEndBind(false);
         OZGroupedDataSet dHdl = this.xmjbQ.Xilbq();
         if (dHdl != null) {
-            z7hZ xhdl = (z7hZ)dHdl;
+            OZSystemDataSource xhdl = (OZSystemDataSource)dHdl;
             xhdl.setString(zyuZ._toString<int>(this.pageNumber), 3);
             xhdl.setString(zyuZ._toString<int>(totalPage), 4);
             xhdl.setString(zyuZ._toString<int>(this.pageNumber) + "/" + zyuZ._toString<int>(totalPage), 5);

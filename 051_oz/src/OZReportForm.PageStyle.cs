@@ -599,7 +599,7 @@ internal partial class OZReportForm : OZContainer
     /// Binds with page counter 1 as the last document. It returns every page set that the collector
     /// received.
     /// </summary>
-    public   OZList<OZList<OZPage>>  bindAll(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, bool largeBundle)
+    public   OZList<OZList<OZPage>>  bindAll(bool bImmediatelyPage, zzhZ pDC, OZSystemDataSource sysSource, bool largeBundle)
     {
         NativeModuleRender collector;
         collector=new NativeModuleRender();
@@ -609,7 +609,7 @@ internal partial class OZReportForm : OZContainer
         return pages;
     }
 
-    virtual  public void bind(bool bImmediatelyPage, zzhZ pDC, z7hZ sysSource, int _pageCounter, bool largeBundle, bool bLastDoc, IBookTarget l)
+    virtual  public void bind(bool bImmediatelyPage, zzhZ pDC, OZSystemDataSource sysSource, int _pageCounter, bool largeBundle, bool bLastDoc, IBookTarget l)
     {
         xULbQ=largeBundle;
         xBUbQ=bLastDoc;
@@ -617,7 +617,7 @@ internal partial class OZReportForm : OZContainer
         bind_(bImmediatelyPage,sysSource,_pageCounter,0,1,l,"","");
     }
 
-    virtual  protected   bool bind_(bool bImmediatelyPage, z7hZ sysSource, int _pageCounter, int _pageIndex, int _pageNum, IBookTarget l, string strParentODIName, string strParentDataSetName)
+    virtual  protected   bool bind_(bool bImmediatelyPage, OZSystemDataSource sysSource, int _pageCounter, int _pageIndex, int _pageNum, IBookTarget l, string strParentODIName, string strParentDataSetName)
     {
         xbUbQ=l;
         xETbQ=sysSource;

@@ -3,7 +3,7 @@ using System;
 partial class OZReportForm : OZContainer {
     private const double xDTbQ = 0.0001;
 
-	public z7hZ xETbQ;
+	public OZSystemDataSource xETbQ;
 
     protected bool xULbQ;
 

@@ -438,7 +438,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     private string m_title = "";
     private string m_resourceLocale = "";
-    private JavaMap<string, z8mZ> m_cssInfos = new JavaMap<string, z8mZ>();
+    private JavaMap<string, OZCSSInfo> m_cssInfos = new JavaMap<string, OZCSSInfo>();
 
 
     /// <summary>
@@ -684,7 +684,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// </summary>
     public OZGroupedDataSet Xilbq() {
         if (m_systemDataSource == null) {
-            m_systemDataSource = new z7hZ(this);
+            m_systemDataSource = new OZSystemDataSource(this);
             m_systemDataSource.x63Q = this;
         }
         return m_systemDataSource;
@@ -720,7 +720,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         foreach (OZGroupedDataSet zXhZVal in xVVbQ.xCMbQ.Values)
             zXhZVal.rewind();  // 다시 원 위치로
 
-        m_systemDataSource = new z7hZ(this);
+        m_systemDataSource = new OZSystemDataSource(this);
         m_systemDataSource.x63Q = this;
         m_formParamDataSource = new z2hZ(this, "OZFormParam");
         m_formParamDataSource.x63Q = this;
@@ -1558,7 +1558,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                         try {
                              // The fixed listener throws after the first page, so the catch is the
                              // normal path.
-                             report.bind(false, pDC, (z7hZ) Xilbq(), 1, m_largeBundle, true, xHVbQ);
+                             report.bind(false, pDC, (OZSystemDataSource) Xilbq(), 1, m_largeBundle, true, xHVbQ);
                          }catch (OZBindStoppedException){
                              //무시
                          }
@@ -1622,7 +1622,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                 info.SetReportXPos(report.getLeft());
                 info.SetReportYPos(report.getTop());
                 int lastPagePos = info.XVqq();
-                ((OZReportForm) report).bind(false, pDC, (z7hZ) Xilbq(), startIdx, m_largeBundle, i == reportCount - 1, info);
+                ((OZReportForm) report).bind(false, pDC, (OZSystemDataSource) Xilbq(), startIdx, m_largeBundle, i == reportCount - 1, info);
                 // Page numbering continues from the previous report when it produced pages. For
                 // example, if report 1 ends at page 3, the next report starts at 4.
                 if (info.XVqq() != lastPagePos)
@@ -1648,7 +1648,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         OZList<OZList<OZPage>> report_array;
         int i;
         int j;
-		z7hZ ds = (z7hZ) Xilbq();
+		OZSystemDataSource ds = (OZSystemDataSource) Xilbq();
         for (i = 0; i < xvKbQ.size(); i++) {
             report_array = ((OZReportForm) xvKbQ.get(i)).bindAll(true, pDC, ds, m_largeBundle);
             pageMaxCount = Math.Max(pageMaxCount, report_array.size());
@@ -1719,7 +1719,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         OZList<OZPage> pages = new OZList<OZPage>();
         int i;
-		z7hZ ds = (z7hZ) Xilbq();
+		OZSystemDataSource ds = (OZSystemDataSource) Xilbq();
         OZReportForm firstZ3m = null;
 
         OZList<OZCBaseComponent> reportList = new OZList<OZCBaseComponent>();
@@ -3884,10 +3884,10 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		} catch(System.Exception) {
 			return;
 		}
-		z8mZ defaultCSSInfo = null;
-		z8mZ fallBackCSSInfo = null;
+		OZCSSInfo defaultCSSInfo = null;
+		OZCSSInfo fallBackCSSInfo = null;
 		if (rootNode.getType() == 1) {
-			z8mZ aCSSInfo = new z8mZ();
+			OZCSSInfo aCSSInfo = new OZCSSInfo();
 			if (aCSSInfo.MakeFromJSON((JSONObject) rootNode)) {
 				m_cssInfos.put(aCSSInfo.XDmbq(), aCSSInfo);
 				// Type 0 is the default style and type 0x1100 is the fallback. When several are
@@ -3905,7 +3905,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 				JSONValue val = arr.get(i);
 
 				if (val != null && val.getType() == 1) {
-					z8mZ aCSSInfo = new z8mZ();
+					OZCSSInfo aCSSInfo = new OZCSSInfo();
 					if (aCSSInfo.MakeFromJSON((JSONObject) val)) {
 						m_cssInfos.put(aCSSInfo.XDmbq(), aCSSInfo);
 						if (aCSSInfo.GetType() == 0) {
@@ -3920,8 +3920,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		// The fallback fills styles with bit 0x100 first, so the default then fills only what is
 		// still missing.
 		if (fallBackCSSInfo != null) {
-            foreach(KeyValuePair<string,z8mZ > entTmp in m_cssInfos){
-			    z8mZ curCSSInfo = entTmp.Value;
+            foreach(KeyValuePair<string,OZCSSInfo > entTmp in m_cssInfos){
+			    OZCSSInfo curCSSInfo = entTmp.Value;
 				if ((curCSSInfo.GetType() & 0x100) != 0) {
 					curCSSInfo.PutAll_IF_NonExist(fallBackCSSInfo);
 				}
@@ -3929,8 +3929,8 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		}
         if( defaultCSSInfo != null )
         {
-            foreach(KeyValuePair<string,z8mZ > entTmp in m_cssInfos){
-			    z8mZ curCSSInfo = entTmp.Value;
+            foreach(KeyValuePair<string,OZCSSInfo > entTmp in m_cssInfos){
+			    OZCSSInfo curCSSInfo = entTmp.Value;
                 if( (curCSSInfo.GetType() & 0x0FFFFFFF) != 0)
                 {
                     curCSSInfo.PutAll_IF_NonExist( defaultCSSInfo);
@@ -3964,7 +3964,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		}
 	}
 
-	public z8mZ GetCSSInfo(String strName)
+	public OZCSSInfo GetCSSInfo(String strName)
 	{
 		return m_cssInfos.get(strName);
 	}

@@ -99,7 +99,7 @@ internal class OZXLSWriter : IExcelWriter
         return book.getCurrentSheetItem();
     }
 
-    private zEoZ PageSetup()
+    private XlsPageSetup PageSetup()
     {
         return Sheet().XLxbq();
     }

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 internal class XlsBook
 {
-  // The engine's obfuscated files (the BIFF writer z6pZ, the print settings zEoZ) read the
+  // The engine's obfuscated files (the BIFF writer z6pZ, the print settings XlsPageSetup) read the
   // workbook under these names.
   public XlsSheetCollection XQBbq() { return getSheets(); }
   public int XQCq() { return getVersion(); }

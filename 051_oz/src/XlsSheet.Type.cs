@@ -48,7 +48,7 @@ internal class XlsSheet : zloZ
     private readonly OZList<int[]> rows = new OZList<int[]>();
     private int firstRow, lastRow = -1, firstCol, lastCol = -1;
 
-    private readonly zEoZ pageSetup;
+    private readonly XlsPageSetup pageSetup;
     private readonly XlsColumnFormatCollection columnFormats = new XlsColumnFormatCollection();
     private readonly XlsMergedCellCollection mergedCells;
     private readonly zpoZ validations;
@@ -61,7 +61,7 @@ internal class XlsSheet : zloZ
     public XlsSheet(XlsSheetCollection collection) : base(collection)
     {
         name = zyuZ.StringToMBString("Sheet" + (getIndex() + 1));
-        pageSetup = new zEoZ(this);
+        pageSetup = new XlsPageSetup(this);
         mergedCells = new XlsMergedCellCollection(this);
         validations = new zpoZ(this, null);
         notes = new XlsNoteCollection(this);
@@ -125,7 +125,7 @@ internal class XlsSheet : zloZ
     public int XNqbq() { return firstCol; }
     public int XPqbq() { return lastCol; }
 
-    public zEoZ XLxbq() { return pageSetup; }
+    public XlsPageSetup XLxbq() { return pageSetup; }
     public XlsColumnFormatCollection Xwxbq() { return columnFormats; }
     public XlsMergedCellCollection XJxbq() { return mergedCells; }
     public zpoZ XUxbq() { return validations; }

@@ -206,7 +206,7 @@ internal class T_Component : OZReportForm, zVlZ {
 		height_other = i;
 	}
 
-	public OZList<OZList<OZPage>> bindAll_(z7hZ sysSource, 
+	public OZList<OZList<OZPage>> bindAll_(OZSystemDataSource sysSource, 
 			bool bLargeBundle, int _pageCounter, int _pageIndex, int _pageNum, string strParentODIName, string strParentDataSetName, ref bool bParentConsumeRow) {
 		// Stored before binding so bind_ can see the flag for this pass.
 		has_large_bundle = bLargeBundle;

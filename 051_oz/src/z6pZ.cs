@@ -869,7 +869,7 @@ class z6pZ
 
 	protected void WriteRowPageBreaks()
 	{
-		zEoZ XLSAutoFilter = workbook.XQBbq().getItems(sheetIndex).XLxbq();
+		XlsPageSetup XLSAutoFilter = workbook.XQBbq().getItems(sheetIndex).XLxbq();
 		if (XLSAutoFilter.XIvbq().getCount() <= 0)
 		{
 			return;
@@ -904,7 +904,7 @@ class z6pZ
 
 	protected void WriteColumnPageBreaks()
 	{
-		zEoZ XLSAutoFilter = workbook.XQBbq().getItems(sheetIndex).XLxbq();
+		XlsPageSetup XLSAutoFilter = workbook.XQBbq().getItems(sheetIndex).XLxbq();
 		if (XLSAutoFilter.XTvbq().getCount() <= 0)
 		{
 			return;
@@ -1010,7 +1010,7 @@ class z6pZ
 
 	protected void WriteMarginsAndSetup()
 	{
-		zEoZ SS = workbook.XlBbq().XLxbq();
+		XlsPageSetup SS = workbook.XlBbq().XLxbq();
 		if (SS.XKvbq() >= 0)
 		{
 			writer.WriteHeader(XlsConstants.xKfcQ, z3pZ.xyscQ);

@@ -142,7 +142,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
         return found;
     }
 
-    protected override bool bind_(bool bImmediatelyPage, z7hZ sysSource,
+    protected override bool bind_(bool bImmediatelyPage, OZSystemDataSource sysSource,
         int _pageCounter, int _pageIndex, int _pageNum, IBookTarget l,
         string strParentODIName, string strParentDataSetName)
     {

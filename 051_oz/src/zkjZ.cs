@@ -88,7 +88,7 @@ internal class zkjZ
 
 	private int cacheType;
 
-	private JavaMap<string, zjjZ> memoryCache;
+	private JavaMap<string, RepositoryCacheItem> memoryCache;
 
 	private bool doUslCheck;
 
@@ -124,7 +124,7 @@ internal class zkjZ
 
 	private string repositoryNamespace;
 
-	private JavaMap<string, zjjZ> itemUrls = new JavaMap<string, zjjZ>();
+	private JavaMap<string, RepositoryCacheItem> itemUrls = new JavaMap<string, RepositoryCacheItem>();
 
 	public string xhlbQ = "";
 
@@ -155,7 +155,7 @@ internal class zkjZ
 		memoryCache = null;
 		if (XwFq())
 		{
-			memoryCache = new JavaMap<string, zjjZ>();
+			memoryCache = new JavaMap<string, RepositoryCacheItem>();
 		}
 		doUslCheck = false;
 		uslParams = null;
@@ -338,7 +338,7 @@ internal class zkjZ
 			// the same URL. AddItemURL and saveAllFetchedItem use the same suffix.
 			strKey += "_obj_stream";
 		}
-		zjjZ value;
+		RepositoryCacheItem value;
 		if (memoryCache.TryGetValue(strKey, out value))
 		{
 			ppBuffer = new ByteArrayStream(value.xYMQ.XwCq(), true);
@@ -357,11 +357,11 @@ internal class zkjZ
 			{
 				strKey += "_obj_stream";
 			}
-			zjjZ value;
+			RepositoryCacheItem value;
 			// The entry holds a new ByteArrayStream built from XwCq() rather than the caller's object.
 			// Callers such as GetOZDataInfoInstances call XKgq on their buffer afterwards.
 			ByteArrayStream buffer = new ByteArrayStream(pBuffer.XwCq(), true);
-			value = new zjjZ(strKey, buffer, buffer.X46bq(), bSaveOZP, pURLInfo.xwlbQ);
+			value = new RepositoryCacheItem(strKey, buffer, buffer.X46bq(), bSaveOZP, pURLInfo.xwlbQ);
 			memoryCache.put(strKey, value);
 		}
 	}
@@ -1860,7 +1860,7 @@ internal class zkjZ
 			{
 				strKey += "_obj_stream";
 			}
-			zjjZ value = new zjjZ(strKey, strFilePath, bCrypt, bSaveOZP, strType);
+			RepositoryCacheItem value = new RepositoryCacheItem(strKey, strFilePath, bCrypt, bSaveOZP, strType);
 			itemUrls.put(strKey, value);
 		}
 	}
@@ -1878,7 +1878,7 @@ internal class zkjZ
 		}
 		foreach (string key in itemUrls.Keys)
 		{
-			zjjZ entry = itemUrls.@get(key);
+			RepositoryCacheItem entry = itemUrls.@get(key);
 			ByteArrayStream ppBuffer = null;
 			if (!entry.xpkbQ.StartsWith("http://") && new common.io.file.OZFile(entry.xpkbQ).exists())
 			{
@@ -1896,11 +1896,11 @@ internal class zkjZ
 			{
 				zHcZ decoder = new zHcZ();
 				decoder.Parse(ppBuffer.XW6bq());
-				entry = new zjjZ(key, new ByteArrayStream(decoder.GetData()), decoder.GetData().Length, entry.xnkbQ, entry.xokbQ);
+				entry = new RepositoryCacheItem(key, new ByteArrayStream(decoder.GetData()), decoder.GetData().Length, entry.xnkbQ, entry.xokbQ);
 			}
 			else
 			{
-				entry = new zjjZ(key, ppBuffer, ppBuffer.X46bq(), entry.xnkbQ, entry.xokbQ);
+				entry = new RepositoryCacheItem(key, ppBuffer, ppBuffer.X46bq(), entry.xnkbQ, entry.xokbQ);
 			}
 			memoryCache.put(key, entry);
 		}
@@ -2017,7 +2017,7 @@ internal class zkjZ
 		{
 			if (memoryCache == null)
 			{
-				memoryCache = new JavaMap<string, zjjZ>();
+				memoryCache = new JavaMap<string, RepositoryCacheItem>();
 			}
 		}
 		else
@@ -3087,11 +3087,11 @@ internal class zkjZ
 		if (!XwFq())
 		{
 			ClearMemoryCache();
-			memoryCache = new JavaMap<string, zjjZ>();
+			memoryCache = new JavaMap<string, RepositoryCacheItem>();
 		}
 		XBFq();
 		string text = "";
-		zjjZ value;
+		RepositoryCacheItem value;
 		string strCategory = strBaseCategory;
 		string strItemName = null;
 		ByteArrayStream confBuffer = new ByteArrayStream();

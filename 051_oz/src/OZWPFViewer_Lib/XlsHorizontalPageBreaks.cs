@@ -7,8 +7,8 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class XlsHorizontalPageBreaks : zkoZ
     {
-        private zEoZ owner;
-        public XlsHorizontalPageBreaks(zEoZ AOwner)
+        private XlsPageSetup owner;
+        public XlsHorizontalPageBreaks(XlsPageSetup AOwner)
         {
             owner = AOwner;
         }
@@ -16,7 +16,7 @@ namespace OZWPFViewer_Lib
         {
             return ((XlsPageBreak)xN4bQ.get(Index));
         }
-        public zEoZ Xfyq()
+        public XlsPageSetup Xfyq()
         {
             return owner;
         }

@@ -66,9 +66,9 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void APrintTitleRangeReadsBothNumbers()
         {
-            var setup = new OzEngine::zEoZ(null);
+            var setup = new OzEngine::XlsPageSetup(null);
             var args = new object[] { "10:20", 0, 0 };
-            bool ok = (bool)typeof(OzEngine::zEoZ).GetMethod("StrToRange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(setup, args);
+            bool ok = (bool)typeof(OzEngine::XlsPageSetup).GetMethod("StrToRange", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(setup, args);
             Assert.True(ok);
             Assert.Equal(10, args[1]);
             Assert.Equal(20, args[2]);

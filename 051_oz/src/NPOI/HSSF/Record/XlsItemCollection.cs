@@ -5,13 +5,13 @@ namespace NPOI.HSSF.Record
     using System;
 
 	/// <summary>
-	/// A collection of zLoZ items owned by a zEoZ.
+	/// A collection of zLoZ items owned by a XlsPageSetup.
 	/// </summary>
 	internal class XlsItemCollection :  zkoZ
 	{
-		private zEoZ owner;
+		private XlsPageSetup owner;
 
-		public XlsItemCollection(zEoZ AOwner)
+		public XlsItemCollection(XlsPageSetup AOwner)
 		{
 			owner = AOwner;
 		}
@@ -21,7 +21,7 @@ namespace NPOI.HSSF.Record
 			return (zLoZ)xN4bQ.get(Index);
 		}
 
-		protected zEoZ GetOwner()
+		protected XlsPageSetup GetOwner()
 		{
 			return owner;
 		}

@@ -952,7 +952,7 @@ namespace valnolin.client.data.forminput
                 string cssClassName = getStyleClassName();
                 if (!zyuZ.IsEmpty(cssClassName))
                 {
-                    z8mZ cssInfo = this.xmjbQ.GetCSSInfo("." + cssClassName);
+                    OZCSSInfo cssInfo = this.xmjbQ.GetCSSInfo("." + cssClassName);
                     if (cssInfo != null)
                     {
                         if (cssInfo.GetStateProp(m_CSSState | CssStateFocus) != null)
@@ -977,7 +977,7 @@ namespace valnolin.client.data.forminput
                     if (OZCBaseComponent.xiKbQ.containsKey(nType))
                     {
                         string frmCssClassName = OZCBaseComponent.xiKbQ.@get(nType);
-                        z8mZ info = this.xmjbQ.GetCSSInfo(frmCssClassName);
+                        OZCSSInfo info = this.xmjbQ.GetCSSInfo(frmCssClassName);
                         if (info != null)
                         {
                             if ((updateCheckResult & UpdateCheckTextCss) == 0)

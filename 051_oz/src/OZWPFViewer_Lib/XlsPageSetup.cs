@@ -4,7 +4,7 @@ using OZWPFViewer_Lib;
     /// <summary>
     /// Worksheet page setup. Margins of -1.0 mean unset. Repeated rows and columns use -1 for none.
     /// </summary>
-    class zEoZ
+    class XlsPageSetup
     {
         private XlsSheet sheet;
         private int scalingFactor;
@@ -29,7 +29,7 @@ using OZWPFViewer_Lib;
         private int resolution;
         private int fitWidth;
         private int fitHeight;
-        public zEoZ(XlsSheet Parent)
+        public XlsPageSetup(XlsSheet Parent)
         {
             sheet = Parent;
             setStartingPage(1);

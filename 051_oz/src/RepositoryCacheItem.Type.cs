@@ -3,7 +3,7 @@
 /// path or web URL they were saved to (xpkbQ, xqkbQ when that copy is encrypted), whether it is
 /// saved into the report package (xnkbQ), and where it came from (xokbQ).
 /// </summary>
-internal class zjjZ
+internal class RepositoryCacheItem
 {
     private readonly string key;
     private readonly int length;
@@ -13,7 +13,7 @@ internal class zjjZ
     public string xpkbQ = "";
     public bool xqkbQ;
 
-    public zjjZ(string key, ByteArrayStream buffer, int length, bool saveOZP, string from)
+    public RepositoryCacheItem(string key, ByteArrayStream buffer, int length, bool saveOZP, string from)
     {
         this.key = key;
         xYMQ = buffer;
@@ -22,7 +22,7 @@ internal class zjjZ
         xokbQ = from;
     }
 
-    public zjjZ(string key, string path, bool crypt, bool saveOZP, string from)
+    public RepositoryCacheItem(string key, string path, bool crypt, bool saveOZP, string from)
     {
         this.key = key;
         xpkbQ = path;

@@ -4,7 +4,7 @@ using java.sql;
 /// <summary>
 /// One-row system data source: dates, times, page numbers and user details, all as text.
 /// </summary>
-internal class z7hZ : z4hZ
+internal class OZSystemDataSource : z4hZ
 {
 	private int m_maxField = 0;
 	private int row;
@@ -12,7 +12,7 @@ internal class z7hZ : z4hZ
 	private long end;
 	private OZList<object> rowDataList;
 	private OZList<z1hZ> cols;
-	public z7hZ(OZReportTemplate pReportTemplate) : base(pReportTemplate, "", "OZSystem")
+	public OZSystemDataSource(OZReportTemplate pReportTemplate) : base(pReportTemplate, "", "OZSystem")
 	{
 		ReportTemplate = pReportTemplate;
 		cols = new OZList<z1hZ>();

@@ -2,7 +2,7 @@
 /// Conditional style set for a selector. Bits 1, 2 and 4 are the Empty, Required and Enabled
 /// states; xAYbQ (7) masks all three, giving 8 state combinations.
 /// </summary>
-class z8mZ
+class OZCSSInfo
 {
     public const int xwYbQ = 1;
     public const int xxYbQ = 2;
@@ -15,7 +15,7 @@ class z8mZ
     private OZList<OZProperty> stateProps;
     private OZList<OZProperty> highlightStateProps;
 
-    public z8mZ()
+    public OZCSSInfo()
     {
         stateType = 1;
         stateProps = (OZList<OZProperty>)null;
@@ -491,7 +491,7 @@ class z8mZ
     /// Copies into this set only the keys it lacks, state by state. It requires both sets to have
     /// been built by InitState, and skips any state null on either side.
     /// </summary>
-    public void PutAll_IF_NonExist(z8mZ pOther)
+    public void PutAll_IF_NonExist(OZCSSInfo pOther)
     {
         int i;
         int count = stateProps.GetCount();
