@@ -433,7 +433,7 @@ namespace DraraLio.Controls.FileTransfer
                                     // again from its new end.
                                     byte[] data = ws.DownloadChunk(item.FilePath + "/" + item.FileName, size, chunkSize);
 
-                                    fs.Write(data, 0, (int)data.Length); // 작성하고
+                                    fs.Write(data, 0, data.Length); // 작성하고
 
                                     size += data.Length;
                                     TotalDownloadSize += (long)data.Length;

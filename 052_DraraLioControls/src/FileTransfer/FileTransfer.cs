@@ -111,7 +111,7 @@ namespace DraraLio.Controls.FileTransfer
                 progressWin.chbCloseWindow.IsChecked = true;
 
                 // 전체 파일 건 수
-                progressWin.lblFileCount.Text = (string)ev.TotalFileCount;
+                progressWin.lblFileCount.Text = ev.TotalFileCount;
 
                 // 전체 파일 Size.
                 progressWin.lblTotalSize.Text = ev.TotalFileSize.ToString();
@@ -138,7 +138,7 @@ namespace DraraLio.Controls.FileTransfer
                 progressWin.pbarAll.Value1 = Convert.ToInt32(ev.TotalTransferPercent);
 
                 // 전체 파일 갯 수.
-                progressWin.lblFileCount.Text = (string)ev.TotalFileCount;
+                progressWin.lblFileCount.Text = ev.TotalFileCount;
 
                 // 전체 파일 Size 표시.
                 progressWin.lblTotalSize.Text = ev.TotalFileSize.ToString();
