@@ -146,9 +146,7 @@ namespace JALDETRO.SAFE.BCM.TLIB
             // The pattern is compiled again on every call. A null address throws
             // ArgumentNullException.
             Regex re = new Regex(strRegex);
-            bool isCheck = re.IsMatch(emailAddress);
-
-            return isCheck;
+            return re.IsMatch(emailAddress);
         }
 
         /// <summary>

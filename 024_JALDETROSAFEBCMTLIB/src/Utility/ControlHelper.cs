@@ -464,15 +464,13 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         public static IList<CommonCodeT> CommonData(string code)
         {
             ICommonCodeProvider provider = (Application.Current as IApplication).ServiceLocator.GetInstance<ICommonCodeProvider>();
-            IList<CommonCodeT> list = provider.GetCode(code);
-            return list;
+            return provider.GetCode(code);
         }
 
         public static IList<CommonCodeT> CommonData(string code, string higherCode, string higherCodeValue)
         {
             ICommonCodeProvider provider = (Application.Current as IApplication).ServiceLocator.GetInstance<ICommonCodeProvider>();
-            IList<CommonCodeT> list = provider.GetCode(code, higherCode, higherCodeValue);
-            return list;
+            return provider.GetCode(code, higherCode, higherCodeValue);
         }
 
         public static IList<CommonCodeT> CommonData(string[] valArr, string[] txtArr)

@@ -88,8 +88,7 @@ namespace JALDETRO.SAFE.BCM.TLIB.Utility
         /// </summary>
         public static bool Confirm(DependencyObject parent, string msg)
         {
-            bool result = Convert.ToBoolean(JaldetroMessageBox.Show(parent, Options.YesNo, msg, MessageBoxType.Question));
-            return result;
+            return Convert.ToBoolean(JaldetroMessageBox.Show(parent, Options.YesNo, msg, MessageBoxType.Question));
         }
 
         #endregion
