@@ -59,7 +59,7 @@ internal class COZExcelExporter : IDisposable
     private OZList<string> m_sheetNames = new OZList<string>();
     private OZList<string> m_sheetXml = new OZList<string>();
     private ExcelEdgeGridExporter m_pExcelWriter1;
-    private zqpZ m_pExcelWriter2;
+    private GridSheetExporter m_pExcelWriter2;
     private ExcelGridExporter m_pExcelWriter3;
     private WebArchiveEdgeGridExporter m_pHtmlWriter1;
     private WebArchiveSheetExporter m_pHtmlWriter2;
@@ -88,7 +88,7 @@ internal class COZExcelExporter : IDisposable
     /// within one workbook.
     /// </summary>
     private JavaMap<string, int> m_sheetNameCount = new JavaMap<string, int>();
-    private JavaMap<string, zPqZ> m_mapStyleInfo;
+    private JavaMap<string, WebArchiveCellStyle> m_mapStyleInfo;
     private JavaMap<string, string> m_mapSheets;
     private JavaMap<string, string> m_mapImages;
     /// <summary>
@@ -574,7 +574,7 @@ internal class COZExcelExporter : IDisposable
         string strFile = m_strFile;
         // The maps are created only on the first call. In save-one-file mode, later calls keep
         // adding to the same archive contents.
-        if (m_mapStyleInfo == null) m_mapStyleInfo = new JavaMap<string, zPqZ>();
+        if (m_mapStyleInfo == null) m_mapStyleInfo = new JavaMap<string, WebArchiveCellStyle>();
         if (m_mapSheets == null) m_mapSheets = new JavaMap<string, string>();
         if (m_mapImages == null)
         {
@@ -760,7 +760,7 @@ internal class COZExcelExporter : IDisposable
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                         FileUtil.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
-                                        m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                        m_mapStyleInfo = new JavaMap<string, WebArchiveCellStyle>();
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_sheetXml = new OZList<string>();
                                         m_mapImages = new JavaMap<string, string>();
@@ -1333,7 +1333,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                         FileUtil.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
-                                        m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                        m_mapStyleInfo = new JavaMap<string, WebArchiveCellStyle>();
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_mapImages = new JavaMap<string, string>();
                                         m_sheetXml = new OZList<string>();
@@ -1386,7 +1386,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                 FileUtil.RemoveDirectory(m_strFilesDir);
                                 m_pFileList.add(m_strFile);
-                                m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                m_mapStyleInfo = new JavaMap<string, WebArchiveCellStyle>();
                                 m_mapSheets = new JavaMap<string, string>();
                                 m_mapImages = new JavaMap<string, string>();
                                 m_sheetXml = new OZList<string>();
@@ -1720,7 +1720,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         WriteToFile(splitFile, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                         FileUtil.RemoveDirectory(m_strFilesDir);
                                         m_pFileList.add(m_strFile);
-                                        m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                        m_mapStyleInfo = new JavaMap<string, WebArchiveCellStyle>();
                                         m_mapSheets = new JavaMap<string, string>();
                                         m_sheetXml = new OZList<string>();
                                         m_mapImages = new JavaMap<string, string>();
@@ -1772,7 +1772,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 WriteToFile(strName, m_mapStyleInfo, m_mapSheets, m_mapImages);
                                 FileUtil.RemoveDirectory(m_strFilesDir);
                                 m_pFileList.add(m_strFile);
-                                m_mapStyleInfo = new JavaMap<string, zPqZ>();
+                                m_mapStyleInfo = new JavaMap<string, WebArchiveCellStyle>();
                                 m_mapSheets = new JavaMap<string, string>();
                                 m_mapImages = new JavaMap<string, string>();
                                 m_sheetXml = new OZList<string>();
@@ -2097,7 +2097,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                 }
                 else if (m_nSaveMode == 2)
                 {
-                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                 }
                 else if (m_nSaveMode == 3)
                 {
@@ -2256,7 +2256,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         else if (m_nSaveMode == 2)
                                         {
-                                            m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                            m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
@@ -2387,7 +2387,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
@@ -2502,7 +2502,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                 }
                                 else if (m_nSaveMode
                                   == 3)
@@ -2784,7 +2784,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         else if (m_nSaveMode == 2)
                                         {
-                                            m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                            m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                         }
                                         else if (m_nSaveMode
                                           == 3)
@@ -2870,7 +2870,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter2.makeExcel(component2
 , topmargin1, leftmargin1, flag);
                                 }
@@ -2955,7 +2955,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter2.makeExcel(component2
 , topmargin1, leftmargin1, flag);
                                 }
@@ -3175,7 +3175,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         else if (m_nSaveMode == 2)
                                         {
-                                            m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                            m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                         }
                                         else if (m_nSaveMode
                                           == 3)
@@ -3257,7 +3257,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter2.makeExcel(component2
 , topmargin2, leftmargin2, flag);
                                 }
@@ -3343,7 +3343,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 2)
                                 {
-                                    m_pExcelWriter2 = new zqpZ(m_pOpt, m_pFrame, m_bXlsx);
+                                    m_pExcelWriter2 = new GridSheetExporter(m_pOpt, m_pFrame, m_bXlsx);
                                     m_pExcelWriter2.makeExcel(component2
 , topmargin2, leftmargin2, flag);
                                 }
@@ -3427,7 +3427,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
     /// every sheet part, every image (base64) and the file list, all as MIME parts under one fixed
     /// boundary, in UTF-8. It returns false without writing when no sheet produced data.
     /// </summary>
-    private bool WriteToFile(string strFileName, JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages)
+    private bool WriteToFile(string strFileName, JavaMap<string, WebArchiveCellStyle> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages)
     {
         if (!m_bHasData)
         {

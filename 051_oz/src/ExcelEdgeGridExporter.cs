@@ -4,7 +4,7 @@
 /// an item takes the cells between its edges. Items are written into their first cell, the cells
 /// they span are merged, and the column widths and row heights follow the line spacing.
 /// </summary>
-internal class ExcelEdgeGridExporter : zqpZ
+internal class ExcelEdgeGridExporter : GridSheetExporter
 {
     /// <summary>Column lines (left positions), xtccQ of them.</summary>
     protected zWuZ xqccQ;

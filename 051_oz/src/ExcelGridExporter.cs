@@ -6,7 +6,7 @@ using oz.viewer.opt;
 /// Builds the grid from cell top-left corners only, merging positions within xgccQ of the previous
 /// grid line.
 /// </summary>
-internal class ExcelGridExporter : zqpZ
+internal class ExcelGridExporter : GridSheetExporter
 {
 	private zWuZ m_columns;
 

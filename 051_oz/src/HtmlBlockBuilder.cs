@@ -129,7 +129,7 @@
 
         private zqzZ _fontStack;
 
-        private zSlZ _label;
+        private TextComponent _label;
 
         private bool _htmlCompatibility;
 
@@ -156,12 +156,12 @@
         #endregion
         #region getter / setting
 
-        public void SetLabel(zSlZ value)
+        public void SetLabel(TextComponent value)
         {
             _label = value;
         }
 
-        public zSlZ GetLabel()
+        public TextComponent GetLabel()
         {
             return _label;
         }
@@ -218,8 +218,8 @@
         /// </summary>
         private void Tour(
               TagElement elem,
-              zDzZ preNode,
-              zDzZ nextNode,
+              HtmlNode preNode,
+              HtmlNode nextNode,
               bool bFisrtDepth)
         {
             HtmlElementContext e = new HtmlElementContext(this,
@@ -283,13 +283,13 @@
                 {
                     obj = elem.XWncq().get(i);
 
-                    zDzZ preNode2 = null;
+                    HtmlNode preNode2 = null;
 
                     // This variable is named preNode2 but holds the next sibling, i + 1. It is
                     // passed to the child as its following node.
                     if (elem.XWncq().GetCount() > i + 1)
                     {
-                        preNode2 = (zDzZ)elem.XWncq().get(i + 1);
+                        preNode2 = (HtmlNode)elem.XWncq().get(i + 1);
                     }
                     if (obj is zGzZ)
                     {
@@ -317,7 +317,7 @@
 
                                 while (elem.XWncq().GetCount() > i + j)
                                 {
-                                    object obj2 = (zDzZ)elem.XWncq().get(i + j++);
+                                    object obj2 = (HtmlNode)elem.XWncq().get(i + j++);
 
                                     if (obj2 is TagElement)
                                     {
@@ -392,9 +392,9 @@
         /// </summary>
         private static void ProcessElement_Paragraph(HtmlElementContext e)
         {
-            zDzZ preObj = e.X5mcq();
+            HtmlNode preObj = e.X5mcq();
 
-            zDzZ nextObj = e.X4mcq();
+            HtmlNode nextObj = e.X4mcq();
 
             if (preObj != null)
             {

@@ -6,8 +6,8 @@ internal class HtmlElementContext
 {
     private HtmlBlockBuilder generator;
     private TagElement element;
-    private zDzZ preNode;
-    private zDzZ nextNode;
+    private HtmlNode preNode;
+    private HtmlNode nextNode;
     private int fontPushCount;
     private zqzZ fontStack;
     private int regionPushCount;
@@ -18,7 +18,7 @@ internal class HtmlElementContext
     private bool htmlFontSizeCompatibility;
 
     private JavaMap<string, string> properties = new JavaMap<string, string>();
-    public HtmlElementContext(HtmlBlockBuilder generator, TagElement element, zDzZ preNode, zDzZ nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
+    public HtmlElementContext(HtmlBlockBuilder generator, TagElement element, HtmlNode preNode, HtmlNode nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
     {
         this.generator = generator;
         this.element = element;
@@ -35,8 +35,8 @@ internal class HtmlElementContext
 
     public HtmlBlockBuilder X1mcq() { return generator; }
     public TagElement XZmcq() { return element; }
-    public zDzZ X5mcq() { return preNode; }
-    public zDzZ X4mcq() { return nextNode; }
+    public HtmlNode X5mcq() { return preNode; }
+    public HtmlNode X4mcq() { return nextNode; }
     public zuzZ X8mcq() { return regionStack; }
     /// <summary>
     /// The push counts record how many entries this element added to the shared stacks, so exactly

@@ -3,7 +3,7 @@ using zBnZ = OZWPFViewer_Lib.OzUser;
 using System;
 using OZWPFViewer.viewer;
 
-internal partial class LabelComponent:zTmZ{
+internal partial class LabelComponent:TextComponent{
         /// <summary>
         /// The input value list keeps each component's history id through the template under this
         /// name.
@@ -3167,7 +3167,7 @@ protected void X8bbq(){
     if(getType()==59) return;
     bool isError=false;
     System.Exception error=null;
-    string text=oz.client.util.OZFormat.getFormatText_Label((zSlZ)this, ref isError, ref error, xmjbQ.Xolbq());
+    string text=oz.client.util.OZFormat.getFormatText_Label((TextComponent)this, ref isError, ref error, xmjbQ.Xolbq());
     if(!isError || zyuZ.CompareNoCase(text,"-")!=0 || Xfebq()!=7){
         string msg;
         if(isError && !(this is CrossTabLabel)){
@@ -4683,7 +4683,7 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< TextExportItem> comps) {
         switch(vertAlign){
             case 0:{
             double extent=pDC.XNvq();
-                lHeight = Y + (int)(extent/2) + (int)((height -oz.client.util.LabelDraw.getTotalHeight(pDC, (zSlZ)this, vLines, mgn.xEibQ, mgn.xFibQ, countOfLine))/2);
+                lHeight = Y + (int)(extent/2) + (int)((height -oz.client.util.LabelDraw.getTotalHeight(pDC, (TextComponent)this, vLines, mgn.xEibQ, mgn.xFibQ, countOfLine))/2);
                 break;
             }
             case 1:
@@ -4691,7 +4691,7 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< TextExportItem> comps) {
                 break;
             case 2:
                 lHeight = Y + (height
-                          -oz.client.util.LabelDraw.getTotalHeight(pDC, (zSlZ)this, vLines,mgn.xEibQ,mgn.xFibQ, countOfLine));
+                          -oz.client.util.LabelDraw.getTotalHeight(pDC, (TextComponent)this, vLines,mgn.xEibQ,mgn.xFibQ, countOfLine));
                 break;
             // Vertical align 3 spreads the lines over the height, with a step of (height - total +
             // wrapSpace*(n-1))/(n-1) + line height. A step shorter than wrapSpace + line height is
@@ -4699,13 +4699,13 @@ private void getTxtComps_Caption(zzhZ pDC, OZList< TextExportItem> comps) {
             case 3:{
                 if(countOfLine > 1) {
                     lHeight = Y;
-                    lTotalHeight = ((height - oz.client.util.LabelDraw.getTotalHeight(pDC, (zSlZ)this, vLines, mgn.xEibQ, mgn.xFibQ, countOfLine)+ (wrapSpace*(countOfLine-1))) / (countOfLine-1)) + yH     ;
+                    lTotalHeight = ((height - oz.client.util.LabelDraw.getTotalHeight(pDC, (TextComponent)this, vLines, mgn.xEibQ, mgn.xFibQ, countOfLine)+ (wrapSpace*(countOfLine-1))) / (countOfLine-1)) + yH     ;
 
                     if( lTotalHeight >= (wrapSpace+yH)) break;
                     lTotalHeight = (wrapSpace+yH) ;
                 }
                 {double extent=pDC.XNvq();
-                    lHeight = Y + (int)(extent/2) + (int)((height -oz.client.util.LabelDraw.getTotalHeight(pDC, (zSlZ)this, vLines, mgn.xEibQ, mgn.xFibQ, countOfLine))/2);
+                    lHeight = Y + (int)(extent/2) + (int)((height -oz.client.util.LabelDraw.getTotalHeight(pDC, (TextComponent)this, vLines, mgn.xEibQ, mgn.xFibQ, countOfLine))/2);
                 }
                 break;
             }

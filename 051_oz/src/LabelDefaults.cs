@@ -10,7 +10,7 @@
 internal class LabelDefaults
 {
     public string XYLq() { return "false"; }
-    public string XILq() { return zTmZ.changeEffectToString(1); }
+    public string XILq() { return TextComponent.changeEffectToString(1); }
     public string X9Lq() { return "0"; }
     public string XWLq() { return "0"; }
     public string XuLq() { return "false"; }

@@ -158,7 +158,7 @@ internal class OZXLSWriter : IExcelWriter
 
     public void SetColWidth(int Col, int nNewValue)
     {
-        zmoZ column = Sheet().Xwxbq().ByColumn(Col);
+        XlsColumnFormat column = Sheet().Xwxbq().ByColumn(Col);
         if (column == null)
         {
             column = Sheet().Xwxbq().Add(Col, Col, 0);

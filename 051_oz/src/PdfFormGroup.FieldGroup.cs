@@ -4,11 +4,11 @@
 internal class PdfFormGroup : PdfFormField
 {
     private string formName;
-    private zptZ fields;
+    private PdfFormFieldList fields;
 
     public PdfFormGroup(PdfPageCanvas owner, string strFormName) : base(owner, strFormName)
     {
-        this.fields = new zptZ();
+        this.fields = new PdfFormFieldList();
         this.formName = strFormName;
     }
 
@@ -111,7 +111,7 @@ internal class PdfFormGroup : PdfFormField
     /// An empty name collects this group's fields. With Recursive, nested groups are flattened into
     /// their fields; without it, the groups themselves are added.
     /// </summary>
-    public void GetFields(string FormName, zptZ Dest, bool Recursive)
+    public void GetFields(string FormName, PdfFormFieldList Dest, bool Recursive)
     {
         if (zyuZ.IsEmpty(FormName))
         {

@@ -5,7 +5,7 @@ using System.Collections;
 /// Markup element that has a name, attributes and children. ToString renders it as the start tag,
 /// then the body, then the end tag.
 /// </summary>
-class TagElement : zDzZ
+class TagElement : HtmlNode
 {
     /// <summary>
     /// 空コンストラクタ

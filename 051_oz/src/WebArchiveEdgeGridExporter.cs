@@ -30,7 +30,7 @@ internal class WebArchiveEdgeGridExporter : ExcelEdgeGridExporter
     /// Builds the edge grid and writes the sheet part. The cell style and shared-name maps of the
     /// workbook are taken as they come; the cell styles live in the style map.
     /// </summary>
-    public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
+    public void makeColumn(JavaMap<string, WebArchiveCellStyle> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
         JavaMap<string, OZSize> pMapCellStyles, JavaMap<string, string> pSharedNames,
         OZPage page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)

@@ -6,7 +6,7 @@ using System.Text;
 /// sheet part (a table, cell styles shared through the style map) into the sheet map under the
 /// part's path.
 /// </summary>
-internal class WebArchiveSheetExporter : zqpZ
+internal class WebArchiveSheetExporter : GridSheetExporter
 {
     /// <summary>The folder of the workbook's parts.</summary>
     public string xoccQ;
@@ -32,7 +32,7 @@ internal class WebArchiveSheetExporter : zqpZ
     /// Builds the grid and writes the sheet part; each column is as wide as its widest item and
     /// each row as tall as its tallest.
     /// </summary>
-    public void makeColumn(JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
+    public void makeColumn(JavaMap<string, WebArchiveCellStyle> pMapStyleInfo, JavaMap<string, string> pMapSheets, JavaMap<string, string> pMapImages,
         OZPage page, oz.viewer.report.OZCViewerReportManager pManager, OZList<string> pSheetXml,
         string strTitleRows, string strTitleColumns, bool bPageOrder)
     {
@@ -66,7 +66,7 @@ internal class WebArchiveSheetExporter : zqpZ
     /// written as "=3D", as the part is sent quoted-printable.
     /// </summary>
     internal static void writeSheet(oz.viewer.opt.OZCViewerOptExcel opt, OZList<ExportSheetCell> items, int count,
-        oz.viewer.report.OZCViewerReportManager pManager, JavaMap<string, zPqZ> pMapStyleInfo, JavaMap<string, string> pMapSheets,
+        oz.viewer.report.OZCViewerReportManager pManager, JavaMap<string, WebArchiveCellStyle> pMapStyleInfo, JavaMap<string, string> pMapSheets,
         string folder, string sheetFileName, OZList<string> pSheetXml, string strTitleRows, string strTitleColumns, bool bPageOrder,
         double[] widths, double[] heights, int[] colSpans, int[] rowSpans)
     {
@@ -101,7 +101,7 @@ internal class WebArchiveSheetExporter : zqpZ
         }
 
         StringBuilder body = new StringBuilder();
-        OZList<zPqZ> used = new OZList<zPqZ>();
+        OZList<WebArchiveCellStyle> used = new OZList<WebArchiveCellStyle>();
         body.Append("<table x:str border=0 cellpadding=0 cellspacing=0 style='border-collapse:collapse;table-layout:fixed'>\n");
         for (int c = 0; c < cols; c++)
         {
@@ -126,10 +126,10 @@ internal class WebArchiveSheetExporter : zqpZ
                 string text;
                 string numberValue;
                 cellContent(opt, comp, out properties, out text, out numberValue);
-                zPqZ style = pMapStyleInfo.@get(properties);
+                WebArchiveCellStyle style = pMapStyleInfo.@get(properties);
                 if (style == null)
                 {
-                    style = new zPqZ("xl" + opt.m_nStyleNum++, properties);
+                    style = new WebArchiveCellStyle("xl" + opt.m_nStyleNum++, properties);
                     pMapStyleInfo.put(properties, style);
                 }
                 if (used.IndexOf(style) < 0)

@@ -1066,7 +1066,7 @@ class z6pZ
 		ziqZ COLINFO = new ziqZ();
 		for (i = 0; i < Sheet.Xwxbq().getCount(); i++)
 		{
-			zmoZ SIC = Sheet.Xwxbq().getItems(i);
+			XlsColumnFormat SIC = Sheet.Xwxbq().getItems(i);
 			COLINFO.xh5bQ = SIC.XYqbq();
 			COLINFO.xi5bQ = SIC.X1qbq();
 			COLINFO.xCscQ = SIC.getWidth();

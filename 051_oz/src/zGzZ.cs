@@ -1,7 +1,7 @@
 /// <summary>
 /// Text between the tags of a markup tree; its text form is the text itself.
 /// </summary>
-internal class zGzZ : zDzZ
+internal class zGzZ : HtmlNode
 {
     private string data;
 

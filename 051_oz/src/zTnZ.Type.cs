@@ -17,7 +17,7 @@ internal class zTnZ
                 "<COMPONENT INDEX=\"{0}\" TYPE=\"{1}\" NAME=\"{2}\" X=\"{3}\" Y=\"{4}\" WIDTH=\"{5}\" HEIGHT=\"{6}\"",
                 i, component.getType(), OZXmlUtil.convertREF(component.getName()),
                 component.getLeft(), component.getTop(), component.getWidth(), component.getHeight()));
-            zTmZ label = component as zTmZ;
+            TextComponent label = component as TextComponent;
             if (label != null)
             {
                 writer.write(">" + OZXmlUtil.convertREF(label.getCaption()) + "</COMPONENT>\n");

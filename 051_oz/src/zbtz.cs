@@ -8,7 +8,7 @@ internal class PdfAcroForm : PdfFormField
 {
 	private PdfFile document;
 
-	private zptZ fields;
+	private PdfFormFieldList fields;
 
 	private OZList<PdfFont> fonts = new OZList<PdfFont>();
 
@@ -19,7 +19,7 @@ internal class PdfAcroForm : PdfFormField
 	public PdfAcroForm(PdfFile p_pAOwner)
 		: base(p_pAOwner)
 	{
-		fields = new zptZ();
+		fields = new PdfFormFieldList();
 		document = p_pAOwner;
 	}
 
@@ -110,7 +110,7 @@ internal class PdfAcroForm : PdfFormField
 		return forms.size() == 0 && fields.getCount() == 0;
 	}
 
-	public zptZ getFields()
+	public PdfFormFieldList getFields()
 	{
 		return fields;
 	}
@@ -214,7 +214,7 @@ internal class PdfAcroForm : PdfFormField
 	/// An empty name returns the top-level fields followed by either every group's fields
 	/// (recursive) or the group objects themselves.
 	/// </summary>
-	public void GetFields(string FormName, zptZ Dest, bool Recursive)
+	public void GetFields(string FormName, PdfFormFieldList Dest, bool Recursive)
 	{
 		if (zyuZ.IsEmpty(FormName))
 		{

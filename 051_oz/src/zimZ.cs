@@ -522,7 +522,7 @@ internal class zimZ
             // SetStretch_old is given both flags as true and may clear either one; the results
             // overwrite any earlier HSTRETCH or VSTRETCH values, so sending those attributes after
             // STRETCH is the only way to override them.
-            stretch = zyuZ._toString(zTmZ.SetStretch_old(zyuZ._ttoi(v), ref hs, ref vs));
+            stretch = zyuZ._toString(TextComponent.SetStretch_old(zyuZ._ttoi(v), ref hs, ref vs));
             hStretch = (hs) ? "true" : "false";
             vStretch = (vs) ? "true" : "false";
             // Stretch codes 6 and 3 switch the font's ChangeUseAt flag on, and every other code

@@ -515,7 +515,7 @@ internal class zmiZ : FormatPage
 				string wordwrapTypeStr = zyuZ._toString<int>(wordwrapType);
 				if (record)
 				{
-					oldJs.setAttribute("wordwraptype", zTmZ.getWordWrapTypeString(tmat2.getWordWrapType()));
+					oldJs.setAttribute("wordwraptype", TextComponent.getWordWrapTypeString(tmat2.getWordWrapType()));
 				}
 				if (!zyuZ.IsEmpty(wordwrapTypeStr))
 				{
@@ -523,7 +523,7 @@ internal class zmiZ : FormatPage
 				}
 				if (record)
 				{
-					newJs.setAttribute("wordwraptype", zTmZ.getWordWrapTypeString(tmat2.getWordWrapType()));
+					newJs.setAttribute("wordwraptype", TextComponent.getWordWrapTypeString(tmat2.getWordWrapType()));
 				}
 			}
 			

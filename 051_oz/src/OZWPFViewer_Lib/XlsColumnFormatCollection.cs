@@ -11,9 +11,9 @@ namespace OZWPFViewer_Lib
         public XlsColumnFormatCollection()
         {
         }
-        private zmoZ GetColumnFormat(int Index)
+        private XlsColumnFormat GetColumnFormat(int Index)
         {
-            return ((zmoZ)xN4bQ.get(Index));
+            return ((XlsColumnFormat)xN4bQ.get(Index));
         }
         protected XlsSheetCollection Xfyq()
         {
@@ -27,12 +27,12 @@ namespace OZWPFViewer_Lib
         /// Creates a format with default values. The base constructor receives this collection as
         /// its owner.
         /// </summary>
-        public zmoZ Add()
+        public XlsColumnFormat Add()
         {
-            return new zmoZ(this);
+            return new XlsColumnFormat(this);
         }
 
-        public zmoZ Add(int Col1, int Col2, int FormatIndex)
+        public XlsColumnFormat Add(int Col1, int Col2, int FormatIndex)
         {
             // Unlike the individual setters, this check really throws, so an out-of-range argument
             // creates no item.
@@ -40,18 +40,18 @@ namespace OZWPFViewer_Lib
             {
                 throw new OZReportException("ersInvalidValue");
             }
-            zmoZ a = new zmoZ(this);
+            XlsColumnFormat a = new XlsColumnFormat(this);
             a.setCol1(Col1);
             a.setCol2(Col2);
             a.setFormatIndex(FormatIndex);
             return a;
         }
 
-        public zmoZ ByColumn(int Col)
+        public XlsColumnFormat ByColumn(int Col)
         {
             for (int a = 0; a < getCount(); a++)
             {
-                zmoZ b = GetColumnFormat(a);
+                XlsColumnFormat b = GetColumnFormat(a);
                 // Matches only a format that spans exactly one column, namely Col. A range that
                 // merely contains Col is not returned.
                 if (b.XYqbq() == Col && b.X1qbq() == Col)
@@ -69,7 +69,7 @@ namespace OZWPFViewer_Lib
         public int ColWidth(int Col)
         {
             int a;
-            zmoZ b;
+            XlsColumnFormat b;
             for (a = 0; a < getCount(); a++)
             {
                 b = GetColumnFormat(a);
@@ -83,7 +83,7 @@ namespace OZWPFViewer_Lib
 
         // Properties
 
-        public zmoZ getItems(int Index)
+        public XlsColumnFormat getItems(int Index)
         {
             return GetColumnFormat(Index);
         }

@@ -448,7 +448,7 @@ namespace OZ
 				// other.
 				bool stretchH = false;
 				bool stretchV = false;
-				int stretchType = zTmZ.SetStretch_old(zyuZ._ttoi(v), ref stretchH, ref stretchV);
+				int stretchType = TextComponent.SetStretch_old(zyuZ._ttoi(v), ref stretchH, ref stretchV);
 
 				stretch = zyuZ._toString<int>(stretchType);
 				hStretch = stretchH ? "true" : "false";

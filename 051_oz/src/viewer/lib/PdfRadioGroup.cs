@@ -3,7 +3,7 @@ using viewer.lib;
 	/// <summary> 该对象用来管理单选按钮的群组 </summary> 
 	internal class PdfRadioGroup : PdfFormField {
 		/// <summary> 包含的单选按钮 </summary> 
-		private zptZ buttons;
+		private PdfFormFieldList buttons;
 
 		/// <summary> 构造函数 </summary> 
 		public PdfRadioGroup(PdfPageCanvas p_pAOwner, string p_strName)
@@ -11,7 +11,7 @@ using viewer.lib;
 			PdfFile pDoc = getOwner().getOwner();
 			pDoc.xvVcQ.Add(this);
 			pDoc.X8Vbq().AddField(p_strName, this);
-			buttons = new zptZ();
+			buttons = new PdfFormFieldList();
 		}
 
 		/// <summary>保存</summary>
@@ -113,7 +113,7 @@ using viewer.lib;
 		}
 
 		/// <summary> 返回指向子参考值的关联</summary> 
-		public zptZ XrZbq() {
+		public PdfFormFieldList XrZbq() {
 			return buttons;
 		}
 	}

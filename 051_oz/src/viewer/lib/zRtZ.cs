@@ -4,13 +4,13 @@ namespace viewer.lib {
 	internal class zRtZ : PdfAction {
 		/// <summary> 重置表单的名称或list </summary> 
 		public string xeZcQ;
-		private zptZ fields;
+		private PdfFormFieldList fields;
 		private OZList<PdfFormField> groups = new OZList<PdfFormField>();
 
 
 		/// <summary>构造函数</summary>
 		public zRtZ() {
-			fields = new zptZ();
+			fields = new PdfFormFieldList();
 		}
 
 		/// <summary> 将内容保存到PDF文件中 </summary> 
@@ -63,7 +63,7 @@ namespace viewer.lib {
 		}
 
 		/// <summary> 按钮列表获得方式 </summary> 
-		public zptZ XsZbq() {
+		public PdfFormFieldList XsZbq() {
 			return fields;
 		}
 		/// <summary> 获取FormName </summary> 

@@ -17,7 +17,7 @@ namespace viewer.lib {
 		private string formName;
 
 		/// <summary> 表单提交的列表 </summary> 
-		private zptZ fields;
+		private PdfFormFieldList fields;
 
 		private OZList<PdfFormField> groups = new OZList<PdfFormField>();
 
@@ -27,7 +27,7 @@ namespace viewer.lib {
 			// setURL rejects an empty string, so the constructor sets a non-empty default to keep
 			// url valid from the start.
 			setURL(zyuZ.StringToMBString("http://www.vendor.example"));
-			fields = new zptZ();
+			fields = new PdfFormFieldList();
 			submitType = 0;
 		}
 
@@ -110,7 +110,7 @@ namespace viewer.lib {
 		}
 
 		/// <summary> 按钮列表获得方式 </summary> 
-		public zptZ XuZbq() {
+		public PdfFormFieldList XuZbq() {
 			return fields;
 		}
 

@@ -14,7 +14,7 @@ namespace oz.client.util {
         /// Convenience overload that pulls pattern, caption, unformatted value, time zone and
         /// compatibility flag from the field and delegates to the full overload.
         /// </summary>
-        public static string getFormatText_Label(zSlZ f, ref bool isError, ref Exception ex, bool is128BitFloating) {
+        public static string getFormatText_Label(TextComponent f, ref bool isError, ref Exception ex, bool is128BitFloating) {
             return getFormatText_Label(f.getPattern(), f.getCaption(), f.getValueNoFormat(),
                     f.getTimeZone(), f.getFomatCompatibility(), ref isError, ref ex, is128BitFloating);
         }
@@ -325,7 +325,7 @@ namespace oz.client.util {
         /// (any case) use dt; everything else, and dt == 0, falls back to formatting the field's
         /// caption.
         /// </summary>
-        public static String getDatePattern(zSlZ f, long dt, ref bool isError, ref Exception ex, bool is128BitFloating) {
+        public static String getDatePattern(TextComponent f, long dt, ref bool isError, ref Exception ex, bool is128BitFloating) {
             isError = false;
 
             // Zero is treated as "no timestamp", so the epoch instant itself can never be shown

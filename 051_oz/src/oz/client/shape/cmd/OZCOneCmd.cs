@@ -1221,7 +1221,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zTmZ.changeEffectToString(m_pComp.getEffect());
+		return TextComponent.changeEffectToString(m_pComp.getEffect());
 	}
 	public void SetEffect(string str)
 	{
@@ -1648,7 +1648,7 @@ internal class OZCOneCmd : OZCCompCmd
 			return "";
 
 		int nType = m_pComp.getWordWrapType();
-		return zTmZ.getWordWrapTypeString(nType);
+		return TextComponent.getWordWrapTypeString(nType);
 	}
 	public void SetWordWrapType(string str)
 	{

@@ -7,7 +7,7 @@ using OZWPFViewer_Lib;
     /// Base exporter: collects page items, drops repeated rows, closes blank space, places items on
     /// a row and column grid, and writes the cells, column widths and row heights.
     /// </summary>
-    class zqpZ
+    class GridSheetExporter
     {
         protected int xI3bQ = 0;
         /// <summary>
@@ -29,7 +29,7 @@ using OZWPFViewer_Lib;
 
         protected bool xcccQ;
 
-        public zqpZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame,bool bXlsx)
+        public GridSheetExporter(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame,bool bXlsx)
         {
             xFbcQ = pExcel;
             xc3Q = pFrame;

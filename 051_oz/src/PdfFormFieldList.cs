@@ -2,7 +2,7 @@
 /// Ordered list of controls; the same control may be added more than once here, since only
 /// PdfFormGroup.AddField checks for duplicates.
 /// </summary>
-internal class zptZ
+internal class PdfFormFieldList
 {
     private OZList<PdfFormField> controls = new OZList<PdfFormField>();
 

@@ -2,12 +2,12 @@
 /// One cell style of a web-archive workbook: its class name (xl followed by a number) and its style
 /// sheet properties. The sheets of one workbook share them, keyed by the properties.
 /// </summary>
-internal class zPqZ
+internal class WebArchiveCellStyle
 {
     private readonly string name;
     private readonly string properties;
 
-    public zPqZ(string name, string properties)
+    public WebArchiveCellStyle(string name, string properties)
     {
         this.name = name;
         this.properties = properties;

@@ -1,4 +1,3 @@
-global using zSlZ = zTmZ;
 using System;
 using common.io;
 
@@ -7,7 +6,7 @@ using common.io;
 /// colours, borders, alignment, wrapping, stretch, margins and text effects, all kept in the
 /// property map xmKbQ, and the text layout, which LabelDraw does on the lines cached in x2RbQ.
 /// </summary>
-internal class zTmZ : AutoSizeComponent, ILabel
+internal class TextComponent : AutoSizeComponent, ILabel
 {
     /// <summary>Line break that CRLFtoLF turns into "\n".</summary>
     protected const string xYRbQ = "\r\n";
@@ -27,17 +26,17 @@ internal class zTmZ : AutoSizeComponent, ILabel
     /// text, the layout object for HTML, the barcode or the image.</summary>
     protected object x2RbQ;
 
-    public zTmZ(OZContainer p, bool bIgnoreProp)
+    public TextComponent(OZContainer p, bool bIgnoreProp)
         : base(p, bIgnoreProp)
     {
     }
 
-    public zTmZ(zTmZ comp, OZContainer p)
+    public TextComponent(TextComponent comp, OZContainer p)
         : base(comp, p)
     {
     }
 
-    public zTmZ(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp)
+    public TextComponent(OZContainer p, CJDataInputStream ins, int version, IntMap<OZProperty> props, bool bIgnoreProp)
         : base(p, ins, version, props, bIgnoreProp)
     {
     }

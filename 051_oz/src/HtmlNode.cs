@@ -1,11 +1,11 @@
 /// <summary>
 /// Base markup node. Subclasses override IsElement or IsTextNode to report their kind.
 /// </summary>
-internal class zDzZ
+internal class HtmlNode
 {
     private TagElement parent;
 
-    public zDzZ()
+    public HtmlNode()
     {
     }
 

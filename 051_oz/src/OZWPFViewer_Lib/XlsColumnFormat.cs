@@ -5,7 +5,7 @@ using OZWPFViewer_Lib;
     /// Column format entry covering columns col1 through col2, with width, format index, hidden
     /// flag and outline level.
     /// </summary>
-    class zmoZ : zloZ
+    class XlsColumnFormat : zloZ
     {
         private int col1;
         private int col2;
@@ -15,7 +15,7 @@ using OZWPFViewer_Lib;
         private int outlineLevel;
         private bool collapsedOutline;
         private bool unknownOptionsFlag;
-        public zmoZ(zkoZ Collection) :base(Collection)
+        public XlsColumnFormat(zkoZ Collection) :base(Collection)
         {
             hidden = false;
             collapsedOutline = false;
@@ -36,7 +36,7 @@ using OZWPFViewer_Lib;
         /// </summary>
         public override void Assign(zloZ Source)
         {
-            zmoZ a = (zmoZ)Source;
+            XlsColumnFormat a = (XlsColumnFormat)Source;
             if (a == null)
             {
                 throw new OZReportException("Can only assign TColumnFormat");
