@@ -4,6 +4,7 @@ using oz.cframework.cp;
 using oz.cframework.cp.client;
 using oz.cframework.cp.io;
 using oz.cframework.cp.message.repository;
+using zYuZ = JavaStringMethods;
 
 internal class zkjZ
 {
@@ -2004,7 +2005,7 @@ internal class zkjZ
 		doUslCheck = JavaStringMethods.equalsIgnoreCase(attributes.@get(xBkbQ), "true");
 		cacheType = _conv_str2cachetype(attributes.@get(xCkbQ));
 		repositoryNamespace = attributes.@get(xDkbQ);
-		doLicenseCheck = JavaStringMethods.equalsIgnoreCase(attributes.@get(xGkbQ), "true");
+		doLicenseCheck = zYuZ.equalsIgnoreCase(attributes.@get(xGkbQ), "true");
 		xhlbQ = attributes.@get(xIkbQ);
 		// When running as a server API, the file cache bit is cleared even if it was configured.
 		if (oz.api.OZReportAPI.isServerAPI() && (cacheType & 2) != 0)
