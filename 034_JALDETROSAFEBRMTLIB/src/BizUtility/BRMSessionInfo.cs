@@ -314,8 +314,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
         public static string GetIndirectAuthority(TaskView view, AccountSearchControl CtlAccountSearch)
         {
             // "Y" keeps the control's current account format.
-            string strResult = GetIndirectAuthority(view, CtlAccountSearch, "Y");
-            return strResult;
+            return GetIndirectAuthority(view, CtlAccountSearch, "Y");
         }
 
         /// <summary>
@@ -331,8 +330,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
         /// <returns>JALDETRO_CIRG :전체, CI_BIZER :회사직영(가입자), SELLCO:판매회사, TRUSCO:위탁업자(투자자문사), DEPOR:발전기금 ERROR :권한없음</returns>
         public static string GetIndirectAuthority(TaskView view, string[,] arrAccountBiding)
         {
-            string strResult = GetIndirectAuthority(view, arrAccountBiding, "Y");
-            return strResult;
+            return GetIndirectAuthority(view, arrAccountBiding, "Y");
         }
 
         /// <summary>
@@ -573,8 +571,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.BizUtility
         /// <returns>JALDETRO_CIRG :전체, CI_BIZER :회사직영(가입자), SELLCO:판매회사, TRUSCO:위탁업자(투자자문사), DEPOR:발전기금 ERROR :권한없음</returns>
         public static string GetStockAuthority(TaskView view, AccountSearchControl CtlAccountSearch)
         {
-            string strResult = GetStockAuthority(view, CtlAccountSearch, "Y");
-            return strResult;
+            return GetStockAuthority(view, CtlAccountSearch, "Y");
         }
 
         /// <summary>

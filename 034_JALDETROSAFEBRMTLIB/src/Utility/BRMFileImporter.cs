@@ -145,8 +145,7 @@ namespace JALDETRO.SAFE.BRM.TLIB.Utility
         /// </summary>
         private static string InsertPoint(string value, int scale)
         {
-            string rtn = value.Substring(0, value.Length - scale) + "." + value.Substring(value.Length - scale, scale);
-            return rtn;
+            return value.Substring(0, value.Length - scale) + "." + value.Substring(value.Length - scale, scale);
         }
 
         #endregion
