@@ -100,11 +100,11 @@ class AutoSizeComponent : OZCBaseComponent {
         this.xmKbQ = this.xmKbQ.PutString(xnFbQ, s);
     }
 
-    public virtual zajZ autoSizeOffSet(zzhZ dc, int at) {
+    public virtual zajZ autoSizeOffSet(OZCDC dc, int at) {
         return new zajZ(0, 0);
     }
 
-    public override void autoSizeProcess(zzhZ pDC, OZList<OZCBaseComponent> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    public override void autoSizeProcess(OZCDC pDC, OZList<OZCBaseComponent> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
 {
     // Subclasses return the size change; this base version returns zero, so nothing moves. The
     // argument is xCtbQ (51) when shrinking is allowed and 3 otherwise.

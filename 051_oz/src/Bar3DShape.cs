@@ -47,7 +47,7 @@ internal class Bar3DShape : BarDataShape
         base.initLabelPos();
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
         {
@@ -240,7 +240,7 @@ internal class Bar3DShape : BarDataShape
         return outline.checkInRect(rect);
     }
 
-    public override void paintSelected(zzhZ pDC)
+    public override void paintSelected(OZCDC pDC)
     {
         pDC.Polygon(outline.XkJq(), outline.getSize());
     }

@@ -279,7 +279,7 @@ internal class BarDataShape : ChartDataShape, IChartToolTip
     /// <summary>
     /// The leader line is drawn only together with a visible label.
     /// </summary>
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
         if (!XaGq())
         {

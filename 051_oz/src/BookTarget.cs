@@ -12,7 +12,7 @@ internal class BookTarget : IBookTarget
     protected OZReportTemplate m_template;
     private bool m_bUseThread;
     private bool m_bBindError;
-    private zzhZ m_pDC;
+    private OZCDC m_pDC;
 
     public BookTarget(OZCViewerReportManager pManager, OZReportTemplate template) : this(pManager, template, true)
     {
@@ -49,7 +49,7 @@ internal class BookTarget : IBookTarget
         }
     }
 
-    public zzhZ GetDC()
+    public OZCDC GetDC()
     {
         if (m_pDC == null && m_template != null)
         {

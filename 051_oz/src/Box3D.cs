@@ -3,7 +3,7 @@ class Box3D {
   public double Width, Depth, Height;
   public int Color;
   public ChartProperty Owner;
-  public zzhZ Dc;
+  public OZCDC Dc;
   // The names the 3D chart, its axes and its pieces use for the same fields.
   public double xMrQ { get => X; set => X = value; }
   public double xKrbQ { get => Y; set => Y = value; }
@@ -13,7 +13,7 @@ class Box3D {
   public double xeQ { get => Depth; set => Depth = value; }
   public int xZ3Q { get => Color; set => Color = value; }
   public ChartProperty xlmbQ { get => Owner; set => Owner = value; }
-  public zzhZ xFmbQ { get => Dc; set => Dc = value; }
+  public OZCDC xFmbQ { get => Dc; set => Dc = value; }
   public void make(double X, double Y, double Z) {
     this.X = X;
     this.Y = Y;
@@ -34,7 +34,7 @@ class Box3D {
   /// </summary>
   public void make(double X, double Y, double Z,
                    double W, double H, double D, int c, ChartProperty p, 
-                   zzhZ pDC) {
+                   OZCDC pDC) {
     this.X = X;
     this.Y = Y;
     this.Z = Z;

@@ -158,7 +158,7 @@ internal class ButtonComponent : zUmZ
         return "";
     }
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
     {
 
         // Password対応 2016/04/27
@@ -170,7 +170,7 @@ internal class ButtonComponent : zUmZ
         paintMySelf_(pDC, (bIgnoreDisableColorInputcomponent ? true : bEnable), x, y);
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
 
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
@@ -184,7 +184,7 @@ internal class ButtonComponent : zUmZ
         }
     }
 
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
     {
 
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
@@ -193,7 +193,7 @@ internal class ButtonComponent : zUmZ
         }
     }
 
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y)
     {
 
         bool bPaintFirstFrame = true;
@@ -237,7 +237,7 @@ internal class ButtonComponent : zUmZ
         }
     }
 
-    public override void paintBackground(zzhZ pDC, double x, double y)
+    public override void paintBackground(OZCDC pDC, double x, double y)
     {
         // back ground is painted in paintMySelf
     }
@@ -246,7 +246,7 @@ internal class ButtonComponent : zUmZ
     /// With XVbbq() set the box shrinks by the four insets; e.g. width 100, left 5, right 5 gives
     /// 90 starting at x+5.
     /// </summary>
-    public static void paintButtonShape(zUmZ pButton, zzhZ pDC, double x, double y)
+    public static void paintButtonShape(zUmZ pButton, OZCDC pDC, double x, double y)
     {
         double bx = x;
         double by = y;

@@ -23,7 +23,7 @@ internal class COZExcelExporter : IDisposable
     /// <summary>
     /// Held here but never read or written by this class.
     /// </summary>
-    private zzhZ m_pReserved;
+    private OZCDC m_pReserved;
     private OZCMainFrame m_pFrame;
     /// <summary>
     /// The caller owns this list. Every finished output file path is appended to it. In

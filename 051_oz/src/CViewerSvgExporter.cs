@@ -428,7 +428,7 @@ internal class CViewerSvgExporter : IPaintDelegate
 		}
 	}
 
-	public void paintDelegate(zzhZ pDC, OZCBaseComponent tmp, bool bNoFrame, int nIndexInPage)
+	public void paintDelegate(OZCDC pDC, OZCBaseComponent tmp, bool bNoFrame, int nIndexInPage)
 	{
 		int cType = -1;
 		cType = tmp.getType();

@@ -517,7 +517,7 @@ class CViewerTiffExporter : System.IDisposable
             height = (int)zyuZ._round(reportHeight * scale);
         }
         BufferedImage image = null;
-        if (zzhZ.OZ_USE_CANVAS == false)
+        if (OZCDC.OZ_USE_CANVAS == false)
         {
             // The surface starts white so that areas the page does not paint are white.
             OZBitmap surface = new OZBitmap(width, height, zyuZ.RGB(255, 255, 255));
@@ -623,7 +623,7 @@ class CViewerTiffExporter : System.IDisposable
         }
 
 
-        if (zzhZ.OZ_USE_CANVAS == true)
+        if (OZCDC.OZ_USE_CANVAS == true)
         {
             image = new BufferedImage(width, height, 1);
             

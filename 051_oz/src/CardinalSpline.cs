@@ -103,7 +103,7 @@ internal class CardinalSpline
     /// <summary>
     /// Draws the curve as a line of the given colour and thickness.
     /// </summary>
-    public void draw(zzhZ pDC, int color, double thick)
+    public void draw(OZCDC pDC, int color, double thick)
     {
         zajZ[] p = curve();
         if (p.Length < 2 || thick <= 0)
@@ -119,7 +119,7 @@ internal class CardinalSpline
     /// Draws the curve as a dashed line: dashes of length dash with gaps of length gap, the pattern
     /// running on along the curve.
     /// </summary>
-    public void drawDash(zzhZ pDC, int color, double thick, double dash, double gap)
+    public void drawDash(OZCDC pDC, int color, double thick, double dash, double gap)
     {
         zajZ[] p = curve();
         if (p.Length < 2 || thick <= 0)

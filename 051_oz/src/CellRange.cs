@@ -1,13 +1,13 @@
 /// <summary>
 /// The constructor takes its arguments in column-first order, unlike the field order.
 /// </summary>
-internal class zTqZ
+internal class CellAnchor
 {
     private int startRow;
     private int startCol;
     private int endRow;
     private int endCol;
-    public zTqZ()
+    public CellAnchor()
     {
         startRow = 0;
         startCol = 0;
@@ -15,7 +15,7 @@ internal class zTqZ
         endCol = 0;
     }
 
-    public zTqZ(int startCol, int startRow, int endCol, int endRow)
+    public CellAnchor(int startCol, int startRow, int endCol, int endRow)
     {
         this.startCol = startCol;
         this.startRow = startRow;

@@ -128,7 +128,7 @@ internal class ChartArea3DShape : ChartSeriesShape
 
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{
@@ -384,7 +384,7 @@ internal class zvlZ : ChartPointMarker
 		x8pbQ = bEr_pos;
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 
 		base.paintShape(pDC);
@@ -429,7 +429,7 @@ internal class zjlZ : ChartSeriesShape
 		x5pbQ = thick;
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{
@@ -664,7 +664,7 @@ internal class zklZ : ChartSeriesShape
 		xrrbQ = thick;
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{

@@ -106,7 +106,7 @@
 			polygon = mergedPolygon;
 		}
 
-		public override void paintShape(zzhZ pDC)
+		public override void paintShape(OZCDC pDC)
 		{
 			if (!XaGq())
 			{

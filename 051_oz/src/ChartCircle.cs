@@ -24,7 +24,7 @@ internal class ChartCircle: ChartShape
 		x5pbQ = th;
 	}
 	
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(!XaGq()) 
 			return;
 		if(xZ3Q == -268435456) 

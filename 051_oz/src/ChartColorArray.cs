@@ -177,7 +177,7 @@ class ChartColorArray
                 tempList.push(zyuZ.itoRGB(zyuZ._ttoi(arr[i])));
             }
         }
-        string retVal = zzhZ.RGBNullableArrayToString(tempList);
+        string retVal = OZCDC.RGBNullableArrayToString(tempList);
         tempList = null;
         return retVal;
     }
@@ -188,7 +188,7 @@ class ChartColorArray
     {
         // This is the reverse of IntArrToRGBArr; empty-slot markers in the parsed list turn back
         // into empty entries.
-        IntArray cArr = zzhZ.RGBNullableArrayFromString(strVal);
+        IntArray cArr = OZCDC.RGBNullableArrayFromString(strVal);
         if (cArr == null || cArr.length() == 0)
         {
             return "";

@@ -26,7 +26,7 @@ class ChartFilledRect : ChartShape
      * 接口函数---绘制地图底色的任务
      * @param  pDC---绘图设备
      */
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
         {

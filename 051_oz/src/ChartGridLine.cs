@@ -19,7 +19,7 @@ internal class ChartGridLine : ChartShape
         thick = t;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
         {
@@ -50,7 +50,7 @@ internal class ChartGridLineSet : ChartShape
         thick = t;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq() || lines == null)
         {
@@ -79,7 +79,7 @@ internal class ChartThinLineSet : ChartShape
         color = c;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq() || lines == null)
         {

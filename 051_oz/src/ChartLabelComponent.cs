@@ -143,15 +143,15 @@ internal class ChartLabelComponent : LabelComponent, OZChartLabel, OZChartItem {
             zbjZ rect = new zbjZ(xCibQ, xEibQ, xCibQ + xQrQ, xEibQ + xRrQ);
             return rect.checkInRect(r);
         }
-        public void paintData(zzhZ pDC) {
+        public void paintData(OZCDC pDC) {
             if(!IsVisible()) {
                 return;
             }
             paint(pDC);
         }
-        public void paintShape(zzhZ pDC) {
+        public void paintShape(OZCDC pDC) {
         }
-        public void paintSelected(zzhZ pDC) {
+        public void paintSelected(OZCDC pDC) {
             pDC.Rectangle(xCibQ, xEibQ, xCibQ + xQrQ, xEibQ + xRrQ);
         }
         public override bool setCaption(string cap) {

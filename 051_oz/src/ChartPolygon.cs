@@ -41,7 +41,7 @@ internal class ChartPolygon : ChartShape
      * 接口函数---画地图的任务
      * @param  pDC---绘图设备
      */
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         // Nothing is drawn when XaGq returns false.
         if (!XaGq())

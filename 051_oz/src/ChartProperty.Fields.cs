@@ -133,7 +133,7 @@ internal partial class ChartProperty
     public int xFCbQ;
     public bool xfDbQ;
     public OZList<string> xFDbQ;
-    public zzhZ xFmbQ;
+    public OZCDC xFmbQ;
     public bool xgAbQ;
     public bool xGAbQ;
     public int xgBbQ;

@@ -758,21 +758,21 @@ internal partial class ChartProperty
 	public string XnOq()
 	{
 		if (xQDbQ.xdpbQ == null) return "";
-		return zzhZ.RGBNullableArrayToString(xQDbQ.xdpbQ);
+		return OZCDC.RGBNullableArrayToString(xQDbQ.xdpbQ);
 	}
 	/// <summary>
 	/// Replaces the grid line colour table with the result of parsing the string.
 	/// </summary>
 	public void setGridLineColorTableString(string s)
 	{
-		IntArray p = zzhZ.RGBNullableArrayFromString(s);
+		IntArray p = OZCDC.RGBNullableArrayFromString(s);
 		if (xQDbQ.xdpbQ != null) xQDbQ.xdpbQ = null;
 		xQDbQ.xdpbQ = p;
 	}
 	public string XJNq()
 	{
 		if (xdpbQ.xdpbQ == null) return "";
-		return zzhZ.RGBNullableArrayToString(xdpbQ.xdpbQ);
+		return OZCDC.RGBNullableArrayToString(xdpbQ.xdpbQ);
 
 	}
 	/// <summary>
@@ -784,7 +784,7 @@ internal partial class ChartProperty
 		if (xdpbQ.xdpbQ != null) xdpbQ.xdpbQ = null;
 		if (!zyuZ.isEmpty(s))
 		{
-			IntArray colorTable = zzhZ.RGBNullableArrayFromString(s);
+			IntArray colorTable = OZCDC.RGBNullableArrayFromString(s);
 			if (colorTable.length() == 0) colorTable = null;
 			xdpbQ.xdpbQ = colorTable;
 		}

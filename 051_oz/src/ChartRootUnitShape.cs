@@ -197,12 +197,12 @@ class ChartRootUnitShape : IChartCore
         }
     }
 
-    public void ApplyRemake(zzhZ pDC, double x, double y)
+    public void ApplyRemake(OZCDC pDC, double x, double y)
     {
         ApplyRemake(pDC, x, y, 0.0);
     }
 
-    public void ApplyRemake(zzhZ pDC, double x, double y, double xExtend)
+    public void ApplyRemake(OZCDC pDC, double x, double y, double xExtend)
     {
         if (needRemake)
         {
@@ -225,17 +225,17 @@ class ChartRootUnitShape : IChartCore
         needRemake = false;
     }
 
-    public void paintMySelf(zzhZ pDC, double x, double y)
+    public void paintMySelf(OZCDC pDC, double x, double y)
     {
         paintMySelf(pDC, x, y, 0.0, 0.0);
     }
 
-    public void paintMySelf(zzhZ pDC, double x, double y, double xExtend)
+    public void paintMySelf(OZCDC pDC, double x, double y, double xExtend)
     {
         paintMySelf(pDC, x, y, xExtend, 0.0);
     }
 
-    public void paintMySelf(zzhZ pDC, double x, double y, double xExtend, double X_offset)
+    public void paintMySelf(OZCDC pDC, double x, double y, double xExtend, double X_offset)
     {
         if (xrmbQ != null)
         {
@@ -340,7 +340,7 @@ class ChartRootUnitShape : IChartCore
         tooltipStore = new ChartToolTipStore();
     }
 
-    private bool paintBasic(zzhZ pDC, double x, double y, double xExtend)
+    private bool paintBasic(OZCDC pDC, double x, double y, double xExtend)
     {
         chartProperty.xFmbQ = pDC;
         // The old shape and tooltip stores are replaced with fresh ones before the painter fills

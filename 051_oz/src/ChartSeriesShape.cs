@@ -37,7 +37,7 @@ internal class ChartSeriesShape: ChartDataShape
 		return str;
 	}
 	
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(!XaGq()) 
 			return;
 			
@@ -73,7 +73,7 @@ internal class ChartSeriesShape: ChartDataShape
 		return xLqbQ != null && xKqbQ && xLqbQ.checkAllInRect(rect);
 	}
 	
-	public override void paintData(zzhZ pDC) {
+	public override void paintData(OZCDC pDC) {
 		if(!XaGq()) 
 			return;
 		
@@ -83,7 +83,7 @@ internal class ChartSeriesShape: ChartDataShape
 	}
 
 	//for selecting items
-	public override void paintSelected(zzhZ pDC) {
+	public override void paintSelected(OZCDC pDC) {
 		if(xLqbQ != null && xKqbQ) {
 			xLqbQ.paintSelected(pDC);
 		}

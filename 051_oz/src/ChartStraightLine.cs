@@ -19,7 +19,7 @@ internal class ChartStraightLine : ChartShape
         thick = t;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
         {

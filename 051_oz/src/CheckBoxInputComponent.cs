@@ -247,7 +247,7 @@ internal class CheckBoxInputComponent : zUmZ
 		return unCheckValue;
 	}
 
-	public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+	public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
 	{
 		paintMySelf_(pDC, bIgnoreDisableColorInputcomponent || bEnable, x, y);
 	}
@@ -255,7 +255,7 @@ internal class CheckBoxInputComponent : zUmZ
 	/// <summary>
 	/// Draws only for pDC.xF2Q values 2, 3 and 4; any other value draws nothing.
 	/// </summary>
-	public override void paintMySelf(zzhZ pDC, double x, double y)
+	public override void paintMySelf(OZCDC pDC, double x, double y)
 	{
 		if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
 		{
@@ -267,7 +267,7 @@ internal class CheckBoxInputComponent : zUmZ
 		}
 	}
 
-	public override void paintContents(zzhZ pDC, double x, double y)
+	public override void paintContents(OZCDC pDC, double x, double y)
 	{
 		if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
 		{
@@ -313,7 +313,7 @@ internal class CheckBoxInputComponent : zUmZ
 	/// Order matters: background, the x8HbQ draw event, label or HTML, the check mark, then the
 	/// x9HbQ draw event on top.
 	/// </summary>
-	public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y)
+	public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y)
 	{
 		// When XVbbq() is set, the background is painted by paintMySelf before this call instead.
 		if (XVbbq() == null)

@@ -132,7 +132,7 @@ class CompSelectionTracker {
 	/// Handles are painted only while the component is selected, and the drawing runs through
 	/// ViewerContext.InvokeUI.
 	/// </summary>
-	public void paintSelection(zzhZ pDC) {
+	public void paintSelection(OZCDC pDC) {
 		ViewerContext.InvokeUIDelegate paintHandles = null;
 		if(m_comp.X9Bq()) {
 			if(paintHandles == null) {
@@ -164,7 +164,7 @@ class CompSelectionTracker {
 	/// Draws three nested rectangles for a linkable component: cyan at the bounds, grey one unit
 	/// outside, dark grey one unit inside.
 	/// </summary>
-	public void paintLink(zzhZ pDC) {
+	public void paintLink(OZCDC pDC) {
 		if(m_comp.isLinkable()) {
 			var left = m_comp.getLeft();
 			var top = m_comp.getTop();
@@ -198,7 +198,7 @@ class CompSelectionTracker {
 	/// Same three-rectangle outline as paintLink but green, shown for any component that is not
 	/// read-only.
 	/// </summary>
-	public void paintEditable(zzhZ pDC) {
+	public void paintEditable(OZCDC pDC) {
 		if(!m_comp.isReadOnly()) {
 			var left = m_comp.getLeft();
 			var top = m_comp.getTop();

@@ -23,7 +23,7 @@ internal class ComponentOval : z5mZ {
     }
 
     // overridden for display
-    public override void paintMySelf(zzhZ pDC, double x, double y) {
+    public override void paintMySelf(OZCDC pDC, double x, double y) {
 
         FillBrush penPar = null;
         FillBrush oldPen = null;

@@ -30,7 +30,7 @@ internal class ComponentRect : z5mZ {
     }
 
     // overridden for display
-    public override void paintMySelf(zzhZ pDC, double x, double y) {
+    public override void paintMySelf(OZCDC pDC, double x, double y) {
         double fRR = X3hbq();
         double f = Xrmbq();
         // Any positive radius draws rounded corners, using the same value for both corner axes.

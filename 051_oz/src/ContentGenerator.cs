@@ -57,7 +57,7 @@ internal class ContentGenerator
             return clone;
         }
 
-        protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
+        protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
             double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
         {
             double h = image.MeasureHeight(0, dc, false, spacing, wrapSpace);
@@ -66,12 +66,12 @@ internal class ContentGenerator
                 image.MeasureWidth(0, 0, dc, false, spacing), h, 5);
         }
 
-        public override double GetHeight(zzhZ dc, double wrapSpace)
+        public override double GetHeight(OZCDC dc, double wrapSpace)
         {
             return base.GetHeight(dc, wrapSpace) + image.MeasureHeight(0, dc, false, 0, wrapSpace);
         }
 
-        public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+        public override double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
         {
             return base.GetWidth(dc, spacing, bJustifyChek) + image.MeasureWidth(0, 0, dc, false, spacing);
         }
@@ -96,14 +96,14 @@ internal class ContentGenerator
             return clone;
         }
 
-        public override double GetHeight(zzhZ dc, double wrapSpace)
+        public override double GetHeight(OZCDC dc, double wrapSpace)
         {
             return height;
         }
     }
 
     private readonly ContentList document;
-    private readonly zzhZ dc;
+    private readonly OZCDC dc;
     private readonly bool keepContent;
     private readonly double wrapSpace;
 
@@ -136,7 +136,7 @@ internal class ContentGenerator
     private int lineStartOffset;
     private OZList<Piece> linePieces;
 
-    public ContentGenerator(ContentList document, zzhZ dc, bool keepContent, double wrapSpace)
+    public ContentGenerator(ContentList document, OZCDC dc, bool keepContent, double wrapSpace)
     {
         this.document = document;
         this.dc = dc;

@@ -419,7 +419,7 @@ internal class CrossTabLabel : LabelComponent {
 	/// bottom-left to top-right, 3 top-left to bottom-right, 4 both. Types 6 and 7 go through
 	/// normal painting instead.
 	/// </summary>
-	public override void paintLabel( zzhZ pDC, double x, double y, double margin_l, double margin_t, double margin_r, double margin_b, bool bEnable ) {
+	public override void paintLabel( OZCDC pDC, double x, double y, double margin_l, double margin_t, double margin_r, double margin_b, bool bEnable ) {
 
 		if( JavaStringMethods.length( getCaption() ) == 0 ) {
 			if( isBlank() && getBlankType() != 6 && isBlank() && getBlankType() != 7 ) {

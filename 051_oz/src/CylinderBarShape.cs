@@ -132,7 +132,7 @@ internal class CylinderBarShape : BarDataShape {
 		return new OZShapePolygon(points, count);
 	}
 
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(( ! XaGq())) {
 			return;
 		}
@@ -173,7 +173,7 @@ internal class CylinderBarShape : BarDataShape {
 		}
 	}
 
-	public override void paintSelected(zzhZ pDC) {
+	public override void paintSelected(OZCDC pDC) {
 		pDC.Polygon(xRqbQ.XkJq(), xRqbQ.getSize());
 	}
 

@@ -149,7 +149,7 @@ internal class CylinderShape : BarDataShape
         return new OZShapePolygon(points, count);
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
         {
@@ -192,7 +192,7 @@ internal class CylinderShape : BarDataShape
         }
     }
 
-    public override void paintSelected(zzhZ pDC)
+    public override void paintSelected(OZCDC pDC)
     {
         pDC.Polygon(body.XkJq(), body.getSize());
     }

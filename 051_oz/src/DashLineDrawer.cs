@@ -1,5 +1,5 @@
 internal class DashLineDrawer {
-    public static void DrawDashLine1_1(zzhZ pDC,
+    public static void DrawDashLine1_1(OZCDC pDC,
                                 double sx, double sy, double ex, double ey,
                               double dash, double gap, double thick, int c, int lineDashType) {
         // A width of exactly 1 is stroked with a pen path rather than filled polygons.
@@ -56,7 +56,7 @@ internal class DashLineDrawer {
 
     }
 
-    public static void DrawDashLine1(zzhZ pDC,
+    public static void DrawDashLine1(OZCDC pDC,
                               double sx, double sy, double ex, double ey,
                               double dash, double gap, double thick, int c) {
 
@@ -74,7 +74,7 @@ internal class DashLineDrawer {
     /// <param name="dash">划线长度</param>
     /// <param name="gap">间隔长度</param>
     /// <param name="thick">划线宽度</param>
-    private static void DrawInclinedDashLine1(zzhZ pDC, double sx, double sy, double ex,
+    private static void DrawInclinedDashLine1(OZCDC pDC, double sx, double sy, double ex,
                               double ey, double dash, double gap, double thick) {
         double leftX, leftY, rightX, rightY;
         if (sx <= ex) {
@@ -172,7 +172,7 @@ internal class DashLineDrawer {
         pDC.Polygon(cp, 4);
     }
 
-    private static void DrawInclinedDotLine(zzhZ pDC, double sx, double sy, double ex,
+    private static void DrawInclinedDotLine(OZCDC pDC, double sx, double sy, double ex,
                               double ey, double dash, double gap, double thick) {
         double leftX, leftY, rightX, rightY;
         if (sx <= ex) {
@@ -222,7 +222,7 @@ internal class DashLineDrawer {
 
     }
 
-    private static void DrawVerticalDashLine1(zzhZ pDC, double x, double sy,
+    private static void DrawVerticalDashLine1(OZCDC pDC, double x, double sy,
                               double ey, double dash, double gap, double thick, int c) {
         double y1 = sy;
         double y2 = ey;
@@ -250,7 +250,7 @@ internal class DashLineDrawer {
                 );
     }
 
-    private static void DrawHorizontalDashLine1(zzhZ pDC, double sx, double ex,
+    private static void DrawHorizontalDashLine1(OZCDC pDC, double sx, double ex,
                               double y, double dash, double gap, double thick, int c) {
         double x1 = sx;
         double x2 = ex;
@@ -278,7 +278,7 @@ internal class DashLineDrawer {
                 );
     }
 
-    private static void DrawVerticalDotLine(zzhZ pDC, double x, double sy, double ey,
+    private static void DrawVerticalDotLine(OZCDC pDC, double x, double sy, double ey,
                               double dash, double gap, double thick, int c) {
         double y1 = sy;
         double y2 = ey;
@@ -313,7 +313,7 @@ internal class DashLineDrawer {
         b=null;
     }
 
-    private static void DrawHorizontalDotLine(zzhZ pDC, double sx, double ex, double y,
+    private static void DrawHorizontalDotLine(OZCDC pDC, double sx, double ex, double y,
                               double dash, double gap, double thick, int c) {
         double x1 = sx;
         double x2 = ex;
@@ -346,11 +346,11 @@ internal class DashLineDrawer {
         b=null;
     }
 
-    public static void DrawDashLine2(zzhZ pDC, double sx, double sy, double ex,
+    public static void DrawDashLine2(OZCDC pDC, double sx, double sy, double ex,
                               double ey, double dash, double gap) {
         DrawDashLine2(pDC, sx, sy, ex, ey, dash, gap, -1, 0);
     }
-    public static void DrawDashLine2(zzhZ pDC, double sx, double sy, double ex,
+    public static void DrawDashLine2(OZCDC pDC, double sx, double sy, double ex,
                               double ey, double dash, double gap, double thick, int c) {
         FillBrush oldBrush = null;
         LinePen oldPen = null;
@@ -379,7 +379,7 @@ internal class DashLineDrawer {
             pDC.SelectBrush(oldBrush);
         }
     }
-    private static void DrawInclinedDashLine2(zzhZ pDC, double sx, double sy, double ex,
+    private static void DrawInclinedDashLine2(OZCDC pDC, double sx, double sy, double ex,
                               double ey, double dash, double gap) {
         double x1 = sx;
         double x2 = ex;
@@ -424,7 +424,7 @@ internal class DashLineDrawer {
             pDC.LineTo(x2, y2);
         }
     }
-    private static void DrawVerticalDashLine2(zzhZ pDC, double x, double sy, double ey,
+    private static void DrawVerticalDashLine2(OZCDC pDC, double x, double sy, double ey,
                               double dash, double gap) {
         double y1 = sy;
         double y2 = ey;
@@ -448,7 +448,7 @@ internal class DashLineDrawer {
             pDC.LineTo(x, y2);
         }
     }
-    private static void DrawHorizontalDashLine2(zzhZ pDC, double sx, double ex,
+    private static void DrawHorizontalDashLine2(OZCDC pDC, double sx, double ex,
                               double y, double dash, double gap) {
         double x1 = sx;
         double x2 = ex;
@@ -479,7 +479,7 @@ internal class DashLineDrawer {
     /// phase to pass to the next segment; axis lines with no turn return the incoming curLength
     /// unchanged.
     /// </summary>
-    public static double DrawDashLine3(zzhZ pDC, double sx, double sy, double ex,
+    public static double DrawDashLine3(OZCDC pDC, double sx, double sy, double ex,
                            double ey, double dash, double gap, double curLength) {
         if (sx != ex && sy != ey) {
             // 斜线
@@ -494,7 +494,7 @@ internal class DashLineDrawer {
         }
         return curLength;
     }
-    private static double DrawInclinedDashLine3(zzhZ pDC, double sx, double sy, double ex,
+    private static double DrawInclinedDashLine3(OZCDC pDC, double sx, double sy, double ex,
                                 double ey, double dash, double gap, double curLength_) {
         double x1 = sx;
         double x2 = ex;
@@ -563,7 +563,7 @@ internal class DashLineDrawer {
         curLength_ = -dist + len1;
         return curLength_;
     }
-    private static double DrawVerticalDashLine3(zzhZ pDC, double x, double sy, double ey,
+    private static double DrawVerticalDashLine3(OZCDC pDC, double x, double sy, double ey,
                                 double dash, double gap, double curLength) {
         double y1 = sy;
         double y2 = ey;
@@ -627,7 +627,7 @@ internal class DashLineDrawer {
         }
         return curLength;
     }
-    private static double DrawHorizontalDashLine3(zzhZ pDC, double sx, double ex, double y,
+    private static double DrawHorizontalDashLine3(OZCDC pDC, double sx, double ex, double y,
                                   double dash, double gap, double curLength) {
         double x1 = sx;
         double x2 = ex;

@@ -79,7 +79,7 @@ internal class DateTimePickerComponent : zUmZ
         os.writeUTF(getMinDate());
     }
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
     {
         if (bHideContents)
         {
@@ -95,7 +95,7 @@ internal class DateTimePickerComponent : zUmZ
         }
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
         {
@@ -107,7 +107,7 @@ internal class DateTimePickerComponent : zUmZ
         }
     }
 
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
     {
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
         {
@@ -146,7 +146,7 @@ internal class DateTimePickerComponent : zUmZ
         return new zbjZ(left, top, right, bottom);
     }
 
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, bool bIgnoreFunctionButton)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, bool bIgnoreFunctionButton)
     {
         double func_button_gap = 0.75;
         if (XVbbq() == null)

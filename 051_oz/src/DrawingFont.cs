@@ -384,12 +384,12 @@ internal class DrawingFont
         backgroundColor = value;
     }
 
-    public OZCFont Select(zzhZ dc)
+    public OZCFont Select(OZCDC dc)
     {
         return Select(dc, -1);
     }
 
-    public OZCFont Select(zzhZ dc, int applyScriptCount)
+    public OZCFont Select(OZCDC dc, int applyScriptCount)
     {
         // Each script level scales the size by 2/3. A count of -1 means all pushed levels, and
         // larger counts are clamped to that number.
@@ -419,7 +419,7 @@ internal class DrawingFont
         return dc.SelectFont(new OZCFont(faceName, fontStyle, num2));
     }
 
-    public void UnSelect(zzhZ dc, OZCFont oldOZFont)
+    public void UnSelect(OZCDC dc, OZCFont oldOZFont)
     {
         dc.SelectFont(oldOZFont);
     }
@@ -433,7 +433,7 @@ internal class DrawingFont
         };
     }
 
-    public double GetExtentHeight(zzhZ dc, string text)
+    public double GetExtentHeight(OZCDC dc, string text)
     {
         return GetExtentHeight(dc, text, -1);
     }
@@ -442,7 +442,7 @@ internal class DrawingFont
     /// text and length are unused. The height is the selected font's XOvq, raised to the CSS line
     /// height when one is set.
     /// </summary>
-    public double GetExtentHeight(zzhZ dc, string text, int length)
+    public double GetExtentHeight(OZCDC dc, string text, int length)
     {
         OZCFont val = Select(dc);
         double num = dc.XOvq();
@@ -454,12 +454,12 @@ internal class DrawingFont
         return num;
     }
 
-    public double GetExtentWidth(zzhZ dc, double spacing, string text)
+    public double GetExtentWidth(OZCDC dc, double spacing, string text)
     {
         return GetExtentWidth(dc, spacing, text, -1);
     }
 
-    public double GetExtentWidth(zzhZ dc, double spacing, string text, int length)
+    public double GetExtentWidth(OZCDC dc, double spacing, string text, int length)
     {
         double num;
         OZCFont val = Select(dc);
@@ -479,7 +479,7 @@ internal class DrawingFont
         return num;
     }
 
-    public double GetExtentHeightIgnore(zzhZ dc, string text)
+    public double GetExtentHeightIgnore(OZCDC dc, string text)
     {
         return GetExtentHeightIgnore(dc, text, -1);
     }
@@ -488,7 +488,7 @@ internal class DrawingFont
     /// Unlike GetExtentHeight, this selects no font and measures with whatever font the context
     /// already has.
     /// </summary>
-    public double GetExtentHeightIgnore(zzhZ dc, string text, int length)
+    public double GetExtentHeightIgnore(OZCDC dc, string text, int length)
     {
         double num = dc.XOvq();
         if (cssLineHeight != -1)
@@ -498,7 +498,7 @@ internal class DrawingFont
         return num;
     }
 
-    public double GetExtentWidthIgnore(zzhZ dc, double spacing, string text)
+    public double GetExtentWidthIgnore(OZCDC dc, double spacing, string text)
     {
         return GetExtentWidthIgnore(dc, spacing, text, -1);
     }
@@ -506,7 +506,7 @@ internal class DrawingFont
     /// <summary>
     /// Selects no font, so the caller must have selected this one first.
     /// </summary>
-    public double GetExtentWidthIgnore(zzhZ dc, double spacing, string text, int length)
+    public double GetExtentWidthIgnore(OZCDC dc, double spacing, string text, int length)
     {
         double num;
         if (length >= 0)
@@ -522,7 +522,7 @@ internal class DrawingFont
         return num;
     }
 
-    public double GetAscent(zzhZ dc)
+    public double GetAscent(OZCDC dc)
     {
         double num = (double)0;
         OZCFont val = Select(dc);
@@ -531,7 +531,7 @@ internal class DrawingFont
         return num;
     }
 
-    public double GetDescent(zzhZ dc)
+    public double GetDescent(OZCDC dc)
     {
         double num = (double)0;
         OZCFont val = Select(dc);
@@ -540,7 +540,7 @@ internal class DrawingFont
         return num;
     }
 
-    public bool TextOut(zzhZ dc, double spacing, bool printAndSymbol, bool bForceColor, int clrForce, double x, double y, double justifySize, string text, int length)
+    public bool TextOut(OZCDC dc, double spacing, bool printAndSymbol, bool bForceColor, int clrForce, double x, double y, double justifySize, string text, int length)
     {
         bool num;
         OZCFont val = Select(dc);

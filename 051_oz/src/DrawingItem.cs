@@ -28,7 +28,7 @@ internal class DrawingItem
     /// <summary>
     /// Draws the object inside the area left by its padding.
     /// </summary>
-    protected virtual void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
+    protected virtual void OnPaint(OZCDC dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
         double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
     }
@@ -87,7 +87,7 @@ internal class DrawingItem
     /// Paints the object into the given box less its padding: offset 10, width 100 and padding 5
     /// on each side give x 15 and width 90.
     /// </summary>
-    public void Paint(zzhZ dc, double offsetX, double offsetY, double width, double height, double wrapSpace,
+    public void Paint(OZCDC dc, double offsetX, double offsetY, double width, double height, double wrapSpace,
         double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
         double x = offsetX + padding.left;
@@ -100,12 +100,12 @@ internal class DrawingItem
     /// <summary>
     /// The height of the object when wrapped at wrapSpace; here only the vertical padding.
     /// </summary>
-    public virtual double GetHeight(zzhZ dc, double wrapSpace)
+    public virtual double GetHeight(OZCDC dc, double wrapSpace)
     {
         return padding.top + padding.bottom;
     }
 
-    public virtual double GetDescent(zzhZ dc)
+    public virtual double GetDescent(OZCDC dc)
     {
         return Xgkcq().GetDescent(dc);
     }
@@ -113,7 +113,7 @@ internal class DrawingItem
     /// <summary>
     /// The width of the object; here only the horizontal padding.
     /// </summary>
-    public virtual double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+    public virtual double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
     {
         return padding.left + padding.right;
     }
@@ -297,7 +297,7 @@ internal class z9yZ : z1yZ
     /// <summary>
     /// Paints the drawings one below the other, each at its own height, wrapSpace apart.
     /// </summary>
-    protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
+    protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double clientWidth, double clientHeight,
         double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
         double y = offsetY;
@@ -314,7 +314,7 @@ internal class z9yZ : z1yZ
     /// The heights of the drawings with wrapSpace between each two, plus the padding: three lines
     /// of 10 with wrapSpace 2 give 34.
     /// </summary>
-    public override double GetHeight(zzhZ dc, double wrapSpace)
+    public override double GetHeight(OZCDC dc, double wrapSpace)
     {
         double height = 0;
         int count = GetCount();
@@ -332,7 +332,7 @@ internal class z9yZ : z1yZ
     /// <summary>
     /// The widest drawing, plus the padding.
     /// </summary>
-    public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+    public override double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
     {
         double width = 0;
         for (int i = 0; i < GetCount(); i++)

@@ -8,7 +8,7 @@ internal class DrawingLine : z1yZ
 
 	private int backgroundColor;
 
-	protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+	protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
 	{
 		// num is the x where the next drawing starts, and num2 is the gap added after each
 		// drawing. The switch below may change either.
@@ -165,7 +165,7 @@ internal class DrawingLine : z1yZ
 		return val;
 	}
 
-	public override double GetHeight(zzhZ dc, double wrapSpace)
+	public override double GetHeight(OZCDC dc, double wrapSpace)
 	{
 		// Starts from the height of a space in the line's font, so an empty line still has a
 		// height.
@@ -179,7 +179,7 @@ internal class DrawingLine : z1yZ
 		return base.GetHeight(dc, wrapSpace) + num;
 	}
 
-	public override double GetDescent(zzhZ dc)
+	public override double GetDescent(OZCDC dc)
 	{
 		// Largest descent of any drawing. An empty line gives 0.
 		double num = 0.0;
@@ -191,7 +191,7 @@ internal class DrawingLine : z1yZ
 		return num;
 	}
 
-	public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+	public override double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
 	{
 		// The incoming flag is ignored. Justify measurement is decided by the line's own value 4.
 		bJustifyChek = Xckcq() == 4;

@@ -12,7 +12,7 @@ internal class DrawingText : DrawingItem
 
 	private bool isBackground;
 
-	protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double justifySize, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+	protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double justifySize, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
 	{
 		// The ascent is placed against the bottom of the client height, so runs of different sizes
 		// share one baseline once TextOut adds the ascent back.
@@ -81,12 +81,12 @@ internal class DrawingText : DrawingItem
 		return val;
 	}
 
-	public override double GetHeight(zzhZ dc, double wrapSpace)
+	public override double GetHeight(OZCDC dc, double wrapSpace)
 	{
 		return base.GetHeight(dc, wrapSpace) + Xgkcq().GetExtentHeight(dc, content);
 	}
 
-	public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+	public override double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
 	{
 		// Mirrors the left trim done when painting, so a justified opening run is measured without
 		// its leading whitespace.

@@ -21,7 +21,7 @@ class DrawingWriter : XlsxPartWriter
         {
             XlsxPicture picture = sheet.GetPicture(i);
             // Pictures get a freshly constructed offset instead of one read from the picture.
-            WRITE_TWOCELL_PICTURE(picture, picture.XgHbq(), new zTqZ());
+            WRITE_TWOCELL_PICTURE(picture, picture.XgHbq(), new CellAnchor());
         }
 
         for (int i = 0; i < sheet.XvIbq(); i++)
@@ -32,7 +32,7 @@ class DrawingWriter : XlsxPartWriter
         WriteToStream("</xdr:wsDr>");
     }
 
-    private void WRITE_TWOCELL_PICTURE(XlsxPicture picture, zTqZ anchor, zTqZ offset)
+    private void WRITE_TWOCELL_PICTURE(XlsxPicture picture, CellAnchor anchor, CellAnchor offset)
     {
         WriteToStream("<xdr:twoCellAnchor editAs=\"oneCell\">");
         WRITE_ANCHOR(anchor, offset);
@@ -42,7 +42,7 @@ class DrawingWriter : XlsxPartWriter
 
 
 
-    private void WRITE_TWOCELL_SHAPE(XlsxShape shape, zTqZ anchor, zTqZ offset)
+    private void WRITE_TWOCELL_SHAPE(XlsxShape shape, CellAnchor anchor, CellAnchor offset)
     {
         WriteToStream("<xdr:twoCellAnchor editAs=\"oneCell\">");
         WRITE_ANCHOR(anchor, offset);
@@ -54,7 +54,7 @@ class DrawingWriter : XlsxPartWriter
     /// Writes the from/to anchor. Columns and rows come from the anchor, and colOff and rowOff come
     /// from the offset. The element order col, colOff, row, rowOff must stay as written.
     /// </summary>
-    private void WRITE_ANCHOR(zTqZ anchor, zTqZ offset)
+    private void WRITE_ANCHOR(CellAnchor anchor, CellAnchor offset)
     {
         TextBuilder text = new TextBuilder();
         text.write("<xdr:from><xdr:col>");

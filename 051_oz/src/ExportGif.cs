@@ -10,7 +10,7 @@ using CModPath = zyuZ;
 using CModString = JavaStringMethods;
 using CModHelper = ViewerContext;
 using CViewerComponent = OZPage;
-using OZDefine = zzhZ;
+using OZDefine = OZCDC;
 using OZCanvas = OZBitmap;
 
 /// <summary>

@@ -101,7 +101,7 @@ internal class FlowBlock
     /// The width of the block: mode 0 the width on one line, mode 1 the narrowest width it can be
     /// wrapped to. Here only the horizontal padding.
     /// </summary>
-    public virtual double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+    public virtual double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {
         return padding.left + padding.right;
     }
@@ -109,7 +109,7 @@ internal class FlowBlock
     /// <summary>
     /// The height of the block laid out at the given width; here only the vertical padding.
     /// </summary>
-    public virtual double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+    public virtual double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
     {
         return padding.top + padding.bottom;
     }
@@ -291,7 +291,7 @@ internal class ContentList : FlowBlock
     /// 1 with word wrap: 5, the region can be wrapped down to nearly nothing; without word wrap as
     /// mode 0. Other modes: 0.
     /// </summary>
-    public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+    public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {
         switch (measureMode)
         {
@@ -329,7 +329,7 @@ internal class ContentList : FlowBlock
     /// The height of the lines the region is laid out into at the given width; 0 when it gives
     /// none.
     /// </summary>
-    public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+    public override double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
     {
         ContentGenerator generator = new ContentGenerator(this, dc, false, 0);
         TextPage text = generator.Generate(width, 16777215, wordWrap, wrapSpace, spacing);
@@ -410,17 +410,17 @@ internal class FlowLineBreak : FlowBlock
     /// <summary>
     /// The spacer height, or the font's line height.
     /// </summary>
-    public double GetHeight(zzhZ dc)
+    public double GetHeight(OZCDC dc)
     {
         return HasHeight() ? height : Xgkcq().GetExtentHeight(dc, " ");
     }
 
-    public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+    public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {
         return 0;
     }
 
-    public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+    public override double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
     {
         return GetHeight(dc);
     }
@@ -464,7 +464,7 @@ internal class FlowTextRun : FlowBlock
     /// <summary>
     /// Mode 0: the whole text on one line. Mode 1: the widest word when wrapping, else as mode 0.
     /// </summary>
-    public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+    public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {
         if (measureMode == 1 && wordWrap)
         {
@@ -485,7 +485,7 @@ internal class FlowTextRun : FlowBlock
     /// <summary>
     /// The height of the text wrapped at width.
     /// </summary>
-    public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+    public override double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
     {
         ContentList region = new ContentList(Xgkcq());
         region.Add(Clone());
@@ -534,12 +534,12 @@ internal class ListItemMark : FlowBlock
     /// <summary>
     /// The mark's gutter: 30, as the list mark drawing (z8yZ) takes.
     /// </summary>
-    public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+    public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {
         return 30;
     }
 
-    public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+    public override double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
     {
         return Xgkcq().GetExtentHeight(dc, data);
     }
@@ -653,7 +653,7 @@ internal class zgzZ : FlowBlock
     /// <summary>
     /// The set width, else the image's own, else 5.
     /// </summary>
-    public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+    public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {
         int n = GetWidth();
         if (n == -1)
@@ -666,7 +666,7 @@ internal class zgzZ : FlowBlock
     /// <summary>
     /// The set height, else the image's own, else 5.
     /// </summary>
-    public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+    public override double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
     {
         int n = GetHeight();
         if (n == -1)

@@ -719,7 +719,7 @@ internal class FormatChangeFontPage : FormatPage
 
                 if (_isUserActionCommand)
                 {
-                    v_characterobject_old.setAttribute("textcolor", zzhZ.RGBToString(v_comp.getTextColor()));
+                    v_characterobject_old.setAttribute("textcolor", OZCDC.RGBToString(v_comp.getTextColor()));
                 }
 
                 // applyTextColor is false when the selected items started with different colours,
@@ -731,7 +731,7 @@ internal class FormatChangeFontPage : FormatPage
 
                 if (_isUserActionCommand)
                 {
-                    v_characterobject_new.setAttribute("textcolor", zzhZ.RGBToString(v_comp.getTextColor()));
+                    v_characterobject_new.setAttribute("textcolor", OZCDC.RGBToString(v_comp.getTextColor()));
                 }
 
                 if (_isUserActionCommand)

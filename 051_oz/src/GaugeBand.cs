@@ -19,7 +19,7 @@ internal class GaugeBand : ChartShape
         thickness = thick;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq() || color == -268435456)
         {

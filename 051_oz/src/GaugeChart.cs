@@ -5,7 +5,7 @@
 internal class GaugeChart : zNjZ
 {
 
-    public GaugeChart(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+    public GaugeChart(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
     {
         xonbQ = 0;
         xsnbQ = false;

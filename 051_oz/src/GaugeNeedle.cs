@@ -47,7 +47,7 @@ internal class GaugeNeedle : zolZ
         }
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         // -268435456 is treated as a colour that means nothing is drawn.
         if (!XaGq() || xZ3Q == -268435456)

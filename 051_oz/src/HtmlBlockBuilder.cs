@@ -456,7 +456,7 @@
                         // The text after "rgb(" up to the last character is passed to
                         // RGBFromString. For example, "rgb(1,2,3)" passes "1,2,3".
                         string s3 = JavaStringMethods.substring(v21, i3 + 4, JavaStringMethods.length(v21) - 1);
-                        v24 = zzhZ.RGBFromString(s3);
+                        v24 = OZCDC.RGBFromString(s3);
                     }
                     else
                     {
@@ -725,7 +725,7 @@
                         if (l >= 0)
                         {
                             string s2 = JavaStringMethods.substring(value, l + 4, JavaStringMethods.length(value) - 1);
-                            k = zzhZ.RGBFromString(s2);
+                            k = OZCDC.RGBFromString(s2);
                         }
                         else
                         {
@@ -770,7 +770,7 @@
                         if (l2 >= 0)
                         {
                             string s3 = JavaStringMethods.substring(value, l2 + 4, JavaStringMethods.length(value) - 1);
-                            k2 = zzhZ.RGBFromString(s3);
+                            k2 = OZCDC.RGBFromString(s3);
                         }
                         else
                         {
@@ -1036,7 +1036,7 @@
                     if (idx >= 0)
                     {
                         string clrStr = JavaStringMethods.substring(key, idx + 4, JavaStringMethods.length(key) - 1);
-                        int1 = zzhZ.RGBFromString(clrStr);
+                        int1 = OZCDC.RGBFromString(clrStr);
                     }
                     else
                     {

@@ -182,7 +182,7 @@ internal partial class HwpmlPageWriter
         }
     }
 
-    private void makeLabel(zzhZ pDC, LabelComponent pOneComp, OZPage page)
+    private void makeLabel(OZCDC pDC, LabelComponent pOneComp, OZPage page)
     {
         makeLabel(pDC, pOneComp, page, false);
     }
@@ -191,7 +191,7 @@ internal partial class HwpmlPageWriter
     /// Writes a label as a RECTANGLE with its text in DRAWTEXT. A page number label of a header or
     /// footer (isSystemLabel) gets an automatic page number in place of its digits.
     /// </summary>
-    private void makeLabel(zzhZ pDC, LabelComponent pOneComp, OZPage page, bool isSystemLabel)
+    private void makeLabel(OZCDC pDC, LabelComponent pOneComp, OZPage page, bool isSystemLabel)
     {
         int x = (int)zyuZ._round((pOneComp.getLeft() - xiJcQ) * xJJcQ * xKJcQ);
         int y = (int)zyuZ._round((pOneComp.getTop() - xjJcQ) * xJJcQ * xKJcQ);
@@ -286,7 +286,7 @@ internal partial class HwpmlPageWriter
     /// Writes the PARALIST of a label and one paragraph per text line (lines joined by word wrap
     /// of left-aligned horizontal text make one paragraph). The caller closes the PARALIST.
     /// </summary>
-    private void makeTextTagByLine(zzhZ pDC, LabelComponent pOneComp, OZPage page, bool isSystemLabel, bool bIsTable)
+    private void makeTextTagByLine(OZCDC pDC, LabelComponent pOneComp, OZPage page, bool isSystemLabel, bool bIsTable)
     {
         string paragraphString = "";
         int numLines = 1;

@@ -835,7 +835,7 @@ internal partial class HwpmlPageWriter
         makeSubImage_others(comp, paintImage(comp));
     }
 
-    private void makeListBox(zzhZ pDC, OZCBaseComponent comp, OZPage page) {
+    private void makeListBox(OZCDC pDC, OZCBaseComponent comp, OZPage page) {
         double ori_h, tmp_h;
         ori_h = ((LabelComponent)comp).getHeight();
         // While bit 0 is clear, the label is drawn at the list height (X1dbq) plus 4. The original

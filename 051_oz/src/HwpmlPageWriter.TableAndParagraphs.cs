@@ -11,7 +11,7 @@ using oz.viewer.opt;
 
 partial class HwpmlPageWriter
 {
-	private void makeTable(zzhZ pDC, OZExportTable pTable, OZPage page)
+	private void makeTable(OZCDC pDC, OZExportTable pTable, OZPage page)
 	{
 		pTable.X5Zq();
 

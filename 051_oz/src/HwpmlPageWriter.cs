@@ -408,7 +408,7 @@ internal partial class HwpmlPageWriter
                 if (1 == mtype)
                 {
                     xoJcQ.x1JcQ += 1;
-                    makeLabel((zzhZ)tableDrawer, mark, page, flag);
+                    makeLabel((OZCDC)tableDrawer, mark, page, flag);
                 }
                 else if (8 == mtype)
                 {
@@ -447,7 +447,7 @@ internal partial class HwpmlPageWriter
                     if (1 == rmtype)
                     {
                         xoJcQ.x1JcQ += 1;
-                        makeLabel((zzhZ)tableDrawer, mark, page, flag);
+                        makeLabel((OZCDC)tableDrawer, mark, page, flag);
                     }
                     else if (8 == rmtype)
                     {
@@ -471,7 +471,7 @@ internal partial class HwpmlPageWriter
                     if (1 == rmtype)
                     {
                         xoJcQ.x1JcQ += 1;
-                        makeLabel((zzhZ)tableDrawer, mark, page, flag);
+                        makeLabel((OZCDC)tableDrawer, mark, page, flag);
                     }
                     else if (8 == rmtype)
                     {

@@ -8,5 +8,5 @@ internal interface IBookTarget : System.IDisposable
 
     void finish();
 
-    zzhZ GetDC();
+    OZCDC GetDC();
 }

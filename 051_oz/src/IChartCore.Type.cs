@@ -10,8 +10,8 @@ internal interface IChartCore
     IChartCore copyMe(ChartProperty p);
     void setWidthNHeight(double width, double height);
     bool isRemake();
-    void ApplyRemake(zzhZ pDC, double x, double y);
-    void paintMySelf(zzhZ pDC, double x, double y);
+    void ApplyRemake(OZCDC pDC, double x, double y);
+    void paintMySelf(OZCDC pDC, double x, double y);
     void reMake();
     void reStyle();
     bool IsR3D();

@@ -6,9 +6,9 @@ internal interface IChartElement
 {
     IChartElement contains(double X, double Y);
     IChartElement containsLabel(double X, double Y);
-    void paintShape(zzhZ pDC);
-    void paintData(zzhZ pDC);
-    void paintSelected(zzhZ pDC);
+    void paintShape(OZCDC pDC);
+    void paintData(OZCDC pDC);
+    void paintSelected(OZCDC pDC);
     string getKey();
     bool checkInRect(zbjZ rect);
     int getChartType();

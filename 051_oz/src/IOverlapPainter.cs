@@ -4,5 +4,5 @@
 /// </summary>
 internal interface IOverlapPainter
 {
-    int PaintOverlapInRect(zzhZ pDC, zbjZ rect, object pChild);
+    int PaintOverlapInRect(OZCDC pDC, zbjZ rect, object pChild);
 }

@@ -4,5 +4,5 @@ internal interface IPaintDelegate
     /// <summary>
     /// pDC is the drawing target handed down by the caller, and comp is the component to paint.
     /// </summary>
-    void paintDelegate(zzhZ pDC, OZCBaseComponent comp, bool bNoFrame, int nIndexInPage);
+    void paintDelegate(OZCDC pDC, OZCBaseComponent comp, bool bNoFrame, int nIndexInPage);
 }

@@ -7,5 +7,5 @@ internal interface IRowBindListener : IDisposable
 {
     void oneRowBinded(OZList<OZPage> aRow, int index, bool bPage, bool blastPageAdd);
     void finish();
-    zzhZ GetDC();
+    OZCDC GetDC();
 }

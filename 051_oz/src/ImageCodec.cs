@@ -25,7 +25,7 @@ internal class ImageCodec
 		MemoryStream memoryStream = new MemoryStream(@byte);
 		memoryStream.Position = 0L;
 		BufferedImage image = null;
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			try
 			{
@@ -121,7 +121,7 @@ internal class ImageCodec
 	/// </summary>
 	public static void write(BufferedImage image, int type, Stream ms, int nQuality)
 	{
-		if (!zzhZ.OZ_USE_CANVAS && image.gdiplusImage != null)
+		if (!OZCDC.OZ_USE_CANVAS && image.gdiplusImage != null)
 		{
 			switch (type)
 			{

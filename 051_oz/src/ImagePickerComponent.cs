@@ -307,7 +307,7 @@ using OZWPFViewer.viewer;
             return m_szEditValue;
         }
         //override
-        public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+        public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
         {
             if (bHideContents) return;
             // When bIgnoreDisableColorInputcomponent is true, the picture is always drawn as
@@ -316,7 +316,7 @@ using OZWPFViewer.viewer;
         }
 
 
-        public override void paintMySelf(zzhZ pDC, double x, double y)
+        public override void paintMySelf(OZCDC pDC, double x, double y)
         {
             // Painting happens only for m_procID 2, 3 or 4; any other pass draws nothing.
             if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
@@ -325,7 +325,7 @@ using OZWPFViewer.viewer;
                 this.paintMySelf_(pDC, true, x, y, null, false);
             }
         }
-        public override void paintContents(zzhZ pDC, double x, double y)
+        public override void paintContents(OZCDC pDC, double x, double y)
         {
             if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
             {
@@ -337,7 +337,7 @@ using OZWPFViewer.viewer;
         /// Paints either the empty state (fill, button shape, caption) or the image clipped to the
         /// field; the frame is skipped when a flat button shape has already been drawn.
         /// </summary>
-        public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bIgnoreCaption)
+        public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bIgnoreCaption)
         {
             bool bNeedPaintFrame = true;
 
@@ -425,7 +425,7 @@ using OZWPFViewer.viewer;
         }
 
         //override
-        public override void paintBackground(zzhZ pDC, double x, double y)
+        public override void paintBackground(OZCDC pDC, double x, double y)
         {
             //不要画背景
         }
@@ -843,7 +843,7 @@ using OZWPFViewer.viewer;
                     Bitmap bmpCanvas = null;
                     try
                     {
-                        zzhZ g = null;
+                        OZCDC g = null;
                         g = new OZCanvasDC(xmjbQ.xQWbQ, true, xmjbQ.Xplbq(), canvas.X65bq(), xmjbQ.X5kbq(),
                             xmjbQ.xxWbQ, xmjbQ.Xxkbq(), 72, 1.0, null, 3);
                         // Draws the full source rectangle into the target size, which performs the

@@ -1,5 +1,5 @@
 /// <summary>
-/// Makes the data set of an input data module for its kind: 1, a byte-array set (zUgZ); any other
+/// Makes the data set of an input data module for its kind: 1, a byte-array set (ByteArrayDataSet); any other
 /// kind, a plain data set that keeps its rows' places in the body.
 /// </summary>
 internal class InputDataSetFactory
@@ -8,7 +8,7 @@ internal class InputDataSetFactory
     {
         if (type == 1)
         {
-            return new zUgZ();
+            return new ByteArrayDataSet();
         }
         return new InputDataSet();
     }

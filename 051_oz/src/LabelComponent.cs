@@ -930,7 +930,7 @@ private void clearBuffer(){
 /// <summary>
 /// The frame is painted last, so the borders sit over the fill and the content.
 /// </summary>
-public override void paintMySelf(zzhZ pDC, double x,double y){
+public override void paintMySelf(OZCDC pDC, double x,double y){
     paintBackground(pDC,x,y);
     paintContents(pDC,x,y);
 
@@ -938,7 +938,7 @@ public override void paintMySelf(zzhZ pDC, double x,double y){
 
 }
 
-public void paintFrame(zzhZ pDC, double x,double y) {
+public void paintFrame(OZCDC pDC, double x,double y) {
 
     ViewerContext.InvokeUIDelegate method5=null;
     if(!isNoFrame()){
@@ -959,8 +959,8 @@ public void paintFrame(zzhZ pDC, double x,double y) {
 
 }
 
-// zzhZ pDC can be null
-public virtual void paintBackground(zzhZ pDC, double x,double y) {
+// OZCDC pDC can be null
+public virtual void paintBackground(OZCDC pDC, double x,double y) {
     paintBackground_(pDC, x, y, getFillColor());
 }
 
@@ -968,7 +968,7 @@ public virtual void paintBackground(zzhZ pDC, double x,double y) {
     /// The whole body runs through InvokeUI. An alpha of 0 or less, or a transparent cell, paints
     /// nothing.
     /// </summary>
-    protected void paintBackground_(zzhZ pDC, double x, double y, int background) { ViewerContext.InvokeUI(() => {
+    protected void paintBackground_(OZCDC pDC, double x, double y, int background) { ViewerContext.InvokeUI(() => {
         int ba=XSbbq();
 
         if(isTransparent() || ba<=0 )return;
@@ -1055,7 +1055,7 @@ public virtual void paintBackground(zzhZ pDC, double x,double y) {
 /// their text is non-empty. paintImage is called directly; it marshals only its clip calls through
 /// InvokeUI.
 /// </summary>
-public virtual void paintContents(zzhZ pDC, double x,double y){
+public virtual void paintContents(OZCDC pDC, double x,double y){
 
     string s;
     if(xmKbQ.ContainKey(x8HbQ)){
@@ -1133,7 +1133,7 @@ public virtual void paintContents(zzhZ pDC, double x,double y){
 /// data, 2 draws a box with a double arrow when the bars do not fit, and 1 draws the empty-format
 /// marker. Every return path must restore the text colour, the text line colour and the font.
 /// </summary>
-private void paintBarcode(zzhZ pDC, double x, double y) {
+private void paintBarcode(OZCDC pDC, double x, double y) {
 
     ILinearBarcodeEncoder pBar=(ILinearBarcodeEncoder)x2RbQ;
      // The barcode object is cached in x2RbQ. setData errors are swallowed so the cell still
@@ -1419,7 +1419,7 @@ private void   getBarSize(OZSize dimension,ILinearBarcodeEncoder pBar){
 /// <summary>
 /// Margins apply only left and right. Unlike the 1D code, an empty value always draws the outline.
 /// </summary>
-private void paintBarcode2(zzhZ pDC, double x, double y) {
+private void paintBarcode2(OZCDC pDC, double x, double y) {
 
 
     OZCFont oldFont=getOZFont();
@@ -1481,7 +1481,7 @@ private void paintBarcode2(zzhZ pDC, double x, double y) {
 
 }
 
-protected void  paintImage(zzhZ pDC, double x,double y){
+protected void  paintImage(OZCDC pDC, double x,double y){
     if(JavaStringMethods.length(xVqbQ)==0) return;
     OZReportImage image=null;
 
@@ -1531,7 +1531,7 @@ protected void  paintImage(zzhZ pDC, double x,double y){
 
 }
 
-private void paintPDF417(zzhZ pDC, double x, double y){
+private void paintPDF417(OZCDC pDC, double x, double y){
 	OZReportImage image=Xmcbq();
 	if(image==null) return ;
 
@@ -1540,7 +1540,7 @@ private void paintPDF417(zzhZ pDC, double x, double y){
 
 }
 
-private void paintQRBarcode(zzhZ pDC, double x, double y){
+private void paintQRBarcode(OZCDC pDC, double x, double y){
 	OZReportImage image=Xvcbq();
 	if(image==null) return ;
 	// With bit 32 of xmjbQ.xxWbQ the code is drawn with style 17 (Isotropic_Center in the style
@@ -1554,7 +1554,7 @@ private void paintQRBarcode(zzhZ pDC, double x, double y){
 }
 
 
-private void paintDMBarcode(zzhZ pDC, double x, double y){
+private void paintDMBarcode(OZCDC pDC, double x, double y){
 	// Uses the cached bitmap if there is one, otherwise renders and caches it.
 	OZReportImage image=(OZReportImage)x2RbQ;
 	if(image==null){
@@ -1568,7 +1568,7 @@ private void paintDMBarcode(zzhZ pDC, double x, double y){
 	}
 }
 
-public void paintHTML(zzhZ pDC, double x, double y,
+public void paintHTML(OZCDC pDC, double x, double y,
         double margin_l, double margin_t, double margin_r, double margin_b, bool bEnable) {
 
     oz.client.util.HTMLDraw oh=(oz.client.util.HTMLDraw)x2RbQ;
@@ -1601,7 +1601,7 @@ public void paintHTML(zzhZ pDC, double x, double y,
 /// side can only grow; with them it takes the measured size exactly. The cell size comes back
 /// unchanged when there is nothing to measure.
 /// </summary>
-private OZSize autoSizeOffSet_Image(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_Image(OZCDC pDC, int at){
 
     if(JavaStringMethods.length(xVqbQ)==0)
         return new OZSize(getWidth(), getHeight());
@@ -1694,7 +1694,7 @@ private OZSize autoSizeOffSet_Image(zzhZ pDC, int at){
 /// Only the bar length is fitted, as width at 0 degrees and as height when rotated. The other side
 /// keeps the cell size, and the 16/32 rules are the same as for images.
 /// </summary>
-private OZSize autoSizeOffSet_Barcode(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_Barcode(OZCDC pDC, int at){
     ILinearBarcodeEncoder pBar=(ILinearBarcodeEncoder)x2RbQ;
     if(pBar==null){
         pBar=zLfZ.newInstance(getBarStyle());
@@ -1747,12 +1747,12 @@ private OZSize autoSizeOffSet_Barcode(zzhZ pDC, int at){
 /// <summary>
 /// 2D barcodes never change size.
 /// </summary>
-private OZSize autoSizeOffSet_Barcode2(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_Barcode2(OZCDC pDC, int at){
     OZSize  retv=new OZSize(getWidth(), getHeight());
     return retv;
 }
 
-private OZSize autoSizeOffSet_PDF417(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_PDF417(OZCDC pDC, int at){
         OZReportImage image=Xmcbq();
         if(image==null) return new OZSize(getWidth(), getHeight());
 
@@ -1824,7 +1824,7 @@ private OZSize autoSizeOffSet_PDF417(zzhZ pDC, int at){
         return dimension;
     }
 
-private OZSize autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
+private OZSize autoSizeOffSet_QRBarcode(OZCDC pDC, int at){
         OZReportImage image=Xvcbq();
         if(image==null) return new OZSize(getWidth(), getHeight());
         OZSize dimension=new OZSize(getWidth(), getHeight());
@@ -1868,7 +1868,7 @@ private OZSize autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
 }
 
     // autosize for HTML content
-    private OZSize autoSizeOffSet_HTML(zzhZ pDC, int at){
+    private OZSize autoSizeOffSet_HTML(OZCDC pDC, int at){
 
     zbjZ mgn= getMargin();
     double cx=getWidth();
@@ -1933,7 +1933,7 @@ private OZSize autoSizeOffSet_QRBarcode(zzhZ pDC, int at){
 /// Applies the preferred size and returns how much each side changed. Example: width 100 measured
 /// as 120 gives xT3Q = 20, and the width is set to 120.
 /// </summary>
-public override zajZ autoSizeOffSet( zzhZ pDC,int at){
+public override zajZ autoSizeOffSet( OZCDC pDC,int at){
 
     OZSize calcedSize=getPreferedSize(pDC, at, true);
     zajZ diffSize=new zajZ();
@@ -1949,7 +1949,7 @@ public override zajZ autoSizeOffSet( zzhZ pDC,int at){
     return diffSize;
 }
 
-public OZSize getPreferedSize(zzhZ pDC, int at, bool isAutoFontSize){
+public OZSize getPreferedSize(OZCDC pDC, int at, bool isAutoFontSize){
 
     reMakeBuffer(xkEbQ); /* always fresh calculate */
     switch(Xtcbq()){
@@ -3324,7 +3324,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
     }
 
     // splits the content into labels fitting the first and next page heights
-    public OZList<OZCBaseComponent> bindToLabel(zzhZ pDC, double firstH, double nextH, double W, bool largeBundle) {
+    public OZList<OZCBaseComponent> bindToLabel(OZCDC pDC, double firstH, double nextH, double W, bool largeBundle) {
 
         // Returns one copy per page part. A null entry means nothing fits on the first page, and a
         // null result means an empty label caption or no device. With largeBundle the content
@@ -3766,7 +3766,7 @@ public void SetVisible(bool b){ setPrintOnly(!b); }
         return null;
 }
 
-public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
+public TextPage getHTMLFixedPageToFlat(OZCDC pDC){
     if(Xtcbq()!=8) return null;
     oz.client.util.HTMLDraw oh=(oz.client.util.HTMLDraw)x2RbQ;
     if(oh==null){
@@ -3851,7 +3851,7 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
     /// Unwrapped labels return the caption. Wrapped ones join their laid-out lines with "\n",
     /// laying them out first when none are cached.
     /// </summary>
-    public virtual string getLinesToString(zzhZ pDC) {
+    public virtual string getLinesToString(OZCDC pDC) {
         switch (Xtcbq()) {
             case 1:
                 if (!isWordWrap()) {
@@ -3914,7 +3914,7 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
         }
     }
 
-        public virtual OZList<oz.client.util.OZLabelLine> getLinesToString2(zzhZ pDC) {
+        public virtual OZList<oz.client.util.OZLabelLine> getLinesToString2(OZCDC pDC) {
         switch (Xtcbq()) {
             case 1:
                 OZList<oz.client.util.OZLabelLine> tlv= (OZList<oz.client.util.OZLabelLine>)x2RbQ;
@@ -3944,7 +3944,7 @@ public TextPage getHTMLFixedPageToFlat(zzhZ pDC){
 /// wrap on, the text is read from a fresh unwrapped layout, and the cached layout is put back
 /// afterwards.
 /// </summary>
-public string getTocString(zzhZ pDC){
+public string getTocString(OZCDC pDC){
     if(Xtcbq()==8){
         if(JavaStringMethods.length(xVqbQ)==0) return "";
         OZCanvasDC ap31=null;
@@ -4219,7 +4219,7 @@ public unsafe OZReportImage X4bbq(){
     /// Fills x2RbQ through X4bbq when it is empty, and sizes the code as a square from the smaller
     /// side, as for QR.
     /// </summary>
-    private OZSize autoSizeOffSet_DMBarcode(zzhZ pDC, int at) {
+    private OZSize autoSizeOffSet_DMBarcode(OZCDC pDC, int at) {
 
         OZReportImage image=(OZReportImage)x2RbQ;
         if(image==null) image=X4bbq();
@@ -4571,7 +4571,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
     /// them. Positions are snapped down to multiples of 5. Example: top 12 and height 20 give rows
     /// 10 to 30, with markers at 10, 15, 20, 25 and 30.
     /// </summary>
-    public override void getTxtComps(zzhZ pDC, OZList< TextExportItem> comps) {
+    public override void getTxtComps(OZCDC pDC, OZList< TextExportItem> comps) {
         TextExportItem o;
         if( xQrQ > 0) {
             o= new TextExportItem(1); // direction
@@ -4629,7 +4629,7 @@ public void setGroupingRule(int i) { xmKbQ=xmKbQ.PutInt(xvGbQ, i); }
 /// margin. Otherwise each line becomes an item placed by the alignments: kind 32 centred, 16 at the
 /// left, 64 at the right.
 /// </summary>
-private void getTxtComps_Caption(zzhZ pDC, OZList< TextExportItem> comps) {
+private void getTxtComps_Caption(OZCDC pDC, OZList< TextExportItem> comps) {
     zbjZ mgn = getMargin();
 
         TextExportItem o = null;
@@ -5022,7 +5022,7 @@ public void setFrameLowPriority_B(bool b) { int i =X9bbq();if(b!=((i & 8) != 0))
 /// Applies only to labels with auto size on and a non-zero auto font size. The buffer is rebuilt
 /// before and after measuring because the laid-out lines depend on the font size.
 /// </summary>
-public override void applyAutoFontSize(zzhZ pDC) {
+public override void applyAutoFontSize(OZCDC pDC) {
     int auf;
     int cpty=Xtcbq();
     if(cpty!=1) return;
@@ -5051,7 +5051,7 @@ public override void applyAutoFontSize(zzhZ pDC) {
 /// Measures for nFontSize without calling setFontSize. Returns nFontSize unchanged for non-labels
 /// or mode 0.
 /// </summary>
-public int calcAutoFontSize(zzhZ pDC,int nFontSize,int autoFontSize){
+public int calcAutoFontSize(OZCDC pDC,int nFontSize,int autoFontSize){
 
     zbjZ rt;
     OZCFont fontnew;
@@ -5082,7 +5082,7 @@ public int calcAutoFontSize(zzhZ pDC,int nFontSize,int autoFontSize){
 /// <summary>
 /// The layout state is reset before and after the HTML is generated for the content width.
 /// </summary>
-public string MakeHTML(zzhZ pDC){
+public string MakeHTML(OZCDC pDC){
     if( Xtcbq() == 8) {
 
         double w=getWidth();
@@ -5110,7 +5110,7 @@ public string MakeHTML(zzhZ pDC){
 
 }
 
-public override void paint(zzhZ pDC) {
+public override void paint(OZCDC pDC) {
         paintMySelf(pDC,xCibQ, xEibQ);
 }
 
@@ -5224,7 +5224,7 @@ public override void paint(zzhZ pDC) {
         /// clip is used only when some corner has both width and height above 0 and clipStartFrame
         /// succeeds; otherwise a rectangle clip is used.
         /// </summary>
-        public override object StartClipping(zzhZ pDC, double x, double y) {
+        public override object StartClipping(OZCDC pDC, double x, double y) {
             if(isClip()) {
                 //clip with radial
                 OZBorderRadius topleft=XpMq() ;
@@ -5261,7 +5261,7 @@ public override void paint(zzhZ pDC) {
                             x+xQrQ,y+xRrQ))};
         }
 
-        public override void EndClipping(object o, zzhZ pDC) {
+        public override void EndClipping(object o, OZCDC pDC) {
             if((bool)((object[])o)[0]) {
                 pDC.clipEndFrame(((object[])o)[1]);
             } else {

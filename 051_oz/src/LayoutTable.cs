@@ -70,7 +70,7 @@ internal class LayoutTable : DrawingItem
         return new zbjZ(left, top, right, bottom);
     }
 
-    protected void DrawBorderRect(zzhZ dc, int borderColorLight, int borderColorDark, zbjZ lpRect, zbjZ lpBorder)
+    protected void DrawBorderRect(OZCDC dc, int borderColorLight, int borderColorDark, zbjZ lpRect, zbjZ lpBorder)
     {
         DrawBorderRect(dc, borderColorLight, borderColorDark, lpRect, lpBorder, false);
     }
@@ -79,7 +79,7 @@ internal class LayoutTable : DrawingItem
     /// Border widths are given in pixels and scaled by 0.75 to points. The first two sides (left,
     /// top) get the light color and the last two (right, bottom) get the dark one.
     /// </summary>
-    private void DrawBorderRect(zzhZ dc, int borderColorLight, int borderColorDark, zbjZ lpRect, zbjZ lpBorder, bool embossed)
+    private void DrawBorderRect(OZCDC dc, int borderColorLight, int borderColorDark, zbjZ lpRect, zbjZ lpBorder, bool embossed)
     {
         OZStrokeDash borderLineStyle = new OZStrokeDash("");
         dc.paintFrame(1, lpRect.xCibQ, lpRect.xEibQ, lpRect.xDibQ - lpRect.xCibQ, lpRect.xFibQ - lpRect.xEibQ,
@@ -90,7 +90,7 @@ internal class LayoutTable : DrawingItem
             OZBorderRadius.XFCq(), OZBorderRadius.XFCq(), OZBorderRadius.XFCq(), OZBorderRadius.XFCq());
     }
 
-    protected void OnDrawTableBorder(zzhZ dc, double x, double y, double width, double height)
+    protected void OnDrawTableBorder(OZCDC dc, double x, double y, double width, double height)
     {
         zbjZ rcTable = new zbjZ(x, y, x + width, y + height);
         if (hasBackColor)
@@ -106,7 +106,7 @@ internal class LayoutTable : DrawingItem
     /// Cell borders are fixed at 1 and use the table's colors swapped, so cells shade opposite to
     /// the table frame. They are drawn only when the table has a nonzero borderWidth.
     /// </summary>
-    protected void OnDrawCellBorder(LayoutCell cell, zzhZ dc, double x, double y, double width, double height)
+    protected void OnDrawCellBorder(LayoutCell cell, OZCDC dc, double x, double y, double width, double height)
     {
         zbjZ rcCell = new zbjZ(x, y, x + width, y + height);
         zbjZ borders = new zbjZ(1, 1, 1, 1);
@@ -123,7 +123,7 @@ internal class LayoutTable : DrawingItem
         }
     }
 
-    protected void OnDrawCell(LayoutCell cell, zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    protected void OnDrawCell(LayoutCell cell, OZCDC dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
         DrawingItem d = cell.Xpkcq();
         if (d != null)
@@ -146,7 +146,7 @@ internal class LayoutTable : DrawingItem
         }
     }
 
-    protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double clientWidth, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
         double width = GetWidth(dc, spacing, false);
         double height = GetHeight(dc, spacing);
@@ -242,7 +242,7 @@ internal class LayoutTable : DrawingItem
     /// spacing, plus the row heights. With top and bottom frames of 2, spacing 1 and 3 rows: 3 + 3
     /// * 3 + 1 = 13, plus the row heights.
     /// </summary>
-    public override double GetHeight(zzhZ dc, double wrapSpace)
+    public override double GetHeight(OZCDC dc, double wrapSpace)
     {
         zbjZ borders = XCkcq();
         int nRowsCount = rowHeights.length();
@@ -261,7 +261,7 @@ internal class LayoutTable : DrawingItem
     /// <summary>
     /// Same layout as GetHeight, along the columns.
     /// </summary>
-    public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+    public override double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
     {
         zbjZ borders = XCkcq();
         int nColsCount = columnWidths.length();

@@ -44,7 +44,7 @@ internal class LineShape : LabelComponent
         return this.xmKbQ.GetBool(LineShape.xKHbQ);
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
         ViewerContext.InvokeUIDelegate paint = null;
         base.paintMySelf(pDC, x, y);

@@ -33,7 +33,7 @@ class MarkDrawer
     /// <summary>
     /// Overload that draws with a lineThick of 0; only the doughnut style reads lineThick.
     /// </summary>
-    public static void drawMark(zzhZ pDC, int style, double cx, double cy, double size, bool fillBackground, int b, int p)
+    public static void drawMark(OZCDC pDC, int style, double cx, double cy, double size, bool fillBackground, int b, int p)
     {
         drawMark(pDC, style, cx, cy, size, fillBackground, b, p, 0);
     }
@@ -44,7 +44,7 @@ class MarkDrawer
     /// selected before. Style values outside the listed constants draw nothing, and the two
     /// HorizontalLine, VerticalLine and Empty styles select pens but draw no shape.
     /// </summary>
-    public static void drawMark(zzhZ pDC, int style, double cx, double cy, double size, bool fillBackground, int b, int p, double lineThick)
+    public static void drawMark(OZCDC pDC, int style, double cx, double cy, double size, bool fillBackground, int b, int p, double lineThick)
     {
         // obj1 and obj2 keep the brush and pen that were selected before, so the surface can be
         // put back at the end. obj3 and obj4 hold the ones this call creates.

@@ -224,7 +224,7 @@ internal class MediaComponent : zUmZ
         os.writeInt(XU9q()); // Use Animate GIF
     }
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
     {
 
         if (bHideContents)
@@ -237,7 +237,7 @@ internal class MediaComponent : zUmZ
         paintMySelf_(pDC, (bIgnoreDisableColorInputcomponent ? true : bEnable), x, y);
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
 
         // Draws only for xF2Q values 2, 3 and 4; every other value paints nothing here.
@@ -254,7 +254,7 @@ internal class MediaComponent : zUmZ
         }
     }
 
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
     {
 
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
@@ -264,7 +264,7 @@ internal class MediaComponent : zUmZ
         }
     }
 
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y)
     {
 
         bool bPaintFirstFrame = true;
@@ -314,7 +314,7 @@ internal class MediaComponent : zUmZ
         }
     }
 
-    public override void paintBackground(zzhZ pDC, double x, double y)
+    public override void paintBackground(OZCDC pDC, double x, double y)
     {
         // back ground is painted in paintMySelf
     }

@@ -2,7 +2,7 @@ using System;
 
 class NativeModuleRender : IBookTarget, System.IDisposable {
     private OZList<OZList<OZPage>> boundRows;
-    private zzhZ deviceContext;
+    private OZCDC deviceContext;
 
     public NativeModuleRender() {
         // Never reassigned, so XTqq never returns null.
@@ -24,11 +24,11 @@ class NativeModuleRender : IBookTarget, System.IDisposable {
         return boundRows;
     }
 
-    public zzhZ GetDC() {
+    public OZCDC GetDC() {
         return deviceContext;
     }
 
-    public void SetDC(zzhZ dc) {
+    public void SetDC(OZCDC dc) {
         deviceContext = dc;
     }
 

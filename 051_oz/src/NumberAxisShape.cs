@@ -388,7 +388,7 @@ internal class NumberAxisShape : zXjZ
 		}
 	}
 
-	public override void paintData(zzhZ pDC)
+	public override void paintData(OZCDC pDC)
 	{
 		if (!XaGq() || m_bShowOppositeYAxis)
 		{
@@ -501,7 +501,7 @@ internal class NumberAxisShape : zXjZ
 		numberLabel.paintData(pDC);
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{

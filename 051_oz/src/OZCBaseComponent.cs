@@ -958,7 +958,7 @@ internal partial class OZCBaseComponent
     /// much it grew, adding to xOffsetMap and yOffsetMap; a component that does not auto-size
     /// shifts none.
     /// </summary>
-    public virtual void autoSizeProcess(zzhZ pDC, OZList<OZCBaseComponent> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
+    public virtual void autoSizeProcess(OZCDC pDC, OZList<OZCBaseComponent> labels, z3uZ xOffsetMap, z3uZ yOffsetMap)
     {
     }
 
@@ -1275,12 +1275,12 @@ internal partial class OZCBaseComponent
     //=========================================================================
     // Paint and update
     //=========================================================================
-    public virtual void paint(zzhZ pDC)
+    public virtual void paint(OZCDC pDC)
     {
         paintMySelf(pDC, getLeft(), getTop());
     }
 
-    public virtual void paintMySelf(zzhZ pDC, double x, double y)
+    public virtual void paintMySelf(OZCDC pDC, double x, double y)
     {
     }
 
@@ -1300,7 +1300,7 @@ internal partial class OZCBaseComponent
     /// Fits the font to the component when automatic font sizing is on; only text components
     /// have it.
     /// </summary>
-    public virtual void applyAutoFontSize(zzhZ pDC)
+    public virtual void applyAutoFontSize(OZCDC pDC)
     {
     }
 
@@ -1308,12 +1308,12 @@ internal partial class OZCBaseComponent
     /// Clips drawing to the component's rectangle at (x, y); returns the previous clip for
     /// EndClipping.
     /// </summary>
-    public virtual object StartClipping(zzhZ pDC, double x, double y)
+    public virtual object StartClipping(OZCDC pDC, double x, double y)
     {
         return pDC.SelectClipRect(new zbjZ(x, y, x + getWidth(), y + getHeight()));
     }
 
-    public virtual void EndClipping(object o, zzhZ pDC)
+    public virtual void EndClipping(object o, OZCDC pDC)
     {
         pDC.SelectClipRect((zbjZ)o);
     }
@@ -1322,7 +1322,7 @@ internal partial class OZCBaseComponent
     /// Adds the text pieces the component draws, for text exports; a component without text adds
     /// none.
     /// </summary>
-    public virtual void getTxtComps(zzhZ pDC, OZList<TextExportItem> list)
+    public virtual void getTxtComps(OZCDC pDC, OZList<TextExportItem> list)
     {
     }
 
@@ -1439,7 +1439,7 @@ internal partial class OZCBaseComponent
     /// Runs a draw event: the handler gets a drawing context placed at (x, y) and the component's
     /// script object.
     /// </summary>
-    public void _OnDrawEvent(int nEventID, zzhZ pDC, double x, double y)
+    public void _OnDrawEvent(int nEventID, OZCDC pDC, double x, double y)
     {
         string name = eventFunctionName(nEventID);
         if (name.Length == 0)

@@ -48,7 +48,7 @@ internal class OZCImageCreator
         {
             // Uses the GDI+ image when canvas mode is off and one exists; otherwise encodes the
             // WPF bitmap with the same quality.
-            if (!zzhZ.OZ_USE_CANVAS && m_bitmap.gdiplusImage != null)
+            if (!OZCDC.OZ_USE_CANVAS && m_bitmap.gdiplusImage != null)
             {
                 MemoryStream stream = new MemoryStream();
                 BufferedImage.saveJpg_gdiplus(m_bitmap.gdiplusImage, stream, nQuality);

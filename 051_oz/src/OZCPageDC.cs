@@ -104,7 +104,7 @@ class OZCPageDC : OZCanvasDC
     /// </summary>
     public void SetScaleBetweenScreenAndDevice(PrintQueue service, bool bFitToMinimumDpi)
     {
-        if (zzhZ.OZ_USE_CANVAS)
+        if (OZCDC.OZ_USE_CANVAS)
         {
             PageResolution res;
             // When the queue reports no resolutions, the previous m_dpiX and m_dpiY are kept.
@@ -125,11 +125,11 @@ class OZCPageDC : OZCanvasDC
             IntPtr hdc1 = xiZQ.GetHdc();
 
 
-            m_printableOffsetX = zzhZ.GetDeviceCaps(hdc1, PHYSICALOFFSETX);
-            m_printableOffsetY = zzhZ.GetDeviceCaps(hdc1, PHYSICALOFFSETY);
+            m_printableOffsetX = OZCDC.GetDeviceCaps(hdc1, PHYSICALOFFSETX);
+            m_printableOffsetY = OZCDC.GetDeviceCaps(hdc1, PHYSICALOFFSETY);
 
-            m_dpiX = zzhZ.GetDeviceCaps(hdc1, LOGPIXELSX); // 프린터 해상도
-            m_dpiY = zzhZ.GetDeviceCaps(hdc1, LOGPIXELSY);
+            m_dpiX = OZCDC.GetDeviceCaps(hdc1, LOGPIXELSX); // 프린터 해상도
+            m_dpiY = OZCDC.GetDeviceCaps(hdc1, LOGPIXELSY);
 
             xiZQ.ReleaseHdc(hdc1);
         }
@@ -276,7 +276,7 @@ class OZCPageDC : OZCanvasDC
     /// </summary>
     public override bool GradientByAlphaBlend(double x, double y, double cx, double cy, int type, int clr1, int clr2, int alpha, Object pChild)
     {
-        if (zzhZ.OZ_USE_CANVAS)
+        if (OZCDC.OZ_USE_CANVAS)
             return base.GradientByAlphaBlend(x, y, cx, cy, type, clr1, clr2, alpha, pChild);
 
 
@@ -379,7 +379,7 @@ class OZCPageDC : OZCanvasDC
     /// </summary>
     public override bool FillSolidRectByAlphaBlend(double x, double y, double cx, double cy, int clr, int alpha, Object pChild)
     {
-        if (zzhZ.OZ_USE_CANVAS)
+        if (OZCDC.OZ_USE_CANVAS)
             return base.FillSolidRectByAlphaBlend(x, y, cx, cy, clr, alpha, pChild);
 
         int nw = stoz(cx);
@@ -487,7 +487,7 @@ class OZCPageDC : OZCanvasDC
     /// </summary>
     internal void Xqwq()
     {
-        if (!zzhZ.OZ_USE_CANVAS)
+        if (!OZCDC.OZ_USE_CANVAS)
             return;
 
         ViewerContext.InvokeUI(() => {
@@ -530,7 +530,7 @@ class OZCPageDC : OZCanvasDC
     public override bool IsImageDisposable()
     {
         IntPtr hdc = xiZQ.GetHdc();
-        int dpi = zzhZ.GetDeviceCaps(hdc, LOGPIXELSX);
+        int dpi = OZCDC.GetDeviceCaps(hdc, LOGPIXELSX);
         xiZQ.ReleaseHdc(hdc);
 
         return 300 <= dpi;

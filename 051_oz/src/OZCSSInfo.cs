@@ -323,7 +323,7 @@ class OZCSSInfo
                     {
                         cCSS = OZProperty.XUgcq();
                     }
-                    nColor = zzhZ.RGBFromString(av.getString());
+                    nColor = OZCDC.RGBFromString(av.getString());
                     cCSS = cCSS.PutColor(1179657, nColor);	// Background color
                 }
 
@@ -334,7 +334,7 @@ class OZCSSInfo
                     {
                         cCSS = OZProperty.XUgcq();
                     }
-                    nColor = zzhZ.RGBFromString(av.getString());
+                    nColor = OZCDC.RGBFromString(av.getString());
                     cCSS = cCSS.PutColor(1179658, nColor);	// Text color
                 }
 
@@ -345,7 +345,7 @@ class OZCSSInfo
                     {
                         cCSS = OZProperty.XUgcq();
                     }
-                    nColor = zzhZ.ARGBFromString(av.getString());
+                    nColor = OZCDC.ARGBFromString(av.getString());
                     // Colour and alpha are stored as separate values: the low 24 bits hold the
                     // RGB, and the top byte holds the alpha.
                     int alpha = (nColor >> 24) & 0xFF;
@@ -361,7 +361,7 @@ class OZCSSInfo
                     {
                         cCSS = OZProperty.XUgcq();
                     }
-                    nColor = zzhZ.ARGBFromString(av.getString());
+                    nColor = OZCDC.ARGBFromString(av.getString());
                     int alpha = (nColor >> 24) & 0xFF;
                     // Stroke
                     cCSS = cCSS.PutColor(8388611, nColor & 0xFFFFFF);

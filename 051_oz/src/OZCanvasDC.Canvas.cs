@@ -2,7 +2,7 @@ using System;
 using OZWPFViewer.viewer;
 using zwhZ = oz.viewer.wpf.awt.ShapePath;
 
-internal partial class OZCanvasDC : zzhZ
+internal partial class OZCanvasDC : OZCDC
 {
 	/// <summary>
 	/// Draws an elliptical arc band inside the box (x1,y1)-(x2,y2); s and arcLength are in degrees.
@@ -56,7 +56,7 @@ internal partial class OZCanvasDC : zzhZ
 			LinePen piePen = CreateCoreLinePen(1, c);
 			FillBrush prevBrush = SelectBrush(pieBrush);
 			LinePen prevPen = SelectPen(piePen);
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				((System.Drawing.SolidBrush)(object)xzZQ).Color = MakeARGB((byte)alpha, c);
 				OZBasicDC_ApplyAntialiasing_s(xwZQ, xzZQ);
@@ -150,7 +150,7 @@ internal partial class OZCanvasDC : zzhZ
 		FillBrush oldBrush = SelectBrush(ringBrush);
 		LinePen oldPen = SelectPen(ringPen);
 		BeginPath();
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			MoveTo(outerStartX, outerStartY);
 			// For exactly 360 degrees the end X is forced to equal the start X, so the arc is a
@@ -172,12 +172,12 @@ internal partial class OZCanvasDC : zzhZ
 			LineTo(outerStartX, outerStartY);
 			CloseFigure();
 		}
-		if (zzhZ.OZ_USE_CANVAS)
+		if (OZCDC.OZ_USE_CANVAS)
 		{
 			// The canvas path is built by Arc_T from the centre and radii in device units.
 			Arc_T(stoz_x((x1 + x2) / 2.0), stoz_y((y1 + y2) / 2.0), startRad, sweepRad, stoz((x2 - x1) / 2.0), stoz((y2 - y1) / 2.0), thick);
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			// Only a path that actually received points is filled. After use it is disposed and
 			// cleared so the next BeginPath starts fresh.
@@ -400,7 +400,7 @@ internal partial class OZCanvasDC : zzhZ
 	{
 		ViewerContext.InvokeUI((ViewerContext.InvokeUIDelegate)delegate
 		{
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				if (bi.gdiplusImage != null)
 				{
@@ -440,7 +440,7 @@ internal partial class OZCanvasDC : zzhZ
 			xwZQ = false;
 			xuZQ = p;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			X5uq();
 		}
@@ -464,7 +464,7 @@ internal partial class OZCanvasDC : zzhZ
 			xxZQ = false;
 			xvZQ = b;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			X4uq();
 		}
@@ -473,7 +473,7 @@ internal partial class OZCanvasDC : zzhZ
 
 	public override void canvas_fillRect(double x, double y, double w, double h, int c)
 	{
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			// The top byte of c is the alpha, and the colour is taken from c itself.
 			System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(MakeARGB((byte)(((uint)c & 0xFF000000u) >> 24), c));
@@ -489,7 +489,7 @@ internal partial class OZCanvasDC : zzhZ
 
 	public override void canvas_strokeRect(double x, double y, double w, double h, int c, double t)
 	{
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			System.Drawing.Pen pen = new System.Drawing.Pen(MakeARGB((byte)(((uint)c & 0xFF000000u) >> 24), c), stoz(t));
 			pen.SetLineCap(System.Drawing.Drawing2D.LineCap.NoAnchor, System.Drawing.Drawing2D.LineCap.NoAnchor, System.Drawing.Drawing2D.DashCap.Flat);
@@ -513,7 +513,7 @@ internal partial class OZCanvasDC : zzhZ
 	{
 		xQZQ = true;
 		xRZQ = 0;
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -531,7 +531,7 @@ internal partial class OZCanvasDC : zzhZ
 	{
 		if (xQZQ)
 		{
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				xTZQ?.CloseFigure();
 			}
@@ -548,7 +548,7 @@ internal partial class OZCanvasDC : zzhZ
 		{
 			canvas_beginPath();
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -579,7 +579,7 @@ internal partial class OZCanvasDC : zzhZ
 			canvas_moveTo(x, y);
 			return;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -628,7 +628,7 @@ internal partial class OZCanvasDC : zzhZ
 			canvas_moveTo(x, y);
 			return;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -668,7 +668,7 @@ internal partial class OZCanvasDC : zzhZ
 			canvas_moveTo(x, y);
 			return;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -714,7 +714,7 @@ internal partial class OZCanvasDC : zzhZ
 		{
 			canvas_beginPath();
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ == null)
 			{
@@ -901,7 +901,7 @@ internal partial class OZCanvasDC : zzhZ
 		{
 			canvas_beginPath();
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -934,7 +934,7 @@ internal partial class OZCanvasDC : zzhZ
 		{
 			return;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{
@@ -969,7 +969,7 @@ internal partial class OZCanvasDC : zzhZ
 		{
 			return;
 		}
-		if (!zzhZ.OZ_USE_CANVAS)
+		if (!OZCDC.OZ_USE_CANVAS)
 		{
 			if (xTZQ != null)
 			{

@@ -8,7 +8,7 @@ using System.Windows.Media;
 using System.Windows.Controls;
 using OZWPFViewer_Lib;
 
-internal partial class OZCanvasDC : zzhZ
+internal partial class OZCanvasDC : OZCDC
 {
     /// <summary>
     /// Ends the current figure and renders it. With GDI+ the pending GraphicsPath is filled and

@@ -3,7 +3,7 @@ using zwhZ = oz.viewer.wpf.awt.ShapePath;
 using zMhZ = oz.@internal.OZUnitRotate;
 using zNhZ = oz.@internal.OZUnitDown;
 
-internal partial class OZCanvasDC : zzhZ
+internal partial class OZCanvasDC : OZCDC
 {
     /// <summary>
     /// Fills psw with the pixel advance of each character so the line spans tmpTotalTextWidth plus

@@ -12,7 +12,7 @@ using System.Windows.Shapes;
 using System.Drawing.Drawing2D;
 using System.Printing;
 
-internal partial class OZCanvasDC:zzhZ
+internal partial class OZCanvasDC:OZCDC
 	{
 		private const int STOCK_SYSTEM_FIXED_FONT = 16;
 		private const byte CLEARTYPE_QUALITY = 5;
@@ -285,11 +285,11 @@ internal partial class OZCanvasDC:zzhZ
 				// reason as in SelectFont. After this, _MyDC is null and further GDI drawing needs
 				// a new instance.
 				IntPtr hDC = _MyDC.GetHdc();
-				IntPtr hStockFont = zzhZ.GetStockObject(STOCK_SYSTEM_FIXED_FONT);
-				zzhZ.SelectObject(hDC, hStockFont);
+				IntPtr hStockFont = OZCDC.GetStockObject(STOCK_SYSTEM_FIXED_FONT);
+				OZCDC.SelectObject(hDC, hStockFont);
 				if (hBufferFont0 != IntPtr.Zero)
 				{
-					zzhZ.DeleteObject(hBufferFont0);
+					OZCDC.DeleteObject(hBufferFont0);
 					hBufferFont0 = IntPtr.Zero;
 				}
 				_MyDC.ReleaseHdc(hDC);
@@ -330,7 +330,7 @@ internal partial class OZCanvasDC:zzhZ
 			{ 
 				   // The canvas is created lazily, and only when OZ_USE_CANVAS is set. The clip
 				   // canvas is then reset to the same canvas.
-				   if (m_Canvas == null && zzhZ.OZ_USE_CANVAS)
+				   if (m_Canvas == null && OZCDC.OZ_USE_CANVAS)
 				   {
 						m_Canvas = new Canvas();
 					   m_Clip=	m_Canvas;
@@ -343,7 +343,7 @@ internal partial class OZCanvasDC:zzhZ
 		{
 			get 
 			{ 
-				if (m_Canvas == null &&zzhZ.OZ_USE_CANVAS)
+				if (m_Canvas == null &&OZCDC.OZ_USE_CANVAS)
 					{
 						m_Canvas = new Canvas();
 					   m_Clip=	m_Canvas;
@@ -370,11 +370,11 @@ internal partial class OZCanvasDC:zzhZ
 				{
 					// A null font selects the stock font first, so the buffered font is no longer
 					// in the DC and can be deleted.
-					IntPtr hStockFont = zzhZ.GetStockObject(STOCK_SYSTEM_FIXED_FONT);
-					zzhZ.SelectObject(hDC, hStockFont);
+					IntPtr hStockFont = OZCDC.GetStockObject(STOCK_SYSTEM_FIXED_FONT);
+					OZCDC.SelectObject(hDC, hStockFont);
 					if (hBufferFont0 != IntPtr.Zero)
 					{
-						zzhZ.DeleteObject(hBufferFont0);
+						OZCDC.DeleteObject(hBufferFont0);
 						hBufferFont0 = IntPtr.Zero;
 					}
 				}
@@ -385,8 +385,8 @@ internal partial class OZCanvasDC:zzhZ
 					if (xL2Q!=null) name_ = xL2Q.Lookup(ozfont.getName());
 					name_ = OZCFont.s_getInternalFontName(name_,ozfont.XrDq());
 				
-					zzhZ.LOGFONT lf = new zzhZ.LOGFONT();
-					lf.lfCharSet = zzhZ.DEFAULT_CHARSET;
+					OZCDC.LOGFONT lf = new OZCDC.LOGFONT();
+					lf.lfCharSet = OZCDC.DEFAULT_CHARSET;
 				
 					// A negative LOGFONT height asks GDI for character height rather than cell
 					// height, so the size matches the point size scaled by stoz.
@@ -395,7 +395,7 @@ internal partial class OZCanvasDC:zzhZ
 					lf.lfFaceName = name_;
 
 					lf.lfItalic = ozfont.XnDq()?(byte)1:(byte)0;
-					lf.lfWeight = ozfont.XmDq()?zzhZ.FW_BOLD:zzhZ.FW_NORMAL;
+					lf.lfWeight = ozfont.XmDq()?OZCDC.FW_BOLD:OZCDC.FW_NORMAL;
 					
 					if ( !X2uq() )
 						lf.lfQuality = CLEARTYPE_QUALITY;
@@ -403,11 +403,11 @@ internal partial class OZCanvasDC:zzhZ
 					// The new font is selected before the previous buffered font is deleted, so
 					// the DC never holds a deleted font. hBufferFont0 always owns the one font
 					// currently selected.
-					IntPtr hFont = zzhZ.CreateFontIndirect(lf);
-					zzhZ.SelectObject(hDC,hFont);
+					IntPtr hFont = OZCDC.CreateFontIndirect(lf);
+					OZCDC.SelectObject(hDC,hFont);
 					if (hBufferFont0 != IntPtr.Zero)
 					{
-						zzhZ.DeleteObject(hBufferFont0);
+						OZCDC.DeleteObject(hBufferFont0);
 						hBufferFont0 = IntPtr.Zero;
 					}	
 					hBufferFont0 = hFont;
@@ -420,9 +420,9 @@ internal partial class OZCanvasDC:zzhZ
 					{
 						if (nWidth < 1) nWidth = 1;
 
-						zzhZ.TEXTMETRIC tm = new zzhZ.TEXTMETRIC();
+						OZCDC.TEXTMETRIC tm = new OZCDC.TEXTMETRIC();
 						
-						zzhZ.GetTextMetrics(hDC, out tm);
+						OZCDC.GetTextMetrics(hDC, out tm);
 
 						lf.lfWidth = (int)zyuZ._round(tm.tmAveCharWidth * nWidth/100.0);
 
@@ -430,9 +430,9 @@ internal partial class OZCanvasDC:zzhZ
 						
 						// The widened font is selected before the previous one is deleted, so
 						// the DC never holds a deleted font. Keep the order: create, select, delete.
-						IntPtr hWideFont = zzhZ.CreateFontIndirect(lf);
-						zzhZ.SelectObject(hDC, hWideFont);
-						zzhZ.DeleteObject(hBufferFont0);
+						IntPtr hWideFont = OZCDC.CreateFontIndirect(lf);
+						OZCDC.SelectObject(hDC, hWideFont);
+						OZCDC.DeleteObject(hBufferFont0);
 						hBufferFont0 = hWideFont;
 					}
 				}
@@ -452,7 +452,7 @@ internal partial class OZCanvasDC:zzhZ
 //---------------------------------------------------------------------/
 		public void _drawString(IntPtr hDC, String text, double x , double y)
 		{
-			if (zzhZ.OZ_USE_CANVAS)
+			if (OZCDC.OZ_USE_CANVAS)
 			{
 				TextBlock tb = new TextBlock();
 				readyFont(tb, text);
@@ -462,13 +462,13 @@ internal partial class OZCanvasDC:zzhZ
 				CLIP.Children.Add(tb);
 			}
 			else
-				zzhZ.ExtTextOut(hDC, (int)x, (int)y, 0u , IntPtr.Zero,
+				OZCDC.ExtTextOut(hDC, (int)x, (int)y, 0u , IntPtr.Zero,
 					text, (uint)text.Length, null);
 		}
 
 		public void _drawString(IntPtr hDC, String text, double x , double y, int[] psw, bool bCheckRtoL, double radian)
 		{
-			if (zzhZ.OZ_USE_CANVAS)
+			if (OZCDC.OZ_USE_CANVAS)
 			{
 				CharSpacingText tb = new CharSpacingText();
 				readyFont(tb, text, psw, bCheckRtoL);
@@ -503,7 +503,7 @@ internal partial class OZCanvasDC:zzhZ
 						int[] psw_len = new int[psw.Length - iCharPos];
 						Array.Copy(psw, iCharPos, psw_len, 0, psw_len.Length);
 
-						zzhZ.ExtTextOut(hDC, (int)zyuZ._round(x + size * cosval), (int)zyuZ._round(y - size * sinval), 0u , IntPtr.Zero,
+						OZCDC.ExtTextOut(hDC, (int)zyuZ._round(x + size * cosval), (int)zyuZ._round(y - size * sinval), 0u , IntPtr.Zero,
 						text.Substring(iCharPos), (uint)len, psw_len);
 
 						if (i + 1 < items.Length)
@@ -519,7 +519,7 @@ internal partial class OZCanvasDC:zzhZ
 			
 
 			//----------------------
-    		zzhZ.ExtTextOut(hDC, (int)x, (int)y, bCheckRtoL?zzhZ.ETO_RTLREADING:0u , IntPtr.Zero,
+    		OZCDC.ExtTextOut(hDC, (int)x, (int)y, bCheckRtoL?OZCDC.ETO_RTLREADING:0u , IntPtr.Zero,
 						text, (uint)text.Length, psw);
 		}
 

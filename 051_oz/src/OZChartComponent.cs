@@ -230,7 +230,7 @@ internal class OZChartComponent : OZCBaseComponent, zVlZ {
     /// <summary>
     /// The chart draws nothing itself here.
     /// </summary>
-    public override void paintMySelf(zzhZ pDC, double x, double y) {}
+    public override void paintMySelf(OZCDC pDC, double x, double y) {}
 
     /// <summary>
     /// Maps the value from xlmbQ onto a reversed scale: 4 becomes 1, 3 becomes 2, 2 becomes 3 and 1

@@ -17,11 +17,11 @@ internal interface OZChartItem
 
     bool checkInRect(zbjZ rect);
 
-    void paintShape(zzhZ pDC);
+    void paintShape(OZCDC pDC);
 
-    void paintData(zzhZ pDC);
+    void paintData(OZCDC pDC);
 
-    void paintSelected(zzhZ pDC);
+    void paintSelected(OZCDC pDC);
 
     OZLinkOption _getLinkOpt();
 

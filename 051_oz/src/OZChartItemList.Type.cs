@@ -72,7 +72,7 @@ internal class OZChartItemList
         return null;
     }
 
-    public void paintShape(zzhZ pDC)
+    public void paintShape(OZCDC pDC)
     {
         for (int k = 0; k < comps.length(); k++)
         {
@@ -82,7 +82,7 @@ internal class OZChartItemList
         }
     }
 
-    public void paintSelected(zzhZ pDC)
+    public void paintSelected(OZCDC pDC)
     {
         for (int k = 0; k < comps.length(); k++)
         {
@@ -92,7 +92,7 @@ internal class OZChartItemList
         }
     }
 
-    public void paintData(zzhZ pDC)
+    public void paintData(OZCDC pDC)
     {
         for (int k = 0; k < comps.length(); k++)
         {

@@ -31,12 +31,12 @@ internal interface OZChartLabel : OZChartItem
     /// <summary>
     /// Grows or shrinks the label to its text, anchored as at says; returns the size change.
     /// </summary>
-    zajZ autoSizeOffSet(zzhZ pDC, int at = 51);
+    zajZ autoSizeOffSet(OZCDC pDC, int at = 51);
     /// <summary>
     /// The chart element under the point, or null.
     /// </summary>
     OZChartItem contains(double x, double y);
-    void paintData(zzhZ pDC);
+    void paintData(OZCDC pDC);
     OZChartLabel copyLabel();
     OZChartLabel copyLabel(OZContainer p, ChartProperty prop);
     void writeMe(common.io.CJDataOutputStream os, int version);

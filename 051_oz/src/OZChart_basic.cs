@@ -44,7 +44,7 @@ class OZChart_basic
 	/// <summary>
 	/// 그리기 대상
 	/// </summary>
-	protected zzhZ xFmbQ;
+	protected OZCDC xFmbQ;
 
 	/// <summary>
 	/// 차트의 출력 영역.
@@ -101,7 +101,7 @@ class OZChart_basic
 	/// @param s 라벨, 눈금, 레전드 정보 객체
 	/// @param t Y축 라벨 정보 객체
 	/// </summary>
-	public OZChart_basic (zzhZ pDC,
+	public OZChart_basic (OZCDC pDC,
 		OZDefaultChartModel m,
 		ChartProperty p,
 		ChartLayers s,

@@ -2,7 +2,7 @@ using OZBarPiece = BarDataShape;
 using OZRect = oz.@internal.OZRect;
 using OZChart = ChartProperty;
 using OZChartTypeNode = ChartDataPoint;
-using OZDC = zzhZ;
+using OZDC = OZCDC;
 using OZPoint = oz.@internal.OZPoint;
 using OZColorUtil = zyuZ;
 using System;

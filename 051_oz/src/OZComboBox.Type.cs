@@ -134,7 +134,7 @@ internal class OZComboBox : zUmZ
         return GetParamValue(getSelection(), Xm7q());
     }
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
     {
         if (bHideContents)
         {
@@ -150,7 +150,7 @@ internal class OZComboBox : zUmZ
         }
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
         {
@@ -162,7 +162,7 @@ internal class OZComboBox : zUmZ
         }
     }
 
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
     {
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
         {
@@ -214,7 +214,7 @@ internal class OZComboBox : zUmZ
     /// The height is changed only while painting and is put back at the end, so the stored size
     /// stays as it was.
     /// </summary>
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, bool bIgnoreFunctionButton)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, bool bIgnoreFunctionButton)
     {
         double originalHeight = getHeight();
         if ((xmjbQ.xyWbQ & 1) == 0)

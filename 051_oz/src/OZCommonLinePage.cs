@@ -29,7 +29,7 @@ using OZCPage = FormatPage;
 using OZLabelComp = ChartLabelComponent;
 using OZPoint = IntPoint;
 using OZRect = IntRect;
-using OZUIUtil = zzhZ;
+using OZUIUtil = OZCDC;
 using OZUnit = OZBorderThick;
 using OZUnit2 = OZStrokeDash;
 

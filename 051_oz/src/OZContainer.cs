@@ -211,7 +211,7 @@ class OZContainer : OZCBaseComponent
             }
         }
     }
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
     }
     /// <summary>

@@ -181,7 +181,7 @@ internal class OZGanttComponent : OZContainer
     /// Puts the data set's cursor before the chart's first row and counts the rows; false when
     /// there is no data set or no row.
     /// </summary>
-    public bool makeGanttData(zzhZ pDC, OZGroupedDataSet ozds, int gds)
+    public bool makeGanttData(OZCDC pDC, OZGroupedDataSet ozds, int gds)
     {
         dataCount = 0;
         if (dataSet == null)

@@ -1,4 +1,4 @@
-// The data export (zfuZ) writes through this writer.
+// The data export (COZHdmExporter) writes through this writer.
 using System;
 using System.Linq;
 using System.Text;

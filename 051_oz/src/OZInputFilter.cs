@@ -14,7 +14,7 @@ class OZInputFilter : OZCBaseComponent
 		return (OZCBaseComponent)null;
 	}
 
-	public override void paintMySelf(zzhZ pDC, double x, double y)
+	public override void paintMySelf(OZCDC pDC, double x, double y)
 	{
 		// nothing
 	}

@@ -200,11 +200,11 @@ internal class OZInputRadioButton : zUmZ {
         return group.isSendable();
     }
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents) {
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents) {
         this.paintMySelf_(pDC, bIgnoreDisableColorInputcomponent ? true : bEnable, x, y);
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y) {
+    public override void paintMySelf(OZCDC pDC, double x, double y) {
         // Only drawing modes 2, 3 and 4 paint this component; any other mode draws nothing here.
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4) {
             if (this.XVbbq() != null) {
@@ -214,7 +214,7 @@ internal class OZInputRadioButton : zUmZ {
         }
     }
 
-    public override void paintContents(zzhZ pDC, double x, double y) {
+    public override void paintContents(OZCDC pDC, double x, double y) {
         if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4) {
             this.paintMySelf_(pDC, true, x, y);
         }
@@ -254,7 +254,7 @@ internal class OZInputRadioButton : zUmZ {
     /// Order matters: background, before-draw script, label, mark, then after-draw script, so each
     /// later step paints over the earlier ones.
     /// </summary>
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y) {
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y) {
         // When a border exists, paintMySelf has already painted the background, so it is skipped
         // here to avoid painting twice.
         if (this.XVbbq() == null) {

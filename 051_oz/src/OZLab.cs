@@ -359,7 +359,7 @@ class zXjZ : Shape3D {
 		return;
 	}
 
-	public override  void paintShape(zzhZ pDC) {
+	public override  void paintShape(OZCDC pDC) {
 		if (!XaGq())return;
 
 		if( !xyobQ )
@@ -368,7 +368,7 @@ class zXjZ : Shape3D {
 		paintDetail(pDC,findFrontVertex());
 	}
 
-	private void paintDetail( zzhZ pDC,  int face ) {
+	private void paintDetail( OZCDC pDC,  int face ) {
 		LinePen pen = pDC.CreateInsideFramePen( 1, lineColor );
 		FillBrush oldBrush = pDC.SelectBrush(null);
 		LinePen oldPen = pDC.SelectPen(pen);
@@ -422,7 +422,7 @@ class zXjZ : Shape3D {
 		pDC.SelectPen(oldPen);
 	}
 
-    private void paintRect(zzhZ pDC, int a1,int a2,int a3,int a4,int c) {
+    private void paintRect(OZCDC pDC, int a1,int a2,int a3,int a4,int c) {
 		paintRect_super(a1,a2,a3,a4);
 		pDC.Polygon( xkQ, 4 );
     }
@@ -449,7 +449,7 @@ class zXjZ : Shape3D {
         * @param pDC   draw :ths graphics of component
         * @param start the index of begin
         */
-    protected void paintAxisTick(zzhZ pDC, int start, int color) {
+    protected void paintAxisTick(OZCDC pDC, int start, int color) {
         int depth = 0;
         double y = (double)xuobQ[ start * 3 + 2];
 
@@ -487,7 +487,7 @@ class zXjZ : Shape3D {
         * @param gap the length of gap
         * @param thick the thickness of dash-line
         */
-    protected void paintAxisDashTick(zzhZ pDC, int start, double dash,
+    protected void paintAxisDashTick(OZCDC pDC, int start, double dash,
 									 double gap, double thick, int c) {
         int depth = 0;
         double y = (double)xuobQ[ start * 3 + 2];

@@ -17,7 +17,7 @@ internal class OZLegendShape : ChartShape
         symbolSize = nSymbolSize;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq() || shapes.GetCount() < 1 || !xlmbQ.XDOq())
         {
@@ -40,7 +40,7 @@ internal class OZLegendShape : ChartShape
         }
     }
 
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
         if (!XaGq())
         {

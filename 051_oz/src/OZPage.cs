@@ -1487,7 +1487,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// Paints components before pChild in list order that overlap rect, are printable and are not
     /// entirely above or left of the origin. Returns how many were painted.
     /// </summary>
-    public int PaintOverlapInRect(zzhZ pDC, zbjZ rect, Object pChild) {
+    public int PaintOverlapInRect(OZCDC pDC, zbjZ rect, Object pChild) {
         int cnt = this.xvKbQ.size();
         int count = 0;
         Object tmpChild;
@@ -1657,10 +1657,10 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         }
         this.xmjbQ.SetCurrentPage(null);
     }
-    public override void paint(zzhZ pDC) {
+    public override void paint(OZCDC pDC) {
         this.print(pDC, this, 5);
     }
-    public void paint(zzhZ pDC, zbjZ pCheckBound) {
+    public void paint(OZCDC pDC, zbjZ pCheckBound) {
         this.print(pDC, this, 5, pCheckBound);
     }
     /// <summary>
@@ -1719,7 +1719,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
         }
         return true;
     }
-    public void paintDelegate(zzhZ pDC, OZCBaseComponent comp, bool bNoFrame, int nIndexInPage) {
+    public void paintDelegate(OZCDC pDC, OZCBaseComponent comp, bool bNoFrame, int nIndexInPage) {
         if (bNoFrame) {
             ((LabelComponent)comp).paintBackground(pDC, comp.getLeft(), comp.getTop());
             ((LabelComponent)comp).paintContents(pDC, comp.getLeft(), comp.getTop());
@@ -1728,10 +1728,10 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
             comp.paint(pDC);
         }
     }
-    public void print(zzhZ pDC, IPaintDelegate del) {
+    public void print(OZCDC pDC, IPaintDelegate del) {
         this.print(pDC, del, 0);
     }
-    public void print(zzhZ pDC, IPaintDelegate del, int mode) {
+    public void print(OZCDC pDC, IPaintDelegate del, int mode) {
         this.print(pDC, del, mode, null);
     }
     /// <summary>
@@ -1739,7 +1739,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// page set by SetPDFPage is painted first on a OZCanvasDC context, and the components are painted
     /// over it.
     /// </summary>
-    public void print(zzhZ pDC, IPaintDelegate del, int mode, zbjZ pCheckBound) {
+    public void print(OZCDC pDC, IPaintDelegate del, int mode, zbjZ pCheckBound) {
         if (this.XQfbq() >= 0 && pDC is OZCanvasDC) {
             oz.viewer.report.OZCViewerReportInformation reportInfo = this.GetReportInformation();
             zXmZ orp = (zXmZ)this.xmjbQ.X5Zq().get(reportInfo.GetReportIndex());
@@ -1897,7 +1897,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// Paints cell contents without frames, then builds all edges over a shared grid, sorts them
     /// and paints them once each. A table with no extent on either axis paints nothing.
     /// </summary>
-    private void printTable(zzhZ pDC, IPaintDelegate del, OZExportTable pTable) {
+    private void printTable(OZCDC pDC, IPaintDelegate del, OZExportTable pTable) {
         if (pTable.xTMbQ <= pTable.xVMbQ) {
             return;
         }
@@ -2575,7 +2575,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// On pages with inputs, each input is registered and bound before sizing. Binding errors are
     /// swallowed so one bad input does not stop the pass.
     /// </summary>
-    public override void applyAutoFontSize(zzhZ pDC) {
+    public override void applyAutoFontSize(OZCDC pDC) {
         int cnt = this.xvKbQ.size();
         OZCBaseComponent tmp;
         if (this.X8fbq()) {
@@ -2629,7 +2629,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     /// (merge from above), then applies auto font size. When neither merge flag was set by
     /// addComponent, only the font pass runs.
     /// </summary>
-    public void MergeLabelProcess(zzhZ pDC) {
+    public void MergeLabelProcess(OZCDC pDC) {
         if (!this.Xggbq() && !this.Xqgbq()) {
             this.applyAutoFontSize(pDC);
             return;

@@ -249,7 +249,7 @@ class OZPageChart:OZPageChartBase
 		return base.isLinkable();
 	}
 
-	public override void paintContents(zzhZ pDC, double x, double y)
+	public override void paintContents(OZCDC pDC, double x, double y)
 	{
 		// When the chart is rebuilt, xUzbQ is copied from xmjbQ into xlmbQ before the base paint
 		// uses it.

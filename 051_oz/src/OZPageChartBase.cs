@@ -409,7 +409,7 @@ class OZPageChartBase : OZCBaseComponent
      * 
      * Source File Name:   OZPageChartBase.paintMySelf_Bind
      */
-    public void paintMySelf_Bind(zzhZ pDC)
+    public void paintMySelf_Bind(OZCDC pDC)
     {
         if (xeEbQ.isRemake())
         {
@@ -429,7 +429,7 @@ class OZPageChartBase : OZCBaseComponent
      * 
      * Source File Name:   OZPageChartBase.paintMySelf
      */
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
         paintBackground(pDC, x, y);
         paintContents(pDC, x, y);
@@ -440,7 +440,7 @@ class OZPageChartBase : OZCBaseComponent
      * 
      * Source File Name:   OZPageChartBase.paintBackground
      */
-    public void paintBackground(zzhZ pDC, double x, double y)
+    public void paintBackground(OZCDC pDC, double x, double y)
     {
         if (xeEbQ.isRemake())
         {
@@ -490,7 +490,7 @@ class OZPageChartBase : OZCBaseComponent
      * 
      * Source File Name:   OZPageChartBase.paintContents
      */
-    public virtual void paintContents(zzhZ pDC, double x, double y)
+    public virtual void paintContents(OZCDC pDC, double x, double y)
     {
         if (xmKbQ.ContainKey(x8HbQ))
         {
@@ -530,7 +530,7 @@ class OZPageChartBase : OZCBaseComponent
      * 
      * Source File Name:   OZPageChartBase.paintFrame
      */
-    public void paintFrame(zzhZ pDC, double x, double y)
+    public void paintFrame(OZCDC pDC, double x, double y)
     {
         pDC.paintFrame(1, x, y, xQrQ, xRrQ, getBorderLeft(), getBorderTop(), getBorderRight(), getBorderBottom(), XgMq(), XmMq(), XlMq(), XfMq(), XiMq(), XkMq(), XjMq(), XhMq(), getLeftLineColor(), getTopLineColor(), getRightLineColor(), getBottomLineColor(), XpMq(), XqMq(), XoMq(), XnMq());
     }
@@ -918,7 +918,7 @@ class OZPageChartBase : OZCBaseComponent
     #endregion
 
     #region Private Method
-    private object StartClipping(zzhZ pDC, double x, double y)
+    private object StartClipping(OZCDC pDC, double x, double y)
     {
         if (isClip())
         {
@@ -941,7 +941,7 @@ class OZPageChartBase : OZCBaseComponent
         return @object;
     }
 
-    private void EndClipping(object o, zzhZ pDC)
+    private void EndClipping(object o, OZCDC pDC)
     {
         object[] objects = (object[])o;
         if ((Boolean)objects[0])

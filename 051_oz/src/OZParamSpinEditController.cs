@@ -121,7 +121,7 @@ internal class OZParamSpinEditController : zUmZ
     /// <param name="x">			配置左座標。	 </param>
     /// <param name="y">			配置上座標。	 </param>
     /// <param name="bHideContents">ｺﾝﾃﾝﾂを表示しない設定。	 </param>
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
     {
         if(bHideContents)
         {
@@ -144,7 +144,7 @@ internal class OZParamSpinEditController : zUmZ
     /// <param name="pDC">	描画ｵﾌﾞｼﾞｪｸﾄ。	 </param>
     /// <param name="x">	配置左座標。	 </param>
     /// <param name="y">	配置上座標。	 </param>
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
         // Painting happens only for the screen, print and image modes; in any other mode nothing
         // is drawn.
@@ -161,7 +161,7 @@ internal class OZParamSpinEditController : zUmZ
     /// <param name="pDC">	描画ｵﾌﾞｼﾞｪｸﾄ。	 </param>
     /// <param name="x">	配置左座標。	 </param>
     /// <param name="y">	配置上座標。	 </param>
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
     {
         if (pDC.xF2Q == 2/* OZParamCommon.DMD_SCREEN */ ||
             pDC.xF2Q == 3/* OZParamCommon.DMD_PRINT */ ||
@@ -222,7 +222,7 @@ internal class OZParamSpinEditController : zUmZ
 
         return new zbjZ(left, top, right, bottom);
     }
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, bool bIgnoreFunctionButton)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, bool bIgnoreFunctionButton)
     {
         // The button is shifted left by 4 * 0.75 = 3 units from the right edge of the button
         // rectangle, on top of its 12-unit width.

@@ -16,7 +16,7 @@ internal static class OZPatternPainter
     /// <summary>
     /// Hatches the rectangle at (x, y) of width w and height h.
     /// </summary>
-    public static void drawPattern(zzhZ pDC, int style, double x, double y, double w, double h, bool fillBackground, int bgColor, int alpha, int color)
+    public static void drawPattern(OZCDC pDC, int style, double x, double y, double w, double h, bool fillBackground, int bgColor, int alpha, int color)
     {
         zajZ[] p = new zajZ[] {
             new zajZ(x, y), new zajZ(x + w, y), new zajZ(x + w, y + h), new zajZ(x, y + h)
@@ -28,7 +28,7 @@ internal static class OZPatternPainter
     /// Hatches the polygon p. The drawing surface turns the polygon into device units and comes
     /// back through the device form below.
     /// </summary>
-    public static void drawPattern(zzhZ pDC, int style, OZShapePolygon p, bool fillBackground, int bgColor, int alpha, int color)
+    public static void drawPattern(OZCDC pDC, int style, OZShapePolygon p, bool fillBackground, int bgColor, int alpha, int color)
     {
         if (p == null || p.getSize() < 3)
         {
@@ -60,7 +60,7 @@ internal static class OZPatternPainter
     /// Hatches, in device units, the polygon p lying in the box (cx, cy) to (ex, ey) with the
     /// surface's current pen; size is the distance between the lines.
     /// </summary>
-    public static void drawPattern(zzhZ pDC, int style, double cx, double cy, double ex, double ey, zglZ p, double size)
+    public static void drawPattern(OZCDC pDC, int style, double cx, double cy, double ex, double ey, zglZ p, double size)
     {
         if (p == null || p.getSize() < 3 || style < 1 || style > 12)
         {
@@ -104,7 +104,7 @@ internal static class OZPatternPainter
     /// Draws the lines of direction (dx, dy) that lie size apart across the box, each cut to the
     /// parts inside the polygon (even-odd rule).
     /// </summary>
-    private static void hatch(zzhZ pDC, zglZ p, double cx, double cy, double ex, double ey, double dx, double dy, double size)
+    private static void hatch(OZCDC pDC, zglZ p, double cx, double cy, double ex, double ey, double dx, double dy, double size)
     {
         double len = Math.Sqrt(dx * dx + dy * dy);
         dx /= len;

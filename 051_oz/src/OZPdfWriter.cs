@@ -754,15 +754,15 @@ internal class OZPdfWriter
         IntPtr dc = IntPtr.Zero, hFont = IntPtr.Zero, old = IntPtr.Zero;
         try
         {
-            zzhZ.LOGFONT lf = new zzhZ.LOGFONT();
+            OZCDC.LOGFONT lf = new OZCDC.LOGFONT();
             lf.lfCharSet = 1;
             lf.lfHeight = -1000;
             lf.lfFaceName = name;
             lf.lfWeight = bold ? 700 : 400;
             lf.lfItalic = (byte)(italic ? 1 : 0);
-            dc = zzhZ.CreateCompatibleDC(IntPtr.Zero);
-            hFont = zzhZ.CreateFontIndirect(lf);
-            old = zzhZ.SelectObject(dc, hFont);
+            dc = OZCDC.CreateCompatibleDC(IntPtr.Zero);
+            hFont = OZCDC.CreateFontIndirect(lf);
+            old = OZCDC.SelectObject(dc, hFont);
             // 'ttcf': a face of a collection is not a program of its own.
             if (GetFontData(dc, 0x66637474, 0, null, 0) != uint.MaxValue)
             {
@@ -786,12 +786,12 @@ internal class OZPdfWriter
             {
                 if (dc != IntPtr.Zero)
                 {
-                    zzhZ.SelectObject(dc, old);
-                    zzhZ.DeleteDC(dc);
+                    OZCDC.SelectObject(dc, old);
+                    OZCDC.DeleteDC(dc);
                 }
                 if (hFont != IntPtr.Zero)
                 {
-                    zzhZ.DeleteObject(hFont);
+                    OZCDC.DeleteObject(hFont);
                 }
             }
             catch (Exception)

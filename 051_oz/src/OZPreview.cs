@@ -5,7 +5,7 @@ using oz.util;
 using oz.viewer.ui.util;
 using OZBean = UIPanel;
 using OZChartWizardFormatLineColor = FormatSheet;
-using OZGraphicsBase = zzhZ;
+using OZGraphicsBase = OZCDC;
 using OZImageCreater = OZBitmap;
 using OZObject = ChartLabelComponent;
 using OZRect = oz.@internal.OZRect;

@@ -327,7 +327,7 @@ internal class OZRadioButton : OZRadioButtonBase, zpnZ
         canvas.Children.Clear();
         // Without canvas drawing the item is drawn on a transparent bitmap one pixel larger than
         // the control on each axis, shown at the panel's origin.
-        OZBitmap surface = zzhZ.OZ_USE_CANVAS ? null : new OZBitmap((int)getWidth() + 1, (int)getHeight() + 1);
+        OZBitmap surface = OZCDC.OZ_USE_CANVAS ? null : new OZBitmap((int)getWidth() + 1, (int)getHeight() + 1);
         OZCanvasDC dc = surface == null
             ? new OZCanvasDC(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1)
             : new OZCanvasDC(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), 72, p_wnd.getScale(m_pCheck.xFcbQ), null, 1);

@@ -599,7 +599,7 @@ internal partial class OZReportForm : OZContainer
     /// Binds with page counter 1 as the last document. It returns every page set that the collector
     /// received.
     /// </summary>
-    public   OZList<OZList<OZPage>>  bindAll(bool bImmediatelyPage, zzhZ pDC, OZSystemDataSource sysSource, bool largeBundle)
+    public   OZList<OZList<OZPage>>  bindAll(bool bImmediatelyPage, OZCDC pDC, OZSystemDataSource sysSource, bool largeBundle)
     {
         NativeModuleRender collector;
         collector=new NativeModuleRender();
@@ -609,7 +609,7 @@ internal partial class OZReportForm : OZContainer
         return pages;
     }
 
-    virtual  public void bind(bool bImmediatelyPage, zzhZ pDC, OZSystemDataSource sysSource, int _pageCounter, bool largeBundle, bool bLastDoc, IBookTarget l)
+    virtual  public void bind(bool bImmediatelyPage, OZCDC pDC, OZSystemDataSource sysSource, int _pageCounter, bool largeBundle, bool bLastDoc, IBookTarget l)
     {
         xULbQ=largeBundle;
         xBUbQ=bLastDoc;
@@ -647,7 +647,7 @@ internal partial class OZReportForm : OZContainer
         return startBinding(strParentODIName,strParentDataSetName,bImmediatelyPage);
     }
 
-    internal    void bind_(OZPage page, zzhZ pDC, IBookTarget l)
+    internal    void bind_(OZPage page, OZCDC pDC, IBookTarget l)
     {
         xmjbQ.Set_DC(pDC);
         xbUbQ=l;

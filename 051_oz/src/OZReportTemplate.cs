@@ -39,7 +39,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		public int nRow_in_first_page;
 		public OZGroupedDataSet dataset;
 		public int nGDS;
-    	public OZFixBindInfo(IBookTarget parent, zzhZ pDC)	: base(parent, pDC){
+    	public OZFixBindInfo(IBookTarget parent, OZCDC pDC)	: base(parent, pDC){
     		m_template = null;
     		row_cnt_in_apage = 0;
     		nLastBandHeigth = -1;
@@ -179,7 +179,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 		}
 		public void finish() {}
 
-		public zzhZ GetDC(){
+		public OZCDC GetDC(){
 			return null;
 		}
 
@@ -416,7 +416,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private int m_mainScreenJS; // OZR2.4 MainScreen JS로 셋팅할 경우
     private bool m_eForm; // OZR2.4 E-FORM
 
-	private zzhZ m_dc;
+	private OZCDC m_dc;
 
 	private bool m_hasPDFPage;
 
@@ -1433,7 +1433,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
      *
      * 이상의 조건을 만족해야 true가 리턴될 수 있다.
      */
-    private bool makeBook_Fixed(OZReportForm report, zzhZ pDC, IBookTarget listener) {
+    private bool makeBook_Fixed(OZReportForm report, OZCDC pDC, IBookTarget listener) {
         // Fixed-row binding applies only to exactly one visible data band of type 4 with positive
         // height and a data set. Rows per page are computed from the page body, and only the first
         // page is bound now.
@@ -1575,7 +1575,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// The "fixed" report (case-insensitive name) tries fixed-row binding first, except under the
     /// server API, with PDF pages or with a large bundle.
     /// </summary>
-    private void makeBook_One(zzhZ pDC, IBookTarget listener) {
+    private void makeBook_One(OZCDC pDC, IBookTarget listener) {
         OZContainer report = (OZContainer) xvKbQ.get(0);
 
         if (!oz.api.OZReportAPI.isServerAPI() && !m_hasPDFPage && !m_largeBundle &&
@@ -1642,7 +1642,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Overlays reports page by page. Output group i holds, for each j, one page combining the j-th
     /// page of group i from every report, each offset by the page margin plus the report position.
     /// </summary>
-    private OZList<OZList<OZPage>> makeBook_Multi(zzhZ pDC) {
+    private OZList<OZList<OZPage>> makeBook_Multi(OZCDC pDC) {
         int pageMaxCount = 0;
         OZList<OZList<OZList<OZPage>>> allBinded = new OZList<OZList<OZList<OZPage>>>();
         OZList<OZList<OZPage>> report_array;
@@ -1712,7 +1712,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Builds one merged page from the first bound page of each report. Type 1 stacks them
     /// vertically, type 2 de-overlaps them, and other types place them by their own positions.
     /// </summary>
-    private OZList<OZList<OZPage>> makeBook_LargeBundle(zzhZ pDC) {
+    private OZList<OZList<OZPage>> makeBook_LargeBundle(OZCDC pDC) {
         OZList<OZList<OZPage>> retPage = new OZList<OZList<OZPage>>();
         OZList<OZList<OZPage>> report_array;
         OZList<OZPage> firstPages;
@@ -3976,11 +3976,11 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return pageReportInfo;
     }
 
-	public zzhZ Xikbq() {
+	public OZCDC Xikbq() {
 		return m_dc;
 	}
 
-	public void Set_DC(zzhZ pDC) {
+	public void Set_DC(OZCDC pDC) {
 		m_dc = pDC;
 	}
 

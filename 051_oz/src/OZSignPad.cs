@@ -419,7 +419,7 @@ public override string getValue() {
 //----------------------
 //      Painting
 //----------------------
-public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents) {
+public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents) {
 	if(bHideContents)
 		return;
 
@@ -427,7 +427,7 @@ public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent
 }
 
 /* 배경, 외곽선 그리기 */
-public override void paintMySelf(zzhZ pDC, double x, double y) {
+public override void paintMySelf(OZCDC pDC, double x, double y) {
 	if(pDC.xF2Q == 2 ||
 		pDC.xF2Q == 3 ||
 		pDC.xF2Q == 4
@@ -439,7 +439,7 @@ public override void paintMySelf(zzhZ pDC, double x, double y) {
 	}
 }
 //--
-public override void paintContents(zzhZ pDC, double x, double y) {
+public override void paintContents(OZCDC pDC, double x, double y) {
 	if(pDC.xF2Q == 2 ||
 		pDC.xF2Q == 3 ||
 		pDC.xF2Q == 4
@@ -448,10 +448,10 @@ public override void paintContents(zzhZ pDC, double x, double y) {
 	}
 }
 
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption) {
+public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption) {
 	paintMySelf_(pDC, bEnable, x, y, pImg, bTryImageDownload, __path, bIgnoreCaption, false);
 }
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground) {
+public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground) {
 	paintMySelf_(pDC, bEnable, x, y, pImg, bTryImageDownload, __path, bIgnoreCaption, false, false);
 }
 /// <summary>
@@ -459,7 +459,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportIma
 /// drawing. A path passed in from user input counts as content even while m_strValue is still
 /// empty.
 /// </summary>
-public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground, bool bForceEmpty) {
+public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y, OZReportImage pImg, bool bTryImageDownload, PathRecord __path, bool bIgnoreCaption, bool bForceWhiteBackground, bool bForceEmpty) {
 	bool b = true;	// frame을 그릴것인가.
 	bool bTextEmpty = zyuZ.IsEmpty(m_strValue);
 	bool b_keep_background_color = xmjbQ.Xwkbq().GetOptAll().GetOptEForm().IsSignPadKeepBackgroundColor();
@@ -636,7 +636,7 @@ public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y, OZReportIma
 }
  
 /* 배경 그리기 */
-public override void paintBackground(zzhZ pDC, double x, double y) {
+public override void paintBackground(OZCDC pDC, double x, double y) {
 // picturebox는 backgroundcolor등 외부 배경색을 그릴 필요가 없다... 자체 옵션으로 처리한다.
 	return;
 }

@@ -363,7 +363,7 @@ internal class OZTableComponent : OZContainer
     /// Puts the data set's cursor before the first row of the table's group and counts the rows;
     /// false when there is no data set or no row.
     /// </summary>
-    public bool makeTableData(zzhZ pDC, OZGroupedDataSet ozds, int gds)
+    public bool makeTableData(OZCDC pDC, OZGroupedDataSet ozds, int gds)
     {
         dataCount = 0;
         if (dataSet == null)

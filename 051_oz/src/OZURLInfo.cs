@@ -643,7 +643,7 @@ internal class OZTextBoxComponent : zUmZ
 		return xmKbQ.GetBool(xGHbQ);
 	}
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
 	{
 		if (bHideContents)
 		{
@@ -663,7 +663,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 	}
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
 	{
 		if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
 		{
@@ -675,7 +675,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 	}
 
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
 	{
 		if (pDC.xF2Q == 2 || pDC.xF2Q == 3 || pDC.xF2Q == 4)
 		{
@@ -683,7 +683,7 @@ internal class OZTextBoxComponent : zUmZ
 		}
 	}
 
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y)
 	{
 		if (isHidden())
 		{
@@ -912,7 +912,7 @@ internal class OZTextBoxComponent : zUmZ
 		return xmKbQ.GetBool(xJHbQ);
 	}
 
-    public override string getLinesToString(zzhZ pDC)
+    public override string getLinesToString(OZCDC pDC)
 	{
 		if (isShowPasswordChar())
 		{
@@ -928,7 +928,7 @@ internal class OZTextBoxComponent : zUmZ
 		return base.getLinesToString(pDC);
 	}
 
-    public override OZList<OZLabelLine> getLinesToString2(zzhZ pDC)
+    public override OZList<OZLabelLine> getLinesToString2(OZCDC pDC)
 	{
 		if (isShowPasswordChar())
         {

@@ -4336,7 +4336,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 		this.chartEditMode = b;
 	}
 
-	public void paintAll(zzhZ pDC, int nPageIndex)
+	public void paintAll(OZCDC pDC, int nPageIndex)
 	{
 		if (nPageIndex > this.pageCompVectors.GetCount() - 1)
 		{
@@ -5744,7 +5744,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 							double tmpZoom = this.reportView.GetDocument().GetZoomScale();
 							OZCanvasDC pDC = (new OZCanvasDC( tmpPage.xmjbQ.xQWbQ, true, tmpPage.xmjbQ.Xplbq(), MeasureDC.X65bq(), tmpPage.xmjbQ.X5kbq(), tmpPage.xmjbQ.xxWbQ, tmpPage.xmjbQ.Xxkbq(), this.reportView.GetDocument().GetDisplayDPI(), (float)tmpZoom / 100.0f * tmpPage.GetReportInformation().GetRatio(), (IImageListener)null, 1));
 							pDC.xqZQ = DisplayInterface;
-							tmpPage.print((zzhZ)pDC, tmpPage, 5, (zbjZ)null);
+							tmpPage.print((OZCDC)pDC, tmpPage, 5, (zbjZ)null);
 
 							pDC.xqZQ = null;
 							selectedText = DisplayInterface.getSelectedText(start_line_startIndex, start_line_endIndex, end_line_startIndex, end_line_endIndex);

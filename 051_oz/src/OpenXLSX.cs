@@ -3,7 +3,6 @@
 using XlsxCell = CellData;
 using SharedString = StringEntry;
 using MergeArea = CellRange;
-using CellAnchor = zTqZ;
 using XlsxStream = OZStreamBase;
 using ExtendedAnchor = PictureCrop;
 using AnchorProperties = LineSettings;

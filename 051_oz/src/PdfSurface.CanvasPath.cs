@@ -4,7 +4,7 @@ using System;
 /// 이 객체는 도형을 출력하는 객체이다.
 /// </summary>
 
-internal partial class PdfSurface : zzhZ {
+internal partial class PdfSurface : OZCDC {
 	/// <summary>
 	/// Adds an arc of the given circle to the current path; equal start and end angles add nothing,
 	/// while any other pair whose sweep wraps to zero draws a full circle.

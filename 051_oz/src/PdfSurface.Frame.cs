@@ -1,7 +1,7 @@
 using System.Windows.Resources;
 using System.Windows;
 
-internal partial class PdfSurface : zzhZ
+internal partial class PdfSurface : OZCDC
 {
   /// <summary>
   /// Draws a four-sided frame around (x, y, w, h). mode 1 keeps the frame inside the edge, 2

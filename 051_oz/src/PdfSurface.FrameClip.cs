@@ -1,4 +1,4 @@
-partial class PdfSurface : zzhZ
+partial class PdfSurface : OZCDC
 {
     /// <summary>
     /// Returns true only when at least one corner keeps a positive radius and a clip was pushed; a

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Media;
 
-internal partial class PdfSurface : zzhZ
+internal partial class PdfSurface : OZCDC
 {
 
     private void DrawHorizontalDashFrame2(bool bTop, zbjZ src_rect, zajZ inset, zWuZ pDash, double offset)
@@ -508,11 +508,11 @@ internal partial class PdfSurface : zzhZ
         if (xC2Q == null)
         {
             xb3Q = "";
-            IntPtr hOldFont = zzhZ.GetStockObject(16);
-            zzhZ.SelectObject(xj3Q, hOldFont);
+            IntPtr hOldFont = OZCDC.GetStockObject(16);
+            OZCDC.SelectObject(xj3Q, hOldFont);
             if (xnZQ != IntPtr.Zero)
             {
-                zzhZ.DeleteObject(xnZQ);
+                OZCDC.DeleteObject(xnZQ);
                 xnZQ = IntPtr.Zero;
             }
             return logFont;
@@ -537,7 +537,7 @@ internal partial class PdfSurface : zzhZ
             fName = xL2Q.Lookup(xC2Q.getName());
         }
         fName = OZCFont.s_getInternalFontName(fName, xC2Q.XrDq());
-        zzhZ.LOGFONT lpFontGo = new zzhZ.LOGFONT();
+        OZCDC.LOGFONT lpFontGo = new OZCDC.LOGFONT();
         lpFontGo.lfCharSet = 1;
         // A negative lfHeight asks GDI for the character height, not the cell height. Points are
         // converted to device pixels at resolution xg3Q; for example, 12 pt at 96 dpi gives -16.
@@ -546,13 +546,13 @@ internal partial class PdfSurface : zzhZ
         lpFontGo.lfItalic = (byte)(xC2Q.XnDq() ? 1 : 0);
         lpFontGo.lfWeight = xC2Q.XmDq() ? 700 : 400;
 
-        IntPtr hNewFont = zzhZ.CreateFontIndirect(lpFontGo);
+        IntPtr hNewFont = OZCDC.CreateFontIndirect(lpFontGo);
         // The new font is selected before the old handle is deleted, so xj3Q never holds a deleted
         // font.
-        zzhZ.SelectObject(xj3Q, hNewFont);
+        OZCDC.SelectObject(xj3Q, hNewFont);
         if (xnZQ != IntPtr.Zero)
         {
-            zzhZ.DeleteObject(xnZQ);
+            OZCDC.DeleteObject(xnZQ);
             xnZQ = IntPtr.Zero;
         }
         xnZQ = hNewFont;
@@ -564,18 +564,18 @@ internal partial class PdfSurface : zzhZ
         {
             if (sp < 1)
                 sp = 1;
-            zzhZ.TEXTMETRIC tm;
-            tm = new zzhZ.TEXTMETRIC();
-            zzhZ.GetTextMetrics(xj3Q, out tm);
+            OZCDC.TEXTMETRIC tm;
+            tm = new OZCDC.TEXTMETRIC();
+            OZCDC.GetTextMetrics(xj3Q, out tm);
             // Text metrics come from the unscaled font selected just above, so the scale is
             // applied to the natural width.
             lpFontGo.lfWidth = (int)zyuZ._round(tm.tmAveCharWidth * sp / 100d);
             if (lpFontGo.lfWidth < 1)
                 lpFontGo.lfWidth = 1;
             // The scaled font is selected first, then the old handle is deleted.
-            IntPtr hScaledFont = zzhZ.CreateFontIndirect(lpFontGo);
-            zzhZ.SelectObject(xj3Q, hScaledFont);
-            zzhZ.DeleteObject(xnZQ);
+            IntPtr hScaledFont = OZCDC.CreateFontIndirect(lpFontGo);
+            OZCDC.SelectObject(xj3Q, hScaledFont);
+            OZCDC.DeleteObject(xnZQ);
             xnZQ = hScaledFont;
         }
         return logFont;

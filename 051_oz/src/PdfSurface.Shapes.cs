@@ -1,6 +1,6 @@
 using System;
 
-partial class PdfSurface : zzhZ {
+partial class PdfSurface : OZCDC {
 
 	/// <summary>
 	/// Draws a rotated string one character or glyph at a time. Every position is the start point

@@ -9,7 +9,7 @@ using oz.client.cdc;
 using ZXing;
 using System.Runtime.InteropServices;
 
-partial class PdfSurface : zzhZ
+partial class PdfSurface : OZCDC
 {
   /// <summary>
   /// Turns cumulative extents in psw_org into per-character widths, then lays the runs out in
@@ -223,25 +223,25 @@ partial class PdfSurface : zzhZ
                 new String(cha, i + 1, run_e - i - 1), ltor);
           }
 
-          zzhZ.LOGFONT logFont_w = new zzhZ.LOGFONT();
+          OZCDC.LOGFONT logFont_w = new OZCDC.LOGFONT();
           logFont_w.lfCharSet = 1; // DEFAULT_CHARSET
           logFont_w.lfFaceName = fontName_w;
           logFont_w.lfItalic = xC2Q.XnDq() ? (byte)1 : (byte)0;
           logFont_w.lfWeight = xC2Q.XmDq() ? 700 : 400;
           // Object type 6 is OBJ_FONT. The fallback copies the height of the font currently
           // selected, so that it matches the size of the primary text.
-          IntPtr currObj = zzhZ.GetCurrentObject(dc, 6);
-          zzhZ.LOGFONT logFont_l = new zzhZ.LOGFONT();
-          zzhZ.GetObject_Font(currObj, Marshal.SizeOf(logFont_l), logFont_l);
+          IntPtr currObj = OZCDC.GetCurrentObject(dc, 6);
+          OZCDC.LOGFONT logFont_l = new OZCDC.LOGFONT();
+          OZCDC.GetObject_Font(currObj, Marshal.SizeOf(logFont_l), logFont_l);
           logFont_w.lfHeight = logFont_l.lfHeight;
           // Only one fallback font is alive at a time. The previous one is deleted before it is
           // replaced.
           if (lastFont != IntPtr.Zero)
           {
-            zzhZ.DeleteObject(lastFont);
+            OZCDC.DeleteObject(lastFont);
           }
-          lastFont = zzhZ.CreateFontIndirect(logFont_w);
-          IntPtr hobj_l = zzhZ.SelectObject(dc, lastFont);
+          lastFont = OZCDC.CreateFontIndirect(logFont_w);
+          IntPtr hobj_l = OZCDC.SelectObject(dc, lastFont);
 
           if (xf3Q.tryUpdate(0, fontName_w, xe3Q, xC2Q.XmDq(), xC2Q.XnDq()))
           {
@@ -303,14 +303,14 @@ partial class PdfSurface : zzhZ
     nint currObj;
     if (xJ2Q || xg3Q == xH2Q)
     {
-      currObj = zzhZ.GetCurrentObject(xK2Q, 6);
+      currObj = OZCDC.GetCurrentObject(xK2Q, 6);
     }
     else
     {
-      currObj = zzhZ.GetCurrentObject(xj3Q, 6);
+      currObj = OZCDC.GetCurrentObject(xj3Q, 6);
     }
-    zzhZ.LOGFONT logFont = new zzhZ.LOGFONT();
-    zzhZ.GetObject_Font(currObj, Marshal.SizeOf(logFont), logFont);
+    OZCDC.LOGFONT logFont = new OZCDC.LOGFONT();
+    OZCDC.GetObject_Font(currObj, Marshal.SizeOf(logFont), logFont);
 
     IntPtr lastFont = IntPtr.Zero;
     // Weight is compared only against exactly 700 or 400, so any other weight counts as a mismatch
@@ -323,14 +323,14 @@ partial class PdfSurface : zzhZ
       logFont.lfFaceName = xb3Q;
       logFont.lfItalic = xC2Q.XnDq() ? (byte)1 : (byte)0;
       logFont.lfWeight = xC2Q.XmDq() ? 700 : 400;
-      IntPtr newObj = zzhZ.CreateFontIndirect(logFont);
+      IntPtr newObj = OZCDC.CreateFontIndirect(logFont);
       if (xJ2Q || xg3Q == xH2Q)
       {
-        lastFont = zzhZ.SelectObject(xK2Q, newObj);
+        lastFont = OZCDC.SelectObject(xK2Q, newObj);
       }
       else
       {
-        lastFont = zzhZ.SelectObject(xj3Q, newObj);
+        lastFont = OZCDC.SelectObject(xj3Q, newObj);
       }
 
     }
@@ -710,20 +710,20 @@ partial class PdfSurface : zzhZ
                 {
                   if (xJ2Q || xg3Q == xH2Q)
                   {
-                    hobj_l = zzhZ.SelectObject(xK2Q, orgFont);
+                    hobj_l = OZCDC.SelectObject(xK2Q, orgFont);
                   }
                   else
                   {
-                    hobj_l = zzhZ.SelectObject(xj3Q, orgFont);
+                    hobj_l = OZCDC.SelectObject(xj3Q, orgFont);
                   }
                   if (hobj_l != IntPtr.Zero)
                   {
-                    zzhZ.DeleteObject(hobj_l);
+                    OZCDC.DeleteObject(hobj_l);
                   }
                 }
                 if (lastFont != IntPtr.Zero)
                 {
-                  zzhZ.DeleteObject(lastFont);
+                  OZCDC.DeleteObject(lastFont);
                 }
                 // For a right-to-left run, its blanks are added after the run is drawn, because
                 // its characters were positioned relative to the blanks that came before it.
@@ -950,20 +950,20 @@ partial class PdfSurface : zzhZ
         {
           if (xJ2Q || xg3Q == xH2Q)
           {
-            hobj_l = zzhZ.SelectObject(xK2Q, orgFont);
+            hobj_l = OZCDC.SelectObject(xK2Q, orgFont);
           }
           else
           {
-            hobj_l = zzhZ.SelectObject(xj3Q, orgFont);
+            hobj_l = OZCDC.SelectObject(xj3Q, orgFont);
           }
           if (hobj_l != IntPtr.Zero)
           {
-            zzhZ.DeleteObject(hobj_l);
+            OZCDC.DeleteObject(hobj_l);
           }
         }
         if (lastFont != IntPtr.Zero)
         {
-          zzhZ.DeleteObject(lastFont);
+          OZCDC.DeleteObject(lastFont);
         }
       }
       else

@@ -4,7 +4,7 @@ using oz.client.util;
 internal class PieChartPainter : OZChart_basic {
 	protected OZChartModel1 pieModel;
 
-	public PieChartPainter (zzhZ pDC, OZDefaultChartModel m, ChartProperty prop, ChartLayers thisPage, ChartToolTipStore app): 
+	public PieChartPainter (OZCDC pDC, OZDefaultChartModel m, ChartProperty prop, ChartLayers thisPage, ChartToolTipStore app): 
 		base (pDC, m, prop, thisPage, app) {
 		pieModel = (OZChartModel1) m;
 	}

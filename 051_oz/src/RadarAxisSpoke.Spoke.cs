@@ -19,7 +19,7 @@ internal class RadarAxisSpoke : ChartShape
 	{
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{

@@ -63,7 +63,7 @@ internal class ResizeHandle
         return left <= x && x <= left + size && top <= y && y <= top + size;
     }
 
-    public void paint(zzhZ pDC)
+    public void paint(OZCDC pDC)
     {
         double size = HandleSize / pDC.get_dc_scale();
         double x = getCenterX() - size / 2;

@@ -19,7 +19,7 @@ class Scene3D {
   /// Every shape must be reshaped before Sort, because getAVG reads the projected depths that
   /// reShape produces.
   /// </summary>
-  public void paint(zzhZ pDC, ChartMatrix3D amat, double scale) {
+  public void paint(OZCDC pDC, ChartMatrix3D amat, double scale) {
     if (models.length() == 0) {
       return;
     }

@@ -45,7 +45,7 @@ class Segment3D:Shape3D {
     return label;
   }
 
-  public override void paintData(zzhZ pDC) {
+  public override void paintData(OZCDC pDC) {
     if(!XaGq()) {
       return;
     }
@@ -182,7 +182,7 @@ class Segment3D:Shape3D {
     visible = true;
   }
 
-  public override void paintShape(zzhZ pDC) {
+  public override void paintShape(OZCDC pDC) {
     if (!XaGq()) {
       return;
     }
@@ -197,7 +197,7 @@ class Segment3D:Shape3D {
     // to back.
     paintRect(pDC, 1, 0, 4, 5, shapeColor);
   }
-  public override void paintSelected(zzhZ pDC) {
+  public override void paintSelected(OZCDC pDC) {
     double wMarkerSize = xlmbQ.XIPq();
     double orgX = (projected[3]+projected[15]) / 2 - wMarkerSize;
     double orgY = (projected[4] + projected[16]) / 2 - wMarkerSize;
@@ -251,7 +251,7 @@ class Segment3D:Shape3D {
   public override int getChartType() {
     return xgmbQ;
   }
-  protected void paintRect(zzhZ pDC, int a1, int a2, int a3,
+  protected void paintRect(OZCDC pDC, int a1, int a2, int a3,
                      int a4, int c) {
     // The polygon is filled even for a hidden segment, so the corners stay current while drawing
     // is skipped.

@@ -64,7 +64,7 @@ class Shape3D : ChartShape, IChartToolTip {
     return "";
   }
 
-  public override void paintData(zzhZ pDC) {
+  public override void paintData(OZCDC pDC) {
   }
 
   public virtual double getAVG() {
@@ -73,7 +73,7 @@ class Shape3D : ChartShape, IChartToolTip {
   public virtual void paintCheck() {
   }
 
-  public override void paintShape(zzhZ pDC) {
+  public override void paintShape(OZCDC pDC) {
   }
   public bool removal() {
     return false;

@@ -366,13 +366,13 @@ internal class ShapeProp : zNBZ
 				{
 					if (m_parent != null && m_parent.isUserActionCommand())
 					{
-						jObjectOldValue.setAttribute("linecolor", zzhZ.RGBToString(pObject.getTextColor()));
+						jObjectOldValue.setAttribute("linecolor", OZCDC.RGBToString(pObject.getTextColor()));
 					}
 					// 글자 색 변경
 					pObject.setLineColor(m_iComp);
 					if (m_parent != null && m_parent.isUserActionCommand())
 					{
-						jObjectModify.setAttribute("linecolor", zzhZ.RGBToString(m_iComp));
+						jObjectModify.setAttribute("linecolor", OZCDC.RGBToString(m_iComp));
 					}
 				}
 
@@ -489,12 +489,12 @@ internal class ShapeProp : zNBZ
 							{
 								if (m_parent != null && m_parent.isUserActionCommand())
 								{
-									jObjectOldValue.setAttribute("backcolor", zzhZ.RGBToString(pObject.getFillColor()));
+									jObjectOldValue.setAttribute("backcolor", OZCDC.RGBToString(pObject.getFillColor()));
 								}
 								pObject.setFillColor(m_iFillColor);
 								if (m_parent != null && m_parent.isUserActionCommand())
 								{
-									jObjectModify.setAttribute("backcolor", zzhZ.RGBToString(m_iFillColor));
+									jObjectModify.setAttribute("backcolor", OZCDC.RGBToString(m_iFillColor));
 								}
 							}
 							break;

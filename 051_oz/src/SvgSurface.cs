@@ -7,7 +7,7 @@ using OZWPFViewer.viewer;
 /// most one open text element. The m_bOuterGroupOpen, m_bStyleGroupOpen and m_bTextOpen flags track
 /// which of these are open so that closes are written in reverse order.
 /// </summary>
-internal class SvgSurface : zzhZ {
+internal class SvgSurface : OZCDC {
 
 	private int m_docIndex;
 
@@ -1170,8 +1170,8 @@ internal class SvgSurface : zzhZ {
         if (runCount < 1) 
 			return true;
         
-		zzhZ.TEXTMETRIC tm = new zzhZ.TEXTMETRIC();
-		zzhZ.GetTextMetrics(xK2Q, out tm);
+		OZCDC.TEXTMETRIC tm = new OZCDC.TEXTMETRIC();
+		OZCDC.GetTextMetrics(xK2Q, out tm);
 		IntPtr pHFont;
 		// xJ2Q selects the path without a GDI device context. On that path, xH2Q is rescaled to
 		// fake the smaller font instead of selecting one. 110592 / size equals 1.5 × 73728 / size,
@@ -1223,7 +1223,7 @@ internal class SvgSurface : zzhZ {
 						if (xJ2Q)
 							xH2Q = 110592.0f / xC2Q.getSize();
 						else 
-							zzhZ.SelectObject(xK2Q, pHFont);
+							OZCDC.SelectObject(xK2Q, pHFont);
                         
 						if (runStyle > 0) 
                         {
@@ -1249,7 +1249,7 @@ internal class SvgSurface : zzhZ {
 						if (xJ2Q)
 							xH2Q = 73728.0f / xC2Q.getSize();
 						else
-							zzhZ.SelectObject(xK2Q, xM2Q);
+							OZCDC.SelectObject(xK2Q, xM2Q);
 					}
 
 					if (xC2Q.getWidth() != 100) 
@@ -1291,7 +1291,7 @@ internal class SvgSurface : zzhZ {
 						if (xJ2Q)
 							xH2Q = 110592.0f / xC2Q.getSize();
 						else
-							zzhZ.SelectObject(xK2Q, pHFont);
+							OZCDC.SelectObject(xK2Q, pHFont);
                         
 						if (runStyle > 0)
                         {
@@ -1310,7 +1310,7 @@ internal class SvgSurface : zzhZ {
 						if (xJ2Q)
 							xH2Q = 73728.0f / xC2Q.getSize();
 						else
-							zzhZ.SelectObject(xK2Q, xM2Q);
+							OZCDC.SelectObject(xK2Q, xM2Q);
 					}
 
 					if (xC2Q.getWidth() != 100)
@@ -1367,9 +1367,9 @@ internal class SvgSurface : zzhZ {
 							}
                             else 
                             {
-								zzhZ.SelectObject(xK2Q, pHFont);
+								OZCDC.SelectObject(xK2Q, pHFont);
 								TEXTMETRIC tm2 = new TEXTMETRIC();
-								zzhZ.GetTextMetrics(xK2Q, out tm2);
+								OZCDC.GetTextMetrics(xK2Q, out tm2);
 								if (runStyle > 0)
 									dummyYY = -tm.tmAscent / 2 * 72 / xH2Q;
 								else
@@ -1380,7 +1380,7 @@ internal class SvgSurface : zzhZ {
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
-								zzhZ.SelectObject(xK2Q, xM2Q);
+								OZCDC.SelectObject(xK2Q, xM2Q);
 						}
 
 						if (xC2Q.getWidth() != 100)
@@ -1432,9 +1432,9 @@ internal class SvgSurface : zzhZ {
 							}
                             else 
                             {
-								zzhZ.SelectObject(xK2Q, pHFont);
+								OZCDC.SelectObject(xK2Q, pHFont);
 								TEXTMETRIC tm2 = new TEXTMETRIC();
-								zzhZ.GetTextMetrics(xK2Q, out tm2);
+								OZCDC.GetTextMetrics(xK2Q, out tm2);
 								if (runStyle > 0)
 									dummyYY = -tm.tmAscent / 2 * 72 / xH2Q;
 								else
@@ -1446,7 +1446,7 @@ internal class SvgSurface : zzhZ {
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
-								zzhZ.SelectObject(xK2Q, xM2Q);
+								OZCDC.SelectObject(xK2Q, xM2Q);
 						}
 
 						if (xC2Q.getWidth() != 100)
@@ -1499,7 +1499,7 @@ internal class SvgSurface : zzhZ {
 							}
                             else
                             {
-								zzhZ.SelectObject(xK2Q, pHFont);
+								OZCDC.SelectObject(xK2Q, pHFont);
 								if (runStyle > 0) 
 									dummyYY = -tm.tmAscent / 2 * 72 / xH2Q;
 								else 
@@ -1511,7 +1511,7 @@ internal class SvgSurface : zzhZ {
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
-								zzhZ.SelectObject(xK2Q, xM2Q);
+								OZCDC.SelectObject(xK2Q, xM2Q);
 						}
 
 						if (xC2Q.getWidth() != 100) 
@@ -1565,7 +1565,7 @@ internal class SvgSurface : zzhZ {
 							}
                             else 
                             {
-								zzhZ.SelectObject(xK2Q, pHFont);
+								OZCDC.SelectObject(xK2Q, pHFont);
 								if (runStyle > 0)
 									dummyYY = -tm.tmAscent / 2 * 72 / xH2Q;
 								else 
@@ -1577,7 +1577,7 @@ internal class SvgSurface : zzhZ {
 							if (xJ2Q)
 								xH2Q = 73728.0f / xC2Q.getSize();
 							else
-								zzhZ.SelectObject(xK2Q, xM2Q);
+								OZCDC.SelectObject(xK2Q, xM2Q);
 						}
 
 						if (xC2Q.getWidth() != 100)
@@ -1603,7 +1603,7 @@ internal class SvgSurface : zzhZ {
 		// Only the font made here is deleted. The device context's own font xM2Q was reselected
 		// after each run.
 		if (pHFont != IntPtr.Zero)
-			zzhZ.DeleteObject(pHFont);
+			OZCDC.DeleteObject(pHFont);
 		
         return true;
     }

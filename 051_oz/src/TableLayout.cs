@@ -2,7 +2,7 @@ using System;
 using TableParagraph = FlowBlock;
 using CellContent = TextPage;
 using SizeInfo = zVyZ;
-using DrawContext = zzhZ;
+using DrawContext = OZCDC;
 using LayoutRect = oz.@internal.OZRect;
 using SizeInfoList = OZList<zVyZ>;
 using ColumnStateList = OZList<ColumnState>;

@@ -264,7 +264,7 @@ internal class TableObject : FlowBlock
         /// Each call builds a fresh TableLayout over this table, so no layout state carries over between
         /// measurements.
         /// </summary>
-        public override double MeasureWidth(int measureMode, double width, zzhZ dc, bool wordWrap, double spacing)
+        public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
         {
             TableLayout lke = new TableLayout(this);
             lke.SetWordMethod(dc, wordWrap, 0, spacing);
@@ -275,7 +275,7 @@ internal class TableObject : FlowBlock
         /// <summary>
         /// Same setup as MeasureWidth; only the final query differs.
         /// </summary>
-        public override double MeasureHeight(double width, zzhZ dc, bool wordWrap, double spacing, double wrapSpace)
+        public override double MeasureHeight(double width, OZCDC dc, bool wordWrap, double spacing, double wrapSpace)
         {
             TableLayout lke = new TableLayout(this);
             lke.SetWordMethod(dc, wordWrap, 0, spacing);

@@ -675,7 +675,7 @@ internal class TextComponent : AutoSizeComponent, ILabel
     /// <summary>
     /// Lays the caption out again inside the given margins.
     /// </summary>
-    public void refreshLines(zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
+    public void refreshLines(OZCDC pDC, double margin_l, double margin_t, double margin_r, double margin_b)
     {
         OZList<oz.client.util.OZLabelLine> l = lines();
         l.clear();
@@ -686,7 +686,7 @@ internal class TextComponent : AutoSizeComponent, ILabel
     /// How many laid-out lines from line idx fit into value (a height, or a width for vertical
     /// text).
     /// </summary>
-    public int getLineNum(zzhZ pDC, int idx, double value)
+    public int getLineNum(OZCDC pDC, int idx, double value)
     {
         return oz.client.util.LabelDraw.getLineNum(pDC, idx, value, this, lines());
     }
@@ -695,7 +695,7 @@ internal class TextComponent : AutoSizeComponent, ILabel
     /// Draws the laid-out lines at (x, y) inside the margins; bClipLine leaves out lines that do
     /// not fit.
     /// </summary>
-    public virtual void paintLabel(zzhZ pDC, double x, double y, double margin_l, double margin_t, double margin_r, double margin_b, bool bClipLine)
+    public virtual void paintLabel(OZCDC pDC, double x, double y, double margin_l, double margin_t, double margin_r, double margin_b, bool bClipLine)
     {
         oz.client.util.LabelDraw.paintLabel(pDC, x, y, this, lines(), bClipLine, margin_l, margin_t, margin_r, margin_b);
     }
@@ -704,7 +704,7 @@ internal class TextComponent : AutoSizeComponent, ILabel
     /// The size change that fits the label to its text, anchored as at says. With
     /// bAutoFontSize the lines are laid out afresh first.
     /// </summary>
-    public OZSize autoSizeOffSet_Label(zzhZ pDC, int at, bool bAutoFontSize)
+    public OZSize autoSizeOffSet_Label(OZCDC pDC, int at, bool bAutoFontSize)
     {
         zbjZ m = getMargin();
         if (bAutoFontSize || lines().size() == 0)
@@ -718,7 +718,7 @@ internal class TextComponent : AutoSizeComponent, ILabel
     /// The largest font size, from the current one down to 1, at which the caption laid out inside
     /// the margins fits the label; mode 0 keeps the current size.
     /// </summary>
-    public int _applyAutoFontSize(int mode, OZCFont font, zzhZ pDC, double margin_l, double margin_t, double margin_r, double margin_b)
+    public int _applyAutoFontSize(int mode, OZCFont font, OZCDC pDC, double margin_l, double margin_t, double margin_r, double margin_b)
     {
         int size = font.getSize();
         if (mode == 0)
@@ -752,7 +752,7 @@ internal class TextComponent : AutoSizeComponent, ILabel
     /// <summary>
     /// Size change of the label for its text; a plain label keeps its size.
     /// </summary>
-    public override zajZ autoSizeOffSet(zzhZ pDC, int at)
+    public override zajZ autoSizeOffSet(OZCDC pDC, int at)
     {
         return new zajZ(0, 0);
     }

@@ -58,7 +58,7 @@ internal class TextPage : z9yZ {
 		this.pageHeight = value;
 	}
 
-	public void PaintPage( zzhZ dc, double x, double y, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce ) {
+	public void PaintPage( OZCDC dc, double x, double y, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce ) {
 		Paint( dc, x, y, GetPageWidth(), GetPageHeight(), wrapSpace, spacing, printAndSymbol, bForceColor, clrForce );
 	}
 

@@ -32,7 +32,7 @@ internal class TextRunCollector : TextLineListener
                 o.putOnce("fontSize", new JSONLiteral(run.ozFont.getSize().ToString(CultureInfo.InvariantCulture)));
                 o.putOnce("fontStyle", new JSONLiteral(run.ozFont.XjDq().ToString(CultureInfo.InvariantCulture)));
             }
-            o.putOnce("color", new JsonStringValue(zzhZ.RGBToString(run.color)));
+            o.putOnce("color", new JsonStringValue(OZCDC.RGBToString(run.color)));
             if (i > 0)
                 sb.Append(',');
             sb.Append(o.stringify());

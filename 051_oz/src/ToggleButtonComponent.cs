@@ -122,7 +122,7 @@ internal class ToggleButtonComponent : zUmZ
 		return OZComboBox.GetParamValue(selected_index, items);
 	}
 
-	public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+	public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
 	{
 		if (!bHideContents)
 		{
@@ -130,7 +130,7 @@ internal class ToggleButtonComponent : zUmZ
 		}
 	}
 
-	public override void paintMySelf(zzhZ pDC, double x, double y)
+	public override void paintMySelf(OZCDC pDC, double x, double y)
 	{
 		int mode = pDC.xF2Q;
 		if (mode == 2 || mode == 3 || mode == 4)
@@ -143,7 +143,7 @@ internal class ToggleButtonComponent : zUmZ
 		}
 	}
 
-	public override void paintContents(zzhZ pDC, double x, double y)
+	public override void paintContents(OZCDC pDC, double x, double y)
 	{
 		int mode = pDC.xF2Q;
 		if (mode == 2 || mode == 3 || mode == 4)
@@ -152,7 +152,7 @@ internal class ToggleButtonComponent : zUmZ
 		}
 	}
 
-	public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y)
+	public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y)
 	{
 		bool drawFrame = true;
 		if (!isTransparent())
@@ -197,7 +197,7 @@ internal class ToggleButtonComponent : zUmZ
 		}
 	}
 
-	public override void paintBackground(zzhZ pDC, double x, double y)
+	public override void paintBackground(OZCDC pDC, double x, double y)
 	{
 	}
 

@@ -155,7 +155,7 @@ internal class VoiceRecorderShape : zUmZ
         updateRecordedCaption();
     }
 
-    public override void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+    public override void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
     {
         if (bHideContents)
         {
@@ -166,7 +166,7 @@ internal class VoiceRecorderShape : zUmZ
         paintMySelf_(pDC, bIgnoreDisableColorInputcomponent ? true : bEnable, x, y);
     }
 
-    public override void paintMySelf(zzhZ pDC, double x, double y)
+    public override void paintMySelf(OZCDC pDC, double x, double y)
     {
         if ((pDC).xF2Q == 2 || (pDC).xF2Q == 3 || (pDC).xF2Q == 4)
         {
@@ -178,7 +178,7 @@ internal class VoiceRecorderShape : zUmZ
         }
     }
 
-    public override void paintContents(zzhZ pDC, double x, double y)
+    public override void paintContents(OZCDC pDC, double x, double y)
     {
         if ((pDC).xF2Q == 2 || (pDC).xF2Q == 3 || (pDC).xF2Q == 4)
         {
@@ -186,7 +186,7 @@ internal class VoiceRecorderShape : zUmZ
         }
     }
     
-    public void paintMySelf_(zzhZ pDC, bool bEnable, double x, double y)
+    public void paintMySelf_(OZCDC pDC, bool bEnable, double x, double y)
     {
         // Paint Background
         bool buttonPainted = false;
@@ -230,7 +230,7 @@ internal class VoiceRecorderShape : zUmZ
     /// <summary>
     /// Left empty on purpose. paintMySelf_ draws the fill itself using the fill color.
     /// </summary>
-    public override void paintBackground(zzhZ pDC, double x, double y)
+    public override void paintBackground(OZCDC pDC, double x, double y)
     {
 
     }

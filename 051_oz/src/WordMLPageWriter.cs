@@ -50,7 +50,7 @@ internal class WordMLPageWriter
     private int zIndex;
     // The component being written goes to the page, not to the header or footer.
     private bool inBody;
-    private zzhZ drawer;
+    private OZCDC drawer;
 
     public WordMLPageWriter(OZCViewerOptWord pOpt, OZPage page, TextBuilder bodyContents, OZCViewerReportManager pManager,
         OZList<string> pFileList, JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap,
@@ -364,7 +364,7 @@ internal class WordMLPageWriter
         return HwpmlPageWriter.s_getCaption(label);
     }
 
-    private zzhZ getDrawer()
+    private OZCDC getDrawer()
     {
         if (drawer == null)
             drawer = new OZCanvasDC((Canvas)null, page.xmjbQ.xQWbQ, false, page.xmjbQ.X5kbq(), page.xmjbQ.xxWbQ, page.xmjbQ.Xxkbq());

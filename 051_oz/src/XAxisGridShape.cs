@@ -396,11 +396,11 @@ internal class XAxisGridShape : zXjZ // axis
     }
 
 
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
         {

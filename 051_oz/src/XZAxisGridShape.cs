@@ -305,11 +305,11 @@ internal class XZAxisGridShape : zXjZ
 		xLobQ = xlmbQ.X6Pq();
 	}
 
-	public override void paintData(zzhZ pDC)
+	public override void paintData(OZCDC pDC)
 	{
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{

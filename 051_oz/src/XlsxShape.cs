@@ -21,8 +21,8 @@ class XlsxShape
     /// <summary>
     /// Start and end cells come from the constructor, with the offsets kept apart in anchorOffset.
     /// </summary>
-    private zTqZ anchor = new zTqZ(); //로컬 앵커
-    private zTqZ anchorOffset = new zTqZ(); //앵커 오프셋
+    private CellAnchor anchor = new CellAnchor(); //로컬 앵커
+    private CellAnchor anchorOffset = new CellAnchor(); //앵커 오프셋
 
     private int headArrowType;
     private int headArrowLength;
@@ -89,12 +89,12 @@ class XlsxShape
         this.shapeName = value;
     }
 
-    public zTqZ XgHbq()
+    public CellAnchor XgHbq()
     {
         return anchor;
     }
 
-    public zTqZ XKHbq()
+    public CellAnchor XKHbq()
     {
         return anchorOffset;
     }

@@ -310,7 +310,7 @@ internal class YAxis : zXjZ
         else tickLabels = null;
     }
 
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
         // Labels and titles are drawn only when the opposite axis is not shown.
         if (!XaGq() || showOppositeYAxis) return;
@@ -408,7 +408,7 @@ internal class YAxis : zXjZ
         }
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq()) return;
 

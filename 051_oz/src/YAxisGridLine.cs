@@ -194,9 +194,9 @@ internal class YAxisGridLine : zXjZ
         xLobQ = xlmbQ.XBQq();
     }
 
-    public override void paintData(zzhZ pDC) { }
+    public override void paintData(OZCDC pDC) { }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         // All three loop sections below must visit lines in the same order and with the same
         // filters as the constructor, or idx points at the wrong vertex pair.

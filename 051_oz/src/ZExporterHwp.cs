@@ -9,7 +9,7 @@ using oz.viewer.util;
 
 internal partial class HwpmlPageWriter
 {
-    void makeHtml(zzhZ pDC, LabelComponent pOneComp, OZPage page)
+    void makeHtml(OZCDC pDC, LabelComponent pOneComp, OZPage page)
     {
         // Positions are taken relative to the export origin (xiJcQ, xjJcQ) and scaled
         // by xJJcQ * xKJcQ, then rounded to whole units; size uses the same scale

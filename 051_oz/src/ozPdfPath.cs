@@ -3,7 +3,7 @@
 /// </summary>
 internal class OzPdfPath : PathConsumer
 {
-    private zzhZ drawingContext;
+    private OZCDC drawingContext;
 
     private float offsetX;
 
@@ -13,7 +13,7 @@ internal class OzPdfPath : PathConsumer
 
     private float scaleY;
 
-    public OzPdfPath(zzhZ pDC, float tx, float ty, float sx, float sy)
+    public OzPdfPath(OZCDC pDC, float tx, float ty, float sx, float sy)
     {
         drawingContext = pDC;
         offsetX = tx;
@@ -22,7 +22,7 @@ internal class OzPdfPath : PathConsumer
         scaleY = sy;
     }
 
-    public zzhZ GetDrawingContext()
+    public OZCDC GetDrawingContext()
     {
         return drawingContext;
     }
@@ -30,7 +30,7 @@ internal class OzPdfPath : PathConsumer
     /// <summary>
     /// The engine's files read the drawing context under this name.
     /// </summary>
-    public zzhZ Xiycq()
+    public OZCDC Xiycq()
     {
         return drawingContext;
     }

@@ -608,7 +608,7 @@ internal class z1jZ : zXjZ
         }
     }
 
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
         paintData_2(pDC, null);
     }
@@ -617,7 +617,7 @@ internal class z1jZ : zXjZ
     /// With pDC null, nothing is drawn. Each positioned label is appended to shapes instead, so
     /// shapes must be non-null in that case.
     /// </summary>
-    public void paintData_2(zzhZ pDC, OZList<OZChartLabel> shapes)
+    public void paintData_2(OZCDC pDC, OZList<OZChartLabel> shapes)
     {
         if (!( XaGq()))
         {
@@ -785,7 +785,7 @@ internal class z1jZ : zXjZ
             // the constructor.
             int _zobNum = 16 + xSobQ * 4;
             OZChartLabel label;
-            zzhZ zZ = pDC;
+            OZCDC zZ = pDC;
             OZList<OZChartLabel> res = shapes;
             int style_count = xNmbQ.getDepthCountCol();
             int xobNum = 1;
@@ -912,7 +912,7 @@ internal class z1jZ : zXjZ
         return null;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!( XaGq()))
         {

@@ -7,12 +7,12 @@
 internal class z2fZ : IBookTarget
 {
     private readonly IBookTarget m_parent;
-    private readonly zzhZ m_pDC;
+    private readonly OZCDC m_pDC;
     private double m_reportXPos;
     private double m_reportYPos;
     private int m_rowCount;
 
-    public z2fZ(IBookTarget parent, zzhZ pDC)
+    public z2fZ(IBookTarget parent, OZCDC pDC)
     {
         m_parent = parent;
         m_pDC = pDC;
@@ -51,7 +51,7 @@ internal class z2fZ : IBookTarget
         }
     }
 
-    public zzhZ GetDC()
+    public OZCDC GetDC()
     {
         return m_pDC != null || m_parent == null ? m_pDC : m_parent.GetDC();
     }

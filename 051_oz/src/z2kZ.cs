@@ -27,7 +27,7 @@ class z2kZ : BarDataShape
         return null;
     }
 
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
             return;
@@ -62,7 +62,7 @@ class z2kZ : BarDataShape
         }
     }
 
-    public override void paintSelected(zzhZ pDC)
+    public override void paintSelected(OZCDC pDC)
     {
         pDC.Rectangle(xcqbQ.xCibQ, xcqbQ.xEibQ, xcqbQ.xDibQ, xcqbQ.xFibQ);
     }

@@ -198,7 +198,7 @@ internal class z3jZ : zXjZ
 		}
 	}
 
-	public override void paintData(zzhZ pDC)
+	public override void paintData(OZCDC pDC)
 	{
 		paintData_2(pDC, null);
 	}
@@ -207,7 +207,7 @@ internal class z3jZ : zXjZ
 	/// With pDC set, titles and labels are painted; with pDC null they are only positioned and
 	/// added to shapes, which must then not be null.
 	/// </summary>
-	public void paintData_2(zzhZ pDC, OZList<OZChartLabel> shapes)
+	public void paintData_2(OZCDC pDC, OZList<OZChartLabel> shapes)
 	{
 		if (!XaGq())
 		{
@@ -504,7 +504,7 @@ internal class z3jZ : zXjZ
 		return null;
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{

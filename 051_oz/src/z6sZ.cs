@@ -16,7 +16,7 @@ class z6sZ : z3sZ
         jpg.setWidth(image.getWidth());
         jpg.setHeight(image.getHeight());
 
-        if (!zzhZ.OZ_USE_CANVAS && image.gdiplusImage != null)
+        if (!OZCDC.OZ_USE_CANVAS && image.gdiplusImage != null)
         {
             System.IO.MemoryStream os1 = new System.IO.MemoryStream();
             // Returns early so the GDI+ bytes are written once and the WPF encoder never runs for

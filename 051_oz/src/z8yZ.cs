@@ -5,7 +5,7 @@
 internal class z8yZ : DrawingText
 {
     private bool numeric;
-    protected override void OnPaint(zzhZ dc, double offsetX, double offsetY, double justifySize, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
+    protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double justifySize, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
     {
         double baseline = offsetY + clientHeight - Xgkcq().GetAscent(dc);
         string data = base.GetData();
@@ -47,7 +47,7 @@ internal class z8yZ : DrawingText
     /// The gutter width is always 30, whatever the text, so every marker in a list takes the same
     /// room.
     /// </summary>
-    public override double GetWidth(zzhZ dc, double spacing, bool bJustifyChek)
+    public override double GetWidth(OZCDC dc, double spacing, bool bJustifyChek)
     {
         return 30;
     }

@@ -62,11 +62,11 @@ internal class z9jZ : zXjZ
 		xLobQ = xlmbQ.X6Pq();
 	}
 
-	public override void paintData(zzhZ pDC)
+	public override void paintData(OZCDC pDC)
 	{
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if (!XaGq())
 		{

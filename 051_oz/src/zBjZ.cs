@@ -18,7 +18,7 @@ internal class zBjZ : zRjZ
     private const double BASE_VALUE_MAX_MARK = -3.65441351e+08;
     private const double BASE_VALUE_MIN_MARK = 3.65441351e+08;
 
-    public zBjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+    public zBjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
     {
     }
     /// <summary>

@@ -285,7 +285,7 @@ internal class zBvZ : ReportScriptNode {
           if (((LabelComponent) comp).getTextLineColor() == -268435456){
             return "";
           }else{
-            return zzhZ.RGBToString(((LabelComponent) comp).getTextLineColor());
+            return OZCDC.RGBToString(((LabelComponent) comp).getTextLineColor());
           }
         case 's':
           return new zwxZ(((LabelComponent) comp).X1dbq());
@@ -602,7 +602,7 @@ internal class zBvZ : ReportScriptNode {
         }
       case 'g':
         if (comp is OZChartComponent) {
-          return zzhZ.RGBToString(((OZChartComponent) comp).xlmbQ.X5Nq());
+          return OZCDC.RGBToString(((OZChartComponent) comp).xlmbQ.X5Nq());
         }
         break;
       case 'z':

@@ -9,7 +9,7 @@ internal class zCjZ : zBjZ
 
 	protected int lastSecondarySeries;
 
-	public zCjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+	public zCjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
 	{
 		// Stacked and percent-stacked modes set this to 2, and all other modes set it to 0.
 		xonbQ = xlmbQ.XARq() || xlmbQ.X4Rq() ? 2 : 0;

@@ -8,7 +8,7 @@ internal class zDjZ : zBjZ
 
 	protected int lastSecondarySeries;
 
-	public zDjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+	public zDjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
 	{
 		xonbQ = xlmbQ.XARq() || xlmbQ.X4Rq() ? 2 : 0;
 	}

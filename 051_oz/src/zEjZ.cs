@@ -27,7 +27,7 @@ class zEjZ : zBjZ {
     /// thickness (XoNq) when both LR groups are present, else half of one. Otherwise it is count *
     /// XoNq / 2, e.g. 4 series of thickness 10 give 20 on each side.
     /// </summary>
-    public zEjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+    public zEjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
         : base(pDC, m, p, s, t) {
         int i;
         int count = xNmbQ.getColumnCount();

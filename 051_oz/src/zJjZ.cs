@@ -23,7 +23,7 @@ internal class zJjZ : zKjZ {
     private double maxValue => xmnbQ;
     private double minValue => xPmbQ;
 
-    public zJjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+    public zJjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
         : base(pDC, m, p, s, t) {
     }
 

@@ -34,7 +34,7 @@ internal interface zLiZ
 
     void Wrap(OZList<OZPage> curPages);
 
-    void paintAll(zzhZ pDC, int nPageIndex);
+    void paintAll(OZCDC pDC, int nPageIndex);
 
     void UpdateWrap(OZCBaseComponent comp, int type);
 

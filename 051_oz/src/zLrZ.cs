@@ -465,7 +465,7 @@ internal class zLrZ
 	/// Writes a text component as a drawing text box anchored to the paper. Label-like input
 	/// controls and list boxes also come through here.
 	/// </summary>
-	private void makeLabel( zzhZ pDC, LabelComponent pOneComp, OZPage page ) {
+	private void makeLabel( OZCDC pDC, LabelComponent pOneComp, OZPage page ) {
 		double tmpX = zyuZ._round((pOneComp.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneComp.getTop() - 0) * xgJcQ * xhJcQ) ;
 		double tmpWidth = zyuZ._round(pOneComp.getWidth() * xgJcQ * xhJcQ);
@@ -692,7 +692,7 @@ internal class zLrZ
 	/// Rich-text version of makeLabel. The frame and box are the same, but the paragraphs come from
 	/// the flattened HTML layout with formatting per run.
 	/// </summary>
-	private void makeHtml( zzhZ pDC, LabelComponent pOneComp, OZPage page ) {
+	private void makeHtml( OZCDC pDC, LabelComponent pOneComp, OZPage page ) {
 		double tmpX = zyuZ._round((pOneComp.getLeft() - 0) * xgJcQ * xhJcQ) ;
 		double tmpY = zyuZ._round((pOneComp.getTop() - 0) * xgJcQ * xhJcQ) ;
 		double tmpWidth = zyuZ._round(pOneComp.getWidth() * xgJcQ * xhJcQ);
@@ -1349,10 +1349,10 @@ internal class zLrZ
 		else if ( pOneComp.getVertAlign() == 0 ) {
 			// Vertical alignment 0 centres the text: half of the height minus the font height. Any
 			// value other than 0 or 1 puts all the slack on top.
-			tMargin = (int)((pOneComp.getHeight() - zzhZ.CalFontHeight(pOneComp.X1dbq())) / 2 * xgJcQ * xhJcQ);
+			tMargin = (int)((pOneComp.getHeight() - OZCDC.CalFontHeight(pOneComp.X1dbq())) / 2 * xgJcQ * xhJcQ);
 		}
 		else {
-			tMargin = (int)((pOneComp.getHeight() - zzhZ.CalFontHeight(pOneComp.X1dbq())) * xgJcQ * xhJcQ);
+			tMargin = (int)((pOneComp.getHeight() - OZCDC.CalFontHeight(pOneComp.X1dbq())) * xgJcQ * xhJcQ);
 		}
 		int offset = (int)(pOneComp.Xeebq() - pOneComp.Xbebq());
 		if( offset != 0 ) {
@@ -1408,10 +1408,10 @@ internal class zLrZ
 			tMargin = 0;
 		}
 		else if ( pOneComp.getVertAlign() == 0 ) {
-			tMargin = (int)((pOneComp.getHeight() - zzhZ.CalFontHeight(pOneComp.X1dbq())) / 2 * xgJcQ * xhJcQ);
+			tMargin = (int)((pOneComp.getHeight() - OZCDC.CalFontHeight(pOneComp.X1dbq())) / 2 * xgJcQ * xhJcQ);
 		}
 		else {
-			tMargin = (int)((pOneComp.getHeight() - zzhZ.CalFontHeight(pOneComp.X1dbq())) * xgJcQ * xhJcQ);
+			tMargin = (int)((pOneComp.getHeight() - OZCDC.CalFontHeight(pOneComp.X1dbq())) * xgJcQ * xhJcQ);
 		}
 		int offset = (int)(pOneComp.Xeebq() - pOneComp.Xbebq());
 		if( offset != 0 ) {
@@ -2120,7 +2120,7 @@ internal class zLrZ
 	}
 
 	//  리스트박스 그림파일
-	private void makeListBox( zzhZ pDC, OZCBaseComponent comp, OZPage page)
+	private void makeListBox( OZCDC pDC, OZCBaseComponent comp, OZPage page)
 	{
 		// For list boxes without flag bit 1, the height is set to one line (font size + 4) while
 		// the label is written, then restored. The restore must come before paintInputControl,
@@ -2429,7 +2429,7 @@ internal class zLrZ
 	/// Writes a table as a BOX with one CELL per grid position. Cells under a span are skipped, and
 	/// empty positions become unlined cells sized from the column and row metrics.
 	/// </summary>
-	private void makeTable( zzhZ pDC, OZExportTable pTable, OZPage page )
+	private void makeTable( OZCDC pDC, OZExportTable pTable, OZPage page )
 	{
 		pTable.X5Zq();
 		zbjZ myRect = new zbjZ(); 

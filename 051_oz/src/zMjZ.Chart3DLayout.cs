@@ -2,7 +2,7 @@ class zMjZ : zPjZ
 {
 	double xanbQ; // flat add for x scale
 
-	public zMjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+	public zMjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
 		: base(pDC, m, p, s, t)
 	{
 		// The extra half-width gap applies only to the upright layout with a category axis that

@@ -60,7 +60,7 @@ internal class zPrZ
         writer.XTNbq();
     }
 
-    private void writeComponent(zzhZ pDC, OZCBaseComponent o)
+    private void writeComponent(OZCDC pDC, OZCBaseComponent o)
     {
         int type = o.getType();
         int dtype = InputComponentTypes.getDynamicTypeIC(type);
@@ -100,7 +100,7 @@ internal class zPrZ
         }
     }
 
-    private void writeLabel(zzhZ pDC, LabelComponent label)
+    private void writeLabel(OZCDC pDC, LabelComponent label)
     {
         string text = "";
         try

@@ -50,7 +50,7 @@ internal class zQjZ : OZChart_basic
   protected bool xYnbQ;
   protected bool xsnbQ;
 
-  public zQjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+  public zQjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
     : base(pDC, m, p, s, t)
   {
     this.xNmbQ = (oz.client.util.OZChartModel1) m;

@@ -16,7 +16,7 @@ internal class zRjZ : zQjZ
 
 	protected double x3nbQ;
 
-	public zRjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+	public zRjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
 		: base(pDC, m, p, s, t)
 	{
 		xtnbQ = 5.0;

@@ -9,7 +9,7 @@ class zSjZ : zKjZ
     private int lastLeftSeries = 0;
     private int lastRightSeries = 0;
 
-    public zSjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+    public zSjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
         : base(pDC, m, p, s, t)
     {
         int columnCount = xNmbQ.getColumnCount();

@@ -114,7 +114,7 @@ internal class zWjZ : Shape3D
     /// <summary>
     /// Draws only the data label. The box faces are drawn in paintShape.
     /// </summary>
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
         if (XaGq() == false)
         {
@@ -277,7 +277,7 @@ internal class zWjZ : Shape3D
         XAIq();
         xyobQ = true;
     }
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (XaGq() == false)
         {
@@ -294,7 +294,7 @@ internal class zWjZ : Shape3D
             return;
         paintDetail(pDC, getFrontFace());
     }
-    public override void paintSelected(zzhZ pDC)
+    public override void paintSelected(OZCDC pDC)
     {
         double dExtraSpace = xlmbQ.XIPq() ;
         double tempX = (xuobQ[12] + xuobQ[15]) / 2 - dExtraSpace;
@@ -384,7 +384,7 @@ internal class zWjZ : Shape3D
     /// Paints the faces back to front. The order of the calls within each case decides which face
     /// ends up on top, so reordering them changes what is visible.
     /// </summary>
-    private void paintDetail(zzhZ pDC, int face)
+    private void paintDetail(OZCDC pDC, int face)
     {
         if (xFobQ == true)//hide for negative sotrage
         {
@@ -813,7 +813,7 @@ internal class zWjZ : Shape3D
     /// then use. The outline is drawn only when both the caller's flag and the chart setting allow
     /// it. Its color is c shifted by XYOq.
     /// </summary>
-    private void paintRect(zzhZ pDC, int a1, int a2, int a3, int a4, int c, bool bTryOutLine)
+    private void paintRect(OZCDC pDC, int a1, int a2, int a3, int a4, int c, bool bTryOutLine)
     {
         paintRect_super(a1, a2, a3, a4);
         if (xlmbQ.isTransparent() == true)

@@ -78,7 +78,7 @@ internal class zWkZ : BarDataShape {
 	/// Painted back to front (lower end, body, upper end), so the upper ellipse covers the body.
 	/// Transparent mode draws outlines only.
 	/// </summary>
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(( ! XaGq())) {
 			return;
 		}
@@ -102,7 +102,7 @@ internal class zWkZ : BarDataShape {
 		}
 	}
 
-	public override void paintSelected(zzhZ pDC) {
+	public override void paintSelected(OZCDC pDC) {
 		pDC.Polygon(body.XkJq(), body.getSize());
 	}
 

@@ -104,7 +104,7 @@ internal class zXkZ : BarDataShape {
                                     bottomMin, bottomMax, topMin, topMax);
 	}
 
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(( ! XaGq())) {
 			return;
 		}
@@ -151,7 +151,7 @@ internal class zXkZ : BarDataShape {
 		}
 	}
 
-	public override void paintSelected(zzhZ pDC) {
+	public override void paintSelected(OZCDC pDC) {
 		pDC.Polygon(xRqbQ.XkJq(), xRqbQ.getSize());
 	}
 

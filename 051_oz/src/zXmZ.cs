@@ -225,7 +225,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
         bindListener.finish();
     }
 
-    public zzhZ GetDC()
+    public OZCDC GetDC()
     {
         if (bindListener == null)
             return null;

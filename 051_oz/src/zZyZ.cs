@@ -144,7 +144,7 @@ internal class zZyZ {
 							// The computed font height is only added when the second spacing value
 							// is nonzero and the first is -1, which the sum then offsets.
 							if (block.Xgkcq().XJmcq() != 0 && block.Xgkcq().Xymcq() == -1) {
-								fontHeight = (float)zzhZ.CalFontHeight(block.Xgkcq().GetFontSize());
+								fontHeight = (float)OZCDC.CalFontHeight(block.Xgkcq().GetFontSize());
 							}
 							int lineHeight = (int)(block.Xgkcq().Xymcq() + block.Xgkcq().XJmcq() + fontHeight);
 							// A sum of exactly -1 writes no line-height.

@@ -1472,7 +1472,7 @@ class zbuZ
         // Extra wrap spacing is added on top of the font's computed line height. Zero spacing
         // keeps the default.
         if (wrapspace != 0)
-            m_ppt.TextBox_setLineSpacing(textBox, zzhZ.CalFontHeight(oneComp.X1dbq()) + wrapspace);
+            m_ppt.TextBox_setLineSpacing(textBox, OZCDC.CalFontHeight(oneComp.X1dbq()) + wrapspace);
 
         setFontAttr(textBox, oneComp.X1dbq(), oneComp.XZdbq(), oneComp.getTextColor(), oneComp);
 
@@ -1532,7 +1532,7 @@ class zbuZ
                                 fontNo = zyuZ.__max(fontNo, pBrick.Xgkcq().GetFontSize());
                             }
                         }
-                        dSpace = zzhZ.CalFontHeight(fontNo) + dSpace;
+                        dSpace = OZCDC.CalFontHeight(fontNo) + dSpace;
                     }
 
                     if (!first)

@@ -18,7 +18,7 @@ public override bool checkInRect(zbjZ rect)
 	return false;
 }
 
-protected override void paintDetail(zzhZ pDC, int face, bool bAlpha)
+protected override void paintDetail(OZCDC pDC, int face, bool bAlpha)
 {
 }
 }

@@ -72,7 +72,7 @@ public override OZChartLabel GetLabel()
  /// <summary>
  /// Draws only the value label. The box faces are drawn by paintShape.
  /// </summary>
- public override void paintData(zzhZ pDC)
+ public override void paintData(OZCDC pDC)
 {
 	if (!XaGq())
 		return;
@@ -623,7 +623,7 @@ public override void paintCheck()
 	xyobQ = true;
 }
 
-public override void paintShape(zzhZ pDC)
+public override void paintShape(OZCDC pDC)
 {
 	if (!XaGq())
 		return;
@@ -639,7 +639,7 @@ public override void paintShape(zzhZ pDC)
 	paintDetail(pDC, getFaceIndex(), xlmbQ.XHNq() < 255);
 }
 
-public override void paintSelected(zzhZ pDC)
+public override void paintSelected(OZCDC pDC)
 {
 	if ( !xyobQ )
 		return;
@@ -911,7 +911,7 @@ public override int getChartType()
 /// 0/6, 1/7, 2/4 and 3/5 are opposite. With bAlpha, the opposite corner's faces are painted first
 /// so they show through, and the nested call passes false so it never recurses again.
 /// </summary>
-protected virtual void paintDetail(zzhZ pDC, int face, bool bAlpha)
+protected virtual void paintDetail(OZCDC pDC, int face, bool bAlpha)
 {
 	if ( xlmbQ.isTransparent() )
 	{
@@ -989,7 +989,7 @@ protected virtual void paintDetail(zzhZ pDC, int face, bool bAlpha)
 }
 
 protected void paintRect(
-    zzhZ pDC, 
+    OZCDC pDC, 
     int a1, 
     int a2, 
     int a3, 
@@ -1040,7 +1040,7 @@ protected int getFaceIndex()
 /// Writes six corners' projected x,y into poly. poly must have at least six entries.
 /// </summary>
 private void paintSelectedPoly(
-    zzhZ pDC, 
+    OZCDC pDC, 
     zajZ[] poly, 
     int a1, 
     int a2, 

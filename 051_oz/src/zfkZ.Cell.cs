@@ -76,7 +76,7 @@ internal class zfkZ : Shape3D
 		return xGobQ;
 	}
 
-	public override void paintData(zzhZ pDC)
+	public override void paintData(OZCDC pDC)
 	{
 		if(!XaGq())
 		{
@@ -242,7 +242,7 @@ internal class zfkZ : Shape3D
 		xyobQ = true;
 	}
 
-	public override void paintShape(zzhZ pDC)
+	public override void paintShape(OZCDC pDC)
 	{
 		if(!XaGq())
 		{
@@ -264,7 +264,7 @@ internal class zfkZ : Shape3D
 		paintRect(pDC, 1, 0, 4, 5, xZ3Q);
 	}
 
-	public override void paintSelected(zzhZ pDC)
+	public override void paintSelected(OZCDC pDC)
 	{
 		double size = xlmbQ.XIPq();
 		// The marker centre sits on the 12/15, 13/16 midpoint, where contains and checkInRect test.
@@ -339,7 +339,7 @@ internal class zfkZ : Shape3D
 		return xgmbQ;
 	}
 
-	private void paintRect(zzhZ pDC, int a1, int a2, int a3, int a4, int c)
+	private void paintRect(OZCDC pDC, int a1, int a2, int a3, int a4, int c)
 	{
 		paintRect_super(a1, a2, a3, a4);
 

@@ -17,7 +17,7 @@ class zflZ : z2kZ {
 
     #region[] paintShape()
 
-    public override void paintShape(zzhZ pDC) {
+    public override void paintShape(OZCDC pDC) {
         if (!XaGq()) return;
 
         #region[]

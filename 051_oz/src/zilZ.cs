@@ -55,7 +55,7 @@
 			}
 		}
 
-		public override void paintShape(zzhZ pDC)
+		public override void paintShape(OZCDC pDC)
 		{
 			if (!XaGq())
 			{

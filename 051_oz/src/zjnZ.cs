@@ -877,7 +877,7 @@ internal class zjnZ:PathConsumer
 		return Math.Max(d,c);
 	}
 	//============================================================
-	private zzhZ m_dc;
+	private OZCDC m_dc;
 	private PathConsumer m_path;
 	private int m_timeExtLen;
 	private int m_pointExtLen;

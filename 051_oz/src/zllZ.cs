@@ -19,7 +19,7 @@
 			seriesMark = xlmbQ.getSeriesMark(xHQ);
 		}
 
-		public override void paintShape(zzhZ pDC)
+		public override void paintShape(OZCDC pDC)
 		{
 			if (!XaGq())
 			{

@@ -53,7 +53,7 @@
 			}
 		}
 
-		public override void paintShape(zzhZ pDC)
+		public override void paintShape(OZCDC pDC)
 		{
 			if (!XaGq())
 			{

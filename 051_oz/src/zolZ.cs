@@ -21,7 +21,7 @@ class zolZ : BarDataShape
     {
         linkLine = pLinkLine;
     }
-    public override void paintData(zzhZ pDC)
+    public override void paintData(OZCDC pDC)
     {
         if (!XaGq())
             return;

@@ -92,7 +92,7 @@ internal class zrlZ : BarDataShape {
 	/// The hidden faces are painted first, so the front, the right side and the upper end cover
 	/// them. Transparent mode draws outlines only.
 	/// </summary>
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(( ! XaGq())) {
 			return;
 		}
@@ -184,7 +184,7 @@ internal class zrlZ : BarDataShape {
 	/// <summary>
 	/// The selection outline is the front face with the right side and the upper end around it.
 	/// </summary>
-	public override void paintSelected(zzhZ pDC) {
+	public override void paintSelected(OZCDC pDC) {
 		zajZ[] f = xXpbQ.XkJq();
 		zajZ[] s = xzrbQ.XkJq();
 		zajZ[] e = upperEnd().XkJq();

@@ -15,7 +15,7 @@ internal class zskZ: OZColumnTypeCell
 		x8pbQ = bEr_pos;
 	}
 	
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(!XaGq()) return;
 		if(xZ3Q == -268435456) return;
 		if(!x9pbQ) return;

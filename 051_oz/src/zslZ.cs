@@ -36,7 +36,7 @@ internal class zslZ : zrlZ {
 	/// The selection outline is the hexagon formed by the front face and the two far corners of the
 	/// top face.
 	/// </summary>
-	public override void paintSelected(zzhZ pDC) {
+	public override void paintSelected(OZCDC pDC) {
 		zajZ[] pointList = xXpbQ.XkJq();
 		zajZ[] pointList2 = xzrbQ.XkJq();
 		OZList<zajZ> points = new OZList<zajZ>();

@@ -868,7 +868,7 @@ class ztsZ : IDisposable {
 				sss="{padding-left:"+ pstyle.xMMcQ.xCibQ + "px;\n\tpadding-top:"+pstyle.xMMcQ.xEibQ+ "px;\n\tpadding-right:"+
 					pstyle.xMMcQ.xDibQ + "px;\n\tpadding-bottom:"+ pstyle.xMMcQ.xFibQ +"px;\n\t";
 				html.write(sss);
-				int intColor = zzhZ.RGBFromString(pstyle.xtucQ);
+				int intColor = OZCDC.RGBFromString(pstyle.xtucQ);
 
 				sss = String.Format("color:#{0:X2}{1:X2}{2:X2};\n\t", zyuZ.GetRValue(intColor), zyuZ.GetGValue(intColor), zyuZ.GetBValue(intColor));
 
@@ -899,9 +899,9 @@ class ztsZ : IDisposable {
 				// line-height값으로 행간 조절함
 				double nTmpLineheight = 0;
 				if(pstyle.xOMcQ == 1 || pstyle.xOMcQ == 6) {
-					nTmpLineheight = (float) (zzhZ.CalFontHeight(pstyle.xqucQ) + pstyle.x4tbQ);
+					nTmpLineheight = (float) (OZCDC.CalFontHeight(pstyle.xqucQ) + pstyle.x4tbQ);
 				}else {
-					nTmpLineheight = (float)zzhZ.CalFontHeight(pstyle.xqucQ);
+					nTmpLineheight = (float)OZCDC.CalFontHeight(pstyle.xqucQ);
 				}
 				sss = String.Format("line-height:{0}pt;\n\t", nTmpLineheight);
 				html.write(sss);
@@ -950,7 +950,7 @@ class ztsZ : IDisposable {
 				nBlue = zyuZ.GetBValue(nColorRef);
 				sss = String.Format("border-left:{0}px solid #{1:X2}{2:X2}{3:X2};\n\t",pstyle.xBucQ.xCibQ, nRed, nGreen, nBlue);
 				html.write(sss);
-				intColor = zzhZ.RGBFromString(pstyle.xpucQ);
+				intColor = OZCDC.RGBFromString(pstyle.xpucQ);
 				sss = String.Format("background:#{0:X2}{1:X2}{2:X2};\n\t", zyuZ.GetRValue(intColor), zyuZ.GetGValue(intColor), zyuZ.GetBValue(intColor));
 
 				html.write(sss);
@@ -1155,7 +1155,7 @@ class ztsZ : IDisposable {
 										style = style.Replace(" ", "&nbsp;");
 										strFooter = style;
 									} else {
-										strFooter = zrrZ.makeBody_Content((zzhZ) xo, pcomp, is_all_paint_mode, (OZPage) null, true, false, false);
+										strFooter = zrrZ.makeBody_Content((OZCDC) xo, pcomp, is_all_paint_mode, (OZPage) null, true, false, false);
 									}
 
 									if (pcomp.getStretch() == 1 || pcomp.getStretch() == 6) {
@@ -1476,9 +1476,9 @@ class ztsZ : IDisposable {
 		if (dynamic_type == 7 || dynamic_type == 8) {
 			if (pComp.xFMcQ.isTransparent() == false) {
 				if (RCObjectType == 82 && JavaStringMethods.length(((zUmZ) pComp.xFMcQ).getValue()) != 0) {
-					textColor = zzhZ.RGBToString(zyuZ.RGB(255, 255, 255));
+					textColor = OZCDC.RGBToString(zyuZ.RGB(255, 255, 255));
 				}else {
-					textColor = zzhZ.RGBToString(pComp.xFMcQ.getFillColor());
+					textColor = OZCDC.RGBToString(pComp.xFMcQ.getFillColor());
 				}
 			}
 			spacing = ((LabelComponent) pComp.xFMcQ).getSpacing();
@@ -1512,7 +1512,7 @@ class ztsZ : IDisposable {
 				fIsItalic = true;
 			}
 
-			fClr = zzhZ.RGBToString(((LabelComponent) pComp.xFMcQ).getTextColor());
+			fClr = OZCDC.RGBToString(((LabelComponent) pComp.xFMcQ).getTextColor());
 
 			if (((LabelComponent) pComp.xFMcQ).getVertAlign() == 0) {
 				vAlign = "Middle";
@@ -1581,7 +1581,7 @@ class ztsZ : IDisposable {
 			fIsBold = false;
 			fIsItalic = false;
 			fSize = 0;
-			fClr = zzhZ.RGBToString(0);
+			fClr = OZCDC.RGBToString(0);
 			vAlign = "";
 			hAlign = "";
 		}

@@ -24,7 +24,7 @@ class zalZ : zolZ
             arcStart += 360;
         }
     }
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
             return;
@@ -270,7 +270,7 @@ class ChartPolyline : ChartShape
         this.pointCount = cn;
         this.lineColor = c;
     }
-    public override void paintShape(zzhZ pDC)
+    public override void paintShape(OZCDC pDC)
     {
         if (!XaGq())
 	        return;

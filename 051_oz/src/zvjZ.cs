@@ -40,7 +40,7 @@ internal class zvjZ : OZChart_basic
 
     protected zWuZ x7mbQ;
 
-    public zvjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+    public zvjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
         : base(pDC, m, p, s, t)
     {
         xOmbQ = 0d;

@@ -46,7 +46,7 @@ internal class ztkZ: zvkZ
 		
 	}
 	
-	public override void paintShape(zzhZ pDC) {
+	public override void paintShape(OZCDC pDC) {
 		if(!XaGq()) return;
 		if(xZ3Q == -268435456) return;
 		if(!x9pbQ) return;

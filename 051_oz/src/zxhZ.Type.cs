@@ -5,5 +5,5 @@
 internal interface zxhZ
 {
     /// <summary>Paints the components overlapping rect; returns how many were painted.</summary>
-    int PaintOverlapInRect(zzhZ pDC, zbjZ rect, object pChild);
+    int PaintOverlapInRect(OZCDC pDC, zbjZ rect, object pChild);
 }

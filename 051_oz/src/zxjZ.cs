@@ -6,7 +6,7 @@ internal class zxjZ : zKjZ
 
 	protected int x9mbQ;
 
-	public zxjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+	public zxjZ(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
 	{
 		// xonbQ is 2 for the stacked and percent modes and 0 otherwise.
 		xonbQ = (((xlmbQ.XARq() || xlmbQ.X4Rq()) ? true : false) ? 2 : 0);

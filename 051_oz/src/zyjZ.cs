@@ -25,7 +25,7 @@ internal class zyjZ : zKjZ {
 
     private int leftBarCount;
 
-    public zyjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t) {
+    public zyjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t) {
         // init instance variables
         additionalX = false;
         // The per-style indexes start at -1 and each series of that style raises its index before

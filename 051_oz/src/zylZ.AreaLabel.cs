@@ -23,7 +23,7 @@ internal class zylZ : ChartPointMarker
 	/// 10 to 14 draw a vertical marker with widths 1 to 5. Zero-length segments are skipped, and
 	/// the caller is still told false.
 	/// </summary>
-	protected override bool makeScatter2(zzhZ pDC, int type, zbjZ aRect)
+	protected override bool makeScatter2(OZCDC pDC, int type, zbjZ aRect)
 	{
 		if (type == 16)
 		{

@@ -8,7 +8,7 @@ using oz.client.util;
 class zzjZ : zKjZ {
     protected double xanbQ;
     private bool hasBarSeries;
-    public zzjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+    public zzjZ(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
         : base(pDC, m, p, s, t) {
         // Takes 2 when either XARq or X4Rq is set, otherwise 0.
         xonbQ = (xlmbQ.XARq() || xlmbQ.X4Rq()) ? 2 : 0;

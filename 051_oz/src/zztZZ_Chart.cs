@@ -493,7 +493,7 @@ class ChartLayers
 		}
 		return null;
 	}
-	public void paintShape(zzhZ pDC)
+	public void paintShape(OZCDC pDC)
 	{
 		this.paintShape(pDC, 0);
 	}
@@ -501,7 +501,7 @@ class ChartLayers
 	/// Painting runs back to front: shapes are drawn first, then data, then the 3D layers last so
 	/// that they sit on top.
 	/// </summary>
-	public void paintShape(zzhZ pDC, double X_offset)
+	public void paintShape(OZCDC pDC, double X_offset)
 	{
 		if (this.xBpbQ > 0)
 		{
@@ -588,7 +588,7 @@ class ChartLayers
 			this.xzpbQ.paint(pDC, this.xypbQ, this.xxpbQ);
 		}
 	}
-	public void paintSelected(zzhZ pDC)
+	public void paintSelected(OZCDC pDC)
 	{
 		// When nothing is selected, the method returns before any pen or brush is created or
 		// swapped.

@@ -118,7 +118,7 @@
 			return xGobQ;
 		}
 
-		public override void paintData(zzhZ pDC)
+		public override void paintData(OZCDC pDC)
 		{
 			if (!XaGq())
 			{
@@ -288,7 +288,7 @@
 			xyobQ = true;
 		}
 
-		public override void paintShape(zzhZ pDC)
+		public override void paintShape(OZCDC pDC)
 		{
 			if (!XaGq())
 			{
@@ -314,7 +314,7 @@
 		/// The circle is centred at widen to the left of and above the anchor, with radius widen.
 		/// contains and checkInRect, in contrast, use a box centred on the anchor itself.
 		/// </summary>
-		public override void paintSelected(zzhZ pDC)
+		public override void paintSelected(OZCDC pDC)
 		{
 			double widen = xlmbQ.XIPq();
 			double l_dbX = (xuobQ[3] + xuobQ[15]) / 2 - widen;
@@ -401,7 +401,7 @@
 		/// When XHNq() is below 255 the fill is translucent, and the faces drawn first show through
 		/// the faces drawn after them.
 		/// </summary>
-		private void paintDetail(zzhZ pDC, int face)
+		private void paintDetail(OZCDC pDC, int face)
 		{
 			if (xFobQ)
 			{
@@ -780,7 +780,7 @@
 		/// before any fill. In transparent mode only the polygon edges are drawn, and neither the
 		/// alpha nor the outline is applied.
 		/// </summary>
-		private void paintRect(zzhZ pDC, int a1, int a2, int a3, int a4, int c, bool bTryOutLine)
+		private void paintRect(OZCDC pDC, int a1, int a2, int a3, int a4, int c, bool bTryOutLine)
 		{
 			paintRect_super(a1, a2, a3, a4);
 			if (xlmbQ.isTransparent())

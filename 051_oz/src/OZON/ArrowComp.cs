@@ -68,7 +68,7 @@ namespace OZON
         /// Line endpoints are worked out as in LineComp. Heads are built from the unit direction
         /// (cosAngle, sinAngle) and its perpendicular (-sinAngle, cosAngle).
         /// </summary>
-        public override void paintMySelf(zzhZ pDC, double x, double y)
+        public override void paintMySelf(OZCDC pDC, double x, double y)
         {
             double left;
             double top;

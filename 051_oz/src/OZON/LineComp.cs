@@ -66,7 +66,7 @@ namespace OZON
             return clone;
         }
 
-        public override void paintMySelf(zzhZ pDC, double x, double y)
+        public override void paintMySelf(OZCDC pDC, double x, double y)
         {
             double left;
             double top;
@@ -261,7 +261,7 @@ namespace OZON
         /// Reports the text-layout pieces this line occupies. Rows snap down to multiples of 5, and
         /// horizontal pieces use kind 1 while vertical ones use kind 2.
         /// </summary>
-        public override void getTxtComps(zzhZ pDC, OZList<TextExportItem> comps)
+        public override void getTxtComps(OZCDC pDC, OZList<TextExportItem> comps)
         {
             TextExportItem txtComp;
             int top;

@@ -575,7 +575,7 @@ namespace OZWPFViewer_Lib
             }
         }
 
-        public override void paintData(zzhZ pDC)
+        public override void paintData(OZCDC pDC)
         {
             paintData(pDC, null);
         }
@@ -583,7 +583,7 @@ namespace OZWPFViewer_Lib
         /// With a device context, this draws. With null, it only positions labels and adds them to
         /// shapes, in draw order. findCompByPos relies on the null path.
         /// </summary>
-        public void paintData(zzhZ pDC, OZList<OZChartLabel> shapes)
+        public void paintData(OZCDC pDC, OZList<OZChartLabel> shapes)
         {
             if (XaGq() == false)
                 return;
@@ -857,7 +857,7 @@ namespace OZWPFViewer_Lib
             return null;
         }
 
-        public override void paintShape(zzhZ pDC)
+        public override void paintShape(OZCDC pDC)
         {
             if (XaGq() == false)
                 return;

@@ -35,7 +35,7 @@ namespace OZWPFViewer_Lib
 			double height = getHeight();
 			// The bitmap path renders into an off-screen image and adds the result to the canvas
 			// as one element; the other path draws straight onto the canvas.
-			if ( !zzhZ.OZ_USE_CANVAS )
+			if ( !OZCDC.OZ_USE_CANVAS )
 			{
                 OZBitmap image = new OZBitmap((int)width, (int)height, zyuZ.RGB(0xFF, 0xFF, 0xFF));
                 Image imgImage = null;
@@ -58,9 +58,9 @@ namespace OZWPFViewer_Lib
                     ((Panel) getOriginal() as Canvas).Children.Add(imgImage);
                 }
             }
-			if ( zzhZ.OZ_USE_CANVAS )
+			if ( OZCDC.OZ_USE_CANVAS )
 			{
-				zzhZ imgg = new OZCanvasDC( getOriginal() as Canvas, labelItem.xmjbQ.xQWbQ, false,
+				OZCDC imgg = new OZCanvasDC( getOriginal() as Canvas, labelItem.xmjbQ.xQWbQ, false,
 					labelItem.xmjbQ.X5kbq(), labelItem.xmjbQ.xxWbQ, labelItem.xmjbQ.Xxkbq() );
 				zbjZ rect = new zbjZ( x, y, x + width, y + height );
 				// Drawing is clipped to the panel's own bounds, then the clip is cleared so later

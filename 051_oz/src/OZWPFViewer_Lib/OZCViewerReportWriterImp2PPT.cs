@@ -12,7 +12,6 @@ using OZUtil = zyuZ;
 using OZCMemWriter = TextBuilder;
 using OZTextBox = LabelComponent;
 using OZComponent = OZCBaseComponent;
-using OZCDC = zzhZ;
 using OZImageList = ImageRegistry;
 using BitmapSize = OZSize;
 using OZCommonPrinter = HwpmlPageWriter;

@@ -11,7 +11,7 @@ using System.Drawing.Drawing2D;
 using Microsoft.Win32.SafeHandles;
 
 
-	internal partial class OZCanvasDC:zzhZ {
+	internal partial class OZCanvasDC:OZCDC {
 	
 		/// <summary>
 		/// Outside canvas mode only the object in xTZQ is disposed and cleared; in canvas mode only
@@ -37,7 +37,7 @@ using Microsoft.Win32.SafeHandles;
 			// HDC in GDI mode. The HDC must be released before xiZQ is used again.
 			if (!OZ_USE_CANVAS) {
 				IntPtr hdc = this.xiZQ.GetHdc();
-				zzhZ.SetTextColor( hdc, zyuZ.BGRtoRGB(crColor) );
+				OZCDC.SetTextColor( hdc, zyuZ.BGRtoRGB(crColor) );
 				this.xiZQ.ReleaseHdc(hdc);
 			}
 			

@@ -9,7 +9,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Resources;
 using System.Windows.Media.Effects;
 
-    partial class OZCanvasDC : zzhZ
+    partial class OZCanvasDC : OZCDC
     {
         /// <summary>
         /// Draws one run of text and its decoration. Rotation wins over type: any non-zero
@@ -41,10 +41,10 @@ using System.Windows.Media.Effects;
                 hDC = xiZQ.GetHdc();
                 // 24 is TA_BASELINE, so y is the baseline of the text. The previous alignment is
                 // kept so it can be restored afterwards.
-                dwPline = zzhZ.SetTextAlign(hDC, 24u);
+                dwPline = OZCDC.SetTextAlign(hDC, 24u);
                 // 1 is TRANSPARENT, so glyphs do not paint a background box. The old mode is
                 // restored before release.
-                bkMode = zzhZ.SetBkMode(hDC, 1);
+                bkMode = OZCDC.SetBkMode(hDC, 1);
             }
             int styleKind = xC2Q.XkDq();
             if (nRotation != 0)
@@ -56,8 +56,8 @@ using System.Windows.Media.Effects;
                 drawInclineString(hDC, false, str, x, y, spacing, printAndSymbol, maxWidth, nRotation, justifySize, nAdjust, textWidth);
                 if (!OZ_USE_CANVAS)
                 {
-                    zzhZ.SetTextAlign(hDC, dwPline);
-                    zzhZ.SetBkMode(hDC, bkMode);
+                    OZCDC.SetTextAlign(hDC, dwPline);
+                    OZCDC.SetBkMode(hDC, bkMode);
                     xiZQ.ReleaseHdc(hDC);
                 }
                 // The decoration is drawn after ReleaseHdc, so it must not depend on the device
@@ -75,8 +75,8 @@ using System.Windows.Media.Effects;
                         drawStringV(hDC, str, x, y, spacing, printAndSymbol, maxWidth, justifySize);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
                         // Vertical text has no measured width. Each character is counted as three
@@ -92,8 +92,8 @@ using System.Windows.Media.Effects;
                         drawStringH(hDC, str, x, y, spacing, printAndSymbol, justifySize, nAdjust, textWidth);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
                         if (styleKind != 0)
@@ -106,8 +106,8 @@ using System.Windows.Media.Effects;
                         drawInclineString(hDC, false, str, x, y, spacing, printAndSymbol, maxWidth, -90, justifySize, nAdjust, textWidth);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
                         if (styleKind != 0)
@@ -123,8 +123,8 @@ using System.Windows.Media.Effects;
                             drawInclineString(hDC, false, reverseString, x, y, spacing, printAndSymbol, maxWidth, 90, justifySize, nAdjust, textWidth);
                             if (!OZ_USE_CANVAS)
                             {
-                                zzhZ.SetTextAlign(hDC, dwPline);
-                                zzhZ.SetBkMode(hDC, bkMode);
+                                OZCDC.SetTextAlign(hDC, dwPline);
+                                OZCDC.SetBkMode(hDC, bkMode);
                                 xiZQ.ReleaseHdc(hDC);
                             }
                             if (styleKind != 0)
@@ -134,8 +134,8 @@ using System.Windows.Media.Effects;
                     default:
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
                         break;
@@ -155,7 +155,7 @@ using System.Windows.Media.Effects;
                 face_str = xL2Q.Lookup(xC2Q.getName());
             face_str = OZCFont.s_getInternalFontName(face_str, xC2Q.XrDq());
 
-            zzhZ.LOGFONT LogFont = new zzhZ.LOGFONT();
+            OZCDC.LOGFONT LogFont = new OZCDC.LOGFONT();
             // 1 is DEFAULT_CHARSET.
             LogFont.lfCharSet = 1;
             // A negative lfHeight asks for character height rather than cell height. Integer math
@@ -169,7 +169,7 @@ using System.Windows.Media.Effects;
             // 5 is CLEARTYPE_QUALITY. It is used only when X2uq() is false.
             if (!X2uq())
                 LogFont.lfQuality = 5;
-            IntPtr hFont = zzhZ.CreateFontIndirect(LogFont);
+            IntPtr hFont = OZCDC.CreateFontIndirect(LogFont);
             int width = xC2Q.getWidth();
             // When the width percentage is not 100, the font is created once only to read its
             // average character width. It is then rebuilt with lfWidth = average * width / 100;
@@ -179,18 +179,18 @@ using System.Windows.Media.Effects;
             {
                 if (width < 1)
                     width = 1;
-                IntPtr hOldFont = zzhZ.SelectObject(hDC, hFont);
-                zzhZ.TEXTMETRIC textMetric;
-                textMetric = new zzhZ.TEXTMETRIC();
-                zzhZ.GetTextMetrics(hDC, out textMetric);
+                IntPtr hOldFont = OZCDC.SelectObject(hDC, hFont);
+                OZCDC.TEXTMETRIC textMetric;
+                textMetric = new OZCDC.TEXTMETRIC();
+                OZCDC.GetTextMetrics(hDC, out textMetric);
                 // The measuring font is deselected before it is deleted, so no deleted handle
                 // stays selected in hDC.
-                zzhZ.SelectObject(hDC, hOldFont);
+                OZCDC.SelectObject(hDC, hOldFont);
                 LogFont.lfWidth = (int)zyuZ._round(textMetric.tmAveCharWidth * width / 100.0);
                 if (LogFont.lfWidth < 1)
                     LogFont.lfWidth = 1;
-                zzhZ.DeleteObject(hFont);
-                hFont = zzhZ.CreateFontIndirect(LogFont);
+                OZCDC.DeleteObject(hFont);
+                hFont = OZCDC.CreateFontIndirect(LogFont);
             }
 
             return (hFont);
@@ -208,7 +208,7 @@ using System.Windows.Media.Effects;
                 face_str = xL2Q.Lookup(xC2Q.getName());
             face_str = OZCFont.s_getInternalFontName(face_str, xC2Q.XrDq());
 
-            zzhZ.LOGFONT LogFont = new zzhZ.LOGFONT();
+            OZCDC.LOGFONT LogFont = new OZCDC.LOGFONT();
             LogFont.lfCharSet = 1;
             if (bExponent)
                 LogFont.lfHeight = -stoz(xC2Q.getSize()) * 2 / 3;
@@ -221,22 +221,22 @@ using System.Windows.Media.Effects;
             LogFont.lfEscapement = lfOrientation;
             if (!X2uq())
                 LogFont.lfQuality = 5;
-            IntPtr hFont = zzhZ.CreateFontIndirect(LogFont);
+            IntPtr hFont = OZCDC.CreateFontIndirect(LogFont);
             int width = xC2Q.getWidth();
             if (width != 100)
             {
                 if (width < 1)
                     width = 1;
-                IntPtr hOldFont = zzhZ.SelectObject(hDC, hFont);
-                zzhZ.TEXTMETRIC textMetric;
-                textMetric = new zzhZ.TEXTMETRIC();
-                zzhZ.GetTextMetrics(hDC, out textMetric);
-                zzhZ.SelectObject(hDC, hOldFont);
+                IntPtr hOldFont = OZCDC.SelectObject(hDC, hFont);
+                OZCDC.TEXTMETRIC textMetric;
+                textMetric = new OZCDC.TEXTMETRIC();
+                OZCDC.GetTextMetrics(hDC, out textMetric);
+                OZCDC.SelectObject(hDC, hOldFont);
                 LogFont.lfWidth = (int)zyuZ._round(textMetric.tmAveCharWidth * width / 100.0);
                 if (LogFont.lfWidth < 1)
                     LogFont.lfWidth = 1;
-                zzhZ.DeleteObject(hFont);
-                hFont = zzhZ.CreateFontIndirect(LogFont);
+                OZCDC.DeleteObject(hFont);
+                hFont = OZCDC.CreateFontIndirect(LogFont);
             }
 
             return (hFont);
@@ -332,7 +332,7 @@ using System.Windows.Media.Effects;
             int bkMode = 1;
             IntPtr hDC = System.IntPtr.Zero;
             zyBZ dom = null;
-            zzhZ.TEXTMETRIC textMetric = new zzhZ.TEXTMETRIC();
+            OZCDC.TEXTMETRIC textMetric = new OZCDC.TEXTMETRIC();
             IntPtr hBaseFont_Exponent;
             // In the xJ2Q mode, no native exponent font is made, and exponent size is expressed
             // through xH2Q.
@@ -354,14 +354,14 @@ using System.Windows.Media.Effects;
             else
             {
                 hDC = xiZQ.GetHdc();
-                dwPline = zzhZ.SetTextAlign(hDC, 24u);
-                bkMode = zzhZ.SetBkMode(hDC, 1);
+                dwPline = OZCDC.SetTextAlign(hDC, 24u);
+                bkMode = OZCDC.SetBkMode(hDC, 1);
                 // The returned handle is not a previously selected font. It is the exponent font
                 // itself, selected per run below and deleted in cleanup.
                 hOldFont_Exponent = MakeHFontFromScaleFont_Exponent(hDC);
                 // These metrics belong to whichever font is selected in hDC at this point, and
                 // they supply the half ascent and descent offsets.
-                zzhZ.GetTextMetrics(hDC, out textMetric);
+                OZCDC.GetTextMetrics(hDC, out textMetric);
             }
             // This is the two-thirds style that is swapped into xC2Q while an exponent run is
             // drawn.
@@ -405,7 +405,7 @@ using System.Windows.Media.Effects;
                             if (xJ2Q)
                                 xH2Q = 110592f / xC2Q.getSize();
                             else
-                                zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
+                                OZCDC.SelectObject(xK2Q, hBaseFont_Exponent);
                             // The base style must be put back after every exponent run. Otherwise
                             // later base runs and the decoration would use the small size.
                             OZCFont old_st = xC2Q;
@@ -429,7 +429,7 @@ using System.Windows.Media.Effects;
                             }
                             else
                             {
-                                zzhZ.SelectObject(hDC, hOldFont_Exponent);
+                                OZCDC.SelectObject(hDC, hOldFont_Exponent);
                                 if (a_pm > 0)
                                 {
                                     vy = ztos(-textMetric.tmAscent / 2) * sx;
@@ -452,22 +452,22 @@ using System.Windows.Media.Effects;
                             if (xJ2Q)
                                 xH2Q = 73728f / xC2Q.getSize();
                             else
-                                zzhZ.SelectObject(xK2Q, xM2Q);
+                                OZCDC.SelectObject(xK2Q, xM2Q);
                             if (OZ_USE_CANVAS)
                                 xmZQ = dom;
                             else
-                                zzhZ.SelectObject(hDC, xnZQ);
+                                OZCDC.SelectObject(hDC, xnZQ);
                         }
                     }
                     // Both exponent handles are deleted only after the loop, because every
                     // exponent run reselects them.
                     if (hBaseFont_Exponent != System.IntPtr.Zero)
-                        zzhZ.DeleteObject(hBaseFont_Exponent);
+                        OZCDC.DeleteObject(hBaseFont_Exponent);
                     if (!OZ_USE_CANVAS)
                     {
-                        zzhZ.DeleteObject(hOldFont_Exponent);
-                        zzhZ.SetTextAlign(hDC, dwPline);
-                        zzhZ.SetBkMode(hDC, bkMode);
+                        OZCDC.DeleteObject(hOldFont_Exponent);
+                        OZCDC.SetTextAlign(hDC, dwPline);
+                        OZCDC.SetBkMode(hDC, bkMode);
                         xiZQ.ReleaseHdc(hDC);
                     }
 
@@ -498,7 +498,7 @@ using System.Windows.Media.Effects;
                             if (xJ2Q)
                                 xH2Q = 110592f / xC2Q.getSize();
                             else
-                                zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
+                                OZCDC.SelectObject(xK2Q, hBaseFont_Exponent);
                             OZCFont old_st = xC2Q;
                             xC2Q = st_exponent;	// 指数部のサイズを変える。
                             if (OZ_USE_CANVAS)
@@ -517,7 +517,7 @@ using System.Windows.Media.Effects;
                             }
                             else
                             {
-                                zzhZ.SelectObject(hDC, hOldFont_Exponent);
+                                OZCDC.SelectObject(hDC, hOldFont_Exponent);
                                 if (a_pm > 0)
                                 {
                                     vy = ztos(-textMetric.tmAscent / 2) * sx;
@@ -539,20 +539,20 @@ using System.Windows.Media.Effects;
                             if (xJ2Q)
                                 xH2Q = 73728f / xC2Q.getSize();
                             else
-                                zzhZ.SelectObject(xK2Q, xM2Q);
+                                OZCDC.SelectObject(xK2Q, xM2Q);
                             if (OZ_USE_CANVAS)
                                 xmZQ = dom;
                             else
-                                zzhZ.SelectObject(hDC, xnZQ);
+                                OZCDC.SelectObject(hDC, xnZQ);
                         }
                     }
                     if (hBaseFont_Exponent != System.IntPtr.Zero)
-                        zzhZ.DeleteObject(hBaseFont_Exponent);
+                        OZCDC.DeleteObject(hBaseFont_Exponent);
                     if (!OZ_USE_CANVAS)
                     {
-                        zzhZ.DeleteObject(hOldFont_Exponent);
-                        zzhZ.SetTextAlign(hDC, dwPline);
-                        zzhZ.SetBkMode(hDC, bkMode);
+                        OZCDC.DeleteObject(hOldFont_Exponent);
+                        OZCDC.SetTextAlign(hDC, dwPline);
+                        OZCDC.SetBkMode(hDC, bkMode);
                         xiZQ.ReleaseHdc(hDC);
                     }
 
@@ -588,7 +588,7 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
+                                    OZCDC.SelectObject(xK2Q, hBaseFont_Exponent);
                                 OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
@@ -601,7 +601,7 @@ using System.Windows.Media.Effects;
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(hDC, hOldFont_Exponent);
+                                    OZCDC.SelectObject(hDC, hOldFont_Exponent);
                                     if (a_pm > 0)
                                         vexponent_y = ztos(-textMetric.tmAscent / 2);
                                     else
@@ -613,20 +613,20 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, xM2Q);
+                                    OZCDC.SelectObject(xK2Q, xM2Q);
                                 if (OZ_USE_CANVAS)
                                     xmZQ = dom;
                                 else
-                                    zzhZ.SelectObject(hDC, xnZQ);
+                                    OZCDC.SelectObject(hDC, xnZQ);
                             }
                         }
                         if (hBaseFont_Exponent != System.IntPtr.Zero)
-                            zzhZ.DeleteObject(hBaseFont_Exponent);
+                            OZCDC.DeleteObject(hBaseFont_Exponent);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.DeleteObject(hOldFont_Exponent);
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.DeleteObject(hOldFont_Exponent);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
 
@@ -656,7 +656,7 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
+                                    OZCDC.SelectObject(xK2Q, hBaseFont_Exponent);
                                 OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
@@ -669,7 +669,7 @@ using System.Windows.Media.Effects;
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(hDC, hOldFont_Exponent);
+                                    OZCDC.SelectObject(hDC, hOldFont_Exponent);
                                     if (a_pm > 0)
                                         vexponent_y = ztos(-textMetric.tmAscent / 2);
                                     else
@@ -684,20 +684,20 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, xM2Q);
+                                    OZCDC.SelectObject(xK2Q, xM2Q);
                                 if (OZ_USE_CANVAS)
                                     xmZQ = dom;
                                 else
-                                    zzhZ.SelectObject(hDC, xnZQ);
+                                    OZCDC.SelectObject(hDC, xnZQ);
                             }
                         }
                         if (hBaseFont_Exponent != System.IntPtr.Zero)
-                            zzhZ.DeleteObject(hBaseFont_Exponent);
+                            OZCDC.DeleteObject(hBaseFont_Exponent);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.DeleteObject(hOldFont_Exponent);
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.DeleteObject(hOldFont_Exponent);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
 
@@ -726,7 +726,7 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
+                                    OZCDC.SelectObject(xK2Q, hBaseFont_Exponent);
                                 OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
@@ -739,7 +739,7 @@ using System.Windows.Media.Effects;
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(hDC, hOldFont_Exponent);
+                                    OZCDC.SelectObject(hDC, hOldFont_Exponent);
                                     if (a_pm > 0)
                                         vexponent_y = ztos(-textMetric.tmAscent / 2);
                                     else
@@ -754,20 +754,20 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, xM2Q);
+                                    OZCDC.SelectObject(xK2Q, xM2Q);
                                 if (OZ_USE_CANVAS)
                                     xmZQ = dom;
                                 else
-                                    zzhZ.SelectObject(hDC, xnZQ);
+                                    OZCDC.SelectObject(hDC, xnZQ);
                             }
                         }
                         if (hBaseFont_Exponent != System.IntPtr.Zero)
-                            zzhZ.DeleteObject(hBaseFont_Exponent);
+                            OZCDC.DeleteObject(hBaseFont_Exponent);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.DeleteObject(hOldFont_Exponent);
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.DeleteObject(hOldFont_Exponent);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
 
@@ -797,7 +797,7 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 110592f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, hBaseFont_Exponent);
+                                    OZCDC.SelectObject(xK2Q, hBaseFont_Exponent);
                                 OZCFont old_st = xC2Q;
                                 xC2Q = st_exponent;	// 指数部のサイズを変える。
                                 if (OZ_USE_CANVAS)
@@ -810,7 +810,7 @@ using System.Windows.Media.Effects;
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(hDC, hOldFont_Exponent);
+                                    OZCDC.SelectObject(hDC, hOldFont_Exponent);
                                     if (a_pm > 0)
                                         vexponent_y = ztos(-textMetric.tmAscent / 2);
                                     else
@@ -824,20 +824,20 @@ using System.Windows.Media.Effects;
                                 if (xJ2Q)
                                     xH2Q = 73728f / xC2Q.getSize();
                                 else
-                                    zzhZ.SelectObject(xK2Q, xM2Q);
+                                    OZCDC.SelectObject(xK2Q, xM2Q);
                                 if (OZ_USE_CANVAS)
                                     xmZQ = dom;
                                 else
-                                    zzhZ.SelectObject(hDC, xnZQ);
+                                    OZCDC.SelectObject(hDC, xnZQ);
                             }
                         }
                         if (hBaseFont_Exponent != System.IntPtr.Zero)
-                            zzhZ.DeleteObject(hBaseFont_Exponent);
+                            OZCDC.DeleteObject(hBaseFont_Exponent);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.DeleteObject(hOldFont_Exponent);
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.DeleteObject(hOldFont_Exponent);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
 
@@ -851,12 +851,12 @@ using System.Windows.Media.Effects;
                         break;
                     default:
                         if (hBaseFont_Exponent != System.IntPtr.Zero)
-                            zzhZ.DeleteObject(hBaseFont_Exponent);
+                            OZCDC.DeleteObject(hBaseFont_Exponent);
                         if (!OZ_USE_CANVAS)
                         {
-                            zzhZ.DeleteObject(hOldFont_Exponent);
-                            zzhZ.SetTextAlign(hDC, dwPline);
-                            zzhZ.SetBkMode(hDC, bkMode);
+                            OZCDC.DeleteObject(hOldFont_Exponent);
+                            OZCDC.SetTextAlign(hDC, dwPline);
+                            OZCDC.SetBkMode(hDC, bkMode);
                             xiZQ.ReleaseHdc(hDC);
                         }
                         break;

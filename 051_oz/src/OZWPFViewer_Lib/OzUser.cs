@@ -331,7 +331,7 @@ namespace OZWPFViewer_Lib
         }
 
         //paint
-        public void paint(zzhZ pDC, double x, double y, TextComponent pLabel)
+        public void paint(OZCDC pDC, double x, double y, TextComponent pLabel)
         {
             if (m_userObject == null)
             {
@@ -397,7 +397,7 @@ namespace OZWPFViewer_Lib
         }//paint
 
        //getAutosize
-        public OZSize getAutosize(zzhZ pDC, TextComponent pLabel)
+        public OZSize getAutosize(OZCDC pDC, TextComponent pLabel)
         {
             double rw = pLabel.getWidth();
             double rh = pLabel.getHeight();
@@ -455,7 +455,7 @@ namespace OZWPFViewer_Lib
 
 
         // userClass repeat bind unit
-        public void splitBind(string m_ocxPath, string m_workPath, string uName, zzhZ pDC, TextComponent pLabel, OZList<OzUser> userProperties, double firstH, int firstCount, double nextH, double W)
+        public void splitBind(string m_ocxPath, string m_workPath, string uName, OZCDC pDC, TextComponent pLabel, OZList<OzUser> userProperties, double firstH, int firstCount, double nextH, double W)
         {
             if (m_userObject == null)
             {

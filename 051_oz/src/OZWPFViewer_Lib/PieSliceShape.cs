@@ -192,7 +192,7 @@ using OZWPFViewer_Lib;
         /// <summary>
         /// Paint the current shape.
         /// </summary>
-        public override void paintShape(zzhZ pDC)
+        public override void paintShape(OZCDC pDC)
         {
             // Hidden slices and slices with no fill color draw nothing. A zero sweep would
             // otherwise produce degenerate faces and arcs.

@@ -21,7 +21,7 @@ using OZWPFViewer_Lib;
 		/// <param name="p">Chart common information</param>
 		/// <param name="s">Chart client</param>
 		/// <param name="t">Chart main manager</param>
-		public zIjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+		public zIjZ(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
 		{
 			// Stacked and percent-stacked layouts set this to 2, all other layouts to 0.
 			xonbQ = (xlmbQ.XARq() || xlmbQ.X4Rq() ? 2 : 0);

@@ -48,7 +48,7 @@ namespace OZWPFViewer_Lib
 			topErrorPos = tEr_pos;
 			bottomErrorPos = bEr_pos;
 		}
-		public override void paintShape(zzhZ pDC)
+		public override void paintShape(OZCDC pDC)
 		{
 			base.paintShape(pDC);
 			// The cap extends one unit beyond the shape half-size on each side of the point.

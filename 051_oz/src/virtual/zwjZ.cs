@@ -4,7 +4,7 @@
 
 		protected int lastNegativeSeries;
 
-		public zwjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty
+		public zwjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty
 			 p, ChartLayers s, ChartToolTipStore t)
 			: base(pDC, m, p, s, t)
 		{

@@ -67,7 +67,7 @@ namespace Enterprise.Tests
             byte[] data = System.Text.Encoding.ASCII.GetBytes("abc");
             var bytes = new ByteArrayOutputStream();
 
-            new OzEngine::zUgZ().fillDataToStream(new CJDataOutputStream(bytes), -2,
+            new OzEngine::ByteArrayDataSet().fillDataToStream(new CJDataOutputStream(bytes), -2,
                 "data:application/x-gzip-compressed;base64," + System.Convert.ToBase64String(OzEngine::common.io.Zip.GZip.compress(data)));
 
             Assert.Equal(new byte[] { 0, 0, 0, 3, (byte)'a', (byte)'b', (byte)'c' }, bytes.toByteArray());

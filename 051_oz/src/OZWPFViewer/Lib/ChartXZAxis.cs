@@ -284,7 +284,7 @@ namespace OZWPFViewer.Lib
         /// Draws straight to pDC. paintData_2 with a null pDC only lays out the shapes and collects
         /// them.
         /// </summary>
-        override public void paintData(zzhZ pDC)
+        override public void paintData(OZCDC pDC)
         {
             paintData_2(pDC, null);
         }
@@ -294,7 +294,7 @@ namespace OZWPFViewer.Lib
         /// drawn, and separator lines are skipped. The layout depends on xuobQ, which holds 3
         /// doubles per vertex (x, y, z) and is expected to be projected already.
         /// </summary>
-        public void paintData_2(zzhZ pDC, OZList<OZChartLabel> shapes)
+        public void paintData_2(OZCDC pDC, OZList<OZChartLabel> shapes)
         {
            
             if (!XaGq())
@@ -577,7 +577,7 @@ namespace OZWPFViewer.Lib
         /// Draws the base shape when enabled, then the tick marks. The heavier style goes on every
         /// ruler-th position, and the light style goes on every tick-th position in between.
         /// </summary>
-        public override void paintShape(zzhZ pDC)
+        public override void paintShape(OZCDC pDC)
         {
 
             if (!XaGq())

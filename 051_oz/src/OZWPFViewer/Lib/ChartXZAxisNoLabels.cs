@@ -99,9 +99,9 @@ namespace OZWPFViewer.Lib
         /// <summary>
         /// This variant has no labels to draw.
         /// </summary>
-        override  public void paintData(zzhZ pDC) { }
+        override  public void paintData(OZCDC pDC) { }
 
-        override public void paintShape(zzhZ pDC)
+        override public void paintShape(OZCDC pDC)
         {
 
             if (!XaGq())

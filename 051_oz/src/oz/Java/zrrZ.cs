@@ -834,9 +834,9 @@ namespace OZ.Java
 		double LHeight = 0.0;
 
 		if (one.getStretch() == 1 || one.getStretch() == 6) {
-			LHeight = zzhZ.CalFontHeight(one.X1dbq()) + one.getWrapSpace();
+			LHeight = OZCDC.CalFontHeight(one.X1dbq()) + one.getWrapSpace();
 		} else {
-			LHeight = zzhZ.CalFontHeight(one.X1dbq());
+			LHeight = OZCDC.CalFontHeight(one.X1dbq());
 		}
 
 		double spacing = one.getSpacing();
@@ -954,7 +954,7 @@ namespace OZ.Java
 		}
 	}
 	
-	private void makeHtml_Label(zzhZ pDC, LabelComponent one, bool bLabel, OZPage page) {
+	private void makeHtml_Label(OZCDC pDC, LabelComponent one, bool bLabel, OZPage page) {
 		// Add class and id
         bool bCmtedAnchor = false;
 
@@ -1459,9 +1459,9 @@ namespace OZ.Java
 		} else {
 			double LHeight = 0.0;
 			if (one.getStretch() == 1 || one.getStretch() == 6){
-				LHeight = zzhZ.CalFontHeight(one.X1dbq()) + one.getWrapSpace();
+				LHeight = OZCDC.CalFontHeight(one.X1dbq()) + one.getWrapSpace();
 			} else {
-				LHeight = zzhZ.CalFontHeight(one.X1dbq());
+				LHeight = OZCDC.CalFontHeight(one.X1dbq());
 			}
 			double spacing = one.getSpacing();
 			spacing *= 0.9;
@@ -1503,11 +1503,11 @@ namespace OZ.Java
 	}
 
 	// 레이블 전용
-	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, OZPage page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc) {
+	public static string makeBody_Content(OZCDC pDC, /*입력*/ LabelComponent one, bool bLabel, OZPage page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc) {
 		return makeBody_Content(pDC, one, bLabel, page, bIsMht, bIsSaveURL, bIsLinkToc, null /* OZCViewerOptAll */);
 	}
 
-	public static string makeBody_Content(zzhZ pDC, /*입력*/ LabelComponent one, bool bLabel, OZPage page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc, OZCViewerOptAll pOpt) {
+	public static string makeBody_Content(OZCDC pDC, /*입력*/ LabelComponent one, bool bLabel, OZPage page, bool bIsMht, bool bIsSaveURL, bool bIsLinkToc, OZCViewerOptAll pOpt) {
 		string htmlBuf = "";
 		string prefix = "";
 

@@ -65,7 +65,7 @@ namespace oz.@internal
 			int hcolor = pDC.SetTextColor(zyuZ.RGB(0xff, 0xff, 0xff));
 
 
-			if (zzhZ.OZ_USE_CANVAS)
+			if (OZCDC.OZ_USE_CANVAS)
 			{
 				pDC.Xfvq();
 			}
@@ -74,11 +74,11 @@ namespace oz.@internal
 			
             uint oldAlign = 0;
 			int oldBk = 1;
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				hdc = pDC.xiZQ.GetHdc();
-				oldAlign = zzhZ.SetTextAlign(hdc, zzhZ.TA_BASELINE);
-				oldBk = zzhZ.SetBkMode(hdc, zzhZ.TRANSPARENT);
+				oldAlign = OZCDC.SetTextAlign(hdc, OZCDC.TA_BASELINE);
+				oldBk = OZCDC.SetBkMode(hdc, OZCDC.TRANSPARENT);
 			}
 			char[] charAcronym = new char[1];
 			for (int i = start; i <= end; i++)
@@ -89,10 +89,10 @@ namespace oz.@internal
 				dy = pDC.stoz_y(y + ascent - pDC.XOvq() / 8.0 + charPositions[i]);
 			}
 			
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
-				zzhZ.SetTextAlign(hdc, (uint) oldAlign);
-				zzhZ.SetBkMode(hdc, oldBk);
+				OZCDC.SetTextAlign(hdc, (uint) oldAlign);
+				OZCDC.SetBkMode(hdc, oldBk);
 				
 				pDC.xiZQ.ReleaseHdc(hdc);
 			}

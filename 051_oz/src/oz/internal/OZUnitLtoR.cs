@@ -75,7 +75,7 @@ namespace oz.@internal
 			
 			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
 			
-			if (zzhZ.OZ_USE_CANVAS)
+			if (OZCDC.OZ_USE_CANVAS)
 			{
 				pDC.Xfvq();
 			}
@@ -86,21 +86,21 @@ namespace oz.@internal
 			int oldBk = 1;
 			// The alignment and background mode are set on the native handle, and both must be
 			// restored before it is released.
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				hdc = pDC.xiZQ.GetHdc();
-				oldAlign = zzhZ.SetTextAlign(hdc, zzhZ.TA_BASELINE);
+				oldAlign = OZCDC.SetTextAlign(hdc, OZCDC.TA_BASELINE);
 
-				oldBk = zzhZ.SetBkMode(hdc, zzhZ.TRANSPARENT);
+				oldBk = OZCDC.SetBkMode(hdc, OZCDC.TRANSPARENT);
 			}
 			
             // The text is drawn with its baseline at the unit's y because of the baseline
             // alignment set above.
             pDC._drawString(hdc, JavaStringMethods.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(y), zCharSize, bCheckRtoL, 0);
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
-				zzhZ.SetTextAlign(hdc, (uint) oldAlign);
-				zzhZ.SetBkMode(hdc, oldBk);
+				OZCDC.SetTextAlign(hdc, (uint) oldAlign);
+				OZCDC.SetBkMode(hdc, oldBk);
 				
 				pDC.xiZQ.ReleaseHdc(hdc);
 			}

@@ -77,7 +77,7 @@ namespace oz.@internal
 			
 			int bk = pDC.SetTextColor(zyuZ.RGB(255, 255, 255));
 			
-			if (zzhZ.OZ_USE_CANVAS)
+			if (OZCDC.OZ_USE_CANVAS)
 			{
 				pDC.Xfvq();
 			}
@@ -86,35 +86,35 @@ namespace oz.@internal
 			
             uint oldAlign = 0;
 			int oldBk = 1;
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				hdc = pDC.xiZQ.GetHdc();
-				oldAlign = zzhZ.SetTextAlign(hdc, zzhZ.TA_BASELINE);
-				oldBk = zzhZ.SetBkMode(hdc, zzhZ.TRANSPARENT);
+				oldAlign = OZCDC.SetTextAlign(hdc, OZCDC.TA_BASELINE);
+				oldBk = OZCDC.SetBkMode(hdc, OZCDC.TRANSPARENT);
 			}
 			
 			// Create new font
 
 			IntPtr zHFontTemp = IntPtr.Zero;
 			IntPtr hOldFont = System.IntPtr.Zero;
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
                 // The font escapement is in tenths of a degree, so 30 degrees gives 300.
                 zHFontTemp = pDC.MakeHFontFromScaleFont(hdc, false, (int) zyuZ._round(angle * 10));
-				hOldFont = zzhZ.SelectObject(hdc, zHFontTemp);
+				hOldFont = OZCDC.SelectObject(hdc, zHFontTemp);
 				
                 // Text is drawn only on the native path; with the canvas flag set, only the
                 // highlight is painted.
                 pDC._drawString(hdc, JavaStringMethods.substring(text, start, end + 1), pDC.stoz_x(dx), pDC.stoz_y(dy), zCharSize, bCheckRtoL, rad);
 				// Restore font
-				zzhZ.SelectObject(hdc, hOldFont);
+				OZCDC.SelectObject(hdc, hOldFont);
 				// Release font
-				zzhZ.DeleteObject(zHFontTemp);
+				OZCDC.DeleteObject(zHFontTemp);
 			}
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
-				zzhZ.SetTextAlign(hdc, (uint) oldAlign);
-				zzhZ.SetBkMode(hdc, oldBk);
+				OZCDC.SetTextAlign(hdc, (uint) oldAlign);
+				OZCDC.SetBkMode(hdc, oldBk);
 				
 				pDC.xiZQ.ReleaseHdc(hdc);
 			}

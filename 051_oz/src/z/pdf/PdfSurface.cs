@@ -16,7 +16,7 @@ using oz.viewer.frame;
 
 
 
-internal partial class PdfSurface : zzhZ
+internal partial class PdfSurface : OZCDC
 {
     private string xb3Q = "";
     private OZCMainFrame xc3Q;
@@ -84,8 +84,8 @@ internal partial class PdfSurface : zzhZ
             xg3Q = minfontdpi;
         }
 
-        xj3Q = zzhZ.CreateCompatibleDC(System.IntPtr.Zero);
-        zzhZ.SetMapMode(xj3Q, 1);
+        xj3Q = OZCDC.CreateCompatibleDC(System.IntPtr.Zero);
+        OZCDC.SetMapMode(xj3Q, 1);
 
         xx3Q = false;
         xy3Q = false;
@@ -123,15 +123,15 @@ internal partial class PdfSurface : zzhZ
         {
             if (xj3Q != System.IntPtr.Zero)
             {
-                System.IntPtr hOldObj = zzhZ.GetStockObject(16);
+                System.IntPtr hOldObj = OZCDC.GetStockObject(16);
 
-                zzhZ.SelectObject(xj3Q, hOldObj);
-                zzhZ.DeleteDC(xj3Q);
+                OZCDC.SelectObject(xj3Q, hOldObj);
+                OZCDC.DeleteDC(xj3Q);
                 xj3Q = System.IntPtr.Zero;
 
                 if (xnZQ != System.IntPtr.Zero)
                 {
-                    zzhZ.DeleteObject(xnZQ);
+                    OZCDC.DeleteObject(xnZQ);
                     xnZQ = System.IntPtr.Zero;
                 }
             }
@@ -662,7 +662,7 @@ internal partial class PdfSurface : zzhZ
 
         faceName = OZCFont.s_getInternalFontName(faceName, xC2Q.XrDq());
 
-        zzhZ.LOGFONT lf = new zzhZ.LOGFONT();
+        OZCDC.LOGFONT lf = new OZCDC.LOGFONT();
         lf.lfCharSet = 1;
         // A negative lfHeight asks GDI for the character height. For example, size 12 at 96 dpi
         // gives 16, and -16·2/3 in integer arithmetic is -10.
@@ -697,7 +697,7 @@ internal partial class PdfSurface : zzhZ
             lf.lfWeight = xC2Q.XmDq() ? 700 : 400;
         }
 
-        IntPtr hFont = zzhZ.CreateFontIndirect(lf);
+        IntPtr hFont = OZCDC.CreateFontIndirect(lf);
 
         int width = xC2Q.getWidth();
 
@@ -711,13 +711,13 @@ internal partial class PdfSurface : zzhZ
                 width = 1;
             }
 
-            IntPtr hOldFont = zzhZ.SelectObject(hDC, hFont);
-            zzhZ.TEXTMETRIC stm;
-            stm = new zzhZ.TEXTMETRIC();
-            zzhZ.GetTextMetrics(hDC, out stm);
+            IntPtr hOldFont = OZCDC.SelectObject(hDC, hFont);
+            OZCDC.TEXTMETRIC stm;
+            stm = new OZCDC.TEXTMETRIC();
+            OZCDC.GetTextMetrics(hDC, out stm);
             // The previous font goes back into the DC before the measuring font is deleted, so GDI
             // never deletes a font that is still selected.
-            zzhZ.SelectObject(hDC, hOldFont);
+            OZCDC.SelectObject(hDC, hOldFont);
 
             lf.lfWidth = (int)zyuZ._round(stm.tmAveCharWidth * width / 100.0);
 
@@ -726,8 +726,8 @@ internal partial class PdfSurface : zzhZ
                 lf.lfWidth = 1;
             }
 
-            zzhZ.DeleteObject(hFont);
-            hFont = zzhZ.CreateFontIndirect(lf);
+            OZCDC.DeleteObject(hFont);
+            hFont = OZCDC.CreateFontIndirect(lf);
         }
 
         return hFont;
@@ -834,10 +834,10 @@ internal partial class PdfSurface : zzhZ
 
         double string_length = -1;
         
-        zzhZ.TEXTMETRIC tm = new zzhZ.TEXTMETRIC();
+        OZCDC.TEXTMETRIC tm = new OZCDC.TEXTMETRIC();
         // tm describes the full-size font. Every shift below is taken from half of its ascent
         // (superscript) or half of its descent (subscript), and the halving uses integer division.
-        zzhZ.GetTextMetrics(xK2Q, out tm);
+        OZCDC.GetTextMetrics(xK2Q, out tm);
         
         IntPtr hDefFont;
         
@@ -854,7 +854,7 @@ internal partial class PdfSurface : zzhZ
         
         // The font currently selected in xj3Q is saved so each reduced run can put it back.
         // Measuring must use the full-size font between runs.
-        IntPtr hCurMemFont = zzhZ.GetCurrentObject(xj3Q, 6);
+        IntPtr hCurMemFont = OZCDC.GetCurrentObject(xj3Q, 6);
         IntPtr hCurFont = MakeHFontFromScaleFont_Exponent(xj3Q);
         
         double x_add = 0;
@@ -909,7 +909,7 @@ internal partial class PdfSurface : zzhZ
                         // later measurements would use the reduced metrics.
                         xe3Q = xC2Q.getSize() * 2 / 3;
 
-                        zzhZ.SelectObject(xj3Q, hCurFont);
+                        OZCDC.SelectObject(xj3Q, hCurFont);
 
                         double ascent;
 
@@ -923,11 +923,11 @@ internal partial class PdfSurface : zzhZ
                         }
                         else
                         {
-                            zzhZ.SelectObject(xK2Q, hDefFont);
+                            OZCDC.SelectObject(xK2Q, hDefFont);
 
-                            zzhZ.TEXTMETRIC tm2;
-                            tm2 = new zzhZ.TEXTMETRIC();
-                            zzhZ.GetTextMetrics(xK2Q, out tm2);
+                            OZCDC.TEXTMETRIC tm2;
+                            tm2 = new OZCDC.TEXTMETRIC();
+                            OZCDC.GetTextMetrics(xK2Q, out tm2);
 
                             ascent = tm2.tmAscent * 72d / xH2Q;
                         }
@@ -963,10 +963,10 @@ internal partial class PdfSurface : zzhZ
                         {
                             // The font held in xM2Q is selected back into xK2Q, so hDefFont can be
                             // deleted at the end without it still being selected.
-                            zzhZ.SelectObject(xK2Q, xM2Q);
+                            OZCDC.SelectObject(xK2Q, xM2Q);
                         }
 
-                        zzhZ.SelectObject(xj3Q, hCurMemFont);
+                        OZCDC.SelectObject(xj3Q, hCurMemFont);
                         xe3Q = xC2Q.getSize();
                     }
                 }
@@ -1006,7 +1006,7 @@ internal partial class PdfSurface : zzhZ
                     {
                         xe3Q = xC2Q.getSize() * 2 / 3;
 
-                        zzhZ.SelectObject(xj3Q, hCurFont);
+                        OZCDC.SelectObject(xj3Q, hCurFont);
 
                         double ascent;
 
@@ -1017,11 +1017,11 @@ internal partial class PdfSurface : zzhZ
                         }
                         else
                         {
-                            zzhZ.SelectObject(xK2Q, hDefFont);
+                            OZCDC.SelectObject(xK2Q, hDefFont);
 
-                            zzhZ.TEXTMETRIC tm2;
-                            tm2 = new zzhZ.TEXTMETRIC();
-                            zzhZ.GetTextMetrics(xK2Q, out tm2);
+                            OZCDC.TEXTMETRIC tm2;
+                            tm2 = new OZCDC.TEXTMETRIC();
+                            OZCDC.GetTextMetrics(xK2Q, out tm2);
 
                             ascent = tm2.tmAscent * 72d / xH2Q;
                         }
@@ -1052,10 +1052,10 @@ internal partial class PdfSurface : zzhZ
                         }
                         else
                         {
-                            zzhZ.SelectObject(xK2Q, xM2Q);
+                            OZCDC.SelectObject(xK2Q, xM2Q);
                         }
 
-                        zzhZ.SelectObject(xj3Q, hCurMemFont);
+                        OZCDC.SelectObject(xj3Q, hCurMemFont);
 
                         xe3Q = xC2Q.getSize();
                     }
@@ -1105,7 +1105,7 @@ internal partial class PdfSurface : zzhZ
                             {
                                 xe3Q = xC2Q.getSize() * 2 / 3;
 
-                                zzhZ.SelectObject(xj3Q, hCurFont);
+                                OZCDC.SelectObject(xj3Q, hCurFont);
 
                                 if (xJ2Q)
                                 {
@@ -1124,11 +1124,11 @@ internal partial class PdfSurface : zzhZ
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(xK2Q, hDefFont);
+                                    OZCDC.SelectObject(xK2Q, hDefFont);
 
-                                    zzhZ.TEXTMETRIC tm2;
-                                    tm2 = new zzhZ.TEXTMETRIC();
-                                    zzhZ.GetTextMetrics(xK2Q, out tm2);
+                                    OZCDC.TEXTMETRIC tm2;
+                                    tm2 = new OZCDC.TEXTMETRIC();
+                                    OZCDC.GetTextMetrics(xK2Q, out tm2);
 
                                     if (type > 0)
                                     {
@@ -1149,10 +1149,10 @@ internal partial class PdfSurface : zzhZ
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(xK2Q, xM2Q);
+                                    OZCDC.SelectObject(xK2Q, xM2Q);
                                 }
 
-                                zzhZ.SelectObject(xj3Q, hCurMemFont);
+                                OZCDC.SelectObject(xj3Q, hCurMemFont);
 
                                 xe3Q = xC2Q.getSize();
                             }
@@ -1197,7 +1197,7 @@ internal partial class PdfSurface : zzhZ
                             {
                                 xe3Q = xC2Q.getSize() * 2 / 3;
 
-                                zzhZ.SelectObject(xj3Q, hCurFont);
+                                OZCDC.SelectObject(xj3Q, hCurFont);
 
                                 if (xJ2Q)
                                 {
@@ -1213,11 +1213,11 @@ internal partial class PdfSurface : zzhZ
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(xK2Q, hDefFont);
+                                    OZCDC.SelectObject(xK2Q, hDefFont);
 
-                                    zzhZ.TEXTMETRIC tm2;
-                                    tm2 = new zzhZ.TEXTMETRIC();
-                                    zzhZ.GetTextMetrics(xK2Q, out tm2);
+                                    OZCDC.TEXTMETRIC tm2;
+                                    tm2 = new OZCDC.TEXTMETRIC();
+                                    OZCDC.GetTextMetrics(xK2Q, out tm2);
 
                                     if (type > 0)
                                     {
@@ -1239,10 +1239,10 @@ internal partial class PdfSurface : zzhZ
                                 }
                                 else
                                 {
-                                    zzhZ.SelectObject(xK2Q, xM2Q);
+                                    OZCDC.SelectObject(xK2Q, xM2Q);
                                 }
 
-                                zzhZ.SelectObject(xj3Q, hCurMemFont);
+                                OZCDC.SelectObject(xj3Q, hCurMemFont);
 
                                 xe3Q = xC2Q.getSize();
                             }
@@ -1286,7 +1286,7 @@ internal partial class PdfSurface : zzhZ
                         {
                             xe3Q = xC2Q.getSize() * 2 / 3;
 
-                            zzhZ.SelectObject(xj3Q, hCurFont);
+                            OZCDC.SelectObject(xj3Q, hCurFont);
 
                             double ascent;
 
@@ -1297,11 +1297,11 @@ internal partial class PdfSurface : zzhZ
                             }
                             else
                             {
-                                zzhZ.SelectObject(xK2Q, hDefFont);
+                                OZCDC.SelectObject(xK2Q, hDefFont);
 
-                                zzhZ.TEXTMETRIC tm2;
-                                tm2 = new zzhZ.TEXTMETRIC();
-                                zzhZ.GetTextMetrics(xK2Q, out tm2);
+                                OZCDC.TEXTMETRIC tm2;
+                                tm2 = new OZCDC.TEXTMETRIC();
+                                OZCDC.GetTextMetrics(xK2Q, out tm2);
 
                                 ascent = tm2.tmAscent * 72d / xH2Q;
                             }
@@ -1327,10 +1327,10 @@ internal partial class PdfSurface : zzhZ
                             }
                             else
                             {
-                                zzhZ.SelectObject(xK2Q, xM2Q);
+                                OZCDC.SelectObject(xK2Q, xM2Q);
                             }
 
-                            zzhZ.SelectObject(xj3Q, hCurMemFont);
+                            OZCDC.SelectObject(xj3Q, hCurMemFont);
 
                             xe3Q = xC2Q.getSize();
                         }
@@ -1375,7 +1375,7 @@ internal partial class PdfSurface : zzhZ
                         {
                             xe3Q = xC2Q.getSize() * 2 / 3;
 
-                            zzhZ.SelectObject(xj3Q, hCurFont);
+                            OZCDC.SelectObject(xj3Q, hCurFont);
 
                             double ascent;
 
@@ -1386,11 +1386,11 @@ internal partial class PdfSurface : zzhZ
                             }
                             else
                             {
-                                zzhZ.SelectObject(xK2Q, hDefFont);
+                                OZCDC.SelectObject(xK2Q, hDefFont);
 
-                                zzhZ.TEXTMETRIC tm2;
-                                tm2 = new zzhZ.TEXTMETRIC();
-                                zzhZ.GetTextMetrics(xK2Q, out tm2);
+                                OZCDC.TEXTMETRIC tm2;
+                                tm2 = new OZCDC.TEXTMETRIC();
+                                OZCDC.GetTextMetrics(xK2Q, out tm2);
 
                                 ascent = tm2.tmAscent * 72d / xH2Q;
                             }
@@ -1416,10 +1416,10 @@ internal partial class PdfSurface : zzhZ
                             }
                             else
                             {
-                                zzhZ.SelectObject(xK2Q, xM2Q);
+                                OZCDC.SelectObject(xK2Q, xM2Q);
                             }
 
-                            zzhZ.SelectObject(xj3Q, hCurMemFont);
+                            OZCDC.SelectObject(xj3Q, hCurMemFont);
 
                             xe3Q = xC2Q.getSize();
                         }
@@ -1446,12 +1446,12 @@ internal partial class PdfSurface : zzhZ
         // put the original fonts back.
         if (hDefFont != System.IntPtr.Zero)
         {
-            zzhZ.DeleteObject(hDefFont);
+            OZCDC.DeleteObject(hDefFont);
         }
 
         if (hCurFont != System.IntPtr.Zero)
         {
-            zzhZ.DeleteObject(hCurFont);
+            OZCDC.DeleteObject(hCurFont);
         }
 
         return (true);

@@ -61,7 +61,7 @@ namespace oz.client.charts
         /// Works out the end gap (dLengthPer) and the stacking mode once, before layout. basicGraph
         /// recounts the side indexes, because layout may run again.
         /// </summary>
-        public FillChart(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
+        public FillChart(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
             : base(pDC, m, p, s, t)
         {
             this.m_bForce = false;

@@ -7,7 +7,7 @@ namespace oz.client.util {
         /// <summary>
         /// The marker for a barcode whose data gives no symbols: the box with its diagonals.
         /// </summary>
-        public static void drawEmptyFormat(zzhZ pDC, LabelComponent comp, zbjZ rt) {
+        public static void drawEmptyFormat(OZCDC pDC, LabelComponent comp, zbjZ rt) {
             LinePen pen = pDC.CreateLinePen(1, comp.getTextColor());
             FillBrush oldBrush = pDC.SelectBrush(null);
             LinePen oldPen = pDC.SelectPen(pen);
@@ -29,7 +29,7 @@ namespace oz.client.util {
         /// of all the modules: one module is the scale, or barsWidth shared out when the scale is
         /// 0.
         /// </summary>
-        public static void paintBarBasic(zzhZ pDC, LabelComponent comp, ILinearBarcodeEncoder pBar, double x, double y, zbjZ rt, double barsWidth,
+        public static void paintBarBasic(OZCDC pDC, LabelComponent comp, ILinearBarcodeEncoder pBar, double x, double y, zbjZ rt, double barsWidth,
                                          double barcodex, double barcodey, double barDataGap) {
             string modules = modulesOf(pBar);
             if (modules.Length == 0)
@@ -61,7 +61,7 @@ namespace oz.client.util {
         /// Bars stacked from the top at 90 degrees and from the bottom at 270; they take the width
         /// of rt less barDataGap on the side of the data text, which is drawn turned at barcodex.
         /// </summary>
-        public static void paintBarRotation(zzhZ pDC, LabelComponent comp, ILinearBarcodeEncoder pBar, double x, double y, zbjZ rt, double barsWidth,
+        public static void paintBarRotation(OZCDC pDC, LabelComponent comp, ILinearBarcodeEncoder pBar, double x, double y, zbjZ rt, double barsWidth,
                                             double barcodex, double barcodey, double barDataGap) {
             string modules = modulesOf(pBar);
             if (modules.Length == 0)

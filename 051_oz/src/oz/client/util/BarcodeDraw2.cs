@@ -12,7 +12,7 @@ namespace oz.client.util {
         /// Draws the symbol from x, y down and to the right; data that cannot be encoded draws
         /// nothing.
         /// </summary>
-        public void paintBasic(zzhZ pDC, double x, double y, LabelComponent comp) {
+        public void paintBasic(OZCDC pDC, double x, double y, LabelComponent comp) {
             bool[,] modules;
             try {
                 modules = zOcZ.Modules(comp.xVqbQ, comp.getBar2PDFColumns(), comp.getBar2PDFRows(),

@@ -104,7 +104,7 @@ namespace oz.client.util
             m_flowDocumentChanged = true;
         }
 
-        private void GenerateFixedDocument(zzhZ pDC, TextComponent pLabel, double w, double h, bool isWordWrap)
+        private void GenerateFixedDocument(OZCDC pDC, TextComponent pLabel, double w, double h, bool isWordWrap)
         {
             if (m_flowDocument == null)
             {
@@ -125,7 +125,7 @@ namespace oz.client.util
         /// firstCount pages use height h1 and the rest use h2; the paginator is built with
         /// splitting enabled and does not touch the cached fixed page.
         /// </summary>
-        public void SplitHTML(zzhZ pDC, String strData, TextComponent pLabel, double w, 
+        public void SplitHTML(OZCDC pDC, String strData, TextComponent pLabel, double w, 
             double h1, int firstCount, double h2, OZList<String> captions, bool isWordWrap)
         {
             try
@@ -188,7 +188,7 @@ namespace oz.client.util
         /// resulting HTML. If parsing fails the raw input is returned; if there is nothing to
         /// render the result is an empty string.
         /// </summary>
-        public String MakeHTML(zzhZ pDC, String strData, TextComponent pLabel, double w, bool isWordWrap)
+        public String MakeHTML(OZCDC pDC, String strData, TextComponent pLabel, double w, bool isWordWrap)
         {            
             try
             {
@@ -234,7 +234,7 @@ namespace oz.client.util
         /// w and h reach the layout only when the flow document is stale; a changed size alone does
         /// not relayout unless OnlayoutChanged was called.
         /// </summary>
-        public TextPage GetFixedPage(zzhZ pDC, String strData, TextComponent pLabel, double w, double h, bool isWordWrap)
+        public TextPage GetFixedPage(OZCDC pDC, String strData, TextComponent pLabel, double w, double h, bool isWordWrap)
         {
             try
             {
@@ -263,7 +263,7 @@ namespace oz.client.util
             }
         }
 
-        public OZSize OnCalculateAutoSize(zzhZ pDC, String strData, TextComponent pLabel, 
+        public OZSize OnCalculateAutoSize(OZCDC pDC, String strData, TextComponent pLabel, 
             double w, double h, double margin_l, double margin_t, double margin_r, double margin_b, bool isWordWrap)
         {
             TextPage fixPage = GetFixedPage(pDC, strData, pLabel, w - margin_l - margin_r, h - margin_t - margin_b, isWordWrap);
@@ -283,7 +283,7 @@ namespace oz.client.util
             return new OZSize(w, h);
         }
 
-        public void OnPaint(zzhZ pDC, String strData, TextComponent pLabel, double x, double y, 
+        public void OnPaint(OZCDC pDC, String strData, TextComponent pLabel, double x, double y, 
             double w, double h, double margin_l, double margin_t, double margin_r, double margin_b, bool bForceColor, 
             int clrForce, bool isWordWrap)
         {
@@ -346,7 +346,7 @@ namespace oz.client.util
             }
         }
         //getLinesToString;
-        public String getLinesToString(zzhZ pDC, String strData, TextComponent pLabel, double w, double h, bool isWordWrap)
+        public String getLinesToString(OZCDC pDC, String strData, TextComponent pLabel, double w, double h, bool isWordWrap)
         {
             TextPage fixPage = GetFixedPage(pDC, strData, pLabel, w, h, isWordWrap);
             if (fixPage != null)

@@ -8,7 +8,7 @@ namespace oz.client.util
     /// </summary>
     internal class InputControlDraw
     {
-        public static double DrawCheckBox(zUmZ pComp, zzhZ pDC, double x, double y, double height, bool bEnable)
+        public static double DrawCheckBox(zUmZ pComp, OZCDC pDC, double x, double y, double height, bool bEnable)
         {
             return InputControlDraw.DrawCheckBox(pComp, pDC, x, y, height, bEnable, false);
         }
@@ -17,7 +17,7 @@ namespace oz.client.util
         /// Returns the computed top y of the box. When pDC.xF2Q is 2 or isMakeImage is false, the
         /// box is also drawn there. Otherwise it is drawn at the given yPos.
         /// </summary>
-        public static double DrawCheckBox(zUmZ pComp, zzhZ pDC, double xPos, double yPos, double height, bool bEnable, bool isMakeImage)
+        public static double DrawCheckBox(zUmZ pComp, OZCDC pDC, double xPos, double yPos, double height, bool bEnable, bool isMakeImage)
         {
             int outerShape = 0;
             int drawType = 0;
@@ -152,12 +152,12 @@ namespace oz.client.util
             return width;
         }
 
-        public static double DrawRadioButton(zUmZ pComp, zzhZ pDC, double x, double y, double height, bool bEnable)
+        public static double DrawRadioButton(zUmZ pComp, OZCDC pDC, double x, double y, double height, bool bEnable)
         {
             return InputControlDraw.DrawRadioButton(pComp, pDC, x, y, height, bEnable, false);
         }
 
-        public static double DrawRadioButton(zUmZ pComp, zzhZ pDC, double xPos, double yPos, double height, bool bEnable, bool isMakeImage)
+        public static double DrawRadioButton(zUmZ pComp, OZCDC pDC, double xPos, double yPos, double height, bool bEnable, bool isMakeImage)
         {
             int outerShape = 0;
             int drawType = 0;
@@ -353,7 +353,7 @@ namespace oz.client.util
             return width;
         }
 
-        public static void DrawListBox(zUmZ pComp, zzhZ pDC, double xPos, double yPos, double lW, double lH, bool bEnable)
+        public static void DrawListBox(zUmZ pComp, OZCDC pDC, double xPos, double yPos, double lW, double lH, bool bEnable)
         {
             // Unless the component is type 59 or bit 1 of xyWbQ is set, the arrow button is sized
             // to one cellY row plus 5.
@@ -410,7 +410,7 @@ namespace oz.client.util
             pDC.SelectPen(savePen);
         }
 
-        public static void DrawSpinButton(zUmZ pComp, zzhZ pDC, double xPos, double yPos, double lW, double lH, bool bEnable)
+        public static void DrawSpinButton(zUmZ pComp, OZCDC pDC, double xPos, double yPos, double lW, double lH, bool bEnable)
         {
             double num = 0.75;
 
@@ -505,7 +505,7 @@ namespace oz.client.util
         /// scaled. Factors 0.436 and 0.665 darken the bottom and right bands, and 0.944 and 1.064
         /// the top and left bands. Results are capped at 255.
         /// </summary>
-        public static void DrawButton(zUmZ pComp, zzhZ pDC, double xPos, double yPos, double cW, double cH)
+        public static void DrawButton(zUmZ pComp, OZCDC pDC, double xPos, double yPos, double cW, double cH)
         {
             double num = 0.75;
             double x = xPos;
@@ -546,7 +546,7 @@ namespace oz.client.util
         /// Sunken frame: white and light grey on the bottom and right, grey and dark grey on the
         /// top and left. This is the reverse of a raised button.
         /// </summary>
-        public static void DrawFrame(zzhZ pDC, double x, double y, double lW, double lH)
+        public static void DrawFrame(OZCDC pDC, double x, double y, double lW, double lH)
         {
             double num = 0.75;
             int value = zyuZ.RGB(255, 255, 255);

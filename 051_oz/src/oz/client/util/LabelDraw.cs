@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using UniString = JavaStringMethods;
-using DeviceContext = zzhZ;
+using DeviceContext = OZCDC;
 using LabelModel = ILabel;
 using DoubleSize = OZSize;
 using SplitUtil = StringUtil;

@@ -8,7 +8,7 @@ namespace oz.client.util
 	 * ( pDC, Point startAt EndAt thickX thickY) 
 	 * ----------------------------
 	 */
-	public static void drawLine3D(zzhZ pDC, double sX,double sY,double eX,double eY,int c, int alpha, double thickX, double thickY) {
+	public static void drawLine3D(OZCDC pDC, double sX,double sY,double eX,double eY,int c, int alpha, double thickX, double thickY) {
 		double xstart,ystart,xend,yend,xcenter,yExpand;
 
 		yExpand = 1;

@@ -17,8 +17,8 @@ namespace oz.client.util
         internal LinePen hPen, hOldPen;
         internal FillBrush _hOldBrush;
         internal LinePen _hOldPen;
-        internal zzhZ pDC;
-        public static void Draw(zzhZ pDC_, int Left, int Top, int Right, int Bottom, int type, int c1, int c2) {
+        internal OZCDC pDC;
+        public static void Draw(OZCDC pDC_, int Left, int Top, int Right, int Bottom, int type, int c1, int c2) {
             OZGradient gradient = new OZGradient();
             gradient.pDC = pDC_;
             gradient._Draw(Left, Top, Right, Bottom, type, c1, c2);

@@ -9,7 +9,7 @@ namespace oz.client.util
 		/// <summary>
 		/// Draws a gradient into the given area using the given alpha value.
 		/// </summary>
-		public static void DrawByAlpha(zzhZ pDC_, int Left, int Top, int Right, int Bottom, int type, int c1, int c2, int alpha)
+		public static void DrawByAlpha(OZCDC pDC_, int Left, int Top, int Right, int Bottom, int type, int c1, int c2, int alpha)
 		{
 			// A fresh instance per call keeps the alpha and device from leaking between draws.
 			OZGradientByAlpha gr = new OZGradientByAlpha();

@@ -23,7 +23,7 @@ namespace oz.viewer.doc
         /// The drawing target; it is null until setContext is called, and every drawing call
         /// depends on it.
         /// </summary>
-        zzhZ image;
+        OZCDC image;
         LinePen _tmpPen;
         FillBrush _tmpBrush;
 
@@ -40,7 +40,7 @@ namespace oz.viewer.doc
 
         public override void setContext(object context)
         {
-            this.image = (zzhZ)context;
+            this.image = (OZCDC)context;
         }
 
         /// <summary>

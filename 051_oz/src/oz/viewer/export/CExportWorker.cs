@@ -27,7 +27,6 @@ using CViewerEFormXmlExport = oz.viewer.dlg.OZCViewerExportEForm_XmlDlg;
 using OZComponentInfoXmlExport = oz.viewer.opt.OZCViewerXmlExport;
 using CViewPngExporter = oz.viewer.report.exporter.PdfExportInfo;
 using CViewGifExporter = ExportGif;
-using COZHdmExporter = zfuZ;
 using OZCViewerReport = OZReportTemplate;
 using OZReportPageSize = OZSize;
 using OZReportPageMargin = oz.@internal.OZRect;

@@ -116,7 +116,7 @@ namespace oz.viewer.export
 			ViewerContext.InvokeUI(delegate ()
 			{
 				MemoryStream buffer = new MemoryStream();
-				if (!zzhZ.OZ_USE_CANVAS)
+				if (!OZCDC.OZ_USE_CANVAS)
 				{
 					OZBitmap surface = new OZBitmap(w, h, zyuZ.RGB(255, 255, 255));
 					System.Drawing.Bitmap bitmap = null;

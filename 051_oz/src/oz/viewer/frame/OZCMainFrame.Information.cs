@@ -14,7 +14,7 @@ using JString = JavaStringMethods;
 
 namespace oz.viewer.frame
 {
-	using CConvUtilFromC4j = zzhZ;
+	using CConvUtilFromC4j = OZCDC;
 	internal partial class OZCMainFrame
     {
 

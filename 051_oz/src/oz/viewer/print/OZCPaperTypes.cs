@@ -3,7 +3,6 @@ using System;
 namespace oz.viewer.print
 {
 	using System.Printing;
-	using OZCDC = zzhZ;
 	using OZCSize = IntSize;
 	/// <summary>
 	/// The program's own paper codes and names, with conversions to Windows DMPAPER codes and to

@@ -8,7 +8,6 @@ using oz.viewer.doc;
 
 namespace oz.viewer.print
 {
-	using OZCDC = zzhZ;
 	using OZCPage = OZPage;
 	using OZCRect = zbjZ;
 	using OZCSizeD = OZSize;

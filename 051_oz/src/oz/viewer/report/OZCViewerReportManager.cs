@@ -19,7 +19,7 @@ using java.io;
 using System.Threading;
 using StaticApi = zyuZ;
 using ZPoint = IntPoint;
-using ZGraphics = zzhZ;
+using ZGraphics = OZCDC;
 using PropNode = OZProperty;
 using FileBuffer = ByteArrayStream;
 using ComponentTypes = InputComponentTypes;

@@ -300,7 +300,7 @@ internal partial class HwpmlPageWriter
             {
                 // WPF's JpegBitmapEncoder is used when the canvas mode is on or there is no GDI+
                 // image. Otherwise the GDI+ image is saved directly.
-                if (zzhZ.OZ_USE_CANVAS || image.gdiplusImage == null){
+                if (OZCDC.OZ_USE_CANVAS || image.gdiplusImage == null){
                     MtImage.JpegBitmapEncoder encoder = new MtImage.JpegBitmapEncoder();
                     encoder.QualityLevel = (int)(quality * 100);
                     //Add frame to encoder
@@ -383,7 +383,7 @@ internal partial class HwpmlPageWriter
         ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
         {
             OZCanvasDC canvasG = null;
-            if(!zzhZ.OZ_USE_CANVAS){ 
+            if(!OZCDC.OZ_USE_CANVAS){ 
                 OZBitmap gdiCanvas = new OZBitmap(wImg, hImg, zyuZ.RGB(255, 255, 255));
                 System.Drawing.Bitmap resultBitmap = null;
                 try{
@@ -637,7 +637,7 @@ internal partial class HwpmlPageWriter
         //화면에 입력한 크기로 조절해서 그려줌
 
         //xoz에서 가져온 InputControl의 높이값으로 그릴 수 있는 캔버스 획득
-            if(!zzhZ.OZ_USE_CANVAS){
+            if(!OZCDC.OZ_USE_CANVAS){
                 OZBitmap gdiCanvas = new OZBitmap(nWidth, nHeight, zyuZ.RGB(255, 255, 255));
                 System.Drawing.Bitmap resultBitmap = null;
                 try{

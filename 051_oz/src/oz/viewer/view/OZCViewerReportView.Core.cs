@@ -481,7 +481,7 @@ namespace oz.viewer.view
                     double zoom = m_pDoc.GetZoomScale() / 100 * info.GetRatio() * m_pDoc.GetBaseScale();
                     // Without canvas drawing the page is drawn on a bitmap of the paper's size, and
                     // the bitmap is shown where the paper lies.
-                    OZBitmap surface = zzhZ.OZ_USE_CANVAS ? null : new OZBitmap(Math.Max(1, (int)Math.Ceiling(paper.Width)), Math.Max(1, (int)Math.Ceiling(paper.Height)), zyuZ.RGB(255, 255, 255));
+                    OZBitmap surface = OZCDC.OZ_USE_CANVAS ? null : new OZBitmap(Math.Max(1, (int)Math.Ceiling(paper.Width)), Math.Max(1, (int)Math.Ceiling(paper.Height)), zyuZ.RGB(255, 255, 255));
                     OZCanvasDC dc = surface == null
                         ? new OZCanvasDC(canvas, t.xQWbQ, t.Xplbq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), m_pDoc.GetDisplayDPI(), zoom, null, 1)
                         : new OZCanvasDC(t.xQWbQ, true, t.Xplbq(), surface.X65bq(), t.X5kbq(), t.xxWbQ, t.Xxkbq(), m_pDoc.GetDisplayDPI(), zoom, null, 1);

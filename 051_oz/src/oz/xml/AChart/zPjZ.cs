@@ -15,7 +15,7 @@ namespace oz.xml.AChart
         #endregion
 
         #region cns
-        public zPjZ(zzhZ pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+        public zPjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
         {
             xwnbQ = 0;
             xtnbQ = 5;

@@ -6,7 +6,7 @@ using System.Windows;
 using oz.xml;
 using oz.viewer;
 using oz.client.shape.cmd;
-using OZDrawingContext = zzhZ;
+using OZDrawingContext = OZCDC;
 using OZTemplate = OZReportTemplate;
 using OZViewerCore = ViewerContext;
 

@@ -209,7 +209,7 @@ namespace oz.application.script.scriptobj
                 metaset.SetDataFields(fieldList);
             }
 
-            zUgZ pQuery = new zUgZ();
+            ByteArrayDataSet pQuery = new ByteArrayDataSet();
             pQuery.SetMetaSet(metaset);
             pQuery.SetOutputStream(dm.XLtq());
             pQuery.SetMustDelete(false);

@@ -40,7 +40,7 @@ namespace OZ.Client.Lib.OZGChart
         /// Only forwards its arguments to zPjZ; this class keeps no state of its own, and every
         /// field read below belongs to the base.
         /// </summary>
-        public zKjZ(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC,m, p, s, t)
+        public zKjZ(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC,m, p, s, t)
         {
             
         }

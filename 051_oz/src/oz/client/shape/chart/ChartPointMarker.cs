@@ -27,7 +27,7 @@ namespace oz.client.shape.chart {
 		}
 
 		// 도형의 내부를 채우는 함수
-		public override void paintShape(zzhZ pDC) {
+		public override void paintShape(OZCDC pDC) {
 			// A point is skipped when it or any owner is hidden, when SetShow(false) was called,
 			// when it uses the sentinel colour, or when it has no rectangle.
 			if (!XaGq())	// 상태처리용
@@ -48,7 +48,7 @@ namespace oz.client.shape.chart {
 			makeScatter(pDC, symbol_shape, xcqbQ);
 		}
 
-		public override void paintSelected(zzhZ pDC) {
+		public override void paintSelected(OZCDC pDC) {
 			pDC.Ellipse(xlqbQ.xT3Q - xlqbQ.xtrbQ, xlqbQ.xU3Q - xlqbQ.xurbQ,
 				xlqbQ.xT3Q + xlqbQ.xtrbQ, xlqbQ.xU3Q + xlqbQ.xurbQ);
 		}
@@ -95,7 +95,7 @@ namespace oz.client.shape.chart {
 			x9pbQ = b;
 		}
 
-		protected void makeScatter(zzhZ pDC, int type, zbjZ aRect) {			
+		protected void makeScatter(OZCDC pDC, int type, zbjZ aRect) {			
 			if (xlmbQ.XMRq()) {
 				if (!makeScatter2(pDC, type, aRect)) {
 					// The mark is drawn at twice the radius used in the oval branch. For example,
@@ -117,7 +117,7 @@ namespace oz.client.shape.chart {
 			}
 		}
 
-		protected virtual bool makeScatter2(zzhZ pDC, int type, zbjZ aRect) {
+		protected virtual bool makeScatter2(OZCDC pDC, int type, zbjZ aRect) {
 			if (type == 16) {
 				// Type 16 draws a vertical drop line from the point down to the baseline value
 				// xHrbQ, and skips the mark entirely.

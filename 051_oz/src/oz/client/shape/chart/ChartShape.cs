@@ -119,7 +119,7 @@ namespace oz.client.shape.chart {
 		/// Every helper below saves the brush and pen it replaces and selects them back afterwards,
 		/// so the caller's selections survive the call.
 		/// </summary>
-		protected void drawThickLine(zzhZ pDC, double x1, double y1, double x2, double y2, int c, double thick) {
+		protected void drawThickLine(OZCDC pDC, double x1, double y1, double x2, double y2, int c, double thick) {
 			LinePen pen = pDC.CreateLinePen(thick, c);
 			// The brush is selected as null so the path is stroked only, never filled.
 			FillBrush old = pDC.SelectBrush(null);
@@ -135,7 +135,7 @@ namespace oz.client.shape.chart {
 		}
 
 		// 도형의 내부를 채워주는 함수(마우스 포인팅용)
-		protected void fillOval(zzhZ pDC, zbjZ rect, int c, int c2) {
+		protected void fillOval(OZCDC pDC, zbjZ rect, int c, int c2) {
 			// 0xF0000000 is used as a "no colour" sentinel; nothing is drawn for it.
 			if (c == unchecked((int)0xF0000000))
 				return;
@@ -152,7 +152,7 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(p);
 		}
 
-		protected void drawThickRect(zzhZ pDC, zbjZ rect, int c, double thick) {
+		protected void drawThickRect(OZCDC pDC, zbjZ rect, int c, double thick) {
 			LinePen pen = pDC.CreateLinePen(thick, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -172,7 +172,7 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(old2);
 		}
 
-		protected void drawThickRectInside(zzhZ pDC, zbjZ rect, int c, double thick) {
+		protected void drawThickRectInside(OZCDC pDC, zbjZ rect, int c, double thick) {
 			LinePen pen = pDC.CreateInsideFramePen(thick, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -184,7 +184,7 @@ namespace oz.client.shape.chart {
 		}
 
 		// oz 호
-		protected void fillArc(zzhZ pDC, zbjZ rect, int s, int arcLength, int c) {
+		protected void fillArc(OZCDC pDC, zbjZ rect, int s, int arcLength, int c) {
 			FillBrush brush = pDC.CreateBrush(c);
 			LinePen pen = pDC.CreateInsideFramePen(1.0, c);
 
@@ -200,7 +200,7 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(p);
 		}
 
-		protected void drawArcs(zzhZ pDC, zbjZ rect, int s, int arcLength, int c, double thick) {
+		protected void drawArcs(OZCDC pDC, zbjZ rect, int s, int arcLength, int c, double thick) {
 			LinePen pen = pDC.CreatePen(thick, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -216,7 +216,7 @@ namespace oz.client.shape.chart {
 		/// Draws a wireframe box whose depth face is offset right by thick and up by thick. For
 		/// example, thick = 5 moves a right edge at x = 100 to x = 105.
 		/// </summary>
-		protected void draw3DRect(zzhZ pDC, zbjZ rect, int c, double thick) {
+		protected void draw3DRect(OZCDC pDC, zbjZ rect, int c, double thick) {
 			LinePen pen = pDC.CreateLinePen(1.0, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -258,7 +258,7 @@ namespace oz.client.shape.chart {
 		/// The right-hand side face gets the darker shade and the top face the brighter one, which
 		/// gives the 3D look; the front face is not filled here.
 		/// </summary>
-		protected void fill3DRect_4(zzhZ pDC, zbjZ rect, int c, int alpha, double thick) {
+		protected void fill3DRect_4(OZCDC pDC, zbjZ rect, int c, int alpha, double thick) {
 			zajZ[] poi = new zajZ[] {
 				new zajZ(rect.xDibQ + thick, rect.xEibQ - thick),
 				new zajZ(rect.xDibQ, rect.xEibQ),
@@ -281,7 +281,7 @@ namespace oz.client.shape.chart {
 		/// In grayscale mode the side faces follow fillBackground; otherwise they always fill their
 		/// background. The front face always follows fillBackground.
 		/// </summary>
-		protected void fill3DRect_7(zzhZ pDC, int type, zbjZ rect, int c, int alpha, int pa, double thick, bool fillBackground) {
+		protected void fill3DRect_7(OZCDC pDC, int type, zbjZ rect, int c, int alpha, int pa, double thick, bool fillBackground) {
 			zajZ[] poi = new zajZ[] {
 				new zajZ(rect.xDibQ + thick, rect.xEibQ - thick),
 				new zajZ(rect.xDibQ, rect.xEibQ),
@@ -312,7 +312,7 @@ namespace oz.client.shape.chart {
 		}
 
 		// 도형의 내부를 채워주는 함수(마우스 포인팅용)
-		protected void fillPolygon_4(zzhZ pDC, zajZ[] p, int count, int c) {
+		protected void fillPolygon_4(OZCDC pDC, zajZ[] p, int count, int c) {
 			FillBrush brush = pDC.CreateBrush(c);
 			FillBrush old = pDC.SelectBrush(brush);
 			// A null pen fills the polygon with no outline.
@@ -324,11 +324,11 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(old2);
 		}
 		// 도형의 내부를 채워주는 함수(마우스 포인팅용)
-		protected void fillPolygon_5(zzhZ pDC, zajZ[] p, int count, int c, int frame) {
+		protected void fillPolygon_5(OZCDC pDC, zajZ[] p, int count, int c, int frame) {
 			fillPolygon_5(pDC, p, count, c, frame, 1.0);
 		}
 
-		protected void fillPolygon_5(zzhZ pDC, zajZ[] p, int count, int c, int frame, double thick) {
+		protected void fillPolygon_5(OZCDC pDC, zajZ[] p, int count, int c, int frame, double thick) {
 			FillBrush brush = pDC.CreateBrush(c);
 			LinePen pen = pDC.CreateLinePen(thick, frame);
 
@@ -341,7 +341,7 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(p2);
 		}
 
-		protected void drawPolygon(zzhZ pDC, zajZ[] p, int count, int c) {
+		protected void drawPolygon(OZCDC pDC, zajZ[] p, int count, int c) {
 			LinePen pen = pDC.CreateInsideFramePen(1.0, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -352,11 +352,11 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(old2);
 		}
 
-		protected void drawPolygon2(zzhZ pDC, zajZ[] p, int count, int c) {
+		protected void drawPolygon2(OZCDC pDC, zajZ[] p, int count, int c) {
 			drawPolygon2(pDC, p, count, c, 1.0);
 		}
 
-		protected void drawPolygon2(zzhZ pDC, zajZ[] p, int count, int c, double thick) {
+		protected void drawPolygon2(OZCDC pDC, zajZ[] p, int count, int c, double thick) {
 			LinePen pen = pDC.CreateLinePen(thick, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -367,11 +367,11 @@ namespace oz.client.shape.chart {
 			pDC.SelectPen(old2);
 		}
 
-		protected void drawPolyline(zzhZ pDC, zajZ[] p, int count, int c) {
+		protected void drawPolyline(OZCDC pDC, zajZ[] p, int count, int c) {
 			drawPolyline(pDC, p, count, c, 1.0);
 		}
 
-		protected void drawPolyline(zzhZ pDC, zajZ[] p, int count, int c, double thick) {
+		protected void drawPolyline(OZCDC pDC, zajZ[] p, int count, int c, double thick) {
 			LinePen pen = pDC.CreateLinePen(thick, c);
 			FillBrush old = pDC.SelectBrush(null);
 			LinePen old2 = pDC.SelectPen(pen);
@@ -396,10 +396,10 @@ namespace oz.client.shape.chart {
 			return false;
 		}
 
-		public virtual void paintData(zzhZ pDC) {
+		public virtual void paintData(OZCDC pDC) {
 		}
 
-		public virtual void paintSelected(zzhZ pDC) {
+		public virtual void paintSelected(OZCDC pDC) {
 		}
 
 
@@ -414,7 +414,7 @@ namespace oz.client.shape.chart {
 
 
 
-		public virtual void paintShape(zzhZ pDC) {
+		public virtual void paintShape(OZCDC pDC) {
 		}
 
 // oz Link

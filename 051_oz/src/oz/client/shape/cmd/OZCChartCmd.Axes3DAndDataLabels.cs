@@ -2,7 +2,7 @@ using System;
 using oz.util;
 using oz.client.util;
 using vc = zyuZ;
-using cc = zzhZ;
+using cc = OZCDC;
 using OZCChartProperty = ChartProperty;
 
 namespace oz.client.shape.cmd {

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using CmdUtil = zyuZ;
 using StrUtil = JavaStringMethods;
-using ColorUtil = zzhZ;
+using ColorUtil = OZCDC;
 using TextUtil = StringUtil;
 
 

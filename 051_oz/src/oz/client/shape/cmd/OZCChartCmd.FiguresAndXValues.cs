@@ -226,13 +226,13 @@ namespace oz.client.shape.cmd
 		}
 
         /// <summary>
-        /// Colours go through zzhZ string conversion in both directions, so the getter and setter
+        /// Colours go through OZCDC string conversion in both directions, so the getter and setter
         /// share one format.
         /// </summary>
         public string GetAreaFigureColor()
         {
             if (m_pComp == null) return "";
-            return zzhZ.RGBToString(getChartProperty().X5Nq());
+            return OZCDC.RGBToString(getChartProperty().X5Nq());
         }
 
         public void SetAreaFigureColor(string str)
@@ -243,7 +243,7 @@ namespace oz.client.shape.cmd
             //引数チェック
             str = zyuZ.CMD_Check_String(str);
 
-            getChartProperty().setFillPatternColor(zzhZ.RGBFromString(str));
+            getChartProperty().setFillPatternColor(OZCDC.RGBFromString(str));
             reMake();
         }
 
@@ -1113,7 +1113,7 @@ namespace oz.client.shape.cmd
 		public string GetXAxisOriginLineColor()
 		{
 			if (m_pComp == null) return "";
-			return zzhZ.RGBToString(getChartProperty().XtQq());
+			return OZCDC.RGBToString(getChartProperty().XtQq());
 		}
 
 		public void SetXAxisOriginLineColor(string str)
@@ -1124,7 +1124,7 @@ namespace oz.client.shape.cmd
 			//引数チェック
 			str = zyuZ.CMD_Check_String(str);
 
-			getChartProperty().setXOriginTickColor(zzhZ.RGBFromString(str));
+			getChartProperty().setXOriginTickColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 

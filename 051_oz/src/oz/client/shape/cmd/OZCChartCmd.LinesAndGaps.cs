@@ -410,7 +410,7 @@ namespace oz.client.shape.cmd
                 return "";
             // The colour is returned as text by RGBToString. The setter parses the same text form
             // with RGBFromString.
-            return (zzhZ.RGBToString(getChartProperty().XuNq()));
+            return (OZCDC.RGBToString(getChartProperty().XuNq()));
         }
         public void SetBackgroundColor(System.String str)
         {
@@ -418,7 +418,7 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
+            getChartProperty().setBGColorColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
 
@@ -435,11 +435,11 @@ namespace oz.client.shape.cmd
             {
                 // Only the left line colour is read, so this reports a single side even when the
                 // four sides differ.
-                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getLeftLineColor()));
+                return (OZCDC.RGBToString(((OZPageChart)this.m_pComp).getLeftLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getLeftLineColor()));
+                return (OZCDC.RGBToString(((OZChartComponent)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -456,17 +456,17 @@ namespace oz.client.shape.cmd
             // cast to OZC3Comp.
             if (this.m_pComp is OZPageChart)
             {
-                ((OZPageChart)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
-                ((OZPageChart)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
-                ((OZPageChart)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
-                ((OZPageChart)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setLeftLineColor(OZCDC.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setRightLineColor(OZCDC.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setTopLineColor(OZCDC.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setBottomLineColor(OZCDC.RGBFromString(str));
             }
             else
             {
-                ((OZChartComponent)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
-                ((OZChartComponent)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
-                ((OZChartComponent)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
-                ((OZChartComponent)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setLeftLineColor(OZCDC.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setRightLineColor(OZCDC.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setTopLineColor(OZCDC.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setBottomLineColor(OZCDC.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -480,11 +480,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getLeftLineColor()));
+                return (OZCDC.RGBToString(((OZPageChart)this.m_pComp).getLeftLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getLeftLineColor()));
+                return (OZCDC.RGBToString(((OZChartComponent)this.m_pComp).getLeftLineColor()));
             }
         }
         /// <summary>
@@ -500,11 +500,11 @@ namespace oz.client.shape.cmd
             // Any component that is not an OZC6Comp is cast to OZC3Comp.
             if (this.m_pComp is OZPageChart)
             {
-                ((OZPageChart)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setLeftLineColor(OZCDC.RGBFromString(str));
             }
             else
             {
-                ((OZChartComponent)this.m_pComp).setLeftLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setLeftLineColor(OZCDC.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -514,11 +514,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getRightLineColor()));
+                return (OZCDC.RGBToString(((OZPageChart)this.m_pComp).getRightLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getRightLineColor()));
+                return (OZCDC.RGBToString(((OZChartComponent)this.m_pComp).getRightLineColor()));
             }
         }
         /// <summary>
@@ -532,11 +532,11 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is OZPageChart)
             {
-                ((OZPageChart)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setRightLineColor(OZCDC.RGBFromString(str));
             }
             else
             {
-                ((OZChartComponent)this.m_pComp).setRightLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setRightLineColor(OZCDC.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -546,11 +546,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getTopLineColor()));
+                return (OZCDC.RGBToString(((OZPageChart)this.m_pComp).getTopLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getTopLineColor()));
+                return (OZCDC.RGBToString(((OZChartComponent)this.m_pComp).getTopLineColor()));
             }
         }
         /// <summary>
@@ -564,11 +564,11 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is OZPageChart)
             {
-                ((OZPageChart)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setTopLineColor(OZCDC.RGBFromString(str));
             }
             else
             {
-                ((OZChartComponent)this.m_pComp).setTopLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setTopLineColor(OZCDC.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -578,11 +578,11 @@ namespace oz.client.shape.cmd
                 return "";
             if (this.m_pComp is OZPageChart)
             {
-                return (zzhZ.RGBToString(((OZPageChart)this.m_pComp).getBottomLineColor()));
+                return (OZCDC.RGBToString(((OZPageChart)this.m_pComp).getBottomLineColor()));
             }
             else
             {
-                return (zzhZ.RGBToString(((OZChartComponent)this.m_pComp).getBottomLineColor()));
+                return (OZCDC.RGBToString(((OZChartComponent)this.m_pComp).getBottomLineColor()));
             }
         }
         /// <summary>
@@ -596,11 +596,11 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             if (this.m_pComp is OZPageChart)
             {
-                ((OZPageChart)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZPageChart)this.m_pComp).setBottomLineColor(OZCDC.RGBFromString(str));
             }
             else
             {
-                ((OZChartComponent)this.m_pComp).setBottomLineColor(zzhZ.RGBFromString(str));
+                ((OZChartComponent)this.m_pComp).setBottomLineColor(OZCDC.RGBFromString(str));
             }
             ((OZCBaseComponent)this.m_pComp).UpdatePage(true);
         }
@@ -945,7 +945,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().X6Pq()));
+            return (OZCDC.RGBToString(getChartProperty().X6Pq()));
         }
         /// <summary>
         /// The text is checked by CMD_Check_String and then parsed by RGBFromString. The result is
@@ -957,7 +957,7 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setXAxisColor(zzhZ.RGBFromString(str));
+            getChartProperty().setXAxisColor(OZCDC.RGBFromString(str));
             this.reMake();
 
         }
@@ -966,7 +966,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XsPq()));
+            return (OZCDC.RGBToString(getChartProperty().XsPq()));
         }
         public void SetSeriesLineColor(System.String str)
         {
@@ -974,14 +974,14 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setSeriesLineColor(zzhZ.RGBFromString(str));
+            getChartProperty().setSeriesLineColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
         public System.String GetXAxisMainTickColor()
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XoQq()));
+            return (OZCDC.RGBToString(getChartProperty().XoQq()));
         }
         public void SetXAxisMainTickColor(System.String str)
         {
@@ -989,14 +989,14 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setXMainTickColor(zzhZ.RGBFromString(str));
+            getChartProperty().setXMainTickColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
         public System.String GetXAxisSubTickColor()
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XwQq()));
+            return (OZCDC.RGBToString(getChartProperty().XwQq()));
         }
         public void SetXAxisSubTickColor(System.String str)
         {
@@ -1004,7 +1004,7 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setXSubTickColor(zzhZ.RGBFromString(str));
+            getChartProperty().setXSubTickColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
 
@@ -1012,7 +1012,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XBQq()));
+            return (OZCDC.RGBToString(getChartProperty().XBQq()));
         }
         public void SetYAxisColor(System.String str)
         {
@@ -1020,7 +1020,7 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setYAxisColor(zzhZ.RGBFromString(str));
+            getChartProperty().setYAxisColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
 
@@ -1028,7 +1028,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XZQq()));
+            return (OZCDC.RGBToString(getChartProperty().XZQq()));
         }
         public void SetYAxisMainTickColor(System.String str)
         {
@@ -1036,14 +1036,14 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setYMainTickColor(zzhZ.RGBFromString(str));
+            getChartProperty().setYMainTickColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
         public System.String GetYAxisSubTickColor()
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XhRq()));
+            return (OZCDC.RGBToString(getChartProperty().XhRq()));
         }
         public void SetYAxisSubTickColor(System.String str)
         {
@@ -1051,7 +1051,7 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setYSubTickColor(zzhZ.RGBFromString(str));
+            getChartProperty().setYSubTickColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
 
@@ -1059,7 +1059,7 @@ namespace oz.client.shape.cmd
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().X5Qq()));
+            return (OZCDC.RGBToString(getChartProperty().X5Qq()));
         }
         public void SetYAxisLeftOriginLineColor(System.String str)
         {
@@ -1067,14 +1067,14 @@ namespace oz.client.shape.cmd
                 return ;
             ((OZCBaseComponent) m_pComp).getReport().ThrowJSEventExcuteDeny(832);
             str = zyuZ.CMD_Check_String(str);
-            getChartProperty().setYOriginLTickColor(zzhZ.RGBFromString(str));
+            getChartProperty().setYOriginLTickColor(OZCDC.RGBFromString(str));
             this.reMake();
         }
         public System.String GetYAxisLeftBaseLineColor()
         {
             if (m_pComp == null)
                 return "";
-            return (zzhZ.RGBToString(getChartProperty().XJQq()));
+            return (OZCDC.RGBToString(getChartProperty().XJQq()));
         }
     }
 }

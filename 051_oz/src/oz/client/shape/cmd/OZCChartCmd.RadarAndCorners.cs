@@ -89,7 +89,7 @@ namespace oz.client.shape.cmd
             if ((m_pComp is OZPageChart) && (((OZPageChart)m_pComp).XbYq().isRemake() == true))
             {
                 // Binds the chart's drawing on the report's current drawing context, when it has one.
-                zzhZ pDC = ((OZCBaseComponent)m_pComp).xmjbQ.Xikbq();
+                OZCDC pDC = ((OZCBaseComponent)m_pComp).xmjbQ.Xikbq();
                 if (pDC != null)
                 {
                     ((OZPageChart)m_pComp).paintMySelf_Bind(pDC);

@@ -33,7 +33,7 @@ namespace oz.client.shape.cmd
 			// The deny check above runs before any setting is changed. If it throws, the chart is
 			// neither changed nor redrawn.
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setYBaseLineLColor(zzhZ.RGBFromString(str));
+			getChartProperty().setYBaseLineLColor(OZCDC.RGBFromString(str));
 			// Every setter ends with reMake so the chart is redrawn with the new setting.
 			reMake();            
 		}
@@ -50,7 +50,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return zzhZ.RGBToString(getChartProperty().X8Qq());
+			return OZCDC.RGBToString(getChartProperty().X8Qq());
 		}
 
 		//----------------------------------------	
@@ -67,7 +67,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setYOriginRTickColor(zzhZ.RGBFromString(str));
+			getChartProperty().setYOriginRTickColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 
@@ -83,7 +83,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-            return zzhZ.RGBToString(getChartProperty().XNQq());
+            return OZCDC.RGBToString(getChartProperty().XNQq());
 		}
 
 		//----------------------------------------	
@@ -100,7 +100,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setYBaseLineRColor(zzhZ.RGBFromString(str));
+			getChartProperty().setYBaseLineRColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 
@@ -116,7 +116,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return zzhZ.RGBToString(getChartProperty().XqRq());
+			return OZCDC.RGBToString(getChartProperty().XqRq());
 		}
 
 		//----------------------------------------	
@@ -133,7 +133,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setZMainTickColor(zzhZ.RGBFromString(str));
+			getChartProperty().setZMainTickColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 
@@ -149,7 +149,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return zzhZ.RGBToString(getChartProperty().XvRq());
+			return OZCDC.RGBToString(getChartProperty().XvRq());
 		}
 
 		//----------------------------------------	
@@ -166,7 +166,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setZSubTickColor(zzhZ.RGBFromString(str));
+			getChartProperty().setZSubTickColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 
@@ -1599,7 +1599,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return zzhZ.RGBToString(getChartProperty().XyOq());
+			return OZCDC.RGBToString(getChartProperty().XyOq());
 
 		}
 
@@ -1617,7 +1617,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setLegendRect_FrameColor(zzhZ.RGBFromString(str));
+			getChartProperty().setLegendRect_FrameColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 
@@ -1633,7 +1633,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return zzhZ.RGBToString(getChartProperty().XwOq());
+			return OZCDC.RGBToString(getChartProperty().XwOq());
 		}
 
 		//----------------------------------------	
@@ -1650,7 +1650,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setLegendRect_BGColor(zzhZ.RGBFromString(str));
+			getChartProperty().setLegendRect_BGColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 
@@ -1666,7 +1666,7 @@ namespace oz.client.shape.cmd
 			if (m_pComp == null)
 				return "";
 
-			return zzhZ.RGBToString(getChartProperty().XuNq());
+			return OZCDC.RGBToString(getChartProperty().XuNq());
 		}
 
 		//----------------------------------------	
@@ -1683,7 +1683,7 @@ namespace oz.client.shape.cmd
 
 			((OZCBaseComponent)m_pComp).getReport().ThrowJSEventExcuteDeny(832);
 			str = OZUtil.CMD_Check_String(str);
-			getChartProperty().setBGColorColor(zzhZ.RGBFromString(str));
+			getChartProperty().setBGColorColor(OZCDC.RGBFromString(str));
 			reMake();
 		}
 

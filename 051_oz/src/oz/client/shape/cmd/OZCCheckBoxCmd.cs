@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using oz.client.shape;
 using OZCCheckBox = CheckBoxInputComponent;
 using OZValue = zyuZ;
-using OZColorUtil = zzhZ;
+using OZColorUtil = OZCDC;
 
 namespace oz.client.shape.cmd{
 	/// <summary>

@@ -417,7 +417,7 @@ internal class OZCOneCmd : OZCCompCmd
 	{
 		if (m_pComp == null)
 			return "";
-        return zzhZ.RGBToString(m_pComp.getFillColor());
+        return OZCDC.RGBToString(m_pComp.getFillColor());
 	}
 	public void SetBackgroundColor(string str)
 	{
@@ -427,7 +427,7 @@ internal class OZCOneCmd : OZCCompCmd
 		str = zyuZ.CMD_Check_String(str);
 
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
-        m_pComp.setFillColor(zzhZ.RGBFromString(str));
+        m_pComp.setFillColor(OZCDC.RGBFromString(str));
         m_pComp.UpdatePage(true);
 	}
 	//Transparent
@@ -514,7 +514,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zzhZ.RGBToString(m_pComp.getLeftLineColor());
+		return OZCDC.RGBToString(m_pComp.getLeftLineColor());
 	}
 	public void SetBorderColor(string str)
 	{
@@ -525,7 +525,7 @@ internal class OZCOneCmd : OZCCompCmd
 
 		str = zyuZ.CMD_Check_String(str);
 		// One parsed colour is applied to all four sides. The getter reports only the left colour.
-		int c = zzhZ.RGBFromString(str);
+		int c = OZCDC.RGBFromString(str);
 		m_pComp.setLeftLineColor(c);
 		m_pComp.setRightLineColor(c);
 		m_pComp.setTopLineColor(c);
@@ -539,7 +539,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zzhZ.RGBToString(m_pComp.getLeftLineColor());
+		return OZCDC.RGBToString(m_pComp.getLeftLineColor());
 	}
 	// Border Left Color 설정하기
 	public void SetLeftBorderColor(string str)
@@ -550,7 +550,7 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		str = zyuZ.CMD_Check_String(str);
-		m_pComp.setLeftLineColor(zzhZ.RGBFromString(str));
+		m_pComp.setLeftLineColor(OZCDC.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -561,7 +561,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zzhZ.RGBToString(m_pComp.getRightLineColor());
+		return OZCDC.RGBToString(m_pComp.getRightLineColor());
 	}
 	// Border Right Color 설정하기
 	public void SetRightBorderColor(string str)
@@ -572,7 +572,7 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		str = zyuZ.CMD_Check_String(str);
-		m_pComp.setRightLineColor(zzhZ.RGBFromString(str));
+		m_pComp.setRightLineColor(OZCDC.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -582,7 +582,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zzhZ.RGBToString(m_pComp.getTopLineColor());
+		return OZCDC.RGBToString(m_pComp.getTopLineColor());
 	}
 	// Border Top Color 설정하기
 	public void SetTopBorderColor(string str)
@@ -593,7 +593,7 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		str = zyuZ.CMD_Check_String(str);		
-		m_pComp.setTopLineColor(zzhZ.RGBFromString(str));
+		m_pComp.setTopLineColor(OZCDC.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -603,7 +603,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-        return zzhZ.RGBToString(m_pComp.getBottomLineColor());
+        return OZCDC.RGBToString(m_pComp.getBottomLineColor());
 	}
 	// Border Bottom Color 설정하기
 	public void SetBottomBorderColor(string str)
@@ -614,7 +614,7 @@ internal class OZCOneCmd : OZCCompCmd
 		m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
 		str = zyuZ.CMD_Check_String(str);
-		m_pComp.setBottomLineColor(zzhZ.RGBFromString(str));
+		m_pComp.setBottomLineColor(OZCDC.RGBFromString(str));
 		//SetBorderColor일 경우 다른 항목(길이, 다른 보더 등)에 영향주지 않으므로 Attribute가 변경되었음만 알림
 		m_pComp.UpdatePage(true, 32);
 	}
@@ -915,7 +915,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zzhZ.RGBToString(m_pComp.getTextColor());
+		return OZCDC.RGBToString(m_pComp.getTextColor());
 	}
 	public void SetTextColor(string str)
 	{
@@ -925,7 +925,7 @@ internal class OZCOneCmd : OZCCompCmd
         m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         str = zyuZ.CMD_Check_String(str);
-		m_pComp.setTextColor(zzhZ.RGBFromString(str));
+		m_pComp.setTextColor(OZCDC.RGBFromString(str));
 		m_pComp.UpdatePage(true);
 	}
 	// 텍스트 라인 색상 설정하기
@@ -941,7 +941,7 @@ internal class OZCOneCmd : OZCCompCmd
         if (zyuZ.IsEmpty(str))
             m_pComp.setTextLineColor(-268435456);
         else
-            m_pComp.setTextLineColor(zzhZ.RGBFromString(str));
+            m_pComp.setTextLineColor(OZCDC.RGBFromString(str));
         m_pComp.UpdatePage(true);
 	}
 
@@ -1315,7 +1315,7 @@ internal class OZCOneCmd : OZCCompCmd
 		if (m_pComp == null)
 			return "";
 
-		return zzhZ.RGBToString(m_pComp.XsMq());
+		return OZCDC.RGBToString(m_pComp.XsMq());
 	}
 	public void SetGradientColor(string str)
 	{
@@ -1325,7 +1325,7 @@ internal class OZCOneCmd : OZCCompCmd
         m_pComp.xmjbQ.ThrowJSEventExcuteDeny(768);
 
         str = zyuZ.CMD_Check_String(str);
-		m_pComp.setGradientColor(zzhZ.RGBFromString(str));
+		m_pComp.setGradientColor(OZCDC.RGBFromString(str));
 		m_pComp.UpdatePage(true);
 	}
 	//GradientDirection
@@ -3503,7 +3503,7 @@ internal class OZCOneCmd : OZCCompCmd
 		// The collector listens to the template's drawing context only for this paint pass; the
 		// listener set before is put back afterwards. Painting with it captures the text runs
 		// that are returned as JSON.
-		zzhZ g = m_pComp.xmjbQ.Xikbq();
+		OZCDC g = m_pComp.xmjbQ.Xikbq();
 		TextLineListener oldListener = g.SetTextLineListener(collector);
 		zbjZ pMargin = m_pComp.getMargin();
 		pObj.OnPaint(g, m_pComp.getCaption(), m_pComp, 0, 0, 

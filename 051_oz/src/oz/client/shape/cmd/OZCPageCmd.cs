@@ -1198,7 +1198,7 @@ namespace oz.client.shape.cmd
 			//The Graphics thread should be the UI thread
 			ViewerContext.InvokeUI(new ViewerContext.InvokeUIDelegate(() =>
 		{
-			if (!zzhZ.OZ_USE_CANVAS)
+			if (!OZCDC.OZ_USE_CANVAS)
 			{
 				OZBitmap image = null;
 				System.Drawing.Bitmap _i = null;

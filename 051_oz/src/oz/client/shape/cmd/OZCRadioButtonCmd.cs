@@ -3,7 +3,7 @@ using oz.cframework.cp.io;
 using oz.client.shape;
 using zString = zyuZ;
 using ZOZRadio = OZInputRadioButton;
-using ZUnit = zzhZ;
+using ZUnit = OZCDC;
 using OZCFormBase = valnolin.client.data.forminput.InputComponent;
 using ZOZBase = OZCBaseComponent;
 using ZOZFormBase = OZRadioGroup;

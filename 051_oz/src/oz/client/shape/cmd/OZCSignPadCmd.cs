@@ -224,7 +224,7 @@ namespace oz.client.shape.cmd
 			{
 				return "";
 			}
-			return zzhZ.RGBToString(((OZSignPad)m_pComp).XV8q());
+			return OZCDC.RGBToString(((OZSignPad)m_pComp).XV8q());
 		}
 		//ペン色設定
 		public void SetSignPenColor(String str)
@@ -234,7 +234,7 @@ namespace oz.client.shape.cmd
 				return;
 			}
 			((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
-			((OZSignPad)m_pComp).setSignPenColor(zzhZ.RGBFromString(str));
+			((OZSignPad)m_pComp).setSignPenColor(OZCDC.RGBFromString(str));
 			((OZCBaseComponent)m_pComp).UpdatePage(true);
 		}
 		//クリックマージン(左右)取得

@@ -67,7 +67,7 @@ namespace oz.client.shape.cmd
 
             // Colours are held as packed RGB integers and converted to and from their string form
             // only at this scripting boundary.
-            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xk5q());
+            return OZCDC.RGBToString(((OZGanttBar)m_pComp).Xk5q());
 		}
 
 		public void SetPlanBarBackgroundColor(string str)
@@ -80,7 +80,7 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((OZGanttBar)m_pComp).SetPlanBarBackgroundColor( zzhZ.RGBFromString(str) );
+            ((OZGanttBar)m_pComp).SetPlanBarBackgroundColor( OZCDC.RGBFromString(str) );
 						}
 
 		public string GetResultBarBackgroundColor()
@@ -92,7 +92,7 @@ namespace oz.client.shape.cmd
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xp5q());
+            return OZCDC.RGBToString(((OZGanttBar)m_pComp).Xp5q());
 		}
 
 		public void SetResultBarBackgroundColor(string str)
@@ -105,7 +105,7 @@ namespace oz.client.shape.cmd
             str = zyuZ.CMD_Check_String(str);
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            ((OZGanttBar)m_pComp).SetResultBarBackgroundColor(zzhZ.RGBFromString(str));
+            ((OZGanttBar)m_pComp).SetResultBarBackgroundColor(OZCDC.RGBFromString(str));
 						}
 
 		public string GetPlanBarBorderColor()
@@ -117,7 +117,7 @@ namespace oz.client.shape.cmd
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
-            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xl5q());
+            return OZCDC.RGBToString(((OZGanttBar)m_pComp).Xl5q());
 		}
 
 		public void SetPlanBarBorderColor(string str)
@@ -132,7 +132,7 @@ namespace oz.client.shape.cmd
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((OZGanttBar)m_pComp).SetUsePlanBarBorder(true);
-			((OZGanttBar)m_pComp).SetPlanBarBorderColor(zzhZ.RGBFromString(str));
+			((OZGanttBar)m_pComp).SetPlanBarBorderColor(OZCDC.RGBFromString(str));
 		}
 
 		public string GetResultBarBorderColor()
@@ -143,7 +143,7 @@ namespace oz.client.shape.cmd
 			}
 
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
-            return zzhZ.RGBToString(((OZGanttBar)m_pComp).Xq5q());
+            return OZCDC.RGBToString(((OZGanttBar)m_pComp).Xq5q());
    		}
 
 		public void SetResultBarBorderColor(string str)
@@ -157,7 +157,7 @@ namespace oz.client.shape.cmd
             ((OZCBaseComponent)m_pComp).xmjbQ.ThrowJSEventExcuteAllow(26);
 
             ((OZGanttBar)m_pComp).SetUseResultBarBorder(true);
-						((OZGanttBar)m_pComp).SetResultBarBorderColor(zzhZ.RGBFromString(str));
+						((OZGanttBar)m_pComp).SetResultBarBorderColor(OZCDC.RGBFromString(str));
 		}
 		
 		public string GetPlanBarPenThickness()

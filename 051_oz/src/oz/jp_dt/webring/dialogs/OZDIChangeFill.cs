@@ -12,7 +12,7 @@ using System.Windows.Controls;
 
 namespace oz.jp_dt.webring.dialogs
 {
-    using CColorUtil = zzhZ;
+    using CColorUtil = OZCDC;
     using CStringUtil = zyuZ;
     using OZButtonGroup = ButtonGroup;
     using OZChartUIParam = FormatSheet;

@@ -58,7 +58,7 @@ namespace oz.ozchart.widget.layout
 		protected bool xrnbQ { get => isYTypeLog; set => isYTypeLog = value; }
 		protected int xonbQ { get => xAxisPos; set => xAxisPos = value; }
 		protected bool xsnbQ { get => isXRangeAxis; set => isXRangeAxis = value; }
-		public RadiantImpl(zzhZ pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
+		public RadiantImpl(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t)
 		{
 			yUpperBound = 0.0;
 			xStart = 0.0;

@@ -10,7 +10,7 @@ namespace oz.viewer.report.exporter
     using ViewerUtil = zyuZ;
     using ViewerString = JavaStringMethods;
     using VuPage = OZPage;
-    using VuCanvas = zzhZ;
+    using VuCanvas = OZCDC;
     using BitmapCanvas = OZBitmap;
 
 #if PDF_PAGE_IMPORT

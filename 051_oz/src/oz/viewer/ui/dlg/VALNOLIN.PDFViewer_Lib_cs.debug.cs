@@ -363,7 +363,7 @@ namespace oz.viewer.ui.dlg
 			if (oz.viewer.ui.item.OZUIConst.SelectString(this.m_printTray, -1, this.m_pPrint.GetPrintTrayName()) == -1)
 			{
 				int[] defaultPaper = new int[1];
-				if (zzhZ.OZ_USE_CANVAS)
+				if (OZCDC.OZ_USE_CANVAS)
 				{
 					defaultPaper[0] = m_pWorker.GetDriver().getDefaultTray(m_pWorker.getCurrentPrinterName());
 					oz.viewer.ui.item.OZUIConst.SelectString(this.m_printTray, -1, m_pWorker.GetPaper().GetTrayNameOfType(defaultPaper[0]));

@@ -248,7 +248,7 @@ namespace valnolin.client.data.forminput
             return "";
         }
 
-        public override void paintMySelf(zzhZ pDC, double x, double y)
+        public override void paintMySelf(OZCDC pDC, double x, double y)
         {
         }
 
@@ -871,11 +871,11 @@ namespace valnolin.client.data.forminput
             this.xmKbQ = this.xmKbQ.PutFloat(OZCBaseComponent.xQJbQ, v);
         }
 
-        public override void paintContents(zzhZ pDC, double x, double y)
+        public override void paintContents(OZCDC pDC, double x, double y)
         {
         }
 
-        public virtual void paintInput(zzhZ pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
+        public virtual void paintInput(OZCDC pDC, bool bIgnoreDisableColorInputcomponent, bool bEnable, double x, double y, bool bHideContents)
         {
             this.paintMySelf(pDC, x, y);
         }

@@ -32,7 +32,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((ComponentOval)m_pComp).getFillColor());
+            return OZCDC.RGBToString(((ComponentOval)m_pComp).getFillColor());
         }
 
         public void SetBackgroundColor(string str)
@@ -42,7 +42,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((ComponentOval)m_pComp).setFillColor(zzhZ.RGBFromString(str));
+            ((ComponentOval)m_pComp).setFillColor(OZCDC.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
@@ -72,7 +72,7 @@ namespace valnolin.client.shape.cmd
             }
             // The border colour is the component's line colour, so SetBorderColor writes it
             // through setLineColor.
-            return zzhZ.RGBToString(((ComponentOval)m_pComp).Xqmbq());
+            return OZCDC.RGBToString(((ComponentOval)m_pComp).Xqmbq());
         }
 
         public void SetBorderColor(string str)
@@ -82,7 +82,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((ComponentOval)m_pComp).setLineColor(zzhZ.RGBFromString(str));
+            ((ComponentOval)m_pComp).setLineColor(OZCDC.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
     }

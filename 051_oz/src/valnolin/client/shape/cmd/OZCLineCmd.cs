@@ -105,7 +105,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((zJmZ)m_pComp).Xqmbq());
+            return OZCDC.RGBToString(((zJmZ)m_pComp).Xqmbq());
         }
 
         public void SetLineColor(string str)
@@ -115,7 +115,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((zJmZ)m_pComp).setLineColor(zzhZ.RGBFromString(str));
+            ((zJmZ)m_pComp).setLineColor(OZCDC.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 

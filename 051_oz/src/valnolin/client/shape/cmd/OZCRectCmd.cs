@@ -31,7 +31,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((ComponentRect)m_pComp).getFillColor());
+            return OZCDC.RGBToString(((ComponentRect)m_pComp).getFillColor());
         }
 
         public void SetBackgroundColor(string str)
@@ -43,7 +43,7 @@ namespace valnolin.client.shape.cmd
             // Every setter normalises the input with CMD_Check_String, then repaints the page so
             // the change shows.
             str = zyuZ.CMD_Check_String(str);
-            ((ComponentRect)m_pComp).setFillColor(zzhZ.RGBFromString(str));
+            ((ComponentRect)m_pComp).setFillColor(OZCDC.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
 
@@ -72,7 +72,7 @@ namespace valnolin.client.shape.cmd
             {
                 return "";
             }
-            return zzhZ.RGBToString(((ComponentRect)m_pComp).Xqmbq());
+            return OZCDC.RGBToString(((ComponentRect)m_pComp).Xqmbq());
         }
         
         public void SetBorderColor(string str) 
@@ -82,7 +82,7 @@ namespace valnolin.client.shape.cmd
                 return;
             }
             str = zyuZ.CMD_Check_String(str);
-            ((ComponentRect)m_pComp).setLineColor(zzhZ.RGBFromString(str));
+            ((ComponentRect)m_pComp).setLineColor(OZCDC.RGBFromString(str));
             ((OZCBaseComponent)m_pComp).UpdatePage(true);
         }
         

@@ -31,7 +31,7 @@ using java;
             public const int xlLbQ = 1;
             public const int xmLbQ = 2;
 
-            private zzhZ xFmbQ;
+            private OZCDC xFmbQ;
             private OZList<zZmZ> xnLbQ;
             private OZList<zZmZ> xoLbQ;
             private OZList<zZmZ> xpLbQ;

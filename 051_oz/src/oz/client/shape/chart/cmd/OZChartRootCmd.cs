@@ -286,12 +286,12 @@ class OZChartRootCmd {
 
 		public String GetColor() {
 			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
-			return zzhZ.RGBToString(shape.xZ3Q);
+			return OZCDC.RGBToString(shape.xZ3Q);
 		}
 
 		public void  SetColor(String strColor) {
 			ChartSeriesShape shape = (ChartSeriesShape)(object)m_pShape;
-			shape.xZ3Q = zzhZ.RGBFromString( strColor );
+			shape.xZ3Q = OZCDC.RGBFromString( strColor );
 		}
 	}
 }

@@ -1,5 +1,5 @@
 using Z3DLabelShape = OZChartLabel;
-using ZColor = zzhZ;
+using ZColor = OZCDC;
 using ZContainer = oz.client.shape.chart.ChartShape;
 using ZRectItem3DShape = BarDataShape;
 using System;

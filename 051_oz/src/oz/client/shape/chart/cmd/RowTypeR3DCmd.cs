@@ -1,6 +1,6 @@
 using Block3D_GRAPH_2DSHAPE = Shape3D;
 using Z3DLabelShape = OZChartLabel;
-using ZColor = zzhZ;
+using ZColor = OZCDC;
 using ZContainer = oz.client.shape.chart.ChartShape;
 using System;
 

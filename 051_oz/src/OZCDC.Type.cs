@@ -12,7 +12,7 @@ using OZWPFViewer.viewer;
 /// measuring font is 1024 units high and xH2Q is 72 * 1024 / font size, so that the same
 /// arithmetic turns its extents into points. Subclasses carry out the primitives.
 /// </summary>
-internal abstract class zzhZ : IDisposable
+internal abstract class OZCDC : IDisposable
 {
     #region gdi32
 
@@ -221,7 +221,7 @@ internal abstract class zzhZ : IDisposable
     private zbjZ m_clip;
     private TextLineListener m_textLineListener;
 
-    protected zzhZ(AlternativeFontManager pAlternativeFontManager, int n_dctype, int nPlainFontSpacing, int fontdpi)
+    protected OZCDC(AlternativeFontManager pAlternativeFontManager, int n_dctype, int nPlainFontSpacing, int fontdpi)
     {
         xL2Q = pAlternativeFontManager;
         xF2Q = n_dctype;

@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Byte-array data set that turns text values into typed binary fields by a numeric type code.
 /// </summary>
-internal class zUgZ : InputDataSet
+internal class ByteArrayDataSet : InputDataSet
 {
     public void setUniqueName(String s)
     {
@@ -32,7 +32,7 @@ internal class zUgZ : InputDataSet
 
     public const String xoMQ = "ByteArraySet";
   
-    public zUgZ()
+    public ByteArrayDataSet()
     {
     }
 
@@ -298,13 +298,13 @@ internal class zUgZ : InputDataSet
 
     public void fillData(int type, String value, bool bForceBase64)
     {
-        zUgZ.fillDataToDMStream(this.xsLQ, type, value, bForceBase64);
+        ByteArrayDataSet.fillDataToDMStream(this.xsLQ, type, value, bForceBase64);
     }
     
     // 정적함수로 교체함 : 구조 개선차원 성능유지.
     public static void fillDataToDMStream(IDataOutput oStream, int type, String value)
     {
-        zUgZ.fillDataToDMStream(oStream, type, value, false);
+        ByteArrayDataSet.fillDataToDMStream(oStream, type, value, false);
     }
 
     /// <summary>
@@ -589,7 +589,7 @@ internal class zUgZ : InputDataSet
 
     public void fillNullData(int type)
     {
-        zUgZ.fillNullDataToDMStream(this.xsLQ, type);
+        ByteArrayDataSet.fillNullDataToDMStream(this.xsLQ, type);
     }
 
     // 정적함수로 교체함 : 구조 개선차원 성능유지.

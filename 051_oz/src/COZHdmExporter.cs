@@ -8,7 +8,7 @@ using oz.viewer.res;
 /// Routes a data export to the spreadsheet, XML or text writer according to the file extension, and
 /// records the file on success.
 /// </summary>
-internal class zfuZ
+internal class COZHdmExporter
 {
 
 	private OZCViewerOptHdm hdmOpt = null;
@@ -23,7 +23,7 @@ internal class zfuZ
 
 	private OZCMainFrame mainFrame = null;
 
-	public zfuZ(OZCViewerOptHdm pTxt, string strFile, string type, OZReportTemplate dataModule, OZList<string> pFileList)
+	public COZHdmExporter(OZCViewerOptHdm pTxt, string strFile, string type, OZReportTemplate dataModule, OZList<string> pFileList)
 	{
 		hdmOpt = pTxt;
 		fileName = strFile;
