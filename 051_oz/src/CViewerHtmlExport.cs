@@ -223,7 +223,7 @@ class CViewerHtmlExport : IDisposable
                                 nRowHeight = zyuZ.__max(nRowHeight, nTempHeigh);
 
                                 TextBuilder pageWriter = new TextBuilder();
-                                zrrZ convert = new zrrZ(exportOption, page, allPagesWriter, pageWriter,
+                                HtmlPageConverter convert = new HtmlPageConverter(exportOption, page, allPagesWriter, pageWriter,
                                                     startX, startY, nOldWidth + pageInfoStartX, nTotalHeight + pageInfoStartY + currentHeight,
                                                     nTempWidth, nTempHeigh, outputPath, rangeFileName, strImgPath, cssKeyGenerator, outputFileList, fontSize,
                                                     mainFrame, cssKeyList, (col == 0), (col == reportManager.GetTotalHPageAt(row, false) - 1), (row == 0), currentSubFolderPath, false);
@@ -285,7 +285,7 @@ class CViewerHtmlExport : IDisposable
                             int nTempHeigh = (int)page.GetReportInformation().GetReportSize().xHibQ;
 
                             TextBuilder pageWriter = new TextBuilder();
-                            zrrZ convert = new zrrZ(exportOption, page, allPagesWriter, pageWriter,
+                            HtmlPageConverter convert = new HtmlPageConverter(exportOption, page, allPagesWriter, pageWriter,
                                                 startX, startY, pageInfoStartX,
                                                 nOldheight + pageInfoStartY + currentHeight,
                                                 nTempWidth, nTempHeigh, outputPath, rangeFileName, strImgPath, cssKeyGenerator, outputFileList, fontSize,
@@ -396,7 +396,7 @@ class CViewerHtmlExport : IDisposable
             int nTempWidth = (int)page.GetReportInformation().GetReportSize().xGibQ;
             int nTempHeigh = (int)page.GetReportInformation().GetReportSize().xHibQ;
 
-            zrrZ convert = new zrrZ(exportOption, pageInfoStartX, pageInfoStartY, page, headerWriter, bodyWriter, startX, startY,
+            HtmlPageConverter convert = new HtmlPageConverter(exportOption, pageInfoStartX, pageInfoStartY, page, headerWriter, bodyWriter, startX, startY,
                 nTempWidth, nTempHeigh, filePath, fileName, imgPath, fileList, exportOption.GetFontSize(),
                 mainFrame, cssKeyList);
             pageWriters.@add(bodyWriter.XJnq());

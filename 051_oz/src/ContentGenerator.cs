@@ -43,9 +43,9 @@ internal class ContentGenerator
     /// </summary>
     private class ImageDrawing : DrawingItem
     {
-        private readonly zgzZ image;
+        private readonly FlowImage image;
 
-        public ImageDrawing(zgzZ image) : base(image.Xgkcq(), false)
+        public ImageDrawing(FlowImage image) : base(image.Xgkcq(), false)
         {
             this.image = image;
         }
@@ -335,7 +335,7 @@ internal class ContentGenerator
                         {
                             StartLine(it, i, 0);
                         }
-                        line.Add(new ImageDrawing((zgzZ)it.block));
+                        line.Add(new ImageDrawing((FlowImage)it.block));
                         lineWidth += (line.GetCount() > 1 ? spacing : 0) + w;
                         linePieces.Add(new Piece { item = i, start = 0, end = 0 });
                         i++;
@@ -639,7 +639,7 @@ internal class ContentGenerator
             {
                 items.Add(new Item { kind = KIND_MARK, block = block });
             }
-            else if (block is zgzZ)
+            else if (block is FlowImage)
             {
                 items.Add(new Item { kind = KIND_IMAGE, block = block });
             }

@@ -1134,7 +1134,7 @@ internal class DS : IReportDataSource
                     // The cursor index is one-based here, so row_idx 0 is position 1. The gds 0
                     // lock is held while the script reads the current row.
                     this.setRowIndex(0, row_idx + 1, true);
-                    val = this.ReportTemplate.RunJS(this, row_idx, (zAgZ)field, expr, ref bSucceeded);
+                    val = this.ReportTemplate.RunJS(this, row_idx, (HCCalculatedField)field, expr, ref bSucceeded);
                     if (bSucceeded == false)
                     {
                         throw new OZDataBindException(field.getFieldName() + ":[Calculated Field] Script has runtime error: ", this.dataSetName, field.getFieldName());
@@ -1152,7 +1152,7 @@ internal class DS : IReportDataSource
             }
         }
 
-        zciZ temp = (zciZ)((zAgZ)field).XAsq();
+        zciZ temp = (zciZ)((HCCalculatedField)field).XAsq();
 
 
 
@@ -1230,14 +1230,14 @@ internal class DS : IReportDataSource
             // The environment is attached before compiling, so a failed Init is still recorded on
             // the field.
             temp = new zciZ();
-            ((zAgZ)field).setEnv(temp);
+            ((HCCalculatedField)field).setEnv(temp);
             // The literal expression "null" is compiled as an empty script.
             if (JavaStringMethods.equals(expr, "null"))
             {
                 expr = "";
             }
             temp.xO5Q = new zyxZ(this.dataSetName + "." + field.getFieldName(), expr, this, 0);
-            ((zAgZ)field).setEnv(temp);
+            ((HCCalculatedField)field).setEnv(temp);
 
             if (temp.xO5Q == null)
             {

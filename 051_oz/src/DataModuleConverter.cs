@@ -88,11 +88,11 @@ internal class DataModuleConverter
         int fieldType = fld.Xitq();
         string fieldName = fld.Xhtq();
         bool isParameter = fld.Xktq();
-        zAgZ calcField;
+        HCCalculatedField calcField;
         // Type 2 is a calculated field: it keeps its expression and needs no data set kind.
         if (type == 2)
         {
-            calcField = new zAgZ(fieldType);
+            calcField = new HCCalculatedField(fieldType);
             calcField.setExpression(fld.Xgtq());
             calcField.setFieldName(fieldName);
             calcField.setIsParameter(isParameter);

@@ -549,18 +549,18 @@ internal class ListItemMark : FlowBlock
 /// An image: its source text, the image and its size (-1 while unset; a CSS size, when set, counts
 /// before the plain one).
 /// </summary>
-internal class zgzZ : FlowBlock
+internal class FlowImage : FlowBlock
 {
     private string data;
     private OZReportImage image;
     private int width = -1, height = -1;
     private int cssWidth = -1, cssHeight = -1;
 
-    public zgzZ() : this(null)
+    public FlowImage() : this(null)
     {
     }
 
-    public zgzZ(DrawingFont font) : base(font)
+    public FlowImage(DrawingFont font) : base(font)
     {
         data = "";
     }
@@ -568,7 +568,7 @@ internal class zgzZ : FlowBlock
     protected override void CopyFrom(FlowBlock obj)
     {
         base.CopyFrom(obj);
-        zgzZ img = (zgzZ)obj;
+        FlowImage img = (FlowImage)obj;
         data = img.data;
         image = img.image;
         width = img.width;
@@ -579,7 +579,7 @@ internal class zgzZ : FlowBlock
 
     public override FlowBlock Clone()
     {
-        zgzZ clone = new zgzZ(Xgkcq());
+        FlowImage clone = new FlowImage(Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }

@@ -291,9 +291,9 @@
                     {
                         preNode2 = (HtmlNode)elem.XWncq().get(i + 1);
                     }
-                    if (obj is zGzZ)
+                    if (obj is HtmlTextNode)
                     {
-                        string o = ((zGzZ)obj).GetData();
+                        string o = ((HtmlTextNode)obj).GetData();
 
                         if (JavaStringMethods.length(o) > 0)
                         {
@@ -1560,7 +1560,7 @@
         /// </summary>
         private static void ProcessElement_Image(HtmlElementContext e)
         {
-            zgzZ img = new zgzZ(e.Xlubq().XXmcq());
+            FlowImage img = new FlowImage(e.Xlubq().XXmcq());
             img.SetDomElementName(xdldQ);
             e.X8mcq().XXmcq().Add(img);
 

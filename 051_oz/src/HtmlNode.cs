@@ -47,11 +47,11 @@ internal class HtmlNode
         return null;
     }
 
-    public zGzZ X6ncq()
+    public HtmlTextNode X6ncq()
     {
         if (IsTextNode())
         {
-            return (zGzZ)this;
+            return (HtmlTextNode)this;
         }
         return null;
     }

@@ -72,7 +72,7 @@ internal partial class OZCanvasDC
     }
 
     /// <summary>The font of the canvas text; the same as mtb.</summary>
-    private zyBZ xmZQ
+    private CanvasFont xmZQ
     {
         get { return mtb; }
         set { mtb = value; }

@@ -23,7 +23,7 @@ internal partial class OZCanvasDC:OZCDC
 		protected System.Drawing.SolidBrush m_White;
 		protected System.Drawing.Region m_ClipRegion;
 		private System.Drawing.Drawing2D.GraphicsPath m_GraphicsPath;
-		protected zyBZ mtb;
+		protected CanvasFont mtb;
 		protected int m_xMove;
 		protected int m_yMove;
 		public TextLineListener m_fig;
@@ -640,7 +640,7 @@ internal partial class OZCanvasDC:OZCDC
 			name_ = OZCFont.s_getInternalFontName(name_,xC2Q.XrDq());
 				
 			   
-			   mtb = new zyBZ(name_, xC2Q.XjDq(), xC2Q.getSize());
+			   mtb = new CanvasFont(name_, xC2Q.XjDq(), xC2Q.getSize());
 			   mtb.setStyle(xC2Q.XjDq());
 			   
 			   mtb.setSize (stoz (xC2Q.getSize()) );

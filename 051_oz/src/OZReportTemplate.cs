@@ -2684,7 +2684,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     /// Runs a calculated field's script. The function is compiled once per field and context and
     /// found by name afterwards. isOK is false when no function or script is available.
     /// </summary>
-    public object RunJS(IReportDataSource pDs, int row_idx, zAgZ pField, String code, ref bool isOK)
+    public object RunJS(IReportDataSource pDs, int row_idx, HCCalculatedField pField, String code, ref bool isOK)
     {
         isOK = true;
         String jsFuncName = "OZScript." + pDs.getODIName() + "." + pDs.getDataSourceName() + "." + pField.getName() + ".GetFieldData";

@@ -221,7 +221,7 @@ internal class UIComponent
         return m_border;
     }
 
-    internal virtual void setFont(zyBZ font)
+    internal virtual void setFont(CanvasFont font)
     {
         Control c = getOriginal() as Control;
         if (c != null && font != null)

@@ -19,7 +19,7 @@ internal class zEzZ : IMarkupNodeHandler
         {
             case ParserNode.NodeText:
                 {
-                    zGzZ text = new zGzZ(node.GetData());
+                    HtmlTextNode text = new HtmlTextNode(node.GetData());
                     text.SetParent(top);
                     top.XWncq().push(text);
                     break;

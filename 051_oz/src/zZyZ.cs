@@ -218,8 +218,8 @@ internal class zZyZ {
 					}
 					zZyZ.ProcessRegion(subRegion, rootRegion, current, bAlwaysFontTag, bHtmlCompatibility);
 				}
-				else if (block is zgzZ) {
-					zgzZ image = (zgzZ)((object)block);
+				else if (block is FlowImage) {
+					FlowImage image = (FlowImage)((object)block);
 					TagElement imageElement = new TagElement("img");
 					imageElement.SetEndTagNeed(false);
 					imageElement.XVncq().put("src", image.GetData());
@@ -253,7 +253,7 @@ internal class zZyZ {
 	private static void ProcessTextBlock(FlowTextRun block, TagElement parent) {
 		string text = block.GetData();
 		text = HtmlEntityUtil.ProcessHTML4EntityReverse(text);
-		zGzZ element = new zGzZ(text);
+		HtmlTextNode element = new HtmlTextNode(text);
 		parent.XWncq().push(element);
 	}
 

@@ -435,7 +435,7 @@ internal class zkjZ
 		{
 			return;
 		}
-		zljZ serverInfo = new zljZ();
+		RepositoryServerInfo serverInfo = new RepositoryServerInfo();
 		serverInfo.xplbQ = x8kbQ;
 		serverInfo.xXQ = xVkbQ;
 		serverInfo.xqlbQ = x9kbQ;
@@ -947,7 +947,7 @@ internal class zkjZ
 			case 1:
 				try
 				{
-					zljZ info = new zljZ();
+					RepositoryServerInfo info = new RepositoryServerInfo();
 					info.xplbQ = x8kbQ;
 					info.xXQ = xVkbQ;
 					info.xqlbQ = x9kbQ;
@@ -978,7 +978,7 @@ internal class zkjZ
 			string sourceName = pURLInfo.xwlbQ;
 			if (JavaStringMethods.equals(sourceName, "FROM_OZSERVER"))
 			{
-				zljZ info = new zljZ();
+				RepositoryServerInfo info = new RepositoryServerInfo();
 				info.xplbQ = pURLInfo.xzlbQ;
 				info.xXQ = pURLInfo.xAlbQ;
 				info.xqlbQ = pURLInfo.xBlbQ;
@@ -2497,7 +2497,7 @@ internal class zkjZ
 		return viewerHandle;
 	}
 
-	public bool GetServerCPVersion(ref int version, zljZ info)
+	public bool GetServerCPVersion(ref int version, RepositoryServerInfo info)
 	{
 		LoginInfo value;
 		if (info != null)
@@ -2521,7 +2521,7 @@ internal class zkjZ
 		return false;
 	}
 
-	public common.io.CJDataInputStream GetStreamFromOZServer(zljZ info, string item_name, int item_type, string item_category, bool bODI_Instance, bool bCompress, z8uZ modifiedTime)
+	public common.io.CJDataInputStream GetStreamFromOZServer(RepositoryServerInfo info, string item_name, int item_type, string item_category, bool bODI_Instance, bool bCompress, z8uZ modifiedTime)
 	{
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		try
@@ -2638,7 +2638,7 @@ internal class zkjZ
 		}
 	}
 
-	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, BoolArrayList bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(RepositoryServerInfo info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, BoolArrayList bCompresses, z8uZ modifiedTimes, bool bODI_Instance)
 	{
 		OZFrameWorkAPI oZFrameWorkAPI = null;
 		if (JavaStringMethods.length(info.xqlbQ) != 0)
@@ -2736,7 +2736,7 @@ internal class zkjZ
 		return streams;
 	}
 
-	private string getCacheKey(bool bCrypt, zljZ info, string itemCategory, string item_name, bool bODI_Instance, bool bCompress)
+	private string getCacheKey(bool bCrypt, RepositoryServerInfo info, string itemCategory, string item_name, bool bODI_Instance, bool bCompress)
 	{
 		if (bCrypt)
 		{
@@ -2748,7 +2748,7 @@ internal class zkjZ
 		return $"{info.xqlbQ}/{info.xplbQ}:{info.xXQ}@{itemCategory}/{item_name}&{bODI_Instance}&{bCompress}";
 	}
 
-	public common.io.CJDataInputStream GetStreamFromOZServer(zljZ info, string item_name, int item_type, string item_category, bool bODI_Instance, bool bCompress, string strOZURL, ref string strCoreURL, bool bSaveOZP)
+	public common.io.CJDataInputStream GetStreamFromOZServer(RepositoryServerInfo info, string item_name, int item_type, string item_category, bool bODI_Instance, bool bCompress, string strOZURL, ref string strCoreURL, bool bSaveOZP)
 	{
 		if (encryptUrls)
 		{
@@ -2787,7 +2787,7 @@ internal class zkjZ
 		return GetCacheStreamFromOZServer(streamFromOZServer, text, modifiedTime, info, item_name, item_type, item_category, bODI_Instance, bCompress, strOZURL, ref strCoreURL, bSaveOZP);
 	}
 
-	public common.io.CJDataInputStream GetCacheStreamFromOZServer(common.io.CJDataInputStream pItemStream, string strLoaclCacheKey, z8uZ modifiedTime, zljZ info, string item_name, int item_type, string item_category, bool bODI_Instance, bool bCompress, string strOZURL, ref string strCoreURL, bool bSaveOZP)
+	public common.io.CJDataInputStream GetCacheStreamFromOZServer(common.io.CJDataInputStream pItemStream, string strLoaclCacheKey, z8uZ modifiedTime, RepositoryServerInfo info, string item_name, int item_type, string item_category, bool bODI_Instance, bool bCompress, string strOZURL, ref string strCoreURL, bool bSaveOZP)
 	{
 		bool flag = (cacheType & 2) == 2;
 		bool flag2 = (cacheType & 4) == 4;
@@ -2898,7 +2898,7 @@ internal class zkjZ
 		return pItemStream;
 	}
 
-	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(zljZ info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, BoolArrayList bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
+	public OZList<common.io.CJDataInputStream> GetStreamFromOZServers(RepositoryServerInfo info, OZList<string> item_names, IntArray item_types, OZList<string> item_categorys, BoolArrayList bCompresses, OZList<string> strOZURLs, bool bODI_Instance, bool bSaveOZP)
 	{
 		OZList<string> cacheKeys = new OZList<string>();
 		bool flag = (cacheType & 2) == 2;
@@ -3313,7 +3313,7 @@ internal class zkjZ
 
 	public bool CheckOZServer(string item_name, string item_category)
 	{
-		zljZ serverInfo = new zljZ();
+		RepositoryServerInfo serverInfo = new RepositoryServerInfo();
 		serverInfo.xplbQ = x8kbQ;
 		serverInfo.xXQ = xVkbQ;
 		serverInfo.xqlbQ = x9kbQ;

@@ -528,7 +528,7 @@ class zrnZ : UIPanel, zpnZ
         }
     }
 
-    internal override void setFont(zyBZ m_pFont)
+    internal override void setFont(CanvasFont m_pFont)
     {
         this.x51bQ.setFont(m_pFont);
     }

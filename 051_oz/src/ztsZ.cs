@@ -698,7 +698,7 @@ class ztsZ : IDisposable {
 											ViewerContext.XkSbq().xyedQ++;
 											string rename = saveDir + "\\contains_img_" + ViewerContext.XkSbq().xyedQ + ".jpg";
 											try	{
-												if (zrrZ.imgCopy(fileInfo.xHlbQ, rename, null)) {
+												if (HtmlPageConverter.imgCopy(fileInfo.xHlbQ, rename, null)) {
 													fname = filePath;
 												} else {
 													fname = "";
@@ -1145,9 +1145,9 @@ class ztsZ : IDisposable {
 
 										string strRtn = "";
 										if (pcomp.Xhebq() == 1) {
-											strRtn = zrrZ.reverseString(style, 1);
+											strRtn = HtmlPageConverter.reverseString(style, 1);
 										} else if (pcomp.Xhebq() == 4) {
-											strRtn = zrrZ.reverseString(style, 4);
+											strRtn = HtmlPageConverter.reverseString(style, 4);
 										}
 										style = strRtn + style;
 										style = "<nobr/>" + OZXmlUtil.convertREF(style);
@@ -1155,7 +1155,7 @@ class ztsZ : IDisposable {
 										style = style.Replace(" ", "&nbsp;");
 										strFooter = style;
 									} else {
-										strFooter = zrrZ.makeBody_Content((OZCDC) xo, pcomp, is_all_paint_mode, (OZPage) null, true, false, false);
+										strFooter = HtmlPageConverter.makeBody_Content((OZCDC) xo, pcomp, is_all_paint_mode, (OZPage) null, true, false, false);
 									}
 
 									if (pcomp.getStretch() == 1 || pcomp.getStretch() == 6) {

@@ -172,7 +172,7 @@ internal class HCFieldSet
     if (type == 2)
     {
       string expression = dis.readUTF2();
-      zAgZ calcField = new zAgZ(fieldType);
+      HCCalculatedField calcField = new HCCalculatedField(fieldType);
       calcField.setExpression(expression);
       calcField.setFieldName(fieldName);
       calcField.setIsParameter(isParameter);

@@ -331,7 +331,7 @@ using System.Windows.Media.Effects;
             uint dwPline = 0;
             int bkMode = 1;
             IntPtr hDC = System.IntPtr.Zero;
-            zyBZ dom = null;
+            CanvasFont dom = null;
             OZCDC.TEXTMETRIC textMetric = new OZCDC.TEXTMETRIC();
             IntPtr hBaseFont_Exponent;
             // In the xJ2Q mode, no native exponent font is made, and exponent size is expressed
@@ -340,7 +340,7 @@ using System.Windows.Media.Effects;
                 hBaseFont_Exponent = IntPtr.Zero;
             else
                 hBaseFont_Exponent = MakeHFontFromOZFont_Exponent();
-            zyBZ gdipBaseFont_Exponent = null;
+            CanvasFont gdipBaseFont_Exponent = null;
 
             IntPtr hOldFont_Exponent = System.IntPtr.Zero;
             if (OZ_USE_CANVAS)

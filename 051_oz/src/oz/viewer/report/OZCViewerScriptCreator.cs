@@ -587,8 +587,8 @@ namespace oz.viewer.report {
                 }
             }
 
-            private static zAgZ CalculatedField(OZRFormElement element) {
-                zAgZ field = new zAgZ(zyuZ._ttoi(element.GetAttr("TYPE")));
+            private static HCCalculatedField CalculatedField(OZRFormElement element) {
+                HCCalculatedField field = new HCCalculatedField(zyuZ._ttoi(element.GetAttr("TYPE")));
                 field.setFieldName(element.GetAttr("NAME"));
                 field.setExpression(element.HasAttr("PARSINGCODE") ? element.GetAttr("PARSINGCODE") : element.m_strText);
                 return field;

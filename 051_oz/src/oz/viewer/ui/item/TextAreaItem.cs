@@ -96,7 +96,7 @@ namespace oz.viewer.ui.item
             textBox.Background = c;
         }
 
-        internal void setFont(zyBZ font)
+        internal void setFont(CanvasFont font)
         {
             textBox.FontFamily = font.x3vdQ;
             textBox.FontSize = font.xUjbQ;
@@ -105,9 +105,9 @@ namespace oz.viewer.ui.item
             textBox.FontStyle = font.xTjbQ;
         }
 
-        internal zyBZ getFont()
+        internal CanvasFont getFont()
         {
-            return new zyBZ(textBox.FontFamily, textBox.FontSize, textBox.FontStretch, textBox.FontWeight, textBox.FontStyle);
+            return new CanvasFont(textBox.FontFamily, textBox.FontSize, textBox.FontStretch, textBox.FontWeight, textBox.FontStyle);
         }
         
         public void addKeyListener(KeyEventHandler handler)

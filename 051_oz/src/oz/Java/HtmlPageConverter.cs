@@ -1,4 +1,4 @@
-global using zrrZ = OZ.Java.zrrZ;
+global using HtmlPageConverter = OZ.Java.HtmlPageConverter;
 namespace OZ.Java
 {
     using System;
@@ -13,7 +13,7 @@ namespace OZ.Java
     using common.io.file;
     using common.io;
 
-    class zrrZ
+    class HtmlPageConverter
     {
 	
 	public const int OZ_HTML_ALIGN_FRAME_LEFTCENTER = 10;
@@ -68,7 +68,7 @@ namespace OZ.Java
 	
 
 	// When Editor or Viewer export HTML,
-	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, int _offSetX, int _offSetY,
+	public HtmlPageConverter(oz.viewer.opt.OZCViewerOptHtml m_HOpt, int _offSetX, int _offSetY,
 			    OZPage bands, TextBuilder _writer, TextBuilder _mem_writer,
 				int _startX, int _startY, int width, int height,
 				string filePath, string fileName, string imgPath,
@@ -130,7 +130,7 @@ namespace OZ.Java
 	}
 
 	// When Server export HTML,(To several page drawed by dividing a page.)
-	public zrrZ(oz.viewer.opt.OZCViewerOptHtml m_HOpt, OZPage bands, 
+	public HtmlPageConverter(oz.viewer.opt.OZCViewerOptHtml m_HOpt, OZPage bands, 
 			    TextBuilder _writer, TextBuilder _mem_writer,
 				int _startX, int _startY, int _offSetX, int _offSetY,
 				int width, int height,

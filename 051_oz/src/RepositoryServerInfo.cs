@@ -3,7 +3,7 @@
 /// server, or the servlet URL (xqlbQ) of an HTTP one, with the user (xrlbQ) and password (xslbQ)
 /// to log in with.
 /// </summary>
-internal class zljZ
+internal class RepositoryServerInfo
 {
     public string xplbQ = "";
     public int xXQ;

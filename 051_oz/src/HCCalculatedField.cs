@@ -2,12 +2,12 @@
 /// A calculated field (type 2): its value is its expression, which the data set compiles into a
 /// script environment (zciZ) kept with the field and runs for each row.
 /// </summary>
-internal class zAgZ : zjgZ
+internal class HCCalculatedField : zjgZ
 {
     private string expression = "";
     private zciZ env;
 
-    public zAgZ(int fieldType) : base(2, fieldType)
+    public HCCalculatedField(int fieldType) : base(2, fieldType)
     {
     }
 

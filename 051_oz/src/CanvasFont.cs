@@ -5,7 +5,7 @@ using System.Windows.Media;
 /// A font: family (x3vdQ), size in pixels (xUjbQ), style (xTjbQ), weight (x5vdQ) and stretch.
 /// The int style of the constructor and setStyle is PLAIN, BOLD, ITALIC or BOLD | ITALIC.
 /// </summary>
-internal class zyBZ
+internal class CanvasFont
 {
     public const int PLAIN = 0;
     public const int BOLD = 1;
@@ -17,14 +17,14 @@ internal class zyBZ
     public FontWeight x5vdQ = FontWeights.Normal;
     public FontStretch stretch = FontStretches.Normal;
 
-    public zyBZ(string name, int style, double size)
+    public CanvasFont(string name, int style, double size)
     {
         x3vdQ = new FontFamily(name);
         setStyle(style);
         xUjbQ = size;
     }
 
-    public zyBZ(FontFamily family, double size, FontStretch stretch, FontWeight weight, FontStyle style)
+    public CanvasFont(FontFamily family, double size, FontStretch stretch, FontWeight weight, FontStyle style)
     {
         x3vdQ = family;
         xUjbQ = size;
@@ -52,9 +52,9 @@ internal class zyBZ
     /// <summary>
     /// The same font at another size.
     /// </summary>
-    public zyBZ deriveFont(double size)
+    public CanvasFont deriveFont(double size)
     {
-        return new zyBZ(x3vdQ, size, stretch, x5vdQ, xTjbQ);
+        return new CanvasFont(x3vdQ, size, stretch, x5vdQ, xTjbQ);
     }
 
     /// <summary>

@@ -1,11 +1,11 @@
 /// <summary>
 /// Text between the tags of a markup tree; its text form is the text itself.
 /// </summary>
-internal class zGzZ : HtmlNode
+internal class HtmlTextNode : HtmlNode
 {
     private string data;
 
-    public zGzZ(string data)
+    public HtmlTextNode(string data)
     {
         this.data = data ?? "";
     }
