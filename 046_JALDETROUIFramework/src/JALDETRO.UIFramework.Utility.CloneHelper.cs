@@ -67,8 +67,7 @@ namespace JALDETRO.UIFramework
             CloneInfo cloneInfo = new CloneInfo(source);
             // A fresh CloneInfo per call means shared sub-objects are deduplicated within one
             // clone tree only, never across calls.
-            object clone = Clone(mo, cloneInfo);
-            return clone;
+            return Clone(mo, cloneInfo);
         }
         
         protected virtual object Clone(MarkupObject mo, CloneInfo cloneInfo)

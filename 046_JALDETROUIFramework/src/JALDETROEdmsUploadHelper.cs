@@ -75,9 +75,7 @@ namespace JALDETRO.UIFramework
 			int idx = fileName.LastIndexOf('\\');
 			int len = fileName.Length - (idx + 1);
 			
-			string f = fileName.Substring(idx + 1, len);
-			
-			return f;
+			return fileName.Substring(idx + 1, len);
 		}
 		#endregion
     }

@@ -41,9 +41,7 @@ namespace JALDETRO.UIFramework
             {
                 // The cast throws InvalidCastException if Application.Current is not an
                 // IApplication. The result is null when Tag is not an IViewHost.
-                IViewHost iHs = ((IApplication)System.Windows.Application.Current).Tag as IViewHost;
-
-                return iHs;
+                return ((IApplication)System.Windows.Application.Current).Tag as IViewHost;
             }
         }
         

@@ -468,8 +468,7 @@ namespace JALDETRO.UIFramework.UI
 
             // reqCond is always non-null at this point, so the result is always the serialized
             // record.
-            string ret = reqCond == null ? "null" : reqCond.ObjectToString<ReqCondVO>();
-            return ret;
+            return reqCond == null ? "null" : reqCond.ObjectToString<ReqCondVO>();
         }
         #endregion
         #endregion
