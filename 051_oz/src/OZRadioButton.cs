@@ -11,11 +11,11 @@ using oz.viewer.view;
 
 using Environment = oz.cframework.cp.io.Environment;
 using OZINSRadioBox_1 = OZInputRadioButton;
-using OZINSRadioBox_1_MouseAdapter = ztnZ;
+using OZINSRadioBox_1_MouseAdapter = InputControlMouseAdapter;
 using OZINSRadioNoHe = OZInputRadioButton;
 using OZRadioBox = OZRadioGroup;
 using OZRadioButtonBase = oz.util.ui.plaf.RadioButton;
-using OZRadioButtonUiPara = zxnZ;
+using OZRadioButtonUiPara = InputFieldEvent;
 using OZRect2 = IntRect;
 
 /// <summary>

@@ -110,7 +110,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 	public void ICRadioClicked(object wParam, bool bMain)
 	{
-		zxnZ lParamThis = (zxnZ)wParam;
+		InputFieldEvent lParamThis = (InputFieldEvent)wParam;
 		string name = lParamThis.xv2bQ;
 		int page = lParamThis.xw2bQ;
 		int index = lParamThis.xx2bQ;
@@ -225,7 +225,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 
 	public void ICSubmit(object wParam)
 	{
-		zxnZ lParamThis = (zxnZ)wParam;
+		InputFieldEvent lParamThis = (InputFieldEvent)wParam;
 		ButtonComponent postThis = lParamThis.xz2bQ;
 		if (lParamThis.xt2bQ != (int) 1)
 		{

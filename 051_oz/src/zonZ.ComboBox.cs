@@ -44,7 +44,7 @@ class zonZ :  JComboBox, zpnZ
         base.getOriginal().RequestBringIntoView += bringIntoViewHandler ?? (bringIntoViewHandler = new RequestBringIntoViewEventHandler(OnRequestBringIntoView));
         this.addActionListener(new System.Windows.Controls.SelectionChangedEventHandler(actionPerformed));
         ((System.Windows.UIElement)(this.getOriginal())).IsKeyboardFocusWithinChanged += new System.Windows.DependencyPropertyChangedEventHandler(OnKeyboardFocusWithinChanged);
-        this.addMouseListener(new ztnZ(pWnd, this, aComp));
+        this.addMouseListener(new InputControlMouseAdapter(pWnd, this, aComp));
 
         getOriginal().PreviewKeyDown += (object _, KeyEventArgs e) =>
         {
@@ -218,7 +218,7 @@ class zonZ :  JComboBox, zpnZ
         }
     }
 
-    void addMouseListener(ztnZ adapter)
+    void addMouseListener(InputControlMouseAdapter adapter)
     {
         ((System.Windows.UIElement)(this.getOriginal())).MouseRightButtonUp += new System.Windows.Input.MouseButtonEventHandler(adapter.mouseRReleased);
         ((System.Windows.UIElement)(this.getOriginal())).MouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler(adapter.mouseRPressed);

@@ -63,7 +63,7 @@ class zrnZ : UIPanel, zpnZ
         };
 
         // Mouse handlers attach to the inner control, so x51bQ must already exist here.
-        this.addMouseListener(new ztnZ(pWnd, this, aComp));
+        this.addMouseListener(new InputControlMouseAdapter(pWnd, this, aComp));
         // The caption is set before the line-wrap settings below, so SetWindowText already applies
         // the newline rule for the current mode.
         this.SetWindowText(component.getCaption());
@@ -323,7 +323,7 @@ class zrnZ : UIPanel, zpnZ
         }
     }
 
-    void addMouseListener(ztnZ adapter)
+    void addMouseListener(InputControlMouseAdapter adapter)
     {
         ((System.Windows.UIElement)(this.x51bQ.getOriginal())).MouseRightButtonUp += new System.Windows.Input.MouseButtonEventHandler(adapter.mouseRReleased);
         ((System.Windows.UIElement)(this.x51bQ.getOriginal())).PreviewMouseRightButtonDown += new System.Windows.Input.MouseButtonEventHandler(adapter.mouseRPressed);
@@ -581,7 +581,7 @@ class zrnZ : UIPanel, zpnZ
                                 {
                                     ((ButtonComponent)nComp).Xa6q();
                                     ((zUmZ)nComp).OnClicked(nComp.xmjbQ.Xwlbq());
-                                    zxnZ icA = new zxnZ(((ButtonComponent)nComp), nComp.xmjbQ, ((ButtonComponent)nComp).Xb6q(), ((ButtonComponent)nComp).Xe6q(), ((ButtonComponent)nComp).Xs3q());
+                                    InputFieldEvent icA = new InputFieldEvent(((ButtonComponent)nComp), nComp.xmjbQ, ((ButtonComponent)nComp).Xb6q(), ((ButtonComponent)nComp).Xe6q(), ((ButtonComponent)nComp).Xs3q());
                                     nComp.xmjbQ.Xwkbq().GetReportView().OnICSubmit(icA, 0);
                                 }
                             }

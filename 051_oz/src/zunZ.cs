@@ -27,7 +27,7 @@ internal class zunZ: UISpinner, zpnZ
         ne.IsKeyboardFocusWithinChanged += new
             DependencyPropertyChangedEventHandler(OnKeyboardFocusWithinChanged);
 
-        addMouseListener(new ztnZ(pWnd, this, aComp));
+        addMouseListener(new InputControlMouseAdapter(pWnd, this, aComp));
 
         // Plain Tab and Shift+Tab go to the report's own tab order; Ctrl+Tab is left to the
         // control. The key is marked handled only when TabNvigation returns true.
@@ -196,7 +196,7 @@ internal class zunZ: UISpinner, zpnZ
         component.OnChange(s, component.xmjbQ.Xwlbq());
     }
 
-    private void addMouseListener(ztnZ adapter)
+    private void addMouseListener(InputControlMouseAdapter adapter)
     {
         getOriginal().MouseRightButtonUp += new MouseButtonEventHandler(adapter.mouseRReleased);
         getOriginal().PreviewMouseRightButtonDown += new MouseButtonEventHandler(adapter.mouseRPressed);

@@ -221,7 +221,7 @@ namespace oz.client.shape.cmd
 
             // The event reads the button's state after OnClicked, so changes made in that handler
             // are what gets submitted.
-            zxnZ evt = new zxnZ(((ZOZButton)m_pComp), ((OZCBaseComponent)m_pComp).xmjbQ, ((ZOZButton)m_pComp).Xb6q(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
+            InputFieldEvent evt = new InputFieldEvent(((ZOZButton)m_pComp), ((OZCBaseComponent)m_pComp).xmjbQ, ((ZOZButton)m_pComp).Xb6q(), ((ZOZButton)m_pComp).Xe6q(), ((ZOZButton)m_pComp).Xs3q());
             ((OZCBaseComponent)m_pComp).xmjbQ.Xwkbq().GetReportView().OnICSubmit(evt, 0);
         }
 

@@ -84,7 +84,7 @@ namespace oz.viewer.ui.util
 
             addActionListener(new RoutedEventHandler(actionPerformed));
             addFocusListener(new RoutedEventHandler(OnSetFocus), new RoutedEventHandler(OnKillFocus));
-            addMouseListener(new ztnZ(pWnd,this,aComp));
+            addMouseListener(new InputControlMouseAdapter(pWnd,this,aComp));
 
             // Plain Tab and Shift+Tab go to the report view's navigation; Ctrl+Tab is passed
             // through. The key is consumed only when TabNvigation returns true.
@@ -143,7 +143,7 @@ namespace oz.viewer.ui.util
             }
             getOriginal().Opacity = 1;
         }
-        private void addMouseListener(ztnZ adapter)
+        private void addMouseListener(InputControlMouseAdapter adapter)
         {
             getOriginal().MouseRightButtonUp += adapter.mouseRReleased;
             getOriginal().MouseRightButtonDown += adapter.mouseRPressed;
@@ -160,7 +160,7 @@ namespace oz.viewer.ui.util
             {
                 ((ButtonComponent)(object)m_component).Xa6q();
                 m_component.OnClicked(m_component.xmjbQ.Xwlbq());
-                zxnZ a = new zxnZ((ButtonComponent)(object)m_component, m_component.xmjbQ, ((ButtonComponent)(object)m_component).Xb6q(),((ButtonComponent)(object)m_component).Xe6q() , ((ButtonComponent)(object)m_component).Xs3q());
+                InputFieldEvent a = new InputFieldEvent((ButtonComponent)(object)m_component, m_component.xmjbQ, ((ButtonComponent)(object)m_component).Xb6q(),((ButtonComponent)(object)m_component).Xe6q() , ((ButtonComponent)(object)m_component).Xs3q());
                 m_reportView.OnICSubmit(a, 0);
             }
             else if (m_component.getType() == 58)

@@ -5,11 +5,11 @@ using oz.viewer.view;
 /// Mouse listener of an on-page input control: presses and releases of both buttons on the control
 /// go on to the report view, as if they fell on the page under it.
 /// </summary>
-internal class ztnZ
+internal class InputControlMouseAdapter
 {
     private readonly OZCViewerReportView reportView;
 
-    public ztnZ(OZCViewerReportView pWnd, zpnZ control, zUmZ aComp)
+    public InputControlMouseAdapter(OZCViewerReportView pWnd, zpnZ control, zUmZ aComp)
     {
         this.reportView = pWnd;
     }

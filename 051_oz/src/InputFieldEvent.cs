@@ -2,7 +2,7 @@
 /// A fill-in field event handed to the report view: a button submit (button, template, button
 /// type, protocol and target address) or a radio click (group name, page and index).
 /// </summary>
-internal class zxnZ
+internal class InputFieldEvent
 {
     /// <summary>Button type; only type 1 submits.</summary>
     public int xt2bQ;
@@ -21,7 +21,7 @@ internal class zxnZ
     /// A click on the radio button index of the group named groupName (the groupIndex-th group of
     /// that name) in template.
     /// </summary>
-    public zxnZ(string groupName, int groupIndex, int index, OZReportTemplate template)
+    public InputFieldEvent(string groupName, int groupIndex, int index, OZReportTemplate template)
     {
         xv2bQ = groupName;
         xw2bQ = groupIndex;
@@ -29,7 +29,7 @@ internal class zxnZ
         xy2bQ = template;
     }
 
-    public zxnZ(ButtonComponent button, OZReportTemplate template, int type, int method, string resource)
+    public InputFieldEvent(ButtonComponent button, OZReportTemplate template, int type, int method, string resource)
     {
         xz2bQ = button;
         xy2bQ = template;
