@@ -225,7 +225,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 					|| thing is CommonSearchControl
 					)
 				{
-					((FrameworkElement)thing).IsEnabled = isEnable;
+					thing.IsEnabled = isEnable;
 				}
 				else if (thing is Decorator) // Bolder, ViewBox 등
 				{
@@ -817,7 +817,7 @@ namespace JALDETRO.SAFE.BIM.TLIB
 					|| thing is JALDETROButtonDirectionN
 					)
 				{
-					((FrameworkElement)thing).IsEnabled = isEnable;
+					thing.IsEnabled = isEnable;
 				}
 				else if (thing is Decorator) // Bolder, ViewBox 등
 				{
