@@ -805,7 +805,7 @@ internal partial class ChartProperty
 	{
 		return xHpbQ;
 	}
-	public zlkZ XHOq()
+	public ChartLineTable XHOq()
 	{
 		return xFpbQ;
 	}

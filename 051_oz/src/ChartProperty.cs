@@ -20,7 +20,7 @@ internal partial class ChartProperty {
     private ChartColorArray xQDbQ = new ChartColorArray();
     private zpjZ xIlbQ = new zpjZ();
     private ChartMarkTable xHpbQ = new ChartMarkTable();
-    private zlkZ xFpbQ = new zlkZ();
+    private ChartLineTable xFpbQ = new ChartLineTable();
     private ChartBaseValueTable xBmbQ = new ChartBaseValueTable();
     /// <summary>
     /// Defaults for a new element. template is stored in xmjbQ and tz in xUzbQ.
@@ -311,7 +311,7 @@ internal partial class ChartProperty {
         xQDbQ = new ChartColorArray();
         xIlbQ = new zpjZ();
         xHpbQ = new ChartMarkTable();
-        xFpbQ = new zlkZ();
+        xFpbQ = new ChartLineTable();
         xBmbQ = new ChartBaseValueTable();
         // Labels start empty for a new element. They are only filled through the copy constructor
         // in this class.
@@ -624,7 +624,7 @@ internal partial class ChartProperty {
         xQDbQ = new ChartColorArray(comp.xQDbQ);
         xIlbQ = new zpjZ(comp.xIlbQ);
         xHpbQ = new ChartMarkTable(comp.xHpbQ);
-        xFpbQ = new zlkZ(comp.xFpbQ);
+        xFpbQ = new ChartLineTable(comp.xFpbQ);
         xBmbQ = new ChartBaseValueTable(comp.xBmbQ);
         x9DbQ = comp.x9DbQ;
         xaEbQ = comp.xaEbQ;

@@ -4087,7 +4087,7 @@ public unsafe OZReportImage Xvcbq(){
         if(zyuZ.IsEmpty(xVqbQ)) return null;
         zrdZ qr=new zrdZ();
 
-        zTcZ result ;
+        BarcodeMatrix result ;
 
         try{
             // Cell sizes are converted at 96/72 with a floor of 29 pixels; for example 72 gives 96
@@ -4158,7 +4158,7 @@ public unsafe OZReportImage X4bbq(){
         // dm barcode encoding
         z2cZ w=new z2cZ();
 
-        zTcZ result;
+        BarcodeMatrix result;
 
         try{
 

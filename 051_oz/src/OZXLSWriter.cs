@@ -410,7 +410,7 @@ internal class OZXLSWriter : IExcelWriter
 
     // Cell formats -----------------------------------------------------------------------------
 
-    private zgoZ Format()
+    private XlsFormat Format()
     {
         return book.getCurrentFormat();
     }
@@ -424,7 +424,7 @@ internal class OZXLSWriter : IExcelWriter
         {
             return -1;
         }
-        zgoZ format = book.getFormats().Add();
+        XlsFormat format = book.getFormats().Add();
         book.setCurrentCell(format.getIndex());
         return format.getIndex();
     }

@@ -25,7 +25,7 @@ internal abstract class ReportScriptNode : SimpleNode
     }
 
     /// <summary>The node's children, null while it has none.</summary>
-    protected OZList<zuxZ> xycQ
+    protected OZList<IScriptNode> xycQ
     {
         get { return children; }
     }

@@ -231,7 +231,7 @@ internal class zlsZ : HwpRecord
 /// A picture: its border (colour, thickness, line attribute), its four corners, the crop rectangle,
 /// inner margins and the picture information (brightness, contrast, effect and the binary item id).
 /// </summary>
-internal class zksZ : HwpRecord
+internal class HwpPicture : HwpRecord
 {
     /// <summary>
     /// The picture information: brightness, contrast, effect and the id of the binary item that
@@ -263,7 +263,7 @@ internal class zksZ : HwpRecord
     private int[] clip = new int[4];
     private ImageInfo imageInfo = new ImageInfo();
 
-    public zksZ(HwpRecord parent) : base(parent)
+    public HwpPicture(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT_PICTURE);
     }

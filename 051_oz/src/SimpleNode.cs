@@ -4,12 +4,12 @@ using System;
 /// This is the base tree node for the script parser. Its id indexes
 /// ScriptParserTreeConstants.jjtNodeName, and each subclass supplies interpret.
 /// </summary>
-internal abstract class SimpleNode : ScriptParserConstants, zuxZ
+internal abstract class SimpleNode : ScriptParserConstants, IScriptNode
 {
     public abstract void interpret();
 
-    protected zuxZ parent;
-    protected OZList<zuxZ> children;
+    protected IScriptNode parent;
+    protected OZList<IScriptNode> children;
     protected int id;
     protected OZScriptContext parser;
 
@@ -37,12 +37,12 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
     {
     }
 
-    public void jjtSetParent(zuxZ n)
+    public void jjtSetParent(IScriptNode n)
     {
         parent = n;
     }
 
-    public zuxZ jjtGetParent()
+    public IScriptNode jjtGetParent()
     {
         return parent;
     }
@@ -51,11 +51,11 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
     /// The child list grows on demand so that index i always fits. Any gaps left by adding out of
     /// order stay empty until they are filled.
     /// </summary>
-    public void jjtAddChild(zuxZ n, int i)
+    public void jjtAddChild(IScriptNode n, int i)
     {
         if (children == null)
         {
-            children = new OZList<zuxZ>(i + 1);
+            children = new OZList<IScriptNode>(i + 1);
         }
         else if (i >= children.GetSize())
         {
@@ -64,7 +64,7 @@ internal abstract class SimpleNode : ScriptParserConstants, zuxZ
         children.set(i, n);
     }
 
-    public zuxZ jjtGetChild(int i)
+    public IScriptNode jjtGetChild(int i)
     {
         // When no child has been added yet, children is still null at this point.
         return children.get(i);

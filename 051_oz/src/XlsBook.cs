@@ -364,10 +364,10 @@ internal class XlsBook
       throw new OZReportException("Not support");
     }
     // Any sheet reference items force one EXTERNSHEET entry, pointing at a SUPBOOK keyed by
-    // z1pZ.xulcQ, to be added before writing (once: the extern list returns the one it holds).
+    // XlsSupBook.xulcQ, to be added before writing (once: the extern list returns the one it holds).
     if (this.GetTotalReferenceItemCount() > 0)
     {
-      this.externNames.AddEXTERNSHEET(this.externNames.AddSUPBOOK(z1pZ.xulcQ, null), 0, 0, false);
+      this.externNames.AddEXTERNSHEET(this.externNames.AddSUPBOOK(XlsSupBook.xulcQ, null), 0, 0, false);
     }
     z6pZ.WriteToStream(Stream, pMemExportFileMap);
     z6pZ = null;
@@ -456,7 +456,7 @@ internal class XlsBook
     {
       text = zyuZ.MBStringToString(this.sheets.getItems(SheetIndex).getName());
     }
-    else if (NameType == 2 && this.externNames.getSupBooks(this.externNames.getExternSheets(SheetIndex).XaBbq()).X3ubq() == z1pZ.xulcQ)
+    else if (NameType == 2 && this.externNames.getSupBooks(this.externNames.getExternSheets(SheetIndex).XaBbq()).X3ubq() == XlsSupBook.xulcQ)
     {
       if (this.externNames.getExternSheets(SheetIndex).X8Abq() != this.externNames.getExternSheets(SheetIndex).X9Abq())
       {
@@ -664,7 +664,7 @@ internal class XlsBook
   {
     this.formats = value;
   }
-  public zgoZ getCurrentFormat()
+  public XlsFormat getCurrentFormat()
   {
     // Indexes the format list with currentCell, not with a separate format index.
     return this.getFormats().getItems(this.getCurrentCell());

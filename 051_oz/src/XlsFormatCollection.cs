@@ -16,9 +16,9 @@ using java.io;
             Xetbq();
         }
 
-        private zgoZ GetFormat(int Index)
+        private XlsFormat GetFormat(int Index)
         {
-            return (zgoZ)xN4bQ.get(Index);
+            return (XlsFormat)xN4bQ.get(Index);
         }
 
         public XlsBook Xfyq()
@@ -53,9 +53,9 @@ using java.io;
             Xetbq();
         }
 
-        public zgoZ Add()
+        public XlsFormat Add()
         {
-            return new zgoZ(this);
+            return new XlsFormat(this);
         }
 
         public int IndexByName(string Name)
@@ -80,7 +80,7 @@ using java.io;
                 xM4bQ.addNull();
             }
 
-            byte[] A = zgoZ.s_getFormat2(Format);
+            byte[] A = XlsFormat.s_getFormat2(Format);
             // Index must then be less than the list size; it replaces any entry already there,
             // built-in ones included.
             xM4bQ.set(Index, A);
@@ -93,7 +93,7 @@ using java.io;
                 xM4bQ.addNull();
             }
 
-            byte[] A = zgoZ.s_getFormat(Format);
+            byte[] A = XlsFormat.s_getFormat(Format);
             xM4bQ.set(Index, A);
         }
 
@@ -105,11 +105,11 @@ using java.io;
                 Format = "@";
             }
 
-            byte[] A = zgoZ.s_getFormat2(Format);
+            byte[] A = XlsFormat.s_getFormat2(Format);
             xM4bQ.add(A);
         }
 
-        public zgoZ getItems(int Index)
+        public XlsFormat getItems(int Index)
         {
             return GetFormat(Index);
         }

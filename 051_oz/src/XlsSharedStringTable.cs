@@ -22,7 +22,7 @@ internal class XlsSharedStringTable : IDisposable
 	/// When this is true, no lookup for an existing entry is done, so every add makes a new entry.
 	/// </summary>
 	public bool x8kcQ;
-	public OZList<zxpZ> x3kcQ = new OZList<zxpZ>();
+	public OZList<XlsSharedString> x3kcQ = new OZList<XlsSharedString>();
 
 	/// <summary>
 	/// These are the string type flag values. Bit 0 marks wide characters, bit 3 marks formatting
@@ -68,7 +68,7 @@ internal class XlsSharedStringTable : IDisposable
 
 		for (int i = 0; i < x3kcQ.GetCount(); i++)
 		{
-			zxpZ P = x3kcQ.GetAt(i);
+			XlsSharedString P = x3kcQ.GetAt(i);
 			hashIndex.Add(P.xQccQ, i);
 		}
 		x4kcQ = false;
@@ -81,7 +81,7 @@ internal class XlsSharedStringTable : IDisposable
 			return null;
 		}
 		byte[] P = GetDataPointer(Index);
-		zxpZ T = x3kcQ.get(Index);
+		XlsSharedString T = x3kcQ.get(Index);
 		// For wide entries the stored length counts characters, not bytes, so the conversion is
 		// given the character count.
 		if (((T.xZ9bQ & 1) == 1))
@@ -100,7 +100,7 @@ internal class XlsSharedStringTable : IDisposable
 			return "";
 		}
 		byte[] P = GetDataPointer(Index);
-		zxpZ T = x3kcQ.get(Index);
+		XlsSharedString T = x3kcQ.get(Index);
 		if (((T.xZ9bQ & 1) == 1))
 		{
 			return zyuZ.WStringToString(P);
@@ -127,7 +127,7 @@ internal class XlsSharedStringTable : IDisposable
 		while (e != null)
 		{
 			int i = e.getValue();
-			zxpZ T = x3kcQ.get(i);
+			XlsSharedString T = x3kcQ.get(i);
 			// The length test turns the character count into a byte length, two bytes per
 			// character for a wide entry and one for a narrow entry.
 			if (T.xQccQ == Hash && T.xmbcQ * ((T.xZ9bQ & 1) == 1 ? 2 : 1) == Len)
@@ -177,7 +177,7 @@ internal class XlsSharedStringTable : IDisposable
 		{
 			throw new OZReportException("SST index out of range");
 		}
-		zxpZ s = x3kcQ.get(Index);
+		XlsSharedString s = x3kcQ.get(Index);
 		// Only the eight listed type values are accepted. Any other value throws an exception
 		// rather than returning null.
 		switch (s.xZ9bQ)
@@ -400,7 +400,7 @@ internal class XlsSharedStringTable : IDisposable
 		{
 			throw new OZReportException("SST index out of range");
 		}
-		zxpZ s = x3kcQ.get(Index);
+		XlsSharedString s = x3kcQ.get(Index);
 		s.xaacQ--;
 		bool Result = s.xaacQ <= 0;
 		if (Result)
@@ -437,7 +437,7 @@ internal class XlsSharedStringTable : IDisposable
 				{
 					WriteCONTINUE(Stream, context);
 				}
-				zxpZ Item = x3kcQ.get(i);
+				XlsSharedString Item = x3kcQ.get(i);
 				byte[] P = GetDataPointer(i);
 				//Length
 				Stream.recordWord(Item.xmbcQ);

@@ -442,7 +442,7 @@ using Colors = System.Windows.Media.Colors;
  
             xHpbQ = new ChartMarkTable();
  
-            xFpbQ = new zlkZ();
+            xFpbQ = new ChartLineTable();
  
             xdpbQ.setList(ins.readUTF2());
  

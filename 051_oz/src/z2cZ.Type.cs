@@ -7,14 +7,14 @@ using ZXing;
 /// </summary>
 internal class z2cZ : IBarcodeEncoder
 {
-    public zTcZ encode(string contents, int width, int height, bool bAnsi, int nEcc, int margin, bool bGS1)
+    public BarcodeMatrix encode(string contents, int width, int height, bool bAnsi, int nEcc, int margin, bool bGS1)
     {
         IDictionary<EncodeHintType, object> hints = new Dictionary<EncodeHintType, object>();
         hints[EncodeHintType.DATA_MATRIX_SHAPE] = ZXing.Datamatrix.Encoder.SymbolShapeHint.FORCE_SQUARE;
         hints[EncodeHintType.GS1_FORMAT] = bGS1;
-        hints[EncodeHintType.CHARACTER_SET] = zTcZ.CharacterSet(bAnsi);
+        hints[EncodeHintType.CHARACTER_SET] = BarcodeMatrix.CharacterSet(bAnsi);
         hints[EncodeHintType.MARGIN] = 0;
         ZXing.Common.BitMatrix modules = new ZXing.Datamatrix.DataMatrixWriter().encode(contents, BarcodeFormat.DATA_MATRIX, 0, 0, hints);
-        return zTcZ.FromModules(modules, width, height, margin);
+        return BarcodeMatrix.FromModules(modules, width, height, margin);
     }
 }

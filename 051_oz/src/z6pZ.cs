@@ -534,7 +534,7 @@ class z6pZ
 		// later calls find it.
 		if (workbook.XmBbq().getCount() > 0)
 		{
-			Externs.AddEXTERNSHEET(Externs.AddSUPBOOK(z1pZ.xulcQ, null), 0, 0, false);
+			Externs.AddEXTERNSHEET(Externs.AddSUPBOOK(XlsSupBook.xulcQ, null), 0, 0, false);
 		}
 		for (i = 0; i < Externs.XPubq(); i++)
 		{
@@ -1635,7 +1635,7 @@ class z6pZ
 		int i, j;
 		byte[] Buf;
 		int Nlen;
-		z1pZ SUP_BK = workbook.XGBbq().getSupBooks(Index);
+		XlsSupBook SUP_BK = workbook.XGBbq().getSupBooks(Index);
 
 		for (i = 0; i < SUP_BK.XFDbq(); i++)
 		{

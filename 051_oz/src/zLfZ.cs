@@ -13,10 +13,10 @@ internal class zLfZ : BarcodeTypes {
             case 1: instance = new Code11Barcode( i ); break;
             case 2: instance = new Code39Barcode( i ); break;
             case 3: instance = new Code93Barcode( i ); break;
-            case 5: instance = new zYfZ( i ); break;
-            case 6: instance = new zYfZ( i ); break;
-            case 10: instance = new zYfZ( i ); break;
-            case 11: instance = new zYfZ( i ); break;
+            case 5: instance = new EanUpcBarcode( i ); break;
+            case 6: instance = new EanUpcBarcode( i ); break;
+            case 10: instance = new EanUpcBarcode( i ); break;
+            case 11: instance = new EanUpcBarcode( i ); break;
             case 13: instance = new MsiBarcode( i ); break;
             case 14: instance = new zNfZ( i ); break;
             case 16: instance = new TwoOfFiveBarcode( i ); break;
@@ -51,22 +51,22 @@ internal class zLfZ : BarcodeTypes {
             // 1114114 = 0x100000 + 0x10000 + 2 carries two flags at once.
             case 1114114: instance = new Code39Barcode( i ); break;
             case 1114115: instance = new Code93Barcode( i ); break;
-            case 2097157: instance = new zYfZ( i ); break;
-            case 2097158: instance = new zYfZ( i ); break;
+            case 2097157: instance = new EanUpcBarcode( i ); break;
+            case 2097158: instance = new EanUpcBarcode( i ); break;
             // 2097159 to 2097161 are 0x200000 + 7, 8 and 9. The base codes 7 to 9 have no case
             // either, so these throw like the default does.
             case 2097159: throw new OZReportException( "Type  unknown" );
             case 2097160: throw new OZReportException( "Type  unknown" );
             case 2097161: throw new OZReportException( "Type  unknown" );
-            case 2097162: instance = new zYfZ( i ); break;
-            case 2097163: instance = new zYfZ( i ); break;
-            case 4194309: instance = new zYfZ( i ); break;
-            case 4194310: instance = new zYfZ( i ); break;
+            case 2097162: instance = new EanUpcBarcode( i ); break;
+            case 2097163: instance = new EanUpcBarcode( i ); break;
+            case 4194309: instance = new EanUpcBarcode( i ); break;
+            case 4194310: instance = new EanUpcBarcode( i ); break;
             case 4194311: throw new OZReportException( "Type  unknown" );
             case 4194312: throw new OZReportException( "Type  unknown" );
             case 4194313: throw new OZReportException( "Type  unknown" );
-            case 4194314: instance = new zYfZ( i ); break;
-            case 4194315: instance = new zYfZ( i ); break;
+            case 4194314: instance = new EanUpcBarcode( i ); break;
+            case 4194315: instance = new EanUpcBarcode( i ); break;
             default: throw new OZReportException( "Type  unknown" );
         }
         return instance;

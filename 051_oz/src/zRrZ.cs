@@ -923,7 +923,7 @@ public class zRrZ
         gso.setObjectDescription("그림입니다.");
         paraInst.addGSOCtrl(gso);
 
-        zksZ g = new zksZ(e);
+        HwpPicture g = new HwpPicture(e);
         g.setInitSize(e.getWidth(), e.getHeight());
         g.XXRbq().setBinItemId((short)pictureId);
 
@@ -932,25 +932,25 @@ public class zRrZ
 
     public void setPictureLineType(int lineType)
     {
-        zksZ pic = (zksZ)getTopObject();
+        HwpPicture pic = (HwpPicture)getTopObject();
         pic.XfLbq().setLineType(lineType);
     }
 
     public void setPictureLineColor(int lineColor)
     {
-        zksZ pic = (zksZ)getTopObject();
+        HwpPicture pic = (HwpPicture)getTopObject();
         pic.setLineColor(lineColor);
     }
 
     public void setPictureLineThickness(double lineThickness)
     {
-        zksZ pic = (zksZ)getTopObject();
+        HwpPicture pic = (HwpPicture)getTopObject();
         pic.setLineThickness((short)(lineThickness * 100));
     }
 
     public void setPictureClipSize(int direction, double size)
     {
-        zksZ pic = (zksZ)getTopObject();
+        HwpPicture pic = (HwpPicture)getTopObject();
         pic.setClipSize(direction, (int)(size * 100));
     }
 
@@ -959,7 +959,7 @@ public class zRrZ
     /// </summary>
     public void XVNbq()
     {
-        zksZ picCtrlData = (zksZ)getTopObject();
+        HwpPicture picCtrlData = (HwpPicture)getTopObject();
         ShapeComponent e = (ShapeComponent)(picCtrlData.XDYq());
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
         gso.addCtrlData(e);

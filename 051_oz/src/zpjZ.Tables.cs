@@ -21,12 +21,12 @@ internal class zpjZ
 
     public void setList(string s)
     {
-        xIlbQ = zlkZ.ParseInts(s);
+        xIlbQ = ChartLineTable.ParseInts(s);
     }
 
     public string XTFq()
     {
-        return zlkZ.JoinInts(xIlbQ);
+        return ChartLineTable.JoinInts(xIlbQ);
     }
 
     /// <summary>
@@ -64,12 +64,12 @@ internal class ChartMarkTable
 
     public void setList(string s)
     {
-        xHpbQ = zlkZ.ParseInts(s);
+        xHpbQ = ChartLineTable.ParseInts(s);
     }
 
     public string XTFq()
     {
-        return zlkZ.JoinInts(xHpbQ);
+        return ChartLineTable.JoinInts(xHpbQ);
     }
 
     /// <summary>
@@ -94,17 +94,17 @@ internal class ChartMarkTable
 /// The chart's line table: one dash pattern per series as a point (dash length, gap length), in
 /// the text form "dash gap#%$oz*&amp;^dash gap...". With no table every series is drawn solid (0 0).
 /// </summary>
-internal class zlkZ
+internal class ChartLineTable
 {
     private const string Separator = "#%$oz*&^";
 
     public OZList<zajZ> xFpbQ;
 
-    public zlkZ()
+    public ChartLineTable()
     {
     }
 
-    public zlkZ(zlkZ cp)
+    public ChartLineTable(ChartLineTable cp)
     {
         if (cp.xFpbQ != null)
         {

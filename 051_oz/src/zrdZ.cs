@@ -11,13 +11,13 @@ internal class zrdZ : IBarcodeEncoder
         ZXing.QrCode.Internal.ErrorCorrectionLevel.L, ZXing.QrCode.Internal.ErrorCorrectionLevel.M,
         ZXing.QrCode.Internal.ErrorCorrectionLevel.Q, ZXing.QrCode.Internal.ErrorCorrectionLevel.H };
 
-    public zTcZ encode(string contents, int width, int height, bool bAnsi, int nEcc, int margin, bool bGS1)
+    public BarcodeMatrix encode(string contents, int width, int height, bool bAnsi, int nEcc, int margin, bool bGS1)
     {
         IDictionary<EncodeHintType, object> hints = new Dictionary<EncodeHintType, object>();
         hints[EncodeHintType.ERROR_CORRECTION] = Levels[nEcc >= 0 && nEcc < Levels.Length ? nEcc : 0];
-        hints[EncodeHintType.CHARACTER_SET] = zTcZ.CharacterSet(bAnsi);
+        hints[EncodeHintType.CHARACTER_SET] = BarcodeMatrix.CharacterSet(bAnsi);
         hints[EncodeHintType.MARGIN] = 0;
         ZXing.Common.BitMatrix modules = new ZXing.QrCode.QRCodeWriter().encode(contents, BarcodeFormat.QR_CODE, 0, 0, hints);
-        return zTcZ.FromModules(modules, width, height, margin);
+        return BarcodeMatrix.FromModules(modules, width, height, margin);
     }
 }

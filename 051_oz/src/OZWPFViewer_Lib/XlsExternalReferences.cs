@@ -9,7 +9,7 @@ using OZWPFViewer_Lib;
     {
         private OZList<z5pZ> names = new OZList<z5pZ>();
         private OZList<zBpZ> externSheets = new OZList<zBpZ>();
-        private OZList<z1pZ> supBooks = new OZList<z1pZ>();
+        private OZList<XlsSupBook> supBooks = new OZList<XlsSupBook>();
         public XlsExternalReferences()
         {
         }
@@ -32,7 +32,7 @@ using OZWPFViewer_Lib;
         {
             return externSheets.size();
         }
-        private z1pZ GetSupBooks(int Index)
+        private XlsSupBook GetSupBooks(int Index)
         {
             return supBooks.get(Index);
         }
@@ -86,7 +86,7 @@ using OZWPFViewer_Lib;
             {
                 return;
             }
-            int Ref = AddEXTERNSHEET(AddSUPBOOK(z1pZ.xulcQ, null), Index, Index, false);
+            int Ref = AddEXTERNSHEET(AddSUPBOOK(XlsSupBook.xulcQ, null), Index, Index, false);
             java.io.ByteArrayOutputStream Def = new java.io.ByteArrayOutputStream();
             if (Row1 >= 0 && Col1 >= 0)
             {
@@ -151,7 +151,7 @@ using OZWPFViewer_Lib;
                     return i;
                 }
             }
-            z1pZ S = new z1pZ();
+            XlsSupBook S = new XlsSupBook();
             S.setFilename(Filename);
             if (SheetNames != null)
             {
@@ -168,7 +168,7 @@ using OZWPFViewer_Lib;
         public int XTubq() { return GetWorkbookNamesCount(); }
         public zBpZ getExternSheets(int Index) { return GetExternSheets(Index); }
         public int XLubq() { return GetExternSheetsCount(); }
-        public z1pZ getSupBooks(int Index) { return GetSupBooks(Index); }
+        public XlsSupBook getSupBooks(int Index) { return GetSupBooks(Index); }
         public int XPubq() { return GetSupBooksCount(); }
         private int externCount = 0;
         public int XIubq() { return externCount; }

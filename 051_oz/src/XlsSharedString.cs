@@ -3,7 +3,7 @@
 /// type flags (bit 0 wide characters, bit 3 formatting runs, bit 2 an extra data block), the
 /// length in characters and the stored bytes.
 /// </summary>
-internal class zxpZ
+internal class XlsSharedString
 {
 	public int xQccQ;
 	public int xaacQ;
@@ -15,21 +15,21 @@ internal class zxpZ
 /// <summary>
 /// Narrow string (type 0).
 /// </summary>
-internal class zRpZ : zxpZ
+internal class zRpZ : XlsSharedString
 {
 }
 
 /// <summary>
 /// Wide string (type 1).
 /// </summary>
-internal class zYpZ : zxpZ
+internal class zYpZ : XlsSharedString
 {
 }
 
 /// <summary>
 /// Narrow string with formatting runs (type 8); xtlcQ is the number of runs that follow the text.
 /// </summary>
-internal class zWpZ : zxpZ
+internal class zWpZ : XlsSharedString
 {
 	public int xtlcQ;
 }
@@ -44,7 +44,7 @@ internal class zXpZ : zWpZ
 /// <summary>
 /// Narrow string with an extra data block (type 4); xslcQ is the block's size in bytes.
 /// </summary>
-internal class zSpZ : zxpZ
+internal class zSpZ : XlsSharedString
 {
 	public int xslcQ;
 }

@@ -1,17 +1,17 @@
 /// <summary>A node of the parse tree of a report script.</summary>
-internal interface zuxZ
+internal interface IScriptNode
 {
     void jjtOpen();
 
     void jjtClose();
 
-    void jjtSetParent(zuxZ n);
+    void jjtSetParent(IScriptNode n);
 
-    zuxZ jjtGetParent();
+    IScriptNode jjtGetParent();
 
-    void jjtAddChild(zuxZ n, int i);
+    void jjtAddChild(IScriptNode n, int i);
 
-    zuxZ jjtGetChild(int i);
+    IScriptNode jjtGetChild(int i);
 
     int jjtGetNumChildren();
 

@@ -8,7 +8,7 @@ using java.io;
     /// The format stores all information about how the cells within a sheet should be displayed who 
     /// the values appear with different fonts, borders around cells and redered number output.
     /// </summary>
-    internal class zgoZ : zloZ
+    internal class XlsFormat : zloZ
     {
         /// <summary>
         /// Left at zero and copied into the options word by the constructor, so a new format starts
@@ -48,7 +48,7 @@ using java.io;
         /// </summary>
         public readonly int xx4bQ = 8384;
 
-        public zgoZ(zkoZ Collection)
+        public XlsFormat(zkoZ Collection)
             : base(Collection)
         {
             fontIndex = 0;
@@ -704,7 +704,7 @@ using java.io;
             return false;
         }
 
-        public bool Equal(zgoZ F)
+        public bool Equal(XlsFormat F)
         {
             // backColor and name take no part in equality; the back colour is already held in
             // patternColors.

@@ -7,7 +7,7 @@ using OZWPFViewer_Lib;
     /// External workbook definition with a file name, name type and sheet name list. The constants
     /// below are special file name values.
     /// </summary>
-    class z1pZ
+    class XlsSupBook
     {
         // The book of the workbook's own sheets: one character, written as its two UTF-16 bytes
         // 01 04, the marker of internal references.
@@ -27,7 +27,7 @@ using OZWPFViewer_Lib;
         private OZList<String> sheetNames = new OZList<String>();
         private OZList<zApZ> externNames = new OZList<zApZ>();
 
-        public z1pZ()
+        public XlsSupBook()
         {
         }
         public void XJDbq()

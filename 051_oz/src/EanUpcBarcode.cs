@@ -4,7 +4,7 @@
 /// computed one); with an add-on its digits come last. The format has one symbol per guard, digit,
 /// add-on gap and add-on separator.
 /// </summary>
-internal class zYfZ : SymbolBarcode
+internal class EanUpcBarcode : SymbolBarcode
 {
     private const int Ean8 = 5;
     private const int Ean13 = 6;
@@ -27,7 +27,7 @@ internal class zYfZ : SymbolBarcode
     private OZList<string> segments = new OZList<string>();
     private string symbols = "";
 
-    public zYfZ(int i) : base(i)
+    public EanUpcBarcode(int i) : base(i)
     {
     }
 

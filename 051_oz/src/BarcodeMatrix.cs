@@ -2,13 +2,13 @@
 /// A two-dimensional barcode drawn into a width x height grid of pixels: Array[y][x] is 0 for a
 /// dark module pixel and 255 for a light one (quiet zone included).
 /// </summary>
-internal class zTcZ
+internal class BarcodeMatrix
 {
     public int Width;
     public int Height;
     public byte[][] Array;
 
-    public zTcZ(int width, int height)
+    public BarcodeMatrix(int width, int height)
     {
         Width = width;
         Height = height;
@@ -27,7 +27,7 @@ internal class zTcZ
     /// Draws the symbol (one bit a module) centred in a width x height grid, each module the
     /// largest whole number of pixels that fits inside the margin, at least one.
     /// </summary>
-    public static zTcZ FromModules(ZXing.Common.BitMatrix modules, int width, int height, int margin)
+    public static BarcodeMatrix FromModules(ZXing.Common.BitMatrix modules, int width, int height, int margin)
     {
         int scale = System.Math.Min((width - 2 * margin) / modules.Width, (height - 2 * margin) / modules.Height);
         if (scale < 1)
@@ -36,7 +36,7 @@ internal class zTcZ
         }
         int w = System.Math.Max(width, modules.Width * scale + 2 * margin);
         int h = System.Math.Max(height, modules.Height * scale + 2 * margin);
-        zTcZ result = new zTcZ(w, h);
+        BarcodeMatrix result = new BarcodeMatrix(w, h);
         int left = (w - modules.Width * scale) / 2;
         int top = (h - modules.Height * scale) / 2;
         for (int my = 0; my < modules.Height; my++)
