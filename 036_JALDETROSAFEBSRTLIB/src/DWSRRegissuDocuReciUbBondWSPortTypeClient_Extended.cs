@@ -851,7 +851,7 @@ namespace JALDETRO.SAFE.BSR.TLIB
 
 		/// <summary>
 		/// ActionId : 	FS-1104
-		/// 발행및인수기관등록및변경확인여부조회
+		/// 발행및인수기관등록및변경확인여부조회[이슈번호 Id : ISM_20150007]
 		/// [Input Mandatory Argument]
 		/// • ---
 		/// [Optional Argument]

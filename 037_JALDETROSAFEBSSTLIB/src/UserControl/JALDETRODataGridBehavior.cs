@@ -8,14 +8,14 @@ using Infragistics.Windows.Editors;
 namespace JALDETRO.SAFE.BSS.TLIB.UserControl
 {
     /// <summary>
-    /// Infragistics Grid Merge
+    /// [37400] Infragistics Grid Merge
     /// </summary>
     public static class JALDETRODataGridBehavior
     {
         #region public static void SetGroupByMergeField(this XamDataGrid control, params string[] fields)
 
         /// <summary>
-        /// Infragistics Grid Merge 
+        /// [37400] Infragistics Grid Merge 
         /// </summary>
         /// <param name="control">Infragistics XamDataGrid Control</param>
         /// <param name="fields">Merge Target Field</param>
@@ -78,7 +78,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
         #region public static void SetMergeFieldByPrimaryKey(this XamDataGrid control, string[] fields, string[] primaryKeys)
 
         /// <summary>
-        /// Infragistics Grid Merge 
+        /// [37400] Infragistics Grid Merge 
         /// </summary>
         /// <param name="control">Infragistics XamDataGrid Control</param>
         /// <param name="fields">Merge Target Field</param>
@@ -108,7 +108,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
                         if (GetSameRecordYn(lastCellValue, primaryKeys, datarecord))
                         {
                             datarecord.Cells[field].HideCell();
-                            #region Infragistics Grid Merge
+                            #region [37400] Infragistics Grid Merge
                             // With disableCheckBox, every row after the first in a block has its
                             // checkbox disabled, so only one row per block can be selected.
                             if (disableCheckBox) UIFramework.JALDETRODataGridUtil.DisableRecordCheckbox(datarecord);
@@ -135,7 +135,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
             control.InitializeFieldLayout();
         }
         /// <summary>
-        /// Infragistics Grid Merge 
+        /// [37400] Infragistics Grid Merge 
         /// </summary>
         /// <param name="control">Infragistics XamDataGrid Control</param>
         /// <param name="fields">Merge Target Field</param>
@@ -164,7 +164,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
                         if (GetSameRecordYn(lastCellValue, primaryKeys, constantfields, constantKeys, datarecord))
                         {
                             datarecord.Cells[field].HideCell();
-                            #region Infragistics Grid Merge
+                            #region [37400] Infragistics Grid Merge
                             if (disableCheckBox) UIFramework.JALDETRODataGridUtil.DisableRecordCheckbox(datarecord);
                             #endregion
                         }
@@ -312,7 +312,7 @@ namespace JALDETRO.SAFE.BSS.TLIB.UserControl
         #region public static void SetRegisterSummaryCalculator(this XamDataGrid control, string field, Dictionary<string, object> parm)
 
         /// <summary>
-        /// 접수관리 하단 Grid 접수타입(1.개인/그룹, 2.기관) 진저리펌 COUNT 출력 
+        /// [26700] 접수관리 하단 Grid 접수타입(1.개인/그룹, 2.기관) 진저리펌 COUNT 출력 
         /// </summary>
         /// <param name="control"></param>
         /// <param name="field"></param>
