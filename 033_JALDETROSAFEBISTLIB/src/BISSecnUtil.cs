@@ -84,7 +84,7 @@ namespace JALDETRO.SAFE.BIS.TLIB
              CommonCodeTCollection cc = JALDETROUserInfoUtil.GetGoodsForServiceRole(t);
              Debug.WriteLine("### 외부서비스역할상품:" + cc.Count + "건"); 
              foreach(CommonCodeT bb in cc) { 
-                CommonCodeT aa = (CommonCodeT)bb;
+                CommonCodeT aa = bb;
                 Debug.WriteLine("### GoodsForServiceRol CodeValue:" + aa.CodeValue + ", CodeValueDescription:" + aa.CodeValueDescription);
              }
              Debug.WriteLine("### 내부사용자조회전용여부:" + JALDETROUserInfoUtil.GetSchXuseYn(t));
@@ -92,7 +92,7 @@ namespace JALDETRO.SAFE.BIS.TLIB
              CommonCodeTCollection dd = JALDETROUserInfoUtil.GetGoodsForDtailBizdiv(t);
              Debug.WriteLine("### 내부메뉴별세부업무상품:" + dd.Count + "건"); 
              foreach(CommonCodeT dd1 in dd) { 
-                CommonCodeT aa = (CommonCodeT)dd1;
+                CommonCodeT aa = dd1;
                 Debug.WriteLine("### GoodsForDtailBizdiv CodeValue:" + aa.CodeValue + ", CodeValueDescription:" + aa.CodeValueDescription);
              }
              Debug.WriteLine("### 내부주관/타부서/특별관리여부:" + JALDETROUserInfoUtil.GetDtailBizDivKacd(t));
