@@ -31,11 +31,11 @@ class COSWriter
     /// A key is stored under both the wrapper and the object it wraps, so one target always gets
     /// one number.
     /// </summary>
-    private JavaMap<COSBase, zJsZ> m_objectKeys = new JavaMap<COSBase, zJsZ>();
+    private JavaMap<COSBase, COSObjectKey> m_objectKeys = new JavaMap<COSBase, COSObjectKey>();
     private JavaMap<COSBase, object> m_queuedObjects = new JavaMap<COSBase, object>();
     private OZList<COSBase> m_objectsToWrite = new OZList<COSBase>();
 
-    private zJsZ m_currentKey;
+    private COSObjectKey m_currentKey;
     private JavaMap<COSBase, object> m_writtenObjects = new JavaMap<COSBase, object>();
     private bool m_bEncrypt = false;
     private byte[] m_passwordKey;
@@ -143,14 +143,14 @@ class COSWriter
         return m_currentKey.XgTbq();
     }
 
-    public zJsZ getObjectKey(COSBase obj)
+    public COSObjectKey getObjectKey(COSBase obj)
     {
         COSBase @object = obj;
         if (@object is COSObject)
         {
             @object = ((COSObject)obj).XlSbq();
         }
-        zJsZ key = null;
+        COSObjectKey key = null;
         if (@object != null)
         {
             key = m_objectKeys.get(@object);
@@ -165,7 +165,7 @@ class COSWriter
             // New numbers follow on from XgTbq() with generation always 0. setNumber can move the
             // counter, for example to continue after existing objects.
             setNumber(XgTbq() + 1);
-            key = new zJsZ(XgTbq(), 0);
+            key = new COSObjectKey(XgTbq(), 0);
             m_objectKeys.put(obj, key);
             if (@object != null)
             {
@@ -322,7 +322,7 @@ class COSWriter
 
     public void writeReference(COSBase obj)
     {
-        zJsZ key = getObjectKey(obj);
+        COSObjectKey key = getObjectKey(obj);
         XgUbq().write(JavaStringMethods.getBytes(key.XgTbq().ToString()));
         XgUbq().write(COSWriter.xPUcQ);
         XgUbq().write(JavaStringMethods.getBytes(key.XfTbq().ToString()));

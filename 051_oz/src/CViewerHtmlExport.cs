@@ -875,7 +875,7 @@ class CViewerHtmlExport : IDisposable
                 }
                 if (bytes != null)
                 {
-                    pwwbuf = zlBZ.OZMultiByteToWideChar(bytes.XwCq(), bytes.X46bq());
+                    pwwbuf = DelimitedTextReader.OZMultiByteToWideChar(bytes.XwCq(), bytes.X46bq());
                 }
                 if (pwwbuf.IndexOf("unescape('<!-- Do not edit this line -->'") < 0 ||
                     pwwbuf.IndexOf("value=\"<!-- Do not edit this line -->") < 0)

@@ -337,7 +337,7 @@ internal class CViewerMhtExport : IDisposable
         {
         }
         if (buffer != null)
-          tags = zlBZ.OZMultiByteToWideChar(buffer.XwCq(), buffer.X46bq());
+          tags = DelimitedTextReader.OZMultiByteToWideChar(buffer.XwCq(), buffer.X46bq());
         if (tags.IndexOf("unescape('<!-- Do not edit this line -->'") < 0 || tags.IndexOf("value=\"<!-- Do not edit this line -->") < 0)
           return false;
         this.SetTemplateTags(tags);

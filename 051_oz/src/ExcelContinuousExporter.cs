@@ -141,8 +141,8 @@ internal class ExcelContinuousExporter : ExcelEdgeGridExporter
 	/// </summary>
 	protected override void makeXY(IExcelWriter IExcel)
 	{
-		zXuZ<int> rowMap = new zXuZ<int>();
-		zXuZ<int> colMap = new zXuZ<int>();
+		DoubleTreeMap<int> rowMap = new DoubleTreeMap<int>();
+		DoubleTreeMap<int> colMap = new DoubleTreeMap<int>();
 		int index = 0;
 		while (index < xI3bQ)
 		{

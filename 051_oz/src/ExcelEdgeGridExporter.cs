@@ -50,8 +50,8 @@ internal class ExcelEdgeGridExporter : GridSheetExporter
     /// </summary>
     protected virtual void makeXY(IExcelWriter IExcel)
     {
-        zXuZ<int> rowMap = new zXuZ<int>();
-        zXuZ<int> colMap = new zXuZ<int>();
+        DoubleTreeMap<int> rowMap = new DoubleTreeMap<int>();
+        DoubleTreeMap<int> colMap = new DoubleTreeMap<int>();
         for (int i = 0; i < xI3bQ; i++)
         {
             ExportSheetCell cell = xlccQ.get(i);

@@ -8,7 +8,7 @@ internal class JoinDataSetItem : DataSetItem
     public OZList<string> xFQbQ = new OZList<string>();
     public OZList<string> xGQbQ = new OZList<string>();
     /// <summary>The fields of the joined set, in order.</summary>
-    public OZList<zGmZ> xzQbQ = new OZList<zGmZ>();
+    public OZList<JoinFieldInfo> xzQbQ = new OZList<JoinFieldInfo>();
 
     public string leftODI = "";
     public string leftSet = "";

@@ -152,7 +152,7 @@ class NoteComponent : LabelComponent
 		try
 		{
 			byte[] bytes = xmjbQ.X9kbq().GetItemBinary(url, false, false);
-			return zlBZ.OZMultiByteToWideChar(bytes, bytes.Length);
+			return DelimitedTextReader.OZMultiByteToWideChar(bytes, bytes.Length);
 		}
 		catch (Exception e)
 		{

@@ -463,11 +463,11 @@ class OZCViewerXmlDataWriter : IDisposable
                 }
                 else if (pJoinDataSet != null)
                 {
-                    OZList<zGmZ> uiFieldTblMap = pJoinDataSet.xzQbQ;
+                    OZList<JoinFieldInfo> uiFieldTblMap = pJoinDataSet.xzQbQ;
                     int uiFieldCnt = uiFieldTblMap.size();
                     for (int uiFieldIdx = 0; uiFieldIdx < uiFieldCnt; uiFieldIdx++)
                     {
-                        zGmZ uiFieldTbl = uiFieldTblMap.@get(uiFieldIdx);
+                        JoinFieldInfo uiFieldTbl = uiFieldTblMap.@get(uiFieldIdx);
                         if (JavaStringMethods.equals(uiFieldTbl.getFieldName(), strTmpStr))
                         {
                             strTmpStr = uiFieldTbl.Xbabq();

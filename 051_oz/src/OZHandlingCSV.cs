@@ -541,10 +541,10 @@ class OZHandlingCSV : IDisposable
                     {
                         // Join data sets supply their titles from their own field list when no
                         // regular data set exists.
-                        OZList<zGmZ> vFields = pJoinDataSet.xzQbQ;
+                        OZList<JoinFieldInfo> vFields = pJoinDataSet.xzQbQ;
                         for (int j = vFields.size(), k = 0; k < j; k++)
                         {
-                            zGmZ joinField = vFields.get(k);
+                            JoinFieldInfo joinField = vFields.get(k);
                             if (JavaStringMethods.equals(joinField.getFieldName(), str))
                             {
                                 str = joinField.Xbabq();

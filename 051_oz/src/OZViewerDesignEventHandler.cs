@@ -395,7 +395,7 @@ internal class OZViewerDesignEventHandler : zLiZ
 						string strResponse = "";
 						if (arr != null && arr.Length > 0)
 						{
-							strResponse = (zlBZ.OZMultiByteToWideChar(arr, arr.Length, s_resp_charset));
+							strResponse = (DelimitedTextReader.OZMultiByteToWideChar(arr, arr.Length, s_resp_charset));
 						}
 						postThis.OnResponse(true, 0, strResponse);
 					}

@@ -479,7 +479,7 @@ internal class ToggleButtonComponent : zUmZ
 	{
 		string s = getItems();
 		int count = 0;
-		zlBZ tokenizer = new zlBZ(s);
+		DelimitedTextReader tokenizer = new DelimitedTextReader(s);
 		tokenizer.SetQuoteProcess(true);
 		tokenizer.SetTokenCol(",");
 		try

@@ -6,7 +6,7 @@ internal class z3gZ : DataModuleBase
 {
     public z3gZ()
     {
-        xsMQ = new zohZ(new zkhZ());
+        xsMQ = new zohZ(new RawDataBuffer());
     }
 
     public override int GetType()

@@ -383,7 +383,7 @@ using System.Linq;
                 {
                     xy4Q = new JavaMap<string, int>();
                     xz4Q = false;
-                    OZList<zGmZ> dmg = joinMeta.xzQbQ;
+                    OZList<JoinFieldInfo> dmg = joinMeta.xzQbQ;
                     int cnt_fld = dmg.GetCount();
                     this.fieldMap.RemoveAll();
                     this.keyFieldMap.clear();
@@ -414,7 +414,7 @@ using System.Linq;
                     index = 0;
                     for (; index < cnt_fld; index++)
                     {
-                        zGmZ mt = dmg.GetAt(index);
+                        JoinFieldInfo mt = dmg.GetAt(index);
 
                         try
                         {
@@ -1308,7 +1308,7 @@ using System.Linq;
 
             if (index < this.joinMeta.xzQbQ.size())
             {
-                zGmZ mt = (zGmZ)this.joinMeta.xzQbQ.@get(index);
+                JoinFieldInfo mt = (JoinFieldInfo)this.joinMeta.xzQbQ.@get(index);
                 return mt.getFieldName();
             }
 

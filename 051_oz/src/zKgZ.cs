@@ -10,10 +10,10 @@ internal class zKgZ : ztgZ
     /// </summary>
     private sealed class MemoryInput : DataBuffer
     {
-        private readonly zkhZ memory;
+        private readonly RawDataBuffer memory;
         private int position;
 
-        public MemoryInput(zkhZ memory, int position)
+        public MemoryInput(RawDataBuffer memory, int position)
         {
             this.memory = memory;
             this.position = position;
@@ -78,7 +78,7 @@ internal class zKgZ : ztgZ
     public override void InitBatchReportStream(DataModuleBase idm)
     {
         xqLQ = 17;
-        zkhZ memory = new zkhZ();
+        RawDataBuffer memory = new RawDataBuffer();
         xsLQ = new zohZ(memory);
         xtLQ = new MemoryInput(memory, 0);
         for (int i = 0; i < xoLQ.GetCount(); ++i)
@@ -102,7 +102,7 @@ internal class zKgZ : ztgZ
     public override void InitRTReportStream()
     {
         xqLQ = 16;
-        zkhZ memory = new zkhZ();
+        RawDataBuffer memory = new RawDataBuffer();
         xsLQ = new zohZ(memory);
         xtLQ = new MemoryInput(memory, 0);
     }

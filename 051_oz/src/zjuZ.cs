@@ -425,10 +425,10 @@ class zjuZ : System.IDisposable {
 						}
 					}
 				} else if (pJoinDataSet != null) {
-					OZList<zGmZ> fields = pJoinDataSet.xzQbQ;
+					OZList<JoinFieldInfo> fields = pJoinDataSet.xzQbQ;
 					int n = fields.size();
 					for (int j = 0; j < n; j++) {
-						zGmZ fieldInfo = fields.@get(j);
+						JoinFieldInfo fieldInfo = fields.@get(j);
 						if( fieldInfo.getFieldName() == strFieldName) {
 							strFieldName = fieldInfo.Xbabq();
 							if(! zyuZ.IsEmpty(strFieldName))

@@ -7,10 +7,10 @@ using common.io;
 /// </summary>
 internal class zohZ : IDataOutput
 {
-    private readonly zkhZ memory;
+    private readonly RawDataBuffer memory;
     private readonly CJDataOutputStream output;
 
-    public zohZ(zkhZ memory)
+    public zohZ(RawDataBuffer memory)
     {
         this.memory = memory;
         output = new CJDataOutputStream(memory);

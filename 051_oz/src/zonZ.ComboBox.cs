@@ -243,7 +243,7 @@ class zonZ :  JComboBox, zpnZ
     {
         this.XFobq();
         string str = this.component.Xm7q();
-        zlBZ value = new zlBZ(str);
+        DelimitedTextReader value = new DelimitedTextReader(str);
         value.SetQuoteProcess(true);
         value.SetTokenCol(",");
         try

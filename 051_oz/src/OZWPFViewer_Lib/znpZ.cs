@@ -170,8 +170,8 @@ using OZWPFViewer_Lib;
         override protected void makeXY()
         {
             int i;
-            zXuZ<int> vx = new zXuZ<int>();
-            zXuZ<int> vy = new zXuZ<int>();
+            DoubleTreeMap<int> vx = new DoubleTreeMap<int>();
+            DoubleTreeMap<int> vy = new DoubleTreeMap<int>();
 
             // Both the start and end edge of each item are recorded, so an item spans from one
             // grid line to another.

@@ -612,7 +612,7 @@ namespace oz.viewer.report {
                                 if (OZStringFunc.length(m_strExternalFunctions) > 0) {
                                     m_strExternalFunctions += "\n";
                                 }
-                                m_strExternalFunctions += zlBZ.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
+                                m_strExternalFunctions += DelimitedTextReader.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
                                 strFunc = null;
                             }
                         } catch (Exception) {
@@ -638,7 +638,7 @@ namespace oz.viewer.report {
                         }
                     }
                     if (strFunc != null) {
-                        m_strExternalReplaceScriptPath = zlBZ.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
+                        m_strExternalReplaceScriptPath = DelimitedTextReader.OZMultiByteToWideChar(strFunc.getBytes(), strFunc.getLength());
                         strFunc = null;
                     }
                 } catch (Exception) {
@@ -3061,7 +3061,7 @@ namespace oz.viewer.report {
                                             OZException.printStackTrace_Debug(e);
                                         }
                                         if (pFrmResponse != null) {
-                                            strJSON = zlBZ.OZMultiByteToWideChar(pFrmResponse.getBytes(), pFrmResponse.getLength(), jsonInfo.m_strCharSet);
+                                            strJSON = DelimitedTextReader.OZMultiByteToWideChar(pFrmResponse.getBytes(), pFrmResponse.getLength(), jsonInfo.m_strCharSet);
                                         } else {
                                             throw new java.io.IOException("error in json data " + frameworkUrl);
                                         }

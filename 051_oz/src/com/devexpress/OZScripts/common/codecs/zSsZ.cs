@@ -104,7 +104,7 @@ namespace com.devexpress.OZScripts.common.codecs
 						{
 							genNum += (currLine[i + fieldZeroBytes + fieldOneBytes] & 0xff) << ((fieldTwoBytes - i - 1) * 8);
 						}
-						resolver.setXRef(zJsZ.s_getName(objId, genNum), offset);
+						resolver.setXRef(COSObjectKey.s_getName(objId, genNum), offset);
 						break;
 					case 2:
 						int streamNumber = 0;
@@ -112,7 +112,7 @@ namespace com.devexpress.OZScripts.common.codecs
 						{
 							streamNumber += (currLine[i + fieldZeroBytes] & 0xff) << ((fieldOneBytes - i - 1) * 8);
 						}
-						resolver.setXRef(zJsZ.s_getName(objId, 0), -streamNumber);
+						resolver.setXRef(COSObjectKey.s_getName(objId, 0), -streamNumber);
 						break;
 					case 0:
 						break;

@@ -131,7 +131,7 @@ namespace com.devexpress.OZScripts.common.codecs
 				System.Nullable<int> value = resolvedXrefObj.xrefTable.get(str);
 				if (value == xrefKey)
 				{
-					xrefOffset.remove(zJsZ.s_getName(zJsZ.s_getNumber(str), 0));
+					xrefOffset.remove(COSObjectKey.s_getName(COSObjectKey.s_getNumber(str), 0));
 				}
 			}
 		}

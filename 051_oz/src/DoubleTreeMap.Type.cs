@@ -1,6 +1,6 @@
 /// <summary>
 /// A map kept in the order of its double keys (positions on a page).
 /// </summary>
-internal class zXuZ<V> : OZTreeMap<double, V>
+internal class DoubleTreeMap<V> : OZTreeMap<double, V>
 {
 }

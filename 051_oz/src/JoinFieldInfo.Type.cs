@@ -2,7 +2,7 @@
 /// A field of a joined data set: its name in the result, the source field it comes from, the side
 /// of the join that holds it and its description.
 /// </summary>
-internal class zGmZ
+internal class JoinFieldInfo
 {
     public string fieldName = "";
     public string sourceFieldName = "";

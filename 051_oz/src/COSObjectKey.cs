@@ -2,12 +2,12 @@
 /// The number (XgTbq) and generation (XfTbq) that identify a PDF object, written as "n g obj" and
 /// referred to as "n g R".
 /// </summary>
-class zJsZ
+class COSObjectKey
 {
     private readonly int number;
     private readonly int generation;
 
-    public zJsZ(int num, int gen)
+    public COSObjectKey(int num, int gen)
     {
         number = num;
         generation = gen;

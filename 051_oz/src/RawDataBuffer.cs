@@ -1,13 +1,13 @@
 /// <summary>
 /// The memory a data module's raw data is written to; its bytes stay readable in place.
 /// </summary>
-internal class zkhZ : java.io.ByteArrayOutputStream
+internal class RawDataBuffer : java.io.ByteArrayOutputStream
 {
-    public zkhZ()
+    public RawDataBuffer()
     {
     }
 
-    public zkhZ(int size) : base(size)
+    public RawDataBuffer(int size) : base(size)
     {
     }
 }
