@@ -218,7 +218,7 @@ internal class CViewerTextExporter : System.IDisposable
 						#pragma warning disable 219
 						// The constructor performs the page export; the object itself is not used
 						// afterwards.
-						znuZ PageExporter = new znuZ(txtOpt, somePage, writer, isFirstCSVFile, isLastTXTFile, pageIndex, exportType, false);
+						TextPageExporter PageExporter = new TextPageExporter(txtOpt, somePage, writer, isFirstCSVFile, isLastTXTFile, pageIndex, exportType, false);
 						#pragma warning restore 219
 					}
 					pageIndex++;
@@ -291,7 +291,7 @@ internal class CViewerTextExporter : System.IDisposable
 			{
 				if (!someComp.X1Yq()) continue;
 			}
-			if (znuZ.chk_Type(someComp)) /*only remove topmost same values */
+			if (TextPageExporter.chk_Type(someComp)) /*only remove topmost same values */
 			{
 				nTop = (int)someComp.getTop();
 				someComp.getHeight();

@@ -17,16 +17,16 @@ namespace Enterprise.Tests.Oz
     /// </summary>
     public class TextExportTests
     {
-        private static OzEngine::znuZ.Cell Cell(int top, double left, double width, string text)
+        private static OzEngine::TextPageExporter.Cell Cell(int top, double left, double width, string text)
         {
-            return new OzEngine::znuZ.Cell { top = top, left = left, width = width, text = text };
+            return new OzEngine::TextPageExporter.Cell { top = top, left = left, width = width, text = text };
         }
 
-        private static string Write(OZCViewerOptTxt opt, bool csv, bool isFirst, bool isLast, params OzEngine::znuZ.Cell[] cells)
+        private static string Write(OZCViewerOptTxt opt, bool csv, bool isFirst, bool isLast, params OzEngine::TextPageExporter.Cell[] cells)
         {
             var bytes = new OzEngine::java.io.ByteArrayOutputStream();
             var writer = new OzEngine::java.io.OutputStreamWriter(bytes, Encoding.UTF8);
-            OzEngine::znuZ.writePage(opt, new List<OzEngine::znuZ.Cell>(cells), writer, isFirst, isLast, 3, csv, false);
+            OzEngine::TextPageExporter.writePage(opt, new List<OzEngine::TextPageExporter.Cell>(cells), writer, isFirst, isLast, 3, csv, false);
             return Encoding.UTF8.GetString(bytes.toByteArray());
         }
 

@@ -25,7 +25,7 @@ using OZSepStringTokenizer = StringTokenizer;
 using CSizeF = OZSize;
 using CMargin = oz.@internal.OZRect;
 using CVOption_SunbTok = oz.viewer.opt.ZKnzBook;
-using CVOption_STextTok = znuZ;
+using CVOption_STextTok = TextPageExporter;
 using OZFile = java.io.File;
 
 namespace oz.viewer.print

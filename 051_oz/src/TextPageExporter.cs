@@ -13,7 +13,7 @@ using oz.viewer.opt;
 /// table, every row has one cell for each left position of the page, empty where the row has
 /// none, and a component spanning several of them fills each when merged cells are split.
 /// </summary>
-internal class znuZ
+internal class TextPageExporter
 {
     private const string NEWLINE = "\r\n";
 
@@ -30,7 +30,7 @@ internal class znuZ
     /// Writes the page at once. isFirst marks the first page of the export, isLast its last;
     /// pageIndex is the number the page line shows, exportType "csv" or "txt".
     /// </summary>
-    public znuZ(OZCViewerOptTxt opt, OZPage page, java.io.Writer writer, bool isFirst, bool isLast, int pageIndex, string exportType, bool onlyData)
+    public TextPageExporter(OZCViewerOptTxt opt, OZPage page, java.io.Writer writer, bool isFirst, bool isLast, int pageIndex, string exportType, bool onlyData)
     {
         bool bCSV = zyuZ.CompareNoCase(exportType, "csv") == 0;
         writePage(opt, readCells(page, bCSV), writer, isFirst, isLast, pageIndex, bCSV, onlyData);
