@@ -675,14 +675,11 @@ namespace JALDETRO.ApplicationBrowser.HomeTab
                     }
                 case "EXTERNAL_LINK":
                     {
-                        var ucDetail = new ExternalLink(CheckingToEntityChanged());
-
-                        return ucDetail;
+                        return new ExternalLink(CheckingToEntityChanged());
                     }
                 case "HOMETAB_SETTING":
                     {
-                        var ucDetail = new HomeTabSetting(CheckingToEntityChanged());
-                        return ucDetail;
+                        return new HomeTabSetting(CheckingToEntityChanged());
                     }
             }
 
