@@ -77,9 +77,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.BizUtility
 
                  IsinListVO result = proxy.retrieveIsinNmFromCodeSingle(inputParam);
                
-                 string value = result.isinNm;
-
-                 return value;
+                 return result.isinNm;
             }
         }
 
@@ -97,9 +95,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.BizUtility
 
                 IsinListVO result = proxy.retrieveAcNmFromCodeSingle(inputParam);
 
-                string value = result.isinNm;
-
-                return value;
+                return result.isinNm;
             }
         }
 
@@ -140,9 +136,7 @@ namespace JALDETRO.SAFE.BSR.TLIB.BizUtility
                 // A null reply throws when issucoCustNm is read below.
                 IssucoListVO result = proxy.retrieveIssucoCustNmFromCodeSingle(issucoVO);
 
-                string value = result.issucoCustNm;
-
-                return value;
+                return result.issucoCustNm;
             }
         }
     }
