@@ -60,9 +60,7 @@ namespace sso_test
 
             // 암호화
             byte[] encodeOutData = this.encrypt(decString, keyByte, keyIv);
-            string encodeString = Convert.ToBase64String(encodeOutData);
-
-            return encodeString;
+            return Convert.ToBase64String(encodeOutData);
         }
 
         public string decryptSync(string data)
@@ -90,8 +88,7 @@ namespace sso_test
         public byte[] hash(string str)
         {
             SHA256Managed sha = new SHA256Managed();
-            byte[] hashedBytes = sha.ComputeHash(Encoding.UTF8.GetBytes(str));
-            return hashedBytes;
+            return sha.ComputeHash(Encoding.UTF8.GetBytes(str));
         }
 
         public byte[] encrypt(byte[] message, byte[] keyByte, byte[] keyIv)

@@ -65,8 +65,7 @@ namespace ssolib
             }
             catch (Exception e)
             {
-                string er = new JavaScriptSerializer().Serialize(new { result = false, code = "agent.is.off", message = "SSO agent를 설치 및 실행시켜주세요!", count = "0", error = e.Message, dataMap = new { } });
-                return er;
+                return new JavaScriptSerializer().Serialize(new { result = false, code = "agent.is.off", message = "SSO agent를 설치 및 실행시켜주세요!", count = "0", error = e.Message, dataMap = new { } });
             }
         }
         //========================================[java 방식 - end]========================================//
