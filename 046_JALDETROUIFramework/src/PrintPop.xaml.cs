@@ -502,7 +502,7 @@ namespace JALDETRO.UIFramework
 
                             double totalAmount = 0;
                             for (int i = 0; i < widthAmountAry.Length; i++)
-                                totalAmount += (double)widthAmountAry[i];
+                                totalAmount += widthAmountAry[i];
 
                             double tempFieldWidth;
                             foreach (var field in dataPresenter.FieldLayouts[0].Fields)
