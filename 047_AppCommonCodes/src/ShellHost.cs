@@ -270,7 +270,7 @@ namespace App.CommonCodes
 
             // Popups are placed as children of the panel that is the content of the main window's
             // shell, so they appear inside the main window.
-            Panel panel = ((ContentControl)App.GetMainWindow().GetShell()).Content as Panel;
+            Panel panel = App.GetMainWindow().GetShell().Content as Panel;
 
             if (floating == null)
             {
