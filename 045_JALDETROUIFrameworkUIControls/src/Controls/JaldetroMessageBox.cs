@@ -171,7 +171,7 @@ namespace JALDETRO.UIFramework.UI.Controls
             Dispatcher dispatcher = Application.Current != null ? Application.Current.Dispatcher : Dispatcher.CurrentDispatcher;
             if (!dispatcher.CheckAccess())
             {
-                return (bool?)dispatcher.Invoke(new Func<bool?>(() => ShowCore(owner, buttons, message, type, seconds, okText, cancelText)));
+                return dispatcher.Invoke(new Func<bool?>(() => ShowCore(owner, buttons, message, type, seconds, okText, cancelText)));
             }
 
             MessageBoxWindow box = new MessageBoxWindow(buttons, message ?? string.Empty, type, okText, cancelText);
