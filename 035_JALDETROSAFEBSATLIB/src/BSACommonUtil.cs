@@ -230,9 +230,7 @@ namespace JALDETRO.SAFE.BSA.TLIB
         {
             ICommonCodeProvider svc = ServiceLocator.GetInstance<ICommonCodeProvider>();
 
-            IList<CommonCodeT> cmmCdT = svc.GetCode(strCmmCd);
-
-            return cmmCdT;
+            return svc.GetCode(strCmmCd);
         }
 
         /// <summary>
@@ -455,9 +453,7 @@ namespace JALDETRO.SAFE.BSA.TLIB
                 j++;
             }
 
-            string result = Encoding.GetEncoding("ks_c_5601-1987").GetString(subByte, 0, j);
-
-            return result;
+            return Encoding.GetEncoding("ks_c_5601-1987").GetString(subByte, 0, j);
         }
         #endregion
 
