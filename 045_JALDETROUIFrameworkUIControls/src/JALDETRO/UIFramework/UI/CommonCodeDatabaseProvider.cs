@@ -77,9 +77,7 @@ namespace JALDETRO.UIFramework.UI
                 rows = rows.Where(code => code.ColumnData[7] == "Y");
             }
 
-            var codeList = ConvertEntityToPONO(rows.ToList());
-
-            return codeList;
+            return ConvertEntityToPONO(rows.ToList());
         }
 
         private IList<CommonCodeT> ConvertEntityToPONO(IList<CSVRow> entities)
@@ -103,8 +101,7 @@ namespace JALDETRO.UIFramework.UI
                      true));
             }
             // OrderBy is stable, so codes with equal display order keep their file order.
-            var codeList = repo.OrderBy(c => c.ScreenOrder).ToList();
-            return codeList;
+            return repo.OrderBy(c => c.ScreenOrder).ToList();
         }
     }
 }
