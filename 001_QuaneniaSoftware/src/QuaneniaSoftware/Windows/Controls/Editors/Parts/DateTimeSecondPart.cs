@@ -128,8 +128,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// <param name="seconds">The seconds.</param>
 		private DateTime SetSeconds(int seconds) {
 			var value = this.EffectiveValue.Value;
-			var result = this.Range(value.AddSeconds(MathHelper.Range(seconds, 0, 59) - value.Second));
-			return result;
+			return this.Range(value.AddSeconds(MathHelper.Range(seconds, 0, 59) - value.Second));
 		}
 
 		/// <summary>
