@@ -24,8 +24,7 @@ namespace Cylerel.Controls.Converters
             Visibility visibility = (Visibility)value;
 
             // Hidden and Collapsed both convert back to false.
-            bool result = visibility == Visibility.Visible ? true : false;
-            return result;
+            return visibility == Visibility.Visible ? true : false;
         }
 
         #endregion
