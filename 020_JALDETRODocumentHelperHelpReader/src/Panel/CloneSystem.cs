@@ -65,9 +65,7 @@ namespace JALDETRO.Document.Helper.HelpReader.Panel
         {
             MarkupObject mo = MarkupWriter.GetMarkupObjectFor(source);
             CloneInfo cloneInfo = new CloneInfo(source);
-            object result = this.Clone(mo, cloneInfo);
-
-            return result;
+            return this.Clone(mo, cloneInfo);
         }
 
         protected virtual object Clone(MarkupObject mo, CloneInfo cloneInfo)
