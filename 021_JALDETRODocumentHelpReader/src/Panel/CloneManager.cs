@@ -68,8 +68,7 @@ namespace JALDETRO.Document.HelpReader.Panel
 		{
 			MarkupObject markupObject = MarkupWriter.GetMarkupObjectFor(source);
 			CloneInfo cloneInfo = new CloneInfo(source);
-			object clone = Clone(markupObject, cloneInfo);
-			return clone;
+			return Clone(markupObject, cloneInfo);
 		}
 
 		protected virtual object Clone(MarkupObject mo, CloneInfo cloneInfo)
