@@ -23,9 +23,7 @@ namespace JALDETRO.SAFE.BCS.TLIB
                     return words[0];
             }
 
-            string retVal = words.GetLength(0) > 1 ? words[1] : string.Empty;
-
-            return retVal;
+            return words.GetLength(0) > 1 ? words[1] : string.Empty;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
