@@ -34,8 +34,7 @@ namespace JALDETRO.SAFE.BDA.TLIB
             // The code provider comes from the application's service locator, so this works only
             // when Application.Current implements IApplication.
             ICommonCodeProvider codeProvider = (Application.Current as IApplication).ServiceLocator.GetInstance<ICommonCodeProvider>();
-            IList<CommonCodeT> list = codeProvider.GetCode(codeID);            
-            return list;
+            return codeProvider.GetCode(codeID);
         }
 
         /// <summary>
