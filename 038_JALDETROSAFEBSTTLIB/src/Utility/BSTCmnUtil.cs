@@ -126,8 +126,7 @@ namespace JALDETRO.SAFE.BST.TLIB.Utility
             ICommonCodeProvider comProvider = (System.Windows.Application.Current as IApplication).ServiceLocator.GetInstance<ICommonCodeProvider>();
             // The result comes straight from the common code provider, and an unknown code is
             // passed back however the provider returns it.
-            IList<UIFramework.CommonCodeT> returnData = comProvider.GetCode(code);
-            return returnData;
+            return comProvider.GetCode(code);
         }
 
         #endregion 그리드 관련 UTIL
