@@ -63,9 +63,7 @@ namespace DraraLio.HomeTab
 				+ @"[a-zA-Z]{2,}))$";
 			Regex reg = new Regex(pattern);
 			// A null address makes IsMatch throw ArgumentNullException.
-			bool isNormal = reg.IsMatch(emailAddress);
-
-			return isNormal;
+			return reg.IsMatch(emailAddress);
 		}
 
 		#region FileExtensionCheck
