@@ -38,7 +38,7 @@ internal class AggregateJob
     public void doJob(OZList<OZBandDataInfo> bandPath, bool bJustRow, int fidx,
             int distinctField, int conditionField, bool bIgnoreError)
     {
-        OZList<zYhZ> preStates = new OZList<zYhZ>();
+        OZList<GroupCursorState> preStates = new OZList<GroupCursorState>();
         int cnt = 1;
         for (; cnt < bandPath.GetCount(); cnt++)
         {
@@ -79,7 +79,7 @@ internal class AggregateJob
             else
             {
                 // Band 0 is not in preStates, so its state is saved and restored here.
-                zYhZ curState = gds_.GetState(bandGDSIndex_);
+                GroupCursorState curState = gds_.GetState(bandGDSIndex_);
                 try
                 {
                     doJob_(bandPath, 0, gds_.getGroupIndex(bandGDSIndex_),

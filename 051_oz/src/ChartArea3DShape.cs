@@ -415,14 +415,14 @@ internal class zvlZ : ChartPointMarker
 	}
 }
 
-internal class zjlZ : ChartSeriesShape
+internal class Line3DSeriesShape : ChartSeriesShape
 {
 
 	protected OZList<zbjZ> xcqbQ;
 
 	protected double x5pbQ;
 
-	public zjlZ(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, c, p, pChild, colP)
+	public Line3DSeriesShape(int i, OZList<zbjZ> r, int c, double thick, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, c, p, pChild, colP)
 	{
 		xcqbQ = r;
 
@@ -613,11 +613,11 @@ internal class zjlZ : ChartSeriesShape
 
 	public override int getChartType()
 	{
-		return zjlZ.xPlbQ;
+		return Line3DSeriesShape.xPlbQ;
 	}
 }
 
-internal class zklZ : ChartSeriesShape
+internal class LineSeriesShape : ChartSeriesShape
 	{
 
 
@@ -628,7 +628,7 @@ internal class zklZ : ChartSeriesShape
 
 	protected double xrrbQ;
 
-	public zklZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, c, p, pChild, colP)
+	public LineSeriesShape(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, c, p, pChild, colP)
 	{
 
 		xcqbQ = r;
@@ -763,7 +763,7 @@ internal class zklZ : ChartSeriesShape
 
 	public override int getChartType()
 	{
-		return zklZ.xOlbQ;
+		return LineSeriesShape.xOlbQ;
 	}
 }
 

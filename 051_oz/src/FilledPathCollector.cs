@@ -77,7 +77,7 @@
         {
             this.doEraseShape(rect);
         }
-        protected override void readyPen(z1CZ pen)
+        protected override void readyPen(VectorDrawResource pen)
         {
             this.m_isVisible = false;
             if (pen == null)
@@ -101,7 +101,7 @@
                 this.m_isVisible = true;
             }
         }
-        protected override void readyFont(z1CZ font)
+        protected override void readyFont(VectorDrawResource font)
         {
         }
         protected override void readyFontColor(int color)

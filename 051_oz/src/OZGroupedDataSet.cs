@@ -1081,7 +1081,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		// The whole-set loops move the cursor to every top-level group. The current state is saved
 		// here and restored in finally, so the caller's position, group and skip flag survive an
 		// exception.
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			// Skip is cleared so that every group is evaluated. SetState puts the caller's value
@@ -1116,7 +1116,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			return o;
 
 		decimal? tSum = 0;
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1165,7 +1165,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		mMax = double.MinValue;
 		mMin = double.MaxValue;
 		zWuZ ttl;
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1209,7 +1209,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		mMax = Decimal.MinValue;
 		mMin = Decimal.MaxValue;
 		OZList<decimal?> ttl;
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1244,7 +1244,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		// Frequency totals depend on the target string and are not cached. Every call walks all
 		// groups again.
 		int tSum = 0;
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1279,7 +1279,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			return (int)o;
 
 		int tSum = 0;
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1315,7 +1315,7 @@ internal abstract partial class OZGroupedDataSet : DS
 			return tSum;
 
 		int tCnt = 0;
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1360,7 +1360,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		int tCnt = 0;
 		{
 			OZList<decimal?> t;
-			zYhZ state_va = GetState(0);
+			GroupCursorState state_va = GetState(0);
 		try
 		{
 			zeta_skip = false;
@@ -1402,7 +1402,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		if (getListCache().TryGetValue(l_, out o))
 			return o;
 
-		zYhZ state_va = GetState(0);
+		GroupCursorState state_va = GetState(0);
 		try
 		{
 			{
@@ -2394,7 +2394,7 @@ internal abstract partial class OZGroupedDataSet : DS
 		return bHasDetailSet;
 	}
 
-	public void SetState(zYhZ state)
+	public void SetState(GroupCursorState state)
 	{
 		setGroupPosition(state.gds, state.groupIndex, state.hcGroupIndex);
 		setRowIndex(state.gds, state.currentRow);
@@ -2402,9 +2402,9 @@ internal abstract partial class OZGroupedDataSet : DS
 		setLastRowIndex(state.lastRowIndex);
 	}
 
-	public zYhZ GetState(int gds)
+	public GroupCursorState GetState(int gds)
 	{
-		return new zYhZ()
+		return new GroupCursorState()
 		{
 			gds = gds,
 			groupIndex = getGroupIndex(gds),

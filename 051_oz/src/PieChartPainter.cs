@@ -480,7 +480,7 @@ internal class PieChartPainter : OZChart_basic {
 					pie.SetVisible (false);
 				}
 			} else {
-				zalZ pie = new zalZ (ix, compLabel, rCenter, (int)CJ_YWIDTH, (int)dt, hSpace, 
+				PieArcShape pie = new PieArcShape (ix, compLabel, rCenter, (int)CJ_YWIDTH, (int)dt, hSpace, 
 					xlmbQ.getSeriesColor (first), xlmbQ);
 				tcomp = pie;
 				if (bIsNaN || sum == 0.0) {
@@ -533,13 +533,13 @@ internal class PieChartPainter : OZChart_basic {
 							(1 - Math.Sin (CJ_ANGLE2 * 0.017453292519943295)) / 2);
 						double CJ_RIGHT = CJ_TEMP_XPOS + label.getWidth ();
 						double CJ_BOTTOM = CJ_TEMP_YPOS + label.getHeight ();
-						if (zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+						if (PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_TEMP_XPOS + 3, CJ_TEMP_YPOS + 3, false) &&
-							zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_TEMP_XPOS + 3, CJ_BOTTOM - 3, false) &&
-							zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_RIGHT - 3, CJ_TEMP_YPOS + 3, false) &&
-							zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_RIGHT - 3, CJ_BOTTOM - 3, false)) {
 							done = false;
 							break;
@@ -557,13 +557,13 @@ internal class PieChartPainter : OZChart_basic {
 								(1 - Math.Sin (CJ_ANGLE2 * 0.017453292519943295)) / 2);
 							double CJ_RIGHT = CJ_TEMP_XPOS + label.getWidth ();
 							double CJ_BOTTOM = CJ_TEMP_YPOS + label.getHeight ();
-							if (zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							if (PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_TEMP_XPOS + 3, CJ_TEMP_YPOS + 3, false) &&
-								zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+								PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_TEMP_XPOS + 3, CJ_BOTTOM - 3, false) &&
-								zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+								PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_RIGHT - 3, CJ_TEMP_YPOS + 3, false) &&
-								zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+								PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_RIGHT - 3, CJ_BOTTOM - 3, false)) {
 								done = false;
 								break;
@@ -671,13 +671,13 @@ internal class PieChartPainter : OZChart_basic {
 							(1 - Math.Sin (CJ_ANGLE2 * 0.017453292519943295)) / 2);
 						double CJ_RIGHT = CJ_TEMP_XPOS + label.getWidth ();
 						double CJ_BOTTOM = CJ_TEMP_YPOS + label.getHeight ();
-						if (zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+						if (PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_TEMP_XPOS + 3, CJ_TEMP_YPOS + 3, false) &&
-							zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_TEMP_XPOS + 3, CJ_BOTTOM - 3, false) &&
-							zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_RIGHT - 3, CJ_TEMP_YPOS + 3, false) &&
-							zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 							1, CJ_RIGHT - 3, CJ_BOTTOM - 3, false)) {
 							done = false;
 							break;
@@ -696,13 +696,13 @@ internal class PieChartPainter : OZChart_basic {
 								(1 - Math.Sin (CJ_ANGLE2 * 0.017453292519943295)) / 2);
 							double CJ_RIGHT = CJ_TEMP_XPOS + label.getWidth ();
 							double CJ_BOTTOM = CJ_TEMP_YPOS + label.getHeight ();
-							if (zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+							if (PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_TEMP_XPOS + 3, CJ_TEMP_YPOS + 3, false) &&
-								zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+								PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_TEMP_XPOS + 3, CJ_BOTTOM - 3, false) &&
-								zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+								PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_RIGHT - 3, CJ_TEMP_YPOS + 3, false) &&
-								zalZ.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
+								PieArcShape.CheckContains (CJ_TAG_REF, CJ_TAG_RECT, CJ_YWIDTH, dt, 
 								1, CJ_RIGHT - 3, CJ_BOTTOM - 3, false)) {
 								done = false;
 								break;

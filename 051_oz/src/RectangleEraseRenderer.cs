@@ -85,13 +85,13 @@ class RectangleEraseRenderer : zvCZ
                 this.m_stream.getBuffer().SetPosition(position);
             }
         }
-        protected override void readyPen(z1CZ pen)
+        protected override void readyPen(VectorDrawResource pen)
         {
         }
         protected override void readyFill(int color)
         {
         }
-        protected override void readyFont(z1CZ font)
+        protected override void readyFont(VectorDrawResource font)
         {
         }
         protected override void readyFontColor(int color)

@@ -412,7 +412,7 @@ class VectorImageWriter : zvCZ
             writeOp('V');
         }
     }
-    protected override void readyPen(z1CZ pen)
+    protected override void readyPen(VectorDrawResource pen)
     {
         if (pen == null)
         {
@@ -443,7 +443,7 @@ class VectorImageWriter : zvCZ
             currentItem.fillColor = color;
         }
     }
-    protected override void readyFont(z1CZ font)
+    protected override void readyFont(VectorDrawResource font)
     {
         if (!JavaStringMethods.equals(currentItem.fontName, font.xSjbQ))
         {

@@ -329,7 +329,7 @@ internal class ShapeEraser : zvCZ
         doEraseShape(rect);
     }
 
-    protected override void readyPen(z1CZ pen)
+    protected override void readyPen(VectorDrawResource pen)
     {
     }
 
@@ -337,7 +337,7 @@ internal class ShapeEraser : zvCZ
     {
     }
 
-    protected override void readyFont(z1CZ font)
+    protected override void readyFont(VectorDrawResource font)
     {
     }
 

@@ -127,7 +127,7 @@ internal class zCjZ : zBjZ
 		}
 		if (XWHq())
 		{
-			zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, false, baseY, baseY + bounds.xGibQ - xGmbQ.xDibQ - x1nbQ, false);
+			LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, false, baseY, baseY + bounds.xGibQ - xGmbQ.xDibQ - x1nbQ, false);
 		}
 	}
 

@@ -209,7 +209,7 @@ class zEjZ : zBjZ {
         if (XWHq()) {
             int offset = lastLeftSeries > -1 && lastRightSeries > -1 ? 1 : 0;
             if (xlmbQ.XARq() || xlmbQ.X4Rq()) {
-                zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, false, firstX, firstX + d.xGibQ - xGmbQ.xDibQ - x1nbQ, offset != 0);
+                LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, false, firstX, firstX + d.xGibQ - xGmbQ.xDibQ - x1nbQ, offset != 0);
             }
         }
     }

@@ -273,6 +273,6 @@ internal class zJjZ : zKjZ {
 
         }
 
-        return new zjlZ(series, seriesPoints, this.chart.getSeriesColor(series), _thick3D, this.chart, _valuePoint, this.engine.getColPivot(series));
+        return new Line3DSeriesShape(series, seriesPoints, this.chart.getSeriesColor(series), _thick3D, this.chart, _valuePoint, this.engine.getColPivot(series));
     }
 }

@@ -813,26 +813,26 @@ public class zRrZ
         gso.setObjectDescription("사각형입니다.");
         paraInst.addGSOCtrl(gso);
 
-        z3rZ rect = new z3rZ(e);
+        HwpTextBoxHeader rect = new HwpTextBoxHeader(e);
         rect.setTextWidth((int)(width * 100));
         objectStack.add(rect);
     }
 
     public void setRectangleTextDirection(int direction)
     {
-        z3rZ rect = (z3rZ)getTopObject();
+        HwpTextBoxHeader rect = (HwpTextBoxHeader)getTopObject();
         rect.setTextDirection(direction);
     }
 
     public void setRectangleTextVAlign(int vAlign)
     {
-        z3rZ rect = (z3rZ)getTopObject();
+        HwpTextBoxHeader rect = (HwpTextBoxHeader)getTopObject();
         rect.setTextVAlign(vAlign);
     }
 
     public void setRectangleInnerMargin(int direction, double margin)
     {
-        z3rZ rect = (z3rZ)getTopObject();
+        HwpTextBoxHeader rect = (HwpTextBoxHeader)getTopObject();
         rect.setTextMargin(direction, (short)(margin * 100));
     }
 
@@ -843,7 +843,7 @@ public class zRrZ
     /// </summary>
     public void XWNbq()
     {
-        z3rZ rect = (z3rZ)getTopObject();
+        HwpTextBoxHeader rect = (HwpTextBoxHeader)getTopObject();
         ShapeComponent e = (ShapeComponent)(rect.XDYq());
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
 
@@ -872,7 +872,7 @@ public class zRrZ
 
     public void beginRectangleParagraph(string text)
     {
-        z3rZ rect = (z3rZ)getTopObject();
+        HwpTextBoxHeader rect = (HwpTextBoxHeader)getTopObject();
         ShapeComponent e = (ShapeComponent)(rect.XDYq());
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(e.XDYq());
 

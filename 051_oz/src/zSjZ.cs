@@ -232,7 +232,7 @@ class zSjZ : zKjZ
         if (XWHq())
         {
             if (xlmbQ.XARq() || xlmbQ.X4Rq())
-                zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, basicY, lastLeftSeries > -1 && lastRightSeries > -1);
+                LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, basicY, lastLeftSeries > -1 && lastRightSeries > -1);
         }
     }
 

@@ -156,12 +156,12 @@ internal class HwpTableCell : HwpListHeader
 /// The text inside a rectangle: the list header, the four text margins (left, right, top, bottom)
 /// and the text width.
 /// </summary>
-internal class z3rZ : HwpListHeader
+internal class HwpTextBoxHeader : HwpListHeader
 {
     private short[] margins = new short[4];
     private int textWidth;
 
-    public z3rZ(HwpRecord parent) : base(parent)
+    public HwpTextBoxHeader(HwpRecord parent) : base(parent)
     {
     }
 

@@ -1,12 +1,12 @@
 using System;
 
-class zalZ : zolZ
+class PieArcShape : zolZ
 {
     private int arcStart;
     private int arcSweep;
     private double arcThickness;
 
-    public zalZ(int index,ChartDataPoint t, zbjZ r, int sa, int aa,
+    public PieArcShape(int index,ChartDataPoint t, zbjZ r, int sa, int aa,
         double circleThick, int c, ChartProperty p)
         : base(index, r, c, p, t, 0)
     {

@@ -104,7 +104,7 @@ internal class zxjZ : zKjZ
 			}
 			if (XWHq())
 			{
-				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, baseY, false);
+				LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, baseY, false);
 			}
 		}
 	}
@@ -638,6 +638,6 @@ internal class zxjZ : zKjZ
 				}
 			}
 		}
-		return new zjlZ(series, segments, xlmbQ.getSeriesColor(series), _thick3D, xlmbQ, labels, xNmbQ.getColPivot(series));
+		return new Line3DSeriesShape(series, segments, xlmbQ.getSeriesColor(series), _thick3D, xlmbQ, labels, xNmbQ.getColPivot(series));
 	}
 }

@@ -1227,7 +1227,7 @@ internal class zyjZ : zKjZ {
 
         switch(kind) {
             case 0: case 5: case 10: case 15: case 20: case 25:
-                return new zklZ(series, tColor, xlmbQ.getSeriesColor(series), xlmbQ, dataPoint, xNmbQ.getColPivot(series));
+                return new LineSeriesShape(series, tColor, xlmbQ.getSeriesColor(series), xlmbQ, dataPoint, xNmbQ.getColPivot(series));
             case 4: case 14: case 24:
                 return PLINE(series, graphArea, dataPoint, true);
             case 8:

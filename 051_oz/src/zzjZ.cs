@@ -942,12 +942,12 @@ class zzjZ : zKjZ {
             case 440:
                 // Styles 0, 5, 610 and 615 keep their segments; any other style returns a group
                 // built from labels only.
-                return new zjlZ(series, segments, xlmbQ.getSeriesColor(series), _thick3D, xlmbQ, labels, xNmbQ.getColPivot(series));
+                return new Line3DSeriesShape(series, segments, xlmbQ.getSeriesColor(series), _thick3D, xlmbQ, labels, xNmbQ.getColPivot(series));
             case 0:
             case 5:
             case 610:
             case 615:
-                return new zklZ(series, segments, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
+                return new LineSeriesShape(series, segments, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));
             default:
                 segments = null;
                 return new zVkZ(series, xlmbQ.getSeriesColor(series), xlmbQ, labels, xNmbQ.getColPivot(series));

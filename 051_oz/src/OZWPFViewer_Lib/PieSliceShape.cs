@@ -1072,7 +1072,7 @@ using OZWPFViewer_Lib;
             // Tests the top ellipse. If that misses, the loop below tests the wall by stepping the
             // point up one pixel at a time through the depth and re-testing it against the ellipse
             // ring.
-            if (zalZ.CheckContains(cp, size, startAngle, sweepAngle, ringThickness, X, Y, true))
+            if (PieArcShape.CheckContains(cp, size, startAngle, sweepAngle, ringThickness, X, Y, true))
                 return this;
 
             double x1 = X - cp.xT3Q;
@@ -1121,7 +1121,7 @@ using OZWPFViewer_Lib;
                 return false;
 
             // Get the bound.
-            zbjZ rBound = zalZ.GetMaxBound(xcqbQ, startAngle, sweepAngle, ringThickness);
+            zbjZ rBound = PieArcShape.GetMaxBound(xcqbQ, startAngle, sweepAngle, ringThickness);
             // The bound is extended by depth so that the side walls below the top are included.
             rBound.xFibQ += depth;
 

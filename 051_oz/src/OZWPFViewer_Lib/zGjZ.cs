@@ -104,7 +104,7 @@ using OZWPFViewer_Lib;
 			{
 				// The vertical span starts at the value base and covers the drawing height less
 				// the frame and margin.
-				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, false, baseY, baseY + d.xGibQ - xGmbQ.xDibQ - x1nbQ, false);
+				LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, false, baseY, baseY + d.xGibQ - xGmbQ.xDibQ - x1nbQ, false);
 			}
 		}
 		/// <summary>
@@ -473,7 +473,7 @@ using OZWPFViewer_Lib;
 				case 520:
 				case 525:
 					{
-						return new zklZ(series, segments, xlmbQ.getSeriesColor(series), xlmbQ, shapes, xNmbQ.getColPivot(series));
+						return new LineSeriesShape(series, segments, xlmbQ.getSeriesColor(series), xlmbQ, shapes, xNmbQ.getColPivot(series));
 					}
 				default:
 					{

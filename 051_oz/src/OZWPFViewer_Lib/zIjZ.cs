@@ -104,7 +104,7 @@ using OZWPFViewer_Lib;
 			}
 			if (XWHq())
 			{
-				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, baseY, false);
+				LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ, baseY, false);
 			}
 		}
 		/// <summary>
@@ -461,7 +461,7 @@ using OZWPFViewer_Lib;
 				case 610:
 				case 615:
 					{
-						return new zklZ(series, segments, xlmbQ.getSeriesColor(series), xlmbQ, shapes, xNmbQ.getColPivot(series));
+						return new LineSeriesShape(series, segments, xlmbQ.getSeriesColor(series), xlmbQ, shapes, xNmbQ.getColPivot(series));
 					}
 				default:
 					{

@@ -125,7 +125,7 @@
 			}
 			if (XWHq())
 			{
-				zFkZ.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ
+				LabelLayoutRoot.MakeManagers(xNmbQ, xrmbQ.xopbQ, true, xGmbQ.xEibQ
 					, originY, false);
 			}
 		}

@@ -95,7 +95,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AFullPieSliceIsBoundedByItsWholeBox()
         {
-            var bound = OzEngine::zalZ.GetMaxBound(new OzEngine::oz.@internal.OZRect(0, 0, 100, 100), 0, 360, 1);
+            var bound = OzEngine::PieArcShape.GetMaxBound(new OzEngine::oz.@internal.OZRect(0, 0, 100, 100), 0, 360, 1);
 
             Assert.Equal(new[] { 0d, 0d, 100d, 100d }, new[] { bound.xCibQ, bound.xEibQ, bound.xDibQ, bound.xFibQ });
         }

@@ -1791,7 +1791,7 @@ namespace oz.client.charts
                 case 15:
                 case 20:
                 case 25:
-                    return new zklZ(series, vtLine, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series));
+                    return new LineSeriesShape(series, vtLine, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct, this.xNmbQ.getColPivot(series));
 
                 case 4:
                 case 14:

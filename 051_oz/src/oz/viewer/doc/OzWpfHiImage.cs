@@ -196,7 +196,7 @@ namespace oz.viewer.doc
             if (isFill) EndBrush();
          }
 
-        protected override void readyPen(z1CZ pen)
+        protected override void readyPen(VectorDrawResource pen)
         {
             if (pen == null) return;
 
@@ -227,7 +227,7 @@ namespace oz.viewer.doc
             _tmpBrush = image.SelectBrush(_newBrush);
         }
 
-        protected override void readyFont(z1CZ font)
+        protected override void readyFont(VectorDrawResource font)
         {
             OZCFont pFont = new OZCFont(font.xSjbQ,0, (int)font.xhsQ);
 

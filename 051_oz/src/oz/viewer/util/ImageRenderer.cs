@@ -27,8 +27,8 @@ namespace oz.viewer.util {
 		protected zrCZ image;
 		protected int currentPenIndex;
 		protected int currentFontIndex;
-		protected z1CZ font = new z1CZ();
-        protected z1CZ pen = new z1CZ();
+		protected VectorDrawResource font = new VectorDrawResource();
+        protected VectorDrawResource pen = new VectorDrawResource();
         protected int revision;
 		protected int stage;
 		protected int stageFilter;
@@ -50,9 +50,9 @@ namespace oz.viewer.util {
 		protected virtual void onDrawPathBegin(){}
 		protected virtual void onDrawPathEnd(){}
 
-		protected abstract void readyPen(z1CZ pen);
+		protected abstract void readyPen(VectorDrawResource pen);
 		protected abstract void readyFill(int color);
-		protected abstract void readyFont(z1CZ font);
+		protected abstract void readyFont(VectorDrawResource font);
 		protected abstract void readyFontColor(int color);
 
 		protected virtual void setRevision(int r) { revision = r; }

@@ -1831,7 +1831,7 @@ namespace oz.ozchart.widget.layout
 				case 17:
 				case 26:
 				case 27:
-					return new zulZ(series, linkList, xlmbQ.getSeriesColor(series), xlmbQ, itemList, xNmbQ.getColPivot(series));
+					return new RadarSeriesShape(series, linkList, xlmbQ.getSeriesColor(series), xlmbQ, itemList, xNmbQ.getColPivot(series));
 				default:
 					return null;
 			}

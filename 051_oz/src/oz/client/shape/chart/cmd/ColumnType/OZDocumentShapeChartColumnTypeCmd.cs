@@ -66,13 +66,13 @@ namespace oz.client.shape.chart.cmd.ColumnType
             // shape from a zero-width line.
             if (m_pShape == null)
                 return 0;
-            // The cast assumes the attached shape is a zklZ; any other shape type throws
+            // The cast assumes the attached shape is a LineSeriesShape; any other shape type throws
             // InvalidCastException here rather than returning a value.
-            return ((zklZ)m_pShape).XmJq();
+            return ((LineSeriesShape)m_pShape).XmJq();
         }
 
         /// <summary>
-        /// Sets the line thickness on the attached zklZ; the value is passed through with no
+        /// Sets the line thickness on the attached LineSeriesShape; the value is passed through with no
         /// range check here.
         /// </summary>
         public void SetLineThick(double nValue)
@@ -81,7 +81,7 @@ namespace oz.client.shape.chart.cmd.ColumnType
             // guard so commands built with the parameterless constructor do not throw.
             if (m_pShape == null)
                 return;
-            ((zklZ)m_pShape).setLineThick(nValue);
+            ((LineSeriesShape)m_pShape).setLineThick(nValue);
         }
     }
 

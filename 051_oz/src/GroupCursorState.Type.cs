@@ -3,7 +3,7 @@
 /// level, its group, the top-level group, the last row read, the current row and the skip flag
 /// (no current row).
 /// </summary>
-internal class zYhZ
+internal class GroupCursorState
 {
     public int gds;
     public int groupIndex;

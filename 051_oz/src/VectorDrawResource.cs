@@ -2,7 +2,7 @@
 /// A pen or font resource as the vector image's renderers read it: the DrawResource fields under
 /// the names the engine's files use.
 /// </summary>
-internal class z1CZ : DrawResource
+internal class VectorDrawResource : DrawResource
 {
     public int xrAdQ { get { return opCode; } set { opCode = value; } }
 

@@ -3,9 +3,9 @@
 /// first segment, from the centre, is not drawn) and closes back to the first point; the points
 /// are its children.
 /// </summary>
-internal class zulZ : zklZ
+internal class RadarSeriesShape : LineSeriesShape
 {
-	public zulZ(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, r, c, p, pChild, colP)
+	public RadarSeriesShape(int i, OZList<zbjZ> r, int c, ChartProperty p, OZChartItemList pChild, ChartPosition colP) : base(i, r, c, p, pChild, colP)
 	{
 	}
 

@@ -3,14 +3,14 @@ using oz.client.util;
 /// Root of one label layout pass; min and max start as the plot bounds and labels are spread within
 /// them.
 /// </summary>
-internal class zFkZ: zCkZ
+internal class LabelLayoutRoot: zCkZ
 {
 	/// <summary>
 	/// A vertical root wraps labels in zEkZ (spread by top), horizontal in zDkZ (spread by left).
 	/// </summary>
 	protected bool xrqbQ ; // ver true;  hor false;
 	
-	public zFkZ(bool bVertical, double _min, double _max) {
+	public LabelLayoutRoot(bool bVertical, double _min, double _max) {
 		xrqbQ = bVertical;
 		xoqbQ = _min;
 		xpqbQ = _max;
@@ -130,7 +130,7 @@ internal class zFkZ: zCkZ
 		
 		//left part
 		for(int i=0; i<iLabelSetCount; i++) {
-			zFkZ fA = new zFkZ(bVertical, _min, _max);
+			LabelLayoutRoot fA = new LabelLayoutRoot(bVertical, _min, _max);
 			for(int j=0; j<charts.GetCount(); j++) {
 				t = (ChartSeriesShape) charts.GetAt(j);
 				if(t.xLqbQ != null) {
@@ -160,7 +160,7 @@ internal class zFkZ: zCkZ
 		//right part for dual scale
 		if(bLeftRight) {
 			for(int i=0; i<iLabelSetCount; i++) {
-				zFkZ fA = new zFkZ(bVertical, _min, _max);
+				LabelLayoutRoot fA = new LabelLayoutRoot(bVertical, _min, _max);
 				for(int j=0; j<charts.GetCount(); j++) {
 					t = (ChartSeriesShape) charts.GetAt(j);
 					if(t.xLqbQ != null) {
