@@ -107,9 +107,9 @@ internal class COSStream : zBsZ
 		{
 			retval.add(FilterManager.getFilter(((COSName)filters).getName()));
 		}
-		else if (filters is zxsZ)
+		else if (filters is COSValueArray)
 		{
-			zxsZ filterList = (zxsZ)filters;
+			COSValueArray filterList = (COSValueArray)filters;
 			for (int i = 0; i < filterList.size(); i++)
 			{
 				COSName nextFilter = (COSName)filterList.get(i);

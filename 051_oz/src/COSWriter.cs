@@ -175,7 +175,7 @@ class COSWriter
         return key;
     }
 
-    public void visitFromArray(zxsZ obj)
+    public void visitFromArray(COSValueArray obj)
     {
         // A line break follows every tenth value and a single space follows the others, with
         // nothing after the last. With 25 values, breaks come after the 10th and 20th.

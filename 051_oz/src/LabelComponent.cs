@@ -244,7 +244,7 @@ public LabelComponent(OZContainer p,bool useDefault):base(p, true){
 
     initDefaultProperties();
 
-    zimZ defp=xmjbQ.Xskbq();
+    DefaultLabelStyle defp=xmjbQ.Xskbq();
     if(useDefault && defp!=null){
         // The designer-default set is created once per defp and parented to the shared defaults
         // before it is filled.

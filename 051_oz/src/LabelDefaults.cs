@@ -1,5 +1,5 @@
 /// <summary>
-/// The built-in defaults of a label, which the template's default label style zimZ falls back to
+/// The built-in defaults of a label, which the template's default label style DefaultLabelStyle falls back to
 /// for every attribute the report leaves unset: the attributes it reads from text as text
 /// ("true"/"false", numbers, the effect name), the others as values. They are the values a new
 /// label starts with: black text and frame on white, a 1/8 frame on each side with no dash and

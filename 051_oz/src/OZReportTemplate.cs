@@ -286,7 +286,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
     private bool m_scriptBCE;
     private bool m_bundleSortByTop;
     private bool m_imageDisposable;
-    private zimZ m_defaultLabel;
+    private DefaultLabelStyle m_defaultLabel;
     private OZGroupedDataSet m_systemDataSource;
     private OZGroupedDataSet m_formParamDataSource;
     private OZGroupedDataSet m_resourceDataSource;
@@ -1985,13 +1985,13 @@ partial class OZReportTemplate : OZContainer, zRhZ {
         return 0;
     }
 
-    public void setDefaultLabel(zimZ l) {
+    public void setDefaultLabel(DefaultLabelStyle l) {
         m_defaultLabel = l;
     }
 
-    public zimZ Xskbq() {
+    public DefaultLabelStyle Xskbq() {
         if (m_defaultLabel == null)
-            m_defaultLabel = new zimZ();
+            m_defaultLabel = new DefaultLabelStyle();
         return m_defaultLabel;
     }
 

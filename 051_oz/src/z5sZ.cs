@@ -56,7 +56,7 @@ internal class z5sZ : z3sZ
     }
     if (hasTransparent)
     {
-      z2sZ mask = new z2sZ((uint) transparentIndex);
+      ColorImageMask mask = new ColorImageMask((uint) transparentIndex);
       result.setMask(mask);
     }
     if (pixelFormat == PixelFormat.Format8bppIndexed)

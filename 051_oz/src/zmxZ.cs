@@ -36,8 +36,8 @@ internal class zmxZ
 	{
 		switch(type)
 		{
-			case zVZY .BIGINT:
-			case zVZY .INTEGER:
+			case ColumnTypes .BIGINT:
+			case ColumnTypes .INTEGER:
 				// Null text becomes 0 for integer types, 0.0 for floating types and "" for text
 				// types, so data is never null after a supported type.
 				if (data_string == null)
@@ -57,13 +57,13 @@ internal class zmxZ
     			    }
     			}
 				break;
-			case zVZY .LONGVARCHAR:
-			case zVZY .CHAR:
-			case zVZY .VARCHAR:
+			case ColumnTypes .LONGVARCHAR:
+			case ColumnTypes .CHAR:
+			case ColumnTypes .VARCHAR:
 			// Dates and times stay as their raw text.
-			case zVZY .DATE:
-			case zVZY .TIME:
-			case zVZY .TIMESTAMP:
+			case ColumnTypes .DATE:
+			case ColumnTypes .TIME:
+			case ColumnTypes .TIMESTAMP:
 				if (data_string == null)
 				{
 					data =  "";
@@ -73,11 +73,11 @@ internal class zmxZ
 					data = data_string;
 				}
 				break;
-			case zVZY .DECIMAL:
-			case zVZY .NUMERIC:
-			case zVZY .DOUBLE:
-			case zVZY .FLOAT:
-			case zVZY .REAL:
+			case ColumnTypes .DECIMAL:
+			case ColumnTypes .NUMERIC:
+			case ColumnTypes .DOUBLE:
+			case ColumnTypes .FLOAT:
+			case ColumnTypes .REAL:
 				if (data_string == null)
 				{
 					data = new zvxZ  (0.0);

@@ -292,7 +292,7 @@ namespace oz.pdfio
 
             DeflateOutputStream stream = null;
             
-            z4sZ mask = img.X3Abq();
+            ImageMaskBase mask = img.X3Abq();
             // An index mask becomes a colour-key /Mask. An alpha mask becomes a separate
             // DeviceGray soft mask. Any other mask type leaves hasMask false.
             switch (mask.maskType())
@@ -300,7 +300,7 @@ namespace oz.pdfio
             case 1/*ImageMask.INDEX_MASK*/:
                 hasMask = true;
                 hasSoftMask = false;
-                maskColor = ((z2sZ)mask).XQUbq();
+                maskColor = ((ColorImageMask)mask).XQUbq();
                 break;
             case 2/*ImageMask.ALPHA_MASK*/: 
                 hasMask = true;
@@ -379,10 +379,10 @@ namespace oz.pdfio
             width = img.getWidth();
             height = img.getHeight();
 
-            z4sZ mask = img.X3Abq();
+            ImageMaskBase mask = img.X3Abq();
              if (mask.maskType() == 1/*ImageMask.INDEX_MASK*/) {
                  hasMask = true;
-                 maskColor = ((z2sZ)mask).XQUbq();
+                 maskColor = ((ColorImageMask)mask).XQUbq();
              }
 
             DeflateOutputStream psm = new DeflateOutputStream(paletteData);

@@ -164,7 +164,7 @@ namespace oz.client.util
             int i = 0;
             while (paginator.GeneratePage(i++, w, rHeight, isWordWrap, pLabel.getWrapSpace(), pLabel.getSpacing(), ref fixPage, ref truncPage, true, h2))
             {
-                TagElement pTruncatedElement = zZyZ.Generate(truncPage, false, pLabel.getHtmlCompatibility());
+                TagElement pTruncatedElement = ContentHtmlGenerator.Generate(truncPage, false, pLabel.getHtmlCompatibility());
                 captions.Add(JavaStringMethods.toString(pTruncatedElement));
 
                 // The counter is decremented after each page, so with firstCount 2 pages 0 and 1
@@ -222,7 +222,7 @@ namespace oz.client.util
 
             if (paginator.GeneratePage(0, w, 100000, isWordWrap, pLabel.getWrapSpace(), pLabel.getSpacing(), ref fixPage, ref truncPage))
             {
-                TagElement pTruncatedElement = zZyZ.Generate(truncPage, true, pLabel.getHtmlCompatibility());
+                TagElement pTruncatedElement = ContentHtmlGenerator.Generate(truncPage, true, pLabel.getHtmlCompatibility());
 
                 strData = JavaStringMethods.toString(pTruncatedElement);
             }

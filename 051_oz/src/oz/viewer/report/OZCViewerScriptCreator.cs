@@ -212,7 +212,7 @@ namespace oz.viewer.report {
                     case 223:   // OZEXTENDEDDATA
                         return m_template.xVVbQ;
                     case 104:   // DEFAULTLABEL
-                        return new zimZ();
+                        return new DefaultLabelStyle();
                     case 540:   // OZICRADIOBUTTONGROUP
                         return new OZRadioGroup(m_template);
                     case 552:
@@ -464,8 +464,8 @@ namespace oz.viewer.report {
                     ((OZDataObject)made).setAttr(name, value);
                 } else if (made is DataSetItem) {
                     ((DataSetItem)made).setAttr(name, value);
-                } else if (made is zimZ) {
-                    ((zimZ)made).setAttr(name, value);
+                } else if (made is DefaultLabelStyle) {
+                    ((DefaultLabelStyle)made).setAttr(name, value);
                 } else if (made is zZmZ) {
                     ((zZmZ)made).setAttr(name, value);
                 } else if (made is OZServiceDataInfo) {
@@ -530,8 +530,8 @@ namespace oz.viewer.report {
                     }
                 } else if (made is OZField) {
                     ((OZDataSet)owner).add((OZField)made);
-                } else if (made is zimZ) {
-                    m_template.setDefaultLabel((zimZ)made);
+                } else if (made is DefaultLabelStyle) {
+                    m_template.setDefaultLabel((DefaultLabelStyle)made);
                 }
             }
 

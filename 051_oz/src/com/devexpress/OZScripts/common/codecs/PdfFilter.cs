@@ -20,9 +20,9 @@ namespace com.devexpress.OZScripts.common.codecs
 			{
 				return (zBsZ)arrayOrDict;
 			}
-			else if (arrayOrDict is zxsZ)
+			else if (arrayOrDict is COSValueArray)
 			{
-				zxsZ array = (zxsZ)arrayOrDict;
+				COSValueArray array = (COSValueArray)arrayOrDict;
 				if (index < array.size())
 				{
 					return (zBsZ)array.getObject(index);

@@ -7,7 +7,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// Returns the mask.
 		/// </summary>
 		/// <returns>the mask</returns>
-		public z4sZ X3Abq()
+		public ImageMaskBase X3Abq()
 		{
 			return currentMask;
 		}
@@ -15,14 +15,14 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// <summary>
 		/// Sets the mask. <CODE>null</CODE> sets the default mask.
 		/// </summary>
-		/// <param name="mask">input can be any object that extends z4sZ</param>
-		public void setMask(z4sZ mask)
+		/// <param name="mask">input can be any object that extends ImageMaskBase</param>
+		public void setMask(ImageMaskBase mask)
 		{
 			if (mask == null)
-				mask = z4sZ.x9HQ;
+				mask = ImageMaskBase.x9HQ;
 			if (!((object)currentMask == (object)mask))
 			{
-				if ((object) currentMask != (object) z4sZ.x9HQ)
+				if ((object) currentMask != (object) ImageMaskBase.x9HQ)
 					currentMask = null;
 				currentMask = mask;
 			}
@@ -91,7 +91,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		protected int imageWidth;
 		protected int imageHeight;
-		protected z4sZ currentMask = z4sZ.x9HQ;
+		protected ImageMaskBase currentMask = ImageMaskBase.x9HQ;
 		protected ByteArrayStream rawData = new ByteArrayStream();
 	}
 }

@@ -61,7 +61,7 @@ namespace com.devexpress.OZScripts.common.codecs
 				Color c = palette.Entries[1];
 				usesTransparent = ((c.R == 0) && (c.G == 0) && (c.B == 0));
 			}
-			returnValue.setMask(new z2sZ(0));
+			returnValue.setMask(new ColorImageMask(0));
 			Rectangle r = new Rectangle(0, 0, bitmapIm.Width, bitmapIm.Height);
 			BitmapData bitmapData = bitmapIm.LockBits(r, ImageLockMode.ReadOnly, PixelFormat.Format1bppIndexed);
 			if (bitmapData == null)

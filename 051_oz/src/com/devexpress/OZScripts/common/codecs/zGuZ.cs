@@ -4,12 +4,12 @@ using common.io;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	/// <summary>
-	/// Alpha mask based on z4sZ
+	/// Alpha mask based on ImageMaskBase
 	/// <code>MaskTypeImage</code>
 	/// 
 	/// Can be used to create a byte mask for an image
 	/// </summary>
-	internal class zGuZ : z4sZ
+	internal class zGuZ : ImageMaskBase
 	{
 
 		public zGuZ()

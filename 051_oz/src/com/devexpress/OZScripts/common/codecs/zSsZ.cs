@@ -19,16 +19,16 @@ namespace com.devexpress.OZScripts.common.codecs
 		public void parse()
 		{
 			COSBase wObj = xrefStream.getDictionaryObject(COSName.xMrbQ);
-			if (!(wObj is zxsZ))
+			if (!(wObj is COSValueArray))
 			{
 				throw new common.io.CJIOException("/W array is missing in Xref stream");
 			}
-			zxsZ wArray = (zxsZ)wObj;
+			COSValueArray wArray = (COSValueArray)wObj;
 
-			zxsZ indexArray = (zxsZ)xrefStream.getDictionaryObject(COSName.xIQcQ);
+			COSValueArray indexArray = (COSValueArray)xrefStream.getDictionaryObject(COSName.xIQcQ);
 			if (indexArray == null)
 			{
-				indexArray = new zxsZ();
+				indexArray = new COSValueArray();
 				indexArray.add(COSInteger.xfNcQ);
 				indexArray.add(xrefStream.getDictionaryObject(COSName.xQEQ));
 			}

@@ -10,7 +10,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		{
 			if (COSName.xfeQ.Equals(root.getCOSName(COSName.xREQ)))
 			{
-				zxsZ pages = new zxsZ();
+				COSValueArray pages = new COSValueArray();
 				pages.add(root);
 				rootNode = new zBsZ();
 				rootNode.setItem(COSName.xVQcQ, pages);
@@ -40,7 +40,7 @@ namespace com.devexpress.OZScripts.common.codecs
 		private OZList<zBsZ> getKids(zBsZ node)
 		{
 			OZList<zBsZ> retval = new OZList<zBsZ>();
-			zxsZ kids = (zxsZ)node.getDictionaryObject(COSName.xVQcQ);
+			COSValueArray kids = (COSValueArray)node.getDictionaryObject(COSName.xVQcQ);
 			if (kids == null)
 			{
 				return retval;

@@ -1,11 +1,11 @@
 /// <summary>
 /// Ordered list of values, which may include nulls and wrappers.
 /// </summary>
-class zxsZ : COSBase
+class COSValueArray : COSBase
 {
     private OZList<COSBase> m_objects = new OZList<COSBase>();
 
-    public zxsZ()
+    public COSValueArray()
     {
     }
 

@@ -1,17 +1,17 @@
-global using z4sZ = com.devexpress.OZScripts.common.codecs.z4sZ;
+global using ImageMaskBase = com.devexpress.OZScripts.common.codecs.ImageMaskBase;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	/// <summary>
 	/// Base mask object
 	/// Is used to simulate an stenceling mask for images
 	/// </summary>
-	internal class z4sZ
+	internal class ImageMaskBase
 	{
 		public const int xnVcQ = 0;
 		public const int xoVcQ = 1;
 		public const int xpVcQ = 2;
 
-		protected z4sZ()
+		protected ImageMaskBase()
 		{
 		}
 
@@ -27,6 +27,6 @@ namespace com.devexpress.OZScripts.common.codecs
 		/// <summary>
 		/// Default mask, used when no mask is set.
 		/// </summary>
-		public static readonly z4sZ x9HQ = new z4sZ();
+		public static readonly ImageMaskBase x9HQ = new ImageMaskBase();
 	}
 }

@@ -4,7 +4,7 @@ using System;
 /// Font attribute codes passed to GetFontAttribute, CompareFont and ApplyFontStyle: 1 face, 2 size,
 /// 3 color, 4 bold, 5 italic, 6 underline, 7 strike-out, 8 line spacing, 9 background color.
 /// </summary>
-internal class zZyZ {
+internal class ContentHtmlGenerator {
 	public const int xsjdQ = 1;
 
 	public const int xtjdQ = 2;
@@ -29,7 +29,7 @@ internal class zZyZ {
 	/// </summary>
 	public static TagElement Generate(ContentList document, bool bAlwaysFontTag, bool bHtmlCompatibility) {
 		TagElement root = new zHzZ();
-		zZyZ.ProcessRegion(document, document, root, bAlwaysFontTag, bHtmlCompatibility);
+		ContentHtmlGenerator.ProcessRegion(document, document, root, bAlwaysFontTag, bHtmlCompatibility);
 		return root;
 	}
 
@@ -63,17 +63,17 @@ internal class zZyZ {
 		for (int i = 0; i < region.GetCount(); i = i + 1) {
 			FlowBlock block = region.GetBlock(i);
 			if (block is TableObject) {
-				zZyZ.ProcessTable((TableObject)((object)block), rootRegion, element, bAlwaysFontTag);
+				ContentHtmlGenerator.ProcessTable((TableObject)((object)block), rootRegion, element, bAlwaysFontTag);
 			}
 			else if (!(block is ListItemMark)) {
 				current = element;
 				// A font element is only created when face, size, color, line spacing or
 				// background differs from the enclosing region; otherwise text inherits from the
 				// parent.
-				if (!zZyZ.CompareFont(region, block, 1, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 2, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 3, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 8, bAlwaysFontTag) || !zZyZ.CompareFont(region, block, 9, bAlwaysFontTag)) {
+				if (!ContentHtmlGenerator.CompareFont(region, block, 1, bAlwaysFontTag) || !ContentHtmlGenerator.CompareFont(region, block, 2, bAlwaysFontTag) || !ContentHtmlGenerator.CompareFont(region, block, 3, bAlwaysFontTag) || !ContentHtmlGenerator.CompareFont(region, block, 8, bAlwaysFontTag) || !ContentHtmlGenerator.CompareFont(region, block, 9, bAlwaysFontTag)) {
 					TagElement fontElement = new TagElement("font");
 					string style = "";
-					if (!zZyZ.CompareFont(region, block, 3, bAlwaysFontTag)) {
+					if (!ContentHtmlGenerator.CompareFont(region, block, 3, bAlwaysFontTag)) {
 						if (block.Xgkcq().XKmcq()) {
 							style = style + "color:" + HtmlAttributeConverter.ToWebColor(block.Xgkcq().XFmcq()) + ";";
 						}
@@ -83,13 +83,13 @@ internal class zZyZ {
 							fontElement.XVncq().put("color", webColor);
 						}
 					}
-					if (!zZyZ.CompareFont(region, block, 9, bAlwaysFontTag) && block.Xgkcq().XLmcq()) {
+					if (!ContentHtmlGenerator.CompareFont(region, block, 9, bAlwaysFontTag) && block.Xgkcq().XLmcq()) {
 						style = style + "background-color:" + HtmlAttributeConverter.ToWebColor(block.Xgkcq().X2kcq()) + ";";
 					}
-					if (!zZyZ.CompareFont(region, block, 1, bAlwaysFontTag)) {
+					if (!ContentHtmlGenerator.CompareFont(region, block, 1, bAlwaysFontTag)) {
 						fontElement.XVncq().put("face", block.Xgkcq().GetFontName());
 					}
-					if (!zZyZ.CompareFont(region, block, 2, bAlwaysFontTag)) {
+					if (!ContentHtmlGenerator.CompareFont(region, block, 2, bAlwaysFontTag)) {
 						if (bAlwaysFontTag) {
 							int fontSize = block.Xgkcq().GetFontSize();
 							style = style + "font-size:" + fontSize + "pt;";
@@ -137,7 +137,7 @@ internal class zZyZ {
 							}
 						}
 					}
-					if (!zZyZ.CompareFont(region, block, 8, bAlwaysFontTag)) {
+					if (!ContentHtmlGenerator.CompareFont(region, block, 8, bAlwaysFontTag)) {
 						string fontName = block.Xgkcq().GetFontName();
 						if (!zyuZ.IsEmpty(fontName)) {
 							float fontHeight = 0f;
@@ -159,10 +159,10 @@ internal class zZyZ {
 					current.XWncq().push(fontElement);
 					current = fontElement;
 				}
-				current = zZyZ.ApplyFontStyle(current, region, block, 4, "b", bAlwaysFontTag);
-				current = zZyZ.ApplyFontStyle(current, region, block, 5, "i", bAlwaysFontTag);
-				current = zZyZ.ApplyFontStyle(current, region, block, 6, "u", bAlwaysFontTag);
-				current = zZyZ.ApplyFontStyle(current, region, block, 7, "s", bAlwaysFontTag);
+				current = ContentHtmlGenerator.ApplyFontStyle(current, region, block, 4, "b", bAlwaysFontTag);
+				current = ContentHtmlGenerator.ApplyFontStyle(current, region, block, 5, "i", bAlwaysFontTag);
+				current = ContentHtmlGenerator.ApplyFontStyle(current, region, block, 6, "u", bAlwaysFontTag);
+				current = ContentHtmlGenerator.ApplyFontStyle(current, region, block, 7, "s", bAlwaysFontTag);
 				// Each entry in the script list nests one more sup (true) or sub (false) element,
 				// so they stack in list order.
 				if (!region.Xgkcq().equalScript(block.Xgkcq())) {
@@ -216,7 +216,7 @@ internal class zZyZ {
 						current.XWncq().push(regionElement);
 						current = regionElement;
 					}
-					zZyZ.ProcessRegion(subRegion, rootRegion, current, bAlwaysFontTag, bHtmlCompatibility);
+					ContentHtmlGenerator.ProcessRegion(subRegion, rootRegion, current, bAlwaysFontTag, bHtmlCompatibility);
 				}
 				else if (block is FlowImage) {
 					FlowImage image = (FlowImage)((object)block);
@@ -235,7 +235,7 @@ internal class zZyZ {
 					element.XWncq().Add(imageElement);
 				}
 				else if (block is FlowTextRun) {
-					zZyZ.ProcessTextBlock((FlowTextRun)((object)block), current);
+					ContentHtmlGenerator.ProcessTextBlock((FlowTextRun)((object)block), current);
 				}
 				else if (block is FlowLineBreak) {
 					FlowLineBreak lineBreak = (FlowLineBreak)((object)block);
@@ -293,15 +293,15 @@ internal class zZyZ {
 
 	public static bool CompareFont(ContentList region, FlowBlock block, int fontAttribute, bool bAlwaysFontTag) {
 		// Always false when bAlwaysFontTag is set, so every attribute is written out.
-		return !bAlwaysFontTag && zZyZ.GetFontAttribute(region, fontAttribute).Equals(zZyZ.GetFontAttribute(block, fontAttribute));
+		return !bAlwaysFontTag && ContentHtmlGenerator.GetFontAttribute(region, fontAttribute).Equals(ContentHtmlGenerator.GetFontAttribute(block, fontAttribute));
 	}
 
 	public static TagElement ApplyFontStyle(TagElement childElement, ContentList region, FlowBlock block, int fontAttribute, string tagName, bool bAlwaysFontTag) {
 		TagElement result;
-		if (!zZyZ.CompareFont(region, block, fontAttribute, bAlwaysFontTag)) {
+		if (!ContentHtmlGenerator.CompareFont(region, block, fontAttribute, bAlwaysFontTag)) {
 			// A differing boolean attribute whose block value prints as "False" adds no tag; it
 			// does not close a tag opened further up.
-			if (JavaStringMethods.toString(zZyZ.GetFontAttribute(block, fontAttribute)).Equals("False")) {
+			if (JavaStringMethods.toString(ContentHtmlGenerator.GetFontAttribute(block, fontAttribute)).Equals("False")) {
 				result = childElement;
 				return result;
 			}
@@ -403,7 +403,7 @@ internal class zZyZ {
 					TagElement cellRoot = new zHzZ();
 					// Cell content always uses HTML compatibility off, whatever the caller passed
 					// to Generate.
-					zZyZ.ProcessRegion(cell.Xpkcq(), rootRegion, cellRoot, bAlwaysFontTag, false);
+					ContentHtmlGenerator.ProcessRegion(cell.Xpkcq(), rootRegion, cellRoot, bAlwaysFontTag, false);
 					cellElement.XWncq().Add(cellRoot);
 				}
 				rowElement.XWncq().Add(cellElement);

@@ -1,7 +1,7 @@
 /// <summary>
 /// Column type codes of a data base item, by name; the values are the java.sql.Types codes of JavaSQLTypes.
 /// </summary>
-internal static class zVZY
+internal static class ColumnTypes
 {
 	public const int BIGINT = JavaSQLTypes.xeNQ;
 	public const int INTEGER = JavaSQLTypes.xfNQ;

@@ -1,16 +1,16 @@
-global using z2sZ = com.devexpress.OZScripts.common.codecs.z2sZ;
+global using ColorImageMask = com.devexpress.OZScripts.common.codecs.ColorImageMask;
 namespace com.devexpress.OZScripts.common.codecs
 {
 	/// <summary>
 	/// A one bit image mask.
 	/// </summary>
-	internal class z2sZ : z4sZ
+	internal class ColorImageMask : ImageMaskBase
 	{
 		/// <summary>
 		/// Constructs a Image Mask and set the color
 		/// </summary>
 		/// <param name="maskColor">Color for the image</param>
-		public z2sZ(uint maskColor)
+		public ColorImageMask(uint maskColor)
 		{
 			maskColorValue = maskColor;
 		}

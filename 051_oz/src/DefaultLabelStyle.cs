@@ -5,15 +5,15 @@ using System;
 /// for the shared default. setAttr stores raw strings and converts them only when read, except for
 /// colours, font, margins and dash offsets, which are parsed straight away.
 /// </summary>
-internal class zimZ
+internal class DefaultLabelStyle
 {
-    public zimZ() : this((LabelDefaults) null) { }
+    public DefaultLabelStyle() : this((LabelDefaults) null) { }
 
     /// <summary>
     /// A null resource is replaced with a new LabelDefaults, so labelResource is never null and the getters
     /// can always fall back to it.
     /// </summary>
-    public zimZ(LabelDefaults labelRsc)
+    public DefaultLabelStyle(LabelDefaults labelRsc)
     {
         if (labelRsc == null)
             labelRsc = new LabelDefaults();
