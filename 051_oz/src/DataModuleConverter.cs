@@ -1,3 +1,4 @@
+using OZWPFViewer_Lib;
 /// <summary>
 /// Copies an input data module's address, groups, field definitions and row positions into a viewer
 /// data module.
@@ -42,7 +43,7 @@ internal class DataModuleConverter
         return true;
     }
 
-    private void MetaSetCopy(string protocolName, MetaSet iMetaSet, zMgZ hms)
+    private void MetaSetCopy(string protocolName, MetaSet iMetaSet, HCFieldSet hms)
     {
         int dataSetType;
         // Only the exact protocol name "ByteArraySet" selects byte array fields (1); any other
@@ -58,7 +59,7 @@ internal class DataModuleConverter
 
         hms.XHsq();
         OZList<OZDataField> dataFields = iMetaSet.XMsq();
-        OZList<zjgZ> hcDataFields = new OZList<zjgZ>();
+        OZList<HCField> hcDataFields = new OZList<HCField>();
         // A null field list from the source gives an empty list, not null, on the copy.
         if (dataFields != null)
         {
@@ -70,7 +71,7 @@ internal class DataModuleConverter
 
         hms.SetDataFields(hcDataFields);
         OZList<OZDataField> calcFields = iMetaSet.XLsq();
-        OZList<zjgZ> hcCalcFields = new OZList<zjgZ>();
+        OZList<HCField> hcCalcFields = new OZList<HCField>();
         if (calcFields != null)
         {
             for (int i = 0; i < calcFields.GetCount(); i++)
@@ -82,7 +83,7 @@ internal class DataModuleConverter
         hms.SetCalcFields(hcCalcFields);
     }
 
-    private zjgZ GetHCField(int dataSetType, OZDataField fld)
+    private HCField GetHCField(int dataSetType, OZDataField fld)
     {
         int type = fld.Xjtq();
         int fieldType = fld.Xitq();
@@ -99,22 +100,22 @@ internal class DataModuleConverter
             return calcField;
         }
 
-        zjgZ dataField = null;
+        HCField dataField = null;
         dataField = GetHCDataField(dataSetType, type, fieldType);
         dataField.setFieldName(fieldName);
         dataField.setIsParameter(isParameter);
         return dataField;
     }
 
-    private zjgZ GetHCDataField(int dataSetType, int type, int fieldType)
+    private HCField GetHCDataField(int dataSetType, int type, int fieldType)
     {
         if (dataSetType == 2)
         {
-            return zMgZ.GetHCUTFSetField(type, fieldType);
+            return HCFieldSet.GetHCUTFSetField(type, fieldType);
         }
         else
         {
-            return zMgZ.GetHCByteArraySetField(type, fieldType);
+            return HCFieldSet.GetHCByteArraySetField(type, fieldType);
         }
 
     }

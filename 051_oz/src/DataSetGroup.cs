@@ -1,3 +1,4 @@
+using OZWPFViewer_Lib;
 internal class DataSetGroup
 {
     public const int KindNone = 0;
@@ -27,7 +28,7 @@ internal class DataSetGroup
 
     public DataSetGroup(string name)
     {
-        this.xKLQ = new zMgZ();
+        this.xKLQ = new HCFieldSet();
         this.xHLQ = name;
         this.nextNo = 0;
         this.deleteFrame = false;
@@ -133,13 +134,13 @@ internal class DataSetGroup
         this.xeMQ.SetAt(index, hcds);
     }
 
-    public zMgZ xKLQ;
-    public void SetMetaSet(zMgZ hcms)
+    public HCFieldSet xKLQ;
+    public void SetMetaSet(HCFieldSet hcms)
     {
         this.xKLQ = hcms;
     }
 
-    public zMgZ GetMetaSet()
+    public HCFieldSet GetMetaSet()
     {
         return this.xKLQ;
     }
@@ -316,7 +317,7 @@ internal class DataSetGroup
         this.xHLQ = dis.readUTF2();
         this.x6LQ = dis.readUTF2();
         this.x7LQ = dis.readUTF2();
-        this.xKLQ.Read(dis, zMgZ.ConvProtocolName2Type(this.x6LQ));
+        this.xKLQ.Read(dis, HCFieldSet.ConvProtocolName2Type(this.x6LQ));
         dis.readInt();
     }
 

@@ -1,8 +1,9 @@
+using OZWPFViewer_Lib;
 /// <summary>
 /// A calculated field (type 2): its value is its expression, which the data set compiles into a
 /// script environment (zciZ) kept with the field and runs for each row.
 /// </summary>
-internal class HCCalculatedField : zjgZ
+internal class HCCalculatedField : HCField
 {
     private string expression = "";
     private zciZ env;

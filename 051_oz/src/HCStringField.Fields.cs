@@ -1,9 +1,10 @@
+using OZWPFViewer_Lib;
 /// <summary>
 /// A field of a data set record whose value is kept as text (character columns, and the value form
 /// of the numeric, boolean, date and time columns below): the typed getters of HCField read it,
 /// the typed setters write it in its text form.
 /// </summary>
-internal class HCStringField : zjgZ
+internal class HCStringField : HCField
 {
     protected string value = "";
 
@@ -11,7 +12,7 @@ internal class HCStringField : zjgZ
     {
     }
 
-    public override zjgZ NewInstance(int type, int fieldType)
+    public override HCField NewInstance(int type, int fieldType)
     {
         return new HCStringField(type, fieldType);
     }
@@ -159,7 +160,7 @@ internal class HCStringField : zjgZ
 /// A binary field (binary, varbinary, long varbinary, blob): its value is the bytes; its text the
 /// bytes read in the system code page.
 /// </summary>
-internal class zfgZ : zjgZ
+internal class zfgZ : HCField
 {
     private byte[] data = new byte[0];
 
@@ -167,7 +168,7 @@ internal class zfgZ : zjgZ
     {
     }
 
-    public override zjgZ NewInstance(int type, int fieldType)
+    public override HCField NewInstance(int type, int fieldType)
     {
         return new zfgZ(type, fieldType);
     }
@@ -243,7 +244,7 @@ internal class zfgZ : zjgZ
 internal class zpgZ : HCStringField
 {
     public zpgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zpgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zpgZ(type, fieldType); }
     /// <summary>The text of the number; an empty text is null.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -257,7 +258,7 @@ internal class zpgZ : HCStringField
 internal class zngZ : HCStringField
 {
     public zngZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zngZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zngZ(type, fieldType); }
     /// <summary>A four-byte number; int.MinValue is null.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -271,7 +272,7 @@ internal class zngZ : HCStringField
 internal class zlgZ : HCStringField
 {
     public zlgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zlgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zlgZ(type, fieldType); }
     /// <summary>A null flag, then a four-byte number.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -285,7 +286,7 @@ internal class zlgZ : HCStringField
 internal class zmgZ : HCStringField
 {
     public zmgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zmgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zmgZ(type, fieldType); }
     /// <summary>A null flag, then an eight-byte number.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -299,7 +300,7 @@ internal class zmgZ : HCStringField
 internal class zkgZ : HCStringField
 {
     public zkgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zkgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zkgZ(type, fieldType); }
     /// <summary>A null flag, then a four-byte float.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -313,7 +314,7 @@ internal class zkgZ : HCStringField
 internal class zigZ : HCStringField
 {
     public zigZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zigZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zigZ(type, fieldType); }
     /// <summary>A null flag, then an eight-byte double.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -327,7 +328,7 @@ internal class zigZ : HCStringField
 internal class zggZ : HCStringField
 {
     public zggZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zggZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zggZ(type, fieldType); }
     /// <summary>The value byte alone; a bit is never null.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -340,7 +341,7 @@ internal class zggZ : HCStringField
 internal class zhgZ : HCStringField
 {
     public zhgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zhgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zhgZ(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -361,7 +362,7 @@ internal class zhgZ : HCStringField
 internal class zqgZ : HCStringField
 {
     public zqgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zqgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zqgZ(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -382,7 +383,7 @@ internal class zqgZ : HCStringField
 internal class zrgZ : HCStringField
 {
     public zrgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override zjgZ NewInstance(int type, int fieldType) { return new zrgZ(type, fieldType); }
+    public override HCField NewInstance(int type, int fieldType) { return new zrgZ(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
     public override void readValue(DataBuffer buff)
     {

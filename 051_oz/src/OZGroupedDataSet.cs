@@ -1,3 +1,4 @@
+using OZWPFViewer_Lib;
 using System;
 
 internal abstract partial class OZGroupedDataSet : DS
@@ -2427,11 +2428,11 @@ internal abstract partial class OZGroupedDataSet : DS
 		if (bIgnoreType)
 		{
 			// bIgnoreType forces a type-12 field. The value is always copied through getString.
-			added = zMgZ.GetHCByteArraySetField(1, 12);
+			added = HCFieldSet.GetHCByteArraySetField(1, 12);
 		}
 		else
 		{
-			added = zMgZ.GetHCByteArraySetField(1, fld.getFieldType());
+			added = HCFieldSet.GetHCByteArraySetField(1, fld.getFieldType());
 		}
 		if (zeta_skip)
 		{

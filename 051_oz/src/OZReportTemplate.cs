@@ -1,3 +1,4 @@
+using OZWPFViewer_Lib;
 using System;
 using System.Collections.Generic;
 
@@ -2244,7 +2245,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 						}
                         if(bChanged == true)
                         {
-                            DataValue value2 = zMgZ.GetHCByteArraySetField(1, odiflSet.getFieldType(j));
+                            DataValue value2 = HCFieldSet.GetHCByteArraySetField(1, odiflSet.getFieldType(j));
                             value2.setNull(false);
                             OZCReportTemplateCmd.MakeValue(null, value2, valueStore, odiflSet.getFieldType(j));
                             odiflSet.UpdateValueByIndex(true, 1, j, value2);

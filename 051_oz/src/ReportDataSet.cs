@@ -1,3 +1,4 @@
+using OZWPFViewer_Lib;
 internal class ReportDataSet : zDgZ
 {
     public System.String getName()
@@ -122,7 +123,7 @@ internal class ReportDataSet : zDgZ
         this.ClearCud();
     }
 
-    private zMgZ xKLQ;
+    private HCFieldSet xKLQ;
     public void SetMustDelete(bool bMustDelete)
     {
         this.mustDelete = bMustDelete;
@@ -146,14 +147,14 @@ internal class ReportDataSet : zDgZ
         }
 
         OZList<DataValue> keyNames = new OZList<DataValue>();
-        OZList<zjgZ> metaFields = this.xKLQ.XMsq();
+        OZList<HCField> metaFields = this.xKLQ.XMsq();
         if (metaFields != null)
         {
             this.xKLQ.XQsq();
             for (int i = 0; i < metaFields.GetCount(); i++)
             {
                 DataValue hcMf = metaFields.GetAt(i);
-                zjgZ mf = ((zjgZ)hcMf).NewInstance(hcMf.getType(), hcMf.getFieldType());
+                HCField mf = ((HCField)hcMf).NewInstance(hcMf.getType(), hcMf.getFieldType());
                 mf.setFieldName(hcMf.getFieldName());
                 mf.setIsParameter(hcMf.getIsParameter());
                 keyNames.Add(mf);
@@ -316,12 +317,12 @@ internal class ReportDataSet : zDgZ
     }
 
     private bool isSet;
-    public zMgZ GetMetaSet()
+    public HCFieldSet GetMetaSet()
     {
         return this.xKLQ;
     }
 
-    public void SetMetaSet(zMgZ hcms)
+    public void SetMetaSet(HCFieldSet hcms)
     {
         this.xKLQ = hcms;
     }
@@ -360,7 +361,7 @@ internal class ReportDataSet : zDgZ
         this.xHLQ = dis.readUTF2();
         if (this.xKLQ == null)
         {
-            this.xKLQ = new zMgZ();
+            this.xKLQ = new HCFieldSet();
         }
 
         this.xKLQ.Read(dis, protocolType);
@@ -956,7 +957,7 @@ internal class ReportDataSet : zDgZ
     private DataValue readeChangeField(common.io.CJDataInputStream ins, int version)
     {
         int fieldType = ins.readInt();
-        DataValue field = zMgZ.GetHCByteArraySetField(1, fieldType);
+        DataValue field = HCFieldSet.GetHCByteArraySetField(1, fieldType);
         if (ins.readBoolean())
         {
             field.setNull(true);

@@ -1,3 +1,4 @@
+using OZWPFViewer_Lib;
 /// <summary>
 /// Adapter over a data set split into group data sets; the field named currentDataSet holds the
 /// group data set selected by xH4Q, and hcDataSet holds the whole collection.
@@ -328,7 +329,7 @@ internal class z4hZ : OZGroupedDataSet {
 					xs4Q.@get(a).Add(xt4Q.@get(a).GetAt(b));
 				}
 			}
-			OZList<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XLsq();
+			OZList<HCField> fieldMeta = currentDataSet.GetMetaSet().XLsq();
 			if (fieldMeta != null) {
 				for (a = 0; a < xw4Q; a++) {
 					for (b = 0; b < fieldMeta.GetCount(); b++) {
@@ -878,9 +879,9 @@ internal class z4hZ : OZGroupedDataSet {
 			DataValue tmpFld;
 			for (int i = 0; i < size; i++) {
 				if (bIgnoreType) {
-					tmpFld = zMgZ.GetHCStringRCField("");
+					tmpFld = HCFieldSet.GetHCStringRCField("");
 				} else {
-					tmpFld = zMgZ.GetHCByteArraySetField(1, xs4Q.@get(0).GetAt(i).getFieldType());
+					tmpFld = HCFieldSet.GetHCByteArraySetField(1, xs4Q.@get(0).GetAt(i).getFieldType());
 					tmpFld.setNull(true);
 				}
 				pArray.@add(tmpFld);
@@ -914,9 +915,9 @@ internal class z4hZ : OZGroupedDataSet {
 			DataValue tmpFld;
 			for (int i = 0; i < size; i++) {
 				if (bIgnoreType) {
-					tmpFld = zMgZ.GetHCStringRCField("");
+					tmpFld = HCFieldSet.GetHCStringRCField("");
 				} else {
-					tmpFld = zMgZ.GetHCByteArraySetField(1, xs4Q.@get(0).GetAt(i).getFieldType());
+					tmpFld = HCFieldSet.GetHCByteArraySetField(1, xs4Q.@get(0).GetAt(i).getFieldType());
 					tmpFld.setNull(true);
 				}
 				pArray.@add(tmpFld);
@@ -1088,7 +1089,7 @@ internal class z4hZ : OZGroupedDataSet {
 		for (int i = 0; i < fld.GetCount(); i++) {
 			allFields.Add(fld.GetAt(i));
 		}
-		OZList<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XLsq();
+		OZList<HCField> fieldMeta = currentDataSet.GetMetaSet().XLsq();
 		if (fieldMeta != null) {
 			for (int i = 0; i < fieldMeta.GetCount(); i++) {
 				allFields.Add(fieldMeta.GetAt(i));
@@ -1106,7 +1107,7 @@ internal class z4hZ : OZGroupedDataSet {
 		if (currentDataSet == null) {
 			return -1;
 		}
-		OZList<zjgZ> fieldMeta = currentDataSet.GetMetaSet().XMsq();
+		OZList<HCField> fieldMeta = currentDataSet.GetMetaSet().XMsq();
 		if ((fieldMeta != null) && (nIndex < fieldMeta.GetCount())) {
 			return nIndex;
 		}

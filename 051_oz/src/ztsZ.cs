@@ -1,3 +1,4 @@
+using oz.viewer.q;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -7,7 +8,7 @@ class ztsZ : IDisposable {
 	protected OZList<MhtCompRange> compRanges;
 	protected FloatList posX;
 	protected FloatList posY;
-	protected OZList<zepZ> cells;
+	protected OZList<ComponentIndexList> cells;
 	protected OZList<zfpZ> removedCells;
 	protected oz.viewer.opt.OZCViewerOptMht mhtOption;
 	protected bool succeeded;
@@ -258,13 +259,13 @@ class ztsZ : IDisposable {
 		if (cells != null) {
 			cells = null;
 		}
-		cells = new OZList<zepZ>();
-		// Holds one zepZ per grid cell in row-major order: index = row * columnCount + col.
+		cells = new OZList<ComponentIndexList>();
+		// Holds one ComponentIndexList per grid cell in row-major order: index = row * columnCount + col.
 		if (columnCount * rowCount > 0) {
 			cells.SetCount(columnCount * rowCount);
 		}
 		for (int i = 0; i < columnCount * rowCount; i++) {
-			cells.SetAt(i,new zepZ());
+			cells.SetAt(i,new ComponentIndexList());
 		}
 		int nCol_start = -1;
 		int nCol_end = -1;

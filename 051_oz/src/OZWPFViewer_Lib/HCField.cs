@@ -1,5 +1,4 @@
-// The engine's files name this class zjgZ.
-global using zjgZ = OZWPFViewer_Lib.HCField;
+// The engine's files name this class HCField.
 using common.io;
 using oz.client.util;
 using OZWPFViewer_Lib;

@@ -1,5 +1,4 @@
-// The engine's files name this class zMgZ.
-global using zMgZ = OZWPFViewer_Lib.HCFieldSet;
+// The engine's files name this class HCFieldSet.
 using OZWPFViewer_Lib;
 using common.io;
 

@@ -22,7 +22,7 @@ namespace OZWPFViewer_Lib
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
-                    zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
+                    HCField lDataField = (HCField)lDataFields.GetAt(lIterator);
                     DataValue lData = lRecordInfo.xhMQ.get(lIterator);
 
                     if (lData.isNull())
@@ -43,7 +43,7 @@ namespace OZWPFViewer_Lib
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
-                    zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
+                    HCField lDataField = (HCField)lDataFields.GetAt(lIterator);
                     DataValue lData = lGroupsArray.get(0).get(lIterator);
 
                     if (lData.isNull())
@@ -111,10 +111,10 @@ namespace OZWPFViewer_Lib
                     }
 
                 }//while (true)
-                zjgZ lDataField = null;
+                HCField lDataField = null;
                 for (int i = 0; i < lDataFieldCount; ++i)
                 {
-                    lDataField = (zjgZ)dataFields.GetAt(i);
+                    lDataField = (HCField)dataFields.GetAt(i);
                     lDataField.readValue(xtLQ);
                 }
             }

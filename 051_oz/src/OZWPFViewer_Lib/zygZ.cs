@@ -24,7 +24,7 @@ namespace OZWPFViewer_Lib
                 int lCount = lDataFields.GetCount();
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
-                    zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
+                    HCField lDataField = (HCField)lDataFields.GetAt(lIterator);
                     // Values are matched to fields by position, so the record must hold at least
                     // as many values as there are fields.
                     DataValue lData = lRecordInfo.xhMQ.get(lIterator);
@@ -49,7 +49,7 @@ namespace OZWPFViewer_Lib
 
                 for (int lIterator = 0; lIterator < lCount; ++lIterator)
                 {
-                    zjgZ lDataField = (zjgZ)lDataFields.GetAt(lIterator);
+                    HCField lDataField = (HCField)lDataFields.GetAt(lIterator);
                     // Only the first group of the entry is read; any later groups in it are
                     // ignored here.
                     DataValue lData = lGroupsArray.get(0).get(lIterator);
@@ -127,7 +127,7 @@ namespace OZWPFViewer_Lib
                 // the stored record layout.
                 for (int i = 0; i < lDataFieldCount; ++i)
                 {
-                    zjgZ lDataField = (zjgZ)dataFields.GetAt(i);
+                    HCField lDataField = (HCField)dataFields.GetAt(i);
                     lDataField.readValue(xtLQ);
                 }
             }

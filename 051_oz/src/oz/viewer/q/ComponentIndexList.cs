@@ -1,6 +1,3 @@
-// The MHT grid writer (ztsZ) names this class zepZ.
-global using zepZ = oz.viewer.q.ComponentIndexList;
-
 namespace oz.viewer.q
 {
     /// <summary>
