@@ -63,7 +63,7 @@ internal class COZExcelExporter : IDisposable
     private ExcelGridExporter m_pExcelWriter3;
     private WebArchiveEdgeGridExporter m_pHtmlWriter1;
     private WebArchiveSheetExporter m_pHtmlWriter2;
-    private zppZ m_pHtmlWriter3;
+    private SnapGridSheetExporter m_pHtmlWriter3;
     private IExcelWriter m_pExcel;
     /// <summary>
     /// When true, all pages go into a single output. The final save is then deferred to Dispose
@@ -639,7 +639,7 @@ internal class COZExcelExporter : IDisposable
                 }
                 else if (m_nSaveMode == 3)
                 {
-                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                 }
                 int excelsheetrow = 0;
                 int nFileNum = 0;
@@ -795,7 +795,7 @@ internal class COZExcelExporter : IDisposable
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
-                                            m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                            m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                         }
                                     }
                                     splitFile = name;
@@ -955,7 +955,7 @@ internal class COZExcelExporter : IDisposable
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                 }
                                 excelsheetrow = 0;
                                 nFileNum = 0;
@@ -1120,7 +1120,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                 }
                                 // This is always true here, because the enclosing block already
                                 // tested comp.
@@ -1361,7 +1361,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
-                                            m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                            m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                         }
                                     }
                                     splitFile = name2;
@@ -1474,7 +1474,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter3.makeExcel(comp
 , topmargin1, leftmargin1, flag);
                                 }
@@ -1575,7 +1575,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter3.makeExcel(comp
 , topmargin1, leftmargin1, flag);
                                 }
@@ -1748,7 +1748,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         }
                                         else if (m_nSaveMode == 3)
                                         {
-                                            m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                            m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                         }
                                     }
                                     splitFile = name3;
@@ -1850,7 +1850,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter3.makeExcel(comp
 , topmargin2, leftmargin2, flag);
                                 }
@@ -1946,7 +1946,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 }
                                 else if (m_nSaveMode == 3)
                                 {
-                                    m_pHtmlWriter3 = new zppZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                    m_pHtmlWriter3 = new SnapGridSheetExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     m_pHtmlWriter3.makeExcel(comp
 , topmargin2, leftmargin2, flag);
                                 }

@@ -67,7 +67,7 @@ internal class ChartLabelComponent : LabelComponent, OZChartLabel, OZChartItem {
                     ins.readUTF2();
                     ins.readUTF2();
                 }
-                xxQ = new zciZ();
+                xxQ = new ScriptEnvironment();
             }
         }
         /// <summary>

@@ -1152,7 +1152,7 @@ internal class DS : IReportDataSource
             }
         }
 
-        zciZ temp = (zciZ)((HCCalculatedField)field).XAsq();
+        ScriptEnvironment temp = (ScriptEnvironment)((HCCalculatedField)field).XAsq();
 
 
 
@@ -1229,7 +1229,7 @@ internal class DS : IReportDataSource
             }
             // The environment is attached before compiling, so a failed Init is still recorded on
             // the field.
-            temp = new zciZ();
+            temp = new ScriptEnvironment();
             ((HCCalculatedField)field).setEnv(temp);
             // The literal expression "null" is compiled as an empty script.
             if (JavaStringMethods.equals(expr, "null"))

@@ -489,7 +489,7 @@ internal class FormatDigitsNumber {
 	/// </summary>
 	public String format(double d) {
 		TextBuilder stringbuffer = new TextBuilder();
-		zzyZ fieldposition = new zzyZ();
+		NumberFieldPosition fieldposition = new NumberFieldPosition();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		const double double0 = 0.0;
 		double scaled;
@@ -573,7 +573,7 @@ internal class FormatDigitsNumber {
 	/// </summary>
 	public String format(decimal d) {
 		TextBuilder stringbuffer = new TextBuilder();
-		zzyZ fieldposition = new zzyZ();
+		NumberFieldPosition fieldposition = new NumberFieldPosition();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		decimal decimal0 = decimal.Zero;
 		double scaled;
@@ -640,7 +640,7 @@ internal class FormatDigitsNumber {
 
 	public String format(long l) {
 		TextBuilder stringbuffer = new TextBuilder();
-		zzyZ fieldposition = new zzyZ();
+		NumberFieldPosition fieldposition = new NumberFieldPosition();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		long long0 = 0L;
 		double scaled;
@@ -721,7 +721,7 @@ internal class FormatDigitsNumber {
 	/// </summary>
 	public String format(double d, string append, int nRound) {
 		TextBuilder stringbuffer = new TextBuilder();
-		zzyZ fieldposition = new zzyZ();
+		NumberFieldPosition fieldposition = new NumberFieldPosition();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		double double0 = 0.0;
 		double scaled;
@@ -800,7 +800,7 @@ internal class FormatDigitsNumber {
 
 	public String format(decimal d, string append, int nRound) {
 		TextBuilder stringbuffer = new TextBuilder();
-		zzyZ fieldposition = new zzyZ();
+		NumberFieldPosition fieldposition = new NumberFieldPosition();
 		fieldposition.xohdQ = fieldposition.xnhdQ = 0;
 		decimal decimal0 = decimal.Zero;
 		double scaled;
@@ -872,7 +872,7 @@ internal class FormatDigitsNumber {
 	/// position and xkhdQ as the digit count. Separators left empty by the pattern are filled on
 	/// first use from OZXmlUtil and then kept.
 	/// </summary>
-	public void appendNativeDigits(TextBuilder stringbuffer, zzyZ fieldposition) {
+	public void appendNativeDigits(TextBuilder stringbuffer, NumberFieldPosition fieldposition) {
 		if (zyuZ.IsEmpty(strGroupingSeparator)) {
 			strGroupingSeparator = OZXmlUtil.XWZq();
 		}

@@ -1,12 +1,12 @@
 using OZWPFViewer_Lib;
 /// <summary>
 /// A calculated field (type 2): its value is its expression, which the data set compiles into a
-/// script environment (zciZ) kept with the field and runs for each row.
+/// script environment (ScriptEnvironment) kept with the field and runs for each row.
 /// </summary>
 internal class HCCalculatedField : HCField
 {
     private string expression = "";
-    private zciZ env;
+    private ScriptEnvironment env;
 
     public HCCalculatedField(int fieldType) : base(2, fieldType)
     {
@@ -22,7 +22,7 @@ internal class HCCalculatedField : HCField
         return expression;
     }
 
-    public void setEnv(zciZ e)
+    public void setEnv(ScriptEnvironment e)
     {
         env = e;
     }

@@ -18,7 +18,7 @@ internal class FaceName : HwpRecord
     protected override void flush()
     {
         xJLcQ.WriteByte(0);
-        zosZ.writeString(xJLcQ, fontName);
+        HwpDocInfo.writeString(xJLcQ, fontName);
     }
 }
 
@@ -414,13 +414,13 @@ internal class zUrZ : HwpRecord
         xJLcQ.WriteUInt16(type & 0xF);
         if (type == 0)
         {
-            zosZ.writeString(xJLcQ, sourcePath);
-            zosZ.writeString(xJLcQ, sourcePath);
+            HwpDocInfo.writeString(xJLcQ, sourcePath);
+            HwpDocInfo.writeString(xJLcQ, sourcePath);
         }
         else
         {
             xJLcQ.WriteUInt16(id);
-            zosZ.writeString(xJLcQ, extension);
+            HwpDocInfo.writeString(xJLcQ, extension);
         }
     }
 }

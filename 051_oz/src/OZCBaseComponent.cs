@@ -100,7 +100,7 @@ internal partial class OZCBaseComponent
     protected object xpmbQ;
     protected object xqmbQ;
     /// <summary>The component's script, compiled on first run.</summary>
-    public zciZ xxQ;
+    public ScriptEnvironment xxQ;
 
     private int m_type;
     private string m_name = "";

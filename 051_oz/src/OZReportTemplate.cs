@@ -1193,7 +1193,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
             return;
 
         String str = (String) m_reportAttrs.get("REPORT_SCRIPT_OPTION");
-        zciZ run = new zciZ();
+        ScriptEnvironment run = new ScriptEnvironment();
         run.xO5Q = new zyxZ(this, str, null, 0);
         if (str.Length == 0 ||
             zyuZ._tcsncmp(str, "null", 4) == 0)

@@ -3,7 +3,7 @@ internal class HiImageBuilder : PathConsumer
 private zrCZ _image;
 private OZList<ShapeGroup> _groupStack;
 private ShapeGroup _currentGroup;
-private OZList<zBCZ> _shapes; // shape array
+private OZList<PaintedShape> _shapes; // shape array
 private PathRecord _currentPath;
 private ShapeGroup _captureGroup;
 private zECZ _glyphRun;
@@ -53,7 +53,7 @@ public HiImageBuilder(zrCZ image)
   _currentGroup = (ShapeGroup) null;
   _captureGroup = (ShapeGroup) null;
   _currentPath = (PathRecord) null;
-  _shapes = new OZList<zBCZ>();
+  _shapes = new OZList<PaintedShape>();
   _groupStack = new OZList<ShapeGroup>();
   _useAlphaColor = false;
   zrCZ lockTarget = image;
@@ -457,7 +457,7 @@ public override void endPath()
 {
   if (_currentPath == null)
     return;
-  _shapes.Add((zBCZ) _currentPath);
+  _shapes.Add((PaintedShape) _currentPath);
   _currentPath = (PathRecord) null;
 }
 
@@ -475,7 +475,7 @@ public void XUwcq()
   // The last pending shape is taken out of the list and becomes the clip of a new group bounded by
   // its extent.
   int index = _shapes.GetSize() - 1;
-  zBCZ shape = _shapes.GetAt(index);
+  PaintedShape shape = _shapes.GetAt(index);
   _shapes.RemoveAt(index);
   XRwcq();
   setGroupBounds(shape.xN3Q, shape.xO3Q, shape.xP3Q, shape.xQ3Q);
@@ -537,7 +537,7 @@ public void fill()
   int count = _shapes.GetCount();
   for (int index = 0; index < count; ++index)
   {
-    zBCZ shape = _shapes.GetAt(index);
+    PaintedShape shape = _shapes.GetAt(index);
     shape.fill(_fillColor);
     add((ShapeElement) shape);
   }
@@ -550,7 +550,7 @@ public void Xoxcq()
   int count = _shapes.GetCount();
   for (int index = 0; index < count; ++index)
   {
-    zBCZ shape = _shapes.GetAt(index);
+    PaintedShape shape = _shapes.GetAt(index);
     shape.stroke(Xuxcq());
     add((ShapeElement) shape);
   }
@@ -566,7 +566,7 @@ public void XYwcq()
   int count = _shapes.GetCount();
   for (int index = 0; index < count; ++index)
   {
-    zBCZ shape = _shapes.GetAt(index);
+    PaintedShape shape = _shapes.GetAt(index);
     shape.fill(_fillColor);
     shape.stroke(style);
     add((ShapeElement) shape);

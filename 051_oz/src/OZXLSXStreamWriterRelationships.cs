@@ -11,7 +11,7 @@ internal class OZXLSXStreamWriterRelationships : XlsxPartWriter
 	/// <summary>
 	/// The header is written first, then one relationship for each entry in the set.
 	/// </summary>
-	public void WriteDocument(zgrZ relship)
+	public void WriteDocument(PackageRelationshipList relship)
 	{
 		XUJbq();
 		WRITE_RELATIONSHIPS(relship);

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 /// Builds one binary path record: a header byte, then opcode-tagged segments, each with its
 /// coordinates as floats and optional extension bytes.
 /// </summary>
-internal class PathRecord : zBCZ
+internal class PathRecord : PaintedShape
 {
 	private bool headerWritten;
 

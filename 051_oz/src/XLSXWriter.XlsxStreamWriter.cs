@@ -37,7 +37,7 @@ internal class XLSXWriter	//class OZXLSXStreamWriter
 
 	private void WriteRootRels()
 	{
-		zgrZ relship = new zgrZ();
+		PackageRelationshipList relship = new PackageRelationshipList();
 		relship.AddRelation(RELATION_WORKBOOK, "xl/workbook.xml");
 
 		OZMemoryStream stream = new OZMemoryStream();
@@ -66,7 +66,7 @@ internal class XLSXWriter	//class OZXLSXStreamWriter
 
 	private void WriteWorkbookRels(XLSXWorkbook workbook)
 	{
-		zgrZ relship = new zgrZ();
+		PackageRelationshipList relship = new PackageRelationshipList();
 
 		int i;
 		// Relationship ids start at 1 and follow sheet order, so sheet i gets rId i+1. The
@@ -114,7 +114,7 @@ internal class XLSXWriter	//class OZXLSXStreamWriter
 		{
 			// Each sheet gets a fresh relationship set, so its ids start again at 1. For example,
 			// a background image is rId1 and the drawing is rId2.
-			zgrZ relship = new zgrZ();
+			PackageRelationshipList relship = new PackageRelationshipList();
 
 			string picFileName;
 			if (workbook.GetSheet(i).XfIbq() != 0)	//背景图片
@@ -187,7 +187,7 @@ internal class XLSXWriter	//class OZXLSXStreamWriter
 			// be written with no rels or the other way round.
 			if ((workbook.GetSheet(i).XtIbq()!=0) || (workbook.GetSheet(i).XvIbq()!=0))
 			{
-				zgrZ relship = new zgrZ();
+				PackageRelationshipList relship = new PackageRelationshipList();
 
 				int j;
 				// Only pictures get image relationships. Shapes make the drawing part exist but

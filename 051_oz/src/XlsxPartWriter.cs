@@ -107,7 +107,7 @@ class XlsxPartWriter
     /// Writes the entries in the order they are held in xkDcQ, inside one Relationships root
     /// element.
     /// </summary>
-    public void WRITE_RELATIONSHIPS(zgrZ relship)
+    public void WRITE_RELATIONSHIPS(PackageRelationshipList relship)
     {
         WriteToStream("<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">");
 

@@ -476,12 +476,12 @@ internal class ShapeGroup : ShapeElement
 /// <summary>
 /// 通用图元
 /// </summary>
-internal class zBCZ : ShapeElement
+internal class PaintedShape : ShapeElement
 {
     public int x4zdQ;
     public int x5zdQ; //penIndex
 
-    public zBCZ()
+    public PaintedShape()
     {
         x4zdQ = 0xffffff; //填充色
         x5zdQ = -1; //画笔索引
@@ -858,7 +858,7 @@ internal abstract class ShapeCommand
 /// <summary>
 /// 特定类型图元的基类
 /// </summary>
-internal class zTCZ : zBCZ
+internal class zTCZ : PaintedShape
 {
     public int xrAdQ;
 

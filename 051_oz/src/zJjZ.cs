@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 
-internal class zJjZ : zKjZ {
+internal class zJjZ : ChartAxisRenderer {
     // The names this chart's code gives the base's state.
     private oz.client.util.OZChartModel1 engine => xNmbQ;
     private ChartProperty chart => xlmbQ;

@@ -14,7 +14,7 @@ using System.IO;
 public class zRrZ
 {
     private zpsZ fileHeader;
-    private zosZ docInfo;
+    private HwpDocInfo docInfo;
     private OZList<zqsZ> sectionList = new OZList<zqsZ>();
     private zGrZ sectionDef;
     private zUrZ binData;
@@ -37,7 +37,7 @@ public class zRrZ
     public zRrZ()
     {
         fileHeader = new zpsZ();
-        docInfo = new zosZ();
+        docInfo = new HwpDocInfo();
 
         sectionDef = null;
         binData = null;

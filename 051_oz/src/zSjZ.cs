@@ -3,7 +3,7 @@ using System;
 /**
  * zSjZ는 2차원 막대 그래프를 위한 클래스입니다.
  */
-class zSjZ : zKjZ
+class zSjZ : ChartAxisRenderer
 {
     private double sideGap = 0.0;
     private int lastLeftSeries = 0;

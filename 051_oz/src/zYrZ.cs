@@ -59,6 +59,6 @@ internal class zDrZ : StreamWritable
     {
         stream.WriteUInt16(0x4000);
         stream.WriteUInt16(1);
-        zosZ.writeString(stream, value);
+        HwpDocInfo.writeString(stream, value);
     }
 }

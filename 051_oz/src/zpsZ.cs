@@ -34,7 +34,7 @@ internal class zpsZ : StreamWritable
 /// body uses for the record: faces, character shapes and paragraph shapes count from 0, border fills
 /// and binary items from 1.
 /// </summary>
-internal class zosZ : StreamWritable
+internal class HwpDocInfo : StreamWritable
 {
     private int sectionCount;
     private IdMappings idMappings;
@@ -44,7 +44,7 @@ internal class zosZ : StreamWritable
     private OZList<HwpCharShape> charShapes = new OZList<HwpCharShape>();
     private OZList<zdsZ> paraShapes = new OZList<zdsZ>();
 
-    public zosZ()
+    public HwpDocInfo()
     {
         idMappings = new IdMappings(this);
     }
@@ -167,9 +167,9 @@ internal class zosZ : StreamWritable
 
     private class IdMappings : HwpRecord
     {
-        private zosZ info;
+        private HwpDocInfo info;
 
-        public IdMappings(zosZ info) : base(null)
+        public IdMappings(HwpDocInfo info) : base(null)
         {
             setTag(HwpRecordUtil.TAG_ID_MAPPINGS);
             this.info = info;

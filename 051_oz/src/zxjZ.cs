@@ -1,6 +1,6 @@
 using oz.client.util;
 
-internal class zxjZ : zKjZ
+internal class zxjZ : ChartAxisRenderer
 {
 	protected int x8mbQ;
 

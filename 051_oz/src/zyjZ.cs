@@ -5,7 +5,7 @@ using System;
 /// percent-stacked layouts. barGap widens both plot margins so the outermost bars fit. The counters
 /// record the last series index and the bar-style (style 1) series count on each side.
 /// </summary>
-internal class zyjZ : zKjZ {
+internal class zyjZ : ChartAxisRenderer {
 
     private double barGap;
 

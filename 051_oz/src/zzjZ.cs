@@ -5,7 +5,7 @@ using oz.client.util;
 /// Layout for the depth-effect chart: series are drawn one behind another (XiDq 49) or side by side
 /// (XiDq 449), as bars, lines or areas chosen per series style.
 /// </summary>
-class zzjZ : zKjZ {
+class zzjZ : ChartAxisRenderer {
     protected double xanbQ;
     private bool hasBarSeries;
     public zzjZ(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)

@@ -3,7 +3,7 @@ using OZWPFViewer_Lib;
 	/// <summary>
 	/// Line graph with a vertical value axis
 	/// </summary>
-	internal class zIjZ : zKjZ
+	internal class zIjZ : ChartAxisRenderer
 	{
 		/// <summary>
 		/// Highest series index whose LR index is not negative

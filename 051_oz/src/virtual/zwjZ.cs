@@ -1,4 +1,4 @@
-	internal class zwjZ : zKjZ
+	internal class zwjZ : ChartAxisRenderer
 	{
 		protected int lastPositiveSeries;
 

@@ -60,7 +60,7 @@ namespace Enterprise.Tests.Oz
         [Fact]
         public void AnEmptyGroupAddedToAGroupLeavesItsBox()
         {
-            var line = new OzEngine::zBCZ();
+            var line = new OzEngine::PaintedShape();
             line.set(10, 20, 30, 40);
             var group = new OzEngine::ShapeGroup();
             group.add(line);

@@ -4,11 +4,11 @@ using OZWPFViewer_Lib;
     /// Grid builder that snaps item positions to columns and rows independently, grouping positions
     /// within the snap distance.
     /// </summary>
-    class zppZ : WebArchiveSheetExporter
+    class SnapGridSheetExporter : WebArchiveSheetExporter
     {
         private zWuZ columnPositions;
 
-        public zppZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, string strSaveDir, string strSheetFileName)
+        public SnapGridSheetExporter(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame, string strSaveDir, string strSheetFileName)
             : base(pExcel, pFrame,strSaveDir, strSheetFileName)
         {
         }

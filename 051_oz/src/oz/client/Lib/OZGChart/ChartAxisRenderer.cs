@@ -1,4 +1,4 @@
-global using zKjZ = OZ.Client.Lib.OZGChart.zKjZ;
+global using ChartAxisRenderer = OZ.Client.Lib.OZGChart.ChartAxisRenderer;
 using System;
 using System.Drawing.Imaging;
 using System.Globalization;
@@ -34,13 +34,13 @@ namespace OZ.Client.Lib.OZGChart
     /// <summary>
     /// Chart renderer for axes, grids, ticks, labels and titles (2D and 3D depth)
     /// </summary>
-    internal class zKjZ : zPjZ
+    internal class ChartAxisRenderer : zPjZ
     {
         /// <summary>
         /// Only forwards its arguments to zPjZ; this class keeps no state of its own, and every
         /// field read below belongs to the base.
         /// </summary>
-        public zKjZ(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC,m, p, s, t)
+        public ChartAxisRenderer(OZCDC pDC, OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC,m, p, s, t)
         {
             
         }

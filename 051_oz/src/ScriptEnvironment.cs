@@ -3,7 +3,7 @@
 /// compiled program xO5Q, whether compiling it succeeded (xP5Q), and whether it reads the owner's
 /// data set (xQ5Q), so the data set is looked up before it runs.
 /// </summary>
-internal class zciZ
+internal class ScriptEnvironment
 {
     public zyxZ xO5Q;
     public bool xP5Q;

@@ -1,7 +1,7 @@
 /////////////////////////////////// 導出 ///////////////////////////////////
 
 
-internal class zgrZ	//class OZXLSXStreamWriterRelationship
+internal class PackageRelationshipList	//class OZXLSXStreamWriterRelationship
 {
 	/// <summary>
 	/// Ids start at 1, and each call to AddRelation returns the next one.
@@ -10,7 +10,7 @@ internal class zgrZ	//class OZXLSXStreamWriterRelationship
 
 	public OZList<PackageRelationship> xkDcQ = new OZList<PackageRelationship>();	//關係集合
 
-	public zgrZ()
+	public PackageRelationshipList()
 	{
 		fileId = 1;
 	}
