@@ -1,4 +1,3 @@
-// The engine's files name this class HCField.
 using common.io;
 using oz.client.util;
 using OZWPFViewer_Lib;

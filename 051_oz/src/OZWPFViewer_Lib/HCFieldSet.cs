@@ -1,4 +1,3 @@
-// The engine's files name this class HCFieldSet.
 using OZWPFViewer_Lib;
 using common.io;
 
