@@ -9,5 +9,5 @@ internal interface IImageFormatReader
     int getHeaderBufSize();
     int getStreamStartPosition();
     bool detectHeader(byte[] data);
-    zVAZ getInfo(zTAZ configuration, InputStream inputStream);
+    ImageHeaderInfo getInfo(zTAZ configuration, InputStream inputStream);
 }

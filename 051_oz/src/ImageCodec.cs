@@ -40,7 +40,7 @@ internal class ImageCodec
 			}
 		}
 		zYAZ analyzer = zZAZ.XQqcq();
-		zVAZ imageInfo = analyzer.analyze(new common.io.WrapInputStream(memoryStream));
+		ImageHeaderInfo imageInfo = analyzer.analyze(new common.io.WrapInputStream(memoryStream));
 		string format = "NULL";
 		if (imageInfo != null)
 		{

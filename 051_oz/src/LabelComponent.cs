@@ -2568,7 +2568,7 @@ public virtual bool setBindCaption(){
 
 
 // for group processing
-public virtual bool setGroupCaption(zlnZ state2, bool totalChanged){
+public virtual bool setGroupCaption(ItemDrawState state2, bool totalChanged){
     // state2 carries the previous group index (xN1bQ), the previous caption (xL1bQ) and this
     // cell's change flag (xM1bQ). totalChanged turns true when the group index moves (checked only
     // when xO1bQ is empty) or the caption differs from the previous one. The script runs only on a

@@ -70,7 +70,7 @@ internal class OZDPackageWriter : COZBaseFileOUT
 
     public override void CreateHeader()
     {
-        zDAZ ini = new zDAZ();
+        IniFile ini = new IniFile();
         ini.writeString("REPORTINFO", "Category", m_strCategories);
         ini.writeString("REPORTINFO", "HasPassword", zyuZ.equals(m_strPassword, "JALTALIN_OZPROJECT") ? "0" : "1");
         ini.writeString("REPORTINFO", "UseMemo", m_bMemoAllowed ? "1" : "0");

@@ -48,7 +48,7 @@ abstract class OZDReader : zjcZ
             ByteArrayStream bytebuffer = new ByteArrayStream();
             if(x6oQ.GetFile("/@oz_system/ozreport3.0", "startup.confw", ref bytebuffer))
             {
-                zDAZ openreport2ini = new zDAZ(zyuZ.WStringToString(bytebuffer));
+                IniFile openreport2ini = new IniFile(zyuZ.WStringToString(bytebuffer));
                 X4dq().SetCategory(openreport2ini.readString("REPORTINFO", "Category"));
                 X4dq().SetHasPasswordB(openreport2ini.readInteger("REPORTINFO", "HasPassword", 1));
                 X4dq().SetMemoAllowedB(openreport2ini.readInteger("REPORTINFO", "UseMemo", 1));
@@ -57,7 +57,7 @@ abstract class OZDReader : zjcZ
                 bytebuffer = new ByteArrayStream();
                 if(x6oQ.GetFile("/@oz_system/ozreport3.0", "startup.conf", ref bytebuffer))
                 {
-                    zDAZ openreport2ini = new zDAZ(zyuZ.MBStringToString(bytebuffer));
+                    IniFile openreport2ini = new IniFile(zyuZ.MBStringToString(bytebuffer));
                     X4dq().SetCategory(openreport2ini.readString("REPORTINFO", "Category"));
                     X4dq().SetHasPasswordB(openreport2ini.readInteger("REPORTINFO", "HasPassword", 1));
                     X4dq().SetMemoAllowedB(openreport2ini.readInteger("REPORTINFO", "UseMemo", 1));

@@ -23,7 +23,7 @@ internal class OZGraphics
 {
     public readonly Panel panel;
     private Brush brush;
-    private z9BZ pen;
+    private OZStroke pen;
     private Rectangle dragRect = null;
     private Path dragPath = null;
     private Point offset = new Point(0, 0);
@@ -66,7 +66,7 @@ internal class OZGraphics
         get { return panel as System.Windows.Controls.Canvas; }
     }
 
-    public void setStroke(z9BZ stroke)
+    public void setStroke(OZStroke stroke)
     {
         pen = stroke;
     }

@@ -345,7 +345,7 @@ internal partial class OZReportForm : OZContainer
                     }
                     else if (xxUbQ.containsKey(textBase.getName()))
                     {
-                        zlnZ cellMem = xxUbQ.get(textBase.getName());
+                        ItemDrawState cellMem = xxUbQ.get(textBase.getName());
                         int mergeType = textBase.Xacbq();
                         // Repeated-value suppression is bypassed when the cell is marked xM1bQ or
                         // its group key changed. In that case the stored caption is restored and

@@ -219,7 +219,7 @@ using System.Windows.Media.Effects;
                             {
                                 if (this.xxUbQ.containsKey(label.getName()))
                                 {
-                                    zlnZ groupInfo = this.xxUbQ.get(label.getName());
+                                    ItemDrawState groupInfo = this.xxUbQ.get(label.getName());
                                     int mergeMode = label.Xacbq();
                                     // The group caption is applied once per change of xAUbQ, and
                                     // only while xM1bQ is unset and the label reports XKcbq.

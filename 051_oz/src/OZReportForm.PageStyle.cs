@@ -288,8 +288,8 @@ internal partial class OZReportForm : OZContainer
 
     public   void addGroupLabel(LabelComponent groupLabel)
     {
-        zlnZ linfo;
-        linfo=new zlnZ();
+        ItemDrawState linfo;
+        linfo=new ItemDrawState();
         linfo.xqQ=groupLabel.getName();
         linfo.xO1bQ=groupLabel.Xlcbq();
         xxUbQ.put(linfo.xqQ,linfo);

@@ -68,7 +68,7 @@ partial class OZReportForm : OZContainer {
     private OZBand x8TbQ;
 
     private OZBand x9TbQ;
-    private JavaMap<String, zlnZ> xxUbQ = new JavaMap<String, zlnZ>();
+    private JavaMap<String, ItemDrawState> xxUbQ = new JavaMap<String, ItemDrawState>();
 
     private bool xJtbQ;
 
@@ -243,7 +243,7 @@ partial class OZReportForm : OZContainer {
         xsMbQ = comp.xsMbQ;
         // The same entry objects are re-initialised and shared with the source, keyed by their
         // xqQ.
-        foreach (zlnZ entry in comp.xxUbQ.Values)
+        foreach (ItemDrawState entry in comp.xxUbQ.Values)
         {
             entry.init();
             xxUbQ.put(entry.xqQ, entry);

@@ -171,7 +171,7 @@ internal class OZXLSWriter : IExcelWriter
     /// </summary>
     public void MergeCells(int Col1, int Row1, int Col2, int Row2)
     {
-        zxoZ range = new zxoZ(null);
+        XlsMergedCell range = new XlsMergedCell(null);
         range.setCol1(Col1);
         range.setRow1(Row1);
         range.setCol2(Col2 + 1);
@@ -626,7 +626,7 @@ internal class OZXLSWriter : IExcelWriter
     {
         int color = book.ColorToXColor(Color);
         int style = (Bold ? 1 : 0) | (Italic ? 2 : 0);
-        zsoZ fonts = book.getFonts();
+        XlsFontCollection fonts = book.getFonts();
         for (int i = 0; i < fonts.getCount(); i++)
         {
             // The font at index 4 is never written to the file.
@@ -655,7 +655,7 @@ internal class OZXLSWriter : IExcelWriter
         return Sheet().XKxbq();
     }
 
-    private zIoZ Picture()
+    private XlsSheetPicture Picture()
     {
         return Pictures().getItems(book.getCurrentPicture());
     }
@@ -677,7 +677,7 @@ internal class OZXLSWriter : IExcelWriter
                 stored.SetFromMemory(picData, picData.Length, stored.getPictType());
             }
         }
-        zIoZ picture = Pictures().Add();
+        XlsSheetPicture picture = Pictures().Add();
         picture.SetCol1(Col1);
         picture.SetRow1(Row1);
         picture.SetCol2(Col2);

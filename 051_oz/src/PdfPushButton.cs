@@ -41,7 +41,7 @@ internal class PdfPushButton : PdfFormField
         pButton.SetActiveFont(this.xHcbQ.getName(), this.xHcbQ.XiDq(), this.xHcbQ.getSize(), this.xHcbQ.Xjbbq());
         pButton.SetRGBColorFill(((double) numArray[0]) / 255.0, ((double) numArray[1]) / 255.0, ((double) numArray[2]) / 255.0);
         PdfFont zatz2 = pButton.getOwner().XABbq().XVXbq();
-        byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(this.xg6Q) : zWtZ.ToUCS2B(this.xg6Q);
+        byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? PdfFieldTextEncoding.ToCStringA(this.xg6Q) : PdfFieldTextEncoding.ToUCS2B(this.xg6Q);
         pButton.TextBox(new IntRect(0, 0, pButton.xYSbQ, pButton.xhZcQ), lpszRawA, 1, 1);
         pButton.EndText();
     }

@@ -6,7 +6,7 @@ internal class XlsBook
   // workbook under these names.
   public XlsSheetCollection XQBbq() { return getSheets(); }
   public int XQCq() { return getVersion(); }
-  public zsoZ XABbq() { return getFonts(); }
+  public XlsFontCollection XABbq() { return getFonts(); }
   public XlsFormatCollection XBBbq() { return getFormats(); }
   public XlsDefinedNames XmBbq() { return getAreaNames(); }
   public XlsExternalReferences XGBbq() { return getExternNames(); }
@@ -49,7 +49,7 @@ internal class XlsBook
   public  IntIntMap paletteIndexMap = new IntIntMap();
   private bool backup;
   private bool refreshAll;
-  private zsoZ fonts;
+  private XlsFontCollection fonts;
   private zypZ formulaContext;
   private int maxBufSize;
   private string funcArgSeparator;
@@ -114,7 +114,7 @@ internal class XlsBook
     this.workbook.xCscQ = 10000;
     this.workbook.xDscQ = 7000;
     this.optionsDialog = new XlsCalcOptions();
-    this.fonts = new zsoZ(this);
+    this.fonts = new XlsFontCollection(this);
     this.formats = new XlsFormatCollection(this, this.fonts);
     // Adds one format entry at construction, so the format list is never empty until Clear runs.
     this.formats.Add();
@@ -405,7 +405,7 @@ internal class XlsBook
   {
     return this.extraObject != null;
   }
-  public zsoZ getFonts()
+  public XlsFontCollection getFonts()
   {
     return this.fonts;
   }

@@ -749,7 +749,7 @@ using java.io;
             P.xlucQ = patternColors;
         }
 
-        public zsoZ X8rbq()
+        public XlsFontCollection X8rbq()
         {
             return ((XlsFormatCollection)Xptbq()).xL4bQ;
         }

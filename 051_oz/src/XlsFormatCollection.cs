@@ -6,10 +6,10 @@ using java.io;
     internal class XlsFormatCollection : zkoZ
     {
         public XlsBook xq4bQ;
-        public zsoZ xL4bQ;
+        public XlsFontCollection xL4bQ;
         public OZList<byte[]> xM4bQ = new OZList<byte[]>();
 
-        public XlsFormatCollection(XlsBook AOwner, zsoZ FontManager)
+        public XlsFormatCollection(XlsBook AOwner, XlsFontCollection FontManager)
         {
             xq4bQ = AOwner;
             xL4bQ = FontManager;

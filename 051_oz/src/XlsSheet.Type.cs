@@ -376,7 +376,7 @@ internal class XlsSheet : zloZ
             writer.recordWord(n);
             for (int i = start; i < start + n; i++)
             {
-                zxoZ range = mergedCells.getItems(i);
+                XlsMergedCell range = mergedCells.getItems(i);
                 writer.recordWord(range.X4qbq());
                 writer.recordWord(range.X6qbq() - 1);
                 writer.recordWord(range.XYqbq());

@@ -6,7 +6,7 @@ using java.io;
 /// </summary>
 internal class zYAZ
 {
-    public zVAZ analyze(InputStream input)
+    public ImageHeaderInfo analyze(InputStream input)
     {
         int b0 = input.read();
         int b1 = input.read();
@@ -35,7 +35,7 @@ internal class zYAZ
                 case 6: channels = 4; break;
                 default: channels = 1; break;
             }
-            return new zVAZ("PNG", bigEndian(h, 14, 4), bigEndian(h, 18, 4), depth * channels);
+            return new ImageHeaderInfo("PNG", bigEndian(h, 14, 4), bigEndian(h, 18, 4), depth * channels);
         }
         if (b0 == 'G' && b1 == 'I')
         {
@@ -45,7 +45,7 @@ internal class zYAZ
             {
                 return null;
             }
-            return new zVAZ("GIF", littleEndian(h, 4, 2), littleEndian(h, 6, 2), (h[8] & 7) + 1);
+            return new ImageHeaderInfo("GIF", littleEndian(h, 4, 2), littleEndian(h, 6, 2), (h[8] & 7) + 1);
         }
         if (b0 == 'B' && b1 == 'M')
         {
@@ -58,9 +58,9 @@ internal class zYAZ
             int size = littleEndian(h, 12, 4);
             if (size == 12)
             {
-                return new zVAZ("BMP", littleEndian(h, 16, 2), littleEndian(h, 18, 2), littleEndian(h, 22, 2));
+                return new ImageHeaderInfo("BMP", littleEndian(h, 16, 2), littleEndian(h, 18, 2), littleEndian(h, 22, 2));
             }
-            return new zVAZ("BMP", littleEndian(h, 16, 4), System.Math.Abs(littleEndian(h, 20, 4)), littleEndian(h, 26, 2));
+            return new ImageHeaderInfo("BMP", littleEndian(h, 16, 4), System.Math.Abs(littleEndian(h, 20, 4)), littleEndian(h, 26, 2));
         }
         return null;
     }
@@ -69,7 +69,7 @@ internal class zYAZ
     /// Walks the JPEG markers up to the first start-of-frame: precision times components is the
     /// bits per pixel.
     /// </summary>
-    private static zVAZ readJpeg(InputStream input)
+    private static ImageHeaderInfo readJpeg(InputStream input)
     {
         while (true)
         {
@@ -109,7 +109,7 @@ internal class zYAZ
                 {
                     return null;
                 }
-                return new zVAZ("JPEG", bigEndian(f, 3, 2), bigEndian(f, 1, 2), (f[0] & 0xFF) * (f[5] & 0xFF));
+                return new ImageHeaderInfo("JPEG", bigEndian(f, 3, 2), bigEndian(f, 1, 2), (f[0] & 0xFF) * (f[5] & 0xFF));
             }
             if (length < 0 || readFully(input, length) == null)
             {

@@ -205,11 +205,11 @@ internal class zftZ : PdfValueField
 		// otherwise.
 		if (activeFont.x5YcQ || !activeFont.xXYcQ)
 		{
-			caption = zWtZ.ToCStringA(xg6Q);
+			caption = PdfFieldTextEncoding.ToCStringA(xg6Q);
 		}
 		else
 		{
-			caption = zWtZ.ToUCS2B(xg6Q);
+			caption = PdfFieldTextEncoding.ToUCS2B(xg6Q);
 		}
 		pCheck.TextBox(new IntRect((int)(boxSize + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), caption, 0, 1);
 		pCheck.EndText();

@@ -93,7 +93,7 @@ internal class zltZ : PdfValueField
             PdfFont zatz2 = this.xEVcQ.getOwner().XABbq().XVXbq();
             // Single-byte text is used when the font flags allow it, otherwise big-endian UCS-2,
             // to match how that font is encoded.
-            byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(this.xObbQ) : zWtZ.ToUCS2B(this.xObbQ);
+            byte[] lpszRawA = (zatz2.x5YcQ || !zatz2.xXYcQ) ? PdfFieldTextEncoding.ToCStringA(this.xObbQ) : PdfFieldTextEncoding.ToUCS2B(this.xObbQ);
             // The text is inset 2 units from the left and bottom edges.
             this.xEVcQ.TextBox(new IntRect(2, 2, this.xEVcQ.xYSbQ - 2, this.xEVcQ.xhZcQ - 2), lpszRawA, 0, 1);
         }

@@ -279,7 +279,7 @@ internal class zttZ : PdfValueField
             }
             PdfFont zatz2 = pShow.getOwner().XABbq().XVXbq();
             // Single-byte text is used when the font flags allow it, otherwise big-endian UCS-2.
-            byte[] buffer = (zatz2.x5YcQ || !zatz2.xXYcQ) ? zWtZ.ToCStringA(str) : zWtZ.ToUCS2B(str);
+            byte[] buffer = (zatz2.x5YcQ || !zatz2.xXYcQ) ? PdfFieldTextEncoding.ToCStringA(str) : PdfFieldTextEncoding.ToUCS2B(str);
             pShow.TextOut(2.0, 0.0, 0.0, buffer, 100);
         }
         pShow.EndText();

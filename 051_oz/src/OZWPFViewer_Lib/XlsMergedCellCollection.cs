@@ -14,9 +14,9 @@ namespace OZWPFViewer_Lib
             xq4bQ = AOwner;
         }
 
-        private zxoZ GetItem(int Index)
+        private XlsMergedCell GetItem(int Index)
         {
-            return ((zxoZ)xN4bQ.get(Index));
+            return ((XlsMergedCell)xN4bQ.get(Index));
         }
         protected XlsSheet Xfyq()
         {
@@ -28,7 +28,7 @@ namespace OZWPFViewer_Lib
             base.Assign(Source);            
         }
 
-        public void Add(zxoZ mergedCell)
+        public void Add(XlsMergedCell mergedCell)
         {
             InsertItem(mergedCell);
             regions.AddRegion(mergedCell);
@@ -41,6 +41,6 @@ namespace OZWPFViewer_Lib
         {
             return regions.FindRegion(Col, Row);
         }
-        public zxoZ getItems(int Index) { return GetItem(Index); }
+        public XlsMergedCell getItems(int Index) { return GetItem(Index); }
     }
 }

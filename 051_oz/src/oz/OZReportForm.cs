@@ -455,7 +455,7 @@ using oz.client.util;
             string name = groupLabel.getName();
             if (!xxUbQ.containsKey(name))
                 return totalChanged;
-            zlnZ gr;
+            ItemDrawState gr;
             gr = xxUbQ.get(name);
             totalChanged = groupLabel.setGroupCaption(gr, totalChanged);
             OZList<OZCBaseComponent> z0 = band.X5Zq();

@@ -110,7 +110,7 @@ namespace oz.pdfio
                 bool jpgSpecialColorModel = false;
 
                 zYAZ zyaz = zZAZ.XQqcq();
-                zVAZ info = zyaz.analyze(source_jpeg_stream);
+                ImageHeaderInfo info = zyaz.analyze(source_jpeg_stream);
 
                 // The analyze call is used before the null check below, so a null info throws and
                 // is caught, and TryJPG returns false.

@@ -328,9 +328,9 @@ namespace viewer.lib {
 			// The caption is written as single-byte text unless the font entry's flags call for
 			// UCS-2 big-endian.
 			if (pEntry.x5YcQ || !pEntry.xXYcQ) {
-				buf = zWtZ.ToCStringA(xg6Q);
+				buf = PdfFieldTextEncoding.ToCStringA(xg6Q);
 			} else {
-				buf = zWtZ.ToUCS2B(xg6Q);
+				buf = PdfFieldTextEncoding.ToUCS2B(xg6Q);
 			}
 			// The caption starts at x = 2w + 4 = 12, to the right of the circle.
 			pCheck.TextBox(new IntRect((int)(w * 2.0 + 4.0), 0, pCheck.xYSbQ, pCheck.xhZcQ - 2), buf, 0, 1);

@@ -11,7 +11,7 @@ namespace NPOI.HSSF.Record
 
 		protected XlsPictures xlsPictures;
 
-		protected OZList<zIoZ> pictureList = new OZList<zIoZ>();
+		protected OZList<XlsSheetPicture> pictureList = new OZList<XlsSheetPicture>();
 
 		public XlsSheetPictures(XlsSheet AOwner, XlsPictures XLSPictures)
 		{
@@ -20,9 +20,9 @@ namespace NPOI.HSSF.Record
 			pictureList.clear();
 		}
 
-		private zIoZ GetPicture(int Index)
+		private XlsSheetPicture GetPicture(int Index)
 		{
-			return (zIoZ)xN4bQ.get(Index);
+			return (XlsSheetPicture)xN4bQ.get(Index);
 		}
 
 		protected XlsSheet GetOwner()
@@ -30,12 +30,12 @@ namespace NPOI.HSSF.Record
 			return owner;
 		}
 
-		public zIoZ Add()
+		public XlsSheetPicture Add()
 		{
-			return new zIoZ(this);
+			return new XlsSheetPicture(this);
 		}
 
-		public zIoZ getItems(int Index)
+		public XlsSheetPicture getItems(int Index)
 		{
 			return GetPicture(Index);
 		}

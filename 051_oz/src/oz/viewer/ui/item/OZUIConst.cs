@@ -402,9 +402,9 @@ namespace oz.viewer.ui.item
         public static readonly ImageIcon CONTENT_NODE_ICON = new ImageIcon(zyuZ.getImage("contentsNode.png"));
         public static readonly ImageIcon SELLECT_CONTENT_NODE_ICON = new ImageIcon(zyuZ.getImage("selectContentsNode.png"));
 
-        public static readonly z9BZ dash_line = new z9BZ(1, System.Windows.Media.PenLineCap.Flat, System.Windows.Media.PenLineJoin.Miter, 0, new double[] { 2 }, 0);
-        public static readonly z9BZ basic_line = new z9BZ(1);
-        public static readonly z9BZ thick_line = new z9BZ(2);
+        public static readonly OZStroke dash_line = new OZStroke(1, System.Windows.Media.PenLineCap.Flat, System.Windows.Media.PenLineJoin.Miter, 0, new double[] { 2 }, 0);
+        public static readonly OZStroke basic_line = new OZStroke(1);
+        public static readonly OZStroke thick_line = new OZStroke(2);
         public static readonly OZColor blue_blur = new OZColor(0, 0, 255, 100);
         public static readonly System.Windows.Input.Cursor moveCursor = System.Windows.Input.Cursors.SizeAll;
         public static readonly System.Windows.Input.Cursor linkCursor = System.Windows.Input.Cursors.Hand;

@@ -4,7 +4,6 @@ using System.Windows;
 namespace oz.viewer.ui.util
 {
     using OZRect = oz.@internal.OZRect;
-    using OZStroke = z9BZ;
 
     /// <summary>
     /// Rubber-band rectangle; each redraw draws the current rectangle and then the previous one

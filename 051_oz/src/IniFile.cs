@@ -1,9 +1,9 @@
 using System;
 using System.Text.RegularExpressions;
 
-class zDAZ
+class IniFile
 {
-    public zDAZ() : this("") { }
+    public IniFile() : this("") { }
     private JavaMap<String, JavaMap<String, String>> z_ini = new JavaMap<String, JavaMap<String, String>>();
     private static readonly Regex reSection = new Regex(@"^\s*\[([^\]]+)\]");
     private static readonly Regex reKeyValue = new Regex(@"([^=]+)=\s*(.*)");
@@ -13,7 +13,7 @@ class zDAZ
     /// </summary>
     private static readonly Regex reNewLine = new Regex("(\r|\n)+");
     //IniFile家
-    public zDAZ(String iniText)
+    public IniFile(String iniText)
     {
         Load(iniText);
     }
@@ -24,7 +24,7 @@ class zDAZ
     public static void main(String[] args)
     {
         String str = "a=b\nb=c\nc=d\nd=e";
-        zDAZ ini = new zDAZ(str);
+        IniFile ini = new IniFile(str);
     }
     /// <summary>
     /// Load never clears z_ini, so entries are added to those already held. Keys before any section

@@ -4,7 +4,7 @@ using System.Windows.Media;
 /// A stroke: the pen's width, the caps and joins of its lines and its dash pattern (lengths in
 /// units of the width, and the offset into the pattern).
 /// </summary>
-internal class z9BZ
+internal class OZStroke
 {
     private readonly double m_width;
 
@@ -18,11 +18,11 @@ internal class z9BZ
 
     private readonly double m_dashPhase;
 
-    public z9BZ(double width) : this(width, PenLineCap.Square, PenLineJoin.Miter, 10, null, 0)
+    public OZStroke(double width) : this(width, PenLineCap.Square, PenLineJoin.Miter, 10, null, 0)
     {
     }
 
-    public z9BZ(double width, PenLineCap cap, PenLineJoin join, double miterLimit, double[] dash, double dashPhase)
+    public OZStroke(double width, PenLineCap cap, PenLineJoin join, double miterLimit, double[] dash, double dashPhase)
     {
         m_width = width;
         m_cap = cap;

@@ -5,7 +5,7 @@ using NPOI.HSSF.Record;
 /// line (colour, style, type, width, drawn or not), the crop of each side and an optional
 /// transparent colour.
 /// </summary>
-internal class zIoZ : XlsDrawingObject
+internal class XlsSheetPicture : XlsDrawingObject
 {
     private byte[] pictureName;
     private XlsPicture picture;
@@ -21,7 +21,7 @@ internal class zIoZ : XlsDrawingObject
     private bool hasTransparent;
     private int transparentColor;
 
-    public zIoZ(zkoZ Collection)
+    public XlsSheetPicture(zkoZ Collection)
         : base(Collection)
     {
     }

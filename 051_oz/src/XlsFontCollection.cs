@@ -1,14 +1,14 @@
     /// <summary>
     /// These are the individual fonts that are used in a cell.
     /// </summary>
-    internal class zsoZ : zkoZ
+    internal class XlsFontCollection : zkoZ
     {
         private XlsBook owner;
 
         /// <summary>
         /// A new list starts with five fonts, and Clear restores the same five.
         /// </summary>
-        public zsoZ(XlsBook AOwner)
+        public XlsFontCollection(XlsBook AOwner)
         {
             owner = AOwner;
             Add();

@@ -2,14 +2,14 @@
 /// What an image's header tells: its format name ("JPEG", "PNG", "GIF", "BMP"), its size in pixels
 /// and its bits per pixel (8 for a one-channel JPEG).
 /// </summary>
-internal class zVAZ
+internal class ImageHeaderInfo
 {
     private readonly string format;
     private readonly int width;
     private readonly int height;
     private readonly int bitsPerPixel;
 
-    public zVAZ(string format, int width, int height, int bitsPerPixel)
+    public ImageHeaderInfo(string format, int width, int height, int bitsPerPixel)
     {
         this.format = format;
         this.width = width;

@@ -1,7 +1,7 @@
 /// <summary>
 /// Per-item draw state; init resets everything except usedType and xmlInnerText.
 /// </summary>
-internal class zlnZ
+internal class ItemDrawState
 {
 	public string usedType = "";
 	public bool isSpringText = false;
@@ -24,7 +24,7 @@ internal class zlnZ
 	public bool xR1bQ;
 	public int xwSbQ = -1;
 	public OZCBaseComponent xP1bQ { get => dDraw; set => dDraw = value; }
-	public zlnZ()
+	public ItemDrawState()
 	{
 		this.init();
 	}

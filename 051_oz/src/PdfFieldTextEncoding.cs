@@ -3,7 +3,7 @@
 /// character in the system code page for single-byte fonts, two bytes a character, high byte
 /// first and with no FE FF marker, for the Unicode (Identity-H) fonts.
 /// </summary>
-internal class zWtZ
+internal class PdfFieldTextEncoding
 {
     public static byte[] ToCStringA(string s)
     {

@@ -6,14 +6,14 @@ namespace OZWPFViewer_Lib
     /// Merged range running from (col1, row1) to (col2, row2). Width and height are computed as
     /// col2-col1 and row2-row1.
     /// </summary>
-    class zxoZ : zloZ, zaoZ
+    class XlsMergedCell : zloZ, zaoZ
     {
         private int col1;
         private int row1;
         private int col2;
         private int row2;
 
-        public zxoZ(zkoZ Collection) : base(Collection)
+        public XlsMergedCell(zkoZ Collection) : base(Collection)
         {
         }
 
@@ -34,7 +34,7 @@ namespace OZWPFViewer_Lib
             }
             for (int a = 0; a < Xptbq().getCount(); a++)
             {
-                zxoZ b = ((XlsMergedCellCollection)Xptbq()).getItems(a);
+                XlsMergedCell b = ((XlsMergedCellCollection)Xptbq()).getItems(a);
                 IntRect c = b.Xyubq();
                 if (c.PtInRect(new IntPoint(col1, row1)) || c.PtInRect(new IntPoint(col2 - 1, row2 - 1)))
                 {
@@ -54,7 +54,7 @@ namespace OZWPFViewer_Lib
         {
             // The cast throws for a foreign type, so the null message only applies to a null
             // Source.
-            zxoZ a = (zxoZ)Source;
+            XlsMergedCell a = (XlsMergedCell)Source;
             if (a == null)
             {
                 throw new OZReportException("Can only assign OZXLSMergedCell");
