@@ -21,7 +21,7 @@ internal class BarDataShape : ChartDataShape, IChartToolTip
 
     protected ChartStraightLine leaderLine;
 
-    // The names the chart piece classes (CylinderBarShape, z2kZ, zXkZ, zolZ, ...) use for the same state.
+    // The names the chart piece classes (CylinderBarShape, z2kZ, zXkZ, LeaderLineDataShape, ...) use for the same state.
     public zbjZ xcqbQ { get => barRect; set => barRect = value; }
     protected OZChartLabel xGobQ { get => label; set => label = value; }
     protected bool xAobQ => reversed;

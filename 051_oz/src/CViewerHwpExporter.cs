@@ -11,7 +11,7 @@ using oz.viewer.frame;
 using common.io.@file;
 
 /// <summary>
-/// Exports report pages either to a binary document through zRrZ or to XML markup collected in TextBuilder
+/// Exports report pages either to a binary document through HwpDocumentWriter or to XML markup collected in TextBuilder
 /// buffers. The ID maps, item lists and bin data are shared by every page of one output file and
 /// are recreated after each write.
 /// </summary>
@@ -30,7 +30,7 @@ internal class CViewerHwpExporter : IDisposable {
     private const int RangeUser = 4;
 
     // fields
-    private zRrZ hwpWriter;
+    private HwpDocumentWriter hwpWriter;
     private OZList<TextBuilder> pageBuffers = new OZList<TextBuilder>();
     private String fileTitle = "";
     private String fileDir = "";
@@ -200,7 +200,7 @@ internal class CViewerHwpExporter : IDisposable {
         } else {
             try {
                 if (hwpWriter == null) {
-                    hwpWriter = new zRrZ();
+                    hwpWriter = new HwpDocumentWriter();
                 }
             } catch (Exception) {
                 return false;
@@ -334,7 +334,7 @@ internal class CViewerHwpExporter : IDisposable {
                         if (!saveOneFile || pageCounter <= 1) {
                             if (isDocOpen) {
                                 // The open document is closed before saving, and the writer is
-                                // dropped afterwards. A fresh zRrZ is then created for the next
+                                // dropped afterwards. A fresh HwpDocumentWriter is then created for the next
                                 // split file.
                                 hwpWriter.XYNbq();
                                 isDocOpen = false;
@@ -361,7 +361,7 @@ internal class CViewerHwpExporter : IDisposable {
                             }
                             splitName = splitKey;
                             if (hwpWriter == null) {
-                                hwpWriter = new zRrZ();
+                                hwpWriter = new HwpDocumentWriter();
                             }
                             hwpWriter.XBNbq();
                             isDocOpen = true;

@@ -360,7 +360,7 @@ internal class ChartArea3DShape : ChartSeriesShape
 
 }
 
-internal class zvlZ : ChartPointMarker
+internal class ErrorBarMarker : ChartPointMarker
 {
 
 	private double x7pbQ;
@@ -370,7 +370,7 @@ internal class zvlZ : ChartPointMarker
 	/// Error-bar marker. The anchor point is the segment end, and both sizes of the marker box come
 	/// from the same series setting.
 	/// </summary>
-	public zvlZ(int i, zbjZ r, double tEr_pos, double bEr_pos, double o, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, null, o, c, p, t, labelPos)
+	public ErrorBarMarker(int i, zbjZ r, double tEr_pos, double bEr_pos, double o, int c, ChartProperty p, ChartDataPoint t, int labelPos) : base(i, null, o, c, p, t, labelPos)
 	{
 
 		xcqbQ = r;

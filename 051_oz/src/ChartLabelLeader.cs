@@ -2,7 +2,7 @@ class ChartLabelLeader
 {
     public OZChartLabel xA8Q;
     public OZList<zajZ> xvrbQ;
-    public zolZ xyrbQ;
+    public LeaderLineDataShape xyrbQ;
     public int xocbQ;
 
     public ChartLabelLeader()
@@ -16,14 +16,14 @@ class ChartLabelLeader
     /// Both list constructors wrap the points in a new OZList, so the caller keeps its own
     /// collection.
     /// </summary>
-    public ChartLabelLeader(OZChartLabel cl, zajZ[] p, zolZ shape, int color)
+    public ChartLabelLeader(OZChartLabel cl, zajZ[] p, LeaderLineDataShape shape, int color)
     {
         xA8Q = cl;
         xvrbQ = new OZList<zajZ>(p);
         xyrbQ = shape;
         xocbQ = color;
     }
-    public ChartLabelLeader(OZChartLabel cl, OZList<zajZ> p, zolZ shape, int color)
+    public ChartLabelLeader(OZChartLabel cl, OZList<zajZ> p, LeaderLineDataShape shape, int color)
     {
         xA8Q = cl;
         xvrbQ = new OZList<zajZ>(p);

@@ -1236,7 +1236,7 @@ internal class DS : IReportDataSource
             {
                 expr = "";
             }
-            temp.xO5Q = new zyxZ(this.dataSetName + "." + field.getFieldName(), expr, this, 0);
+            temp.xO5Q = new ScriptProgram(this.dataSetName + "." + field.getFieldName(), expr, this, 0);
             ((HCCalculatedField)field).setEnv(temp);
 
             if (temp.xO5Q == null)

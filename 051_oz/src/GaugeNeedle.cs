@@ -2,7 +2,7 @@
 /// A single needle: a line from the gauge centre to a tip marker at angle tic, in radians. The tip
 /// marker is also the only area that can be hit.
 /// </summary>
-internal class GaugeNeedle : zolZ
+internal class GaugeNeedle : LeaderLineDataShape
 {
     protected double needleAngle;
     protected EllipseRegion tipMarker;

@@ -1,7 +1,7 @@
 using System;
 /// <summary>
 /// A node of the chart's label layout along one axis: a single label (zDkZ, zEkZ) or a group of
-/// nodes (zCkZ) that is moved and spread as one.
+/// nodes (LabelLayoutGroup) that is moved and spread as one.
 /// </summary>
 internal interface ILabelLayoutNode
 {

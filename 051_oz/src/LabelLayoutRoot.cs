@@ -3,7 +3,7 @@ using oz.client.util;
 /// Root of one label layout pass; min and max start as the plot bounds and labels are spread within
 /// them.
 /// </summary>
-internal class LabelLayoutRoot: zCkZ
+internal class LabelLayoutRoot: LabelLayoutGroup
 {
 	/// <summary>
 	/// A vertical root wraps labels in zEkZ (spread by top), horizontal in zDkZ (spread by left).
@@ -54,7 +54,7 @@ internal class LabelLayoutRoot: zCkZ
 					xmqbQ.RemoveAt(i);
 					i--;
 					
-					zCkZ cB = new zCkZ();
+					LabelLayoutGroup cB = new LabelLayoutGroup();
 					cB.initWithItems(a, c);
 					a = cB;
 					

@@ -595,12 +595,12 @@ class OZPageChart:OZPageChartBase
 	
 	private void runTooltipScript(string code, ChartDataPoint tt_data)
 	{
-        zyxZ l_run = null;
+        ScriptProgram l_run = null;
         bool executable = false;
         // Empty code, or code whose first four characters are "null", is not run.
         if (!(JavaStringMethods.length(code) == 0 || zyuZ._tcsncmp(code, "null", 4) == 0))
         {
-            l_run = new zyxZ(this, code, null, 0);
+            l_run = new ScriptProgram(this, code, null, 0);
             if (l_run == null)
             {
                 return;
@@ -693,11 +693,11 @@ class OZPageChart:OZPageChartBase
 	
 	private void runTooltipScripts(string code, OZList<ChartDataPoint> tt_data)
 	{
-        zyxZ l_run = null;
+        ScriptProgram l_run = null;
         bool executable = false;
         if (!(JavaStringMethods.length(code) == 0 || zyuZ._tcsncmp(code, "null", 4) == 0))
         {
-            l_run = new zyxZ(this, code, null, 0);
+            l_run = new ScriptProgram(this, code, null, 0);
             if (l_run == null)
             {
                 return;

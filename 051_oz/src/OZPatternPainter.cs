@@ -60,7 +60,7 @@ internal static class OZPatternPainter
     /// Hatches, in device units, the polygon p lying in the box (cx, cy) to (ex, ey) with the
     /// surface's current pen; size is the distance between the lines.
     /// </summary>
-    public static void drawPattern(OZCDC pDC, int style, double cx, double cy, double ex, double ey, zglZ p, double size)
+    public static void drawPattern(OZCDC pDC, int style, double cx, double cy, double ex, double ey, DevicePolygon p, double size)
     {
         if (p == null || p.getSize() < 3 || style < 1 || style > 12)
         {
@@ -104,7 +104,7 @@ internal static class OZPatternPainter
     /// Draws the lines of direction (dx, dy) that lie size apart across the box, each cut to the
     /// parts inside the polygon (even-odd rule).
     /// </summary>
-    private static void hatch(OZCDC pDC, zglZ p, double cx, double cy, double ex, double ey, double dx, double dy, double size)
+    private static void hatch(OZCDC pDC, DevicePolygon p, double cx, double cy, double ex, double ey, double dx, double dy, double size)
     {
         double len = Math.Sqrt(dx * dx + dy * dy);
         dx /= len;

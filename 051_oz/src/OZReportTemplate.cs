@@ -1194,7 +1194,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         String str = (String) m_reportAttrs.get("REPORT_SCRIPT_OPTION");
         ScriptEnvironment run = new ScriptEnvironment();
-        run.xO5Q = new zyxZ(this, str, null, 0);
+        run.xO5Q = new ScriptProgram(this, str, null, 0);
         if (str.Length == 0 ||
             zyuZ._tcsncmp(str, "null", 4) == 0)
             return;

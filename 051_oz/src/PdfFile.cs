@@ -203,14 +203,14 @@ internal class PdfFile
     /// <summary>The pages drawn on other pages as form XObjects.</summary>
     internal class FormPageList
     {
-        private readonly OZList<zZtZ> pages = new OZList<zZtZ>();
+        private readonly OZList<PdfFormPage> pages = new OZList<PdfFormPage>();
 
         public int XlWbq()
         {
             return pages.size();
         }
 
-        public zZtZ GetPage(int index)
+        public PdfFormPage GetPage(int index)
         {
             return index < pages.size() ? pages.get(index) : null;
         }

@@ -59,10 +59,10 @@ class PdfPageCanvas
     byte[] m_NumBuffer = new byte[256];
     MemoryOutputStream m_Content = new MemoryOutputStream();
     OZList<PdfImage> m_Images = new OZList<PdfImage>();
-    OZList<zXtZ> m_XForms = new OZList<zXtZ>();
-    OZList<zZtZ> m_FormPages = new OZList<zZtZ>();
+    OZList<PdfXForm> m_XForms = new OZList<PdfXForm>();
+    OZList<PdfFormPage> m_FormPages = new OZList<PdfFormPage>();
     public IntArray m_PageXObjects = new IntArray();
-    OZList<zXtZ> m_XFormStack = new OZList<zXtZ>();
+    OZList<PdfXForm> m_XFormStack = new OZList<PdfXForm>();
     PdfMatrix m_TextMatrix = new PdfMatrix();
     public OZList<zqtZ> m_Annots = new OZList<zqtZ>();
     public OZList<PdfFont> m_Fonts = new OZList<PdfFont>();
@@ -845,7 +845,7 @@ class PdfPageCanvas
         }
         for (int i = 0; i < m_FormPages.size(); i++)
         {
-            zZtZ ai = m_FormPages.@get(i);
+            PdfFormPage ai = m_FormPages.@get(i);
             if (ai.xtZcQ == -1)
             {
                 ai.Save(m_AOwner);
@@ -1107,7 +1107,7 @@ class PdfPageCanvas
             }
             for (int i = 0; i < m_XForms.GetCount(); i++)
             {
-                zXtZ form = m_XForms.GetAt(i);
+                PdfXForm form = m_XForms.GetAt(i);
                 m_AOwner.write("/", 1);
                 m_AOwner.writeBytes(form.getName());
                 m_AOwner.write(" ", 1);
@@ -1141,7 +1141,7 @@ class PdfPageCanvas
             }
             for (int i = 0; i < m_FormPages.size(); i++)
             {
-                zZtZ image = m_FormPages.@get(i);
+                PdfFormPage image = m_FormPages.@get(i);
                 m_AOwner.write("/", 1);
                 m_AOwner.write(image.xsZcQ);
                 m_AOwner.write(" ", 1);
@@ -2534,7 +2534,7 @@ class PdfPageCanvas
     /// </summary>
     public int BeginXForm()
     {
-        zXtZ xform = new zXtZ(this.getOwner(), this);
+        PdfXForm xform = new PdfXForm(this.getOwner(), this);
 
         m_XForms.Add(xform);
         m_XFormStack.Add(xform);
@@ -2601,7 +2601,7 @@ class PdfPageCanvas
         bool find = false;
         for (int i = 0; i < m_FormPages.size(); i++)
         {
-            zZtZ ai = m_FormPages.@get(i);
+            PdfFormPage ai = m_FormPages.@get(i);
             if (ai == m_AOwner.XrWbq().GetPage(p_nImageIndex))
             {
                 find = true;

@@ -464,7 +464,7 @@ internal partial class PdfSurface : OZCDC
     public override void drawPattern(int style, double cx, double cy, double ex, double ey, OZShapePolygon pol, double size)
     {
         IntPoint[] pp = this.stoz_pp_close(pol.XkJq(), pol.getSize());
-        zglZ src_pol = new zglZ(pp, pp.Length);
+        DevicePolygon src_pol = new DevicePolygon(pp, pp.Length);
         OZPatternPainter.drawPattern(this, style, this.stoz_x(cx), this.stoz_y(cy), this.stoz_x(ex), this.stoz_y(ey), src_pol, this.stoz(size));
     }
 

@@ -402,7 +402,7 @@ internal class PieChartPainter : OZChart_basic {
 			
 			ChartDataPoint compLabel = setTooltipDataLabel (series, dVal, sum);
 
-			zolZ tcomp;
+			LeaderLineDataShape tcomp;
 			OZChartLabel label;
 			if (normalRot) {
 				// The start angle is brought into [0, 360) so the wrap and 180-degree split tests

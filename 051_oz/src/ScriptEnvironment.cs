@@ -5,7 +5,7 @@
 /// </summary>
 internal class ScriptEnvironment
 {
-    public zyxZ xO5Q;
+    public ScriptProgram xO5Q;
     public bool xP5Q;
     public bool xQ5Q;
 }

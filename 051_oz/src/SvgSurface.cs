@@ -2995,7 +2995,7 @@ internal class SvgSurface : OZCDC {
 		int rtCount = 0;
 		IntPoint[] rPoints = stoz_pp_close(p.XkJq(), p.getSize(), ref rtCount);
 
-		zglZ polygon = new zglZ(rPoints, rtCount);
+		DevicePolygon polygon = new DevicePolygon(rPoints, rtCount);
 		OZPatternPainter.drawPattern(this, style, zyuZ.UNIT_ROUND(cx), zyuZ.UNIT_ROUND(cy), zyuZ.UNIT_ROUND(ex), zyuZ.UNIT_ROUND(ey),
 				polygon, zyuZ.UNIT_ROUND(size));
 	}

@@ -17,13 +17,13 @@ internal class zPrZ
     // Report units are points; line thickness is given in millimetres.
     private const double PointToMillimetre = 25.4 / 72.0;
 
-    private zRrZ writer;
+    private HwpDocumentWriter writer;
     private OZCViewerOptHwp opt;
     private JavaMap<string, int> faceMap;
     private JavaMap<string, int> charShapeMap;
     private JavaMap<string, int> paraShapeMap;
 
-    public zPrZ(zRrZ hwpWriter, OZPage page, OZCViewerOptHwp pOpt, OZList<string> pFileList,
+    public zPrZ(HwpDocumentWriter hwpWriter, OZPage page, OZCViewerOptHwp pOpt, OZList<string> pFileList,
         JavaMap<string, int> pMapBookMark, JavaMap<string, int> pFontMap, JavaMap<string, int> pCharMap,
         ImageRegistry pImageList, HwpIndexSet pHwpVal, OZCMainFrame pFrame, JavaMap<string, int> pBorderMap,
         JavaMap<string, int> pParaMap, OZCViewerReportInformation pInfo, bool bHeader, bool bFooter,

@@ -1,6 +1,6 @@
 using System;
 
-class PieArcShape : zolZ
+class PieArcShape : LeaderLineDataShape
 {
     private int arcStart;
     private int arcSweep;

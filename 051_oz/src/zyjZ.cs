@@ -777,7 +777,7 @@ internal class zyjZ : ChartAxisRenderer {
                         if(xqnbQ) tmpY_min = Math.Max(tmpY_min, curValue_Left + cutoff); else tmpY_min = Math.Min(tmpY_min, curValue_Left - cutoff);
                         tmpY_min = tmpY - tmpY_min;
                     }
-                    var linePoint = new zvlZ(series, dplot, tmpY_max, tmpY_min, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(1));
+                    var linePoint = new ErrorBarMarker(series, dplot, tmpY_max, tmpY_min, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(1));
                     linePoint.SetShow(clipping);
                     linePoint.initLabelPos();
                     dataPoint.Add(linePoint);

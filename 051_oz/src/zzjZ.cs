@@ -904,7 +904,7 @@ class zzjZ : ChartAxisRenderer {
                 segment = null;
             }
             else
-                obj = new zvlZ(series, segment, topError, bottomError, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
+                obj = new ErrorBarMarker(series, segment, topError, bottomError, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
             obj.SetShow(isShowB);
             obj.initLabelPos();
 

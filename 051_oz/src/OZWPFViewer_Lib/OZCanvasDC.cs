@@ -1075,7 +1075,7 @@ using System.Windows.Media.Effects;
         public override void drawPattern(int style, double cx, double cy, double ex, double ey, OZShapePolygon p, double size)
         {
             IntPoint[] cjt = stoz_pp_close(p.XkJq(), p.getSize());
-            zglZ pp = new zglZ(cjt, cjt.Length);
+            DevicePolygon pp = new DevicePolygon(cjt, cjt.Length);
             OZPatternPainter.drawPattern(this, style, stoz_x(cx), stoz_y(cy), stoz_x(ex), stoz_y(ey), pp, stoz(size));
         }
     }

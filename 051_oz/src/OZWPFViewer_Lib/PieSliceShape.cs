@@ -5,7 +5,7 @@ using OZWPFViewer_Lib;
     /// Pie chart.
     /// </summary>
 
-    internal class PieSliceShape : zolZ
+    internal class PieSliceShape : LeaderLineDataShape
     {
         /// <summary>
         /// Linked slices share owner, visibility, tooltip and offset with this slice. In

@@ -403,7 +403,7 @@ using OZWPFViewer_Lib;
 					}
 				}
 				ChartDataPoint label = setTooltipDataLabel(series, value);
-				zvlZ shape = new zvlZ(series, segment, topErrorPos, bottomErrorPos, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
+				ErrorBarMarker shape = new ErrorBarMarker(series, segment, topErrorPos, bottomErrorPos, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 				shape.SetShow(showShapes);
 				shape.initLabelPos();
 				shapes.Add(shape);

@@ -1203,7 +1203,7 @@ namespace oz.client.charts
                         }
 
                         sct_tool = this.setTooltipDataLabel(series, dRealData);
-                        zvlZ tmp = new zvlZ(series, pNDL, dY, dY2, tmpY, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(1));
+                        ErrorBarMarker tmp = new ErrorBarMarker(series, pNDL, dY, dY2, tmpY, this.xlmbQ.getSeriesColor(series), this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(1));
                         tmp.SetShow(bShow);
                         tmp.initLabelPos();
                         sct.Add(tmp);

@@ -1636,7 +1636,7 @@ namespace oz.ozchart.widget.layout
 			zbjZ drawingLine;
 			double sumValue;
 			ChartDataPoint tooltip;
-			zvlZ theclass;
+			ErrorBarMarker theclass;
 			OZList<OZChartItem> Td;
 			BarDataShape Xd;
 			int v_1 = xNmbQ.first();
@@ -1784,7 +1784,7 @@ namespace oz.ozchart.widget.layout
 					}
 				}
 				tooltip = setTooltipDataLabel(series, v, 1);
-				theclass = new zvlZ(series, drawingLine, double.NaN, double.NaN, 0, xlmbQ.getSeriesColor(series), xlmbQ, tooltip, xlmbQ.getDataStringPos2(1));
+				theclass = new ErrorBarMarker(series, drawingLine, double.NaN, double.NaN, 0, xlmbQ.getSeriesColor(series), xlmbQ, tooltip, xlmbQ.getDataStringPos2(1));
 				theclass.SetShow(drawTextString);
 				theclass.initLabelPos();
 				itemList.Add(theclass);

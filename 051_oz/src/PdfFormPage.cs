@@ -3,13 +3,13 @@
 /// when marked as a watermark page; xsZcQ is the name the pages' resources give it and xtZcQ its
 /// object number, -1 until it is saved.
 /// </summary>
-internal class zZtZ
+internal class PdfFormPage
 {
     public string xsZcQ;
     public int xtZcQ = -1;
     private readonly PdfPageCanvas page;
 
-    public zZtZ(PdfPageCanvas page, string name)
+    public PdfFormPage(PdfPageCanvas page, string name)
     {
         this.page = page;
         page.xK1cQ = true;

@@ -1,10 +1,10 @@
-class zolZ : BarDataShape
+class LeaderLineDataShape : BarDataShape
 {
     private ChartPolyline labelPolyline;
     private ChartStraightLine linkLine;
     private OZChartLabel chartLabel;
 
-    public zolZ(int i, zbjZ r, int c, ChartProperty p, ChartDataPoint t, int labelPos)
+    public LeaderLineDataShape(int i, zbjZ r, int c, ChartProperty p, ChartDataPoint t, int labelPos)
         : base(i, r, c, p, t, labelPos)
     {
         this.linkLine = null;

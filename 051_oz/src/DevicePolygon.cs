@@ -1,12 +1,12 @@
 /// <summary>
 /// A polygon in device units (whole points), as a drawing surface passes it to the pattern drawer.
 /// </summary>
-internal class zglZ
+internal class DevicePolygon
 {
     private readonly IntPoint[] points;
     private readonly int pointCount;
 
-    public zglZ(IntPoint[] p, int count)
+    public DevicePolygon(IntPoint[] p, int count)
     {
         points = p;
         pointCount = count;

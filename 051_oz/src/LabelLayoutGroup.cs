@@ -5,22 +5,22 @@ using oz.client.util;
 //   ex) 
 //      15   1       3                5    ... : can be zDkZ
 //      ------       -------------- 
-//        10             4            40: can be zCkZ; which includes zDkZ
+//        10             4            40: can be LabelLayoutGroup; which includes zDkZ
 //      ---------------------------    
-//                   30                      : can be zCkZ; which includes zCkZ, zDkZ
+//                   30                      : can be LabelLayoutGroup; which includes LabelLayoutGroup, zDkZ
 //      --------------------------------------
 //
 
-internal class zCkZ: ILabelLayoutNode
+internal class LabelLayoutGroup: ILabelLayoutNode
 {
 	protected double xnqbQ;
 	protected double xoqbQ;
 	protected double xpqbQ;
 	protected bool xqqbQ;
-	//collection of zDkZ or zCkZ
+	//collection of zDkZ or LabelLayoutGroup
 	protected OZList<ILabelLayoutNode> xmqbQ = new OZList<ILabelLayoutNode>();
 	
-	public zCkZ() {
+	public LabelLayoutGroup() {
 		xqqbQ = true;
 		xnqbQ = 0;//center
 		xoqbQ = 0;//min

@@ -2,7 +2,7 @@ using System;
 using viewer.lib;
 
 	/// <summary> 外观适用对象化</summary> 
-	internal class zXtZ {
+	internal class PdfXForm {
 		/// <summary> 对应的文件 </summary> 
 		private PdfFile document;
 
@@ -19,7 +19,7 @@ using viewer.lib;
 		private OZMemoryStream content = new OZMemoryStream();
 
 		/// <summary> 构造函数 </summary> 
-		public zXtZ(PdfFile p_AOwner, PdfPageCanvas p_pPage) {
+		public PdfXForm(PdfFile p_AOwner, PdfPageCanvas p_pPage) {
 			document = p_AOwner;
 			page = p_pPage;
 			//获得ObjID

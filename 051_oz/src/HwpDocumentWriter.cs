@@ -11,7 +11,7 @@ using System.IO;
 /// shapes, paragraph shapes, border fills, binary data) are built one at a time in their own fields
 /// and then registered with docInfo, which returns the id used later.
 /// </summary>
-public class zRrZ
+public class HwpDocumentWriter
 {
     private zpsZ fileHeader;
     private HwpDocInfo docInfo;
@@ -34,7 +34,7 @@ public class zRrZ
     private OZList<object> objectStack = new OZList<object>();
     private bool compression;
 
-    public zRrZ()
+    public HwpDocumentWriter()
     {
         fileHeader = new zpsZ();
         docInfo = new HwpDocInfo();

@@ -5,11 +5,11 @@ using System;
 /// A script of the engine's own language with its owner and code. Init refuses to compile it, so
 /// callers take their script-error branch; nothing is ever interpreted.
 /// </summary>
-internal class zyxZ
+internal class ScriptProgram
 {
     private readonly string code;
 
-    public zyxZ(object owner, string code, object dataSource, int flags)
+    public ScriptProgram(object owner, string code, object dataSource, int flags)
     {
         this.code = code;
     }
