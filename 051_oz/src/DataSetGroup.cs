@@ -49,7 +49,7 @@ internal class DataSetGroup
         this.xyLQ.clear();
         for (int i = 0; i < this.xeMQ.GetCount(); i++)
         {
-            zDgZ sub = this.xeMQ.GetAt(i);
+            DataSetBase sub = this.xeMQ.GetAt(i);
             if (sub != null)
             {
                 sub.RemoveAllCache();
@@ -112,9 +112,9 @@ internal class DataSetGroup
         return this.xHLQ;
     }
 
-    protected OZList<zDgZ> xeMQ = new OZList<zDgZ>();
+    protected OZList<DataSetBase> xeMQ = new OZList<DataSetBase>();
 
-    public virtual OZList<zDgZ> getDataSets()
+    public virtual OZList<DataSetBase> getDataSets()
     {
         return this.xeMQ;
     }

@@ -9,7 +9,7 @@ internal class InputControlMouseAdapter
 {
     private readonly OZCViewerReportView reportView;
 
-    public InputControlMouseAdapter(OZCViewerReportView pWnd, zpnZ control, zUmZ aComp)
+    public InputControlMouseAdapter(OZCViewerReportView pWnd, IInputControl control, zUmZ aComp)
     {
         this.reportView = pWnd;
     }

@@ -22,7 +22,7 @@ using OZRect2 = IntRect;
 /// Radio button whose face is rendered by the report item itself into an image, so it looks the
 /// same as the printed report; clicks, focus and Tab are forwarded to the report view.
 /// </summary>
-internal class OZRadioButton : OZRadioButtonBase, zpnZ
+internal class OZRadioButton : OZRadioButtonBase, IInputControl
 {
     private OZINSRadioBox_1 m_pCheck;
     private OZCViewerReportView p_wnd;

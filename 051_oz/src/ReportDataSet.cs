@@ -1,5 +1,5 @@
 using OZWPFViewer_Lib;
-internal class ReportDataSet : zDgZ
+internal class ReportDataSet : DataSetBase
 {
     public System.String getName()
     {

@@ -36,7 +36,7 @@ internal class SetChartLabelNode : ReportScriptNode
 			if(JavaStringMethods.length(labelName)>0) {
 				ChartLabelComponent l = ch.getLabelByName(labelName);
 				if(l != null) {
-					zvwZ.setattr(xgbQ,l,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
+					SetAttrNode.setattr(xgbQ,l,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 				} else {
 					throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setChartLabel: can't find label named '"+labelName+"'");				
 				}

@@ -54,7 +54,7 @@ internal class SetCompAttrNode : ReportScriptNode
 					throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: can't find component named '"+cname+"'");				
 				}
 			}
-			zvwZ.setattr(xgbQ,comp,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
+			SetAttrNode.setattr(xgbQ,comp,attributeName,JavaStringMethods.toString(msg),xlQ,xe8cQ);
 		} else {
 			throw new OZScriptException(xlQ,xe8cQ,2,xgbQ.xqQ+":setcompattr: arguments must be string");
 		}

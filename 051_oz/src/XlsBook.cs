@@ -50,7 +50,7 @@ internal class XlsBook
   private bool backup;
   private bool refreshAll;
   private XlsFontCollection fonts;
-  private zypZ formulaContext;
+  private XlsFormulaEncoder formulaContext;
   private int maxBufSize;
   private string funcArgSeparator;
   private byte[] strTrue;
@@ -124,7 +124,7 @@ internal class XlsBook
     this.fileCharts = new zwoZ();
     this.sheets = new XlsSheetCollection(this);
     this.extraObject = null;
-    this.formulaContext = new zypZ();
+    this.formulaContext = new XlsFormulaEncoder();
     this.currentSheet = -1;
     this.currentCell = -1;
     this.currentFont = -1;
@@ -421,7 +421,7 @@ internal class XlsBook
   {
     return this.maxBufSize;
   }
-  public zypZ getFormulaContext()
+  public XlsFormulaEncoder getFormulaContext()
   {
     return this.formulaContext;
   }

@@ -30,9 +30,9 @@ internal class XlsDefinedNames : zkoZ
 
     private XlsBook owner;
     private object parent;
-    private zypZ formulaContext;
+    private XlsFormulaEncoder formulaContext;
 
-    public XlsDefinedNames(XlsBook AOwner, object Parent, zypZ FormulaContext)
+    public XlsDefinedNames(XlsBook AOwner, object Parent, XlsFormulaEncoder FormulaContext)
     {
         owner = AOwner;
         parent = Parent;

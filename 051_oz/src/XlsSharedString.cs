@@ -75,7 +75,7 @@ internal class zUpZ : zTpZ
 /// A formatting run of a string: the character position where it starts and the font index, one
 /// word each.
 /// </summary>
-internal class zGpZ
+internal class XlsFormatRun
 {
 	/// <summary>
 	/// The size of one run in bytes.

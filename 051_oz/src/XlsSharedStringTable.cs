@@ -153,7 +153,7 @@ internal class XlsSharedStringTable : IDisposable
 		return ((x3kcQ.get(Index).xZ9bQ & 8) == 8);
 	}
 
-	public zGpZ GetFormat(int Index, int FormatIndex)
+	public XlsFormatRun GetFormat(int Index, int FormatIndex)
 	{
 		return null;
 	}
@@ -463,7 +463,7 @@ internal class XlsSharedStringTable : IDisposable
 							Stream.recordWord(s.xtlcQ);
 							context.xKucQ -= 2;
 							WriteString(Stream, context, P, 0, s.xmbcQ, false);
-							WriteData(Stream, context, P, s.xmbcQ, s.xtlcQ * zGpZ.XJzbq());
+							WriteData(Stream, context, P, s.xmbcQ, s.xtlcQ * XlsFormatRun.XJzbq());
 							break;
 						}
 					case 9:
@@ -472,7 +472,7 @@ internal class XlsSharedStringTable : IDisposable
 							Stream.recordWord(s.xtlcQ);
 							context.xKucQ -= 2;
 							WriteString(Stream, context, P, 0, s.xmbcQ * 2, true);
-							WriteData(Stream, context, P, s.xmbcQ * 2, s.xtlcQ * zGpZ.XJzbq());
+							WriteData(Stream, context, P, s.xmbcQ * 2, s.xtlcQ * XlsFormatRun.XJzbq());
 							break;
 						}
 					case 4:
@@ -492,8 +492,8 @@ internal class XlsSharedStringTable : IDisposable
 							Stream.recordUInt(s.xslcQ);
 							context.xKucQ -= 4;
 							WriteString(Stream, context, P, 0, s.xmbcQ, false);
-							WriteData(Stream, context, P, s.xmbcQ, s.xtlcQ * zGpZ.XJzbq());
-							WriteData(Stream, context, P, s.xmbcQ + s.xtlcQ * zGpZ.XJzbq(), s.xslcQ);
+							WriteData(Stream, context, P, s.xmbcQ, s.xtlcQ * XlsFormatRun.XJzbq());
+							WriteData(Stream, context, P, s.xmbcQ + s.xtlcQ * XlsFormatRun.XJzbq(), s.xslcQ);
 							break;
 						}
 					case 5:
@@ -513,8 +513,8 @@ internal class XlsSharedStringTable : IDisposable
 							Stream.recordUInt(s.xslcQ);
 							context.xKucQ -= 4;
 							WriteString(Stream, context, P, 0, s.xmbcQ * 2, true);
-							WriteData(Stream, context, P, s.xmbcQ * 2, s.xtlcQ * zGpZ.XJzbq());
-							WriteData(Stream, context, P, s.xmbcQ * 2 + s.xtlcQ * zGpZ.XJzbq(), s.xslcQ);
+							WriteData(Stream, context, P, s.xmbcQ * 2, s.xtlcQ * XlsFormatRun.XJzbq());
+							WriteData(Stream, context, P, s.xmbcQ * 2 + s.xtlcQ * XlsFormatRun.XJzbq(), s.xslcQ);
 							break;
 						}
 					default:
@@ -577,7 +577,7 @@ internal class XlsSharedStringTable : IDisposable
 		return GetFormatCount(Index);
 	}
 
-	public zGpZ getFormat(int Index, int FormatIndex)
+	public XlsFormatRun getFormat(int Index, int FormatIndex)
 	{
 		return GetFormat(Index, FormatIndex);
 	}

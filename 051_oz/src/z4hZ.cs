@@ -629,7 +629,7 @@ internal class z4hZ : OZGroupedDataSet {
 							}
 						}
 					} else {
-						zDgZ skip = hcDataSet.GetDataSet(sKey);
+						DataSetBase skip = hcDataSet.GetDataSet(sKey);
 						rc += skip.getRowCount();
 					}
 					xC4Q[0].Add(rc);

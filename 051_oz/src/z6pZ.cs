@@ -48,7 +48,7 @@ class z6pZ
 		int i, j;
 
 		zYoZ Group = new zYoZ(15, 0, MSORecordType.x1acQ);
-		z2oZ OPT = new z2oZ(3, 3);
+		MSOPropertyTable OPT = new MSOPropertyTable(3, 3);
 
 		// The shape count is passed doubled.
 		Group.AddChild(new z1oZ(0, 0, Shapes * 2));

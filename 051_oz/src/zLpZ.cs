@@ -60,9 +60,9 @@ internal class zLpZ
     /// colour, width (points in EMU), dashing and arrow heads, and whether the line is drawn.
     /// Colours are written as their red, green and blue bytes.
     /// </summary>
-    private z2oZ Properties(XlsShape shape)
+    private MSOPropertyTable Properties(XlsShape shape)
     {
-        z2oZ opt = new z2oZ(3, 0);
+        MSOPropertyTable opt = new MSOPropertyTable(3, 0);
         if (shape == null)
         {
             return opt;
@@ -150,7 +150,7 @@ internal class zLpZ
             WriteSp(writer, 0, MSORecordType.ShapeIdBase - 1, FlagGroup | FlagPatriarch);
         }
         XlsShape shape = ShapeAt(Index);
-        z2oZ opt = Properties(shape);
+        MSOPropertyTable opt = Properties(shape);
         WriteHeader(writer, 15, 0, RecordSpContainer, ObjectSize(Index) - MSOHeader.XJzbq());
         WriteSp(writer, shape == null ? 0 : shape.getShape(), MSORecordType.ShapeIdBase + Index, FlagHaveAnchor | FlagHaveSpt);
         opt.Write(writer);

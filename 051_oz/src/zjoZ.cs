@@ -12,7 +12,7 @@
         /// <summary>
         /// All arguments are ignored; this list is always empty and Add returns null.
         /// </summary>
-        public zjoZ(XlsSheet AOwner, zypZ EncodeFormula, byte[] GetNameMethod)
+        public zjoZ(XlsSheet AOwner, XlsFormulaEncoder EncodeFormula, byte[] GetNameMethod)
         {
         }
 

@@ -9,7 +9,7 @@ using System.Windows.Input;
 /// Drop-down control for a form field. Its items come from the component's comma-separated list,
 /// and selection, focus and Tab keys are passed back to the component.
 /// </summary>
-class zonZ :  JComboBox, zpnZ
+class zonZ :  JComboBox, IInputControl
 {
     private OZComboBox component;
     private OZCViewerReportView reportView;

@@ -11,7 +11,7 @@ using System.Windows.Media;
 /// Text box control for a form field. Hosts either a password box (zYBZ) or a plain text box (zcCZ)
 /// in x51bQ, chosen by component.XG9q(), and reports edits, focus and keys back to the component.
 /// </summary>
-class zrnZ : UIPanel, zpnZ
+class zrnZ : UIPanel, IInputControl
 {
     private OZTextBoxComponent component;
     private OZCViewerReportView reportView;

@@ -11,7 +11,7 @@ using oz.viewer.view;
 /// Spin-box field on a report form: wires focus, tab, mouse and value-change events to the
 /// component and keeps the value within range on focus loss.
 /// </summary>
-internal class zunZ: UISpinner, zpnZ
+internal class zunZ: UISpinner, IInputControl
 {
     private OZParamSpinEditController component;
     private OZCViewerReportView reportView;

@@ -34,7 +34,7 @@ using OZWPFViewer_Lib;
         {
             return 0;
         }
-        public override OZList<zDgZ> getDataSets()
+        public override OZList<DataSetBase> getDataSets()
         {
             return xeMQ;
         }

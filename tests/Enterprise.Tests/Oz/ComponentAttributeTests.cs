@@ -109,7 +109,7 @@ namespace Enterprise.Tests.Oz
         {
             var label = NewLabel();
 
-            OzEngine::zvwZ.setattr(null, label, "halign", "Right", 1, 1);
+            OzEngine::SetAttrNode.setattr(null, label, "halign", "Right", 1, 1);
 
             Assert.Equal(2, label.getHorzAlign());
         }
@@ -120,7 +120,7 @@ namespace Enterprise.Tests.Oz
             var label = NewLabel();
             label.setWordWrap(true);
 
-            OzEngine::zvwZ.setattr(null, label, "WordWrap", "false", 1, 1);
+            OzEngine::SetAttrNode.setattr(null, label, "WordWrap", "false", 1, 1);
 
             Assert.False(label.isWordWrap());
         }

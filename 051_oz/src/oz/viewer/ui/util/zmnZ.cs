@@ -12,7 +12,7 @@ namespace oz.viewer.ui.util
     /// Form button drawn on the report panel; it forwards clicks, focus, mouse and Tab keys to the
     /// report view and can stay invisible until hovered or focused.
     /// </summary>
-    class zmnZ : zFBZ, zpnZ
+    class zmnZ : zFBZ, IInputControl
     {
         const long serialVersionUID = 1414341599497235495L;
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// A data set of a group: its row count and its value caches.
 /// </summary>
-internal abstract class zDgZ
+internal abstract class DataSetBase
 {
     public abstract int getRowCount();
 

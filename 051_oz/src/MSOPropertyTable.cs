@@ -2,11 +2,11 @@
 /// The Office drawing property table (OPT): property ids with their 4-byte values. The record's
 /// instance is the number of properties.
 /// </summary>
-internal class z2oZ : MSORecord
+internal class MSOPropertyTable : MSORecord
 {
     private OZList<int[]> properties = new OZList<int[]>();
 
-    public z2oZ(int Version, int Instance)
+    public MSOPropertyTable(int Version, int Instance)
         : base(Version, Instance)
     {
     }

@@ -1,4 +1,4 @@
-internal class zypZ
+internal class XlsFormulaEncoder
     {
         /// <summary>
         /// Public list of strings. Its element type matches the argument lists that GetFunctionArgs

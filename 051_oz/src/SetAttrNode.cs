@@ -4,13 +4,13 @@ using System;
 /// Script statement node that sets one named attribute on the current component. The value comes
 /// from the first child expression, and xv7cQ holds the attribute name.
 /// </summary>
-internal class zvwZ:ReportScriptNode {
+internal class SetAttrNode:ReportScriptNode {
 	public zixZ xxQ;
 	public string xv7cQ;	// attribute_name
-	public zvwZ(OZScriptContext p,int i):base(p,i){
+	public SetAttrNode(OZScriptContext p,int i):base(p,i){
 		xxQ=new zixZ();
 	}
-	public zvwZ(int i):base(i){
+	public SetAttrNode(int i):base(i){
 		xxQ=new zixZ();
 	}
 	/*
