@@ -625,7 +625,7 @@ internal class COZExcelExporter : IDisposable
                 {
                     if (m_bRemoveBlank == true)
                     {
-                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                     }
                     else
                     {
@@ -781,7 +781,7 @@ internal class COZExcelExporter : IDisposable
                                         {
                                             if (m_bRemoveBlank == true)
                                             {
-                                                m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                                m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                             }
                                             else
                                             {
@@ -941,7 +941,7 @@ internal class COZExcelExporter : IDisposable
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     else
                                     {
@@ -1106,7 +1106,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     else
                                     {
@@ -1347,7 +1347,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         {
                                             if (m_bRemoveBlank == true)
                                             {
-                                                m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                                m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                             }
                                             else
                                             {
@@ -1456,7 +1456,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     else
                                     {
@@ -1557,7 +1557,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     else
                                     {
@@ -1734,7 +1734,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                         {
                                             if (m_bRemoveBlank == true)
                                             {
-                                                m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                                m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                             }
                                             else
                                             {
@@ -1832,7 +1832,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     else
                                     {
@@ -1928,7 +1928,7 @@ strExcelSheetPrintTitleColumns, bPageOrder);
                                 {
                                     if (m_bRemoveBlank == true)
                                     {
-                                        m_pHtmlWriter1 = new znpZ(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
+                                        m_pHtmlWriter1 = new StackedPageGridExporter(m_pOpt, m_pFrame, m_strFilesDir, sheetName);
                                     }
                                     else
                                     {

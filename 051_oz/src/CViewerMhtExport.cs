@@ -207,7 +207,7 @@ internal class CViewerMhtExport : IDisposable
     string content = "";
     if (this.mhtWriter.XbAbq())
     {
-      JavaMap<string, zvsZ> columnMap = new JavaMap<string, zvsZ>();
+      JavaMap<string, MhtStyleInfo> columnMap = new JavaMap<string, MhtStyleInfo>();
       JavaMap<string, string> styleMap = new JavaMap<string, string>();
       content = this.mhtWriter.makeColumn(columnMap, imageMap, styleMap);
     }

@@ -6,7 +6,7 @@ internal class DrawingItem
 {
     private DrawingFont font;
     private zbjZ padding;
-    private z1yZ parent;
+    private DrawingList parent;
     /// <summary>
     /// Set for objects that only carry the background of their list; they are left out when the
     /// block is flattened.
@@ -123,12 +123,12 @@ internal class DrawingItem
         padding = new zbjZ(left, top, right, bottom);
     }
 
-    public z1yZ GetParent()
+    public DrawingList GetParent()
     {
         return parent;
     }
 
-    public void SetParent(z1yZ value)
+    public void SetParent(DrawingList value)
     {
         parent = value;
     }
@@ -144,7 +144,7 @@ internal class DrawingItem
     /// Adds a clone of the object to the last line of parent, starting a line in parent's font when
     /// parent does not end with one; background-only objects are left out.
     /// </summary>
-    public virtual void WriteFlat(z9yZ parent)
+    public virtual void WriteFlat(DrawingBlock parent)
     {
         if (inherited)
         {
@@ -174,17 +174,17 @@ internal class DrawingItem
 /// A drawing that holds other drawings in order, with a horizontal and a vertical alignment (-1
 /// while unset).
 /// </summary>
-internal class z1yZ : DrawingItem
+internal class DrawingList : DrawingItem
 {
     private int horizontalAlignment;
     private int verticalAlignment;
     private OZList<DrawingItem> drawings = new OZList<DrawingItem>();
 
-    public z1yZ() : this(null)
+    public DrawingList() : this(null)
     {
     }
 
-    public z1yZ(DrawingFont font) : base(font, false)
+    public DrawingList(DrawingFont font) : base(font, false)
     {
         horizontalAlignment = -1;
         verticalAlignment = -1;
@@ -196,7 +196,7 @@ internal class z1yZ : DrawingItem
     protected override void OnCopy(DrawingItem result)
     {
         base.OnCopy(result);
-        z1yZ list = (z1yZ)result;
+        DrawingList list = (DrawingList)result;
         for (int i = 0; i < GetCount(); i++)
         {
             list.Add(GetDrawing(i).Copy());
@@ -206,13 +206,13 @@ internal class z1yZ : DrawingItem
     protected override void CopyFrom(DrawingItem obj)
     {
         base.CopyFrom(obj);
-        horizontalAlignment = ((z1yZ)obj).horizontalAlignment;
-        verticalAlignment = ((z1yZ)obj).verticalAlignment;
+        horizontalAlignment = ((DrawingList)obj).horizontalAlignment;
+        verticalAlignment = ((DrawingList)obj).verticalAlignment;
     }
 
     public override DrawingItem Clone()
     {
-        z1yZ clone = new z1yZ(Xgkcq());
+        DrawingList clone = new DrawingList(Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }
@@ -277,19 +277,19 @@ internal class z1yZ : DrawingItem
 /// A block of lines: the flattened form of formatted text, which the drawings write themselves into
 /// line by line.
 /// </summary>
-internal class z9yZ : z1yZ
+internal class DrawingBlock : DrawingList
 {
-    public z9yZ() : this(null)
+    public DrawingBlock() : this(null)
     {
     }
 
-    public z9yZ(DrawingFont font) : base(font)
+    public DrawingBlock(DrawingFont font) : base(font)
     {
     }
 
     public override DrawingItem Clone()
     {
-        z9yZ clone = new z9yZ(Xgkcq());
+        DrawingBlock clone = new DrawingBlock(Xgkcq());
         clone.CopyFrom(this);
         return clone;
     }

@@ -2,7 +2,7 @@
 /// A line of drawings laid out left to right. When the line's own background is set, it covers the
 /// whole client rectangle instead of per-run highlights.
 /// </summary>
-internal class DrawingLine : z1yZ
+internal class DrawingLine : DrawingList
 {
 	private bool hasBackground;
 
@@ -218,7 +218,7 @@ internal class DrawingLine : z1yZ
 		}
 	}
 
-	public override void WriteFlat(z9yZ parent)
+	public override void WriteFlat(DrawingBlock parent)
 	{
 		// The line itself is copied into the flat list only when its parent is a TextPage. Its
 		// drawings are always flattened.

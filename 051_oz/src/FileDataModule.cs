@@ -20,7 +20,7 @@ internal class FileDataModule : DataModuleBase
         }
         else
         {
-            string directory = zEyZ.Xzicq();
+            string directory = SharedDataModuleFiles.Xzicq();
             filePath = nameGenerator.CreateFileName(directory);
         }
 

@@ -426,7 +426,7 @@ internal class LayoutTable : DrawingItem
     /// Flattens the table into paragraphs. Each row starts a new paragraph, except the first row
     /// unless the table's parent is a TextPage.
     /// </summary>
-    public override void WriteFlat(z9yZ parent)
+    public override void WriteFlat(DrawingBlock parent)
     {
         for (int i = 0; i < XMkcq(); i++)
         {
@@ -444,9 +444,9 @@ internal class LayoutTable : DrawingItem
                     bool first = true;
                     if (sobj != null)
                     {
-                        // Cell content is cast to z9yZ, so any other content type raises
+                        // Cell content is cast to DrawingBlock, so any other content type raises
                         // InvalidCastException here.
-                        z9yZ comp = (z9yZ)sobj;
+                        DrawingBlock comp = (DrawingBlock)sobj;
                         for (int ch = 0; ch < comp.GetCount(); ch++)
                         {
 

@@ -1,7 +1,7 @@
 // The 3D chart builder's right value axis.
 using System;
 
-internal class NumberAxisShape : zXjZ
+internal class NumberAxisShape : Box3DShape
 {
 	protected int m_LayoutLevelsNum;
 

@@ -312,13 +312,13 @@ class ChartEllipse
 }
 
 // 3Dバーのラベル表示
-class zXjZ : Shape3D {
+class Box3DShape : Shape3D {
     protected int lineColor;
     protected string barName;
     // The axis classes read the line colour under this name.
     protected int xLobQ { get => lineColor; set => lineColor = value; }
 
-	public zXjZ(String name, int maxPoint, Box3D R ) : base( null, maxPoint, R.xlmbQ ) {
+	public Box3DShape(String name, int maxPoint, Box3D R ) : base( null, maxPoint, R.xlmbQ ) {
 		barName = name;
 	    // Eight corners: indexes 0-3 are the front face at z = -depth offset, 4-7 the back face
 	    // one depth further.

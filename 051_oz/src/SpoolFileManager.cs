@@ -8,7 +8,7 @@ internal class SpoolFileManager {
 	/// it.
 	/// </summary>
 	private int maxSize = 1073741824;
-	private string dirRoot = zEyZ.Xzicq();
+	private string dirRoot = SharedDataModuleFiles.Xzicq();
 	private string oldFileName;
 	private string currentFileName;
 	/// <summary>
@@ -17,15 +17,15 @@ internal class SpoolFileManager {
 	private static int fileNumber = -1;
 	private void ValidateDirRoot() {
 		// The default root is accepted without checking it exists.
-		if (dirRoot == zEyZ.Xzicq()) {
+		if (dirRoot == SharedDataModuleFiles.Xzicq()) {
 			return;
 		} try {
 			java.io.File dir = new common.io.@file.OZFile(dirRoot);
 			if (!dir.exists()) {
-				dirRoot = zEyZ.Xzicq();
+				dirRoot = SharedDataModuleFiles.Xzicq();
 			}
 		} catch (System.Exception) {
-			dirRoot = zEyZ.Xzicq();
+			dirRoot = SharedDataModuleFiles.Xzicq();
 		}
 	}
 	public void SetMaxSize(int size) {

@@ -6,7 +6,7 @@ using System.Windows.Ink;
 /// <summary>
 /// Text block with a page size that is applied when it is painted.
 /// </summary>
-internal class TextPage : z9yZ {
+internal class TextPage : DrawingBlock {
 	private double pageWidth;
 	private double pageHeight;
 
@@ -74,7 +74,7 @@ internal class TextPage : z9yZ {
 	/// <summary>
 	/// Every drawing writes itself into parent, in index order.
 	/// </summary>
-	public override void WriteFlat( z9yZ parent ) {
+	public override void WriteFlat( DrawingBlock parent ) {
 		int size = GetCount();
 		for( int i = 0; i < size; i++ ) {
 			GetDrawing( i ).WriteFlat( parent );

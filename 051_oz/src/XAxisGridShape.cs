@@ -7,7 +7,7 @@ using oz.client.util;
 /// Grid and tick geometry for the horizontal axis and the depth axis of a 3D chart; each line is
 /// stored as four vertices, and paintShape addresses them by vertex index.
 /// </summary>
-internal class XAxisGridShape : zXjZ // axis
+internal class XAxisGridShape : Box3DShape // axis
 {
     protected int m_nXCount;
     protected int m_nZCount;

@@ -2,7 +2,7 @@
 using System;
 using oz.client.util;
 
-internal class XZAxisGridShape : zXjZ
+internal class XZAxisGridShape : Box3DShape
 {
 	protected int xCount;
 

@@ -5,7 +5,7 @@ using System;
 /// Builds the axis tick vertices (four per tick: a quad reaching into depth by xeQ), the tick
 /// labels and the titles, and paints them.
 /// </summary>
-internal class YAxis : zXjZ
+internal class YAxis : Box3DShape
 {
     protected int yCount;
     protected OZList<OZChartLabel> tickLabels;

@@ -5,7 +5,7 @@ using System;
 /// Builds the grid-line vertices for a vertical value axis, two per line, then draws major and
 /// minor grid lines and the origin and baseline markers from them.
 /// </summary>
-internal class YAxisGridLine : zXjZ
+internal class YAxisGridLine : Box3DShape
 {
     protected int yCount;
     protected int baseLineVertCount;

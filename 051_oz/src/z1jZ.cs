@@ -1,6 +1,6 @@
 using System;
 
-internal class z1jZ : zXjZ
+internal class z1jZ : Box3DShape
 {
 
     /*

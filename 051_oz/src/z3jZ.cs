@@ -4,7 +4,7 @@ using oz.client.util;
 /// Axis frame of a 3D chart that also builds axis titles and category labels, paints them and finds
 /// the label under a point.
 /// </summary>
-internal class z3jZ : zXjZ
+internal class z3jZ : Box3DShape
 {
 	public z3jZ(string name, string name2, Box3D R, int Zcount, double ZIncrement, int Xcount, double XIncrement, OZChartModel1 model, double XInsets, bool bAdditionalX)
 		: base(name, 8 + Xcount * 4 + Zcount * 4, R)

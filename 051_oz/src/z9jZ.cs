@@ -4,7 +4,7 @@ using oz.client.util;
 /// Axis frame of a 3D chart whose vertex list holds 8 frame corners, then 4 vertices per X tick,
 /// then 4 per Z tick; paintShape relies on that layout.
 /// </summary>
-internal class z9jZ : zXjZ
+internal class z9jZ : Box3DShape
 {
 	/// <summary>
 	/// The base is sized for 8 + 4*Xcount + 4*Zcount vertices, so the loops below must add exactly

@@ -17,7 +17,7 @@ internal class zHgZ : ztgZ
     public override void InitBatchReportStream(DataModuleBase idm)
     {
         FileDataModule module = (FileDataModule)idm;
-        module.SetOutputFileName(new SpoolFileManager().CreateFileName(zEyZ.Xzicq()));
+        module.SetOutputFileName(new SpoolFileManager().CreateFileName(SharedDataModuleFiles.Xzicq()));
         xsLQ = new RowDataFileWriter(module.GetFileName());
         InitSDMStream(module);
     }
@@ -48,7 +48,7 @@ internal class zHgZ : ztgZ
     public override void InitRTReportStream()
     {
         xqLQ = 16;
-        string fileName = new SpoolFileManager().CreateFileName(zEyZ.Xzicq());
+        string fileName = new SpoolFileManager().CreateFileName(SharedDataModuleFiles.Xzicq());
         xsLQ = new RowDataFileWriter(fileName);
         xtLQ = new RowDataInputStream(new RowDataFileReader(fileName));
     }

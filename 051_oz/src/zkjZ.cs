@@ -196,7 +196,7 @@ internal class zkjZ
 	/// </summary>
 	public string GetPrefixName(string strKeyName)
 	{
-		return "Mutex_RegisterCache_" + zEyZ.GetHashCodeString(strKeyName);
+		return "Mutex_RegisterCache_" + SharedDataModuleFiles.GetHashCodeString(strKeyName);
 	}
 
 	public void Initialize(oz.client.util.CJOZAttributeList attr)

@@ -127,7 +127,7 @@ class ztsZ : IDisposable {
 	/// Returns an empty string when an earlier step failed. Otherwise it rebuilds the grid and cell
 	/// occupancy before the HTML is written.
 	/// </summary>
-	public string makeColumn(JavaMap<string, zvsZ> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string>  mapImageList) {
+	public string makeColumn(JavaMap<string, MhtStyleInfo> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string>  mapImageList) {
 		if (succeeded == true) {
 			makeXY();
 			if (mergeCell == false) {
@@ -566,7 +566,7 @@ class ztsZ : IDisposable {
 			}
 		}
 	}
-	private string writeExcel(JavaMap<string, zvsZ> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string> mapImageList) {
+	private string writeExcel(JavaMap<string, MhtStyleInfo> pMapStyleInfo,JavaMap<string, string> pMapImages, JavaMap<string, string> mapImageList) {
 		OZCanvasDC xo = new OZCanvasDC((System.Windows.Controls.Canvas)null,reportTemplate.xQWbQ,false,reportTemplate.X5kbq(),reportTemplate.xxWbQ,reportTemplate.Xxkbq());
 		OZCBaseComponent comp;
 		int c = 0;
@@ -854,7 +854,7 @@ class ztsZ : IDisposable {
 		System.Collections.Generic.IEnumerator<string> enum0 = pMapStyleInfo.Keys.GetEnumerator();
 		while(enum0.MoveNext()) {
 			string strKey = enum0.Current;
-			zvsZ pstyle = pMapStyleInfo.@get(strKey);
+			MhtStyleInfo pstyle = pMapStyleInfo.@get(strKey);
 			string sss = String.Format(".{0}\n",pstyle.xdccQ);
 			html.write(sss);
 			if(pstyle.xNMcQ == 1 || pstyle.xNMcQ == 2) {
@@ -1056,8 +1056,8 @@ class ztsZ : IDisposable {
 						if (width < 1) {
 							width = 1;
 						}
-						zvsZ pstyle = null;
-						pstyle = (zvsZ) pMapStyleInfo.@get(pcompRange.xdccQ);
+						MhtStyleInfo pstyle = null;
+						pstyle = (MhtStyleInfo) pMapStyleInfo.@get(pcompRange.xdccQ);
 						string styleId = "";
 						if (pstyle != null) {
 							styleId = pstyle.xdccQ;
@@ -1244,7 +1244,7 @@ class ztsZ : IDisposable {
 
 		return html.XJnq();
 	}
-	public string overlapImage(MhtCompRange xlComp, JavaMap<string, string> pMapImages, JavaMap<string, zvsZ> pMapStyleInfo, OZCBaseComponent comp, int z_index) {
+	public string overlapImage(MhtCompRange xlComp, JavaMap<string, string> pMapImages, JavaMap<string, MhtStyleInfo> pMapStyleInfo, OZCBaseComponent comp, int z_index) {
 		string strOut = "";
 		byte[] binaryData;
 		if (JavaStringMethods.length(xlComp.xeccQ) == 0) {
@@ -1259,11 +1259,11 @@ class ztsZ : IDisposable {
 			string val = zusZ.imgEncCopy(binaryData);
 			pMapImages.put(key1, val);
 		}
-		zvsZ pstyle = null;
+		MhtStyleInfo pstyle = null;
 		string pcomp_ID = xlComp.xdccQ;
 		string strFooter = "";
 
-		pstyle = (zvsZ) pMapStyleInfo.@get(pcomp_ID);
+		pstyle = (MhtStyleInfo) pMapStyleInfo.@get(pcomp_ID);
 		if (pstyle != null) {
 			strFooter += String.Format("<div class={0} style=\"z-index:{1}\"><div",pstyle.xdccQ,z_index ++);
 			strFooter += saveImage(xlComp, pMapImages, (int)zyuZ._round(xlComp.xFMcQ.getWidth() * 1.338),(int)zyuZ._round(xlComp.xFMcQ.getHeight() * 1.338));
@@ -1439,7 +1439,7 @@ class ztsZ : IDisposable {
 		byte[] cuby = HwpmlPageWriter.s_paintImage(comp, mhtOption.GetImageDpi(), false,false); // to jpg
 		return cuby;
 	}
-	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, MhtCompRange pComp) {
+	private string MakeStyleInfo(JavaMap<string, MhtStyleInfo> pMapStyleInfo, MhtCompRange pComp) {
 		return MakeStyleInfo(pMapStyleInfo, pComp, false);
 	}
 
@@ -1448,7 +1448,7 @@ class ztsZ : IDisposable {
 	/// "x&lt;n&gt;" from a global counter. Layered states 1 and 2 add the position, because their
 	/// classes place a div absolutely.
 	/// </summary>
-	private string MakeStyleInfo(JavaMap<string, zvsZ> pMapStyleInfo, MhtCompRange pComp, bool bIgnoreBorder) {
+	private string MakeStyleInfo(JavaMap<string, MhtStyleInfo> pMapStyleInfo, MhtCompRange pComp, bool bIgnoreBorder) {
 		string strRtn;
 		string textColor = "255,255,255";
 		string fName = "굴림";
@@ -1615,10 +1615,10 @@ class ztsZ : IDisposable {
 			.Append(tmpMargin.xDibQ).Append(",").Append(tmpMargin.xFibQ).Append(",")
 			.Append(spacing).Append(",").Append(wrapSpace).ToString();
 		}
-		zvsZ pstyle = null;
+		MhtStyleInfo pstyle = null;
 
 		if (!pMapStyleInfo.containsKey(strRtn)) {
-			pstyle = new zvsZ(textColor, fName, fSize, fIsBold, fIsItalic, fClr, vAlign,
+			pstyle = new MhtStyleInfo(textColor, fName, fSize, fIsBold, fIsItalic, fClr, vAlign,
 			                      hAlign, ovfl, color_v_Left, color_v_Right, color_v_Top, color_v_Bottom,
 			                      fMargin, tmpMargin, strShapeData,
 			                      pComp.xDbcQ, pComp.xJbbQ, pComp.xKbbQ, spacing, wrapSpace, striping);

@@ -7,7 +7,7 @@ namespace OZWPFViewer_Lib
     /// <summary>
     /// 3D 차트에 공통 기능 가진 클래스.
     /// </summary>
-    class Chart3DShape1 : zXjZ
+    class Chart3DShape1 : Box3DShape
     {
         protected int xCount; //X축 갯수.
         protected int zCount; //Z축 데이터 갯수.

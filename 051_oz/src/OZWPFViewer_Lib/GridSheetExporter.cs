@@ -821,36 +821,36 @@ using OZWPFViewer_Lib;
                     {
                         if (comp.getV_Stretch())
                         {
-                            pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
+                            pszCaption = PptPageWriter.reverseLineString(pszCaption, "\n");
                             pszCaption = zyuZ.MakeReverse(pszCaption);
                         }
                         if (!comp.getH_Stretch())
                         {
-                            pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
+                            pszCaption = PptPageWriter.reverseLineString(pszCaption, "\n");
                         }
                     }
                     else if (comp.Xhebq() == 2 || comp.Xhebq() == 6)
                     {
                         if (!comp.getH_Stretch())
                         {
-                            pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
+                            pszCaption = PptPageWriter.reverseLineString(pszCaption, "\n");
                             pszCaption = zyuZ.MakeReverse(pszCaption);
                         }
                         if (!comp.getV_Stretch())
                         {
-                            pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
+                            pszCaption = PptPageWriter.reverseLineString(pszCaption, "\n");
                         }
                     }
                     else
                     {
                         if (!comp.getV_Stretch())
                         {
-                            pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
+                            pszCaption = PptPageWriter.reverseLineString(pszCaption, "\n");
                             pszCaption = zyuZ.MakeReverse(pszCaption);
                         }
                         if (comp.getH_Stretch())
                         {
-                            pszCaption = zbuZ.reverseLineString(pszCaption, "\n");
+                            pszCaption = PptPageWriter.reverseLineString(pszCaption, "\n");
                         }
                     }
                     if (comp.isWordWrap()||pszCaption.IndexOf("\n")!=-1)

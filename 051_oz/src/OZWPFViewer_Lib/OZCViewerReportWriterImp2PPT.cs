@@ -1308,13 +1308,13 @@ namespace OZWPFViewer_Lib
             {
                 if (pOneComp.getV_Stretch())
                 {
-                    str = zbuZ.reverseLineString(str, "\n");
+                    str = PptPageWriter.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
                 if (!pOneComp.getH_Stretch())
                 {
                     str = OZUtil.MakeReverse(str);
-                    str = zbuZ.reverseLineString(str, "\n");
+                    str = PptPageWriter.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
             }
@@ -1322,13 +1322,13 @@ namespace OZWPFViewer_Lib
             {
                 if (!pOneComp.getH_Stretch())
                 {
-                    str = zbuZ.reverseLineString(str, "\n");
+                    str = PptPageWriter.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
                 if (!pOneComp.getV_Stretch())
                 {
                     str = OZUtil.MakeReverse(str);
-                    str = zbuZ.reverseLineString(str, "\n");
+                    str = PptPageWriter.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
             }
@@ -1336,13 +1336,13 @@ namespace OZWPFViewer_Lib
             {
                 if (!pOneComp.getV_Stretch())
                 {
-                    str = zbuZ.reverseLineString(str, "\n");
+                    str = PptPageWriter.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
                 if (pOneComp.getH_Stretch())
                 {
                     str = OZUtil.MakeReverse(str);
-                    str = zbuZ.reverseLineString(str, "\n");
+                    str = PptPageWriter.reverseLineString(str, "\n");
                     str = OZUtil.MakeReverse(str);
                 }
             }

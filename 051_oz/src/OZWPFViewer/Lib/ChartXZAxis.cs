@@ -10,7 +10,7 @@ namespace OZWPFViewer.Lib
     /// The vertex list starts with 8 base vertices, then 4 per x label and 4 per z label, so vertex
     /// 8 + 4*i is the first vertex of x label i and 8 + 4*Xcount + 4*i the first of z label i.
     /// </summary>
-    class ChartXZAxis : zXjZ
+    class ChartXZAxis : Box3DShape
     {
         /** count of labels on x axis */
         protected int m_xCount;

@@ -8,7 +8,7 @@ namespace OZWPFViewer.Lib
     /// Same vertex layout as ChartXZAxis, with x groups at 8 + 4*i and z groups after them, but no
     /// titles or labels, so only the axis lines and ticks are drawn.
     /// </summary>
-    class ChartXZAxisNoLabels : zXjZ
+    class ChartXZAxisNoLabels : Box3DShape
     {
 
         protected int m_xCount;

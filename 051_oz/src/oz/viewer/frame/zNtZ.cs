@@ -351,7 +351,7 @@ internal class PptExporter : IDisposable
                     }
                 }
                 object slide = this.slideShowWriter.Slide_create(this.slideShow);
-                new zbuZ(this.pptOption, pageComponent, slide, this.slideShow, this.mainFrame, images);
+                new PptPageWriter(this.pptOption, pageComponent, slide, this.slideShow, this.mainFrame, images);
                 ++this.pageCounter;
             }
         }

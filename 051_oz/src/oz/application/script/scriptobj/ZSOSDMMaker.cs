@@ -973,7 +973,7 @@ namespace oz.application.script.scriptobj
 
         public string GetTempPath()
         {
-            return zEyZ.Xzicq();
+            return SharedDataModuleFiles.Xzicq();
         }
 
         public static void RAISE_ERROR(bool rt, string msg)

@@ -251,7 +251,7 @@ namespace oz.cframework.svc.DM
 
     /// <summary>
     /// Keeps a data module read from the server under its data-source key once it is complete, as a
-    /// shared file later reports take instead of asking the server (zEyZ.GetHCDataModule).
+    /// shared file later reports take instead of asking the server (SharedDataModuleFiles.GetHCDataModule).
     /// </summary>
     internal class OZAPIReportReadAgent
     {
@@ -266,7 +266,7 @@ namespace oz.cframework.svc.DM
         {
             if (dsrcHashKey.Length > 0)
             {
-                zEyZ.CreateSharedFile(dsrcHashKey, report, null, nID);
+                SharedDataModuleFiles.CreateSharedFile(dsrcHashKey, report, null, nID);
             }
         }
     }

@@ -1,6 +1,6 @@
 using System;
 using Block3D_GRAPH = Scene3D;
-using Block3D_GRAPH_2DTYPE = zXjZ;
+using Block3D_GRAPH_2DTYPE = Box3DShape;
 using Z3DLabelShape = OZChartLabel;
 using ZBlock_BACKBOARD = OZChartItem;
 using ZChartRootUnitShape = ChartRootUnitShape;

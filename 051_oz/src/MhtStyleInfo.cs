@@ -2,19 +2,19 @@
 /// Plain field holder for one stamp's settings. The parameterless constructor leaves the strings
 /// null and the numbers 0, while the full constructor also sets xdccQ to "".
 /// </summary>
-internal class zvsZ
+internal class MhtStyleInfo
 {
 	/// <summary>
-	/// Initializes a new instance of the <see cref="zvsZ"/> class.
+	/// Initializes a new instance of the <see cref="MhtStyleInfo"/> class.
 	/// </summary>
-	public zvsZ()
+	public MhtStyleInfo()
 	{
 	}
 
 	/// <summary>
 	/// スタンプの情報の構造体
 	/// </summary>
-	public zvsZ(string strBackColor, string strFontName, int lFontSize, bool bBold, bool bItalic, string strTextColor, string strTextAlignVert, string strTextAlignHorz, string strWordWrap,
+	public MhtStyleInfo(string strBackColor, string strFontName, int lFontSize, bool bBold, bool bItalic, string strTextColor, string strTextAlignVert, string strTextAlignHorz, string strWordWrap,
 		int lBorderColor_l, int lBorderColor_r, int lBorderColor_t, int lBorderColor_b,
 		IntRect frameSize, IntRect margin, string strPattern, int labelType,
 		float left, float top, double spacing, double wrapSpace, int fontStretch)

@@ -1,5 +1,5 @@
-global using OzStd = zEyZ;
-global using OZHashUtil = zEyZ;
+global using OzStd = SharedDataModuleFiles;
+global using OZHashUtil = SharedDataModuleFiles;
 using System.IO;
 using common.io;
 
@@ -8,7 +8,7 @@ using common.io;
 /// shared files that keep a fetched data module under its data-source key, so that a later report
 /// can take it without asking the server again.
 /// </summary>
-internal class zEyZ
+internal class SharedDataModuleFiles
 {
     private const string SHARED_FILE_EXTENSION = ".o~j";
 

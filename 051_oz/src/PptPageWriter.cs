@@ -1,5 +1,5 @@
 using OZWPFViewer.viewer;
-class zbuZ
+class PptPageWriter
 {
     private PptCustClass m_ppt;
     private oz.viewer.opt.OZCViewerOptPpt m_optPpt;
@@ -7,7 +7,7 @@ class zbuZ
     private long m_nCompIndex;
     private bool m_bState;
     private oz.viewer.frame.OZCMainFrame m_pFrame;
-    public zbuZ(oz.viewer.opt.OZCViewerOptPpt pPPT, OZPage bands, object slide, object ppt, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, byte[]> imgPathMap)
+    public PptPageWriter(oz.viewer.opt.OZCViewerOptPpt pPPT, OZPage bands, object slide, object ppt, oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, byte[]> imgPathMap)
     {
         m_pFrame = pFrame;
         m_optPpt = pPPT;

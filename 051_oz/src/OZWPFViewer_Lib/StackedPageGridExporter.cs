@@ -5,11 +5,11 @@ using OZWPFViewer_Lib;
     /// Places page items on one shared grid and keeps a running row offset so that each later page
     /// is stacked below the rows already placed.
     /// </summary>
-    class znpZ : WebArchiveEdgeGridExporter
+    class StackedPageGridExporter : WebArchiveEdgeGridExporter
     {
         private int rowOffset;
         private int prevRowOffset;
-        public znpZ(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, string strSheetFileName)
+        public StackedPageGridExporter(oz.viewer.opt.OZCViewerOptExcel pExcel, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, string strSheetFileName)
             : base(pExcel, pFrame, strSaveDir, strSheetFileName)
         {
             rowOffset = 0;
