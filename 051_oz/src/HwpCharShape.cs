@@ -346,7 +346,7 @@ internal class zWrZ : HwpRecord
 /// then for a link the file path, otherwise the item id and the extension. Embedded data comes from
 /// setSourceData or, when there is none, is read from the source path when the document is saved.
 /// </summary>
-internal class zUrZ : HwpRecord
+internal class HwpBinData : HwpRecord
 {
     private short id;
     private int type;
@@ -354,7 +354,7 @@ internal class zUrZ : HwpRecord
     private string extension = "";
     private OZMemoryStream data;
 
-    public zUrZ(HwpRecord parent, short id) : base(parent)
+    public HwpBinData(HwpRecord parent, short id) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_BIN_DATA);
         this.id = id;

@@ -15,9 +15,9 @@ public class HwpDocumentWriter
 {
     private zpsZ fileHeader;
     private HwpDocInfo docInfo;
-    private OZList<zqsZ> sectionList = new OZList<zqsZ>();
+    private OZList<HwpSection> sectionList = new OZList<HwpSection>();
     private zGrZ sectionDef;
-    private zUrZ binData;
+    private HwpBinData binData;
     private zWrZ borderFill;
     private FaceName faceName;
     private HwpCharShape charShape;
@@ -142,7 +142,7 @@ public class HwpDocumentWriter
     private void beginHeaderFooterCtrl()
     {
         SectionParagraph g = firstParagraph;
-        z7rZ t = new z7rZ(g.XGvbq());
+        HeaderFooterCtrl t = new HeaderFooterCtrl(g.XGvbq());
         objectStack.add(t);
     }
 
@@ -182,7 +182,7 @@ public class HwpDocumentWriter
     private void beginPageHeaderFooter(bool isHeader, int pageApplyType)
     {
         beginHeaderFooterCtrl();
-        z7rZ g = (z7rZ)getTopObject();
+        HeaderFooterCtrl g = (HeaderFooterCtrl)getTopObject();
         HwpListHeader t = new HwpListHeader(g);
         objectStack.add(t);
         SectionParagraph paraInst = firstParagraph;
@@ -206,7 +206,7 @@ public class HwpDocumentWriter
     private void endPageHeaderFooter()
     {
         HwpListHeader g = (HwpListHeader)getTopObject();
-        z7rZ t = (z7rZ)g.XDYq();
+        HeaderFooterCtrl t = (HeaderFooterCtrl)g.XDYq();
         t.addCtrlData(g);
         if (g.XXQbq() <= 0)
         {
@@ -231,7 +231,7 @@ public class HwpDocumentWriter
     /// </summary>
     public void XBNbq()
     {
-        zqsZ g = new zqsZ();
+        HwpSection g = new HwpSection();
         objectStack.Add(g);
         firstParagraph = g.XWQbq();
 
@@ -293,7 +293,7 @@ public class HwpDocumentWriter
     /// </summary>
     public void XYNbq()
     {
-        zqsZ  sectionParaInst = (zqsZ)getTopObject();
+        HwpSection  sectionParaInst = (HwpSection)getTopObject();
         if (sectionParaInst.XXQbq() > 0)
         {
             SectionParagraph paraInst = sectionParaInst.getParagraph(0);
@@ -313,7 +313,7 @@ public class HwpDocumentWriter
     /// </summary>
     public void beginParagraph(string text)
     {
-        zqsZ  sectionParaInst = (zqsZ)getTopObject();
+        HwpSection  sectionParaInst = (HwpSection)getTopObject();
         SectionParagraph paraInst = null;
 
         if (firstParagraphUsed)
@@ -621,7 +621,7 @@ public class HwpDocumentWriter
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)getTopObject();
         SectionParagraph paraInst = (SectionParagraph)getCurrentObject(-1);
 
-        zmsZ table = new zmsZ(gso);
+        HwpTableRecord table = new HwpTableRecord(gso);
         objectStack.add(table);
 
         HwpTableInfo info = table.X3Rbq();
@@ -647,7 +647,7 @@ public class HwpDocumentWriter
 
     public void setTableCellSpacing(int size)
     {
-        zmsZ table = (zmsZ)getTopObject();
+        HwpTableRecord table = (HwpTableRecord)getTopObject();
 
         HwpTableInfo info = table.X3Rbq();
         info.setCellSpacing((short)(size * 100));
@@ -655,7 +655,7 @@ public class HwpDocumentWriter
 
     public void setTableInnerMargin(int direction, double margin)
     {
-        zmsZ table = (zmsZ)getTopObject();
+        HwpTableRecord table = (HwpTableRecord)getTopObject();
         HwpTableInfo info = table.X3Rbq();
         info.setInnerMargin(direction, (short)(margin * 100));
     }
@@ -671,7 +671,7 @@ public class HwpDocumentWriter
     /// </summary>
     public void beginTableCell(int row, int col)
     {
-        zmsZ table = (zmsZ)getTopObject();
+        HwpTableRecord table = (HwpTableRecord)getTopObject();
         HwpTableInfo info = table.X3Rbq();
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(table.XDYq());
         HwpTableCell cell = new HwpTableCell(gso);
@@ -1265,7 +1265,7 @@ public class HwpDocumentWriter
     /// </summary>
     public void XjNbq()
     {
-        binData = new zUrZ(null, (short)nextBinDataId());
+        binData = new HwpBinData(null, (short)nextBinDataId());
     }
 
     public void setBinDataType(int type)
@@ -1364,11 +1364,11 @@ public class HwpDocumentWriter
 
             DirectoryEntry binDataStorage = fileSystem.CreateDirectory("BinData");
 
-            OZList<zUrZ> binDataList = docInfo.XbSbq();
+            OZList<HwpBinData> binDataList = docInfo.XbSbq();
             int binDataCount = binDataList.GetCount();
             for (int i = 0; i < binDataCount; i++)
             {
-                zUrZ binDataInst = binDataList.GetAt(i);
+                HwpBinData binDataInst = binDataList.GetAt(i);
 
                 // The stream name is the id as 4 hex digits followed by the extension. For
                 // example, id 26 with extension png gives BIN001A.png.

@@ -122,11 +122,11 @@ internal class CtrlHeader : HwpRecord
 /// A page header or footer control; its data says on which pages it applies (0 both, 1 even, 2
 /// odd).
 /// </summary>
-internal class z7rZ : CtrlHeader
+internal class HeaderFooterCtrl : CtrlHeader
 {
     private int applyPageType;
 
-    public z7rZ(HwpRecord parent) : base(parent)
+    public HeaderFooterCtrl(HwpRecord parent) : base(parent)
     {
     }
 

@@ -1742,7 +1742,7 @@ internal partial class OZPage : OZContainer, zxhZ, IPaintDelegate {
     public void print(OZCDC pDC, IPaintDelegate del, int mode, zbjZ pCheckBound) {
         if (this.XQfbq() >= 0 && pDC is OZCanvasDC) {
             oz.viewer.report.OZCViewerReportInformation reportInfo = this.GetReportInformation();
-            zXmZ orp = (zXmZ)this.xmjbQ.X5Zq().get(reportInfo.GetReportIndex());
+            PdfReportForm orp = (PdfReportForm)this.xmjbQ.X5Zq().get(reportInfo.GetReportIndex());
             orp.paintPDFPage(this, (OZCanvasDC)pDC);
         }
         {

@@ -221,14 +221,14 @@ internal class SectionParagraph : StreamWritable
     /// Adds no text here; the matching head block is written only when the section paragraph is
     /// written.
     /// </summary>
-    public void addPageHeaderCtrl(z7rZ ctrl)
+    public void addPageHeaderCtrl(HeaderFooterCtrl ctrl)
     {
         ctrl.setControlId(0x68656164); // "head"
         this.headerFooterCtrls.add(ctrl);
         this.paraHeader.setControlMask(0x00010000);
     }
 
-    public void addPageFooterCtrl(z7rZ ctrl)
+    public void addPageFooterCtrl(HeaderFooterCtrl ctrl)
     {
         ctrl.setControlId(0x666F6F74); // "foot"
         this.headerFooterCtrls.add(ctrl);

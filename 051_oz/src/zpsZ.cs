@@ -38,7 +38,7 @@ internal class HwpDocInfo : StreamWritable
 {
     private int sectionCount;
     private IdMappings idMappings;
-    private OZList<zUrZ> binDataList = new OZList<zUrZ>();
+    private OZList<HwpBinData> binDataList = new OZList<HwpBinData>();
     private OZList<FaceName> faceNames = new OZList<FaceName>();
     private OZList<zWrZ> borderFills = new OZList<zWrZ>();
     private OZList<HwpCharShape> charShapes = new OZList<HwpCharShape>();
@@ -94,14 +94,14 @@ internal class HwpDocInfo : StreamWritable
         return borderFills.GetCount();
     }
 
-    public int addPicture(zUrZ binData)
+    public int addPicture(HwpBinData binData)
     {
         binData.setParent(idMappings);
         binDataList.Add(binData);
         return binData.XyPbq();
     }
 
-    public OZList<zUrZ> XbSbq()
+    public OZList<HwpBinData> XbSbq()
     {
         return binDataList;
     }

@@ -206,7 +206,7 @@ namespace oz.viewer.report {
                     case 1:
                         return NewReport(new OZReportForm(m_template));
                     case 936:   // OZPDFDOCUMENT
-                        return NewReport(new zXmZ(m_template));
+                        return NewReport(new PdfReportForm(m_template));
                     case 211:   // OZDATAMODULE
                         return new OZDataObject();
                     case 223:   // OZEXTENDEDDATA

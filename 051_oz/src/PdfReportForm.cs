@@ -3,7 +3,7 @@
 /// report-information entry, and bind events are forwarded so a pending PDF page number can be
 /// stamped on the next bound row.
 /// </summary>
-class zXmZ : OZReportForm, IBookTarget, System.IDisposable
+class PdfReportForm : OZReportForm, IBookTarget, System.IDisposable
 {
 
     private IBookTarget bindListener;
@@ -19,7 +19,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
     private object pdfDoc;
     private bool pdfDocLoaded;
 
-    public zXmZ(OZContainer p)
+    public PdfReportForm(OZContainer p)
         : base(p)
     {
         setType(300);
@@ -28,7 +28,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
         pdfDoc = (object)null;
         pdfDocLoaded = false; }
 
-    public zXmZ(zXmZ comp, OZContainer p)
+    public PdfReportForm(PdfReportForm comp, OZContainer p)
         : base((OZReportForm)comp, p)
     {
         pendingPdfPage = - 1;
@@ -61,7 +61,7 @@ class zXmZ : OZReportForm, IBookTarget, System.IDisposable
 
     public override OZCBaseComponent Clone(OZContainer p)
     {
-        zXmZ copy = new zXmZ(this, p);
+        PdfReportForm copy = new PdfReportForm(this, p);
         return (OZCBaseComponent)copy;
     }
 

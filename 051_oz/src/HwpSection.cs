@@ -2,7 +2,7 @@
 /// One section of the document body: its paragraphs in order, written one after the other into the
 /// section's stream. The first paragraph carries the section definition.
 /// </summary>
-internal class zqsZ : StreamWritable
+internal class HwpSection : StreamWritable
 {
     private OZList<SectionParagraph> paragraphs = new OZList<SectionParagraph>();
 

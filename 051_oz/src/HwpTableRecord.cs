@@ -2,11 +2,11 @@
 /// A table record: the table's properties, row and column counts, cell spacing, inner margins, the
 /// number of cells in each row and the border fill id, all held in HwpTableInfo.
 /// </summary>
-internal class zmsZ : HwpRecord
+internal class HwpTableRecord : HwpRecord
 {
     private HwpTableInfo info = new HwpTableInfo();
 
-    public zmsZ(HwpRecord parent) : base(parent)
+    public HwpTableRecord(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_TABLE);
     }
