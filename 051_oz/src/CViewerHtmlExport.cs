@@ -38,7 +38,7 @@ class CViewerHtmlExport : IDisposable
     private string fileExtension = "";/*< 出力ファイルの拡張子*/
     protected bool isStreamWritten = false;/*< ストリーム書き出し済み*/
 
-    private zsrZ cssKeyGenerator = null; /*< CSSKeyの自動生成クラス*/
+    private HtmlExportState cssKeyGenerator = null; /*< CSSKeyの自動生成クラス*/
 
     /*< 分割用ページ保持*/
     private int currentHeight = 0; /*< 1ファイル出力時の現在高さ*/
@@ -753,7 +753,7 @@ class CViewerHtmlExport : IDisposable
     /// <returns>ファイルを開けなかった場合はfalse</returns>
     private bool OpenOutputFile()
     {
-        cssKeyGenerator = new zsrZ();
+        cssKeyGenerator = new HtmlExportState();
         try
         {
             fileStream = new OZFileOutputStream(outputFilePath, mainFrame.GetMemExportFileMap());

@@ -178,7 +178,7 @@ internal class HwpCharShape : HwpRecord
 /// alignment in bits 20-21), margins, indent, spacing above and below, the legacy line spacing, tab,
 /// numbering and border ids, border gaps, then the line spacing type and line spacing.
 /// </summary>
-internal class zdsZ : HwpRecord
+internal class HwpParagraphShape : HwpRecord
 {
     private int properties;
     private int leftMargin;
@@ -188,7 +188,7 @@ internal class zdsZ : HwpRecord
     private int lineSpacingType;
     private int lineSpacing = 160;
 
-    public zdsZ(HwpRecord parent) : base(parent)
+    public HwpParagraphShape(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_PARA_SHAPE);
     }

@@ -21,7 +21,7 @@ public class HwpDocumentWriter
     private zWrZ borderFill;
     private FaceName faceName;
     private HwpCharShape charShape;
-    private zdsZ paraShape;
+    private HwpParagraphShape paraShape;
     private int sectionCount;
     private int binDataId;
     private bool firstParagraphUsed;
@@ -1139,7 +1139,7 @@ public class HwpDocumentWriter
 
     public void XxNbq()
     {
-        paraShape = new zdsZ(null);
+        paraShape = new HwpParagraphShape(null);
     }
 
     public void setParaShapeHorizontalAlign(int hAlign)

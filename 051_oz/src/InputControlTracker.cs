@@ -59,7 +59,7 @@ internal class InputControlTracker : CompSelectionTracker
                 control = new zrnZ((OZTextBoxComponent)m_comp, pParentWnd, rect);
                 break;
             case 55:
-                control = new zonZ((OZComboBox)m_comp, pParentWnd, rect);
+                control = new InputComboBox((OZComboBox)m_comp, pParentWnd, rect);
                 break;
             case 60:
                 control = new zunZ((OZParamSpinEditController)m_comp, pParentWnd, rect);
@@ -156,9 +156,9 @@ internal class InputControlTracker : CompSelectionTracker
         {
             ((zrnZ)control).SetWindowText(((OZTextBoxComponent)m_comp).getCaption());
         }
-        else if (control is zonZ)
+        else if (control is InputComboBox)
         {
-            zonZ combo = (zonZ)control;
+            InputComboBox combo = (InputComboBox)control;
             int index = ((OZComboBox)m_comp).Xo7q();
             if (combo.getItemCount() > index)
             {

@@ -108,7 +108,7 @@ internal class OZDFileWriter : COZBaseFileOUT
         }
         output.writeBytes(m_header);
         System.IO.MemoryStream zip = new System.IO.MemoryStream();
-        zJDZ zipOut = new zJDZ(zip);
+        ZipArchiveWriter zipOut = new ZipArchiveWriter(zip);
         WriteEntry(zipOut, "a", m_form);
         WriteEntry(zipOut, "b", m_data);
         WriteEntry(zipOut, "c", m_modi);
@@ -118,7 +118,7 @@ internal class OZDFileWriter : COZBaseFileOUT
         return true;
     }
 
-    private static void WriteEntry(zJDZ zipOut, string name, byte[] part)
+    private static void WriteEntry(ZipArchiveWriter zipOut, string name, byte[] part)
     {
         zipOut.PutNextEntry(new zEDZ(name));
         zipOut.write(part, 0, part.Length);

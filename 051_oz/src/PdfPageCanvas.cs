@@ -1419,7 +1419,7 @@ class PdfPageCanvas
         {
             throw new PdfArgumentException("SCannotCreateURLToWatermark");
         }
-        zdtZ x13f2 = new zdtZ(this);
+        PdfLinkAnnotation x13f2 = new PdfLinkAnnotation(this);
         x13f2.SetBox(new IntRect(p_ARect.xCibQ, p_ARect.xEibQ, p_ARect.xDibQ, p_ARect.xFibQ));
 
         UriAction xbbf3 = new UriAction();
@@ -2450,7 +2450,7 @@ class PdfPageCanvas
         {
             throw new PdfArgumentException("SCannotCreateLinkToPageToWatermark");
         }
-        zdtZ x13f2 = new zdtZ(this);
+        PdfLinkAnnotation x13f2 = new PdfLinkAnnotation(this);
         x13f2.SetBox(p_ARect);
 
         GoToAction x137f3 = new GoToAction();

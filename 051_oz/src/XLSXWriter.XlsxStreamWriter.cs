@@ -20,7 +20,7 @@ internal class XLSXWriter	//class OZXLSXStreamWriter
 	private const int RELATION_WORKBOOK = 5;
 	private const int RELATION_DRAWING = 6;
 
-	private zJDZ writeStream;
+	private ZipArchiveWriter writeStream;
 
 	private void WriteContentTypes(XLSXWorkbook workbook)
 	{
@@ -296,7 +296,7 @@ internal class XLSXWriter	//class OZXLSXStreamWriter
                 else
 					writer = new java.io.BufferedOutputStream(new OZFileOutputStream(fileName, pMemExportFileMap));
 
-				writeStream = new zJDZ(new java.io.WrapStream(writer));
+				writeStream = new ZipArchiveWriter(new java.io.WrapStream(writer));
 
 				// Parts go into the zip in this order. Each rels step sets the ids that the part
 				// written after it reads, so reordering leaves stale ids.

@@ -24,7 +24,7 @@ internal class zLfZ : BarcodeTypes {
             case 18: instance = new TwoOfFiveBarcode( i ); break;
             case 19: instance = new NumericWidthBarcode( i ); break;
             case 20: instance = new TwoOfFiveBarcode( i ); break;
-            case 21: instance = new zPfZ( i ); break;
+            case 21: instance = new Code128ABarcode( i ); break;
             case 22: instance = new zRfZ( i ); break;
             case 23: instance = new zSfZ( i ); break;
             case 24: instance = new zQfZ( i ); break;
@@ -38,7 +38,7 @@ internal class zLfZ : BarcodeTypes {
             case 65553: instance = new TwoOfFiveBarcode( i ); break;
             case 65554: instance = new TwoOfFiveBarcode( i ); break;
             case 65556: instance = new TwoOfFiveBarcode( i ); break;
-            case 65569: instance = new zPfZ( i ); break;
+            case 65569: instance = new Code128ABarcode( i ); break;
             case 65570: instance = new zRfZ( i ); break;
             case 65571: instance = new zSfZ( i ); break;
             case 65572: instance = new zQfZ( i ); break;

@@ -10,7 +10,7 @@ internal class zSyZ
     public int xyidQ;
     public int xzidQ;
     public int xAidQ;
-    public OZList<zTyZ> xcjdQ = new OZList<zTyZ>();
+    public OZList<TrueTypeTableRecord> xcjdQ = new OZList<TrueTypeTableRecord>();
 
     public zSyZ()
     {
@@ -28,7 +28,7 @@ internal class zSyZ
 
 
     /// <summary>
-    /// Clears first, so records from an earlier read do not remain. xbjdQ gives the number of zTyZ
+    /// Clears first, so records from an earlier read do not remain. xbjdQ gives the number of TrueTypeTableRecord
     /// records that follow the header.
     /// </summary>
     public void read(OZStreamBase stream)
@@ -47,7 +47,7 @@ internal class zSyZ
         xcjdQ.SetCount(xbjdQ);
         for (int i = 0; i < xbjdQ; i++)
         {
-            zTyZ table = new zTyZ();
+            TrueTypeTableRecord table = new TrueTypeTableRecord();
             table.read(stream);
             xcjdQ.SetAt(i, table);
         }

@@ -42,7 +42,7 @@ internal class HwpDocInfo : StreamWritable
     private OZList<FaceName> faceNames = new OZList<FaceName>();
     private OZList<zWrZ> borderFills = new OZList<zWrZ>();
     private OZList<HwpCharShape> charShapes = new OZList<HwpCharShape>();
-    private OZList<zdsZ> paraShapes = new OZList<zdsZ>();
+    private OZList<HwpParagraphShape> paraShapes = new OZList<HwpParagraphShape>();
 
     public HwpDocInfo()
     {
@@ -80,7 +80,7 @@ internal class HwpDocInfo : StreamWritable
         return charShapes.GetCount() - 1;
     }
 
-    public int addParaShape(zdsZ shape)
+    public int addParaShape(HwpParagraphShape shape)
     {
         shape.setParent(idMappings);
         paraShapes.Add(shape);

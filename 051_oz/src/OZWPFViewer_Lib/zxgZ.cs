@@ -1,9 +1,9 @@
 namespace OZWPFViewer_Lib
 {
     /// <summary>
-    /// Adds nothing to zNgZ.
+    /// Adds nothing to FetchingDataSet.
     /// </summary>
-    class zxgZ : zNgZ
+    class zxgZ : FetchingDataSet
     {
         public zxgZ()
             : base()

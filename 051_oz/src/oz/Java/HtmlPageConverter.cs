@@ -21,7 +21,7 @@ namespace OZ.Java
 	// HTML class
 	private TextBuilder   writer;
 	private TextBuilder   mem_writer;
-	private zsrZ htmlValues;
+	private HtmlExportState htmlValues;
 	
 	// 표현할려는 존의 width, height
 	private bool useBandSize;
@@ -87,7 +87,7 @@ namespace OZ.Java
         this.offSetX = _offSetX; 			// skipX X좌표 계산하기 위한 offset
         this.offSetY = _offSetY;			// skipY Y좌표 계산하기 위한 offset
         this.fileList = fileList;
-        this.htmlValues = new zsrZ();		// HTML attributes in
+        this.htmlValues = new HtmlExportState();		// HTML attributes in
         this.writer = _writer;			// Position X, Y, Width, Height = 0
         this.mem_writer = _mem_writer; 	// Position X, Y, Width, Height= current 
         m_FontSize = _fontSize;
@@ -135,7 +135,7 @@ namespace OZ.Java
 				int _startX, int _startY, int _offSetX, int _offSetY,
 				int width, int height,
 				string filePath, string fileName, string imgPath,
-				zsrZ _htmlValues, OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
+				HtmlExportState _htmlValues, OZList<string> fileList, int _fontSize /* Font size */ , oz.viewer.frame.OZCMainFrame pFrame, JavaMap<string, string> mapLocalSavedImage, bool bFirstHPage, bool bLastHPage, bool bFirstVPage, string strSubDirectory, bool bUseTable) {
 
 		this.isSRMode = ViewerContext.XkSbq().xvedQ;
 		this.PAGE_UNIT = "px";

@@ -173,7 +173,7 @@ namespace oz.cframework.svc.DM
 
                     case 19:
                         {
-                            OZWPFViewer_Lib.zNgZ fetched = DataSetOf(input.readInt()) as OZWPFViewer_Lib.zNgZ;
+                            OZWPFViewer_Lib.FetchingDataSet fetched = DataSetOf(input.readInt()) as OZWPFViewer_Lib.FetchingDataSet;
                             if (fetched != null)
                             {
                                 fetched.SetComplete(true);

@@ -8,7 +8,7 @@ namespace com.devexpress.OZScripts.common.codecs
 {
 	internal abstract class PdfFilter
 	{
-		public abstract zVsZ decode(InputStream encoded, OutputStream decoded, zBsZ parameters, int index);
+		public abstract DecodeResult decode(InputStream encoded, OutputStream decoded, zBsZ parameters, int index);
 
 		public abstract void encode(InputStream input, OutputStream encoded, zBsZ parameters);
 

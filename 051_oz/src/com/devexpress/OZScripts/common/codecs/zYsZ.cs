@@ -8,7 +8,7 @@ namespace com.devexpress.OZScripts.common.codecs
 	{
 		private static readonly int MaxChunkSize = 0x3FDC;
 
-		public override zVsZ decode(InputStream encoded, OutputStream decoded, zBsZ parameters, int index)
+		public override DecodeResult decode(InputStream encoded, OutputStream decoded, zBsZ parameters, int index)
 		{
 			int predictor = -1;
 			zBsZ decodeParams = getDecodeParams(parameters, index);
@@ -40,7 +40,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			{
 				throw new global::common.io.CJIOException(e);
 			}
-			return new zVsZ(parameters);
+			return new DecodeResult(parameters);
 		}
 
 		private void decompress(InputStream _in, OutputStream _out)

@@ -2,7 +2,7 @@
 /// One entry of a TrueType font's table directory (the records after the offset table zSyZ): the
 /// table's four-letter tag, its checksum, and its offset and length in the file.
 /// </summary>
-internal class zTyZ
+internal class TrueTypeTableRecord
 {
     public int tag;
     public int checkSum;

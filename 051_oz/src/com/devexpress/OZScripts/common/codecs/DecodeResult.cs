@@ -1,11 +1,11 @@
 namespace com.devexpress.OZScripts.common.codecs
 {
-	internal class zVsZ
+	internal class DecodeResult
 	{
-		public static readonly zVsZ xpwQ = new zVsZ(new zBsZ());
+		public static readonly DecodeResult xpwQ = new DecodeResult(new zBsZ());
 		private zBsZ parameters;
 
-		public zVsZ(zBsZ parameters)
+		public DecodeResult(zBsZ parameters)
 		{
 			this.parameters = parameters;
 		}

@@ -6,9 +6,9 @@ global using zEDZ = ICSharpCode.SharpZipLib.Zip.ZipEntry;
 /// bytes to it, XcAcq closes it, Finish writes the central directory and Close closes the stream
 /// beneath.
 /// </summary>
-internal class zJDZ : ICSharpCode.SharpZipLib.Zip.ZipOutputStream
+internal class ZipArchiveWriter : ICSharpCode.SharpZipLib.Zip.ZipOutputStream
 {
-	public zJDZ(System.IO.Stream output)
+	public ZipArchiveWriter(System.IO.Stream output)
 		: base(output)
 	{
 	}

@@ -9,7 +9,7 @@ using System.Windows.Input;
 /// Drop-down control for a form field. Its items come from the component's comma-separated list,
 /// and selection, focus and Tab keys are passed back to the component.
 /// </summary>
-class zonZ :  JComboBox, IInputControl
+class InputComboBox :  JComboBox, IInputControl
 {
     private OZComboBox component;
     private OZCViewerReportView reportView;
@@ -35,7 +35,7 @@ class zonZ :  JComboBox, IInputControl
 
     private bool notifySelection = true;
 
-    public zonZ(OZComboBox aComp, OZCViewerReportView pWnd, IntRect rect)
+    public InputComboBox(OZComboBox aComp, OZCViewerReportView pWnd, IntRect rect)
         : base(true)
     {
         component = aComp;

@@ -5,11 +5,11 @@ using OZWPFViewer_Lib;
     /// Link annotation written as one PDF object; Save needs an action set beforehand, because the
     /// /A entry dereferences it.
     /// </summary>
-    class zdtZ : zqtZ
+    class PdfLinkAnnotation : zqtZ
     {
         PdfAction action = null;
 
-        public zdtZ(PdfPageCanvas owner)
+        public PdfLinkAnnotation(PdfPageCanvas owner)
             : base(owner)
         {
         }

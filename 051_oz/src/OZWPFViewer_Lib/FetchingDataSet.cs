@@ -5,7 +5,7 @@ namespace OZWPFViewer_Lib
     /// Data set filled while it is still being fetched. SetRecordInfo adds rows, SetComplete fixes
     /// the final count in xPKQ, and readers block until their row exists or fetching ends.
     /// </summary>
-    class zNgZ : ReportDataSet, System.IDisposable
+    class FetchingDataSet : ReportDataSet, System.IDisposable
     {
         private int fetchedRowCount;
         private bool hasData;
@@ -123,7 +123,7 @@ namespace OZWPFViewer_Lib
                 throw new DataFetchException(e.GetErrorMessageSuper());
             }
         }
-        public zNgZ()
+        public FetchingDataSet()
             : base()
         {
             xFLQ = new OZList<PGPosition>();

@@ -5,7 +5,7 @@
 /// names written (xRDcQ), and which horizontal (left, right, center: xUDcQ) and vertical (top,
 /// bottom: xVDcQ) alignment classes are written.
 /// </summary>
-internal class zsrZ
+internal class HtmlExportState
 {
     public int xNDcQ = 0;
     public int xODcQ = 0;

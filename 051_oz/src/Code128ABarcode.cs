@@ -4,7 +4,7 @@
 /// The format holds the symbol values: start, data, the modulo 103 check symbol when the MOD flag
 /// is set, and stop.
 /// </summary>
-internal class zPfZ : SymbolBarcode
+internal class Code128ABarcode : SymbolBarcode
 {
     private const int SetA = 21;
     private const int SetB = 22;
@@ -31,7 +31,7 @@ internal class zPfZ : SymbolBarcode
 
     private string symbols = "";
 
-    public zPfZ(int i) : base(i)
+    public Code128ABarcode(int i) : base(i)
     {
     }
 
@@ -194,21 +194,21 @@ internal class zPfZ : SymbolBarcode
     }
 }
 
-internal class zRfZ : zPfZ
+internal class zRfZ : Code128ABarcode
 {
     public zRfZ(int i) : base(i)
     {
     }
 }
 
-internal class zSfZ : zPfZ
+internal class zSfZ : Code128ABarcode
 {
     public zSfZ(int i) : base(i)
     {
     }
 }
 
-internal class zQfZ : zPfZ
+internal class zQfZ : Code128ABarcode
 {
     public zQfZ(int i) : base(i)
     {
