@@ -797,7 +797,7 @@ internal partial class ChartProperty
 	{
 		return xQDbQ;
 	}
-	public zpjZ X8Mq()
+	public ChartPatternTable X8Mq()
 	{
 		return xIlbQ;
 	}

@@ -18,7 +18,7 @@ internal partial class ChartProperty {
     private string x8CbQ = "";
     private ChartColorArray xdpbQ = new ChartColorArray();
     private ChartColorArray xQDbQ = new ChartColorArray();
-    private zpjZ xIlbQ = new zpjZ();
+    private ChartPatternTable xIlbQ = new ChartPatternTable();
     private ChartMarkTable xHpbQ = new ChartMarkTable();
     private ChartLineTable xFpbQ = new ChartLineTable();
     private ChartBaseValueTable xBmbQ = new ChartBaseValueTable();
@@ -309,7 +309,7 @@ internal partial class ChartProperty {
         // fresh sub-objects.
         xdpbQ = new ChartColorArray();
         xQDbQ = new ChartColorArray();
-        xIlbQ = new zpjZ();
+        xIlbQ = new ChartPatternTable();
         xHpbQ = new ChartMarkTable();
         xFpbQ = new ChartLineTable();
         xBmbQ = new ChartBaseValueTable();
@@ -622,7 +622,7 @@ internal partial class ChartProperty {
         // Each sub-object gets its own instance, built from the source's through its constructor.
         xdpbQ = new ChartColorArray(comp.xdpbQ);
         xQDbQ = new ChartColorArray(comp.xQDbQ);
-        xIlbQ = new zpjZ(comp.xIlbQ);
+        xIlbQ = new ChartPatternTable(comp.xIlbQ);
         xHpbQ = new ChartMarkTable(comp.xHpbQ);
         xFpbQ = new ChartLineTable(comp.xFpbQ);
         xBmbQ = new ChartBaseValueTable(comp.xBmbQ);

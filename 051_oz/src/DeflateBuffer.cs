@@ -21,7 +21,7 @@ internal class DeflateBuffer : OZMemoryStream
         // Level -1 asks the deflater for its default compression level.
         def.SetLevel(-1);
         java.io.ByteArrayOutputStream bytes = new java.io.ByteArrayOutputStream();
-        zlDZ outs = new zlDZ(new java.io.WrapStream(bytes), def);
+        ZlibDeflateStream outs = new ZlibDeflateStream(new java.io.WrapStream(bytes), def);
         try
         {
             outs.write(xq3bQ, 0, GetLength());

@@ -675,7 +675,7 @@ public class HwpDocumentWriter
         HwpTableInfo info = table.X3Rbq();
         GenShapeObjectCtrl gso = (GenShapeObjectCtrl)(table.XDYq());
         HwpTableCell cell = new HwpTableCell(gso);
-        zHrZ cellInfo = cell.Xpxbq();
+        HwpCellInfo cellInfo = cell.Xpxbq();
         cellInfo.setColAddress((short)col);
         cellInfo.setRowAddress((short)row);
         info.addRowSize(cellInfo.xKIcQ, 1);
@@ -689,7 +689,7 @@ public class HwpDocumentWriter
     public void setTableCellSize(int rowSize, int colSize)
     {
         HwpTableCell cell = (HwpTableCell)getTopObject();
-        zHrZ cellInfo = cell.Xpxbq();
+        HwpCellInfo cellInfo = cell.Xpxbq();
         cellInfo.setWidth(rowSize * 100);
         cellInfo.setHeight(colSize * 100);
     }
@@ -697,21 +697,21 @@ public class HwpDocumentWriter
     public void setTableCellRowMergeCount(int rowMergeCount)
     {
         HwpTableCell cell = (HwpTableCell)getTopObject();
-        zHrZ cellInfo = cell.Xpxbq();
+        HwpCellInfo cellInfo = cell.Xpxbq();
         cellInfo.setRowMergeCount((short)rowMergeCount);
     }
 
     public void setTableCellColMergeCount(int colMergeCount)
     {
         HwpTableCell cell = (HwpTableCell)getTopObject();
-        zHrZ cellInfo = cell.Xpxbq();
+        HwpCellInfo cellInfo = cell.Xpxbq();
         cellInfo.setColMergeCount((short)colMergeCount);
     }
 
     public void setTableCellBorderFillId(int borderFillId)
     {
         HwpTableCell cell = (HwpTableCell)getTopObject();
-        zHrZ cellInfo = cell.Xpxbq();
+        HwpCellInfo cellInfo = cell.Xpxbq();
         cellInfo.setBorderFillID((short)borderFillId);
     }
 
@@ -730,7 +730,7 @@ public class HwpDocumentWriter
     public void setTableCellInnerMargin(int direction, double margin)
     {
         HwpTableCell cell = (HwpTableCell)getTopObject();
-        zHrZ cellInfo = cell.Xpxbq();
+        HwpCellInfo cellInfo = cell.Xpxbq();
         cell.setUseCellInnerMargin(true);
         cellInfo.setMargin(direction, (short)(margin * 100));
     }

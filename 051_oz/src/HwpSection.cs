@@ -121,17 +121,17 @@ internal class HwpListHeader : HwpRecord
 
 /// <summary>
 /// A table cell: the list header followed by the cell's address, span, size, inner margins and
-/// border fill id (zHrZ).
+/// border fill id (HwpCellInfo).
 /// </summary>
 internal class HwpTableCell : HwpListHeader
 {
-    private zHrZ cellInfo = new zHrZ();
+    private HwpCellInfo cellInfo = new HwpCellInfo();
 
     public HwpTableCell(HwpRecord parent) : base(parent)
     {
     }
 
-    public zHrZ Xpxbq()
+    public HwpCellInfo Xpxbq()
     {
         return cellInfo;
     }

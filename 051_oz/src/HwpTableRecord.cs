@@ -109,7 +109,7 @@ internal class HwpTableInfo : StreamWritable
 /// A cell's place and look: column and row address, column and row span, width and height, inner
 /// margins (left, right, top, bottom) and border fill id.
 /// </summary>
-internal class zHrZ : StreamWritable
+internal class HwpCellInfo : StreamWritable
 {
     private short colAddress;
     /// <summary>The row address.</summary>

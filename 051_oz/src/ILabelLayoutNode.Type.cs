@@ -1,6 +1,6 @@
 using System;
 /// <summary>
-/// A node of the chart's label layout along one axis: a single label (zDkZ, zEkZ) or a group of
+/// A node of the chart's label layout along one axis: a single label (HorizontalLabelNode, VerticalLabelNode) or a group of
 /// nodes (LabelLayoutGroup) that is moved and spread as one.
 /// </summary>
 internal interface ILabelLayoutNode

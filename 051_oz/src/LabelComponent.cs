@@ -2148,7 +2148,7 @@ public override void makeCrossRef(){
     public void setExpression2(string exp) {
 		setExpression(exp);
 		if(!xGRbQ){
-		zfnZ fnc=new zfnZ(X7bbq(),xmjbQ,xDcQ);
+		FormulaEvaluator fnc=new FormulaEvaluator(X7bbq(),xmjbQ,xDcQ);
 		fnc.setODIKey( getODIName() );
 		fnc.setParent(xncbQ);
 		setCaption_internal(fnc.getResult());
@@ -2528,7 +2528,7 @@ public virtual bool setBindCaption(){
 
     case 5 :{
         if(!xGRbQ) {
-            zfnZ fnc=new zfnZ(X7bbq(),xmjbQ,xDcQ);
+            FormulaEvaluator fnc=new FormulaEvaluator(X7bbq(),xmjbQ,xDcQ);
             fnc.setODIKey( getODIName() );
             fnc.setParent(xncbQ);
             String result=fnc.getResult();

@@ -1,13 +1,13 @@
 using System;
 using oz.client.util;
 //
-//collection of ILabelLayoutNode (can be zDkZ or zEkZ)
+//collection of ILabelLayoutNode (can be HorizontalLabelNode or VerticalLabelNode)
 //   ex) 
-//      15   1       3                5    ... : can be zDkZ
+//      15   1       3                5    ... : can be HorizontalLabelNode
 //      ------       -------------- 
-//        10             4            40: can be LabelLayoutGroup; which includes zDkZ
+//        10             4            40: can be LabelLayoutGroup; which includes HorizontalLabelNode
 //      ---------------------------    
-//                   30                      : can be LabelLayoutGroup; which includes LabelLayoutGroup, zDkZ
+//                   30                      : can be LabelLayoutGroup; which includes LabelLayoutGroup, HorizontalLabelNode
 //      --------------------------------------
 //
 
@@ -17,7 +17,7 @@ internal class LabelLayoutGroup: ILabelLayoutNode
 	protected double xoqbQ;
 	protected double xpqbQ;
 	protected bool xqqbQ;
-	//collection of zDkZ or LabelLayoutGroup
+	//collection of HorizontalLabelNode or LabelLayoutGroup
 	protected OZList<ILabelLayoutNode> xmqbQ = new OZList<ILabelLayoutNode>();
 	
 	public LabelLayoutGroup() {

@@ -6,7 +6,7 @@ using oz.client.util;
 internal class LabelLayoutRoot: LabelLayoutGroup
 {
 	/// <summary>
-	/// A vertical root wraps labels in zEkZ (spread by top), horizontal in zDkZ (spread by left).
+	/// A vertical root wraps labels in VerticalLabelNode (spread by top), horizontal in HorizontalLabelNode (spread by left).
 	/// </summary>
 	protected bool xrqbQ ; // ver true;  hor false;
 	
@@ -18,8 +18,8 @@ internal class LabelLayoutRoot: LabelLayoutGroup
 	
 	public void Add(OZChartLabel label) {
 		ILabelLayoutNode t;
-		if(xrqbQ) t = new zEkZ(label); //Vertical
-		else t = new zDkZ(label);	//Horizontal
+		if(xrqbQ) t = new VerticalLabelNode(label); //Vertical
+		else t = new HorizontalLabelNode(label);	//Horizontal
 		
 		xmqbQ.Add(t);
 		xoqbQ =  zyuZ.__min(t.getMin(), xoqbQ);

@@ -64,7 +64,7 @@ class PdfPageCanvas
     public IntArray m_PageXObjects = new IntArray();
     OZList<PdfXForm> m_XFormStack = new OZList<PdfXForm>();
     PdfMatrix m_TextMatrix = new PdfMatrix();
-    public OZList<zqtZ> m_Annots = new OZList<zqtZ>();
+    public OZList<PdfAnnotation> m_Annots = new OZList<PdfAnnotation>();
     public OZList<PdfFont> m_Fonts = new OZList<PdfFont>();
     public JavaMap<int, int> m_ExtGStates = new JavaMap<int, int>();
     public OZList<OZPDFGradientPattern> m_Patterns = new OZList<OZPDFGradientPattern>();
@@ -77,7 +77,7 @@ class PdfPageCanvas
     public bool xL1cQ { get => m_bUseGState; set => m_bUseGState = value; }
     public bool xA1cQ { get => m_bActive; set => m_bActive = value; }
     public OZList<PdfFont> xD1cQ => m_Fonts;
-    public OZList<zqtZ> xC1cQ => m_Annots;
+    public OZList<PdfAnnotation> xC1cQ => m_Annots;
     public IntArray xa1cQ => m_PageXObjects;
     public PdfPageCanvas(PdfFile p_AOwner)
     {
@@ -853,7 +853,7 @@ class PdfPageCanvas
         }
         for (int i = 0; i < m_Annots.size(); i++)
         {
-            zqtZ ai = m_Annots.@get(i);
+            PdfAnnotation ai = m_Annots.@get(i);
             if (ai.xZVcQ == -1)
             {
                 ai.xZVcQ = m_AOwner.XiWbq();
@@ -1413,7 +1413,7 @@ class PdfPageCanvas
         m_bPageInProgress = true;
         return output;
     }
-    public zqtZ SetUrl(IntRect p_ARect, string p_strURL)
+    public PdfAnnotation SetUrl(IntRect p_ARect, string p_strURL)
     {
         if (m_bWatermark == true)
         {
@@ -2444,7 +2444,7 @@ class PdfPageCanvas
     {
         outStream.Write(m_Content.getBuffer(), 0, m_Content.size());
     }
-    public zqtZ SetLinkToPage(IntRect p_ARect, int p_nPageIndex, int p_nTopOffset)
+    public PdfAnnotation SetLinkToPage(IntRect p_ARect, int p_nPageIndex, int p_nTopOffset)
     {
         if (m_bWatermark == true)
         {

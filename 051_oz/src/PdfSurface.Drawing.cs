@@ -49,7 +49,7 @@ internal partial class PdfSurface : OZCDC
     private string m_fileName;
     private bool m_bOptionFlag;
     private int m_nOptionValue;
-    private zHyZ xC3Q = zHyZ.XLzbq();
+    private UnicodeCodePageMap xC3Q = UnicodeCodePageMap.XLzbq();
     private int xD3Q = z7uZ.getCodePage(System.Globalization.CultureInfo.CurrentCulture);
 
     private JavaMap<string, object> xE3Q = new JavaMap<string, object>();

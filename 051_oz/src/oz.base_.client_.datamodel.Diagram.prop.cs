@@ -438,7 +438,7 @@ using Colors = System.Windows.Media.Colors;
             // matched.
             xdpbQ = new ChartColorArray();
  
-            xIlbQ = new zpjZ();
+            xIlbQ = new ChartPatternTable();
  
             xHpbQ = new ChartMarkTable();
  

@@ -4,7 +4,7 @@ using System;
 /// Base for an interactive form field. Holds the dotted full name, font, background colour, parent
 /// node and six chained script actions written into the field's /A and /AA entries.
 /// </summary>
-internal class PdfFormField : zqtZ
+internal class PdfFormField : PdfAnnotation
 {
 	private bool required;
 

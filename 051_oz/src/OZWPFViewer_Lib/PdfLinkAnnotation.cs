@@ -5,7 +5,7 @@ using OZWPFViewer_Lib;
     /// Link annotation written as one PDF object; Save needs an action set beforehand, because the
     /// /A entry dereferences it.
     /// </summary>
-    class PdfLinkAnnotation : zqtZ
+    class PdfLinkAnnotation : PdfAnnotation
     {
         PdfAction action = null;
 

@@ -7,12 +7,12 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class zOoZ
     {
-        private OZList<zNoZ> regionList = new OZList<zNoZ>();
-        private IntTreeMap<zNoZ> regionsByBottom = new IntTreeMap<zNoZ>();
+        private OZList<RegionIndexEntry> regionList = new OZList<RegionIndexEntry>();
+        private IntTreeMap<RegionIndexEntry> regionsByBottom = new IntTreeMap<RegionIndexEntry>();
 
         private class TopKeyComparator
         {
-            public int compare(zNoZ a, zNoZ b)
+            public int compare(RegionIndexEntry a, RegionIndexEntry b)
             {
                 if (a.xc7bQ > b.xc7bQ)
                 {
@@ -35,14 +35,14 @@ namespace OZWPFViewer_Lib
         /// </summary>
         private int FindRegion_topOrder(int left, int top, int width, int height)
         {
-            IntTreeMap<zNoZ>.Entry ent = regionsByBottom.findFirstKeyAfter(top);
+            IntTreeMap<RegionIndexEntry>.Entry ent = regionsByBottom.findFirstKeyAfter(top);
             if (ent == null)
                 return -1;
             while (ent != null)
             {
                 if (ent != null)
                 {
-                    zNoZ reg = ent.getValue();
+                    RegionIndexEntry reg = ent.getValue();
                     if (reg.xa7bQ.InRect(left, top, width, height))
                         return reg.xb7bQ;
                     ent = regionsByBottom.NextEntry(ent);
@@ -52,7 +52,7 @@ namespace OZWPFViewer_Lib
         }
         public void AddRegion(zaoZ reg)
         {
-            zNoZ regInfo = new zNoZ();
+            RegionIndexEntry regInfo = new RegionIndexEntry();
             regInfo.xa7bQ = reg;
             regInfo.xb7bQ = regionList.size();
             // Bottom row inclusive: top 5 with height 3 gives key 7. Note that getHeight is

@@ -21,7 +21,7 @@ namespace OZWPFViewer_Lib
     /// A region in the region index: the region (xa7bQ), its number in the order of adding (xb7bQ)
     /// and its bottom row, the key it is looked up by (xc7bQ).
     /// </summary>
-    class zNoZ
+    class RegionIndexEntry
     {
         public zaoZ xa7bQ;
         public int xb7bQ;

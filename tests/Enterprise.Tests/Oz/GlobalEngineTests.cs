@@ -241,7 +241,7 @@ namespace Enterprise.Tests.Oz
         {
             var template = (OzEngine::OZReportTemplate)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::OZReportTemplate));
 
-            Assert.Equal("5", new OzEngine::zfnZ("10-2*3+1", template, null).getResult());
+            Assert.Equal("5", new OzEngine::FormulaEvaluator("10-2*3+1", template, null).getResult());
         }
     }
 }

@@ -15,7 +15,7 @@ using viewer.lib;
 		public override void Flush() {
 			//构造ZLInflaterOutputStream对象，用以压缩已保存的数据
 			java.io.ByteArrayOutputStream bytesOutputStream = new java.io.ByteArrayOutputStream();
-			zlDZ buffer = new zlDZ(bytesOutputStream);
+			ZlibDeflateStream buffer = new ZlibDeflateStream(bytesOutputStream);
 			try {
 				//写数据。
 				buffer.write(xq3bQ, 0, GetLength());

@@ -96,7 +96,7 @@ namespace com.devexpress.OZScripts.common.codecs
 
 		public override void encode(InputStream input, OutputStream encoded, zBsZ parameters)
 		{
-			zlDZ def = new zlDZ(encoded);
+			ZlibDeflateStream def = new ZlibDeflateStream(encoded);
 			int r;
 			int available = input.available();
 			if (available > 0)

@@ -1,6 +1,6 @@
 using System;
 
-internal class zqtZ
+internal class PdfAnnotation
 {
     private PdfPageCanvas owner;
 
@@ -31,7 +31,7 @@ internal class zqtZ
     /// <summary>
     /// Registers the annotation in the owning page's xC1cQ list.
     /// </summary>
-    public zqtZ(PdfPageCanvas p_pAOwner)
+    public PdfAnnotation(PdfPageCanvas p_pAOwner)
     {
         if (p_pAOwner == null)
         {
@@ -47,7 +47,7 @@ internal class zqtZ
     /// <summary>
     /// This overload leaves owner null, so SetBox and XCVbq cannot be used without an owner.
     /// </summary>
-    public zqtZ(PdfFile p_pAOwner)
+    public PdfAnnotation(PdfFile p_pAOwner)
     {
         if (p_pAOwner == null)
         {

@@ -4,7 +4,7 @@ using System;
 /// Evaluates a formula with an operand stack and an operator stack; operands are numbers, text,
 /// dataset fields or dataset aggregates.
 /// </summary>
-internal class zfnZ : zoxZ
+internal class FormulaEvaluator : zoxZ
 {
 	private string readerbuf;
 	private string orgText = "";
@@ -36,7 +36,7 @@ internal class zfnZ : zoxZ
 	public const string FORMAT_FUNC = "format";
 	private OZList<MinUnit> s = new OZList<MinUnit>();
 	private IntArray o = new IntArray();
-	public zfnZ(string _expression, OZReportTemplate _template, OZContainer _parent) : base(_template, _parent)
+	public FormulaEvaluator(string _expression, OZReportTemplate _template, OZContainer _parent) : base(_template, _parent)
 	{
 		readerbuf = _expression;
 	}
@@ -300,11 +300,11 @@ internal class zfnZ : zoxZ
 		public decimal? dval = (decimal?)0;
 		public string sval = "";
 		private bool type;
-		private zfnZ exp;
-		public MinUnit(zfnZ exp, string statement) : this(exp, statement, VAL_T)
+		private FormulaEvaluator exp;
+		public MinUnit(FormulaEvaluator exp, string statement) : this(exp, statement, VAL_T)
 		{
 		}
-		public MinUnit(zfnZ exp, string statement, bool _type)
+		public MinUnit(FormulaEvaluator exp, string statement, bool _type)
 		{
 			this.exp = exp;
 			this.type = _type;

@@ -1,16 +1,19 @@
 using System;
 using oz.client.util;
 /// <summary>
-/// Single label seen along x: position is its left edge and size its width; it never absorbs other
+/// Single label seen along y: position is its top and size its height; it never absorbs other
 /// nodes.
 /// </summary>
-internal class zDkZ: ILabelLayoutNode
+internal class VerticalLabelNode: ILabelLayoutNode
 {
-	//for V Range Axis : 
-	//10 1    3             5 ...
+	//for H Range Axis 
+	//     15
+	//     14
+	//     13
+	//     11  9  7  5 3 1 6 ...
 	
 	private OZChartLabel xz8Q;
-	public zDkZ(OZChartLabel label) {
+	public VerticalLabelNode(OZChartLabel label) {
 		xz8Q = label;
 	}
 	
@@ -18,23 +21,23 @@ internal class zDkZ: ILabelLayoutNode
 	/// Moves the wrapped label itself, so layout changes land directly on the chart label.
 	/// </summary>
 	public void offset(double d) {
-		xz8Q.setLeft(xz8Q.getLeft() + d);
+		xz8Q.setTop(xz8Q.getTop() + d);
 	}
 	
 	public double getCenter() {
-		return xz8Q.getLeft() + xz8Q.getWidth() / 2;
+		return xz8Q.getTop() + xz8Q.getHeight() / 2;
 	}
 	public double getMin() {
-		return xz8Q.getLeft();
+		return xz8Q.getTop();
 	}
 	public double getMax() {
-		return xz8Q.getLeft() + xz8Q.getWidth();
+		return xz8Q.getTop() + xz8Q.getHeight();
 	}
-	
 	public double getSize() {
-		return xz8Q.getWidth();
-	}
 	
+		return xz8Q.getHeight();
+	}
+
 	public bool TryAddHead(ILabelLayoutNode item) {
 		return false;
 	}

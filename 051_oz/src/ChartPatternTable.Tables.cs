@@ -3,15 +3,15 @@
 /// patterns), in the text form "code#%$oz*&amp;^code...". With no table, every series is filled
 /// plainly.
 /// </summary>
-internal class zpjZ
+internal class ChartPatternTable
 {
     public IntArray xIlbQ;
 
-    public zpjZ()
+    public ChartPatternTable()
     {
     }
 
-    public zpjZ(zpjZ cp)
+    public ChartPatternTable(ChartPatternTable cp)
     {
         if (cp.xIlbQ != null)
         {

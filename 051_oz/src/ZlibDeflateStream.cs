@@ -8,17 +8,17 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 /// Compresses what is written to it (deflate) into the stream under it; Close writes the last
 /// block. Without a deflater of its own it writes the zlib format at the default level.
 /// </summary>
-internal class zlDZ : DeflaterOutputStream
+internal class ZlibDeflateStream : DeflaterOutputStream
 {
-    public zlDZ(System.IO.Stream stream) : base(stream, new Deflater(Deflater.DEFAULT_COMPRESSION, false))
+    public ZlibDeflateStream(System.IO.Stream stream) : base(stream, new Deflater(Deflater.DEFAULT_COMPRESSION, false))
     {
     }
 
-    public zlDZ(System.IO.Stream stream, Deflater deflater) : base(stream, deflater)
+    public ZlibDeflateStream(System.IO.Stream stream, Deflater deflater) : base(stream, deflater)
     {
     }
 
-    public zlDZ(java.io.OutputStream stream) : this(new java.io.WrapStream(stream))
+    public ZlibDeflateStream(java.io.OutputStream stream) : this(new java.io.WrapStream(stream))
     {
     }
 

@@ -6,7 +6,7 @@ using System.Windows.Media;
 /// <summary>
 /// 유니코드에 문자에 대한 코드페이지를 매핑하여 해당하는 코드페이지를 리턴해준다.
 /// </summary>
-internal class zHyZ {
+internal class UnicodeCodePageMap {
 	protected static readonly byte[] xLhdQ = new byte[2]
 	{
 		168,
@@ -29,9 +29,9 @@ internal class zHyZ {
 
 	private OZList<FontLink> fontLinks = new OZList<FontLink>();
 
-	private static zHyZ instance = null;
+	private static UnicodeCodePageMap instance = null;
 
-	protected zHyZ() {
+	protected UnicodeCodePageMap() {
 	}
 
 	/// <summary>
@@ -331,7 +331,7 @@ internal class zHyZ {
 
 	public static void createCodePageMap(string path) {
 		string text = path + "codepage.cpmap";
-		zHyZ map = new zHyZ();
+		UnicodeCodePageMap map = new UnicodeCodePageMap();
 		map.loadCodePageFiles(path);
 		FileUtil.RemoveFile(text);
 		OZFileStream b = new OZFileStream(text, 257);
@@ -345,7 +345,7 @@ internal class zHyZ {
 	/// null and is retried on the next call.
 	/// </summary>
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-	public static zHyZ XLzbq() {
+	public static UnicodeCodePageMap XLzbq() {
 		if (instance == null) {
 			instance = XGicq();
 		}
@@ -355,13 +355,13 @@ internal class zHyZ {
 	/// <summary>
 	/// Returns null if the resource cannot be opened or read.
 	/// </summary>
-	public static zHyZ XGicq() {
-		zHyZ result = null;
+	public static UnicodeCodePageMap XGicq() {
+		UnicodeCodePageMap result = null;
 		try {
 			string name = "oz/util/font/codepage.cpmap";
 			OZStreamBase stream = null;
 			stream = zyuZ.getOZStreamByUserResource(name);
-			result = new zHyZ();
+			result = new UnicodeCodePageMap();
 			result.read(stream);
 			stream.Dispose();
 		} catch (System.Exception) {
@@ -371,7 +371,7 @@ internal class zHyZ {
 	}
 
 	public static void main(string[] args) {
-		zHyZ map = XGicq();
+		UnicodeCodePageMap map = XGicq();
 		string text = "";
 		for (int i = 0; i < text.Length; i++) {
 			char ch = JavaStringMethods.charAt(text, i);

@@ -1,19 +1,16 @@
 using System;
 using oz.client.util;
 /// <summary>
-/// Single label seen along y: position is its top and size its height; it never absorbs other
+/// Single label seen along x: position is its left edge and size its width; it never absorbs other
 /// nodes.
 /// </summary>
-internal class zEkZ: ILabelLayoutNode
+internal class HorizontalLabelNode: ILabelLayoutNode
 {
-	//for H Range Axis 
-	//     15
-	//     14
-	//     13
-	//     11  9  7  5 3 1 6 ...
+	//for V Range Axis : 
+	//10 1    3             5 ...
 	
 	private OZChartLabel xz8Q;
-	public zEkZ(OZChartLabel label) {
+	public HorizontalLabelNode(OZChartLabel label) {
 		xz8Q = label;
 	}
 	
@@ -21,23 +18,23 @@ internal class zEkZ: ILabelLayoutNode
 	/// Moves the wrapped label itself, so layout changes land directly on the chart label.
 	/// </summary>
 	public void offset(double d) {
-		xz8Q.setTop(xz8Q.getTop() + d);
+		xz8Q.setLeft(xz8Q.getLeft() + d);
 	}
 	
 	public double getCenter() {
-		return xz8Q.getTop() + xz8Q.getHeight() / 2;
+		return xz8Q.getLeft() + xz8Q.getWidth() / 2;
 	}
 	public double getMin() {
-		return xz8Q.getTop();
+		return xz8Q.getLeft();
 	}
 	public double getMax() {
-		return xz8Q.getTop() + xz8Q.getHeight();
+		return xz8Q.getLeft() + xz8Q.getWidth();
 	}
-	public double getSize() {
 	
-		return xz8Q.getHeight();
+	public double getSize() {
+		return xz8Q.getWidth();
 	}
-
+	
 	public bool TryAddHead(ILabelLayoutNode item) {
 		return false;
 	}
