@@ -24,7 +24,7 @@ internal class CViewerMhtExport : IDisposable
   private int pageNumber;
   private int rowOffset;
   private int startColumn;
-  private ztsZ mhtWriter;
+  private MhtGridWriter mhtWriter;
   protected bool disposed;
 
   public CViewerMhtExport(OZCViewerOptMht pMht, OZCViewerReportManager pManager, string strFile, OZCMainFrame pFrame, OZList<string> pFileList)
@@ -115,7 +115,7 @@ internal class CViewerMhtExport : IDisposable
             }
             if (this.mhtWriter == null)
             {
-              this.mhtWriter = new ztsZ(this.mhtOpt, this.mainFrame, filesFolder, this.fileList);
+              this.mhtWriter = new MhtGridWriter(this.mhtOpt, this.mainFrame, filesFolder, this.fileList);
               this.mhtWriter.SetReportSize(viewerReportInformation.GetReportSize(), page.xmjbQ);
             }
             this.mhtWriter.makeMht(page, marginLeft, marginTop, this.rowOffset, positionY, this.startColumn, flag);
@@ -176,7 +176,7 @@ internal class CViewerMhtExport : IDisposable
           }
           if (this.mhtWriter == null)
           {
-            this.mhtWriter = new ztsZ(this.mhtOpt, this.mainFrame, filesFolder, this.fileList);
+            this.mhtWriter = new MhtGridWriter(this.mhtOpt, this.mainFrame, filesFolder, this.fileList);
             this.mhtWriter.SetReportSize(viewerReportInformation.GetReportSize(), page.xmjbQ);
           }
           this.mhtWriter.makeMht(page, marginLeft, marginTop, this.rowOffset, positionY, this.startColumn, flag);

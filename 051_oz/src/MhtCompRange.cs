@@ -1,5 +1,5 @@
 /// <summary>
-/// One component placed on the MHT grid (ztsZ): the component, its box (left xJbbQ, top xKbbQ,
+/// One component placed on the MHT grid (MhtGridWriter): the component, its box (left xJbbQ, top xKbbQ,
 /// width xLbbQ, height xMbbQ, moved to the page's place by the writer), the grid lines it spans
 /// (columns xzbcQ to xAbcQ, rows xBbcQ to xCbcQ, -1 while unset), its state xDbcQ (0 placed,
 /// 1 dropped, 2 drawn as a layer, 3 partly shared), its style key xdccQ and its image file xeccQ.

@@ -29,7 +29,7 @@ internal class PdfFile
     private int currentID;
     private readonly int resolution;
     private readonly int compression;
-    private readonly zBtZ fonts;
+    private readonly PdfFontList fonts;
     private readonly PdfImageList images;
     private readonly FormPageList formPages = new FormPageList();
     private readonly PdfAcroForm acroForm;
@@ -46,7 +46,7 @@ internal class PdfFile
         this.compression = compression;
         xMWcQ = XiWbq();
         xKWcQ = new PdfPageList(this, false);
-        fonts = new zBtZ(this);
+        fonts = new PdfFontList(this);
         images = new PdfImageList(this);
         acroForm = new PdfAcroForm(this);
     }
@@ -89,7 +89,7 @@ internal class PdfFile
         return xKWcQ.GetPage(index);
     }
 
-    public zBtZ XABbq()
+    public PdfFontList XABbq()
     {
         return fonts;
     }

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Text;
 
 /// <summary>
-/// One font of the PDF file, kept by the font list zBtZ. x1YcQ is the font's name, xb3Q its PDF
+/// One font of the PDF file, kept by the font list PdfFontList. x1YcQ is the font's name, xb3Q its PDF
 /// base font name and x2YcQ the resource name pages use for it (F0 to F13 for the standard fonts,
 /// TT, CJK or IT and a count for the others); x3YcQ is its object number. x5YcQ marks one of the
 /// fourteen standard fonts (x4YcQ its number from 1), xXYcQ a TrueType font whose glyph widths
@@ -26,15 +26,15 @@ internal class PdfFont : System.IDisposable
     public bool xXYcQ;
     public int xZYcQ;
 
-    private readonly zBtZ owner;
+    private readonly PdfFontList owner;
     private int[] widths;
 
-    public PdfFont(zBtZ owner)
+    public PdfFont(PdfFontList owner)
     {
         this.owner = owner;
     }
 
-    public zBtZ getOwner()
+    public PdfFontList getOwner()
     {
         return owner;
     }

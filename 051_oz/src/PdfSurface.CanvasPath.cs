@@ -23,7 +23,7 @@ internal partial class PdfSurface : OZCDC {
 		// When no segment has been added since canvas_start, the arc begins with a move to its
 		// start point; otherwise a line joins the previous segment to it.
 		if (xRZQ == 0) {
-			xF3Q.AddTail(new zHhZ(convertX(x + System.Math.Cos(startAngle) * radius), convertY(y - System.Math.Sin(startAngle) * radius)));
+			xF3Q.AddTail(new PdfMoveTo(convertX(x + System.Math.Cos(startAngle) * radius), convertY(y - System.Math.Sin(startAngle) * radius)));
 		} else {
 			xF3Q.AddTail(new PdfLineTo(convertX(x + System.Math.Cos(startAngle) * radius), convertY(y - System.Math.Sin(startAngle) * radius)));
 		}
@@ -73,7 +73,7 @@ internal partial class PdfSurface : OZCDC {
 			canvas_beginPath();
 		}
 		xF3Q.AddTail(new zJhZ(convertX(x), convertY(y), convertX(x + w), convertY(y + h)));
-		xF3Q.AddTail(new zHhZ(convertX(x), convertY(y)));
+		xF3Q.AddTail(new PdfMoveTo(convertX(x), convertY(y)));
 		xRZQ = 1;
 	}
 

@@ -497,7 +497,7 @@ internal partial class PdfSurface : OZCDC
       // point.
       overlap = outerX + ltRadiusX > innerX && outerY + ltRadiusY > innerY;
       path = new OZList<IPdfPathSegment>();
-      path.Add(new zHhZ(startX, startY));
+      path.Add(new PdfMoveTo(startX, startY));
       path.Add(new PdfLineTo(startX, outerY + ltRadiusY));
       path.Add(new PdfQuadTo(outerX, outerY, outerX + ltRadiusX, arcEndY));
       path.Add(new PdfLineTo(arcEndX, arcEndY));
@@ -637,7 +637,7 @@ internal partial class PdfSurface : OZCDC
       }
       overlap = outerX - rtRadiusX < innerX && outerY + rtRadiusY > innerY;
       path = new OZList<IPdfPathSegment>();
-      path.Add(new zHhZ(startX, startY));
+      path.Add(new PdfMoveTo(startX, startY));
       path.Add(new PdfLineTo(startX, outerY + rtRadiusY));
       path.Add(new PdfQuadTo(outerX, outerY, outerX - rtRadiusX, arcEndY));
       path.Add(new PdfLineTo(arcEndX, arcEndY));
@@ -767,7 +767,7 @@ internal partial class PdfSurface : OZCDC
       }
       overlap = outerX - rbRadiusX < innerX && outerY - rbRadiusY < innerY;
       path = new OZList<IPdfPathSegment>();
-      path.Add(new zHhZ(startX, startY));
+      path.Add(new PdfMoveTo(startX, startY));
       path.Add(new PdfLineTo(startX, outerY - rbRadiusY));
       path.Add(new PdfQuadTo(outerX, outerY, outerX - rbRadiusX, arcEndY));
       path.Add(new PdfLineTo(arcEndX, arcEndY));
@@ -894,7 +894,7 @@ internal partial class PdfSurface : OZCDC
       }
       overlap = outerX + lbRadiusX > innerX && outerY - lbRadiusY < innerY;
       path = new OZList<IPdfPathSegment>();
-      path.Add(new zHhZ(startX, startY));
+      path.Add(new PdfMoveTo(startX, startY));
       path.Add(new PdfLineTo(startX, outerY - lbRadiusY));
       path.Add(new PdfQuadTo(outerX, outerY, outerX + lbRadiusX, arcEndY));
       path.Add(new PdfLineTo(arcEndX, arcEndY));

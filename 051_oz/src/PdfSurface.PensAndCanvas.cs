@@ -1076,7 +1076,7 @@ internal partial class PdfSurface : OZCDC
     {
         if (!xQZQ)
             canvas_beginPath();
-        xF3Q.AddTail(new zHhZ(convertX(x), convertY(y)));
+        xF3Q.AddTail(new PdfMoveTo(convertX(x), convertY(y)));
         xRZQ = 1;
     }
     public override void canvas_lineTo(double x, double y)

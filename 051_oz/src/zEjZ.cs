@@ -787,7 +787,7 @@ class zEjZ : zBjZ {
             case 245:
             case 255:
             case 265:
-                return new zNkZ(series, xlmbQ.getSeriesColor(series), xlmbQ, rects, xNmbQ.getColPivot(series), false);
+                return new Cone3DSeriesShape(series, xlmbQ.getSeriesColor(series), xlmbQ, rects, xNmbQ.getColPivot(series), false);
             case 247:
             case 257:
             case 267:

@@ -897,7 +897,7 @@ class zSjZ : ChartAxisRenderer
             case 264:
             case 274:
             case 474:
-                return new zNkZ(series, xlmbQ.getSeriesColor(series), xlmbQ, barComp, xNmbQ.getColPivot(series), false);
+                return new Cone3DSeriesShape(series, xlmbQ.getSeriesColor(series), xlmbQ, barComp, xNmbQ.getColPivot(series), false);
             case 246:
             case 256:
             case 266:

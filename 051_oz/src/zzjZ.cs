@@ -464,7 +464,7 @@ class zzjZ : ChartAxisRenderer {
                 return new zPkZ(series, xlmbQ.getSeriesColor(series), xlmbQ, StackObject, xNmbQ.getColPivot(series), false);
             case 274:
             case 474:
-                return new zNkZ(series, xlmbQ.getSeriesColor(series), xlmbQ, StackObject, xNmbQ.getColPivot(series), false);
+                return new Cone3DSeriesShape(series, xlmbQ.getSeriesColor(series), xlmbQ, StackObject, xNmbQ.getColPivot(series), false);
             case 276:
             case 476:
                 return new zUkZ(series, xlmbQ.getSeriesColor(series), xlmbQ, StackObject, xNmbQ.getColPivot(series), false);

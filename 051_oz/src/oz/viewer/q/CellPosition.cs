@@ -1,4 +1,4 @@
-// The MHT grid writer (ztsZ) names this class zfpZ.
+// The MHT grid writer (MhtGridWriter) names this class zfpZ.
 global using zfpZ = oz.viewer.q.CellPosition;
 
 namespace oz.viewer.q

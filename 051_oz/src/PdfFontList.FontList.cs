@@ -1,10 +1,10 @@
-internal class zBtZ {
+internal class PdfFontList {
     private PdfFile owner;
     private PdfFont currentFont;
     private int currentFontIndex;
     private OZList<PdfFont> fonts = new OZList<PdfFont>();
 
-    public zBtZ(PdfFile p_pAOwner) {
+    public PdfFontList(PdfFile p_pAOwner) {
         owner = p_pAOwner;
     }
 

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 
-class ztsZ : IDisposable {
+class MhtGridWriter : IDisposable {
 	protected const int ImageExtCount = 8;
 	protected OZList<MhtCompRange> compRanges;
 	protected FloatList posX;
@@ -27,7 +27,7 @@ class ztsZ : IDisposable {
 	private OZSize reportSize;
 	private bool disposed = false;
 
-	public ztsZ(oz.viewer.opt.OZCViewerOptMht pMht, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, OZList<string > fileList) {
+	public MhtGridWriter(oz.viewer.opt.OZCViewerOptMht pMht, oz.viewer.frame.OZCMainFrame pFrame,string strSaveDir, OZList<string > fileList) {
 		reportTemplate = null;
 		mhtOption = pMht;
 		frame = pFrame;

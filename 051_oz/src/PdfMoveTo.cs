@@ -1,12 +1,12 @@
 /// <summary>
 /// A path segment that moves to the point.
 /// </summary>
-internal class zHhZ : IPdfPathSegment {
+internal class PdfMoveTo : IPdfPathSegment {
 	private double xT3Q;
 
 	private double xU3Q;
 
-	public zHhZ(double _x, double _y) {
+	public PdfMoveTo(double _x, double _y) {
 		this.xT3Q = _x;
 		this.xU3Q = _y;
 	}
