@@ -384,7 +384,7 @@ class ChartRootUnitShape : IChartCore
             }
             else if (chartType < 100 && chartType % 10 == 9)
             {
-                painter = new zyjZ(pDC, model, chartProperty, xrmbQ, tooltipStore);
+                painter = new CombinationChartRenderer(pDC, model, chartProperty, xrmbQ, tooltipStore);
             }
             else if (chartType > 500 && chartType % 10 == 9)
             {

@@ -379,7 +379,7 @@ public class HwpDocumentWriter
 
         zYrZ bookmarkInfo = new zYrZ(beginFieldCtrlData);
         ParameterSet bookmarkData = bookmarkInfo.XXPbq();
-        zDrZ bookmarkStringData = bookmarkData.XJLbq();
+        HwpStringParamItem bookmarkStringData = bookmarkData.XJLbq();
         bookmarkStringData.setStringData(name);
 
         beginFieldCtrlData.addCtrlData(bookmarkInfo);

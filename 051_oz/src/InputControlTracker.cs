@@ -56,7 +56,7 @@ internal class InputControlTracker : CompSelectionTracker
                 control = new OZRadioButton((OZInputRadioButton)m_comp, pParentWnd, rect);
                 break;
             case 54:
-                control = new zrnZ((OZTextBoxComponent)m_comp, pParentWnd, rect);
+                control = new InputTextBox((OZTextBoxComponent)m_comp, pParentWnd, rect);
                 break;
             case 55:
                 control = new InputComboBox((OZComboBox)m_comp, pParentWnd, rect);
@@ -152,9 +152,9 @@ internal class InputControlTracker : CompSelectionTracker
         {
             ((OZRadioButton)control).setSelected(((OZInputRadioButton)m_comp).Xx6q());
         }
-        else if (control is zrnZ)
+        else if (control is InputTextBox)
         {
-            ((zrnZ)control).SetWindowText(((OZTextBoxComponent)m_comp).getCaption());
+            ((InputTextBox)control).SetWindowText(((OZTextBoxComponent)m_comp).getCaption());
         }
         else if (control is InputComboBox)
         {

@@ -974,7 +974,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
                         }
                     }
 
-                    z5hZ odiInfo = new z5hZ(this, fmzEntryPL, fActiveDataSource.getInitNew(), lDataSource.getInitNew(), "ExtendedData", dsName, rowCount);
+                    JoinDataSet odiInfo = new JoinDataSet(this, fmzEntryPL, fActiveDataSource.getInitNew(), lDataSource.getInitNew(), "ExtendedData", dsName, rowCount);
 
                     if (xsWbQ.containsKey("ExtendedData/" + dsName)) {
                         String sortFieldsStr = xsWbQ.get("ExtendedData/" + dsName);

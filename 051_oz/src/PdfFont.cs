@@ -20,7 +20,7 @@ internal class PdfFont : System.IDisposable
     public bool x5YcQ;
     public int x8YcQ;
     public string xb3Q = "";
-    public zutZ xQYcQ;
+    public EmbeddedFontFamily xQYcQ;
     public bool xRYcQ;
     public int xWYcQ;
     public bool xXYcQ;
@@ -47,7 +47,7 @@ internal class PdfFont : System.IDisposable
     {
         if (xWYcQ == 65534 && xQYcQ == null)
         {
-            xQYcQ = new zutZ(x1YcQ);
+            xQYcQ = new EmbeddedFontFamily(x1YcQ);
         }
         widths = null;
         XmXbq();

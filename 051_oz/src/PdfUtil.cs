@@ -430,7 +430,7 @@ internal class PdfUtil
 		return data;
 	}
 
-	public static bool CompareFontStyles(int a, int b, bool bTryBoldItalic, zutZ p_embedFont)
+	public static bool CompareFontStyles(int a, int b, bool bTryBoldItalic, EmbeddedFontFamily p_embedFont)
 	{
 		// Bit 0x01 is bold and 0x02 italic. Otherwise, with an embedded font and bTryBoldItalic, a
 		// requested style the font lacks is dropped from b before comparing, so a=0, b=1 matches

@@ -656,7 +656,7 @@ class z6pZ
 				// Stores where this record's body will begin, the current position plus the header
 				// size, so WriteSheetHeader can later seek back and fill in the sheet's start
 				// offset. The record is written with a placeholder position of 0 for now.
-				workbook.XBxbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + z9pZ.XJzbq());
+				workbook.XBxbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + BiffRecordHeader.XJzbq());
 				SunBound.xbtcQ = 0;
 				SunBound.xZ9bQ = 512;
 				SunBound.xdacQ = Buf.Length - 1;
@@ -675,7 +675,7 @@ class z6pZ
 			{
 				byte[] Buf = workbook.XQBbq().getItems(i).XMxbq();
 				SunBound = new zhqZ();
-				workbook.XQBbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + z9pZ.XJzbq());
+				workbook.XQBbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + BiffRecordHeader.XJzbq());
 				SunBound.xbtcQ = 0;
 				SunBound.xZ9bQ = 0;
 				SunBound.xdacQ = Buf.Length - 1;
@@ -1165,7 +1165,7 @@ class z6pZ
 			// written next and the three that follow the object body (the clipboard format and the
 			// picture options, with a word each, and the empty end). Both sizes must stay in step
 			// with what is actually written.
-			writer.WriteHeader(XlsConstants.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
+			writer.WriteHeader(XlsConstants.xUfcQ, Obj.XJzbq() + BiffRecordHeader.XJzbq() * 4 + 4);
 			writer.WriteHeader(XlsConstants.x3jcQ, Obj.XJzbq());
 			Obj.init();
 			Obj.xXscQ = 8;
@@ -1185,7 +1185,7 @@ class z6pZ
 		{
 			MSODrawing.WriteObject(NotesCount, writer);
 			NotesCount++;
-			writer.WriteHeader(XlsConstants.xUfcQ, Obj.XJzbq() + z9pZ.XJzbq() * 4 + 4);
+			writer.WriteHeader(XlsConstants.xUfcQ, Obj.XJzbq() + BiffRecordHeader.XJzbq() * 4 + 4);
 			writer.WriteHeader(XlsConstants.x3jcQ, Obj.XJzbq());
 			Obj.init();
 			Obj.xXscQ = 8;

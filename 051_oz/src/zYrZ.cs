@@ -23,13 +23,13 @@ internal class zYrZ : HwpRecord
 
 /// <summary>
 /// A parameter set: the set id (0x021B, a bookmark's), the item count and its one item, the
-/// bookmark name (zDrZ).
+/// bookmark name (HwpStringParamItem).
 /// </summary>
 internal class ParameterSet : StreamWritable
 {
-    private zDrZ name = new zDrZ();
+    private HwpStringParamItem name = new HwpStringParamItem();
 
-    public zDrZ XJLbq()
+    public HwpStringParamItem XJLbq()
     {
         return name;
     }
@@ -46,7 +46,7 @@ internal class ParameterSet : StreamWritable
 /// A string parameter item: the item id (0x4000), the item type (1, a string) and the string as
 /// its length in 16-bit units followed by the UTF-16 units.
 /// </summary>
-internal class zDrZ : StreamWritable
+internal class HwpStringParamItem : StreamWritable
 {
     private string value = "";
 

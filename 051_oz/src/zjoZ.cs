@@ -16,7 +16,7 @@
         {
         }
 
-        public zioZ GetItems(int Index)
+        public XlsDefinedName GetItems(int Index)
         {
             return null;
         }
@@ -31,12 +31,12 @@
             return null;
         }
 
-        public zioZ Add()
+        public XlsDefinedName Add()
         {
             return null;
         }
 
-        public zioZ getItems(int Index)
+        public XlsDefinedName getItems(int Index)
         {
             return GetItems(Index);
         }

@@ -139,7 +139,7 @@ namespace NPOI.HSSF.Record
             return 0;
         }
 
-        public int ReadHeader(ref z9pZ Header)
+        public int ReadHeader(ref BiffRecordHeader Header)
         {
             return 0;
         }

@@ -1,12 +1,12 @@
     /// <summary>
     /// A named formula or range.
     /// </summary>
-    internal class zioZ
+    internal class XlsDefinedName
     {
         /// <summary>
         /// Holds no data of its own.
         /// </summary>
-        public zioZ()
+        public XlsDefinedName()
         {
         }
     }

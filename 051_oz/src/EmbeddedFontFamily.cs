@@ -4,11 +4,11 @@ using System.Drawing;
 /// The installed font family whose glyphs a PDF font embeds. XgXbq tells that no such family is
 /// installed; XfXbq and XhXbq tell whether it has a bold and an italic face.
 /// </summary>
-internal class zutZ : System.IDisposable
+internal class EmbeddedFontFamily : System.IDisposable
 {
     private FontFamily family;
 
-    public zutZ(string familyName)
+    public EmbeddedFontFamily(string familyName)
     {
         try
         {

@@ -4,7 +4,7 @@ using System.Linq;
     /**
      * Join DataSet : execute join operation and OutJoin operation.
      */
-    class z5hZ : OZGroupedDataSet
+    class JoinDataSet : OZGroupedDataSet
     {
         public OZList<JavaMap<long, double>> xxLQ;
         public OZList<JavaMap<long, decimal?>> xyLQ;
@@ -40,7 +40,7 @@ using System.Linq;
         public JavaMap<long, double> x94Q;
         public JavaMap<long, decimal?> xa5Q;
 
-        public z5hZ(OZReportTemplate pReportTemplate, JoinDataSetItem meta, OZGroupedDataSet pLeftSet, OZGroupedDataSet pRightSet, string odi, string dataSet, int gds_cnt)
+        public JoinDataSet(OZReportTemplate pReportTemplate, JoinDataSetItem meta, OZGroupedDataSet pLeftSet, OZGroupedDataSet pRightSet, string odi, string dataSet, int gds_cnt)
             : base(pReportTemplate, odi, dataSet, gds_cnt)
         {
             concurrentJoin = null;
@@ -63,7 +63,7 @@ using System.Linq;
 
         public override OZGroupedDataSet getInitNew()
         {
-            z5hZ nds = new z5hZ(x63Q, joinMeta, leftSet.getInitNew(), rightSet.getInitNew(), xa4Q, xHLQ, 1);
+            JoinDataSet nds = new JoinDataSet(x63Q, joinMeta, leftSet.getInitNew(), rightSet.getInitNew(), xa4Q, xHLQ, 1);
 
             if (xM4Q != null)
                 nds.xM4Q = xM4Q.Xgxq();

@@ -1,7 +1,7 @@
 /// <summary>
 /// A BIFF record header: the record id and the length of the body that follows, two words.
 /// </summary>
-internal class z9pZ
+internal class BiffRecordHeader
 {
     public static int XJzbq()
     {

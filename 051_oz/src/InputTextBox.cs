@@ -11,13 +11,13 @@ using System.Windows.Media;
 /// Text box control for a form field. Hosts either a password box (zYBZ) or a plain text box (zcCZ)
 /// in x51bQ, chosen by component.XG9q(), and reports edits, focus and keys back to the component.
 /// </summary>
-class zrnZ : UIPanel, IInputControl
+class InputTextBox : UIPanel, IInputControl
 {
     private OZTextBoxComponent component;
     private OZCViewerReportView reportView;
     public UIComponent x51bQ;
 
-    public zrnZ(OZTextBoxComponent aComp, OZCViewerReportView pWnd, IntRect rect)
+    public InputTextBox(OZTextBoxComponent aComp, OZCViewerReportView pWnd, IntRect rect)
     {
         component = aComp;
         reportView = pWnd;

@@ -5,7 +5,7 @@ using System;
 /// percent-stacked layouts. barGap widens both plot margins so the outermost bars fit. The counters
 /// record the last series index and the bar-style (style 1) series count on each side.
 /// </summary>
-internal class zyjZ : ChartAxisRenderer {
+internal class CombinationChartRenderer : ChartAxisRenderer {
 
     private double barGap;
 
@@ -25,7 +25,7 @@ internal class zyjZ : ChartAxisRenderer {
 
     private int leftBarCount;
 
-    public zyjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t) {
+    public CombinationChartRenderer(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t) : base(pDC, m, p, s, t) {
         // init instance variables
         additionalX = false;
         // The per-style indexes start at -1 and each series of that style raises its index before
