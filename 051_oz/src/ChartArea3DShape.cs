@@ -645,7 +645,7 @@ internal class LineSeriesShape : ChartSeriesShape
 			}
 			// The curve objects are built once, here. Changing the data later has no effect on the
 			// 3D curves.
-			xqrbQ = zpBZ.newInstance(r, xnnbQ, !(p.XMNq() == 2));
+			xqrbQ = ChartCurveFactory.newInstance(r, xnnbQ, !(p.XMNq() == 2));
 		}
 		else
 		{

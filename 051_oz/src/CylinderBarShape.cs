@@ -26,14 +26,14 @@ internal class CylinderBarShape : BarDataShape {
 		points.Add(new zajZ(r.xCibQ + thick / 2.0, r.xEibQ - thick / 2.0 + r.XWDq() / 10.0));
 		// The end at the left edge goes in the bottom field and the end at the right edge goes in
 		// the top field. MakeBody relies on this pairing.
-		this.xQqbQ = zpBZ.makePolygon(points);
+		this.xQqbQ = ChartCurveFactory.makePolygon(points);
 		points = null;
 		points =  (new OZList<zajZ>());
 		points.Add(new zajZ(r.xDibQ + thick / 10.0, (r.xEibQ + r.xFibQ) / 2.0));
 		points.Add(new zajZ(r.xDibQ + thick / 2.0, r.xFibQ - thick / 2.0 - r.XWDq() / 10.0));
 		points.Add(new zajZ(r.xDibQ + thick - thick / 10.0, (r.xEibQ + r.xFibQ) / 2.0 - thick));
 		points.Add(new zajZ(r.xDibQ + thick / 2.0, r.xEibQ - thick / 2.0 + r.XWDq() / 10.0));
-		this.xPqbQ = zpBZ.makePolygon(points);
+		this.xPqbQ = ChartCurveFactory.makePolygon(points);
 		points = null;
 		zajZ bottomMin = xQqbQ.XzJq();
 		zajZ bottomMax = xQqbQ.XxJq();

@@ -27,14 +27,14 @@ internal class CylinderShape : BarDataShape
         bottomPoints.Add(new zajZ(r.xDibQ + thick / 2d - r.XaEq() / 10d, r.xFibQ - thick / 2d));
         bottomPoints.Add(new zajZ((r.xCibQ + r.xDibQ) / 2d + thick, r.xFibQ - thick + thick / 10d));
         bottomPoints.Add(new zajZ(r.xCibQ + thick / 2d + r.XaEq() / 10d, r.xFibQ - thick / 2d));
-        bottomEllipse = zpBZ.makePolygon(bottomPoints);
+        bottomEllipse = ChartCurveFactory.makePolygon(bottomPoints);
         bottomPoints = null;
         OZList<zajZ> topPoints = new OZList<zajZ>();
         topPoints.Add(new zajZ((r.xCibQ + r.xDibQ) / 2d, r.xEibQ - thick / 10d));
         topPoints.Add(new zajZ(r.xDibQ + thick / 2d - r.XaEq() / 10d, r.xEibQ - thick / 2d));
         topPoints.Add(new zajZ((r.xCibQ + r.xDibQ) / 2d + thick, r.xEibQ - thick + thick / 10d));
         topPoints.Add(new zajZ(r.xCibQ + thick / 2d + r.XaEq() / 10d, r.xEibQ - thick / 2d));
-        topEllipse = zpBZ.makePolygon(topPoints);
+        topEllipse = ChartCurveFactory.makePolygon(topPoints);
         topPoints = null;
         zajZ bottomMin = bottomEllipse.XyJq();
         zajZ bottomMax = bottomEllipse.XwJq();

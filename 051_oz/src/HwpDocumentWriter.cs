@@ -16,7 +16,7 @@ public class HwpDocumentWriter
     private zpsZ fileHeader;
     private HwpDocInfo docInfo;
     private OZList<HwpSection> sectionList = new OZList<HwpSection>();
-    private zGrZ sectionDef;
+    private SectionDetail sectionDef;
     private HwpBinData binData;
     private zWrZ borderFill;
     private FaceName faceName;
@@ -235,7 +235,7 @@ public class HwpDocumentWriter
         objectStack.Add(g);
         firstParagraph = g.XWQbq();
 
-        sectionDef = new zGrZ(firstParagraph.XDLbq());
+        sectionDef = new SectionDetail(firstParagraph.XDLbq());
 
         firstParagraphUsed = false;
         // Post-increment: the count given to docInfo is the value before this section is added.

@@ -634,7 +634,7 @@ internal class OZPdfWriter
         byte[] ownerKey = new byte[5];
         Array.Copy(PdfEncryptor.md5hash(Padded(ownerPassword.Length > 0 ? ownerPassword : userPassword)), ownerKey, 5);
         ownerEntry = Padded(userPassword);
-        new z2tZ(ownerKey).encrypt(ownerEntry);
+        new Rc4Cipher(ownerKey).encrypt(ownerEntry);
 
         byte[] input = new byte[32 + 32 + 4 + fileId.Length];
         Array.Copy(Padded(userPassword), 0, input, 0, 32);
@@ -645,7 +645,7 @@ internal class OZPdfWriter
         Array.Copy(PdfEncryptor.md5hash(input), key, 5);
 
         userEntry = (byte[])Padding.Clone();
-        new z2tZ(key).encrypt(userEntry);
+        new Rc4Cipher(key).encrypt(userEntry);
         doc.xLWcQ = true;
         doc.xaVcQ = key;
     }

@@ -315,14 +315,14 @@ public void setFontScaleX(float value)
 
 public void rectangle(float x1, float y1, float x2, float y2)
 {
-  zTCZ obj = new zTCZ();
+  TypedShape obj = new TypedShape();
   obj.set(nx(x1), ny(y1), nx(x2), ny(y2));
   _shapes.Add(obj);
 }
 
 public void ellipse(float x1, float y1, float x2, float y2)
 {
-  zTCZ obj = new zTCZ();
+  TypedShape obj = new TypedShape();
   obj.xrAdQ = (byte) 69;
   obj.set(nx(x1), ny(y1), nx(x2), ny(y2));
   _shapes.Add(obj);
@@ -421,7 +421,7 @@ public void setGroupClip(float x1, float y1, float x2, float y2)
   // The bounds are first set in page coordinates, then reset to the raw coordinates that the clip
   // rectangle also uses.
   _currentGroup.set(nx(bxy(x1)), ny(bxy(y1)), nx(bxy(x2)), ny(bxy(y2)));
-  zTCZ obj = new zTCZ();
+  TypedShape obj = new TypedShape();
   obj.set(x1, y1, x2, y2);
   _currentGroup.xUubQ = (ShapeElement) obj;
   _currentGroup.set(x1, y1, x2, y2);

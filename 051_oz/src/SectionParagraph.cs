@@ -10,7 +10,7 @@ internal class SectionParagraph : StreamWritable
     private ParaCharShape paraCharShape = null;
     private ParaLineSeg paraLineSeg = null;
     private SectionDefineCtrl sectionDefine = null;
-    private zGrZ sectionDetail = null;
+    private SectionDetail sectionDetail = null;
 
     private int index = 0;
     private bool isSectionParagraph = false;
@@ -25,7 +25,7 @@ internal class SectionParagraph : StreamWritable
         paraCharShape = new ParaCharShape(paraHeader);
         paraLineSeg = new ParaLineSeg(paraHeader);
         sectionDefine = new SectionDefineCtrl(paraHeader);
-        sectionDetail = new zGrZ(sectionDefine);
+        sectionDetail = new SectionDetail(sectionDefine);
 
         isSectionParagraph = false;
     }
@@ -37,7 +37,7 @@ internal class SectionParagraph : StreamWritable
         paraCharShape = new ParaCharShape(paraHeader);
         paraLineSeg = new ParaLineSeg(paraHeader);
         sectionDefine = new SectionDefineCtrl(paraHeader);
-        sectionDetail = new zGrZ(sectionDefine);
+        sectionDetail = new SectionDetail(sectionDefine);
 
         isSectionParagraph = false;
     }
@@ -255,7 +255,7 @@ internal class SectionParagraph : StreamWritable
         return this.paraLineSeg;
     }
 
-    public zGrZ XELbq()
+    public SectionDetail XELbq()
     {
         return this.sectionDetail;
     }

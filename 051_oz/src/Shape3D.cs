@@ -10,7 +10,7 @@ class Shape3D : ChartShape, IChartToolTip {
   private bool isTransformed;
   private ChartMatrix3D matrix;
   protected ChartDataPoint data;
-  // The names the chart piece classes (zWjZ, zdkZ, zfkZ, zVjZ) use for the same state.
+  // The names the chart piece classes (ColumnBox3DShape, zdkZ, zfkZ, zVjZ) use for the same state.
   protected double[] xtobQ => vertices;
   protected double[] xuobQ => projected;
   protected int xxobQ => vertexCount;

@@ -858,11 +858,11 @@ internal abstract class ShapeCommand
 /// <summary>
 /// 特定类型图元的基类
 /// </summary>
-internal class zTCZ : PaintedShape
+internal class TypedShape : PaintedShape
 {
     public int xrAdQ;
 
-    public zTCZ()
+    public TypedShape()
     {
         // 114 is OP_TYPED_SHAPE, the fallback for subclasses that don't pick an opcode.
         xrAdQ = 114;
@@ -877,7 +877,7 @@ internal class zTCZ : PaintedShape
 /// <summary>
 /// 圆角
 /// </summary>
-internal class zVCZ : zTCZ
+internal class zVCZ : TypedShape
 {
     public float xR3Q;
     public float xS3Q;

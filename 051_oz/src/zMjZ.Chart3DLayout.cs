@@ -773,21 +773,21 @@ class zMjZ : zPjZ
 						if (bar != null && !hasNull)
 						{
 							if (xpnbQ)
-								((zWjZ) bar).xKobQ = false;
+								((ColumnBox3DShape) bar).xKobQ = false;
 							else
-								((zWjZ) bar).xJobQ = false;
+								((ColumnBox3DShape) bar).xJobQ = false;
 						}
                         if (baseNNN)
                         {
-                            bar = new zWjZ(tti, rgo, -1, lastY, y1);
+                            bar = new ColumnBox3DShape(tti, rgo, -1, lastY, y1);
                         }
                         else
                         {
-    						bar = new zWjZ(tti, rgo, gapMinBarLeft, lastY, y1);
+    						bar = new ColumnBox3DShape(tti, rgo, gapMinBarLeft, lastY, y1);
 	                        if (xpnbQ)
-								((zWjZ) bar).xJobQ = willNull;
+								((ColumnBox3DShape) bar).xJobQ = willNull;
                             else
-                                ((zWjZ) bar).xKobQ = willNull;
+                                ((ColumnBox3DShape) bar).xKobQ = willNull;
                         }
 						gapMinBarLeft = lastY;
 						lastPos = curPos;

@@ -63,7 +63,7 @@ internal class zWkZ : BarDataShape {
 		points.Add(new zajZ(left + width + depth / 2d - width / 10d, y - depth / 2d));
 		points.Add(new zajZ(left + width / 2d + depth, y - depth + depth / 10d));
 		points.Add(new zajZ(left + depth / 2d + width / 10d, y - depth / 2d));
-		return zpBZ.makePolygon(points);
+		return ChartCurveFactory.makePolygon(points);
 	}
 
 	private OZShapePolygon upperEnd() {

@@ -55,7 +55,7 @@ internal class zXkZ : BarDataShape {
 								- startDepth)));
 			points.Add(new zajZ(((xcqbQ.xDibQ - startOffset) + startDepth / 2.0), ((startTop - startDepth / 2.0) 
 							+ startHeight / 10.0)));
-			this.xQqbQ = zpBZ.makePolygon(points);
+			this.xQqbQ = ChartCurveFactory.makePolygon(points);
 			points = null;
 		}
 		if((endHeight < 1.0)) {
@@ -72,7 +72,7 @@ internal class zXkZ : BarDataShape {
 								- endDepth)));
 			points.Add(new zajZ(((xcqbQ.xDibQ - endOffset) + endDepth / 2.0), ((endTop - endDepth / 2.0) 
 							+ endHeight / 10.0)));
-			this.xPqbQ = zpBZ.makePolygon(points);
+			this.xPqbQ = ChartCurveFactory.makePolygon(points);
 			points = null;
 		}
 		zajZ bottomMin = null;

@@ -30,7 +30,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			JavaStringMethods.putBytes(_len, 0, md5hash(_nk), 10);
 			byte[] key = _len;
 
-			z2tZ rc4 = new z2tZ(key);
+			Rc4Cipher rc4 = new Rc4Cipher(key);
 
 			rc4.encrypt(_src);
 			return _src;
@@ -58,7 +58,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			JavaStringMethods.putBytes(_len, 0, md5hash(_nk), 10);
 			byte[] key = _len;
 
-			z2tZ rc4 = new z2tZ(key);
+			Rc4Cipher rc4 = new Rc4Cipher(key);
 
 			rc4.encrypt(_src);
 			return _src;
@@ -113,7 +113,7 @@ namespace com.devexpress.OZScripts.common.codecs
 			JavaStringMethods.putBytes(_len, 0, md5hash(_nk), 10);
 			byte[] key = _len;
 
-			z2tZ rc4 = new z2tZ(key);
+			Rc4Cipher rc4 = new Rc4Cipher(key);
 
 			rc4.encrypt(stream.XWpbq());
 		}

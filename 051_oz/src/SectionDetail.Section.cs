@@ -3,13 +3,13 @@
 /// endnote shapes, the page border fills (both, even and odd pages) and the page backgrounds with
 /// their paragraphs.
 /// </summary>
-internal class zGrZ : StreamWritable
+internal class SectionDetail : StreamWritable
 {
     private SectionDefineCtrl sectionDefine;
     private PageDef pageDef;
     private OZList<HwpListHeader> pageBackgrounds = new OZList<HwpListHeader>();
 
-    public zGrZ(SectionDefineCtrl sectionDefine)
+    public SectionDetail(SectionDefineCtrl sectionDefine)
     {
         this.sectionDefine = sectionDefine;
         pageDef = new PageDef(sectionDefine);
@@ -42,7 +42,7 @@ internal class zGrZ : StreamWritable
     /// Gives another section detail (the one its paragraph writes) this page definition and these
     /// page backgrounds.
     /// </summary>
-    public void apply(zGrZ target)
+    public void apply(SectionDetail target)
     {
         target.pageDef = pageDef;
         target.pageBackgrounds = pageBackgrounds;

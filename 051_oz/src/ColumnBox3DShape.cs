@@ -1,4 +1,4 @@
-internal class zWjZ : Shape3D
+internal class ColumnBox3DShape : Shape3D
 {
     protected bool xEobQ;
     protected bool xFobQ;
@@ -13,7 +13,7 @@ internal class zWjZ : Shape3D
     /// xEobQ. Every later index into xuobQ assumes this order, with three values (x, y, z) per
     /// vertex: vertex 4 starts at index 12, vertex 5 at 15, and the z of vertex i sits at i*3+2.
     /// </summary>
-    public zWjZ(ChartDataPoint contents, Box3D R, double H1, double H2, double data) : base(contents, 10, R.xlmbQ)
+    public ColumnBox3DShape(ChartDataPoint contents, Box3D R, double H1, double H2, double data) : base(contents, 10, R.xlmbQ)
     {
         xJobQ = true;
         xKobQ = true;

@@ -2,13 +2,13 @@
 /// The RC4 stream cipher a PDF's standard security uses: the key schedules the state, and encrypt
 /// turns the bytes into their cipher text in place (decrypting is the same operation).
 /// </summary>
-internal class z2tZ
+internal class Rc4Cipher
 {
     private readonly byte[] state = new byte[256];
     private int x;
     private int y;
 
-    public z2tZ(byte[] key)
+    public Rc4Cipher(byte[] key)
     {
         for (int i = 0; i < 256; i++)
         {

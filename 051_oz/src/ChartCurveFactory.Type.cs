@@ -2,7 +2,7 @@
 /// Makes the smooth curves of a chart's line series from its line segments, and the closed
 /// outline of a cylinder's or cone's end from four points.
 /// </summary>
-internal class zpBZ
+internal class ChartCurveFactory
 {
     /// <summary>
     /// Each segment's end point (right, bottom) becomes a point of a curve. With split, a segment
