@@ -317,7 +317,7 @@ internal class ContentGenerator
                         {
                             StartLine(it, i, 0);
                         }
-                        line.Add(new z8yZ(mark.GetData(), mark.X5kcq(), mark.Xgkcq()));
+                        line.Add(new ListMarkText(mark.GetData(), mark.X5kcq(), mark.Xgkcq()));
                         lineWidth += (line.GetCount() > 1 ? spacing : 0) + mark.MeasureWidth(0, 0, dc, wordWrap, spacing);
                         linePieces.Add(new Piece { item = i, start = 0, end = 0 });
                         i++;
@@ -469,7 +469,7 @@ internal class ContentGenerator
         Piece last = linePieces.GetCount() > 0 ? linePieces.GetAt(linePieces.GetCount() - 1) : null;
         DrawingText run = count > 0 ? line.GetDrawing(count - 1) as DrawingText : null;
         double before = 0;
-        if (run != null && !(run is z8yZ) && last != null && items.GetAt(last.item).block == it.block)
+        if (run != null && !(run is ListMarkText) && last != null && items.GetAt(last.item).block == it.block)
         {
             before = run.GetWidth(dc, spacing, false);
             run.SetData(run.GetData() + text);

@@ -532,7 +532,7 @@ internal class ListItemMark : FlowBlock
     }
 
     /// <summary>
-    /// The mark's gutter: 30, as the list mark drawing (z8yZ) takes.
+    /// The mark's gutter: 30, as the list mark drawing (ListMarkText) takes.
     /// </summary>
     public override double MeasureWidth(int measureMode, double width, OZCDC dc, bool wordWrap, double spacing)
     {

@@ -693,7 +693,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     public OZGroupedDataSet Xzkbq() {
         if(m_formParamDataSource == null) {
-            m_formParamDataSource = new z2hZ(this, "OZFormParam");
+            m_formParamDataSource = new OneRowSource(this, "OZFormParam");
             m_formParamDataSource.x63Q = this;
         }
         return m_formParamDataSource;
@@ -701,7 +701,7 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
     public OZGroupedDataSet Xblbq() {
         if (m_resourceDataSource == null) {
-            m_resourceDataSource = new z2hZ(this, "OZResource");
+            m_resourceDataSource = new OneRowSource(this, "OZResource");
             m_resourceDataSource.x63Q = this;
         }
         return m_resourceDataSource;
@@ -723,9 +723,9 @@ partial class OZReportTemplate : OZContainer, zRhZ {
 
         m_systemDataSource = new OZSystemDataSource(this);
         m_systemDataSource.x63Q = this;
-        m_formParamDataSource = new z2hZ(this, "OZFormParam");
+        m_formParamDataSource = new OneRowSource(this, "OZFormParam");
         m_formParamDataSource.x63Q = this;
-        m_resourceDataSource = new z2hZ(this, "OZResource");
+        m_resourceDataSource = new OneRowSource(this, "OZResource");
         m_resourceDataSource.x63Q = this;
     }
 

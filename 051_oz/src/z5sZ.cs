@@ -33,23 +33,23 @@ internal class z5sZ : z3sZ
     {
       Color entry = palette.Entries[index];
       int alpha = entry.A;
-      int rgb = zIuZ.getRGB(entry.ToArgb());
+      int rgb = ArgbColorUtil.getRGB(entry.ToArgb());
       if (alpha == 0)
       {
         if (hasTransparent)
         {
-          zIuZ.writeRGB24(palettes, beginIndex, transparentRgb);
+          ArgbColorUtil.writeRGB24(palettes, beginIndex, transparentRgb);
         }
         else
         {
           hasTransparent = true;
           transparentRgb = rgb;
           transparentIndex = index;
-          zIuZ.writeRGB24(palettes, beginIndex, rgb);
+          ArgbColorUtil.writeRGB24(palettes, beginIndex, rgb);
         }
       }
       else
-        zIuZ.writeRGB24(palettes, beginIndex, rgb);
+        ArgbColorUtil.writeRGB24(palettes, beginIndex, rgb);
       if (needColorMap)
         colorIndexMap.put(entry.ToArgb(), index);
       beginIndex += 3;

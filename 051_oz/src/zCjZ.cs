@@ -166,7 +166,7 @@ internal class zCjZ : zBjZ
 		double sum;
 		zajZ point;
 		ChartDataPoint label;
-		zylZ item;
+		AreaPointMarker item;
 		while ((step = xNmbQ.next()) > 0)
 		{
 			rowIndex++;
@@ -284,7 +284,7 @@ internal class zCjZ : zBjZ
 				points.push(new zajZ(point));
 			}
 			label = setTooltipDataLabel(series, value);
-			item = new zylZ(series, point, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
+			item = new AreaPointMarker(series, point, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 			item.SetShow(false);
 			item.initLabelPos();
 			labels.Add(item);

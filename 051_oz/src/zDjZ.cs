@@ -299,7 +299,7 @@ internal class zDjZ : zBjZ
 				point.xT3Q += _thick3D / 2d;
 				point.xU3Q -= _thick3D / 2d;
 			}
-			zylZ item = new zylZ(series, point, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
+			AreaPointMarker item = new AreaPointMarker(series, point, tmpY, xlmbQ.getSeriesColor(series), xlmbQ, label, xlmbQ.getDataStringPos2(1));
 			item.SetShow(false);
 			item.initLabelPos();
 			if (xWnbQ && !xpnbQ)

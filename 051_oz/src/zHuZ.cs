@@ -46,7 +46,7 @@ internal class zHuZ : z3sZ
             int[] pixels = row;
             foreach (int n in pixels)
             {
-                int a = zIuZ.getA(n);
+                int a = ArgbColorUtil.getA(n);
                 alphaData.SetAt(alphaOffset++, (byte)a);
                 // Any alpha below 255 means the mask is needed. A fully opaque image gets no mask.
                 if (a < 255)
@@ -54,7 +54,7 @@ internal class zHuZ : z3sZ
                     hasTransparency = true;
                 }
                 // Example: 0x80FF8000 gives alpha 0x80 and writes bytes FF, 80, 00.
-                zIuZ.writeRGB24(rgbData, rgbOffset, zIuZ.getRGB(n));
+                ArgbColorUtil.writeRGB24(rgbData, rgbOffset, ArgbColorUtil.getRGB(n));
                 rgbOffset += 3;
             }
         }

@@ -3,7 +3,7 @@ namespace OZWPFViewer_Lib
 	/// <summary>
 	/// Line type error bar
 	/// </summary>
-	internal class zwlZ : zylZ
+	internal class zwlZ : AreaPointMarker
 	{
 		/// <summary>
 		/// Position of the end of the upper error bar

@@ -628,7 +628,7 @@ namespace oz.viewer.frame
 			}
 			else
 			{
-				z2hZ rec = (z2hZ) pDoc.GetTemplate().Xzkbq();
+				OneRowSource rec = (OneRowSource) pDoc.GetTemplate().Xzkbq();
 				for (int i = 0; i < rec.getFieldCount(); i++)
 				{
 					string key = "OZFormParam," + rec.getFieldName(i);

@@ -2,7 +2,7 @@
 /// Marker for a list item: a number, optionally followed by a period, or a bullet string, drawn
 /// right-aligned inside a fixed-width gutter.
 /// </summary>
-internal class z8yZ : DrawingText
+internal class ListMarkText : DrawingText
 {
     private bool numeric;
     protected override void OnPaint(OZCDC dc, double offsetX, double offsetY, double justifySize, double clientHeight, double wrapSpace, double spacing, bool printAndSymbol, bool bForceColor, int clrForce)
@@ -29,16 +29,16 @@ internal class z8yZ : DrawingText
             Xgkcq().TextOut(dc, spacing, printAndSymbol, bForceColor, clrForce, offsetX + delta + numberWidth, baseline, x6jdQ ? justifySize : 0, ".", -1);
     }
 
-    public z8yZ(string data, bool isNumeric) : this(data, isNumeric, null) { }
+    public ListMarkText(string data, bool isNumeric) : this(data, isNumeric, null) { }
 
-    public z8yZ(string data, bool isNumeric, DrawingFont font) : base(data, font)
+    public ListMarkText(string data, bool isNumeric, DrawingFont font) : base(data, font)
     {
         this.numeric = isNumeric;
     }
 
     public override DrawingItem Clone()
     {
-        z8yZ result = new z8yZ(GetData(), X5kcq(), Xgkcq());
+        ListMarkText result = new ListMarkText(GetData(), X5kcq(), Xgkcq());
         result.CopyFrom(this);
         return result;
     }

@@ -1,4 +1,4 @@
-internal class zIuZ
+internal class ArgbColorUtil
 {
     public static int getA(int n)
     {

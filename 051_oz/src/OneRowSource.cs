@@ -6,7 +6,7 @@ using java.sql;
 /// (each needs its field type in the template) followed by the template's calculated fields,
 /// "OZResource" the resource texts (type VARCHAR). Any other name holds no field.
 /// </summary>
-internal class z2hZ : z4hZ
+internal class OneRowSource : z4hZ
 {
 	private int m_maxField;
 	private int row;
@@ -14,7 +14,7 @@ internal class z2hZ : z4hZ
 	private OZList<object> rowDataList = new OZList<object>();
 	private JavaMap<string, object> calculatedResults = new JavaMap<string, object>();
 
-	public z2hZ(OZReportTemplate pReportTemplate, string strDataSourceName) : base(pReportTemplate, "", strDataSourceName)
+	public OneRowSource(OZReportTemplate pReportTemplate, string strDataSourceName) : base(pReportTemplate, "", strDataSourceName)
 	{
 		ReportTemplate = pReportTemplate;
 		if (zyuZ.CompareNoCase(strDataSourceName, "OZFormParam") == 0)

@@ -2,9 +2,9 @@
 /// Data point label for area charts. Its label is anchored like a bar label at the point's
 /// coordinates.
 /// </summary>
-internal class zylZ : ChartPointMarker
+internal class AreaPointMarker : ChartPointMarker
 {
-	public zylZ(int index, zajZ poi, double origin, int color, ChartProperty parent, ChartDataPoint tooltip, int labelPos) : base(index, poi, origin, color, parent, tooltip, labelPos)
+	public AreaPointMarker(int index, zajZ poi, double origin, int color, ChartProperty parent, ChartDataPoint tooltip, int labelPos) : base(index, poi, origin, color, parent, tooltip, labelPos)
 	{
 	}
 
