@@ -1,5 +1,5 @@
 /// <summary>
-/// Code 128 in code set A (upper case and control characters); zRfZ, zSfZ and zQfZ are the same
+/// Code 128 in code set A (upper case and control characters); zRfZ, Code128CBarcode and Code128AutoBarcode are the same
 /// barcode in set B (printable ASCII), set C (digit pairs) and with the sets chosen along the data.
 /// The format holds the symbol values: start, data, the modulo 103 check symbol when the MOD flag
 /// is set, and stop.
@@ -201,16 +201,16 @@ internal class zRfZ : Code128ABarcode
     }
 }
 
-internal class zSfZ : Code128ABarcode
+internal class Code128CBarcode : Code128ABarcode
 {
-    public zSfZ(int i) : base(i)
+    public Code128CBarcode(int i) : base(i)
     {
     }
 }
 
-internal class zQfZ : Code128ABarcode
+internal class Code128AutoBarcode : Code128ABarcode
 {
-    public zQfZ(int i) : base(i)
+    public Code128AutoBarcode(int i) : base(i)
     {
     }
 }

@@ -39,7 +39,7 @@ internal class ImageCodec
 				return image;
 			}
 		}
-		zYAZ analyzer = zZAZ.XQqcq();
+		ImageHeaderAnalyzer analyzer = zZAZ.XQqcq();
 		ImageHeaderInfo imageInfo = analyzer.analyze(new common.io.WrapInputStream(memoryStream));
 		string format = "NULL";
 		if (imageInfo != null)

@@ -4065,7 +4065,7 @@ public BufferedImage Xkcbq(){
 public OZReportImage Xmcbq(){
     OZReportImage mimage=(OZReportImage)x2RbQ;
     if(mimage==null){
-    zOcZ pdf417=new zOcZ(this);
+    Pdf417Symbol pdf417=new Pdf417Symbol(this);
     BufferedImage image=pdf417.Xygq();
     mimage=new OZReportImage(image, 72); // image Resolution is 72
     x2RbQ=mimage;

@@ -6,7 +6,7 @@ private ShapeGroup _currentGroup;
 private OZList<PaintedShape> _shapes; // shape array
 private PathRecord _currentPath;
 private ShapeGroup _captureGroup;
-private zECZ _glyphRun;
+private GlyphRunShape _glyphRun;
 private PenCommand _pen; // shape pen
 private FontCommand _font; // shape font
 private float _boundsScale;
@@ -599,7 +599,7 @@ public void glyphOut(float x, float y, float orientation, short glyph)
 
 public void beginGlyphsOut(float x, float y)
 {
-  _glyphRun = new zECZ();
+  _glyphRun = new GlyphRunShape();
   _glyphRun.set(nx(x), ny(y));
 }
 
@@ -623,7 +623,7 @@ public void XWwcq()
   if (_glyphRun == null)
     return;
   add((ShapeElement) _glyphRun);
-  _glyphRun = (zECZ) null;
+  _glyphRun = (GlyphRunShape) null;
 }
 
 public void charOut(float x, float y, float orientation, char ch)

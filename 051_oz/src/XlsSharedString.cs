@@ -44,7 +44,7 @@ internal class zXpZ : zWpZ
 /// <summary>
 /// Narrow string with an extra data block (type 4); xslcQ is the block's size in bytes.
 /// </summary>
-internal class zSpZ : XlsSharedString
+internal class XlsExtDataString : XlsSharedString
 {
 	public int xslcQ;
 }
@@ -52,7 +52,7 @@ internal class zSpZ : XlsSharedString
 /// <summary>
 /// Wide string with an extra data block (type 5).
 /// </summary>
-internal class zVpZ : zSpZ
+internal class zVpZ : XlsExtDataString
 {
 }
 

@@ -191,7 +191,7 @@ internal class XlsSharedStringTable : IDisposable
 			case 9:
 				return ((zXpZ)(s)).xPGQ;
 			case 4:
-				return ((zSpZ)(s)).xPGQ;
+				return ((XlsExtDataString)(s)).xPGQ;
 			case 5:
 				return ((zVpZ)(s)).xPGQ;
 			case 12:
@@ -477,7 +477,7 @@ internal class XlsSharedStringTable : IDisposable
 						}
 					case 4:
 						{
-							zSpZ s = (zSpZ)(Item);
+							XlsExtDataString s = (XlsExtDataString)(Item);
 							Stream.recordUInt(s.xslcQ);
 							context.xKucQ -= 4;
 							WriteString(Stream, context, P, 0, s.xmbcQ, false);

@@ -519,7 +519,7 @@ internal class PaintedShape : ShapeElement
 /// <summary>
 /// 文字列
 /// </summary>
-internal class zECZ : ShapeElement
+internal class GlyphRunShape : ShapeElement
 {
     public float xT3Q;
     public float xU3Q;
@@ -527,7 +527,7 @@ internal class zECZ : ShapeElement
     public OZList<int> x9zdQ;
     public OZList<string> xaAdQ;
 
-    public zECZ()
+    public GlyphRunShape()
     {
         xT3Q = 0;
         xU3Q = 0;

@@ -26,8 +26,8 @@ internal class zLfZ : BarcodeTypes {
             case 20: instance = new TwoOfFiveBarcode( i ); break;
             case 21: instance = new Code128ABarcode( i ); break;
             case 22: instance = new zRfZ( i ); break;
-            case 23: instance = new zSfZ( i ); break;
-            case 24: instance = new zQfZ( i ); break;
+            case 23: instance = new Code128CBarcode( i ); break;
+            case 24: instance = new Code128AutoBarcode( i ); break;
             // 65537 = 0x10000 + 1; a flagged code maps to the same class as its base code.
             case 65537: instance = new Code11Barcode( i ); break;
             case 65538: instance = new Code39Barcode( i ); break;
@@ -40,8 +40,8 @@ internal class zLfZ : BarcodeTypes {
             case 65556: instance = new TwoOfFiveBarcode( i ); break;
             case 65569: instance = new Code128ABarcode( i ); break;
             case 65570: instance = new zRfZ( i ); break;
-            case 65571: instance = new zSfZ( i ); break;
-            case 65572: instance = new zQfZ( i ); break;
+            case 65571: instance = new Code128CBarcode( i ); break;
+            case 65572: instance = new Code128AutoBarcode( i ); break;
             case 131073: instance = new Code11Barcode( i ); break;
             case 131085: instance = new MsiBarcode( i ); break;
             case 262157: instance = new MsiBarcode( i ); break;

@@ -3,8 +3,8 @@
 /// </summary>
 internal static class zZAZ
 {
-    public static zYAZ XQqcq()
+    public static ImageHeaderAnalyzer XQqcq()
     {
-        return new zYAZ();
+        return new ImageHeaderAnalyzer();
     }
 }

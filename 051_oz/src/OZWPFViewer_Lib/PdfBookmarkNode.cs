@@ -15,7 +15,7 @@ namespace OZWPFViewer_Lib
            public bool Strikeout = false;
         }
 
-        private zKtZ outline = null;
+        private PdfOutline outline = null;
         private string title;
         private int charset;
         private PdfAction action = null;
@@ -31,7 +31,7 @@ namespace OZWPFViewer_Lib
         public PdfBookmarkNode xxVcQ = null;
         public OZList<PdfBookmarkNode> xCZcQ = new OZList<PdfBookmarkNode>();
 
-        public PdfBookmarkNode(zKtZ p_pAOwner)
+        public PdfBookmarkNode(PdfOutline p_pAOwner)
         {
             // A node always needs its outline, which supplies the writer and the flat node list.
             if (p_pAOwner == null)

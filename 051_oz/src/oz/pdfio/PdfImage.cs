@@ -109,7 +109,7 @@ namespace oz.pdfio
                 bool jpgReaded = false;
                 bool jpgSpecialColorModel = false;
 
-                zYAZ zyaz = zZAZ.XQqcq();
+                ImageHeaderAnalyzer zyaz = zZAZ.XQqcq();
                 ImageHeaderInfo info = zyaz.analyze(source_jpeg_stream);
 
                 // The analyze call is used before the null check below, so a null info throws and

@@ -15,7 +15,7 @@ namespace oz.client.util {
         public void paintBasic(OZCDC pDC, double x, double y, LabelComponent comp) {
             bool[,] modules;
             try {
-                modules = zOcZ.Modules(comp.xVqbQ, comp.getBar2PDFColumns(), comp.getBar2PDFRows(),
+                modules = Pdf417Symbol.Modules(comp.xVqbQ, comp.getBar2PDFColumns(), comp.getBar2PDFRows(),
                     comp.getBar2PDFErrorCorrection(), comp.getBar2PDFMode(), comp.getBar2Truncated());
             } catch (System.Exception) {
                 return;

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
     /// Bookmark tree. All nodes live in one flat list xOZcQ; the tree shape comes from each node's
     /// parent (xRJQ), previous (xEZcQ) and next (xxVcQ) links plus the parent's child list xCZcQ.
     /// </summary>
-    class zKtZ
+    class PdfOutline
     {
         private PdfFile owner = null;
         public OZList<PdfBookmarkNode> xOZcQ = new OZList<PdfBookmarkNode>();
@@ -29,9 +29,9 @@ namespace OZWPFViewer_Lib
         public const int xMZcQ = 136;
         public const int xNZcQ = 255;
 
-        public zKtZ(PdfFile p_pAOwner)
+        public PdfOutline(PdfFile p_pAOwner)
         {
-            this.xPZcQ = zKtZ.xFZcQ;          
+            this.xPZcQ = PdfOutline.xFZcQ;          
             this.owner = p_pAOwner;
         }
 

@@ -6,11 +6,11 @@ using ZXing;
 /// of the component's PDF417 settings, each module XScale pixels wide and each row YScale pixels
 /// high.
 /// </summary>
-internal class zOcZ
+internal class Pdf417Symbol
 {
     private LabelComponent comp;
 
-    public zOcZ(LabelComponent comp)
+    public Pdf417Symbol(LabelComponent comp)
     {
         this.comp = comp;
     }

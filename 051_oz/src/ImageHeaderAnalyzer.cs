@@ -4,7 +4,7 @@ using java.io;
 /// Reads an image's header from a stream and tells its format, size and bits per pixel; null when
 /// the format is none of JPEG, PNG, GIF and BMP or the header is cut short.
 /// </summary>
-internal class zYAZ
+internal class ImageHeaderAnalyzer
 {
     public ImageHeaderInfo analyze(InputStream input)
     {
