@@ -141,7 +141,7 @@
         /// </summary>
         public int xCjdQ;
 
-        private zuzZ _regionStack = new zuzZ();
+        private RegionStack _regionStack = new RegionStack();
 
         /// <summary>
         /// Per-OL item counters, keyed by the OL element object. LI handlers read and advance them.

@@ -11,14 +11,14 @@ internal class HtmlElementContext
     private int fontPushCount;
     private zqzZ fontStack;
     private int regionPushCount;
-    private zuzZ regionStack;
+    private RegionStack regionStack;
 
 
     private bool htmlCompatibility;
     private bool htmlFontSizeCompatibility;
 
     private JavaMap<string, string> properties = new JavaMap<string, string>();
-    public HtmlElementContext(HtmlBlockBuilder generator, TagElement element, HtmlNode preNode, HtmlNode nextNode, zqzZ fontStack, zuzZ regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
+    public HtmlElementContext(HtmlBlockBuilder generator, TagElement element, HtmlNode preNode, HtmlNode nextNode, zqzZ fontStack, RegionStack regionStack, bool bHtmlCompatibility, bool bHtmlFontSizeCompatibility)
     {
         this.generator = generator;
         this.element = element;
@@ -37,7 +37,7 @@ internal class HtmlElementContext
     public TagElement XZmcq() { return element; }
     public HtmlNode X5mcq() { return preNode; }
     public HtmlNode X4mcq() { return nextNode; }
-    public zuzZ X8mcq() { return regionStack; }
+    public RegionStack X8mcq() { return regionStack; }
     /// <summary>
     /// The push counts record how many entries this element added to the shared stacks, so exactly
     /// that many can be popped when the element ends.

@@ -279,14 +279,14 @@ internal class HwpParagraphShape : HwpRecord
 /// A border and fill: properties, the four borders (left, right, top, bottom: type, thickness,
 /// colour each), the diagonal (none) and the fill (FillInfo).
 /// </summary>
-internal class zWrZ : HwpRecord
+internal class HwpBorderFill : HwpRecord
 {
     private int[] types = new int[4];
     private int[] thicknesses = new int[4];
     private int[] colors = new int[4];
     private FillInfo fillInfo = new FillInfo();
 
-    public zWrZ(HwpRecord parent) : base(parent)
+    public HwpBorderFill(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_BORDER_FILL);
     }

@@ -18,7 +18,7 @@ public class HwpDocumentWriter
     private OZList<HwpSection> sectionList = new OZList<HwpSection>();
     private SectionDetail sectionDef;
     private HwpBinData binData;
-    private zWrZ borderFill;
+    private HwpBorderFill borderFill;
     private FaceName faceName;
     private HwpCharShape charShape;
     private HwpParagraphShape paraShape;
@@ -1207,7 +1207,7 @@ public class HwpDocumentWriter
 
     public void XkNbq()
     {
-        borderFill = new zWrZ(null);
+        borderFill = new HwpBorderFill(null);
     }
 
     public void setBorderType(int direction, int type)

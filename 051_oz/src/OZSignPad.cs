@@ -1300,7 +1300,7 @@ public static string GetSignPathString(PathRecord _path, float ratio, bool isKee
 	}
 	result.write(str_ratio);
 	result.writeChar(':');
-	zRCZ path_generator = new zRCZ(result);
+	SvgPathWriter path_generator = new SvgPathWriter(result);
 	zvCZ.doPath(_path.xk3bQ, path_generator);
 	return result.XJnq();
 }

@@ -318,7 +318,7 @@ class VectorImageWriter : zvCZ
         writeChar(' ');
         // The path writer appends straight to this stream's buffer, so path data follows the
         // opening op and space directly.
-        zRCZ xiPath = new zRCZ(currentItem.buffer);
+        SvgPathWriter xiPath = new SvgPathWriter(currentItem.buffer);
 
         zvCZ.doPath(path.xk3bQ, xiPath);
     }

@@ -6,7 +6,7 @@ internal class z3gZ : DataModuleBase
 {
     public z3gZ()
     {
-        xsMQ = new zohZ(new RawDataBuffer());
+        xsMQ = new RawDataOutput(new RawDataBuffer());
     }
 
     public override int GetType()
@@ -19,7 +19,7 @@ internal class z3gZ : DataModuleBase
     /// </summary>
     public ByteArrayStream GetBytes()
     {
-        return xsMQ == null ? null : ((zohZ)xsMQ).GetBytes2Array();
+        return xsMQ == null ? null : ((RawDataOutput)xsMQ).GetBytes2Array();
     }
 
     /// <summary>

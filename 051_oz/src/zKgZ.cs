@@ -79,7 +79,7 @@ internal class zKgZ : ztgZ
     {
         xqLQ = 17;
         RawDataBuffer memory = new RawDataBuffer();
-        xsLQ = new zohZ(memory);
+        xsLQ = new RawDataOutput(memory);
         xtLQ = new MemoryInput(memory, 0);
         for (int i = 0; i < xoLQ.GetCount(); ++i)
         {
@@ -103,7 +103,7 @@ internal class zKgZ : ztgZ
     {
         xqLQ = 16;
         RawDataBuffer memory = new RawDataBuffer();
-        xsLQ = new zohZ(memory);
+        xsLQ = new RawDataOutput(memory);
         xtLQ = new MemoryInput(memory, 0);
     }
 }

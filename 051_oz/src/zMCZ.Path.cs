@@ -1,5 +1,5 @@
 /// <summary>
-/// Reads path data ("M0 0L10 10Q1 2 3 4C1 2 3 4 5 6Z", the form zRCZ writes) into a path consumer
+/// Reads path data ("M0 0L10 10Q1 2 3 4C1 2 3 4 5 6Z", the form SvgPathWriter writes) into a path consumer
 /// (PathConsumer): M moves, L draws a line, Q a quadratic and C a cubic curve, Z closes the figure; values
 /// after a command's own repeat it (after M as lines). Any other character ends the path, the
 /// position is left on it, so that the path can stand inside a longer drawing code.

@@ -810,7 +810,7 @@ class zSjZ : ChartAxisRenderer
                 case 266:
                 case 276:
                 case 476:
-                    curr = new zrlZ(series, temp, fatW, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), xlmbQ, pErr, nErr, tipData, xlmbQ.getDataStringPos2(addIndex));
+                    curr = new PyramidBarShape(series, temp, fatW, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), xlmbQ, pErr, nErr, tipData, xlmbQ.getDataStringPos2(addIndex));
                     break;
                 default:
                     curr = null;

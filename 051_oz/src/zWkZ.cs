@@ -1,7 +1,7 @@
 /// <summary>
 /// Cone piece standing upright: a cone whose ends are cut at the two positions t1 and t2 along the
 /// height of the bounds. Each end is an ellipse given by four points, sized as the pyramid piece
-/// zrlZ sizes its ends, and the body joins the outer sides of the two ellipses as on the cylinder.
+/// PyramidBarShape sizes its ends, and the body joins the outer sides of the two ellipses as on the cylinder.
 /// </summary>
 internal class zWkZ : BarDataShape {
 

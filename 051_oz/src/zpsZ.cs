@@ -40,7 +40,7 @@ internal class HwpDocInfo : StreamWritable
     private IdMappings idMappings;
     private OZList<HwpBinData> binDataList = new OZList<HwpBinData>();
     private OZList<FaceName> faceNames = new OZList<FaceName>();
-    private OZList<zWrZ> borderFills = new OZList<zWrZ>();
+    private OZList<HwpBorderFill> borderFills = new OZList<HwpBorderFill>();
     private OZList<HwpCharShape> charShapes = new OZList<HwpCharShape>();
     private OZList<HwpParagraphShape> paraShapes = new OZList<HwpParagraphShape>();
 
@@ -87,7 +87,7 @@ internal class HwpDocInfo : StreamWritable
         return paraShapes.GetCount() - 1;
     }
 
-    public int addBorderFill(zWrZ borderFill)
+    public int addBorderFill(HwpBorderFill borderFill)
     {
         borderFill.setParent(idMappings);
         borderFills.Add(borderFill);

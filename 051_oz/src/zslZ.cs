@@ -1,7 +1,7 @@
 /// <summary>
 /// Tapered box variant. Its faces are four-point polygons rebuilt by XAJq.
 /// </summary>
-internal class zslZ : zrlZ {
+internal class zslZ : PyramidBarShape {
 
 	public zslZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos) : base(i, r, thick, c, p, t1, t2, t, labelPos, false) {
 		// XAJq has to run after the base constructor has set the thickness and positions it reads.

@@ -415,7 +415,7 @@ class zzjZ : ChartAxisRenderer {
                     break;
                 case 276:
                 case 476:
-                    obj = new zrlZ(series, bounds, barDepth, xlmbQ.getSeriesColor(checkColorRule(count) ? series : rowIndex),
+                    obj = new PyramidBarShape(series, bounds, barDepth, xlmbQ.getSeriesColor(checkColorRule(count) ? series : rowIndex),
                         xlmbQ, upperSize, lowerSize, barLabelV2, xlmbQ.getDataStringPos2(labelPos));
                     break;
                 case 273:

@@ -13,7 +13,7 @@ using OZWPFViewer_Lib;
         public zSgZ()
             : base()
         {
-            xsMQ = new zohZ(new RawDataBuffer());
+            xsMQ = new RawDataOutput(new RawDataBuffer());
             if (xsMQ == null)
                 throw new common.io.CJIOException("[Basic] : create outstream fail");
         }

@@ -3,7 +3,7 @@
 /// along the height of the bounds. Its faces are four-point polygons: the front, the two depth
 /// sides, the back and the two ends.
 /// </summary>
-internal class zrlZ : BarDataShape {
+internal class PyramidBarShape : BarDataShape {
 
 	protected double x5pbQ;
 
@@ -23,7 +23,7 @@ internal class zrlZ : BarDataShape {
 
 	protected OZShapePolygon xBrbQ;
 
-	public zrlZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos)
+	public PyramidBarShape(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos)
 		: this(i, r, thick, c, p, t1, t2, t, labelPos, true) {
 	}
 
@@ -31,7 +31,7 @@ internal class zrlZ : BarDataShape {
 	/// With makeFaces false the faces are left for the subclass, which builds them in its own
 	/// orientation once the thickness and positions are set.
 	/// </summary>
-	public zrlZ(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos, bool makeFaces) : base(i, r, c, p, t, labelPos) {
+	public PyramidBarShape(int i, zbjZ r, double thick, int c, ChartProperty p, double t1, double t2, ChartDataPoint t, int labelPos, bool makeFaces) : base(i, r, c, p, t, labelPos) {
 		this.xEibQ = t1;
 		this.xOqbQ = t2;
 		this.x5pbQ = thick;

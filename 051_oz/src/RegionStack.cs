@@ -1,11 +1,11 @@
 /// <summary>
 /// Region stack. The last entry is the current region and index 0 is the outermost.
 /// </summary>
-internal class zuzZ
+internal class RegionStack
 {
     private OZList<ContentList> regions = new OZList<ContentList>();
 
-    public zuzZ()
+    public RegionStack()
     {
         regions.setLength(0);
     }

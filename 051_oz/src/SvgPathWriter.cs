@@ -3,11 +3,11 @@
 /// carries after its ratio and that the SVG path parser reads back. The points' extension bytes
 /// are not written.
 /// </summary>
-internal class zRCZ : PathConsumer
+internal class SvgPathWriter : PathConsumer
 {
     private TextBuilder output;
 
-    public zRCZ(TextBuilder output)
+    public SvgPathWriter(TextBuilder output)
     {
         this.output = output;
     }

@@ -5,12 +5,12 @@ using common.io;
 /// (CJDataOutputStream), and any written range can be read back as bytes or copied to another
 /// stream.
 /// </summary>
-internal class zohZ : IDataOutput
+internal class RawDataOutput : IDataOutput
 {
     private readonly RawDataBuffer memory;
     private readonly CJDataOutputStream output;
 
-    public zohZ(RawDataBuffer memory)
+    public RawDataOutput(RawDataBuffer memory)
     {
         this.memory = memory;
         output = new CJDataOutputStream(memory);
