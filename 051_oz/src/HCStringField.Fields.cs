@@ -255,10 +255,10 @@ internal class zpgZ : HCStringField
 }
 
 /// <summary>A tiny or small integer field.</summary>
-internal class zngZ : HCStringField
+internal class HCSmallIntField : HCStringField
 {
-    public zngZ(int type, int fieldType) : base(type, fieldType) { }
-    public override HCField NewInstance(int type, int fieldType) { return new zngZ(type, fieldType); }
+    public HCSmallIntField(int type, int fieldType) : base(type, fieldType) { }
+    public override HCField NewInstance(int type, int fieldType) { return new HCSmallIntField(type, fieldType); }
     /// <summary>A four-byte number; int.MinValue is null.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -297,10 +297,10 @@ internal class zmgZ : HCStringField
 }
 
 /// <summary>A real field.</summary>
-internal class zkgZ : HCStringField
+internal class HCRealField : HCStringField
 {
-    public zkgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override HCField NewInstance(int type, int fieldType) { return new zkgZ(type, fieldType); }
+    public HCRealField(int type, int fieldType) : base(type, fieldType) { }
+    public override HCField NewInstance(int type, int fieldType) { return new HCRealField(type, fieldType); }
     /// <summary>A null flag, then a four-byte float.</summary>
     public override void readValue(DataBuffer buff)
     {
@@ -359,10 +359,10 @@ internal class zhgZ : HCStringField
 }
 
 /// <summary>A time field ("HH:mm:ss").</summary>
-internal class zqgZ : HCStringField
+internal class HCTimeField : HCStringField
 {
-    public zqgZ(int type, int fieldType) : base(type, fieldType) { }
-    public override HCField NewInstance(int type, int fieldType) { return new zqgZ(type, fieldType); }
+    public HCTimeField(int type, int fieldType) : base(type, fieldType) { }
+    public override HCField NewInstance(int type, int fieldType) { return new HCTimeField(type, fieldType); }
     /// <summary>The time in milliseconds; 8000000000000000 is null.</summary>
     public override void readValue(DataBuffer buff)
     {

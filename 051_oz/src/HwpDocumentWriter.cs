@@ -861,7 +861,7 @@ public class HwpDocumentWriter
             gso.addCtrlData(list.GetAt(i));
         }
 
-        zlsZ ctrlDataInst = new zlsZ(e);
+        HwpRectangle ctrlDataInst = new HwpRectangle(e);
         ctrlDataInst.setSize(e.getWidth(), e.getHeight());
         gso.addCtrlData(ctrlDataInst);
 

@@ -198,12 +198,12 @@ internal class zisZ : HwpRecord
 /// <summary>
 /// A rectangle's geometry: corner rounding (none) and its four corners, clockwise from the top left.
 /// </summary>
-internal class zlsZ : HwpRecord
+internal class HwpRectangle : HwpRecord
 {
     private int width;
     private int height;
 
-    public zlsZ(HwpRecord parent) : base(parent)
+    public HwpRectangle(HwpRecord parent) : base(parent)
     {
         setTag(HwpRecordUtil.TAG_SHAPE_COMPONENT_RECTANGLE);
     }

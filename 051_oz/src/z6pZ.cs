@@ -645,14 +645,14 @@ class z6pZ
 		int i;
 
 
-		zhqZ SunBound;
+		BoundSheetRecord SunBound;
 		if (workbook.XQCq() >= 32)
 		{
 			for (i = 0; i < workbook.XBxbq().getCount(); i++)
 			{
 				byte[] Buf = workbook.XBxbq().getItems(i).Xrubq();
 
-				SunBound = new zhqZ();
+				SunBound = new BoundSheetRecord();
 				// Stores where this record's body will begin, the current position plus the header
 				// size, so WriteSheetHeader can later seek back and fill in the sheet's start
 				// offset. The record is written with a placeholder position of 0 for now.
@@ -674,7 +674,7 @@ class z6pZ
 			if (workbook.XQCq() >= 32)
 			{
 				byte[] Buf = workbook.XQBbq().getItems(i).XMxbq();
-				SunBound = new zhqZ();
+				SunBound = new BoundSheetRecord();
 				workbook.XQBbq().getItems(i).setBOUNDSHEETFilePos(writer.getPosition() + BiffRecordHeader.XJzbq());
 				SunBound.xbtcQ = 0;
 				SunBound.xZ9bQ = 0;

@@ -123,13 +123,13 @@ internal class HCFieldSet
     {
       case -6:
       case 5:
-        return new zngZ(type, fieldType);
+        return new HCSmallIntField(type, fieldType);
       case 4:
         return new zlgZ(type, fieldType);
       case -5:
         return new zmgZ(type, fieldType);
       case 7:
-        return new zkgZ(type, fieldType);
+        return new HCRealField(type, fieldType);
       case 6:
       case 8:
         return new zigZ(type, fieldType);
@@ -151,7 +151,7 @@ internal class HCFieldSet
       case 91:
         return new zhgZ(type, fieldType);
       case 92:
-        return new zqgZ(type, fieldType);
+        return new HCTimeField(type, fieldType);
       case 93:
         return new zrgZ(type, fieldType);
       default:

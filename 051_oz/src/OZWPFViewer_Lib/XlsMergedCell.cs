@@ -6,7 +6,7 @@ namespace OZWPFViewer_Lib
     /// Merged range running from (col1, row1) to (col2, row2). Width and height are computed as
     /// col2-col1 and row2-row1.
     /// </summary>
-    class XlsMergedCell : zloZ, zaoZ
+    class XlsMergedCell : zloZ, ICellRegion
     {
         private int col1;
         private int row1;

@@ -50,7 +50,7 @@ namespace OZWPFViewer_Lib
             }
             return -1;
         }
-        public void AddRegion(zaoZ reg)
+        public void AddRegion(ICellRegion reg)
         {
             RegionIndexEntry regInfo = new RegionIndexEntry();
             regInfo.xa7bQ = reg;

@@ -3,7 +3,7 @@
 /// written), visibility and sheet type, the name's character count and the name as stored (its
 /// option byte first).
 /// </summary>
-internal class zhqZ
+internal class BoundSheetRecord
 {
     public int xbtcQ;
     public int xZ9bQ;

@@ -4,7 +4,7 @@ namespace OZWPFViewer_Lib
     /// A rectangular cell region (a merged range): its box in columns and rows, and whether a
     /// rectangle lies in it.
     /// </summary>
-    interface zaoZ
+    interface ICellRegion
     {
         int getLeft();
 
@@ -23,7 +23,7 @@ namespace OZWPFViewer_Lib
     /// </summary>
     class RegionIndexEntry
     {
-        public zaoZ xa7bQ;
+        public ICellRegion xa7bQ;
         public int xb7bQ;
         public int xc7bQ;
     }
