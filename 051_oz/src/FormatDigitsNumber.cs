@@ -44,7 +44,7 @@ internal class FormatDigitsNumber {
 	private bool bReservedFlag;
 	private int nReservedValue;
 	private bool bReservedFlag2;
-	private zyyZ digitList;
+	private DigitList digitList;
 	private string strNaN;
 	private string strInfinity;
 	private string negativePrefix;
@@ -108,7 +108,7 @@ internal class FormatDigitsNumber {
 		zeroSuffix = "";
 		nPositiveScale = 0;
 		nNegativeScale = 0;
-		digitList = new zyyZ();
+		digitList = new DigitList();
 		nRoundMode = 0;
 		strGroupingSeparator = "";
 		strDecimalSeparator = "";

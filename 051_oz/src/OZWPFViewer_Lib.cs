@@ -578,7 +578,7 @@ public void gradient(float l, float t, float r, float b, int type, int color1, i
 {
   color1 = HiImageBuilder.__GetARGB(_useAlphaColor, color1);
   color2 = HiImageBuilder.__GetARGB(_useAlphaColor, color2);
-  zFCZ gradientShape = new zFCZ();
+  GradientShape gradientShape = new GradientShape();
   gradientShape.set(nx(l), ny(t), nx(r), ny(b), type, color1, color2);
   add((ShapeElement) gradientShape);
 }
@@ -628,7 +628,7 @@ public void XWwcq()
 
 public void charOut(float x, float y, float orientation, char ch)
 {
-  zACZ charShape = new zACZ();
+  TextShape charShape = new TextShape();
   charShape.set(Xtxcq(), nx(x), ny(y), orientation, ch);
   add((ShapeElement) charShape);
 }

@@ -909,13 +909,13 @@ internal class zVCZ : TypedShape
 /// <summary>
 /// 渐变
 /// </summary>
-internal class zFCZ : ShapeElement
+internal class GradientShape : ShapeElement
 {
     public int xFQ;
     public int xbAdQ;
     public int xcAdQ;
 
-    public zFCZ()
+    public GradientShape()
     {
         xFQ = 0;
         xbAdQ = 0;
@@ -1045,7 +1045,7 @@ internal class zDCZ : ShapeElement
 /// <summary>
 /// 文本
 /// </summary>
-internal class zACZ : ShapeElement
+internal class TextShape : ShapeElement
 {
     public int x2zdQ;
     public float xT3Q;
@@ -1053,7 +1053,7 @@ internal class zACZ : ShapeElement
     public float x3zdQ;
     public char xzhQ;
 
-    public zACZ()
+    public TextShape()
     {
         x2zdQ = -1;
         xT3Q = 0;

@@ -65,12 +65,12 @@ class z6pZ
 				// then the picture.
 				while (j < Picts.getItems(i).X6ubq())
 				{
-					PictsContainer.AddChild(new zVoZ(2, 5, Picts.getItems(i), PicturesInMemory, true));
+					PictsContainer.AddChild(new MSOBlipStoreEntry(2, 5, Picts.getItems(i), PicturesInMemory, true));
 					j++;
 				}
-				PictsContainer.AddChild(new zVoZ(2, 5, Picts.getItems(i), PicturesInMemory, false));
+				PictsContainer.AddChild(new MSOBlipStoreEntry(2, 5, Picts.getItems(i), PicturesInMemory, false));
 				j++;
-				PictsContainer.AddChild(new zUoZ(0, 1130, Picts.getItems(i), PicturesInMemory));
+				PictsContainer.AddChild(new MSOBlipRecord(0, 1130, Picts.getItems(i), PicturesInMemory));
 			}
 			Group.AddChild(PictsContainer);
 		}

@@ -5,12 +5,12 @@ using NPOI.HSSF.Record;
 /// picture's bytes. Its record type and instance follow the picture's kind (EMF, WMF, JPEG, PNG,
 /// DIB); a picture of another kind writes nothing.
 /// </summary>
-internal class zUoZ : MSORecord
+internal class MSOBlipRecord : MSORecord
 {
     protected XlsPicture picture;
     protected bool picsInMem;
 
-    public zUoZ(int Version, int Instance, XlsPicture Picture, bool PicsInMem)
+    public MSOBlipRecord(int Version, int Instance, XlsPicture Picture, bool PicsInMem)
         : base(Version, Instance)
     {
         picture = Picture;

@@ -7,7 +7,7 @@ using System.Globalization;
 /// part has no leading zeros and trailing zeros are dropped, so 1200.5 is "12005" with the point at
 /// 4, 0.05 is "05" with the point at 0, and zero is no digits at all.
 /// </summary>
-internal class zyyZ
+internal class DigitList
 {
     public int xjhdQ;
     public int xkhdQ;

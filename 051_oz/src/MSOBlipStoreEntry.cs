@@ -5,11 +5,11 @@ using NPOI.HSSF.Record;
 /// picture record header, and its reference count. A filler entry keeps a picture number free and
 /// carries only the tag.
 /// </summary>
-internal class zVoZ : zUoZ
+internal class MSOBlipStoreEntry : MSOBlipRecord
 {
     private bool isDummy;
 
-    public zVoZ(int Version, int Instance, XlsPicture Picture, bool PicsInMem, bool IsDummy)
+    public MSOBlipStoreEntry(int Version, int Instance, XlsPicture Picture, bool PicsInMem, bool IsDummy)
         : base(Version, Instance, Picture, PicsInMem)
     {
         isDummy = IsDummy;
