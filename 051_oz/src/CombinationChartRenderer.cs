@@ -1108,7 +1108,7 @@ internal class CombinationChartRenderer : ChartAxisRenderer {
                     }
                     // Depending on checkColorRule, the color comes from the series or from the
                     // column position.
-                    var dataPointBar = new zskZ(series, dplot, tmpY_max, tmpY_min, xlmbQ.getSeriesColor(checkColorRule(count) ? series : prevColumnTop), series, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(binIndex));
+                    var dataPointBar = new ErrorBarColumnCell(series, dplot, tmpY_max, tmpY_min, xlmbQ.getSeriesColor(checkColorRule(count) ? series : prevColumnTop), series, xlmbQ, tooltipDataLabel, xlmbQ.getDataStringPos2(binIndex));
                     dataPointBar.setReversePos(reverse);
                     dataPoint.Add(dataPointBar);
 

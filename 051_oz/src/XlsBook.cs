@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 internal class XlsBook
 {
-  // The engine's obfuscated files (the BIFF writer z6pZ, the print settings XlsPageSetup) read the
+  // The engine's obfuscated files (the BIFF writer XlsBiffWriter, the print settings XlsPageSetup) read the
   // workbook under these names.
   public XlsSheetCollection XQBbq() { return getSheets(); }
   public int XQCq() { return getVersion(); }
@@ -358,7 +358,7 @@ internal class XlsBook
     {
       throw new OZReportException("Can not write Excel 2.1/3.0 files");
     }
-    z6pZ z6pZ = new z6pZ(this);
+    XlsBiffWriter XlsBiffWriter = new XlsBiffWriter(this);
     if (this.version <= 8)
     {
       throw new OZReportException("Not support");
@@ -369,8 +369,8 @@ internal class XlsBook
     {
       this.externNames.AddEXTERNSHEET(this.externNames.AddSUPBOOK(XlsSupBook.xulcQ, null), 0, 0, false);
     }
-    z6pZ.WriteToStream(Stream, pMemExportFileMap);
-    z6pZ = null;
+    XlsBiffWriter.WriteToStream(Stream, pMemExportFileMap);
+    XlsBiffWriter = null;
   }
   /// <summary>
   /// Highest zero-based row index, which allows 65536 rows.

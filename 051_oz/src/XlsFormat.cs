@@ -671,7 +671,7 @@ using java.io;
             {
                 // The parser is built and dropped at once; its only effect is whatever setMask
                 // does with Value.
-                zzpZ FD = new zzpZ();
+                NumberFormatParser FD = new NumberFormatParser();
                 FD.setMask(Value);
                 FD = null;
 

@@ -6,14 +6,14 @@
     internal class XlsSheetCollection : zkoZ
     {
         public XlsSharedStringTable x56bQ;
-        public zzpZ x66bQ;
+        public NumberFormatParser x66bQ;
         protected XlsBook xq4bQ;
 
         public XlsSheetCollection(XlsBook AOwner)
         {
             xq4bQ = AOwner;
             x56bQ = new XlsSharedStringTable();
-            x66bQ = new zzpZ();
+            x66bQ = new NumberFormatParser();
         }
 
         public XlsSheet GetSheet(int Index)

@@ -777,7 +777,7 @@ class zSjZ : ChartAxisRenderer
                 case 21:
                     // With the colour rule active, bars are coloured per series; otherwise they
                     // are coloured per category position.
-                    curr = new zskZ(series, temp, ErrorLine, _ErrorLine, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), checkColorRule(count) ? series : pos, xlmbQ, tipData, xlmbQ.getDataStringPos2(addIndex));
+                    curr = new ErrorBarColumnCell(series, temp, ErrorLine, _ErrorLine, xlmbQ.getSeriesColor(checkColorRule(count) ? series : pos), checkColorRule(count) ? series : pos, xlmbQ, tipData, xlmbQ.getDataStringPos2(addIndex));
                     break;
                 case 202:
                 case 212:

@@ -68,7 +68,7 @@ internal class ztkZ: zvkZ
 	}
 
 	/// <summary>
-	/// Whisker positions here are x coordinates, so only the x shift applies, unlike zskZ.
+	/// Whisker positions here are x coordinates, so only the x shift applies, unlike ErrorBarColumnCell.
 	/// </summary>
 	public override void Offset(double x, double y) {
 		base.Offset(x, y);

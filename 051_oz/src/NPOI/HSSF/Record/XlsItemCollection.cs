@@ -5,7 +5,7 @@ namespace NPOI.HSSF.Record
     using System;
 
 	/// <summary>
-	/// A collection of zLoZ items owned by a XlsPageSetup.
+	/// A collection of VerticalPageBreak items owned by a XlsPageSetup.
 	/// </summary>
 	internal class XlsItemCollection :  zkoZ
 	{
@@ -16,9 +16,9 @@ namespace NPOI.HSSF.Record
 			owner = AOwner;
 		}
 
-		private zLoZ GetItem(int Index)
+		private VerticalPageBreak GetItem(int Index)
 		{
-			return (zLoZ)xN4bQ.get(Index);
+			return (VerticalPageBreak)xN4bQ.get(Index);
 		}
 
 		protected XlsPageSetup GetOwner()
@@ -26,12 +26,12 @@ namespace NPOI.HSSF.Record
 			return owner;
 		}
 
-		public zLoZ Add()
+		public VerticalPageBreak Add()
 		{
-			return new zLoZ(this);
+			return new VerticalPageBreak(this);
 		}
 
-		public zLoZ getItems(int Index)
+		public VerticalPageBreak getItems(int Index)
 		{
 			return GetItem(Index);
 		}

@@ -1642,7 +1642,7 @@ namespace oz.client.charts
                             dY2 = tmpY + dY2;
                         }
 
-                        zskZ db = new zskZ(series, pNDL, dY, dY2, this.xlmbQ.getSeriesColor(series), series, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(nLabelPos));
+                        ErrorBarColumnCell db = new ErrorBarColumnCell(series, pNDL, dY, dY2, this.xlmbQ.getSeriesColor(series), series, this.xlmbQ, sct_tool, this.xlmbQ.getDataStringPos2(nLabelPos));
                         db.setReversePos(isReverse);
                         sct.Add(db);
 

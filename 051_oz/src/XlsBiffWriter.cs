@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-class z6pZ
+class XlsBiffWriter
 {
 	public static readonly XfRecord[] DefaultStyles = new XfRecord[]{new XfRecord(0, 0, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(1, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(2, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 65525, 32, 62464, 0, 0, 0, 8384), new XfRecord(0, 0, 1, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 42, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 43, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 44, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 45, 65525, 32, 0, 0, 0, 0, 8384), new XfRecord(0, 9, 65525, 32, 0, 0, 0, 0, 8384)};
 
@@ -11,7 +11,7 @@ class z6pZ
 
 	protected zQpZ writer;
 
-	public z6pZ(XlsBook XLS)
+	public XlsBiffWriter(XlsBook XLS)
 	{
 		workbook = XLS;
 		writer = new zQpZ();

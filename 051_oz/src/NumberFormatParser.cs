@@ -2,12 +2,12 @@
     /// Number format parser kept as a shell: formatting returns empty or null results and setting a
     /// mask stores nothing.
     /// </summary>
-    internal class zzpZ
+    internal class NumberFormatParser
     {
         private string mask;
         private int index;
 
-        public zzpZ()
+        public NumberFormatParser()
         {
         }
 

@@ -4,12 +4,12 @@ using oz.client.util;
 /// Bar shape that also draws error-bar whiskers at two stored positions; a NaN position skips that
 /// whisker.
 /// </summary>
-internal class zskZ: OZColumnTypeCell
+internal class ErrorBarColumnCell: OZColumnTypeCell
 { 
 	protected double x7pbQ;		//TEr
 	protected double x8pbQ;		//BEr
 	
-	public zskZ(int i, zbjZ r, double tEr_pos, double bEr_pos, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos):base(i, r, c, patternIndex, p, t, labelPos)
+	public ErrorBarColumnCell(int i, zbjZ r, double tEr_pos, double bEr_pos, int c, int patternIndex, ChartProperty p, ChartDataPoint t, int labelPos):base(i, r, c, patternIndex, p, t, labelPos)
 	{
 		x7pbQ = tEr_pos;
 		x8pbQ = bEr_pos;
