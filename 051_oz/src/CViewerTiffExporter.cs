@@ -19,7 +19,7 @@ using OZWPFViewer.viewer;
 /// </summary>
 class CViewerTiffExporter : System.IDisposable
 {
-    private zpuZ tiffWriter;
+    private TiffPageWriter tiffWriter;
     protected bool disposed;
     private OZCViewerOptTiff options;
     private OZCViewerReportManager reportManager;
@@ -182,7 +182,7 @@ class CViewerTiffExporter : System.IDisposable
                             this.filePath = this.directory + str + "." + this.extension;
                             try
                             {
-                                this.tiffWriter = new zpuZ();
+                                this.tiffWriter = new TiffPageWriter();
                             }
                             catch (System.Exception e)
                             {
@@ -255,7 +255,7 @@ class CViewerTiffExporter : System.IDisposable
             {
                 try
                 {
-                    this.tiffWriter = new zpuZ();
+                    this.tiffWriter = new TiffPageWriter();
                 }
                 catch (System.Exception e2)
                 {
@@ -327,7 +327,7 @@ class CViewerTiffExporter : System.IDisposable
     /// </summary>
     private void makePage(OZPage page, string file, string format, OZList<string> fileList, int encode)
     {
-        zpuZ writer = new zpuZ();
+        TiffPageWriter writer = new TiffPageWriter();
         BufferedImage image = null;
         int num = this.options.GetDpi();
         try

@@ -28,7 +28,7 @@ internal class ContentHtmlGenerator {
 	/// as differing, so each block gets explicit font markup.
 	/// </summary>
 	public static TagElement Generate(ContentList document, bool bAlwaysFontTag, bool bHtmlCompatibility) {
-		TagElement root = new zHzZ();
+		TagElement root = new RootTagElement();
 		ContentHtmlGenerator.ProcessRegion(document, document, root, bAlwaysFontTag, bHtmlCompatibility);
 		return root;
 	}
@@ -400,7 +400,7 @@ internal class ContentHtmlGenerator {
 					cellElement.XVncq().put("valign", HtmlAttributeConverter.VA2String(cell.Xdkcq()));
 				}
 				if (cell.Xpkcq() != null) {
-					TagElement cellRoot = new zHzZ();
+					TagElement cellRoot = new RootTagElement();
 					// Cell content always uses HTML compatibility off, whatever the caller passed
 					// to Generate.
 					ContentHtmlGenerator.ProcessRegion(cell.Xpkcq(), rootRegion, cellRoot, bAlwaysFontTag, false);

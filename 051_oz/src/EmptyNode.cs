@@ -1,8 +1,8 @@
 
 /// <summary>
-/// Adds no members to zHzZ, and its constructor sets nothing.
+/// Adds no members to RootTagElement, and its constructor sets nothing.
 /// </summary>
-class EmptyNode : zHzZ
+class EmptyNode : RootTagElement
 {
     /// <summary>
     /// デフォルトコンストラクタ

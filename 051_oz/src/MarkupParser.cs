@@ -22,7 +22,7 @@ class MarkupParser
 		string curData = "";
 		int testCount = 1;
 		int index = 0;
-		zKzZ matched = new zKzZ();
+		MarkupMatch matched = new MarkupMatch();
 
 		if( trim )
 		{
@@ -167,7 +167,7 @@ class MarkupParser
 	/// Quoted literals are skipped so a '&gt;' inside an attribute value does not end the tag;
 	/// "&lt;!" is never markup.
 	/// </summary>
-	private static bool matchMarkup(string src, int start, zKzZ matched)
+	private static bool matchMarkup(string src, int start, MarkupMatch matched)
 	{
 		int end = JavaStringMethods.length(src);
 		if( start == end )
@@ -218,7 +218,7 @@ class MarkupParser
 	/// Text runs up to the next '&lt;' or '&gt;'; a lone '&gt;' is matched by neither text nor
 	/// markup, which ends the parse there.
 	/// </summary>
-	private static bool matchText(string src, int start, zKzZ matched)
+	private static bool matchText(string src, int start, MarkupMatch matched)
 	{
 		int end = JavaStringMethods.length(src);
 		if( start == end )
@@ -251,7 +251,7 @@ class MarkupParser
 		return true;
 	}
 
-	private static bool matchCommentStart(string src, int start, zKzZ matched)
+	private static bool matchCommentStart(string src, int start, MarkupMatch matched)
 	{
 		if( start == JavaStringMethods.length(src) )
 		{
@@ -271,7 +271,7 @@ class MarkupParser
 		return false;
 	}
 
-	private static bool matchCommentEnd(string src, int start, zKzZ matched)
+	private static bool matchCommentEnd(string src, int start, MarkupMatch matched)
 	{
 		if( start == JavaStringMethods.length(src) )
 		{

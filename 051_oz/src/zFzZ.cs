@@ -26,9 +26,9 @@ internal class zFzZ
     m_data = data;
   }
 
-  public zBzZ Run()
+  public RootTagElement Run()
   {
-    zBzZ result = new zBzZ();
+    RootTagElement result = new RootTagElement();
     OZList<TagElement> dstStack = new OZList<TagElement>();
     MarkupParser args = new MarkupParser(m_data);
     // Trim setting must reach args before Run.
@@ -41,7 +41,7 @@ internal class zFzZ
     return result;
   }
 
-  public static zBzZ Parse(string data, bool bTrim)
+  public static RootTagElement Parse(string data, bool bTrim)
   {
     zFzZ rawParser = new zFzZ(data);
     rawParser.SetTrim(bTrim);

@@ -991,11 +991,11 @@ internal static partial class zyuZ
     #region HSV
 
     /// <summary>A colour as hue, saturation and value, each 0..255.</summary>
-    public static ztuZ rgb2hsv(int c)
+    public static HsvColor rgb2hsv(int c)
     {
         int r = GetRValue(c), g = GetGValue(c), b = GetBValue(c);
         int max = Math.Max(r, Math.Max(g, b)), min = Math.Min(r, Math.Min(g, b));
-        ztuZ hsv = new ztuZ();
+        HsvColor hsv = new HsvColor();
         hsv.xzhQ = max;
         int delta = max - min;
         hsv.saturation = max == 0 ? 0 : 255 * delta / max;
@@ -1016,7 +1016,7 @@ internal static partial class zyuZ
         return hsv;
     }
 
-    public static int hsv2rgb(ztuZ hsv)
+    public static int hsv2rgb(HsvColor hsv)
     {
         int v = hsv.xzhQ;
         if (hsv.saturation == 0) return RGB(v, v, v);

@@ -7,7 +7,7 @@ using OZWPFViewer_Lib;
     /// </summary>
     class XlsExternalReferences
     {
-        private OZList<z5pZ> names = new OZList<z5pZ>();
+        private OZList<XlsWorkbookName> names = new OZList<XlsWorkbookName>();
         private OZList<zBpZ> externSheets = new OZList<zBpZ>();
         private OZList<XlsSupBook> supBooks = new OZList<XlsSupBook>();
         public XlsExternalReferences()
@@ -16,7 +16,7 @@ using OZWPFViewer_Lib;
         public void XVubq()
         {
         }
-        private z5pZ GetWorkbookNames(int Index)
+        private XlsWorkbookName GetWorkbookNames(int Index)
         {
             return names.get(Index);
         }
@@ -57,7 +57,7 @@ using OZWPFViewer_Lib;
         }
         public int AddNAME(int Options, int SheetIndex, int TabIndex, String Name, byte[] NameDef, int Len)
         {
-            z5pZ N = new z5pZ();
+            XlsWorkbookName N = new XlsWorkbookName();
             N.setOptions(Options);
             N.setSheetIndex(SheetIndex);
             N.setLocalSheet(TabIndex);
@@ -164,7 +164,7 @@ using OZWPFViewer_Lib;
         {
             return false;
         }
-        public z5pZ getWorkbookNames(int Index) { return GetWorkbookNames(Index); }
+        public XlsWorkbookName getWorkbookNames(int Index) { return GetWorkbookNames(Index); }
         public int XTubq() { return GetWorkbookNamesCount(); }
         public zBpZ getExternSheets(int Index) { return GetExternSheets(Index); }
         public int XLubq() { return GetExternSheetsCount(); }

@@ -513,7 +513,7 @@ namespace oz.client.util
 
 
             int fillColor = pComp.getFillColor();
-            ztuZ hsv = null;
+            HsvColor hsv = null;
             hsv = zyuZ.rgb2hsv(fillColor);
             // The original brightness is kept so every band scales from the same base, not from
             // the previous result.

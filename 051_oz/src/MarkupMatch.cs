@@ -2,7 +2,7 @@
 /// Where the markup parser found a node: its start (xJQ), its length (xpHQ) and whether the last
 /// test matched (xUmdQ).
 /// </summary>
-internal class zKzZ
+internal class MarkupMatch
 {
     public int xJQ;
     public int xpHQ;

@@ -3,7 +3,7 @@
 /// the sheet index of the name (X1Dbq), the sheet it is local to (Xmrbq, 0 for the workbook) and
 /// the formula bytes (XAAbq, Xkrbq long).
 /// </summary>
-class z5pZ
+class XlsWorkbookName
 {
     private string name = "";
     private int options;

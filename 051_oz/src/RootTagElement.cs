@@ -1,8 +1,7 @@
-// The markup parser front (zFzZ) names the root of a parsed document zBzZ.
-global using zBzZ = zHzZ;
-internal class zHzZ : TagElement
+// The markup parser front (zFzZ) names the root of a parsed document RootTagElement.
+internal class RootTagElement : TagElement
     {
-        public zHzZ()
+        public RootTagElement()
         {
         }
         /// <summary>

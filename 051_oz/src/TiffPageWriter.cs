@@ -12,7 +12,7 @@ using common.io.file;
 /// image carries the given resolution. Files go through OZFileOutputStream, so a memory export map
 /// receives them when one is given.
 /// </summary>
-internal class zpuZ
+internal class TiffPageWriter
 {
     /// <summary>The multipage file being written.</summary>
     public string xf4cQ;
