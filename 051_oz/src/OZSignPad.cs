@@ -1222,7 +1222,7 @@ public static PathRecord GetSignPath(string strValue, ref string pathData, float
 	pathData = str.Substring(pt + 1);
 	PathRecord _zBoxGPath = new PathRecord(false);
 	PathConsumer path_consumer = new zOCZ(_zBoxGPath);
-	zMCZ svgparser = new zMCZ(pathData);
+	SvgPathParser svgparser = new SvgPathParser(pathData);
 	svgparser.setTarget(path_consumer);
 	if(svgparser.parse(false)) {
 		if(!zyuZ.IsEmpty(str_setting)) {

@@ -316,7 +316,7 @@ class RLParser : zWCZ, IMarkupNodeHandler
 			case 'B': // Create Bitmap shape
 			case 'D':
 			{
-				zMCZ bitmapShape = new zMCZ(xfAdQ);
+				SvgPathParser bitmapShape = new SvgPathParser(xfAdQ);
 				bitmapShape.setPosition(xr3bQ);
 				bitmapShape.setTarget(builder);
 				if( bitmapShape.parse( opCode == 'B' ) )

@@ -47,7 +47,7 @@ class XlsBiffWriter
 	{
 		int i, j;
 
-		zYoZ Group = new zYoZ(15, 0, MSORecordType.x1acQ);
+		MSOContainerRecord Group = new MSOContainerRecord(15, 0, MSORecordType.x1acQ);
 		MSOPropertyTable OPT = new MSOPropertyTable(3, 3);
 
 		// The shape count is passed doubled.
@@ -55,7 +55,7 @@ class XlsBiffWriter
 		if (Picts.getCount() > 0)
 		{
 			j = 1;
-			zYoZ PictsContainer = new zYoZ(15, 1, MSORecordType.xLacQ);
+			MSOContainerRecord PictsContainer = new MSOContainerRecord(15, 1, MSORecordType.xLacQ);
 			for (i = 0; i < Picts.getCount(); i++)
 			{
 				// Pictures are expected in ascending order of X6ubq. When a picture's number is

@@ -90,7 +90,7 @@ internal class XlsFormatRun
 /// The state of the shared string table writer: the stream position of the open record's length
 /// word, the space left in that record and the length last written there.
 /// </summary>
-internal class zRqZ
+internal class SstWriteContext
 {
 	public int xJucQ;
 	public int xKucQ;

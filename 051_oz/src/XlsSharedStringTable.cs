@@ -208,7 +208,7 @@ internal class XlsSharedStringTable : IDisposable
 	/// new continuation header. Its length is written as zero here and is patched when that record
 	/// fills or when writing ends. Once this is done, the full size limit is available again.
 	/// </summary>
-	private void WriteCONTINUE(zQpZ Stream, zRqZ context)
+	private void WriteCONTINUE(zQpZ Stream, SstWriteContext context)
 	{
 		//Rewrite length
 		Stream.Seek(context.xJucQ, 0);
@@ -226,7 +226,7 @@ internal class XlsSharedStringTable : IDisposable
 		context.xKucQ = x7kcQ;
 	}
 
-	private void WriteData(zQpZ Stream, zRqZ context, byte[] P, int offset, int Len)
+	private void WriteData(zQpZ Stream, SstWriteContext context, byte[] P, int offset, int Len)
 	{
 		//If the complete length won't fit
 		if (Len > context.xKucQ)
@@ -253,7 +253,7 @@ internal class XlsSharedStringTable : IDisposable
 	/// This splits a string across records. Each new record starts again with a one-byte wide or
 	/// narrow marker, and that marker uses up one byte of the new record's space.
 	/// </summary>
-	private void WriteString(zQpZ Stream, zRqZ context, byte[] P, int off, int Len, bool IsUnicode)
+	private void WriteString(zQpZ Stream, SstWriteContext context, byte[] P, int off, int Len, bool IsUnicode)
 	{
 		//If the complete length won't fit
 		if (Len > context.xKucQ)
@@ -421,7 +421,7 @@ internal class XlsSharedStringTable : IDisposable
 	{
 		try
 		{
-			zRqZ context = new zRqZ();
+			SstWriteContext context = new SstWriteContext();
 			context.xKucQ = x7kcQ;
 			Stream.WriteHeader(XlsConstants.xkgcQ, 0);
 			context.xJucQ = Stream.getPosition() - 2;

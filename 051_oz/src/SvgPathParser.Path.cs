@@ -4,12 +4,12 @@
 /// after a command's own repeat it (after M as lines). Any other character ends the path, the
 /// position is left on it, so that the path can stand inside a longer drawing code.
 /// </summary>
-class zMCZ : zWCZ
+class SvgPathParser : zWCZ
 {
     private PathConsumer target;
     private char command;
 
-    public zMCZ(string code) : base(code)
+    public SvgPathParser(string code) : base(code)
     {
     }
 

@@ -2,12 +2,12 @@
 /// An Office drawing container record: its children are written after its header, and its
 /// length is theirs together.
 /// </summary>
-internal class zYoZ : MSORecord
+internal class MSOContainerRecord : MSORecord
 {
     private int recordType;
     private OZList<MSORecord> children = new OZList<MSORecord>();
 
-    public zYoZ(int Version, int Instance, int ID)
+    public MSOContainerRecord(int Version, int Instance, int ID)
         : base(Version, Instance)
     {
         recordType = ID;
