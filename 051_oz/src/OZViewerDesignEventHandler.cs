@@ -1,4 +1,4 @@
-internal class OZViewerDesignEventHandler : zLiZ
+internal class OZViewerDesignEventHandler : IOZCEventHandler
 {
 	public const int xtabQ = 0;
 	public const int xuabQ = 1;

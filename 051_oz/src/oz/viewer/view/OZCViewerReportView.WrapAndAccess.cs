@@ -407,7 +407,7 @@ namespace oz.viewer.view
 					for (int i = 0; i < m_pMainFrame.m_wndContainer.GetSize(); i++)
 					{
 						OZCViewerReportView at = m_pMainFrame.m_wndContainer.GetAt(i);
-						OZDesignEventHandler oZDesignEventHandler = at.eventHandler;
+						IOZCEventHandler oZDesignEventHandler = at.eventHandler;
 						if (oZDesignEventHandler != null)
 						{
 							oZDesignEventHandler.UpdateCommentView(pPage);

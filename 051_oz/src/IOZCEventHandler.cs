@@ -1,12 +1,10 @@
-global using IOZCEventHandler = zLiZ;
-global using OZDesignEventHandler = zLiZ;
 global using OZCEventIO = OZViewerDesignEventHandler;
 
 /// <summary>
 /// The report view's event handler as the view and the frame call it: selection and text
 /// selection, the wrapped input controls of the pages, comments, and its release.
 /// </summary>
-internal interface zLiZ
+internal interface IOZCEventHandler
 {
     void Delete();
 
