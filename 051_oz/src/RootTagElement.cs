@@ -1,4 +1,4 @@
-// The markup parser front (zFzZ) names the root of a parsed document RootTagElement.
+// The markup parser front (MarkupDocumentParser) names the root of a parsed document RootTagElement.
 internal class RootTagElement : TagElement
     {
         public RootTagElement()

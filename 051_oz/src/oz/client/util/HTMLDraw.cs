@@ -65,7 +65,7 @@ namespace oz.client.util
             else
             {
                 bool bTrim = (pLabel.getTrimHtmlLabelCompatibility() == false);
-                m_parsedElement = zFzZ.Parse(strData, bTrim);
+                m_parsedElement = MarkupDocumentParser.Parse(strData, bTrim);
             }
 
             // A new parse always makes the flow document stale.

@@ -1,10 +1,10 @@
-internal class zFzZ
+internal class MarkupDocumentParser
 {
   private string m_data;
 
   private bool m_trim;
 
-  public zFzZ(string data)
+  public MarkupDocumentParser(string data)
   {
     SetData(data);
     // Trimming starts on for every instance; it is set after SetData, so only SetTrim changes it.
@@ -43,7 +43,7 @@ internal class zFzZ
 
   public static RootTagElement Parse(string data, bool bTrim)
   {
-    zFzZ rawParser = new zFzZ(data);
+    MarkupDocumentParser rawParser = new MarkupDocumentParser(data);
     rawParser.SetTrim(bTrim);
     return rawParser.Run();
   }
