@@ -1,4 +1,3 @@
-// The markup parser front (MarkupDocumentParser) names the root of a parsed document RootTagElement.
 internal class RootTagElement : TagElement
     {
         public RootTagElement()
