@@ -2907,7 +2907,7 @@ internal class SvgSurface : OZCDC {
         else
         {            
             m_writer.write("<image preserveAspectRatio=\"none\" xlink:href=\"");
-            m_writer.write(OZXmlUtil.convertREF(szUrl));
+            m_writer.write(OZXmlUtil.convertREF(szUrl).Replace("\"", "&quot;"));
         }        
 		m_writer.write("\" x=\"");
 		m_writer.write(zyuZ._toString<int>(x));
@@ -2932,7 +2932,7 @@ internal class SvgSurface : OZCDC {
         ss.write(" ");
         ss.writeInt(cySrc);
         ss.write("\"><image xlink:href=\""); 
-        ss.write(strURL);
+        ss.write(OZXmlUtil.convertREF(strURL).Replace("\"", "&quot;"));
         ss.write("\" width=\"");
         ss.writeInt(cxSrc);
         ss.write("\" height=\"");
@@ -6412,9 +6412,9 @@ internal class SvgSurface : OZCDC {
 		CloseText();
 		CloseStyleGroup();
 		m_writer.write("<a xlink:href=\"");
-		m_writer.write(OZXmlUtil.convertREF(strURL));
+		m_writer.write(OZXmlUtil.convertREF(strURL).Replace("\"", "&quot;"));
 		m_writer.write("\" target=\"");
-		m_writer.write(strTarget);
+		m_writer.write(OZXmlUtil.convertREF(strTarget).Replace("\"", "&quot;"));
 		m_writer.write("\">");
 	}
 
