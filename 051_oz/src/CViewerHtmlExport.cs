@@ -725,7 +725,8 @@ class CViewerHtmlExport : IDisposable
         string ret = "";
 
         string tempStr = "";
-        tempStr = string.Format("{0}", absHash);
+        // abs leaves int.MinValue negative; read unsigned it is 2147483648, as the page's Math.abs gives.
+        tempStr = string.Format("{0}", (uint)absHash);
 
         for (int i = 0; i < JavaStringMethods.length(tempStr); i++)
         {
