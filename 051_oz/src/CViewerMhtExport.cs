@@ -211,7 +211,8 @@ internal class CViewerMhtExport : IDisposable
       JavaMap<string, string> styleMap = new JavaMap<string, string>();
       content = this.mhtWriter.makeColumn(columnMap, imageMap, styleMap);
     }
-    if (this.IsMimeArchiveAllowed() && zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ))
+    bool isMime = this.IsMimeArchiveAllowed() && zyuZ.isEmpty(ViewerContext.XkSbq().xxedQ);
+    if (isMime)
     {
       TextBuilder mime = new TextBuilder();
       string boundary = "----=_NextPart_" + zyuZ.Xt4bq();
@@ -282,11 +283,13 @@ internal class CViewerMhtExport : IDisposable
         else
           template = this.templateTags;
         string source = JavaStringMethods.substring(content, htmlStart, htmlEnd);
-        source = source.Replace("=3D", "=");
+        if (isMime)
+          source = source.Replace("=3D", "=");
         encrypted = CViewerHtmlExport.EncryptContents(source, this.password);
         template = template.Replace("unescape('<!-- Do not edit this line -->", "unescape('" + CViewerHtmlExport.HashPasswordKey(this.password));
         template = template.Replace("value=\"<!-- Do not edit this line -->", "value=\"" + encrypted);
-        template = template.Replace("=", "=3D");
+        if (isMime)
+          template = template.Replace("=", "=3D");
         content = JavaStringMethods.substring(content, 0, htmlStart) + template + "\n\n" + JavaStringMethods.substring(content, htmlEnd, JavaStringMethods.length(content));
       }
       outputStreamWriter = new OutputStreamWriter((OutputStream) new OZFileOutputStream(strRealFileName, this.mainFrame.GetMemExportFileMap()), "UTF-8");
