@@ -1081,13 +1081,13 @@ class MhtGridWriter : IDisposable {
 							tableSb.write(" ");
 						}else if(isMergeTd) {
 							tableSb.write("<a href=\"");
-							tableSb.write(link_opt.XWnbq());
+							tableSb.write(OZXmlUtil.convertREF(link_opt.XWnbq()).Replace("\"", "&quot;"));
 							if(JavaStringMethods.length(link_opt.xXZbQ) != 0) {
 								tableSb.write("?");
-								tableSb.write(link_opt.xXZbQ);
+								tableSb.write(OZXmlUtil.convertREF(link_opt.xXZbQ).Replace("\"", "&quot;"));
 							}
 							tableSb.write("\" target=\"");
-							tableSb.write(link_opt.xWZbQ);
+							tableSb.write(OZXmlUtil.convertREF(link_opt.xWZbQ).Replace("\"", "&quot;"));
 							tableSb.write("\">");
 							tableSb.write("<td ");
 						}else {
@@ -1171,13 +1171,13 @@ class MhtGridWriter : IDisposable {
 									}
 									if (mhtOption.IsSaveLinkURL() && link_opt != null && is_all_paint_mode == true && (link_opt.getType() == 17 || link_opt.getType() == 18)) {
 										aaa = "<a href=\"";
-										aaa += link_opt.XWnbq();
+										aaa += OZXmlUtil.convertREF(link_opt.XWnbq()).Replace("\"", "&quot;");
 										if (JavaStringMethods.length(link_opt.xXZbQ) != 0) {
 											aaa += "?";
-											aaa += link_opt.xXZbQ;
+											aaa += OZXmlUtil.convertREF(link_opt.xXZbQ).Replace("\"", "&quot;");
 										}
 										aaa += "\" target=\"";
-										aaa += link_opt.xWZbQ;
+										aaa += OZXmlUtil.convertREF(link_opt.xWZbQ).Replace("\"", "&quot;");
 										aaa += "\">";
 										aaa += strFooter;
 										aaa += "</a></td>";
@@ -1398,13 +1398,13 @@ class MhtGridWriter : IDisposable {
 		bool isLinkPaint = (mhtOption.IsSaveLinkURL() && pLKOpt!=null && (pLKOpt.getType()==17 || pLKOpt.getType()==18) );
 		if(isLinkPaint) {
 			strOut += "<a href=\"";
-			strOut += pLKOpt.XWnbq();
+			strOut += OZXmlUtil.convertREF(pLKOpt.XWnbq()).Replace("\"", "&quot;");
 			if(JavaStringMethods.length(pLKOpt.xXZbQ) !=0) {
 				strOut += "?";
-				strOut +=pLKOpt.xXZbQ;
+				strOut +=OZXmlUtil.convertREF(pLKOpt.xXZbQ).Replace("\"", "&quot;");
 			}
 			strOut +="\" target=\"";
-			strOut +=pLKOpt.xWZbQ;
+			strOut +=OZXmlUtil.convertREF(pLKOpt.xWZbQ).Replace("\"", "&quot;");
 			strOut +="\">";
 		}
 		string imgDrawStr;

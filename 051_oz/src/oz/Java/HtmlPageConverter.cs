@@ -1632,10 +1632,10 @@ namespace OZ.Java
 
 		if (bIsSaveURL == true && pLink != null && (pLink.getType() == 17 || pLink.getType() == 18)) {
 			htmlBuf += "<a href=\"";
-			htmlBuf += pLink.XWnbq();
+			htmlBuf += OZXmlUtil.convertREF(pLink.XWnbq()).Replace("\"", "&quot;");
 			if (zyuZ.IsEmpty(pLink.xXZbQ) == false) {
 				htmlBuf += "?";
-				htmlBuf += pLink.xXZbQ;
+				htmlBuf += OZXmlUtil.convertREF(pLink.xXZbQ).Replace("\"", "&quot;");
 			}
 			if (iAnchor > -1) {
 				htmlBuf += "\" name=\"";
@@ -1652,7 +1652,7 @@ namespace OZ.Java
 				htmlBuf += tocPath;
 			}
 			htmlBuf += "\" target=\"";
-			htmlBuf += pLink.xWZbQ;
+			htmlBuf += OZXmlUtil.convertREF(pLink.xWZbQ).Replace("\"", "&quot;");
 			htmlBuf += "\">";
 
 			htmlBuf += prefix;
@@ -2512,13 +2512,13 @@ namespace OZ.Java
 		// set hyperlink reference and target
 		if(bLinkOpt) {
 			mem_writer.write("\"><a href=\"");
-			mem_writer.write(linkOpt.XWnbq());
+			mem_writer.write(OZXmlUtil.convertREF(linkOpt.XWnbq()).Replace("\"", "&quot;"));
 			if(zyuZ.IsEmpty(linkOpt.xXZbQ) == false) {
 				mem_writer.write("?");
-				mem_writer.write(linkOpt.xXZbQ);
+				mem_writer.write(OZXmlUtil.convertREF(linkOpt.xXZbQ).Replace("\"", "&quot;"));
 			}
 			mem_writer.write("\" target=\"");
-			mem_writer.write(linkOpt.xWZbQ);
+			mem_writer.write(OZXmlUtil.convertREF(linkOpt.xWZbQ).Replace("\"", "&quot;"));
 			if (iAnchor > -1) {
 				mem_writer.write("\" name=\"");
 			}
