@@ -149,9 +149,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// <param name="value">The value to coerce.</param>
 		/// <returns>The coerced mask.</returns>
 		protected override string CoerceFormat(string? value) {
-			if ((value != null) && (value.StartsWith("s", StringComparison.Ordinal)))
-				return "K";
-			return "M";
+			if ((value == null) || (value.StartsWith("ss", StringComparison.Ordinal)))
+				return "ss";
+			// A lone "s" would be read as the standard sortable format
+			return "%s";
 		}
 
 		/// <summary>
