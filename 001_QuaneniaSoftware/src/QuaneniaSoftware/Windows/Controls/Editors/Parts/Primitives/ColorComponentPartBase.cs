@@ -21,7 +21,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts.Primitives {
 		/// </summary>
 		/// <returns>The identifier for the <see cref="ColorComponentPartBase.Format"/> dependency property.</returns>
 		public static readonly DependencyProperty FormatProperty = DependencyProperty.Register("Format", typeof(string), typeof(ColorComponentPartBase),
-			new FrameworkPropertyMetadata("Auto", new PropertyChangedCallback(OnFormatChanged)), new ValidateValueCallback(FormatIsValid));
+			new FrameworkPropertyMetadata(null, new PropertyChangedCallback(OnFormatChanged)), new ValidateValueCallback(FormatIsValid));
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ColorComponentPartBase"/> class.
