@@ -121,7 +121,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 				if (SpinBehavior == SpinBehavior.Wrap) return Range(TimeSpanHelper.AddDaysPreservingSign(DisplayValue.Value, -1.0));
 				TimeSpan value = DisplayValue.Value;
 				if (value.Days != 0) {
-					TimeSpan newValue = Range(value.Days - 1);
+					TimeSpan newValue = Range(Math.Abs(value.Days) - 1);
 					if (newValue != DisplayValue) return newValue;
 					if (SpinBehavior == SpinBehavior.NoWrap) return DisplayValue;
 					if ((Minimum != null) && (newValue == Minimum.Value)) return Range(Int32.MaxValue);
@@ -142,7 +142,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 				if (SpinBehavior == SpinBehavior.Wrap) return Range(TimeSpanHelper.AddDaysPreservingSign(DisplayValue.Value, 1.0));
 				TimeSpan value = DisplayValue.Value;
 				if (value.Days != Int32.MaxValue) {
-					TimeSpan newValue = Range(value.Days + 1);
+					TimeSpan newValue = Range(Math.Abs(value.Days) + 1);
 					if (newValue != DisplayValue) return newValue;
 					if (SpinBehavior == SpinBehavior.NoWrap) return DisplayValue;
 					if ((Maximum != null) && (newValue == Maximum.Value)) return Range(0);
@@ -160,7 +160,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// <returns>The adjusted value.</returns>
 		private TimeSpan Range(Int32 days) {
 			TimeSpan value = EffectiveValue!.Value;
-			return Range(TimeSpanHelper.AddDaysPreservingSign(value, Math.Max(days, 0) - value.Days));
+			Int32 change = Math.Max(days, 0) - Math.Abs(value.Days);
+			return Range(TimeSpanHelper.AddDaysPreservingSign(value, (value.Ticks < 0) ? -change : change));
 		}
 		
 		/// <summary>
