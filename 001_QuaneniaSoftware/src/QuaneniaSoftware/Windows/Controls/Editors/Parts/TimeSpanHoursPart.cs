@@ -30,7 +30,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// Initializes a new instance of the <see cref="TimeSpanHoursPart"/> class.
 		/// </summary>
 		public TimeSpanHoursPart() {
-			this.Mask = "";
+			this.Mask = "h";
 			UpdateNumberDisplayFormat();
 		}
 
@@ -101,7 +101,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 				return this.GetDateTimeAtHour(23);
 			}
 
-			TimeSpan value = this.GetDateTimeAtHour(this.DisplayValue.Value.Hours - 1);
+			TimeSpan value = this.GetDateTimeAtHour(Math.Abs(this.DisplayValue.Value.Hours) - 1);
 			if (value != this.DisplayValue)
 				return value;
 			if ((QuaneniaSoftware.Windows.Controls.Editors.SpinBehavior.NoWrap != this.SpinBehavior) &&
@@ -127,7 +127,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 				return this.GetDateTimeAtHour(0);
 			}
 
-			TimeSpan value = this.GetDateTimeAtHour(this.DisplayValue.Value.Hours + 1);
+			TimeSpan value = this.GetDateTimeAtHour(Math.Abs(this.DisplayValue.Value.Hours) + 1);
 			if (value != this.DisplayValue)
 				return value;
 			if ((QuaneniaSoftware.Windows.Controls.Editors.SpinBehavior.NoWrap != this.SpinBehavior) &&
@@ -145,7 +145,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 		/// <returns>A TimeSpan instance.</returns>
 		private TimeSpan GetDateTimeAtHour(int hour) {
 			TimeSpan displayValue = this.EffectiveValue.Value;
-			return this.Range(TimeSpanHelper.AddHoursPreservingSign(displayValue, QuaneniaSoftware.Windows.Data.MathHelper.Range(hour, 0, 23) - displayValue.Hours));
+			int change = QuaneniaSoftware.Windows.Data.MathHelper.Range(hour, 0, 23) - Math.Abs(displayValue.Hours);
+			return this.Range(TimeSpanHelper.AddHoursPreservingSign(displayValue, (displayValue.Ticks < 0) ? -change : change));
 		}
 
 		/// <summary>
