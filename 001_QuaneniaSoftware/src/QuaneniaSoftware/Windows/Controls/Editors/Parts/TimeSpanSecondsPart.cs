@@ -94,7 +94,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
             if (SpinBehavior == SpinBehavior.Wrap)
                 return Range(TimeSpanHelper.AddSecondsPreservingSign(DisplayValue.Value, -1.0));
             if (DisplayValue.Value.Seconds != 0) {
-                TimeSpan timeSpan = SetSeconds(DisplayValue.Value.Seconds - 1);
+                TimeSpan timeSpan = SetSeconds(Math.Abs(DisplayValue.Value.Seconds) - 1);
                 if (timeSpan != DisplayValue)
                     return timeSpan;
                 if ((SpinBehavior != SpinBehavior.NoWrap) && (timeSpan == Minimum))
@@ -112,7 +112,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
             if (SpinBehavior == SpinBehavior.Wrap)
                 return Range(TimeSpanHelper.AddSecondsPreservingSign(DisplayValue.Value, 1.0));
             if (DisplayValue.Value.Seconds != 59) {
-                TimeSpan timeSpan = SetSeconds(DisplayValue.Value.Seconds + 1);
+                TimeSpan timeSpan = SetSeconds(Math.Abs(DisplayValue.Value.Seconds) + 1);
                 if (timeSpan != DisplayValue)
                     return timeSpan;
                 if ((SpinBehavior != SpinBehavior.NoWrap) && (timeSpan == Maximum))
@@ -126,7 +126,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 
         private TimeSpan SetSeconds(int seconds) {
             TimeSpan value = EffectiveValue.Value;
-            return Range(TimeSpanHelper.AddSecondsPreservingSign(value, MathHelper.Range(seconds, 0, 59) - value.Seconds));
+            double change = MathHelper.Range(seconds, 0, 59) - Math.Abs(value.Seconds);
+            return Range(TimeSpanHelper.AddSecondsPreservingSign(value, (value.Ticks < 0) ? -change : change));
         }
 
         private static void PropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) {
