@@ -48,7 +48,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
         return this.Range(TimeSpanHelper.AddTicksPreservingSign(this.DisplayValue.Value, -increment));
 
       int lastTicks = (int)(TimeSpanHelper.TicksPerSecond - increment);
-      int ticks = (int)(this.DisplayValue.Value.Ticks % TimeSpanHelper.TicksPerSecond);
+      int ticks = (int)(Math.Abs(this.DisplayValue.Value.Ticks) % TimeSpanHelper.TicksPerSecond);
       if (ticks != 0) {
         TimeSpan newValue = this.SetTicks(ticks - increment);
         if (newValue != this.DisplayValue)
@@ -65,7 +65,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 
     private TimeSpan SetTicks(int ticks) {
       TimeSpan timeSpan = this.EffectiveValue.Value;
-      return this.Range(TimeSpanHelper.AddTicksPreservingSign(timeSpan, ticks - (int)(timeSpan.Ticks % TimeSpanHelper.TicksPerSecond)));
+      int change = ticks - (int)(Math.Abs(timeSpan.Ticks) % TimeSpanHelper.TicksPerSecond);
+      return this.Range(TimeSpanHelper.AddTicksPreservingSign(timeSpan, (timeSpan.Ticks < 0) ? -change : change));
     }
 
     private TimeSpan? GetIncrementValue() {
@@ -79,7 +80,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
         return this.Range(TimeSpanHelper.AddTicksPreservingSign(this.DisplayValue.Value, increment));
 
       int lastTicks = (int)(TimeSpanHelper.TicksPerSecond - increment);
-      int ticks = (int)(this.DisplayValue.Value.Ticks % TimeSpanHelper.TicksPerSecond);
+      int ticks = (int)(Math.Abs(this.DisplayValue.Value.Ticks) % TimeSpanHelper.TicksPerSecond);
       if (ticks != lastTicks) {
         TimeSpan newValue = this.SetTicks(ticks + increment);
         if (newValue != this.DisplayValue)
