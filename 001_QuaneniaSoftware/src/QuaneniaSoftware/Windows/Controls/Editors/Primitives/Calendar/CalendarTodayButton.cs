@@ -69,8 +69,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives.Calendar
 		{
 			var midnight = DateTime.Today.AddDays(1) - DateTime.Now;
 
-			// If it's more than two hours to the next midnight, then check again in five hours
-			if (midnight.TotalHours > 2)
+			// If it's more than five hours to the next midnight, then check again in five hours
+			if (midnight.TotalHours > 5)
 			{
 				return TimeSpan.FromHours(5);
 			}
