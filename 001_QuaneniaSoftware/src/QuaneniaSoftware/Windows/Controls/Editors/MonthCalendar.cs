@@ -660,9 +660,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 
 			DateRange range = this.disabledDates[dayIndex];
 			if (peak)
-				skipDays = (int)(range.LastDate - date).TotalDays;
+				skipDays = (int)(range.LastDate - date).TotalDays + 1;
 			else
-				skipDays = (int)(date - range.FirstDate).TotalDays;
+				skipDays = (int)(date - range.FirstDate).TotalDays + 1;
 
 			return false;
 		}
