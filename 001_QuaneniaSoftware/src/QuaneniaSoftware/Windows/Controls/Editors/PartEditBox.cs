@@ -1176,17 +1176,19 @@ namespace QuaneniaSoftware.Windows.Controls.Editors {
 		}
 
 		/// <summary>
-		/// Gets an available <see cref="ISpinnable"/> from any part group that implements it.
+		/// Gets the first available <see cref="ISpinnable"/> among the items of the part groups.
 		/// </summary>
 		/// <returns>An available <see cref="ISpinnable"/> instance, if found; otherwise, <c>null</c>.</returns>
 		private ISpinnable GetSpinnableFromPartGroups() {
-			if ((DefaultItems != null) && (null != DefaultItems)) {
-				foreach (object item in DefaultItems) {
+			if (ConsolidatedItems != null) {
+				foreach (object item in ConsolidatedItems) {
 					PartGroup partGroup = item as PartGroup;
 					if (null != partGroup) {
-						ISpinnable spinnable = item as ISpinnable;
-						if (null != spinnable)
-							return spinnable;
+						foreach (object part in partGroup.ConsolidatedItems) {
+							ISpinnable spinnable = part as ISpinnable;
+							if (null != spinnable)
+								return spinnable;
+						}
 					}
 				}
 			}
