@@ -371,7 +371,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
         }
 
         /// <summary>
-        /// Updates the mask state with the specified text, falling back to an empty text when the text does not fit the mask.
+        /// Updates the mask state and the <see cref="Text"/> property with the specified text, falling back to an empty text when the text does not fit the mask.
         /// </summary>
         /// <param name="value">A <see cref="string"/> containing the new text.</param>
         private void UpdateMaskTextFromText(string value)
@@ -380,7 +380,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
                 return;
 
             SegmentList newMask = this.mask.Derive(value, IsCaseSensitive);
-            if ((newMask == null) || (LookupTable.None == newMask.Lookup))
+            bool isRejected = (newMask == null) || (LookupTable.None == newMask.Lookup);
+            if (isRejected)
                 newMask = this.mask.Derive(string.Empty, IsCaseSensitive);
 
             if ((newMask == null) || (LookupTable.None == newMask.Lookup))
@@ -390,6 +391,18 @@ namespace QuaneniaSoftware.Windows.Controls.Editors
             try
             {
                 this.mask = newMask;
+                if (isRejected)
+                {
+                    this.lockTextBinding = false;
+                    try
+                    {
+                        this.Text = newMask.BuildText;
+                    }
+                    finally
+                    {
+                        this.lockTextBinding = true;
+                    }
+                }
                 this.UpdateTextView();
                 this.UpdateMatchedProperties();
             }
