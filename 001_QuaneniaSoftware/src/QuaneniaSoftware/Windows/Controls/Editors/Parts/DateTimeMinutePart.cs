@@ -176,9 +176,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts{
 		/// <param name="value">The format value to coerce.</param>
 		/// <returns>The coerced format.</returns>
 		protected override string CoerceFormat(string value){
-			if ((value != null) && (value.StartsWith("mm", StringComparison.Ordinal))) return "mm";
+			if ((value == null) || (value.StartsWith("mm", StringComparison.Ordinal))) return "mm";
 
-			return "mm";
+			// A lone "m" would be read as the standard month/day format
+			return "%m";
 		}
 		
 		/// <summary>
