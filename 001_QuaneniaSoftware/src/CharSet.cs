@@ -203,6 +203,8 @@ internal class CharSet : ICloneable, ICollection<CharRange> {
 		get {
 			var chars = new CharSet();
 			chars.AddChar('\f');
+			chars.AddChar('\n');
+			chars.AddChar('\r');
 			chars.AddChar('\t');
 			chars.AddChar('\v');
 			chars.AddChar('\x85');

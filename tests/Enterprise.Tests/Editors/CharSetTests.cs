@@ -105,6 +105,16 @@ namespace Enterprise.Tests
             Assert.Equal(first.GetHashCode(), second.GetHashCode());
         }
 
+        [Theory]
+        [InlineData('\n')]
+        [InlineData('\r')]
+        [InlineData(' ')]
+        public void LineBreaksAreWhitespaceAndNotNonWhitespace(char c)
+        {
+            Assert.True(CharSet.CreateWhitespace.ContainsChar(c));
+            Assert.False(CharSet.CreateNonWhitespace.ContainsChar(c));
+        }
+
         [Fact]
         public void IntegerSetHoldsEachValueOnceAndComparesByContent()
         {
