@@ -252,9 +252,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts{
 		protected override string CoerceFormat(string value){
 			if (("MMMM" == value) ||
 				("MMM" == value) ||
-				("mm" == value)) return value;
+				("MM" == value)) return value;
 
-			return "m";
+			// A lone "M" would be read as the standard month/day format
+			return "%M";
 		}
 		
 		/// <summary>
