@@ -23,7 +23,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
         /// <summary>The format of a date and time part group that sets none: the general date and long time pattern.</summary>
         public const string DefaultFormat = "G";
 
-        private static Regex patternRegex = new Regex("(?'Time'(d(?=[^d]|$)|D(?=[^D]|$)|f(?=[^f]|$)|F(?=[^F]|$)|h(?=[^h]|$)|H(?=[^H]|$)|m(?=[^m]|$)|M(?=[^M]|$)|s(?=[^s]|$)|S(?=[^S|$])|t(?=[^t]|$)|T(?=[^T]|$)|y(?=[^y]|$)|y+|d+|D+|f+|F+|g+|G+|h+|H+|m+|M+|s+|S+|t+|T+|o|O|r|R|s|u|U|Y))|\\.|[^\\]", RegexOptions.ExplicitCapture | RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace | RegexOptions.CultureInvariant);
+        private static Regex patternRegex = new Regex("(?'Year'y+|Y+)|(?'Month'M+)|(?'DayOfWeek'ddd+)|(?'Day'dd?)|(?'Hour'h+|H+)|(?'Minute'm+)|(?'Second's+)|(?'Ticks'f+|F+)|(?'AMPMDesignator't+)|(?'Era'g+)|(?'TimeZone'z+|K)|(?'DateSeparator'/)|(?'TimeSeparator':)|'(?'Text'[^']*)'|\"(?'Text'[^\"]*)\"|%|\\\\(?'Text'.)|(?'Text'.)", RegexOptions.ExplicitCapture | RegexOptions.Compiled | RegexOptions.Singleline | RegexOptions.IgnorePatternWhitespace | RegexOptions.CultureInvariant);
 
         // Part creation
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
