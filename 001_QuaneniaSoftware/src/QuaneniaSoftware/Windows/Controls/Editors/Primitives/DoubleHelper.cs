@@ -32,7 +32,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 			formattedText = null;
 			processMode = DoubleProcessMode.Double;
 
-			Match match = formatStringRegex.Match(text);
+			Match match = formatStringRegex.Match(text ?? string.Empty);
 			if (match.Success) {
 				Group startGroup = match.Groups["Start"];
 				if ((startGroup != null) && (!string.IsNullOrEmpty(startGroup.Value))) {

@@ -69,7 +69,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
 		{
 			processedValue = null;
 			processMode = Int32ProcessMode.Integer;
-			Match match = regexNumber.Match(input);
+			Match match = regexNumber.Match(input ?? String.Empty);
 			if (!match.Success)
 				return;
 
@@ -354,7 +354,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
 				return true;
 			if (input.Length < 1)
 				return true;
-			if (!"ncfedg".Contains((input[0]).ToString()))
+			if (!"CcDdEeFfGgNnPpXx".Contains((input[0]).ToString()))
 				return false;
 			if (input.Length < 2)
 				return true;
