@@ -18,7 +18,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
         return null;
       
       if (!IsSingleFormatCharacter(format))
-        format = "";
+        format = "D";
       
       Guid guid = value.Value;
       string result = guid.ToString(format);
@@ -31,7 +31,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
     
     public static void ResolveGuidFormat(string value, out string result) {
       if (!IsSingleFormatCharacter(value))
-        value = "";
+        value = "D";
       
       char c = value[0];
       
