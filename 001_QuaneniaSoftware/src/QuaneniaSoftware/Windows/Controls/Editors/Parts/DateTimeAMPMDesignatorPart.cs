@@ -95,7 +95,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts {
 
 		/// <inheritdoc />
 		protected override string CoerceFormat(string value) {
-			return ((value == "tt") || (value == null)) ? "tt" : "t";
+			return ((value == "tt") || (value == null)) ? "tt" : "%t";
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts
     /// <returns>The coerced value.</returns>
     protected override string CoerceFormat(string value)
     {
-      return "z";
+      return "%z";
     }
 
     /// <summary>
