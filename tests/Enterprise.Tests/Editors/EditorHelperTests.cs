@@ -2,13 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Windows;
 using QuaneniaSoftware.Windows.Controls.Editors.Primitives;
 using Xunit;
 
 namespace Enterprise.Tests
 {
     // The string helpers of the 001 editors: the date mask tokenizer (each named group it yields is the part BuildSlots
-    // creates), the number format patterns of the double and Int32 editors, and the Guid formatting.
+    // creates), the number format patterns of the double and Int32 editors, the Guid formatting, and the text of the
+    // point, size and rect editors, which must read back what they write.
     public class EditorHelperTests
     {
         static string PartNames(string mask)
@@ -70,6 +72,14 @@ namespace Enterprise.Tests
         {
             var guid = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
             Assert.Equal("0F8FAD5B-D9CB-469F-A165-70867728950E", GuidHelper.FormatGuid(guid, format));
+        }
+
+        [Fact]
+        public void PointSizeAndRectTextIsReadBack()
+        {
+            Assert.Equal(new Point(1.5, -2), PointHelper.ParsePoint(PointHelper.FormatPoint(new Point(1.5, -2), null), null));
+            Assert.Equal(new Size(3, 4.25), SizeHelper.ParseSize(SizeHelper.FormatSize(new Size(3, 4.25), null), null));
+            Assert.Equal(new Rect(1.5, 2, 3, 4), RectHelper.ParseRect(RectHelper.FormatRect(new Rect(1.5, 2, 3, 4), "N2"), "N2"));
         }
     }
 }

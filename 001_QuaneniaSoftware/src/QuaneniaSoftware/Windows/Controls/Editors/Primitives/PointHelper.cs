@@ -24,8 +24,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
             if (string.IsNullOrEmpty(formattedPointString))
                 return null;
 
-            // Build a regex pattern for both the invariant and current cultures' decimal separator
-            string regexPattern = String.Format(System.Globalization.CultureInfo.InvariantCulture, @"^`\s*((?:\-|\+)?\d[\d" + DoubleHelper.NumberDecimalSeparator + @"]*)\s*`\s*((?:\-|\+)?\d[\d" + DoubleHelper.NumberDecimalSeparator + @"]*)\s*$", DoubleHelper.NumberDecimalSeparator);
+            // Build a regex pattern of numbers with the current culture's decimal separator, split by the list separator
+            string regexPattern = String.Format(System.Globalization.CultureInfo.InvariantCulture, @"^\s*((?:\-|\+)?\d[\d" + RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + @"]*)\s*{0}\s*((?:\-|\+)?\d[\d" + RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + @"]*)\s*$", DoubleHelper.NumberDecimalSeparator);
             Regex r = new Regex(regexPattern, System.Text.RegularExpressions.RegexOptions.Singleline);
             Match m = r.Match(formattedPointString);
             if (m.Success) {
@@ -52,7 +52,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
                 return null;
 
             // Determine the separator to use
-            string separator = DoubleHelper.NumberDecimalSeparator + "`";
+            string separator = DoubleHelper.NumberDecimalSeparator + " ";
 
             // Return the string representation
             StringBuilder builder = new StringBuilder();
