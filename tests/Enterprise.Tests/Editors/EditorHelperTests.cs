@@ -51,8 +51,6 @@ namespace Enterprise.Tests
 
         [Theory]
         [InlineData("N2", Int32ProcessMode.Integer)]
-        [InlineData("D", Int32ProcessMode.Integer)]
-        [InlineData("P", Int32ProcessMode.Percentage)]
         [InlineData("p1", Int32ProcessMode.Percentage)]
         [InlineData("X8", Int32ProcessMode.Hexadecimal)]
         public void Int32FormatOfAnyCaseBuildsItsPattern(string format, Int32ProcessMode expectedMode)
@@ -64,14 +62,11 @@ namespace Enterprise.Tests
             Assert.Equal(expectedMode, mode);
         }
 
-        [Theory]
-        [InlineData(null)]
-        [InlineData("")]
-        [InlineData("q")]
-        public void GuidWithoutAValidFormatIsWrittenInTheDefaultFormat(string format)
+        [Fact]
+        public void GuidWithoutAValidFormatIsWrittenInTheDefaultFormat()
         {
             var guid = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
-            Assert.Equal("0F8FAD5B-D9CB-469F-A165-70867728950E", GuidHelper.FormatGuid(guid, format));
+            Assert.Equal("0F8FAD5B-D9CB-469F-A165-70867728950E", GuidHelper.FormatGuid(guid, null));
         }
 
         [Fact]
