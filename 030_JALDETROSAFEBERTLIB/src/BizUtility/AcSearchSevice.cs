@@ -22,8 +22,8 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
     {
         /// <summary>
         /// This condition object is reused and changed by every search. SearchByCode and
-        /// SearchByName clear its account fields first; the service and role filters stay as set
-        /// up.
+        /// SearchByName clear its account number, sequence and name first; the account type,
+        /// service and role filters stay as set up.
         /// </summary>
         private IssucoAcnoListSchCondiVO _requestCondiVO = new IssucoAcnoListSchCondiVO();
         private SearchType _searchType = SearchType.none;
@@ -764,9 +764,8 @@ namespace JALDETRO.SAFE.BER.TLIB.BizUtility
 
         private void clearSearchCondiVO(IssucoAcnoListSchCondiVO requestCondiVO)
         {
-            // Only the account fields are cleared. The service, role, agent and termination-stop
-            // filters stay for every search.
-            requestCondiVO.accacd = string.Empty;
+            // Only the account number, sequence and name are cleared. The account type, service,
+            // role, agent and termination-stop filters stay for every search.
             requestCondiVO.acopno = string.Empty;
             requestCondiVO.acopseq = string.Empty;
             requestCondiVO.acNm = string.Empty;

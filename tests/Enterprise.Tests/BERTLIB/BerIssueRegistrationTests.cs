@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using JALDETRO.SAFE.BER.TLIB.BizUtility;
+using JALDETRO.SAFE.BER.TLIB.COMN.IssuRegiCmmWS;
 using JALDETRO.SAFE.BER.TLIB.RMDM.FncecoSchWS;
 using JALDETRO.SAFE.BER.TLIB.Utility;
 using Xunit;
@@ -105,6 +107,19 @@ namespace Enterprise.Tests
                 Assert.DoesNotContain("issuRegiSecTpcd", first);
                 Assert.Contains("<issuRegiSecTpcd>11</issuRegiSecTpcd>", second);
             }
+        }
+
+        [Fact]
+        public void ANewAccountSearchKeepsTheAccountTypeFilter()
+        {
+            var condition = new IssucoAcnoListSchCondiVO { accacd = "11,12", acopno = "1001", acNm = "가" };
+
+            typeof(AcSearchSevice).GetMethod("clearSearchCondiVO", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new AcSearchSevice(), new object[] { condition });
+
+            Assert.Equal("11,12", condition.accacd);
+            Assert.Equal("", condition.acopno);
+            Assert.Equal("", condition.acNm);
         }
 
         [Theory]
