@@ -160,5 +160,17 @@ namespace Enterprise.Tests
                 Assert.Equal("Park", info.HelpInfoOwnerList.Single().chargrIndiCustNm);
             }
         }
+
+        [Fact]
+        public void RegisteringAKnowledgeMenuReturnsTheServiceCountInBothReaders()
+        {
+            using (Serve(r => Answer("registBizKnowlMenu", "<int>1</int>")))
+            using (var helper = JALDETRO.UIFramework.Communication.EndpointFactory.GetProxy<JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS.KMANHelpMngtWSPortTypeClient>("KMAN.HelpMngtWS"))
+            using (var reader = JALDETRO.UIFramework.Communication.EndpointFactory.GetProxy<KMANHelpMngtWSPortTypeClient>("KMAN.HelpMngtWS"))
+            {
+                Assert.Equal<object>(1, helper.registBizKnowlMenu(new JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS.BizKnowlMenuSchResultVO()));
+                Assert.Equal<object>(1, reader.registBizKnowlMenu(new BizKnowlMenuSchResultVO()));
+            }
+        }
     }
 }

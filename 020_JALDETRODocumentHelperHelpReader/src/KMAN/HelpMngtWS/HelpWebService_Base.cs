@@ -69,12 +69,12 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS {
         
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [MessageBodyMemberAttribute(Namespace="http://ws.safesys.kman.bcm.safe.jaldetro/", Order=0)]
-        public BizKnowlMenuSchResultVO @int;
+        public int @int;
         
         public registBizKnowlMenuResponse() {
         }
         
-        public registBizKnowlMenuResponse(BizKnowlMenuSchResultVO @int) {
+        public registBizKnowlMenuResponse(int @int) {
             this.@int = @int;
         }
     }
@@ -365,7 +365,7 @@ namespace JALDETRO.Document.Helper.HelpReader.KMAN.HelpMngtWS {
             return base.Channel.registBizKnowlMenu(request);
         }
         
-        public BizKnowlMenuSchResultVO registBizKnowlMenu(BizKnowlMenuSchResultVO BizKnowlMenuSchResultVO) {
+        public int registBizKnowlMenu(BizKnowlMenuSchResultVO BizKnowlMenuSchResultVO) {
             registBizKnowlMenuRequest registBizKnowlMenuRequestVar = new registBizKnowlMenuRequest();
             registBizKnowlMenuRequestVar.BizKnowlMenuSchResultVO = BizKnowlMenuSchResultVO;
             registBizKnowlMenuResponse registBizKnowlMenuResponseVar = ((KMANHelpMngtWSPortType)(this)).registBizKnowlMenu(registBizKnowlMenuRequestVar);

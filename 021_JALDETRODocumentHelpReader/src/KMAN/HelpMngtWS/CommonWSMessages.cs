@@ -206,12 +206,12 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS {
 
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ws.safesys.kman.bcm.safe.jaldetro/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public BizKnowlMenuSchResultVO @int;
+        public int @int;
 
         public registBizKnowlMenuResponse() {
         }
 
-        public registBizKnowlMenuResponse(BizKnowlMenuSchResultVO @int) {
+        public registBizKnowlMenuResponse(int @int) {
             this.@int = @int;
         }
     }

@@ -141,7 +141,7 @@ namespace JALDETRO.Document.HelpReader.KMAN.HelpMngtWS {
             return base.Channel.registBizKnowlMenu(request);
         }
         
-        public JALDETRO.Document.HelpReader.KMAN.HelpMngtWS.BizKnowlMenuSchResultVO registBizKnowlMenu(JALDETRO.Document.HelpReader.KMAN.HelpMngtWS.BizKnowlMenuSchResultVO BizKnowlMenuSchResultVO) {
+        public int registBizKnowlMenu(JALDETRO.Document.HelpReader.KMAN.HelpMngtWS.BizKnowlMenuSchResultVO BizKnowlMenuSchResultVO) {
             JALDETRO.Document.HelpReader.KMAN.HelpMngtWS.registBizKnowlMenuRequest inValue = new JALDETRO.Document.HelpReader.KMAN.HelpMngtWS.registBizKnowlMenuRequest();
             inValue.BizKnowlMenuSchResultVO = BizKnowlMenuSchResultVO;
             JALDETRO.Document.HelpReader.KMAN.HelpMngtWS.registBizKnowlMenuResponse retVal = ((KMANHelpMngtWSPortType)(this)).registBizKnowlMenu(inValue);
