@@ -301,7 +301,7 @@ namespace JALDETRO.UIFramework
         /// <summary>
         /// 배포버전 [System.Version]
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="DeployVersion", Order=0)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [DataMember]
         public System.Version DeployVersion
         {
@@ -319,6 +319,24 @@ namespace JALDETRO.UIFramework
                     this.deployVersion = value;
                     OnPropertyChanged("DeployVersion");
                 }
+            }
+        }
+
+        /// <summary>
+        /// The XML form of DeployVersion, its text such as "1.2.3.4", since XmlSerializer cannot
+        /// write the read-only members of System.Version. An empty element reads as null.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="DeployVersion", Order=0)]
+        [System.ComponentModel.Browsable(false)]
+        public string DeployVersionText
+        {
+            get
+            {
+                return this.deployVersion == null ? null : this.deployVersion.ToString();
+            }
+            set
+            {
+                DeployVersion = string.IsNullOrEmpty(value) ? null : new System.Version(value);
             }
         }
         

@@ -28,6 +28,17 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void DeploymentStartupInfoKeepsItsDeployVersionThroughItsXmlForm()
+        {
+            var info = new DeploymentStartupInfoT { DeployVersion = new Version(1, 2, 3, 4), ExeFileName = "App.exe" };
+
+            var back = info.ObjectToString().StringToObject<DeploymentStartupInfoT>();
+
+            Assert.Equal(new Version(1, 2, 3, 4), back.DeployVersion);
+            Assert.Equal("App.exe", back.ExeFileName);
+        }
+
+        [Fact]
         public void AUserKeepsTheCredentialsItIsMadeWithAndEqualsItsCopy()
         {
             var user = new UserT(null, null, null, "kim", "pw1", null, LoginType.WithIDPassword, true, null, null, null);
