@@ -42,7 +42,7 @@ namespace JALDETRO.UIFramework
         private Thread t1;
 
         /// <summary>
-        /// Posts args as form-encoded UTF-8 to ServiceUri.JSERVER_SEND and returns the response body
+        /// Posts args as form-encoded UTF-8 to url and returns the response body
         /// as an XmlDocument, or an empty one on failure. A 404, whether seen as a status or as an exception, turns off
         /// further sending for the whole process.
         /// </summary>
@@ -51,7 +51,7 @@ namespace JALDETRO.UIFramework
             XmlDocument xmlResponse = new XmlDocument();
             try
             {
-                string fullUrl = ServiceUri.JSERVER_SEND;
+                string fullUrl = url;
                 string data = args;
                 System.Diagnostics.Debug.WriteLine("JSERVER_SEND : " + fullUrl);
                 byte[] dataTosend;
@@ -204,7 +204,7 @@ namespace JALDETRO.UIFramework
             {
                 System.Diagnostics.Debug.WriteLine("TransferSplunkPostSend : _worker_DoWork");
                 SendParam sendInfo = Argument as SendParam;
-                XmlDocument _xmlDoc = executeRequest(sendInfo.url, sendInfo.sessionKey, sendInfo.args, "POST");
+                XmlDocument _xmlDoc = executeRequest(ServiceUri.JSERVER_SEND, sendInfo.sessionKey, sendInfo.args, "POST");
                 string fileName = _xmlDoc.InnerXml.ToString();
             }
             catch

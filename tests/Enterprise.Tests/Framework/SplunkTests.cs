@@ -50,6 +50,18 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void SessionKeyIsAskedOfTheLoginAddress()
+        {
+            using (var login = new TestHttpServer(r => "<response><sessionKey>k1</sessionKey></response>"))
+            {
+                string key = SplunkSend.Instance.GetSessionKey("http://127.0.0.1:" + login.Port + "/services/auth/login", "admin", "pw");
+
+                Assert.Equal("k1", key);
+                Assert.Equal("username=admin&password=pw", login.Next().Body);
+            }
+        }
+
+        [Fact]
         public void UploadIsSentAsAFileRecordPerFile()
         {
             var info = WithBase(SplunkActionType.Upload);
