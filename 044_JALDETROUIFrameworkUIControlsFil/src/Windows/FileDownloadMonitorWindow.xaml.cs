@@ -320,6 +320,7 @@ namespace JALDETRO.UIFramework.UI.Controls.FileUpload.Windows
             _downList.Clear();
             _downFiles.Clear();
             TotalFileSize = 0;
+            CheckRename = false;
         }
 
         private void CheckFiles(string path, string filename)
