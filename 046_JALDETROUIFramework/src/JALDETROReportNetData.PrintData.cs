@@ -39,7 +39,9 @@ namespace JALDETRO.UIFramework
                     // shorter than listGrid.
                     if (listGrid[listCnt].DataGrid != null)
                     {
-                        OzReportParam ozParm = ozParam;
+                        // The caller's parameter object carries the first grid's report; each
+                        // later grid gets its own.
+                        OzReportParam ozParm = listReportParam.Count == 0 ? ozParam : null;
                         _ozViewer = new JALDETROEvneRix();
 
                         if (ozParm != null)
