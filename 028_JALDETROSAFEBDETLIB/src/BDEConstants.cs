@@ -75,11 +75,7 @@ namespace JALDETRO.SAFE.BDE.TLIB
 		public const string CONST_DEPTNO_CD_BUSAN_BR = "310000";
 		public const string CONST_DEPTNO_CD_GWANGJU_BR = "310400"; //광주지점 초기화 가능 부서코드
 		public const string CONST_DEPTNO_CD_DAEJEON_BR = "310300"; //대전지점 초기화 가능 부서코드
-		/// <summary>
-		/// Shares "310000" with CONST_DEPTNO_CD_BUSAN_BR, so a comparison cannot tell the two
-		/// apart, and both cannot be case labels in one switch.
-		/// </summary>
-		public const string CONST_DEPTNO_CD_DAEGU_CUST_CNTR = "310000"; //대구고객센터 초기화 가능 부서코드
+		public const string CONST_DEPTNO_CD_DAEGU_CUST_CNTR = "310200"; //대구고객센터 초기화 가능 부서코드
 		public const string CONST_DEPTNO_CD_JEONJU_CUST_CNTR = "310100"; //전주고객센터 초기화 가능 부서코드
 		
 		//입출고구분코드(BDE0126)

@@ -55,14 +55,10 @@ namespace JALDETRO.SAFE.BDR.TLIB
         public const string CONST_IO_PROC_RACD_CLER = "242";  // 계좌간인계출고
 
         public const string CONST_DEPTNO_CD_SEC_DEPO_TEAM = "151200";  // 본부 수탁 부분소 번호
-        /// <summary>
-        /// This office and the Daegu centre share "310000", so the code alone cannot tell them
-        /// apart.
-        /// </summary>
         public const string CONST_DEPTNO_CD_BUSAN_BR = "310000";  //지점 부산
         public const string CONST_DEPTNO_CD_GWANGJU_BR = "310400";  //지점 광주
         public const string CONST_DEPTNO_CD_DAEJEON_BR = "310300";  //지점 대전
-        public const string CONST_DEPTNO_CD_DAEGU_CUST_CNTR = "310000";  //고객센터 대구
+        public const string CONST_DEPTNO_CD_DAEGU_CUST_CNTR = "310200";  //고객센터 대구
         public const string CONST_DEPTNO_CD_JEONJU_CUST_CNTR = "310100";  //고객센터 전주
 
         /// <summary>
