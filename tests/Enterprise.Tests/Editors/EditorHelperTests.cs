@@ -3,14 +3,15 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows;
+using QuaneniaSoftware.Windows.Controls.Editors;
 using QuaneniaSoftware.Windows.Controls.Editors.Primitives;
 using Xunit;
 
 namespace Enterprise.Tests
 {
     // The string helpers of the 001 editors: the date mask tokenizer (each named group it yields is the part BuildSlots
-    // creates), the number format patterns of the double and Int32 editors, the Guid formatting, and the text of the
-    // point, size and rect editors, which must read back what they write.
+    // creates), the number format patterns of the double and Int32 editors, the Guid formatting, the merging of edited
+    // time span parts, and the text of the point, size and rect editors, which must read back what they write.
     public class EditorHelperTests
     {
         static string PartNames(string mask)
@@ -67,6 +68,12 @@ namespace Enterprise.Tests
         {
             var guid = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
             Assert.Equal("0F8FAD5B-D9CB-469F-A165-70867728950E", GuidHelper.FormatGuid(guid, null));
+        }
+
+        [Fact]
+        public void EditedMillisecondsKeepTheOtherPartsOfTheTimeSpan()
+        {
+            Assert.Equal(new TimeSpan(0, 0, 5, 3, 450), TimeSpanHelper.CombineEditedParts(TimeSpanEditableParts.Milliseconds, new TimeSpan(0, 0, 5, 3, 200), TimeSpan.FromMilliseconds(450)));
         }
 
         [Fact]

@@ -20,9 +20,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 		public const long TicksPerSecond = 10000000L;
 
 		/// <summary>
-		/// The number of ticks in one thousand seconds.
+		/// The number of ticks in one thousandth of a second.
 		/// </summary>
-		public const long TicksPerThousandSeconds = 10000000000L;
+		public const long TicksPerThousandSeconds = 10000L;
 
 		private static readonly Regex Regex_Parts = new Regex(@"(?xs)
 			(?<Days_Abbreviated>
