@@ -73,6 +73,12 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ExceptKeepsTheStatesThatTheOtherSetLacks()
+        {
+            Assert.Equal(new IntegerSet(1, 3), new IntegerSet(1, 2, 3).Except(new[] { 2, 4 }));
+        }
+
+        [Fact]
         public void IntersectKeepsTheCommonCharactersOrGivesNull()
         {
             var common = new CharSet('a', 'm').Intersect(new CharSet('k', 'z'));

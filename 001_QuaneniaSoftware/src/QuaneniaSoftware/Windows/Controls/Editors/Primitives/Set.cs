@@ -151,10 +151,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
 		
 		public Set<T> Except(IEnumerable<T> other)
 		{
-			Set<T> result = new Set<T>();
+			Set<T> result = new Set<T>(this);
 			foreach (T item in other)
 			{
-				if (this.Contains(item)) result.Add(item);
+				result.Remove(item);
 			}
 			return result;
 		}
