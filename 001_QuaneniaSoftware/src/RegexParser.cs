@@ -58,6 +58,8 @@ internal class RegexParser
 	#endregion
 	#region PeekChar
 	private char PeekChar() {
+		if (this.Eos)
+			throw new InvalidRegexPatternException("The pattern ends before the expression is complete.");
 		return _pattern[_patternIndex];
 	}
 	#endregion
@@ -75,6 +77,8 @@ internal class RegexParser
 	#endregion
 	#region ScanChar
 	private char ScanChar() {
+		if (this.Eos)
+			throw new InvalidRegexPatternException("The pattern ends before the expression is complete.");
 		return _pattern[_patternIndex++];
 	}
 	#endregion

@@ -105,6 +105,8 @@ namespace Enterprise.Tests
         [InlineData("|a")]      // alternation without a left side
         [InlineData("[ab")]     // character class not closed
         [InlineData("a\nb")]    // line break in the pattern
+        [InlineData("a\\")]     // escape at the end of the pattern
+        [InlineData("a{2")]     // repetition not closed
         public void AnInvalidMaskIsRefused(string pattern)
         {
             Assert.Throws<InvalidRegexPatternException>(() => new SegmentList(pattern));
