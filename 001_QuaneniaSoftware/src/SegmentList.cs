@@ -204,6 +204,7 @@ internal class SegmentList
                 IList<Segment> list = Segments;
                 if (list != null)
                 {
+                    segmentCount = list.Count;
                     for (int i = 0; i < list.Count; i++)
                     {
                         if (!list[i].IsComplete)

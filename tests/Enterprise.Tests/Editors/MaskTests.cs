@@ -90,6 +90,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AFilledMaskCountsEverySegmentAsComplete()
+        {
+            int caret;
+            Assert.Equal(8, new SegmentList(@"\d{3}-\d{4}").Extract(0, 0, "1234567", false, out caret).SegmentCount);
+        }
+
+        [Fact]
         public void TextThatDoesNotFitTheMaskLeavesNoSegments()
         {
             SegmentList derived = new SegmentList(@"\d{3}-\d{4}").Derive("12a", false);
