@@ -244,10 +244,10 @@ namespace JALDETRO.SAFE.BDE.TLIB.Utility
 			{
 				if(!string.IsNullOrEmpty(__vo.ConditionField))
 				{
-					// The condition cell must hold a value: a null cell value throws on ToString,
-					// and an empty string is turned into an exception too.
-					string conditionValue = myCurrentRecord.Cells[__vo.ConditionField].Value.ToString();   
-					if(string.IsNullOrEmpty(conditionValue)) throw new NullReferenceException();
+					// A null or empty condition cell matches no condition value, so the record is
+					// skipped for this field.
+					string conditionValue = Convert.ToString(myCurrentRecord.Cells[__vo.ConditionField].Value);   
+					if(string.IsNullOrEmpty(conditionValue)) continue;
 					// Matching is by exact string after ToString, so 1 and "01" are different
 					// values.
 					if(__vo.ConditionValues.Contains(conditionValue))
