@@ -115,9 +115,6 @@ internal class ChartTypeMap {
 				return CHART_CLASS_9;
 			case 94:
 				return CHART_CLASS_7;
-			// 100, 101 and 105 get a family here, but the CHART_CLASS_8 table in getPropertyType
-			// lists only 2 and 502. They are not reached when going from (family, variant) back to
-			// a code.
 			case 100:
 				return CHART_CLASS_8;
 			case 101:
@@ -454,7 +451,7 @@ internal class ChartTypeMap {
 			case 500:
 				return 3;
 			case 502:
-				return 1;
+				return 6;
 			case 504:
 				return 0;
 			case 505:
@@ -499,7 +496,7 @@ internal class ChartTypeMap {
 	/// Inverse lookup: from a family and a variant (tab) it returns the chart type code whose
 	/// property page to show. It returns -1 when the family is unknown or the variant is outside
 	/// that family's table. Valid variants run from 0 to the last case of each inner table: 0..9
-	/// for CHART_CLASS_0, but only 0..1 for CHART_CLASS_8 and 0 alone for CHART_CLASS_15.
+	/// for CHART_CLASS_0, but only 0..6 for CHART_CLASS_8 and 0 alone for CHART_CLASS_15.
 	/// </summary>
 	public int getPropertyType(int cLass,int type){
 		switch (cLass){
@@ -718,13 +715,21 @@ internal class ChartTypeMap {
 						return -1;
 					}
 				 }
-			// This table lists only variants 0 and 1, so the variants 3, 4 and 5 that getChartType
-			// gives for 101, 105 and 100 have no entry here and return -1.
 			case CHART_CLASS_8:{
 				switch (type) {
 					case 0:
 						return 2;
 					case 1:
+						return 12;
+					case 2:
+						return 22;
+					case 3:
+						return 101;
+					case 4:
+						return 105;
+					case 5:
+						return 100;
+					case 6:
 						return 502;
 					default:
 						return -1;
