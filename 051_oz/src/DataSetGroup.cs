@@ -328,11 +328,23 @@ internal class DataSetGroup
     public void writeChange(common.io.CJDataOutputStream outs, int version)
     {
         int cnt = this.xeMQ.GetCount();
-        outs.writeInt(cnt);
+        int vcnt = 0;
+        for (int i = 0; i < cnt; i++)
+        {
+            if (this.xeMQ.GetAt(i) != null)
+            {
+                vcnt++;
+            }
+        }
+
+        outs.writeInt(vcnt);
         for (int i = 0; i < cnt; i++)
         {
             ReportDataSet sub = (ReportDataSet)this.xeMQ.GetAt(i);
-            sub.writeChange(outs, version);
+            if (sub != null)
+            {
+                sub.writeChange(outs, version);
+            }
         }
     }
 
@@ -352,7 +364,7 @@ internal class DataSetGroup
         for (int i = 0; i < n; i++)
         {
             ReportDataSet ds = (ReportDataSet)this.xeMQ.GetAt(i);
-            if (ds.cud_has_cud())
+            if (ds != null && ds.cud_has_cud())
             {
                 return true;
             }
