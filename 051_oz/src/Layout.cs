@@ -127,7 +127,7 @@ internal class Layout : UIControlHandlerSWT
         if (panel is Grid)
         {
             // 座標も同時に渡さないとおかしな位置の描画になったりする
-            child.getOriginal().Margin = new Thickness(getX(), getY(),0,0);
+            child.getOriginal().Margin = new Thickness(child.getX(), child.getY(),0,0);
         }
         Panel p = child.getOriginal().Parent as Panel;
         if (p != null)
