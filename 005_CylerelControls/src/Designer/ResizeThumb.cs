@@ -143,9 +143,9 @@ namespace Cylerel.Controls.Designer
                 {
                     changeWidth *= -1;
                 }
-                // Divided by the cosine of the rotation so a drag along the screen axis maps onto
-                // the rotated width; at 60 degrees a change of 10 becomes 20.
-                newWidth = TargetControl.ActualWidth - changeWidth / Math.Cos(RotateTransformfTargetControl.Angle * Math.PI / 180);
+                // The thumb sits inside the target, so the drag change comes in the target's own
+                // rotated axes and already runs along its width, as the height change does.
+                newWidth = TargetControl.ActualWidth - changeWidth;
                 if (newWidth >= 0)
                 {
                     TargetControl.Width = newWidth;
