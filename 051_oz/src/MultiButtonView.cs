@@ -197,6 +197,8 @@ internal class MultiButtonView : FrameworkElementAdapter, IViewerControl
     {
         mButton._OnClicked(mButton.mBankData.isDataAvailable(), 0);
         string s = mButton.getCaption();
+        if (!(oz.cframework.cp.io.Environment.s_beForm && this.mButton.isTransparent()))
+            s = s.Replace("_", "__");
         this.setText(s);
     }
 
@@ -276,6 +278,8 @@ internal class MultiButtonView : FrameworkElementAdapter, IViewerControl
             // The caption is refreshed and the key marked handled even when no mapping matched, so
             // every key is swallowed while focused.
             String s = mButton.getCaption();
+            if (!(oz.cframework.cp.io.Environment.s_beForm && this.mButton.isTransparent()))
+                s = s.Replace("_", "__");
             this.setText(s);
            e.Handled = true;
         }
