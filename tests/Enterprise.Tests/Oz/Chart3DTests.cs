@@ -1,5 +1,6 @@
 extern alias OzEngine;
 
+using System.Reflection;
 using System.Runtime.Serialization;
 using Xunit;
 
@@ -7,8 +8,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The 3D chart's upright line segment (its line style, 90) on the box the chart fills under
-    /// the names it uses, and its numeric X axes on a log scale; the bubble chart's painter; and
-    /// the bound of a pie slice.
+    /// the names it uses, its numeric X axes on a log scale, and its right axis base values; the
+    /// bubble chart's painter; and the bound of a pie slice.
     /// </summary>
     public class Chart3DTests
     {
@@ -65,6 +66,48 @@ namespace Enterprise.Tests.Oz
             });
 
             Assert.Null(error);
+        }
+
+        private class Grid3D : OzEngine::OZ.Client.Lib.OZGChart.ChartAxisRenderer
+        {
+            private Grid3D() : base(null, null, null, null, null) { }
+
+            public static Grid3D RightAxisOnly(OzEngine::ChartProperty property)
+            {
+                var grid = (Grid3D)FormatterServices.GetUninitializedObject(typeof(Grid3D));
+                grid.xlmbQ = property;
+                grid.xrmbQ = new OzEngine::ChartLayers(false);
+                grid.xGmbQ = new OzEngine::oz.@internal.OZRect();
+                grid.xNmbQ = (OzEngine::oz.client.util.OZChartModel1)FormatterServices.GetUninitializedObject(typeof(OzEngine::oz.client.util.OZChartModel1));
+                var right = new OzEngine::IntArray();
+                right.Add(-1);
+                grid.xNmbQ.setRightColVector(right);
+                // A right scale from 0 to 1000 in 10 steps of 100, each 10 high.
+                foreach (var f in new[] { ("rightMax", 1000d), ("rightStep", 100d), ("rightGridIncrement", 10d), ("rightReferenceValue", double.NaN) })
+                    typeof(OzEngine::zQjZ).GetField(f.Item1, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, f.Item2);
+                typeof(OzEngine::zQjZ).GetField("rightStepCount", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, 10);
+                return grid;
+            }
+
+            public OzEngine::ChartLayers Draw()
+            {
+                drawGrid(new OzEngine::OZSize(200, 100));
+                return xrmbQ;
+            }
+        }
+
+        // A 3D chart whose only series is on the right axis still draws that axis' base value.
+        [Fact]
+        public void ARightAxisBaseValueIsDrawnWhenTheChartHasNoLeftSeries()
+        {
+            var property = new OzEngine::ChartProperty(null, null, null);
+            property.setStyle(41);
+            property.XtNq().setList("1,Y2,500,0,255,1,0,0");
+
+            var layers = Grid3D.RightAxisOnly(property).Draw();
+
+            // the grid line at 0, the base value line at 500 and the right base line at 0
+            Assert.Equal(3, layers.xqpbQ.XeGq().GetCount());
         }
 
         private class BubblePainter : OzEngine::zvjZ

@@ -2536,7 +2536,6 @@ namespace OZ.Client.Lib.OZGChart
                     lValY = Y1 - calV_CheckNaN(xinbQ, xNnbQ, xhnbQ);
                     if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                     {
-                        drawY3DBaseValues(d, X1, X2, Y1, "Y2", 1);
                         pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
@@ -2550,6 +2549,7 @@ namespace OZ.Client.Lib.OZGChart
                     lValY = Y1 - calV_CheckNaN(xinbQ, xMnbQ, xhnbQ);
                     if (xlmbQ.XvSq() && !double.IsNaN(lValY))
                     {
+                        drawY3DBaseValues(d, X1, X2, Y1, "Y2", 1);
                         pPts = new OZList<zbjZ>();
                         pPts.push(new zbjZ(X1, lValY, X2, lValY));
                         pPts.push(new zbjZ(X1 - xVnbQ, lValY + xVnbQ, X1, lValY));
