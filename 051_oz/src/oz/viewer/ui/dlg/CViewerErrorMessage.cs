@@ -86,27 +86,27 @@ namespace oz.viewer.ui.dlg
 			this.setLayout(null);
 			this.setTitle(OZUIConst.getResource(CStringResource.GetStringResource("61036")));
 
-			this.setSize(405, 400);
+			this.setSize(405, 450);
 
 			addComponentListener(new OZComponentListener(this.componentShown));
 
 			IDC_STATIC_ERRORCODE = new Label();
 			IDC_STATIC_ERRORCODE.setText(OZUIConst.getResource("1265"));
-			IDC_STATIC_ERRORCODE.setBounds(10, 10, 100, 25);
+			IDC_STATIC_ERRORCODE.setBounds(10, 60, 100, 25);
 			this.add(IDC_STATIC_ERRORCODE);
 
 			IDC_MESSAGE_ERROR_CODE = new Label();
-			IDC_MESSAGE_ERROR_CODE.setBounds(115, 10, 200, 25);
+			IDC_MESSAGE_ERROR_CODE.setBounds(115, 60, 200, 25);
 			this.add(IDC_MESSAGE_ERROR_CODE);
 
 			IDC_STATIC_GENERAL = new Label();
 			IDC_STATIC_GENERAL.setText(OZUIConst.getResource("1266"));
-			IDC_STATIC_GENERAL.setBounds(10, 40, 100, 25);
+			IDC_STATIC_GENERAL.setBounds(10, 90, 100, 25);
 
 			this.add(IDC_STATIC_GENERAL);
 
 			IDC_MESSAGE_EDIT_MSG = new TextArea();
-			IDC_MESSAGE_EDIT_MSG.setBounds(10, 62, 380, 100);
+			IDC_MESSAGE_EDIT_MSG.setBounds(10, 112, 380, 100);
 			IDC_MESSAGE_EDIT_MSG.setEditable(false);
 			IDC_MESSAGE_EDIT_MSG.setWrapStyleWord(true);
 			IDC_MESSAGE_EDIT_MSG.setLineWrap(true);
@@ -116,19 +116,19 @@ namespace oz.viewer.ui.dlg
 
 			IDC_MESSAGE_DETAIL = new Button();
 			IDC_MESSAGE_DETAIL.setText(OZUIConst.getResource("1164_"));
-			IDC_MESSAGE_DETAIL.setBounds(10, 170, 90, 25);
+			IDC_MESSAGE_DETAIL.setBounds(10, 220, 90, 25);
 			IDC_MESSAGE_DETAIL.addActionListener(new OZActionListener(this.actionPerformed));
 			this.add(IDC_MESSAGE_DETAIL);
 
 			IDOK = new Button();
 			IDOK.setText(CStringResource.GetStringResource("60014"));
-			IDOK.setBounds(300, 170, 90, 25);
+			IDOK.setBounds(300, 220, 90, 25);
 			IDOK.addActionListener(new OZActionListener(this.actionPerformed));
 			this.add(IDOK);
 
 			IDC_STATIC_DETAIL = new Label();
 			IDC_STATIC_DETAIL.setText(OZUIConst.getResource("1267"));
-			IDC_STATIC_DETAIL.setBounds(10, 205, 100, 25);
+			IDC_STATIC_DETAIL.setBounds(10, 255, 100, 25);
 			this.add(IDC_STATIC_DETAIL);
 
 			IDC_MESSAGE_EDIT_MSG_DETAIL = new TextArea();
@@ -138,13 +138,17 @@ namespace oz.viewer.ui.dlg
 			IDC_MESSAGE_EDIT_MSG_DETAIL.setFont(IDC_MESSAGE_EDIT_MSG_DETAIL.getFont().deriveFont(12));
 
 			IDC_MESSAGE_EDIT_MSG_DETAIL_SP = new ScrollPane(IDC_MESSAGE_EDIT_MSG_DETAIL);
-			IDC_MESSAGE_EDIT_MSG_DETAIL_SP.setBounds(10, 227, 380, 120);
+			IDC_MESSAGE_EDIT_MSG_DETAIL_SP.setBounds(10, 277, 380, 120);
 			this.add(IDC_MESSAGE_EDIT_MSG_DETAIL_SP);
 
 			IDC_STATIC_LINKURL = new CStaticLink();
 			IDC_STATIC_LINKURL.addMouseListener(new OZMouseListener(this.mousePressed));
+			IDC_STATIC_LINKURL.setBounds(10, 35, 380, 25);
+			this.add(IDC_STATIC_LINKURL);
 			
 			IDC_STATIC_MESSAGE = new Label();
+			IDC_STATIC_MESSAGE.setBounds(10, 10, 380, 25);
+			this.add(IDC_STATIC_MESSAGE);
 			
 			this.getRootPane().setDefaultButton(IDOK);
 			OZUIConst.addESCKeyAction(this);
