@@ -75,8 +75,8 @@ namespace oz.viewer.frame
 
             ByteStream bbs = new ByteStream();
             // GetBuffer returns the whole internal array, which can be longer than os.Length, so
-            // trailing unused bytes may follow the packaged data.
-            bbs.writeBytes(os.GetBuffer());
+            // only the first os.Length bytes are copied.
+            bbs.writeBytes(os.GetBuffer(), 0, (int)os.Length);
             if (!OpenOZD(bbs, pDoc.GetOptAll().GetOptConnection().GetOpenFile(), pDoc))
                 return 0;
 
