@@ -3282,6 +3282,7 @@ namespace oz.viewer.report {
                 "Pagefile",
                 "Pagefiles",
                 "Bundleagefiles",
+                "Multipagefile",
         };
     }
 }
