@@ -801,7 +801,7 @@ class XlsBiffWriter
 
 	protected void WritePrintGridlines()
 	{
-		Writebool(XlsConstants.x1fcQ, (z3pZ._in(1024, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
+		Writebool(XlsConstants.x1fcQ, (z3pZ._in(512, workbook.XQBbq().getItems(sheetIndex).XLxbq().XWkbq())));
 	}
 
 	protected void WriteGridSet()

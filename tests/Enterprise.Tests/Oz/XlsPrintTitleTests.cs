@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using NPOI.POIFS.FileSystem;
 using Xunit;
 
@@ -11,7 +12,7 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The print titles the XLS writer puts into the workbook: the sheet's built-in name and the
-    /// internal sheet reference its formula points at.
+    /// internal sheet reference its formula points at; and a sheet's printed gridlines and centring.
     /// </summary>
     public class XlsPrintTitleTests
     {
@@ -40,15 +41,34 @@ namespace Enterprise.Tests.Oz
                 records.FindAll(r => r.StartsWith("1800")).ConvertAll(r => r.Substring(8)));
         }
 
-        // The workbook stream's records up to the first EOF, each as hex: id, length, body.
-        private static List<string> GlobalRecords(byte[] file)
+        // Page setup flag 1024 centres the page across; gridlines are flag 512.
+        [Fact]
+        public void CentringAcrossLeavesThePrintedGridlinesOff()
+        {
+            var writer = new OzEngine::OZXLSWriter();
+            writer.Open("centred.xls");
+            writer.AddSheet("First");
+            var setup = (OzEngine::XlsPageSetup)typeof(OzEngine::OZXLSWriter).GetMethod("PageSetup", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(writer, null);
+            setup.setOptions(2 | 1024);
+            var files = new Hashtable();
+            writer.Save(files);
+
+            var records = GlobalRecords((byte[])files["centred.xls"], 2);
+            Assert.Equal(new[] { "0000" }, records.FindAll(r => r.StartsWith("2B00")).ConvertAll(r => r.Substring(8)));
+            Assert.Equal(new[] { "0100" }, records.FindAll(r => r.StartsWith("8300")).ConvertAll(r => r.Substring(8)));
+        }
+
+        // The workbook stream's records up to the given EOF (the first by default), each as hex:
+        // id, length, body.
+        private static List<string> GlobalRecords(byte[] file, int eofs = 1)
         {
             var stream = new MemoryStream();
             new POIFSFileSystem(new MemoryStream(file)).CreateDocumentInputStream("Workbook").CopyTo(stream);
             byte[] b = stream.ToArray();
             var records = new List<string>();
-            for (int i = 0; i + 4 <= b.Length && (records.Count == 0 || !records[records.Count - 1].StartsWith("0A00")); i += 4 + BitConverter.ToUInt16(b, i + 2))
+            for (int i = 0; i + 4 <= b.Length && eofs > 0; i += 4 + BitConverter.ToUInt16(b, i + 2))
             {
+                eofs -= b[i] == 0x0A && b[i + 1] == 0 ? 1 : 0;
                 records.Add(BitConverter.ToString(b, i, 4 + BitConverter.ToUInt16(b, i + 2)).Replace("-", ""));
             }
             return records;
