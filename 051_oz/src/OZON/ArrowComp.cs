@@ -384,10 +384,6 @@ namespace OZON
                         break;
                     }
             }
-            startX = 0.0;
-            startY = 0.0;
-            endX = 0.0;
-            endY = 0.0;
             // As in paintMySelf, a box with both extents 0 makes length 0, and the two divisions
             // yield NaN.
             length = Math.Sqrt((double)((right - left) * (right - left) + (bottom - top) * (bottom - top)));
@@ -396,6 +392,12 @@ namespace OZON
             arrowType = XKKq();
             arrowDirection = XIKq();
             arrowLen = XJKq();
+            // Unlike paintMySelf, startX and startY here mark the base of the head at (right,
+            // bottom), drawn for direction 1, and endX and endY the base of the head at (left, top).
+            startX = right - arrowLen * cosAngle;
+            startY = bottom - arrowLen * sinAngle;
+            endX = left + arrowLen * cosAngle;
+            endY = top + arrowLen * sinAngle;
             switch (arrowType)
             {
                 case 1:
@@ -439,8 +441,8 @@ namespace OZON
                         angle = (arrowLen * (Math.Sin(Math.PI / 3d) + 1d)) / 2d;
                         if (arrowDirection == 3 || arrowDirection == 1)
                         {
-                            double endMiddleX = endX - ((arrowLen * cosAngle) * Math.Sin(Math.PI / 3d));
-                            double endMiddleY = endY - ((arrowLen * sinAngle) * Math.Sin(Math.PI / 3d));
+                            double endMiddleX = startX - ((arrowLen * cosAngle) * Math.Sin(Math.PI / 3d));
+                            double endMiddleY = startY - ((arrowLen * sinAngle) * Math.Sin(Math.PI / 3d));
                             double endOutDistX = right - ((((angle * 2d) * cosAngle) * Math.Sin(Math.PI / 3d)));
                             double endOutDistY = bottom - ((((angle * 2d) * sinAngle) * Math.Sin(Math.PI / 3d)));
                             rect.ExpandRect(endOutDistX - angle * sinAngle, endOutDistY + angle * cosAngle);
@@ -451,8 +453,8 @@ namespace OZON
                         }
                         if (arrowDirection == 3 || arrowDirection == 2)
                         {
-                            double startMiddleX = startX + ((arrowLen * cosAngle) * Math.Sin(Math.PI / 3d));
-                            double startMiddleY = startY + ((arrowLen * sinAngle) * Math.Sin(Math.PI / 3d));
+                            double startMiddleX = endX + ((arrowLen * cosAngle) * Math.Sin(Math.PI / 3d));
+                            double startMiddleY = endY + ((arrowLen * sinAngle) * Math.Sin(Math.PI / 3d));
                             double startOutDistX = left + ((((angle * 2d) * cosAngle) * Math.Sin(Math.PI / 3d)));
                             double startOutDistY = top + ((((angle * 2d) * sinAngle) * Math.Sin(Math.PI / 3d)));
                             rect.ExpandRect(startOutDistX - angle * sinAngle, startOutDistY + angle * cosAngle);
