@@ -1220,10 +1220,10 @@ namespace OZWPFViewer
         // Set the transparent color of current picture
         public void Picture_setTransparentColor(long nNewValue)
         {
-            // The high byte of the value is written first and the low byte last, each as a
-            // two-digit hex pair, then upper-cased.
-            string strColor = string.Format("{0}{1}{2}", OZZlibUtil.hex_l((byte)(nNewValue >> 16)),
-                OZZlibUtil.hex_l((byte)(nNewValue >> 8)), OZZlibUtil.hex_l((byte)(nNewValue)));
+            // The low byte (red) of the value is written first and the third byte (blue) last,
+            // each as a two-digit hex pair, then upper-cased, so the getter reads the value back.
+            string strColor = string.Format("{0}{1}{2}", OZZlibUtil.hex_l((byte)(nNewValue)),
+                OZZlibUtil.hex_l((byte)(nNewValue >> 8)), OZZlibUtil.hex_l((byte)(nNewValue >> 16)));
             strColor = strColor.ToUpper();
             workbook.GetCurrentPicture().SetTransparentColor(strColor);
         }
