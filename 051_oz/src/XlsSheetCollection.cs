@@ -37,10 +37,11 @@
         }
 
         /// <summary>
-        /// Deletes nothing; it only makes sure at least one sheet exists.
+        /// Removes the sheet, then adds an empty one if none is left, so at least one sheet exists.
         /// </summary>
         public override void Delete(int Index)
         {
+            base.Delete(Index);
             if (getCount() < 1)
             {
                 Add();
