@@ -629,7 +629,7 @@ namespace oz.client.charts
             OZList<zbjZ> vtLine = new OZList<zbjZ>();
             zbjZ pNDL;
             zbjZ pPrevBar = null;
-            OZList<zajZ> fpg = null;
+            OZList<zajZ> fpg = new OZList<zajZ>();
 
             int nChartType;
 
