@@ -79,6 +79,34 @@ namespace Enterprise.Tests.Oz
         }
 
         [Theory]
+        [InlineData("file")]
+        [InlineData("both")]
+        public void AConfigModeReaderReadsTheConfigurationFile(string mode)
+        {
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllText(file, "print.copies=5$oz$applet.childcount=2");
+                var applet = new OZCViewerOptApplet(null);
+                applet.SetConfigMode(mode);
+                applet.SetConfigFromFile(file);
+                // Without the constructor, which makes work folders in the user's home.
+                var info = (OzEngine::oz.viewer.app.OZCViewerInformation)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(OzEngine::oz.viewer.app.OZCViewerInformation));
+                var manager = new OZParameterManager("", info, new OzEngine::OZCVector<OZCViewerOptAll>());
+                int found = 0;
+
+                CIReader reader = manager.GetReader_3(null, applet);
+
+                Assert.Equal("5", reader.get("copies", "print.copies", "", ref found));
+                Assert.Equal("2", reader.get("childcount", "applet.childcount", "", ref found));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Theory]
         [InlineData("Print.Copies = 3\nprint.copies=9", "print.copies", "3")]
         [InlineData("connection.args1= dept=a~OZ#LFb", "connection.args1", " dept=a\nb")]
         public void TheStartMapKeepsTheFirstKeyAndAnArgumentsSpacesAndLineBreaks(string text, string key, string value)

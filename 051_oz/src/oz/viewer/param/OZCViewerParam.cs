@@ -639,11 +639,13 @@ internal class OZParameterManager
 
         String strfilenameparam = "";
 
-        // Config mode 3 gives a single-parameter reader and mode 1 a combined reader. Any other
-        // mode returns null, and GetParam then keeps the options from its first reader.
+        // Config mode 3 gives a single-parameter reader of the config file and mode 1 a combined
+        // reader that adds the config file to the start parameters. Any other mode returns null,
+        // and GetParam then keeps the options from its first reader.
         if (pOpt.GetConfigMode() == 3)
         {
             OZDefaultReader pReader = new OZDefaultReader((OZCMap<string, string>)null, mi.GetPath());
+            strfilenameparam = oz.viewer.res.CResourceLoader.GetResourceString(pOpt.GetCodebase(), pOpt.GetConfigFromFile());
 
             // When the parameter text contains "$oz$", that marker is passed as the separator for
             // splitting it.
@@ -664,6 +666,7 @@ internal class OZParameterManager
         else if (pOpt.GetConfigMode() == 1)
         {
             CCombinedReader pReader = new CCombinedReader(mi.GetPath(), m_str_param, mi.getParamMap());
+            strfilenameparam = oz.viewer.res.CResourceLoader.GetResourceString(pOpt.GetCodebase(), pOpt.GetConfigFromFile());
 
             pReader.SetChild(strchild);
 
