@@ -547,23 +547,24 @@ namespace oz.pdfio
                 {
                     // maskColor keeps blue in the low byte, green in the next byte and red in the
                     // byte above. For example, 0x00FF8040 gives blue 64, green 128 and red 255.
-                    // The pairs below are written as low/high ranges for a colour-key /Mask.
+                    // The pairs below are written as low/high ranges for a colour-key /Mask, in
+                    // the red, green, blue order of the DeviceRGB image data.
                     bb0 = (uint)(maskColor & 255);
                     gb0 = (uint)((maskColor >> 8) & 255);
                     rb0 = (uint)((maskColor >> 16) & 255);
 
                     p_pDoc.write("/Mask [", 7);
-                    p_pDoc.write(zyuZ.valueOf((object)bb0));
+                    p_pDoc.write(zyuZ.valueOf((object)rb0));
                     p_pDoc.write(" ", 1);
-                    p_pDoc.write(zyuZ.valueOf((object)bb0));
+                    p_pDoc.write(zyuZ.valueOf((object)rb0));
                     p_pDoc.write(" ", 1);
                     p_pDoc.write(zyuZ.valueOf((object)gb0));
                     p_pDoc.write(" ", 1);
                     p_pDoc.write(zyuZ.valueOf((object)gb0));
                     p_pDoc.write(" ", 1);
-                    p_pDoc.write(zyuZ.valueOf((object)rb0));
+                    p_pDoc.write(zyuZ.valueOf((object)bb0));
                     p_pDoc.write(" ", 1);
-                    p_pDoc.write(zyuZ.valueOf((object)rb0));
+                    p_pDoc.write(zyuZ.valueOf((object)bb0));
                     p_pDoc.writeLine(" ]", 2);
                 }
             }
