@@ -99,7 +99,7 @@ namespace oz.viewer.report
 		public object m_pPageMutex = new object();
 
 		public OZCViewerReportManager(OZCViewerReportDoc pDoc, ReportTemplate rTemplate, OZCViewerOptConnection pConn)
-			: this(pDoc, rTemplate, pConn, false, null, false)
+			: this(pDoc, rTemplate, pConn, false, pDoc.m_pFrame, false)
 		{
 		}
 
