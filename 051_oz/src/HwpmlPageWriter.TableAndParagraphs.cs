@@ -249,8 +249,8 @@ partial class HwpmlPageWriter
 													if (i == 0 || bHorz == false)
 													{
 														xqJcQ.write(makeParaShape(od, nHorzAlign, font_size));
-														bParaShape = true;
 													}
+													bParaShape = true;
 												}
 
 												String sFontName = oText.Xgkcq().GetFontName();

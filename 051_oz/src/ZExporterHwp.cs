@@ -163,8 +163,8 @@ internal partial class HwpmlPageWriter
                                 {
                                     //2012-04-18 작성
                                     xqJcQ.write(makeParaShape(pOneComp, horzAlign, font_size));
-                                    bPara = true;
                                 }
+                                bPara = true;
                             }
 
                             string sFName = pOneText.Xgkcq().GetFontName();
