@@ -635,9 +635,9 @@ namespace cr_cs_swt.cs.preview.ui
 				case CT_TEXTPOPUP:
 				{
 					string caption = InputComponent.getCaption();
-					// The popup text changes only for a non-empty caption when null is not
-					// allowed.
-					if (!InputComponent.isAllowNull() && !OZUtil.isEmpty(caption))
+					// The popup text changes for a non-empty caption, and for an empty one only
+					// when null is allowed.
+					if (InputComponent.isAllowNull() || !OZUtil.isEmpty(caption))
 						((OZTextPopupUI)m_control).setText(caption);
 					break;
 				}
