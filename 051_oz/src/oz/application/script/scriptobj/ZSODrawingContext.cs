@@ -107,9 +107,9 @@ namespace oz.application.script.scriptobj {
 			if(m_pDC == null){
 				return;
 			}
-			// Pushes the current property object itself, not a copy, so style changes made after
-			// save also alter the saved entry.
-			m_properties.AddTail(m_property);
+			// Pushes a copy of the current properties, so style changes made after save leave the
+			// saved entry as it was.
+			m_properties.AddTail(new OZDrawingContextProperty(m_property));
 		}
 		public void fillRect(double x, double y, double w, double h){
 			if(m_pDC == null){
