@@ -1125,8 +1125,8 @@ internal class OZDataManager
 					for (int i = 0; i < count_i; i++)
 					{
 						System.String dataSetName = arMaster.get(i);
-						// Here the set name is quoted in the XPath, while the per-column and
-						// detail lookups below are not.
+						// The set name is quoted in the XPath, as are the column and detail
+						// names below, so each is compared as text.
 						System.String xpath2 = System.String.Format("./OZDATASET[@NAME=\"{0}\"]/RECORD", dataSetName);
 						oz.cframework.cp.client.xml.OZNodeList recordNodes = dataRoot.getCurrentNode().selectNodeList(xpath2);
 						MakeDataSetFromXML(nVersion, recordNodes, hasDetailCheck, dataSetName, tempDM);
@@ -1228,7 +1228,7 @@ internal class OZDataManager
 						for (int i = 0; i < listSize; i++)
 						{
 							DataFieldInfoPackage fieldInfo = fList.GetAt(i);
-							System.String xpath2 = System.String.Format("./COL[@NAME={0}]", fieldInfo.Xhtq());
+							System.String xpath2 = System.String.Format("./COL[@NAME=\"{0}\"]", fieldInfo.Xhtq());
 							System.String szValue = record_nodes.getCurrentNode().selectSingleNodeString(xpath2);
 							if (szValue != null)
 							{
@@ -1254,7 +1254,7 @@ internal class OZDataManager
 						for (int tIndx = 0; tIndx < detList.size(); tIndx++)
 						{
 							detailName = detList.get(tIndx);
-							System.String xpath2 = System.String.Format("./OZDATASET[@NAME={0}]/RECORD", detailName);
+							System.String xpath2 = System.String.Format("./OZDATASET[@NAME=\"{0}\"]/RECORD", detailName);
 							detailrecord_nodes = record_nodes.getCurrentNode().selectNodeList(xpath2);
 							MakeDataSetFromXML(nVer, detailrecord_nodes, hasDetailCheck, detailName, dm);
 						}
