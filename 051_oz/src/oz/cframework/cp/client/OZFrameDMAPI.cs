@@ -1300,7 +1300,7 @@ namespace oz.cframework.cp.client
                                 doCompress, doForceRefresh, dmType, 
                                 fetchMode, invalidDataset, maxList, 
                                 IReportStream.DM_TYPE_ALL,
-                                idx, dsrc_hash_key, strSDMHostParam);
+                                idx, dsrc_hash_key, strSDMHostParam, strBaselineDatetime);
 
         }
 
