@@ -71,6 +71,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void TimeEditedWithoutADateKeepsTheTime()
+        {
+            var edited = DateTimeHelper.UpdateDateTime(DateTimeEditableParts.Hour | DateTimeEditableParts.Minute, null, new DateTime(2020, 5, 15, 13, 45, 0));
+            Assert.Equal(new DateTime(1, 1, 1, 13, 45, 0), edited);
+        }
+
+        [Fact]
         public void EditedMillisecondsKeepTheOtherPartsOfTheTimeSpan()
         {
             Assert.Equal(new TimeSpan(0, 0, 5, 3, 450), TimeSpanHelper.CombineEditedParts(TimeSpanEditableParts.Milliseconds, new TimeSpan(0, 0, 5, 3, 200), TimeSpan.FromMilliseconds(450)));

@@ -446,19 +446,19 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
             if ((editableParts & DateTimeEditableParts.Year) != 0)
                 year = target.Value.Year;
             else if (source == null)
-                year = 0;
+                year = 1;
             else year = source.Value.Year;
 
             if ((editableParts & DateTimeEditableParts.Month) != 0)
                 month = target.Value.Month;
             else if (source == null)
-                month = 0;
+                month = 1;
             else month = source.Value.Month;
 
             if ((editableParts & DateTimeEditableParts.Day) != 0)
                 day = target.Value.Day;
             else if (source == null)
-                day = 0;
+                day = 1;
             else day = source.Value.Day;
 
             if ((editableParts & DateTimeEditableParts.Hour) != 0) {
