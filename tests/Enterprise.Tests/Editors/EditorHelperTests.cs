@@ -71,6 +71,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void GuidInFormatCIsWrittenInTheDefaultFormat()
+        {
+            var guid = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
+            Assert.Equal("0F8FAD5B-D9CB-469F-A165-70867728950E", GuidHelper.FormatGuid(guid, "C"));
+        }
+
+        [Fact]
         public void TimeEditedWithoutADateKeepsTheTime()
         {
             var edited = DateTimeHelper.UpdateDateTime(DateTimeEditableParts.Hour | DateTimeEditableParts.Minute, null, new DateTime(2020, 5, 15, 13, 45, 0));

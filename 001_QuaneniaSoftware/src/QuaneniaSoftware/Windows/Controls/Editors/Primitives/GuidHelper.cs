@@ -21,7 +21,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
         format = "D";
       
       Guid guid = value.Value;
-      string result = guid.ToString(format);
+      string result = guid.ToString("CcOo".Contains(format) ? "D" : format);
       
       if (char.IsUpper(format[0]))
         return result.ToUpperInvariant();
