@@ -272,8 +272,8 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts
       {
         switch (format)
         {
-          case "f":
-          case "F":
+          case "%f":
+          case "%F":
             this.partPrecision = 1;
             break;
 
@@ -352,7 +352,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts
         case "FFFFFF":
         case "fffffff":
         case "FFFFFFF":
-          return "%7." + value.Length + "d";
+          return (value.Length == 1) ? "%" + value : value;
 
         default:
           return "%7d";
@@ -424,7 +424,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts
       }
 
       var actualString = stringValue;
-      var normalizedDates = new[] { actualString, actualString + ".0", actualString + ".00", actualString + ".000", actualString + ".0000", actualString + ".00000", actualString + ".000000"};
+      var normalizedDates = new[] { this.Format.ToUpperInvariant() };
 
       DateTime dateValue;
       if (!DateTime.TryParseExact(actualString, normalizedDates, System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat, System.Globalization.DateTimeStyles.AllowWhiteSpaces, out dateValue))
