@@ -127,7 +127,10 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives.Calendar
 			if (e.Property == UIElement.IsVisibleProperty)
 			{
 				if ((bool)e.NewValue)
+				{
 					CalendarTodayButton.currentTimer.Tick += this.OnCurrentTimer_Tick;
+					this.UpdateToday();
+				}
 				else
 					CalendarTodayButton.currentTimer.Tick -= this.OnCurrentTimer_Tick;
 			}
