@@ -372,7 +372,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Parts
         {
           var text = value.Value.ToString(this.Format, System.Globalization.CultureInfo.CurrentCulture);
           if (string.IsNullOrEmpty(text))
-            return value.Value.Ticks.ToString(System.Globalization.CultureInfo.CurrentCulture);
+            return value.Value.ToString(this.Format.ToLowerInvariant(), System.Globalization.CultureInfo.CurrentCulture);
 
           return text;
         }
