@@ -248,8 +248,8 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
         }
 
         /// <summary>
-        /// Unlike SearchByCode this also sends otcdclVarreqRacd, has no MarginType 2 branch, and
-        /// ignores the name argument.
+        /// Unlike SearchByCode this also sends otcdclVarreqRacd; it picks the web operation in the
+        /// same way and ignores the name argument.
         /// </summary>
         public IEnumerable SearchByName(string name)
         {
@@ -275,6 +275,10 @@ namespace JALDETRO.SAFE.BCS.TLIB.Utility
                         res = tlib_proxy.retrieveMarginPpldgIsin(condiVo);
                     }
                     //일반담보종목
+                    else if (2 == this.MarginType)
+                    {
+                        res = tlib_proxy.retrieveMarginMngtColatIsinList(condiVo);
+                    }
                     else if (string.IsNullOrEmpty(condiVo.colaterAcopno) && string.IsNullOrEmpty(condiVo.moggrAcopno))
                     {
                         res = tlib_proxy.ppldgSecn(condiVo);
