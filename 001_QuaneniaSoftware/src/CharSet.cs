@@ -524,6 +524,7 @@ internal class CharSet : ICloneable, ICollection<CharRange> {
 	/// <returns>True if the range was successfully removed, otherwise false.</returns>
 	[SuppressMessage("Microsoft.Naming", "CA1725:ParameterNamesShouldMatchBaseDeclaration", MessageId = "0#")]
 	public bool Remove(CharRange item) {
+		bool result = false;
 		for (int i = 0; i < List.Count; ++i) {
 			var lod = this[i];
 			if (lod.Equals(item)) {
@@ -544,10 +545,11 @@ internal class CharSet : ICloneable, ICollection<CharRange> {
 			if (lod.High > item.High)
 				Add(new CharRange((Char)(item.High + 1), lod.High));
 
-			return true;
+			result = true;
+			--i;
 		}
 
-		return false;
+		return result;
 	}
 
 	/// <summary>

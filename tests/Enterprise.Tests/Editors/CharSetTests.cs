@@ -73,6 +73,21 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void RemovingARangeOverSeveralRangesTrimsThemAll()
+        {
+            var set = new CharSet();
+            set.AddCharRange('a', 'c');
+            set.AddCharRange('e', 'g');
+            set.AddCharRange('i', 'k');
+
+            Assert.True(set.Remove(new CharRange('b', 'j')));
+
+            Assert.Equal(2, set.CharCount);
+            Assert.True(set.ContainsChar('a'));
+            Assert.True(set.ContainsChar('k'));
+        }
+
+        [Fact]
         public void ExceptKeepsTheStatesThatTheOtherSetLacks()
         {
             Assert.Equal(new IntegerSet(1, 3), new IntegerSet(1, 2, 3).Except(new[] { 2, 4 }));
