@@ -283,7 +283,7 @@ namespace DraraLio.HomeTab
             requestVo.schwd = ""; // 검색어
             // Dates are sent as yyyyMMdd text.
             requestVo.firstRegiDtFrom = "20100101"; // 작성일, DateFormat = "yyyyMMdd",            
-            requestVo.firstRegiDtTo = "20121118";
+            requestVo.firstRegiDtTo = DateTime.Today.ToString("yyyyMMdd");
             // 1-based; it comes straight from the paging control's SelectedIndex.
             requestVo.pgIndex = index; // 페이징 인덱스, 1부터 시작
             requestVo.pgSize = 5;

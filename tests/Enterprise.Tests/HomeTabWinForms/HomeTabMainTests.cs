@@ -70,6 +70,7 @@ namespace Enterprise.Tests
                     Assert.Equal("/webservices/SYVOTO.NotientMngtWS", request.Path);
                     Assert.Contains("<pgIndex>1</pgIndex>", request.Body);
                     Assert.Contains("<pgSize>5</pgSize>", request.Body);
+                    Assert.Contains("<firstRegiDtTo>" + DateTime.Today.ToString("yyyyMMdd") + "</firstRegiDtTo>", request.Body);
                     Assert.Equal(new[] { "901", "902" }, tab.ResponseVoCollection.Select(n => n.notientSeq));
                     Assert.Equal("총 2건", tab.Controls.Find("pnlCount", true).Single().Text);
                 }
