@@ -91,6 +91,12 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void TimeSpanIsWrittenInTheDefaultFormat()
+        {
+            Assert.Equal("1.02:03:04.500", TimeSpanHelper.FormatNullableTimeSpan(new TimeSpan(1, 2, 3, 4, 500), null));
+        }
+
+        [Fact]
         public void PointSizeAndRectTextIsReadBack()
         {
             Assert.Equal(new Point(1.5, -2), PointHelper.ParsePoint(PointHelper.FormatPoint(new Point(1.5, -2), null), null));

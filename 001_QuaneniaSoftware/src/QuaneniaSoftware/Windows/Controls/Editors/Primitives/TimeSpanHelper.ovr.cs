@@ -26,40 +26,36 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 
 		private static readonly Regex Regex_Parts = new Regex(@"(?xs)
 			(?<Days_Abbreviated>
-				((?<!(d|dd))d)|
 				(\d|\d\d|\d\d\d)[^\s]
 			)|
 			(?<Days_Full>
-				dd(?!d)|[^\s]d(?!d)
+				%?d+
 			)|
 			(?<Hours_Abbreviated>
-				((?<!(h|hh))h)|
 				(\d|\d\d|\d\d\d)[^\s]
 			)|
 			(?<Hours_Full>
-				hh(?!h)|[^\s]h(?!h)
+				%?h+
 			)|
 			(?<Minutes_Abbreviated>
-				((?<!(m|mm))m)|
 				(\d|\d\d|\d\d\d)[^\s]
 			)|
 			(?<Minutes_Full>
-				mm(?!m)|[^\s]m(?!m)
+				%?m+
 			)|
 			(?<Seconds_Abbreviated>
-				((?<!(s|ss))s)|
 				(\d|\d\d|\d\d\d)[^\s]
 			)|
 			(?<Seconds_Full>
-				ss(?!s)|[^\s]s(?!s)
+				%?s+
 			)|
 			(?<FractionOfSeconds_Abbreviated>
 				((?<!(z|zz))z)|
-				[^gt]g|
+				(?<![gt])g+|
 				(\d|\d\d|\d\d\d)[^\s]
 			)|
 			(?<FractionOfSeconds_Full>
-				[^gt]g|
+				(?<![gt])g+|
 				zz(?!z)|[^\s]z(?!z)
 			)|
 			(?<TickDivider>
