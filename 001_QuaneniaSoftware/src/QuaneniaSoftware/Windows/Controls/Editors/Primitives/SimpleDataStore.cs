@@ -27,7 +27,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
 		public void SetData(string format, object data, bool autoConvert) {
 			// Did we get new data?
 			if (data != null) {
-				dataStore.Add(format, data);
+				dataStore[format] = data;
 			}
 
 			// Did we get a null to indicate data should be cleared?
