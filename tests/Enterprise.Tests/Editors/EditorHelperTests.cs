@@ -103,5 +103,11 @@ namespace Enterprise.Tests
             Assert.Equal(new Size(3, 4.25), SizeHelper.ParseSize(SizeHelper.FormatSize(new Size(3, 4.25), null), null));
             Assert.Equal(new Rect(1.5, 2, 3, 4), RectHelper.ParseRect(RectHelper.FormatRect(new Rect(1.5, 2, 3, 4), "N2"), "N2"));
         }
+
+        [Fact]
+        public void RectTextWithTwoDecimalSeparatorsInANumberIsNoRect()
+        {
+            Assert.Null(RectHelper.ParseRect("1.2.3, 2, 3, 4", null));
+        }
     }
 }

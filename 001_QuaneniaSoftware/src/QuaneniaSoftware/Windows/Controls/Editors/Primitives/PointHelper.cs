@@ -25,7 +25,7 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives {
                 return null;
 
             // Build a regex pattern of numbers with the current culture's decimal separator, split by the list separator
-            string regexPattern = String.Format(System.Globalization.CultureInfo.InvariantCulture, @"^\s*((?:\-|\+)?\d[\d" + RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + @"]*)\s*{0}\s*((?:\-|\+)?\d[\d" + RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + @"]*)\s*$", DoubleHelper.NumberDecimalSeparator);
+            string regexPattern = String.Format(System.Globalization.CultureInfo.InvariantCulture, @"^\s*((?:\-|\+)?\d+(?:" + RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + @"\d*)?)\s*{0}\s*((?:\-|\+)?\d+(?:" + RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) + @"\d*)?)\s*$", DoubleHelper.NumberDecimalSeparator);
             Regex r = new Regex(regexPattern, System.Text.RegularExpressions.RegexOptions.Singleline);
             Match m = r.Match(formattedPointString);
             if (m.Success) {
