@@ -64,6 +64,16 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void Int32NumberPatternWithoutNegativesMatchesOnlyANumber()
+        {
+            string pattern;
+            Int32ProcessMode mode;
+            Int32Helper.ProcessInput("N0", false, out pattern, out mode);
+            Assert.Matches(pattern, "1,234");
+            Assert.DoesNotMatch(pattern, "12x");
+        }
+
+        [Fact]
         public void GuidWithoutAValidFormatIsWrittenInTheDefaultFormat()
         {
             var guid = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");

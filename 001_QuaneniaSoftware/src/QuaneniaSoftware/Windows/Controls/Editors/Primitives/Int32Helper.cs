@@ -186,7 +186,9 @@ namespace QuaneniaSoftware.Windows.Controls.Editors.Primitives
 					if (decimalDigits == -1)
 						decimalDigits = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalDigits;
 					processedValue = FormatNumber(decimalDigits);
-					if (allowNegative)
+					if (!allowNegative)
+						processedValue = String.Format(CultureInfo.InvariantCulture, @"^\s*{0}\s*$", processedValue);
+					else
 						processedValue = String.Format(CultureInfo.InvariantCulture, @"^\s*(?:{1})?\s*{0}\s*$", processedValue,
 							RegexParser.EscapeRegex(CultureInfo.CurrentCulture.NumberFormat.NegativeSign));
 					break;
