@@ -439,8 +439,7 @@ internal class zcmZ : OZContainer
     }
 
     /// <summary>
-    /// This scans the value title lists but reads the height from the value shape list with the
-    /// same index. Reading element 0 throws if that value list is empty.
+    /// The height of the first value title of the first value title list that has one, or 0.
     /// </summary>
     public double Xx1q()
     {
@@ -450,7 +449,7 @@ internal class zcmZ : OZContainer
         {
             if (valueTitleShapes.get(i).size() > 0)
             {
-                CrossTabLabel shape = valueShapes.get(i).get(0);
+                CrossTabLabel shape = valueTitleShapes.get(i).get(0);
                 return shape.getHeight();
             }
         }

@@ -12,8 +12,8 @@ namespace Enterprise.Tests.Oz
 {
     /// <summary>
     /// The cross-tab's data table, built from the rows of its data set: one cell for each row and
-    /// column key, its value pivot summed up there; and the data set's adapter, copied before a set
-    /// is bound.
+    /// column key, its value pivot summed up there; the data set's adapter, copied before a set is
+    /// bound; and the height of the cross-tab's value title row.
     /// </summary>
     public class CrossTabDataTests
     {
@@ -157,6 +157,28 @@ namespace Enterprise.Tests.Oz
             Assert.Equal(0.25m, decimal.Parse(table.get_String(0), System.Globalization.CultureInfo.InvariantCulture));
             Assert.True(table.init(Key("East", "H2", "Aug"), 0));
             Assert.Equal(0.75m, decimal.Parse(table.get_String(0), System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        // The value title row is as high as its first value title, not as the first value shape.
+        [Fact]
+        public void TheValueTitleRowIsAsHighAsItsFirstValueTitle()
+        {
+            // made without its constructor, which reaches the WPF dispatcher, with three empty
+            // value shape lists and three value title lists
+            var crossTab = (OzEngine::zcmZ)FormatterServices.GetUninitializedObject(typeof(OzEngine::zcmZ));
+            foreach (var name in new[] { "valueShapes", "valueTitleShapes" })
+            {
+                var lists = new OzEngine::OZList<OzEngine::OZList<OzEngine::CrossTabLabel>>();
+                for (int i = 0; i < 3; i++)
+                    lists.add(new OzEngine::OZList<OzEngine::CrossTabLabel>());
+                typeof(OzEngine::zcmZ).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(crossTab, lists);
+            }
+            typeof(OzEngine::zcmZ).GetField("valueTitleFlags", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(crossTab, new bool[3]);
+            var title = (OzEngine::CrossTabLabel)FormatterServices.GetUninitializedObject(typeof(OzEngine::CrossTabLabel));
+            title.setHeight(20);
+            crossTab.addVShape(title, 100);
+
+            Assert.Equal(20.0, crossTab.Xx1q());
         }
     }
 }
