@@ -170,7 +170,7 @@ internal class PdfAcroForm : PdfFormField
 		}
 		if (form != null)
 		{
-			return form;
+			return zyuZ.IsEmpty(subFormName) ? form : form.AddForm(subFormName);
 		}
 		form = new PdfFormGroup(document.getPage(0), formName);
 		forms.put(formName, form);

@@ -10,7 +10,8 @@ namespace Enterprise.Tests
     /// <summary>
     /// The PDF export's writer, as the PDF drawing surface drives it: a page with a line and a
     /// text in a standard font, and a second page of another size, written into the export memory
-    /// map and opened with a PDF reader.
+    /// map and opened with a PDF reader; and the form fields, filed in the groups their dotted
+    /// names give.
     /// </summary>
     public class PdfExportTests
     {
@@ -107,6 +108,21 @@ namespace Enterprise.Tests
                 Assert.Equal("Statement", doc.Information.Title);
                 Assert.Equal("Total", doc.GetPage(1).Text);
             }
+        }
+
+        // A field under a group of a group that exists goes into the nested group, made for it.
+        [Fact]
+        public void AFieldGoesIntoItsNestedGroupUnderAnExistingGroup()
+        {
+            var page = new OzEngine::PdfFile(new OzEngine::OZMemoryStream(), 72, 0).xKWcQ.Add();
+            new OzEngine::PdfPushButton(page, "acct.ok");
+            var button = new OzEngine::PdfPushButton(page, "acct.detail.print");
+
+            var fields = new OzEngine::PdfFormFieldList();
+            page.getOwner().X8Vbq().GetFields("acct.detail", fields, false);
+
+            Assert.Equal(1, fields.getCount());
+            Assert.Same(button, fields.getControl(0));
         }
     }
 }
