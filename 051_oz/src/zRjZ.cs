@@ -598,7 +598,7 @@ internal class zRjZ : zQjZ
 								break;
 							}
 						}
-						if (j != 0)
+						if (j == num6)
 						{
 							num6 += num;
 						}
@@ -800,7 +800,7 @@ internal class zRjZ : zQjZ
 								break;
 							}
 						}
-						if (j != 0)
+						if (j == num6)
 						{
 							num6 += num;
 						}
