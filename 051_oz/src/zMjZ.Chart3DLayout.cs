@@ -5,9 +5,9 @@ class zMjZ : zPjZ
 	public zMjZ(OZCDC pDC, oz.client.util.OZDefaultChartModel m, ChartProperty p, ChartLayers s, ChartToolTipStore t)
 		: base(pDC, m, p, s, t)
 	{
-		// The extra half-width gap applies only to the upright layout with a category axis that
-		// uses the additional X slot. Horizontal layouts and value-based X axes keep the plain
-		// gaps from xlmbQ.
+		// The extra half-width gap applies only to the upright layout with a value-based X axis
+		// that uses the additional X slot: its bars are centred on their values, so half a bar
+		// reaches past each end. Horizontal layouts and category axes keep the plain gaps from xlmbQ.
 		if (!xWnbQ && !xnnbQ && isAdditionalX())
 		{
 			xanbQ = xlmbQ.XoNq() / 2;
