@@ -120,8 +120,8 @@ namespace JALDETRO.SAFE.BCS.TLIB
 
 
         /// <summary>
-        /// Writes straight into the shared condition object, so a code search and a name search
-        /// each leave their filters behind for the next call.
+        /// Writes straight into the shared condition object; a code search and a name search each
+        /// clear the filters the other one left behind.
         /// </summary>
         public class ClcallAssiBankAcControlSearchService : ICodeSearchServiceEx
         {
@@ -193,6 +193,10 @@ namespace JALDETRO.SAFE.BCS.TLIB
                 {
                     //조회구분코드 따른 검색조건 설정
 
+                    // The number and sequence left by SearchByCode are cleared so they do not narrow
+                    // a name search.
+                    SchCondi.partrAcopno = 0;
+                    SchCondi.partrAcopseq = "";
                     SchCondi.partrAcNm = name.Trim();
 
                     ClcallBokerAcSrchResultVO[] SearchResult = proxy.searchClcallAssiBankAc(SchCondi);
