@@ -53,6 +53,15 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ASessionSetsAndGetsItsAuthorityByFieldName()
+        {
+            var session = new UserSessionT();
+            session.SetValue(UserSessionT.Field.UserAuthority, LoginType.SSO);
+
+            Assert.Equal(LoginType.SSO, session.GetValue(UserSessionT.Field.UserAuthority));
+        }
+
+        [Fact]
         public void TimeMapSumsTheCallsAndMarksTheFailedOnes()
         {
             var map = new CommunicationTimeMap();

@@ -229,6 +229,9 @@ namespace JALDETRO.UIFramework
 				case "UserDtailBizdivs":
 					this.UserDtailBizdivs = (MenuDtailBizdivVOCollection)propertyValue;
 					break;
+				case "UserAuthority":
+					this.UserAuthority = (LoginType)propertyValue;
+					break;
 				case "CUST_NM":
 					this.CUST_NM = (string)propertyValue;
 					break;
@@ -1377,8 +1380,7 @@ namespace JALDETRO.UIFramework
 			public const string UserAuthorityElevationLevel = "UserAuthorityElevationLevel";
 
 			/// <summary>
-			/// Lists the names in the same order as the constants above. "UserAuthority" is
-			/// included here, but SetValue ignores that name.
+			/// Lists the names in the same order as the constants above.
 			/// </summary>
 			public static string[] FieldArray = {
 				"UserServiceRoles",
